@@ -31,15 +31,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._parametersValues == null)
 						{
-							this._parametersValues = new List<ParameterBaseRaw>();
+							List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
 							if (this.FillParameters != null && this.FillParameters.Count > 0)
 							{
 								foreach (ParameterBaseRaw param in this.FillParameters)
 								{
 									param.Name = param.GetType().Name.Replace("APPImportAcquisitions", "").Replace("Parameter", "");
-									this._parametersValues.Add(param);
+									values.Add(param);
 								}
 							}
+							this._parametersValues = values;
 						}
 					}
 				}

@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._regionProperties == null)
 						{
-							this._regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(Property item in this.Properties)
 								{
-									this._regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							this._regionProperties = regionProperties;
 						}
 					}
 				}
@@ -73,32 +74,33 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_AcquisitionsQuickSearchText");
-						_allRegionPropertiesPaths.Add("Model_SelectedCategoriesAcquisitionDelete");
-						_allRegionPropertiesPaths.Add("Model_SelectedPPCToDelete");
-						_allRegionPropertiesPaths.Add("Model_MessageInfoAcquisitions");
-						_allRegionPropertiesPaths.Add("Model_AcquisitionsSearchResult");
-						_allRegionPropertiesPaths.Add("Model_SelectAllAcqItems");
-						_allRegionPropertiesPaths.Add("item_Description");
-						_allRegionPropertiesPaths.Add("item_ExpectedBeginDate");
-						_allRegionPropertiesPaths.Add("item_ExpectedDueDateReceivingReplies");
-						_allRegionPropertiesPaths.Add("item_ExpectedDuration");
-						_allRegionPropertiesPaths.Add("item_ExpectedDurationUnit");
-						_allRegionPropertiesPaths.Add("item_BudgetOrigin");
-						_allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-						_allRegionPropertiesPaths.Add("item_ExpectedValueActualBudget");
-						_allRegionPropertiesPaths.Add("item_FutureBudgetRequired");
-						_allRegionPropertiesPaths.Add("item_FutureBudgetState");
-						_allRegionPropertiesPaths.Add("item_BusinessOperation");
-						_allRegionPropertiesPaths.Add("Model_RelatedProcedures");
-						_allRegionPropertiesPaths.Add("item_ContactName");
-						_allRegionPropertiesPaths.Add("item_ContactPhone");
-						_allRegionPropertiesPaths.Add("item_ContactEmail");
-						_allRegionPropertiesPaths.Add("item_TenderAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("item_LotsAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
-						_allRegionPropertiesPaths.Add("item_HasItemsNotRelatedToTheArticle");
+						List<string> paths = new List<string>();
+						paths.Add("Model_AcquisitionsQuickSearchText");
+						paths.Add("Model_SelectedCategoriesAcquisitionDelete");
+						paths.Add("Model_SelectedPPCToDelete");
+						paths.Add("Model_MessageInfoAcquisitions");
+						paths.Add("Model_AcquisitionsSearchResult");
+						paths.Add("Model_SelectAllAcqItems");
+						paths.Add("item_Description");
+						paths.Add("item_ExpectedBeginDate");
+						paths.Add("item_ExpectedDueDateReceivingReplies");
+						paths.Add("item_ExpectedDuration");
+						paths.Add("item_ExpectedDurationUnit");
+						paths.Add("item_BudgetOrigin");
+						paths.Add("item_ExpectedTotalValue");
+						paths.Add("item_ExpectedValueActualBudget");
+						paths.Add("item_FutureBudgetRequired");
+						paths.Add("item_FutureBudgetState");
+						paths.Add("item_BusinessOperation");
+						paths.Add("Model_RelatedProcedures");
+						paths.Add("item_ContactName");
+						paths.Add("item_ContactPhone");
+						paths.Add("item_ContactEmail");
+						paths.Add("item_TenderAssociatedToSMEs");
+						paths.Add("item_LotsAssociatedToSMEs");
+						paths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
+						paths.Add("item_HasItemsNotRelatedToTheArticle");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

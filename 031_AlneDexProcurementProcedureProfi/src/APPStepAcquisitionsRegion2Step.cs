@@ -26,14 +26,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property _property in this.Properties)
                                 {
-                                    _regionProperties.Add(_property);
+                                    regionProperties.Add(_property);
                                 } 
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }

@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._regionProperties == null)
 						{
-							this._regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(Property item in this.Properties)
 								{
-									this._regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							this._regionProperties = regionProperties;
 						}
 					}
 				}
@@ -73,22 +74,23 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_MessageInfoHeader");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_Year");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_MissionVision");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_StrategicPerspective");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_ContactName");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_ContactPhone");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_ContactEmail");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_BudgetGlobalValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMenorQuantia");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMinimaQuantia");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_Team_Id");
-						_allRegionPropertiesPaths.Add("Model_Team_ApprovalWorkflowHooks");
-						_allRegionPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
-						_allRegionPropertiesPaths.Add("tasksItem_Template_OwnerCode");
-						_allRegionPropertiesPaths.Add("Model_MessageInfoFooter");
+						List<string> paths = new List<string>();
+						paths.Add("Model_MessageInfoHeader");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_Year");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_MissionVision");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_StrategicPerspective");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_ContactName");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_ContactPhone");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_ContactEmail");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_BudgetGlobalValue");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMenorQuantia");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMinimaQuantia");
+						paths.Add("Model_CurrentAnnualPurchasingPlan_Team_Id");
+						paths.Add("Model_Team_ApprovalWorkflowHooks");
+						paths.Add("tasksItem_Template_OwnerLabel");
+						paths.Add("tasksItem_Template_OwnerCode");
+						paths.Add("Model_MessageInfoFooter");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._regionProperties == null)
 						{
-							this._regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(Property item in this.Properties)
 								{
-									this._regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							this._regionProperties = regionProperties;
 						}
 					}
 				}

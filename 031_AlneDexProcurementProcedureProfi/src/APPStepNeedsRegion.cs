@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._regionProperties == null)
 						{
-							this._regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(Property item in this.Properties)
 								{
-									this._regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							this._regionProperties = regionProperties;
 						}
 					}
 				}
@@ -73,20 +74,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_NeedsQuickSearchText");
-						_allRegionPropertiesPaths.Add("Model_SelectedCategoriesNeedDelete");
-						_allRegionPropertiesPaths.Add("Model_MessageInfoNeeds");
-						_allRegionPropertiesPaths.Add("Model_NeedsSearchResult");
-						_allRegionPropertiesPaths.Add("Model_SelectAllNeedItems");
-						_allRegionPropertiesPaths.Add("item_Description");
-						_allRegionPropertiesPaths.Add("item_ContactName");
-						_allRegionPropertiesPaths.Add("item_ContactPhone");
-						_allRegionPropertiesPaths.Add("item_ContactEmail");
-						_allRegionPropertiesPaths.Add("item_TenderAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("item_LotsAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
-						_allRegionPropertiesPaths.Add("item_HasItemsNotRelatedToTheArticle");
+						List<string> paths = new List<string>();
+						paths.Add("Model_NeedsQuickSearchText");
+						paths.Add("Model_SelectedCategoriesNeedDelete");
+						paths.Add("Model_MessageInfoNeeds");
+						paths.Add("Model_NeedsSearchResult");
+						paths.Add("Model_SelectAllNeedItems");
+						paths.Add("item_Description");
+						paths.Add("item_ContactName");
+						paths.Add("item_ContactPhone");
+						paths.Add("item_ContactEmail");
+						paths.Add("item_TenderAssociatedToSMEs");
+						paths.Add("item_LotsAssociatedToSMEs");
+						paths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
+						paths.Add("item_HasItemsNotRelatedToTheArticle");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

@@ -27,15 +27,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if(_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							
 							if(this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(var propItem in this.Properties)
 								{
-									_regionProperties.Add(propItem);
+									regionProperties.Add(propItem);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,18 +61,19 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if(_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_MessageInfoNeeds");
-						_allRegionPropertiesPaths.Add("Model_NeedsSearchResult");
-						_allRegionPropertiesPaths.Add("Model_SelectAllNeedItems");
-						_allRegionPropertiesPaths.Add("item_Description");
-						_allRegionPropertiesPaths.Add("item_ContactName");
-						_allRegionPropertiesPaths.Add("item_ContactPhone");
-						_allRegionPropertiesPaths.Add("item_ContactEmail");
-						_allRegionPropertiesPaths.Add("item_TenderAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("item_LotsAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
-						_allRegionPropertiesPaths.Add("item_HasItemsNotRelatedToTheArticle");
+						List<string> paths = new List<string>();
+						paths.Add("Model_MessageInfoNeeds");
+						paths.Add("Model_NeedsSearchResult");
+						paths.Add("Model_SelectAllNeedItems");
+						paths.Add("item_Description");
+						paths.Add("item_ContactName");
+						paths.Add("item_ContactPhone");
+						paths.Add("item_ContactEmail");
+						paths.Add("item_TenderAssociatedToSMEs");
+						paths.Add("item_LotsAssociatedToSMEs");
+						paths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
+						paths.Add("item_HasItemsNotRelatedToTheArticle");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

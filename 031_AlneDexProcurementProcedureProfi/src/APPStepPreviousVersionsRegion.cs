@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._regionProperties == null)
 						{
-							this._regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(Property item in this.Properties)
 								{
-									this._regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							this._regionProperties = regionProperties;
 
 						}
 					}
@@ -74,11 +75,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_PreviousVersionsList");
-						_allRegionPropertiesPaths.Add("item_PublishingDate");
-						_allRegionPropertiesPaths.Add("item_APPLastModifyDate");
-						_allRegionPropertiesPaths.Add("item_ModificationDate");
+						List<string> paths = new List<string>();
+						paths.Add("Model_PreviousVersionsList");
+						paths.Add("item_PublishingDate");
+						paths.Add("item_APPLastModifyDate");
+						paths.Add("item_ModificationDate");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

@@ -27,15 +27,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if(_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							
 							if(this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(var propItem in this.Properties)
 								{
-									_regionProperties.Add(propItem);
+									regionProperties.Add(propItem);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,11 +61,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if(_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_PreviousVersionsList");
-						_allRegionPropertiesPaths.Add("item_PublishingDate");
-						_allRegionPropertiesPaths.Add("item_APPLastModifyDate");
-						_allRegionPropertiesPaths.Add("item_ModificationDate");
+						List<string> paths = new List<string>();
+						paths.Add("Model_PreviousVersionsList");
+						paths.Add("item_PublishingDate");
+						paths.Add("item_APPLastModifyDate");
+						paths.Add("item_ModificationDate");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

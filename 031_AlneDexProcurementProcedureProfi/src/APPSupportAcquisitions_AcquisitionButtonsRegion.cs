@@ -27,15 +27,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if(_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							
 							if(this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(var propItem in this.Properties)
 								{
-									_regionProperties.Add(propItem);
+									regionProperties.Add(propItem);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}

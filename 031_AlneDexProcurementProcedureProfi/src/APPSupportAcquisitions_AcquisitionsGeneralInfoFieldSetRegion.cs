@@ -27,15 +27,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if(_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							
 							if(this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(var propItem in this.Properties)
 								{
-									_regionProperties.Add(propItem);
+									regionProperties.Add(propItem);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,29 +61,30 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if(_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_SelectedCategoryDelete");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_Categories");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_Description");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedBeginDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDueDateReceivingReplies");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDuration");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDurationUnit");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_SeleccionAbreviadaAcuerdoMarco");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_PPCUniqueName");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_SubProcedureTypeCode");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_BudgetOrigin");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedTotalValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedValueActualBudget");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetRequired");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetState");
-						_allRegionPropertiesPaths.Add("Model_BusinessOperationName");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_OperationId");
-						_allRegionPropertiesPaths.Add("Model_SelectedLocationDelete");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_TenderAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_LotsAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ComplyWithMinimalPurchaseFromSmallProducers");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_HasItemsNotRelatedToTheArticle");
+						List<string> paths = new List<string>();
+						paths.Add("Model_SelectedCategoryDelete");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_Categories");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_Description");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedBeginDate");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDueDateReceivingReplies");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDuration");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDurationUnit");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_SeleccionAbreviadaAcuerdoMarco");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_PPCUniqueName");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_SubProcedureTypeCode");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_BudgetOrigin");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedTotalValue");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedValueActualBudget");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetRequired");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetState");
+						paths.Add("Model_BusinessOperationName");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_OperationId");
+						paths.Add("Model_SelectedLocationDelete");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_TenderAssociatedToSMEs");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_LotsAssociatedToSMEs");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_ComplyWithMinimalPurchaseFromSmallProducers");
+						paths.Add("Model_CurrentAnnualPurchasingPlanA_HasItemsNotRelatedToTheArticle");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

@@ -27,15 +27,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if(_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							
 							if(this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(var propItem in this.Properties)
 								{
-									_regionProperties.Add(propItem);
+									regionProperties.Add(propItem);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,10 +61,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if(_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ContactName");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ContactPhone");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ContactEmail");
+						List<string> paths = new List<string>();
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_ContactName");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_ContactPhone");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_ContactEmail");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

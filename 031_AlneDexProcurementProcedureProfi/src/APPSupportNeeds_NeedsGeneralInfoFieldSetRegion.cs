@@ -27,15 +27,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if(_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							
 							if(this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(var propItem in this.Properties)
 								{
-									_regionProperties.Add(propItem);
+									regionProperties.Add(propItem);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,14 +61,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if(_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_SelectedCategoryDelete");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_Categories");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_Description");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_TenderAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_LotsAssociatedToSMEs");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ComplyWithMinimalPurchaseFromSmallProducers");
-						_allRegionPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_HasItemsNotRelatedToTheArticle");
+						List<string> paths = new List<string>();
+						paths.Add("Model_SelectedCategoryDelete");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_Categories");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_Description");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_TenderAssociatedToSMEs");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_LotsAssociatedToSMEs");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_ComplyWithMinimalPurchaseFromSmallProducers");
+						paths.Add("Model_CurrentAnnualPurchasingPlanN_HasItemsNotRelatedToTheArticle");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

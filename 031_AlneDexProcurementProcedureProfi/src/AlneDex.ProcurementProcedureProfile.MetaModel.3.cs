@@ -58,13 +58,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -156,13 +157,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -191,32 +193,33 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_EnvelopeFinshedEncryption");
-                        _allRegionPropertiesPaths.Add("Model_CurrentReply_ReplyEnvelopes");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEnvelope_Items");
-                        _allRegionPropertiesPaths.Add("item_Documents");
-                        _allRegionPropertiesPaths.Add("item_TranslatedLabel");
-                        _allRegionPropertiesPaths.Add("item_AllSelected");
-                        _allRegionPropertiesPaths.Add("documentsItem_OrderNumber");
-                        _allRegionPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyNumber");
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyValue");
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
-                        _allRegionPropertiesPaths.Add("documentsItem_IsConfidential");
-                        _allRegionPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
-                        _allRegionPropertiesPaths.Add("Model_AllSelectedQuestionnaire");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
-                        _allRegionPropertiesPaths.Add("item_Question");
-                        _allRegionPropertiesPaths.Add("item_Reference");
-                        _allRegionPropertiesPaths.Add("item_Signatures");
-                        _allRegionPropertiesPaths.Add("Model_CurrentReply_AvailableForRide");
-                        _allRegionPropertiesPaths.Add("Model_Ride_Name");
-                        _allRegionPropertiesPaths.Add("Model_Ride_Description");
-                        _allRegionPropertiesPaths.Add("Model_Ride_PublicOperationName");
-                        _allRegionPropertiesPaths.Add("Model_Ride_PublicOperationCode");
-                        _allRegionPropertiesPaths.Add("Model_Ride_RideAuthorizationType");
-                        _allRegionPropertiesPaths.Add("Model_Ride_RideRequests");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_EnvelopeFinshedEncryption");
+                        paths.Add("Model_CurrentReply_ReplyEnvelopes");
+                        paths.Add("Model_CurrentEnvelope_Items");
+                        paths.Add("item_Documents");
+                        paths.Add("item_TranslatedLabel");
+                        paths.Add("item_AllSelected");
+                        paths.Add("documentsItem_OrderNumber");
+                        paths.Add("documentsItem_OriginalDocumentAux_Signatures");
+                        paths.Add("documentsItem_WarrantyNumber");
+                        paths.Add("documentsItem_WarrantyValue");
+                        paths.Add("documentsItem_WarrantyValidUntil");
+                        paths.Add("documentsItem_IsConfidential");
+                        paths.Add("documentsItem_IsConfidentialityAccepted");
+                        paths.Add("Model_AllSelectedQuestionnaire");
+                        paths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
+                        paths.Add("item_Question");
+                        paths.Add("item_Reference");
+                        paths.Add("item_Signatures");
+                        paths.Add("Model_CurrentReply_AvailableForRide");
+                        paths.Add("Model_Ride_Name");
+                        paths.Add("Model_Ride_Description");
+                        paths.Add("Model_Ride_PublicOperationName");
+                        paths.Add("Model_Ride_PublicOperationCode");
+                        paths.Add("Model_Ride_RideAuthorizationType");
+                        paths.Add("Model_Ride_RideRequests");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -290,13 +293,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -325,13 +329,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileID");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileName");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentDivision_Id");
+                        paths.Add("Model_ImportFileID");
+                        paths.Add("Model_ImportFileName");
+                        paths.Add("Model_ImportFileLocation");
+                        paths.Add("Model_ImportQuestionLineId");
+                        paths.Add("Model_ImportQuestionQuestionId");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -394,13 +399,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -429,20 +435,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_UniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_SerialNumber");
-                        _allRegionPropertiesPaths.Add("Model_ExternalIntegrations");
-                        _allRegionPropertiesPaths.Add("item_IntegrationType");
-                        _allRegionPropertiesPaths.Add("item_ExternalUniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_ShowExternalIdsTable");
-                        _allRegionPropertiesPaths.Add("Model_CurrentReply_Reference");
-                        _allRegionPropertiesPaths.Add("Model_CurrentReply_SubmissionDateTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentReply_CreatedByUserCode");
-                        _allRegionPropertiesPaths.Add("Model_CounterProposalCreatedBy");
-                        _allRegionPropertiesPaths.Add("Model_CurrentReply_Notes");
-                        _allRegionPropertiesPaths.Add("Model_TelematicRegisterInfo_IntegrationDate");
-                        _allRegionPropertiesPaths.Add("Model_SuspensionReason");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_UniqueIdentifier");
+                        paths.Add("Model_SerialNumber");
+                        paths.Add("Model_ExternalIntegrations");
+                        paths.Add("item_IntegrationType");
+                        paths.Add("item_ExternalUniqueIdentifier");
+                        paths.Add("Model_ShowExternalIdsTable");
+                        paths.Add("Model_CurrentReply_Reference");
+                        paths.Add("Model_CurrentReply_SubmissionDateTime");
+                        paths.Add("Model_CurrentReply_CreatedByUserCode");
+                        paths.Add("Model_CounterProposalCreatedBy");
+                        paths.Add("Model_CurrentReply_Notes");
+                        paths.Add("Model_TelematicRegisterInfo_IntegrationDate");
+                        paths.Add("Model_SuspensionReason");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -21,13 +21,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ProcurementContractOrdersProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -72,13 +73,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ProcurementContractCatalogueProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -141,13 +143,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ProcurementContractAttestationDocsProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -210,13 +213,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ProcurementContractConditionsProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -279,13 +283,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ProcurementContractCoverProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -348,13 +353,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (EvaluationSheetApprovalAreaProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -418,13 +424,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (EvaluationSheetRankProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -488,13 +495,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (EvaluationSheetCoverProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -557,13 +565,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ComparativeEvaluationApprovalAreaProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -626,13 +635,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ComparativeEvaluationEvaluationProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -695,13 +705,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ComparativeEvaluationCoverProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -764,13 +775,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (ComparativeAnalysisOtherCriteriaProperty prop in Properties) {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

@@ -23,14 +23,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var property in Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -58,24 +59,25 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_BasePrice");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_ExpenseType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_BudgetOrigin");
-                        _allRegionPropertiesPaths.Add("Model_CompanyRegisterInSIIF");
-                        _allRegionPropertiesPaths.Add("Model_PCICode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_Items");
-                        _allRegionPropertiesPaths.Add("item_Code");
-                        _allRegionPropertiesPaths.Add("item_ItemType");
-                        _allRegionPropertiesPaths.Add("item_IntegrationState");
-                        _allRegionPropertiesPaths.Add("item_Balance");
-                        _allRegionPropertiesPaths.Add("item_UsedValue");
-                        _allRegionPropertiesPaths.Add("item_PCICode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_CDPBalance");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_VigenciaBalance");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_TotalBalance");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_IntegrationState");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_IntegrationDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentRequest_BasePrice");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_ExpenseType");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_BudgetOrigin");
+                        paths.Add("Model_CompanyRegisterInSIIF");
+                        paths.Add("Model_PCICode");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_Items");
+                        paths.Add("item_Code");
+                        paths.Add("item_ItemType");
+                        paths.Add("item_IntegrationState");
+                        paths.Add("item_Balance");
+                        paths.Add("item_UsedValue");
+                        paths.Add("item_PCICode");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_CDPBalance");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_VigenciaBalance");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_TotalBalance");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_IntegrationState");
+                        paths.Add("Model_CurrentAward_SIIFIntegration_IntegrationDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

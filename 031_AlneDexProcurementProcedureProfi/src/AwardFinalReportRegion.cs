@@ -24,14 +24,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                             // Built once from Properties and cached, so later changes to
                             // Properties are not seen here. With null or empty Properties the
                             // result is an empty list, never null.
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var property in Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

@@ -38,13 +38,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock(this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<AlneDex.ProcurementProcedureProfile.MetaModel.Property>();
+                            System.Collections.Generic.List<AlneDex.ProcurementProcedureProfile.MetaModel.Property> regionProperties = new System.Collections.Generic.List<AlneDex.ProcurementProcedureProfile.MetaModel.Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Property current in this.Properties) {
-                                    this._regionProperties.Add(current);
+                                    regionProperties.Add(current);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -77,22 +78,23 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock(_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentPreliminaryReport_PreliminarReportGeneratedFromTemplate");
-                        _allRegionPropertiesPaths.Add("Model_PreliminaryReportTemplate_Description");
-                        _allRegionPropertiesPaths.Add("Model_PreliminaryReportTemplate_Id");
-                        _allRegionPropertiesPaths.Add("Model_PreliminaryReportFinalDocuments");
-                        _allRegionPropertiesPaths.Add("item_Name");
-                        _allRegionPropertiesPaths.Add("item_Signatures");
-                        _allRegionPropertiesPaths.Add("Model_CurrentPreliminaryReport_PreliminarReportObjectionsDueDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentPreliminaryReport_AnnouncementMessage");
-                        _allRegionPropertiesPaths.Add("Model_PreliminaryReports");
-                        _allRegionPropertiesPaths.Add("Model_ReceivedObjections");
-                        _allRegionPropertiesPaths.Add("objectionsListRepeaterItem_SenderParty");
-                        _allRegionPropertiesPaths.Add("objectionsListRepeaterItem_MessageDate");
-                        _allRegionPropertiesPaths.Add("objectionsListRepeaterItem_State");
-                        _allRegionPropertiesPaths.Add("item_PreliminarReportSubmissionDate");
-                        _allRegionPropertiesPaths.Add("item_PreliminarReportObjectionsDueDate");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentPreliminaryReport_PreliminarReportGeneratedFromTemplate");
+                        paths.Add("Model_PreliminaryReportTemplate_Description");
+                        paths.Add("Model_PreliminaryReportTemplate_Id");
+                        paths.Add("Model_PreliminaryReportFinalDocuments");
+                        paths.Add("item_Name");
+                        paths.Add("item_Signatures");
+                        paths.Add("Model_CurrentPreliminaryReport_PreliminarReportObjectionsDueDate");
+                        paths.Add("Model_CurrentPreliminaryReport_AnnouncementMessage");
+                        paths.Add("Model_PreliminaryReports");
+                        paths.Add("Model_ReceivedObjections");
+                        paths.Add("objectionsListRepeaterItem_SenderParty");
+                        paths.Add("objectionsListRepeaterItem_MessageDate");
+                        paths.Add("objectionsListRepeaterItem_State");
+                        paths.Add("item_PreliminarReportSubmissionDate");
+                        paths.Add("item_PreliminarReportObjectionsDueDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -40,15 +40,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((_regionProperties == null))
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0)))
                             {
                                 foreach (Property childProperty in Properties)
                                 {
-                                    _regionProperties.Add(childProperty);
+                                    regionProperties.Add(childProperty);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -82,22 +83,23 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_AcquisitionFromAnnualPurchasingPlan");
-                        _allRegionPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_MissionVision");
-                        _allRegionPropertiesPaths.Add("Model_AcquisitionsEstimatedTotalValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMenorQuantia");
-                        _allRegionPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMinimaQuantia");
-                        _allRegionPropertiesPaths.Add("Model_AssociateBuyerDossierPAAReasonNoAquisitions");
-                        _allRegionPropertiesPaths.Add("item_Date");
-                        _allRegionPropertiesPaths.Add("Model_AssociateBuyerDossierPAAReasonNoDefinedAquisitions");
-                        _allRegionPropertiesPaths.Add("Model_AssociateBuyerDossierPAAReasonHigherBasePrice");
-                        _allRegionPropertiesPaths.Add("Model_PlanedAcquisitionResult");
-                        _allRegionPropertiesPaths.Add("Model_SelectAllAcqItems");
-                        _allRegionPropertiesPaths.Add("item_Description");
-                        _allRegionPropertiesPaths.Add("item_BudgetOrigin");
-                        _allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-                        _allRegionPropertiesPaths.Add("item_BusinessOperation");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentDossier_AcquisitionFromAnnualPurchasingPlan");
+                        paths.Add("Model_CurrentYearAnnualPurchasingPlan_MissionVision");
+                        paths.Add("Model_AcquisitionsEstimatedTotalValue");
+                        paths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMenorQuantia");
+                        paths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMinimaQuantia");
+                        paths.Add("Model_AssociateBuyerDossierPAAReasonNoAquisitions");
+                        paths.Add("item_Date");
+                        paths.Add("Model_AssociateBuyerDossierPAAReasonNoDefinedAquisitions");
+                        paths.Add("Model_AssociateBuyerDossierPAAReasonHigherBasePrice");
+                        paths.Add("Model_PlanedAcquisitionResult");
+                        paths.Add("Model_SelectAllAcqItems");
+                        paths.Add("item_Description");
+                        paths.Add("item_BudgetOrigin");
+                        paths.Add("item_ExpectedTotalValue");
+                        paths.Add("item_BusinessOperation");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

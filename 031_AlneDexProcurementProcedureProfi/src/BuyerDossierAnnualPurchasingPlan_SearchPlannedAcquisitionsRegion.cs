@@ -40,15 +40,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((_regionProperties == null))
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0)))
                             {
                                 foreach (Property childProperty in Properties)
                                 {
-                                    _regionProperties.Add(childProperty);
+                                    regionProperties.Add(childProperty);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -82,21 +83,22 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_Year");
-                        _allRegionPropertiesPaths.Add("Model_BuyerDossierSelectedCategoryDelete");
-                        _allRegionPropertiesPaths.Add("Model_SelectedCategoryDelete");
-                        _allRegionPropertiesPaths.Add("Model_SVAcquisitionsQuickSearchText");
-                        _allRegionPropertiesPaths.Add("Model_SVBusinessOperationName");
-                        _allRegionPropertiesPaths.Add("Model_SVCurrentOperationId");
-                        _allRegionPropertiesPaths.Add("Model_SVType");
-                        _allRegionPropertiesPaths.Add("Model_SVTipPlannedAcquisitionsText");
-                        _allRegionPropertiesPaths.Add("Model_SVPlanedAcquisitionResult");
-                        _allRegionPropertiesPaths.Add("Model_SVSelectAllAcqItems");
-                        _allRegionPropertiesPaths.Add("item_Description");
-                        _allRegionPropertiesPaths.Add("item_BudgetOrigin");
-                        _allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-                        _allRegionPropertiesPaths.Add("item_BusinessOperation");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentYearAnnualPurchasingPlan_Year");
+                        paths.Add("Model_BuyerDossierSelectedCategoryDelete");
+                        paths.Add("Model_SelectedCategoryDelete");
+                        paths.Add("Model_SVAcquisitionsQuickSearchText");
+                        paths.Add("Model_SVBusinessOperationName");
+                        paths.Add("Model_SVCurrentOperationId");
+                        paths.Add("Model_SVType");
+                        paths.Add("Model_SVTipPlannedAcquisitionsText");
+                        paths.Add("Model_SVPlanedAcquisitionResult");
+                        paths.Add("Model_SVSelectAllAcqItems");
+                        paths.Add("item_Description");
+                        paths.Add("item_BudgetOrigin");
+                        paths.Add("item_ExpectedTotalValue");
+                        paths.Add("item_BusinessOperation");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

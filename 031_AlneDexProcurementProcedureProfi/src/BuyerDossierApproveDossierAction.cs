@@ -24,14 +24,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._parametersValues == null)) {
                     lock (this._parametersValuesLock) {
                         if ((this._parametersValues == null)) {
-                            this._parametersValues = new List<ParameterBaseRaw>();
+                            List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw element in this.FillParameters) {
                                     element.Name = element.GetType().Name.Replace("BuyerDossierApproveDossier", "").Replace("Parameter", "");
-                                    this._parametersValues.Add(element);
+                                    values.Add(element);
                                 }
                             }
+                            this._parametersValues = values;
                         }
                     }
                 }

@@ -26,14 +26,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var item in Properties)
                                 {
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            _regionProperties = regionProperties;
 
                         }
                     }
@@ -60,15 +61,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_BudgetItem");
-                        _allRegionPropertiesPaths.Add(@"Model_SelectedBudgetChoiceExact");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_BasePrice");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_ProcedureCurrencyCode");
-                        _allRegionPropertiesPaths.Add(@"Model_SelectedBudgetChoiceRange");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_BasePriceFrom");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_BasePriceTo");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_ProcedureCurrencyRangeCode");
+                        List<string> paths = new List<string>();
+                        paths.Add(@"Model_CurrentDossier_BudgetItem");
+                        paths.Add(@"Model_SelectedBudgetChoiceExact");
+                        paths.Add(@"Model_CurrentDossier_BasePrice");
+                        paths.Add(@"Model_CurrentDossier_ProcedureCurrencyCode");
+                        paths.Add(@"Model_SelectedBudgetChoiceRange");
+                        paths.Add(@"Model_CurrentDossier_BasePriceFrom");
+                        paths.Add(@"Model_CurrentDossier_BasePriceTo");
+                        paths.Add(@"Model_CurrentDossier_ProcedureCurrencyRangeCode");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -26,14 +26,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var item in Properties)
                                 {
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            _regionProperties = regionProperties;
 
                         }
                     }
@@ -60,10 +61,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_VirtualCategory_MetaModelUniqueName");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentCat_ComplexNodes");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentCat_MultipleNodes");
+                        List<string> paths = new List<string>();
+                        paths.Add(@"Model_CurrentDossier_VirtualCategory_MetaModelUniqueName");
+                        paths.Add(@"Model_CurrentCat_ComplexNodes");
+                        paths.Add(@"Model_CurrentCat_MultipleNodes");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

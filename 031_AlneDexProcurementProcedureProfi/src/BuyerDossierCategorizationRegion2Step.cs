@@ -26,13 +26,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (Property item in Properties)
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

@@ -26,14 +26,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var item in Properties)
                                 {
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            _regionProperties = regionProperties;
 
                         }
                     }
@@ -60,10 +61,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_CommercialAgreement");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_CommercialAgreements");
-                        _allRegionPropertiesPaths.Add(@"item_Description");
+                        List<string> paths = new List<string>();
+                        paths.Add(@"Model_CurrentDossier_CommercialAgreement");
+                        paths.Add(@"Model_CurrentDossier_CommercialAgreements");
+                        paths.Add(@"item_Description");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

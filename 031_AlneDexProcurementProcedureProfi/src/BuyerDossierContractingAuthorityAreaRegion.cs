@@ -45,14 +45,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -95,10 +96,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_ContractingAuthorityIsTheManagingAuthority");
-_allRegionPropertiesPaths.Add("Model_ContractingAuthorityGroupName");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_ManagingAuthorityGroupId");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentDossier_ContractingAuthorityIsTheManagingAuthority");
+paths.Add("Model_ContractingAuthorityGroupName");
+paths.Add("Model_CurrentDossier_ManagingAuthorityGroupId");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

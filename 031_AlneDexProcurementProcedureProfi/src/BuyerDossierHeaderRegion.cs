@@ -45,14 +45,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -95,21 +96,22 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_Name");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_Reference");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_Description");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_OperationId");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_SubProcedureTypeCode");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_ProcedurePurpose");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_ContractScope");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_ContractPriority");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_IsRelatedToBuyerDossier");
-_allRegionPropertiesPaths.Add("Model_SelectedRelatedDossiers");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_WithProposalsPresentationPhase");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_UniqueIdentifier");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_LegalFrameworkCode");
-_allRegionPropertiesPaths.Add("Model_CurrentDossier_SpecificLegalFrameworkCode");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentDossier_Name");
+paths.Add("Model_CurrentDossier_Reference");
+paths.Add("Model_CurrentDossier_Description");
+paths.Add("Model_CurrentDossier_OperationId");
+paths.Add("Model_CurrentDossier_SubProcedureTypeCode");
+paths.Add("Model_CurrentDossier_ProcedurePurpose");
+paths.Add("Model_CurrentDossier_ContractScope");
+paths.Add("Model_CurrentDossier_ContractPriority");
+paths.Add("Model_CurrentDossier_IsRelatedToBuyerDossier");
+paths.Add("Model_SelectedRelatedDossiers");
+paths.Add("Model_CurrentDossier_WithProposalsPresentationPhase");
+paths.Add("Model_CurrentDossier_UniqueIdentifier");
+paths.Add("Model_CurrentDossier_LegalFrameworkCode");
+paths.Add("Model_CurrentDossier_SpecificLegalFrameworkCode");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -70,11 +71,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<String>();
-                        _allRegionPropertiesPaths.Add("Model_DocumentsList");
-                        _allRegionPropertiesPaths.Add("item_Description");
-                        _allRegionPropertiesPaths.Add("item_Type");
-                        _allRegionPropertiesPaths.Add("item_Signatures");
+                        System.Collections.Generic.List<String> paths = new System.Collections.Generic.List<String>();
+                        paths.Add("Model_DocumentsList");
+                        paths.Add("item_Description");
+                        paths.Add("item_Type");
+                        paths.Add("item_Signatures");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -40,15 +40,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((_regionProperties == null))
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0)))
                             {
                                 foreach (Property childProperty in Properties)
                                 {
-                                    _regionProperties.Add(childProperty);
+                                    regionProperties.Add(childProperty);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -82,11 +83,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_UserInternalComments");
-                        _allRegionPropertiesPaths.Add("Model_PerformerComment");
-                        _allRegionPropertiesPaths.Add("item_OwnerName");
-                        _allRegionPropertiesPaths.Add("item_ExecutionDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentDossier_UserInternalComments");
+                        paths.Add("Model_PerformerComment");
+                        paths.Add("item_OwnerName");
+                        paths.Add("item_ExecutionDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -26,14 +26,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var item in Properties)
                                 {
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            _regionProperties = regionProperties;
 
                         }
                     }
@@ -60,12 +61,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_MinNumberOfLanguages");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_ProcedureLocalizationCurrencyCode");
-                        _allRegionPropertiesPaths.Add(@"Model_SelectedLanguageRefData_Code");
-                        _allRegionPropertiesPaths.Add(@"Model_LanguageOptions");
-                        _allRegionPropertiesPaths.Add(@"item_Value");
+                        List<string> paths = new List<string>();
+                        paths.Add(@"Model_CurrentDossier_MinNumberOfLanguages");
+                        paths.Add(@"Model_CurrentDossier_ProcedureLocalizationCurrencyCode");
+                        paths.Add(@"Model_SelectedLanguageRefData_Code");
+                        paths.Add(@"Model_LanguageOptions");
+                        paths.Add(@"item_Value");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -26,14 +26,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var item in Properties)
                                 {
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            _regionProperties = regionProperties;
 
                         }
                     }
@@ -60,16 +61,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_TypeOfContractCode");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_SubTypeOfContractCode");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_JustificationTypeOfContractCode");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_JustificationTypeOfContractFreeText");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_IsPublic");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_ObjectDescription");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_Duration");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_DurationType");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_ContractEndDate");
+                        List<string> paths = new List<string>();
+                        paths.Add(@"Model_CurrentDossier_TypeOfContractCode");
+                        paths.Add(@"Model_CurrentDossier_SubTypeOfContractCode");
+                        paths.Add(@"Model_CurrentDossier_JustificationTypeOfContractCode");
+                        paths.Add(@"Model_CurrentDossier_JustificationTypeOfContractFreeText");
+                        paths.Add(@"Model_CurrentDossier_IsPublic");
+                        paths.Add(@"Model_CurrentDossier_ObjectDescription");
+                        paths.Add(@"Model_CurrentDossier_Duration");
+                        paths.Add(@"Model_CurrentDossier_DurationType");
+                        paths.Add(@"Model_CurrentDossier_ContractEndDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -26,14 +26,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var item in Properties)
                                 {
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            _regionProperties = regionProperties;
 
                         }
                     }
@@ -60,25 +61,26 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentDossier_SameAddressOfOperation");
-                        _allRegionPropertiesPaths.Add(@"Model_DossierLocationStreetAddress");
-                        _allRegionPropertiesPaths.Add(@"Model_DossierMainLocation_Id");
-                        _allRegionPropertiesPaths.Add(@"Model_SelectedLocationName");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_SelectedLocationCode");
-                        _allRegionPropertiesPaths.Add(@"Model_SelectedCountryName");
-                        _allRegionPropertiesPaths.Add(@"Model_SelectedCityName");
-                        _allRegionPropertiesPaths.Add(@"Model_SelectedProvinceName");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_StreetAddress");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_ZipCode");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_LatitudeDegrees");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_LatitudeMinutes");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_LatitudeSeconds");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_LongitudeDegrees");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_LongitudeMinutes");
-                        _allRegionPropertiesPaths.Add(@"Model_CurrentLocation_LongitudeSeconds");
-                        _allRegionPropertiesPaths.Add(@"Model_AdditionalLocationsList");
-                        _allRegionPropertiesPaths.Add(@"item_StreetAddress");
+                        List<string> paths = new List<string>();
+                        paths.Add(@"Model_CurrentDossier_SameAddressOfOperation");
+                        paths.Add(@"Model_DossierLocationStreetAddress");
+                        paths.Add(@"Model_DossierMainLocation_Id");
+                        paths.Add(@"Model_SelectedLocationName");
+                        paths.Add(@"Model_CurrentLocation_SelectedLocationCode");
+                        paths.Add(@"Model_SelectedCountryName");
+                        paths.Add(@"Model_SelectedCityName");
+                        paths.Add(@"Model_SelectedProvinceName");
+                        paths.Add(@"Model_CurrentLocation_StreetAddress");
+                        paths.Add(@"Model_CurrentLocation_ZipCode");
+                        paths.Add(@"Model_CurrentLocation_LatitudeDegrees");
+                        paths.Add(@"Model_CurrentLocation_LatitudeMinutes");
+                        paths.Add(@"Model_CurrentLocation_LatitudeSeconds");
+                        paths.Add(@"Model_CurrentLocation_LongitudeDegrees");
+                        paths.Add(@"Model_CurrentLocation_LongitudeMinutes");
+                        paths.Add(@"Model_CurrentLocation_LongitudeSeconds");
+                        paths.Add(@"Model_AdditionalLocationsList");
+                        paths.Add(@"item_StreetAddress");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -23,13 +23,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._actions == null)) {
                     lock (this._actionsLock) {
                         if ((this._actions == null)) {
-                            this._actions = new System.Collections.Generic.List<IDocumentAction>();
+                            System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
                             if (((this.OverrideActionsDefaults != null) 
                                         && (this.OverrideActionsDefaults.Count > 0))) {
                                 foreach (IDocumentAction a in this.OverrideActionsDefaults) {
-                                    this._actions.Add(a);
+                                    actions.Add(a);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

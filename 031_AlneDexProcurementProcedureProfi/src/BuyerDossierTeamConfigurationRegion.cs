@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -70,12 +71,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<String>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_DismissWorkflow");
-                        _allRegionPropertiesPaths.Add("Model_DossierTeam_Id");
-                        _allRegionPropertiesPaths.Add("Model_DossierTeam_ApprovalWorkflowHooks");
-                        _allRegionPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
-                        _allRegionPropertiesPaths.Add("tasksItem_Template_OwnerCode");
+                        System.Collections.Generic.List<String> paths = new System.Collections.Generic.List<String>();
+                        paths.Add("Model_CurrentDossier_DismissWorkflow");
+                        paths.Add("Model_DossierTeam_Id");
+                        paths.Add("Model_DossierTeam_ApprovalWorkflowHooks");
+                        paths.Add("tasksItem_Template_OwnerLabel");
+                        paths.Add("tasksItem_Template_OwnerCode");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

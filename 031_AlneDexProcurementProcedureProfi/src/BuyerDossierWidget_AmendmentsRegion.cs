@@ -42,14 +42,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties==null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if(Properties != null && Properties.Count > 0)
 							{
 								foreach (Property p in Properties)
 									{
-										_regionProperties.Add(p);
+										regionProperties.Add(p);
 									}
 							}
+							_regionProperties = regionProperties;
 							
 						}
 					} // lock
@@ -90,11 +91,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths==null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						
-						_allRegionPropertiesPaths.Add("Model_AmendmentsList");
-						_allRegionPropertiesPaths.Add("amendmentsListItem_DispatchText");
-						_allRegionPropertiesPaths.Add("amendmentsListItem_EffectiveDate");
+						paths.Add("Model_AmendmentsList");
+						paths.Add("amendmentsListItem_DispatchText");
+						paths.Add("amendmentsListItem_EffectiveDate");
+						_allRegionPropertiesPaths = paths;
 					}
 				} // lock
 			}

@@ -42,14 +42,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties==null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if(Properties != null && Properties.Count > 0)
 							{
 								foreach (Property p in Properties)
 									{
-										_regionProperties.Add(p);
+										regionProperties.Add(p);
 									}
 							}
+							_regionProperties = regionProperties;
 							
 						}
 					} // lock
@@ -90,10 +91,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths==null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						
-						_allRegionPropertiesPaths.Add("Model_Clarifications");
-						_allRegionPropertiesPaths.Add("item_MessageDate");
+						paths.Add("Model_Clarifications");
+						paths.Add("item_MessageDate");
+						_allRegionPropertiesPaths = paths;
 					}
 				} // lock
 			}

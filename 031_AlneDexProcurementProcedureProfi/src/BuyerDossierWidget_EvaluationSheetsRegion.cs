@@ -37,14 +37,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (Properties != null && Properties.Count > 0)
 							{
 								foreach (Property item in Properties)
 								{
-									_regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -75,11 +76,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						
-						_allRegionPropertiesPaths.Add("Model_EvaluationSheetGridList");
-						_allRegionPropertiesPaths.Add("item_CreateDate");
-						_allRegionPropertiesPaths.Add("item_ApprovedDate");
+						paths.Add("Model_EvaluationSheetGridList");
+						paths.Add("item_CreateDate");
+						paths.Add("item_ApprovedDate");
+						_allRegionPropertiesPaths = paths;
 					}
 					
 

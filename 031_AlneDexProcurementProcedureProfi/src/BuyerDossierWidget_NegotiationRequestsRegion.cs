@@ -42,14 +42,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties==null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if(Properties != null && Properties.Count > 0)
 							{
 								foreach (Property p in Properties)
 									{
-										_regionProperties.Add(p);
+										regionProperties.Add(p);
 									}
 							}
+							_regionProperties = regionProperties;
 							
 						}
 					} // lock
@@ -90,11 +91,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths==null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						
-						_allRegionPropertiesPaths.Add("Model_NegotiationGrid");
-						_allRegionPropertiesPaths.Add("item_CreateDate");
-						_allRegionPropertiesPaths.Add("item_ApprovalDate");
+						paths.Add("Model_NegotiationGrid");
+						paths.Add("item_CreateDate");
+						paths.Add("item_ApprovalDate");
+						_allRegionPropertiesPaths = paths;
 					}
 				} // lock
 			}

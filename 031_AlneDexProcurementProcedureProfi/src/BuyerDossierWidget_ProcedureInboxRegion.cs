@@ -42,14 +42,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties==null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if(Properties != null && Properties.Count > 0)
 							{
 								foreach (Property p in Properties)
 									{
-										_regionProperties.Add(p);
+										regionProperties.Add(p);
 									}
 							}
+							_regionProperties = regionProperties;
 							
 						}
 					} // lock

@@ -41,10 +41,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionPropertiesLock)
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
                             if (this.Properties != null && this.Properties.Count > 0)
-                            foreach (var item in this.Properties) { this._regionProperties.Add(item); }
+                            foreach (var item in this.Properties) { regionProperties.Add(item); }
+                            this._regionProperties = regionProperties;
                         }
                 return this._regionProperties;
             }
@@ -86,11 +87,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 lock (_allRegionPropertiesPathsLock)
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new global::System.Collections.Generic.List<string>();
+                        global::System.Collections.Generic.List<string> paths = new global::System.Collections.Generic.List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_SuppliersInterestedListToDisplay");
-                        _allRegionPropertiesPaths.Add("item_LastAttachedMessage");
-                        _allRegionPropertiesPaths.Add("item_FirstViewerDate");
+                        paths.Add("Model_SuppliersInterestedListToDisplay");
+                        paths.Add("item_LastAttachedMessage");
+                        paths.Add("item_FirstViewerDate");
+                        _allRegionPropertiesPaths = paths;
                     }
             return _allRegionPropertiesPaths;
         }

@@ -41,10 +41,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionPropertiesLock)
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
                             if (this.Properties != null && this.Properties.Count > 0)
-                            foreach (var item in this.Properties) { this._regionProperties.Add(item); }
+                            foreach (var item in this.Properties) { regionProperties.Add(item); }
+                            this._regionProperties = regionProperties;
                         }
                 return this._regionProperties;
             }
@@ -86,10 +87,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 lock (_allRegionPropertiesPathsLock)
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new global::System.Collections.Generic.List<string>();
+                        global::System.Collections.Generic.List<string> paths = new global::System.Collections.Generic.List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_TasksList");
-                        _allRegionPropertiesPaths.Add("item_LimitDate");
+                        paths.Add("Model_TasksList");
+                        paths.Add("item_LimitDate");
+                        _allRegionPropertiesPaths = paths;
                     }
             return _allRegionPropertiesPaths;
         }

@@ -42,14 +42,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties==null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if(Properties != null && Properties.Count > 0)
 							{
 								foreach (Property p in Properties)
 									{
-										_regionProperties.Add(p);
+										regionProperties.Add(p);
 									}
 							}
+							_regionProperties = regionProperties;
 							
 						}
 					} // lock
@@ -90,12 +91,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths==null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						
-						_allRegionPropertiesPaths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
-						_allRegionPropertiesPaths.Add("item_RedefinedWorkflow_TaksGroups");
-						_allRegionPropertiesPaths.Add("stepsItem_Tasks");
-						_allRegionPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
+						paths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
+						paths.Add("item_RedefinedWorkflow_TaksGroups");
+						paths.Add("stepsItem_Tasks");
+						paths.Add("tasksItem_Template_OwnerLabel");
+						_allRegionPropertiesPaths = paths;
 					}
 				} // lock
 			}

@@ -40,15 +40,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((_regionProperties == null))
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0)))
                             {
                                 foreach (Property childProperty in Properties)
                                 {
-                                    _regionProperties.Add(childProperty);
+                                    regionProperties.Add(childProperty);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

@@ -34,14 +34,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_actions == null)
                         {
-                            _actions = new List<IDocumentAction>();
+                            List<IDocumentAction> actions = new List<IDocumentAction>();
 
                             //override actions from xml state definition
                             if (OverrideActionsDefaults != null && OverrideActionsDefaults.Count > 0)
                             {
                                 foreach (IDocumentAction action in OverrideActionsDefaults)
-                                    _actions.Add(action);
+                                    actions.Add(action);
                             }
+                            _actions = actions;
                         }
                     }
                 }

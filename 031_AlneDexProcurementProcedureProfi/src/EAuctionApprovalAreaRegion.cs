@@ -27,13 +27,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new global::System.Collections.Generic.List<Property>();
+                            global::System.Collections.Generic.List<Property> regionProperties = new global::System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property currentProperty in Properties) {
-                                    _regionProperties.Add(currentProperty);
+                                    regionProperties.Add(currentProperty);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

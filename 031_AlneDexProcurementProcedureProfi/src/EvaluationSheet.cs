@@ -62,13 +62,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_actions == null)) {
                     lock (_actionsLock) {
                         if ((_actions == null)) {
-                            _actions = new System.Collections.Generic.List<IDocumentAction>();
+                            System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
                             if (((ActionsDefaults != null) 
                                         && (ActionsDefaults.Count > 0))) {
                                 foreach (IDocumentAction item in ActionsDefaults) {
-                                    _actions.Add(item);
+                                    actions.Add(item);
                                 }
                             }
+                            _actions = actions;
                         }
                     }
                 }

@@ -36,14 +36,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property p in this.Properties)
                                 {
-                                    _regionProperties.Add(p);
+                                    regionProperties.Add(p);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

@@ -52,15 +52,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_parametersValues == null)
                         {
-                            _parametersValues = new List<ParameterBaseRaw>();
+                            List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
                             if (FillParameters != null && FillParameters.Count > 0)
                             {
                                 foreach (ParameterBaseRaw foo in FillParameters)
                                 {
                                     foo.Name = foo.GetType().Name.Replace("EvaluationSheetCreateAward", "").Replace("Parameter", "");
-                                    _parametersValues.Add(foo);
+                                    values.Add(foo);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }

@@ -40,13 +40,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if (this._parametersValues == null) {
                     lock (this._parametersValuesLock) {
                         if (this._parametersValues == null) {
-                            this._parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (FillParameters != null && FillParameters.Count > 0) {
                                 foreach (ParameterBaseRaw item in FillParameters) {
                                     item.Name = item.GetType().Name.Replace("ProcedureInboxOpenPhase", "").Replace("Parameter", "");
-                                    _parametersValues.Add(item);
+                                    values.Add(item);
                                 }
                             }
+                            this._parametersValues = values;
                         }
                     }
                 }
@@ -95,13 +96,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if (this._parametersValues == null) {
                     lock (this._parametersValuesLock) {
                         if (this._parametersValues == null) {
-                            this._parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (FillParameters != null && FillParameters.Count > 0) {
                                 foreach (ParameterBaseRaw item in FillParameters) {
                                     item.Name = item.GetType().Name.Replace("ProcedureInboxPrepareToOpenPhase", "").Replace("Parameter", "");
-                                    _parametersValues.Add(item);
+                                    values.Add(item);
                                 }
                             }
+                            this._parametersValues = values;
                         }
                     }
                 }

@@ -124,14 +124,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._actions == null)
                         {
-                            this._actions = new System.Collections.Generic.List<IDocumentAction>();
+                            System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
                             if (this.ActionsDefaults != null && this.ActionsDefaults.Count > 0)
                             {
                                 foreach (IDocumentAction metaObject in this.ActionsDefaults)
                                 {
-                                    this._actions.Add(metaObject);
+                                    actions.Add(metaObject);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property prop in this.Properties) {
-                                    this._regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -62,25 +63,26 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             if ((InvoiceBuyerInformationRegion._allRegionPropertiesPaths == null)) {
                 lock (InvoiceBuyerInformationRegion._allRegionPropertiesPathsLock) {
                     if ((InvoiceBuyerInformationRegion._allRegionPropertiesPaths == null)) {
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_BuyerAttachments");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_State");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_OriginalReceptionDate");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_PaymentEstimatedDate");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_AmortizationPercentage");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_AmortizationValue");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_ValueToPay");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_AssociatedBudgetItemId");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_AssociatedBudgetItemCode");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_AssociatedExecutionPlanItemName");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_ApprovalState");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_ApprovalInformation");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_ApprovalDate");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_RejectReason");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_IsPaid");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_RealPaymentDate");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("item_Description");
-                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths.Add("item_Name");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentInvoice_BuyerAttachments");
+                        paths.Add("Model_CurrentInvoice_State");
+                        paths.Add("Model_CurrentInvoice_OriginalReceptionDate");
+                        paths.Add("Model_CurrentInvoice_PaymentEstimatedDate");
+                        paths.Add("Model_CurrentInvoice_AmortizationPercentage");
+                        paths.Add("Model_CurrentInvoice_AmortizationValue");
+                        paths.Add("Model_CurrentInvoice_ValueToPay");
+                        paths.Add("Model_CurrentInvoice_AssociatedBudgetItemId");
+                        paths.Add("Model_CurrentInvoice_AssociatedBudgetItemCode");
+                        paths.Add("Model_CurrentInvoice_AssociatedExecutionPlanItemName");
+                        paths.Add("Model_CurrentInvoice_ApprovalState");
+                        paths.Add("Model_ApprovalInformation");
+                        paths.Add("Model_CurrentInvoice_ApprovalDate");
+                        paths.Add("Model_CurrentInvoice_RejectReason");
+                        paths.Add("Model_CurrentInvoice_IsPaid");
+                        paths.Add("Model_CurrentInvoice_RealPaymentDate");
+                        paths.Add("item_Description");
+                        paths.Add("item_Name");
+                        InvoiceBuyerInformationRegion._allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -24,13 +24,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._actions == null)) {
                     lock (this._actionsLock) {
                         if ((this._actions == null)) {
-                            this._actions = new List<IDocumentAction>();
+                            List<IDocumentAction> actions = new List<IDocumentAction>();
                             if (((this.OverrideActionsDefaults != null) 
                                         && (this.OverrideActionsDefaults.Count > 0))) {
                                 foreach (IDocumentAction element in this.OverrideActionsDefaults) {
-                                    this._actions.Add(element);
+                                    actions.Add(element);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property prop in this.Properties) {
-                                    this._regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -62,37 +63,38 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             if ((InvoiceSupplierInformationRegion._allRegionPropertiesPaths == null)) {
                 lock (InvoiceSupplierInformationRegion._allRegionPropertiesPathsLock) {
                     if ((InvoiceSupplierInformationRegion._allRegionPropertiesPaths == null)) {
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_PaymentId");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_ObligedInvoiceElectronically");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_CUFECode");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_PaymentPlanValue");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_InvoiceNumber");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_AuthorizationCode");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_ExpectedInvoiceIssueDate");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_IssueDate");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_DueDate");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_ExpectedTotalValue");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_NetValue");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_TotalValue");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_Notes");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_OriginalDeliveryDate");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_CaseNumber");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_SupplierAttachments");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Description");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Name");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("Model_CurrentInvoice_Spreadsheets");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Code");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_ContributorType");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Subtype");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_PaymentDeadline");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Period");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_IBCCode");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Health");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Pension");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_Risks");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_SolidarityFund");
-                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths.Add("item_SubsistenceFund");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentInvoice_PaymentId");
+                        paths.Add("Model_CurrentInvoice_ObligedInvoiceElectronically");
+                        paths.Add("Model_CurrentInvoice_CUFECode");
+                        paths.Add("Model_CurrentInvoice_PaymentPlanValue");
+                        paths.Add("Model_CurrentInvoice_InvoiceNumber");
+                        paths.Add("Model_CurrentInvoice_AuthorizationCode");
+                        paths.Add("Model_CurrentInvoice_ExpectedInvoiceIssueDate");
+                        paths.Add("Model_CurrentInvoice_IssueDate");
+                        paths.Add("Model_CurrentInvoice_DueDate");
+                        paths.Add("Model_CurrentInvoice_ExpectedTotalValue");
+                        paths.Add("Model_CurrentInvoice_NetValue");
+                        paths.Add("Model_CurrentInvoice_TotalValue");
+                        paths.Add("Model_CurrentInvoice_Notes");
+                        paths.Add("Model_CurrentInvoice_OriginalDeliveryDate");
+                        paths.Add("Model_CurrentInvoice_CaseNumber");
+                        paths.Add("Model_CurrentInvoice_SupplierAttachments");
+                        paths.Add("item_Description");
+                        paths.Add("item_Name");
+                        paths.Add("Model_CurrentInvoice_Spreadsheets");
+                        paths.Add("item_Code");
+                        paths.Add("item_ContributorType");
+                        paths.Add("item_Subtype");
+                        paths.Add("item_PaymentDeadline");
+                        paths.Add("item_Period");
+                        paths.Add("item_IBCCode");
+                        paths.Add("item_Health");
+                        paths.Add("item_Pension");
+                        paths.Add("item_Risks");
+                        paths.Add("item_SolidarityFund");
+                        paths.Add("item_SubsistenceFund");
+                        InvoiceSupplierInformationRegion._allRegionPropertiesPaths = paths;
                     }
                 }
             }

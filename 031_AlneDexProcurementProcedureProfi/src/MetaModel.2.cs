@@ -138,16 +138,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxCanRedirectToEvaluation", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}
@@ -210,16 +211,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxCanRedirectToComparativeAnalysis", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}
@@ -282,16 +284,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxCanRedirectToAward", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}
@@ -353,16 +356,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxOpenAssessment", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}
@@ -424,16 +428,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxFinishAssessment", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}
@@ -594,16 +599,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxPublishBiddersRepliesList", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}
@@ -667,16 +673,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxPublishBiddersList", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}
@@ -738,16 +745,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_parametersValues == null))
 						{
-							_parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+							System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 							if (((this.FillParameters != null) 
 										&& (this.FillParameters.Count > 0)))
 							{
 								foreach (ParameterBaseRaw item in this.FillParameters)
 								{
 									item.Name = item.GetType().Name.Replace("ProcedureInboxBidsAssessment", "").Replace("Parameter", "");
-									_parametersValues.Add(item);
+									values.Add(item);
 								}
 							}
+							_parametersValues = values;
 						}
 					}
 				}

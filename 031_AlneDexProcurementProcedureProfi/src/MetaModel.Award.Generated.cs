@@ -50,12 +50,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._actionsLock) {
                         if ((this._actions == null))
                         {
-                            this._actions = new System.Collections.Generic.List<IDocumentAction>();
+                            System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
                             if (this.ActionsDefaults != null && this.ActionsDefaults.Count > 0) {
                                 foreach (IDocumentAction documentAction in this.ActionsDefaults) {
-                                    this._actions.Add(documentAction);
+                                    actions.Add(documentAction);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

@@ -26,13 +26,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -103,13 +104,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -180,13 +182,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -257,13 +260,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -334,13 +338,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -411,13 +416,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -488,13 +494,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -565,13 +572,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -642,13 +650,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -719,13 +728,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -796,13 +806,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -873,13 +884,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
 							if (Properties != null && Properties.Count > 0) {
 								foreach (Property property in Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}

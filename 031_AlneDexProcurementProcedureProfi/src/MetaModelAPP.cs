@@ -106,15 +106,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._parametersValues == null)
                         {
-                            this._parametersValues = new List<ParameterBaseRaw>();
+                            List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
                             if (FillParameters != null && FillParameters.Count > 0)
                             {
                                 foreach (var item in FillParameters)
                                 {
                                     item.Name = item.GetType().Name.Replace("APPImportNeeds", "").Replace("Parameter", "");
-                                    this._parametersValues.Add(item);
+                                    values.Add(item);
                                 }
                             }
+                            this._parametersValues = values;
                         }
                     }
                 }

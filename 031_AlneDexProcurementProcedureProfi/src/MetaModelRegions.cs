@@ -22,13 +22,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -115,13 +116,14 @@ public class OpportunityDossierWidget_SalesContractRegionGenerated : RegionBase 
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -208,13 +210,14 @@ public class OpportunityDossierWidget_ReceiptsRegionGenerated : RegionBase {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -237,9 +240,10 @@ public class OpportunityDossierWidget_ReceiptsRegionGenerated : RegionBase {
                 {	
                     if (_allRegionPropertiesPaths == null)	
                     {	
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_Receipts");
-                        _allRegionPropertiesPaths.Add("item_CreatedDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_Receipts");
+                        paths.Add("item_CreatedDate");
+                        _allRegionPropertiesPaths = paths;
                     }	
                 }	
             }
@@ -303,13 +307,14 @@ public class OpportunityDossierWidget_TeamManagementRegionGenerated : RegionBase
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -332,11 +337,12 @@ public class OpportunityDossierWidget_TeamManagementRegionGenerated : RegionBase
                 {	
                     if (_allRegionPropertiesPaths == null)	
                     {	
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
-                        _allRegionPropertiesPaths.Add("item_RedefinedWorkflow_TaksGroups");
-                        _allRegionPropertiesPaths.Add("stepsItem_Tasks");
-                        _allRegionPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
+                        paths.Add("item_RedefinedWorkflow_TaksGroups");
+                        paths.Add("stepsItem_Tasks");
+                        paths.Add("tasksItem_Template_OwnerLabel");
+                        _allRegionPropertiesPaths = paths;
                     }	
                 }	
             }
@@ -400,13 +406,14 @@ public class OpportunityDossierWidget_ErrorsAndOmissionsRegionGenerated : Region
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -429,9 +436,10 @@ public class OpportunityDossierWidget_ErrorsAndOmissionsRegionGenerated : Region
                 {	
                     if (_allRegionPropertiesPaths == null)	
                     {	
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ErrorsAndOmissions");
-                        _allRegionPropertiesPaths.Add("item_MessageDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_ErrorsAndOmissions");
+                        paths.Add("item_MessageDate");
+                        _allRegionPropertiesPaths = paths;
                     }	
                 }	
             }
@@ -495,13 +503,14 @@ public class OpportunityDossierWidget_ObjectionsRegionGenerated : RegionBase {
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -524,9 +533,10 @@ public class OpportunityDossierWidget_ObjectionsRegionGenerated : RegionBase {
                 {	
                     if (_allRegionPropertiesPaths == null)	
                     {	
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_Objections");
-                        _allRegionPropertiesPaths.Add("item_MessageDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_Objections");
+                        paths.Add("item_MessageDate");
+                        _allRegionPropertiesPaths = paths;
                     }	
                 }	
             }
@@ -590,13 +600,14 @@ public class OpportunityDossierWidget_AnnouncementsRegionGenerated : RegionBase 
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -619,10 +630,11 @@ public class OpportunityDossierWidget_AnnouncementsRegionGenerated : RegionBase 
                 {	
                     if (_allRegionPropertiesPaths == null)	
                     {	
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_Announcements");
-                        _allRegionPropertiesPaths.Add("item");
-                        _allRegionPropertiesPaths.Add("item_MessageDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_Announcements");
+                        paths.Add("item");
+                        paths.Add("item_MessageDate");
+                        _allRegionPropertiesPaths = paths;
                     }	
                 }	
             }
@@ -686,13 +698,14 @@ public class OpportunityDossierWidget_ClarificationsRegionGenerated : RegionBase
 				if (_regionProperties == null) {
 					lock (_regionPropertiesLock) {
 						if (_regionProperties == null) {
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0) {
                                 foreach (var property in Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+							_regionProperties = regionProperties;
 						}
 					}
 				}

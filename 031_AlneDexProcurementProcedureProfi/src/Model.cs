@@ -20,13 +20,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -67,13 +68,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -114,13 +116,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -161,13 +164,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -208,13 +212,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -255,13 +260,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -302,13 +308,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -349,13 +356,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -396,13 +404,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -443,13 +452,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -490,13 +500,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)
 										&& (this.Properties.Count > 0)) {
 								foreach (Property Property in this.Properties) {
-									_regionProperties.Add(Property);
+									regionProperties.Add(Property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}

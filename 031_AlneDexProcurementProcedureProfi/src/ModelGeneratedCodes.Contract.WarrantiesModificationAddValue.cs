@@ -49,15 +49,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                             _regionProperties = new System.Collections.Generic.List<Property>();
+                             System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                             _regionProperties = regionProperties;
                         }
                     }
                 }

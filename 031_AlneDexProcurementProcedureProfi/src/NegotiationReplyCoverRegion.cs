@@ -40,13 +40,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property field in Properties) {
-                                    _regionProperties.Add(field);
+                                    regionProperties.Add(field);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -82,12 +83,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationReply_Reference");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationReply_Name");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyValidityTerm");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyValidityTermType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyNotes");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentNegotiationReply_Reference");
+                        paths.Add("Model_CurrentNegotiationReply_Name");
+                        paths.Add("Model_CurrentNegotiationReply_ReplyValidityTerm");
+                        paths.Add("Model_CurrentNegotiationReply_ReplyValidityTermType");
+                        paths.Add("Model_CurrentNegotiationReply_ReplyNotes");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -40,13 +40,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property field in Properties) {
-                                    _regionProperties.Add(field);
+                                    regionProperties.Add(field);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -82,25 +83,26 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_EnvelopeFinshedEncryption");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyEnvelopes");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEnvelope_Items");
-                        _allRegionPropertiesPaths.Add("item_Documents");
-                        _allRegionPropertiesPaths.Add("item_TranslatedLabel");
-                        _allRegionPropertiesPaths.Add("item_AllSelected");
-                        _allRegionPropertiesPaths.Add("documentsItem_OrderNumber");
-                        _allRegionPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyNumber");
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyValue");
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
-                        _allRegionPropertiesPaths.Add("documentsItem_IsConfidential");
-                        _allRegionPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
-                        _allRegionPropertiesPaths.Add("Model_AllSelectedQuestionnaire");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
-                        _allRegionPropertiesPaths.Add("item_Question");
-                        _allRegionPropertiesPaths.Add("item_Reference");
-                        _allRegionPropertiesPaths.Add("item_Signatures");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_EnvelopeFinshedEncryption");
+                        paths.Add("Model_CurrentNegotiationReply_ReplyEnvelopes");
+                        paths.Add("Model_CurrentEnvelope_Items");
+                        paths.Add("item_Documents");
+                        paths.Add("item_TranslatedLabel");
+                        paths.Add("item_AllSelected");
+                        paths.Add("documentsItem_OrderNumber");
+                        paths.Add("documentsItem_OriginalDocumentAux_Signatures");
+                        paths.Add("documentsItem_WarrantyNumber");
+                        paths.Add("documentsItem_WarrantyValue");
+                        paths.Add("documentsItem_WarrantyValidUntil");
+                        paths.Add("documentsItem_IsConfidential");
+                        paths.Add("documentsItem_IsConfidentialityAccepted");
+                        paths.Add("Model_AllSelectedQuestionnaire");
+                        paths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
+                        paths.Add("item_Question");
+                        paths.Add("item_Reference");
+                        paths.Add("item_Signatures");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -40,13 +40,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property field in Properties) {
-                                    _regionProperties.Add(field);
+                                    regionProperties.Add(field);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -82,13 +83,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileID");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileName");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentDivision_Id");
+                        paths.Add("Model_ImportFileID");
+                        paths.Add("Model_ImportFileName");
+                        paths.Add("Model_ImportFileLocation");
+                        paths.Add("Model_ImportQuestionLineId");
+                        paths.Add("Model_ImportQuestionQuestionId");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

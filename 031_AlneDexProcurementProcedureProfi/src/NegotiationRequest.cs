@@ -364,14 +364,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._actions == null)
                         {
-                            this._actions = new List<IDocumentAction>();
+                            List<IDocumentAction> actions = new List<IDocumentAction>();
                             if (this.ActionsDefaults != null && this.ActionsDefaults.Count > 0)
                             {
                                 foreach (IDocumentAction item in this.ActionsDefaults)
                                 {
-                                    this._actions.Add(item);
+                                    actions.Add(item);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

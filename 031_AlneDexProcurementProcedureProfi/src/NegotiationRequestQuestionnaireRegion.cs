@@ -37,15 +37,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }   
                 }
@@ -88,15 +89,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
 
-                        _allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileID");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileName");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
+                        paths.Add("Model_CurrentDivision_Id");
+                        paths.Add("Model_ImportFileID");
+                        paths.Add("Model_ImportFileName");
+                        paths.Add("Model_ImportFileLocation");
+                        paths.Add("Model_ImportQuestionLineId");
+                        paths.Add("Model_ImportQuestionQuestionId");
+                        _allRegionPropertiesPaths = paths;
                         
                     }
                 }   

@@ -68,15 +68,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }   
                 }
@@ -119,109 +120,110 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // Property 1
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Reference");
+                        paths.Add("Model_CurrentNegotiationRequest_Reference");
                         
                         // Property 2
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Name");
+                        paths.Add("Model_CurrentNegotiationRequest_Name");
                         
                         // Property 3
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Description");
+                        paths.Add("Model_CurrentNegotiationRequest_Description");
                         
                         // Property 4
-                        _allRegionPropertiesPaths.Add("Model_Auction_ExtensionMethod");
+                        paths.Add("Model_Auction_ExtensionMethod");
                         
                         // Property 5
-                        _allRegionPropertiesPaths.Add("Model_Auction_NumberOfRounds");
+                        paths.Add("Model_Auction_NumberOfRounds");
                         
                         // Property 6
-                        _allRegionPropertiesPaths.Add("Model_Auction_Round");
+                        paths.Add("Model_Auction_Round");
                         
                         // Property 7
-                        _allRegionPropertiesPaths.Add("item_ExpectedRoundStartDate");
+                        paths.Add("item_ExpectedRoundStartDate");
                         
                         // Property 8
-                        _allRegionPropertiesPaths.Add("item_ExpectedRoundEndDate");
+                        paths.Add("item_ExpectedRoundEndDate");
                         
                         // Property 9
-                        _allRegionPropertiesPaths.Add("item_RoundExtensionTime");
+                        paths.Add("item_RoundExtensionTime");
                         
                         // Property 10
-                        _allRegionPropertiesPaths.Add("item_MaximumNumberOfRoundExtensions");
+                        paths.Add("item_MaximumNumberOfRoundExtensions");
                         
                         // Property 11
-                        _allRegionPropertiesPaths.Add("item_PeriodForRoundExtensionActivation");
+                        paths.Add("item_PeriodForRoundExtensionActivation");
                         
                         // Property 12
-                        _allRegionPropertiesPaths.Add("Model_Auction_MinimumPercentage");
+                        paths.Add("Model_Auction_MinimumPercentage");
                         
                         // Property 13
-                        _allRegionPropertiesPaths.Add("Model_Auction_MaximumPercentage");
+                        paths.Add("Model_Auction_MaximumPercentage");
                         
                         // Property 14
-                        _allRegionPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewTheirCurrentSubmitedValues");
+                        paths.Add("Model_Auction_AllowEachBidderToViewTheirCurrentSubmitedValues");
                         
                         // Property 15
-                        _allRegionPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewTheirRankingPosition");
+                        paths.Add("Model_Auction_AllowEachBidderToViewTheirRankingPosition");
                         
                         // Property 16
-                        _allRegionPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewBestAuctionValue");
+                        paths.Add("Model_Auction_AllowEachBidderToViewBestAuctionValue");
                         
                         // Property 17
-                        _allRegionPropertiesPaths.Add("Model_Auction_AllowEachBidderToKnowTheNumberOfParticipants");
+                        paths.Add("Model_Auction_AllowEachBidderToKnowTheNumberOfParticipants");
                         
                         // Property 18
-                        _allRegionPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewTheirEvaluationScore");
+                        paths.Add("Model_Auction_AllowEachBidderToViewTheirEvaluationScore");
                         
                         // Property 19
-                        _allRegionPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsEvaluation");
+                        paths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsEvaluation");
                         
                         // Property 20
-                        _allRegionPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsSubmittedValues");
+                        paths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsSubmittedValues");
 
                         // Property 21
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Lots");
+                        paths.Add("Model_CurrentNegotiationRequest_Lots");
                         
                         // Property 22
-                        _allRegionPropertiesPaths.Add("item_LotNumber");
+                        paths.Add("item_LotNumber");
                         
                         // Property 23
-                        _allRegionPropertiesPaths.Add("item_Name");
+                        paths.Add("item_Name");
                         
                         // Property 24
-                        _allRegionPropertiesPaths.Add("item_LotReplied");
+                        paths.Add("item_LotReplied");
                         
                         // Property 25
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_InvitationScope");
+                        paths.Add("Model_CurrentNegotiationRequest_Invitations_InvitationScope");
 
                         // Property 26
-                        _allRegionPropertiesPaths.Add("Model_Bids");
+                        paths.Add("Model_Bids");
                         
                         // Property 27
-                        _allRegionPropertiesPaths.Add("item_IsSelected");
+                        paths.Add("item_IsSelected");
                         
                         // Property 28
-                        _allRegionPropertiesPaths.Add("item_CompanyName");
+                        paths.Add("item_CompanyName");
                         
                         // Property 29
-                        _allRegionPropertiesPaths.Add("item_TotalValue");
+                        paths.Add("item_TotalValue");
                         
                         // Property 30
-                        _allRegionPropertiesPaths.Add("item_SubmitionDate");
+                        paths.Add("item_SubmitionDate");
                         
                         // Property 31
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationByEmail");
+                        paths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationByEmail");
 
                         // Property 32
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_UseStandardNotification");
+                        paths.Add("Model_CurrentNegotiationRequest_Invitations_UseStandardNotification");
                         
                         // Property 33
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationMessage");
+                        paths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationMessage");
                         
                         // Property 34
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_LimitRepliesToSmallCompanies");
+                        paths.Add("Model_CurrentNegotiationRequest_LimitRepliesToSmallCompanies");
+                        _allRegionPropertiesPaths = paths;
                         
                     }
                 }   

@@ -27,13 +27,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new global::System.Collections.Generic.List<Property>();
+                            global::System.Collections.Generic.List<Property> regionProperties = new global::System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property currentProperty in Properties) {
-                                    _regionProperties.Add(currentProperty);
+                                    regionProperties.Add(currentProperty);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -59,20 +60,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new global::System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_NumberOfInvitesKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_OtherBiddersKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_RankingBeforeNegotiationKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_ScoreBeforeNegotiationKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_RankingDuringNegotiationKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_ScoreAfterNegotiationKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_DefineOrder");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_OrderType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_OrderedParties");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_TimeZoneRefDataCode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_NegotiationStartDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_NegotiationEndDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentNegotiationRequest_NegotiationReplyOpenDate");
+                        global::System.Collections.Generic.List<string> paths = new global::System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentNegotiationRequest_NumberOfInvitesKnown");
+                        paths.Add("Model_CurrentNegotiationRequest_OtherBiddersKnown");
+                        paths.Add("Model_CurrentNegotiationRequest_RankingBeforeNegotiationKnown");
+                        paths.Add("Model_CurrentNegotiationRequest_ScoreBeforeNegotiationKnown");
+                        paths.Add("Model_CurrentNegotiationRequest_RankingDuringNegotiationKnown");
+                        paths.Add("Model_CurrentNegotiationRequest_ScoreAfterNegotiationKnown");
+                        paths.Add("Model_CurrentNegotiationRequest_Invitations_DefineOrder");
+                        paths.Add("Model_CurrentNegotiationRequest_Invitations_OrderType");
+                        paths.Add("Model_CurrentNegotiationRequest_Invitations_OrderedParties");
+                        paths.Add("Model_CurrentNegotiationRequest_TimeZoneRefDataCode");
+                        paths.Add("Model_CurrentNegotiationRequest_NegotiationStartDate");
+                        paths.Add("Model_CurrentNegotiationRequest_NegotiationEndDate");
+                        paths.Add("Model_CurrentNegotiationRequest_NegotiationReplyOpenDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

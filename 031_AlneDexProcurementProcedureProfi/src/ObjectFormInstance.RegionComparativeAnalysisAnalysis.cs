@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -78,8 +79,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ShowAnalysisInformation");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_ShowAnalysisInformation");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

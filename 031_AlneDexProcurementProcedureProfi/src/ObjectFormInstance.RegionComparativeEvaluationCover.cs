@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -78,18 +79,19 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_RequestUniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_UniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_Reference");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_Name");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_StateLabel");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_EvaluationConfigItemId");
-                        _allRegionPropertiesPaths.Add("Model_SuppliersOptionsFiltered");
-                        _allRegionPropertiesPaths.Add("item_IsSelected");
-                        _allRegionPropertiesPaths.Add("item_UsePreviousEvaluation");
-                        _allRegionPropertiesPaths.Add("item_SelectedEvaluation");
-                        _allRegionPropertiesPaths.Add("item_QualificationStatus");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentEvaluation_RequestUniqueIdentifier");
+                        paths.Add("Model_CurrentEvaluation_UniqueIdentifier");
+                        paths.Add("Model_CurrentEvaluation_Reference");
+                        paths.Add("Model_CurrentEvaluation_Name");
+                        paths.Add("Model_CurrentEvaluation_StateLabel");
+                        paths.Add("Model_CurrentEvaluation_EvaluationConfigItemId");
+                        paths.Add("Model_SuppliersOptionsFiltered");
+                        paths.Add("item_IsSelected");
+                        paths.Add("item_UsePreviousEvaluation");
+                        paths.Add("item_SelectedEvaluation");
+                        paths.Add("item_QualificationStatus");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

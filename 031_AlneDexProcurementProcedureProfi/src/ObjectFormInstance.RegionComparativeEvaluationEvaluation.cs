@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -78,22 +79,23 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_TieBreakingRules");
-                        _allRegionPropertiesPaths.Add("item_RuleLevel");
-                        _allRegionPropertiesPaths.Add("item_RuleType");
-                        _allRegionPropertiesPaths.Add("item_Description");
-                        _allRegionPropertiesPaths.Add("item_CriteriaDescription");
-                        _allRegionPropertiesPaths.Add("item_SelectedWinner_ReplyAnalysisUniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("item_RuleWinners");
-                        _allRegionPropertiesPaths.Add("winnersItem_WinnerLabel");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvaluation_QualificationItems");
-                        _allRegionPropertiesPaths.Add("item_Rank");
-                        _allRegionPropertiesPaths.Add("item_ArrivalOrder");
-                        _allRegionPropertiesPaths.Add("item_Party_PartyName");
-                        _allRegionPropertiesPaths.Add("item_Value");
-                        _allRegionPropertiesPaths.Add("item_Result");
-                        _allRegionPropertiesPaths.Add("item_Score");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentEvaluation_TieBreakingRules");
+                        paths.Add("item_RuleLevel");
+                        paths.Add("item_RuleType");
+                        paths.Add("item_Description");
+                        paths.Add("item_CriteriaDescription");
+                        paths.Add("item_SelectedWinner_ReplyAnalysisUniqueIdentifier");
+                        paths.Add("item_RuleWinners");
+                        paths.Add("winnersItem_WinnerLabel");
+                        paths.Add("Model_CurrentEvaluation_QualificationItems");
+                        paths.Add("item_Rank");
+                        paths.Add("item_ArrivalOrder");
+                        paths.Add("item_Party_PartyName");
+                        paths.Add("item_Value");
+                        paths.Add("item_Result");
+                        paths.Add("item_Score");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -61,14 +61,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_actions == null)
 						{
-							_actions = new List<IDocumentAction>();
+							List<IDocumentAction> actions = new List<IDocumentAction>();
 							if (ActionsDefaults != null && ActionsDefaults.Count > 0)
 							{
 								foreach (IDocumentAction action in ActionsDefaults)
 								{
-									_actions.Add(action);
+									actions.Add(action);
 								}
 							}
+							_actions = actions;
 						}
 					}
 				}

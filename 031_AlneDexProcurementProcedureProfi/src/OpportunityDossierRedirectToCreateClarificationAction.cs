@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock(_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (OpportunityDossierRedirectToCreateClarificationDocUniqueNameParameter param in this.FillParameters) {
                                     param.Name = param.GetType().Name.Replace("OpportunityDossierRedirectToCreateClarification", "").Replace("Parameter", "");
-                                    _parametersValues.Add(param);
+                                    values.Add(param);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }

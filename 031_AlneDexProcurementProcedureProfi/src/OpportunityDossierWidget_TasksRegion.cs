@@ -29,12 +29,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
         if (_regionProperties == null) {
           lock (_regionPropertiesLock) {
             if (_regionProperties == null) {
-              _regionProperties = new List<Property>();
+              List<Property> regionProperties = new List<Property>();
               if (Properties != null && Properties.Count > 0) {
                 foreach (Property item in Properties) {
-                  _regionProperties.Add(item);              
+                  regionProperties.Add(item);              
                 }
               }
+              _regionProperties = regionProperties;
             }
           }
         }
@@ -60,9 +61,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
       if (_allRegionPropertiesPaths == null) {
         lock (_allRegionPropertiesPathsLock) {
           if (_allRegionPropertiesPaths == null) {
-            _allRegionPropertiesPaths = new List<string>();
-            _allRegionPropertiesPaths.Add("Model_TasksList");
-            _allRegionPropertiesPaths.Add("item_LimitDate");
+            List<string> paths = new List<string>();
+            paths.Add("Model_TasksList");
+            paths.Add("item_LimitDate");
+            _allRegionPropertiesPaths = paths;
           }
         }
       }

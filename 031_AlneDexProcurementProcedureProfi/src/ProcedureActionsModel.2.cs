@@ -147,16 +147,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._parametersValues == null))
                         {
-                            this._parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 
                             if (this.FillParameters != null && FillParameters.Count > 0)
                             {
                                 foreach (ParameterBaseRaw param in FillParameters)
                                 {
                                     param.Name = param.GetType().Name.Replace("ProcedureAssessmentPublishBiddersRepliesList", "").Replace("Parameter", "");
-                                    this._parametersValues.Add(param);
+                                    values.Add(param);
                                 }
                             }
+                            this._parametersValues = values;
                         }
                     }
                 }
@@ -194,16 +195,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._parametersValues == null))
                         {
-                            this._parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 
                             if (this.FillParameters != null && FillParameters.Count > 0)
                             {
                                 foreach (ParameterBaseRaw param in FillParameters)
                                 {
                                     param.Name = param.GetType().Name.Replace("ProcedureAssessmentPublishBiddersList", "").Replace("Parameter", "");
-                                    this._parametersValues.Add(param);
+                                    values.Add(param);
                                 }
                             }
+                            this._parametersValues = values;
                         }
                     }
                 }
@@ -545,16 +547,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._parametersValues == null))
                         {
-                            this._parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
 
                             if (this.FillParameters != null && FillParameters.Count > 0)
                             {
                                 foreach (ParameterBaseRaw param in FillParameters)
                                 {
                                     param.Name = param.GetType().Name.Replace("EAuctionPublish", "").Replace("Parameter", "");
-                                    this._parametersValues.Add(param);
+                                    values.Add(param);
                                 }
                             }
+                            this._parametersValues = values;
                         }
                     }
                 }

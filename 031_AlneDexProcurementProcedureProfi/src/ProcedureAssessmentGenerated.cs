@@ -217,13 +217,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_actions == null)) {
                     lock (_actionsLock) {
                         if ((_actions == null)) {
-                            _actions = new System.Collections.Generic.List<MetaModel.IDocumentAction>();
+                            System.Collections.Generic.List<MetaModel.IDocumentAction> actions = new System.Collections.Generic.List<MetaModel.IDocumentAction>();
                             if (((this.ActionsDefaults != null) 
                                         && (this.ActionsDefaults.Count > 0))) {
                                 foreach (MetaModel.IDocumentAction a in this.ActionsDefaults) {
-                                    this._actions.Add(a);
+                                    actions.Add(a);
                                 }
                             }
+                            _actions = actions;
                         }
                     }
                 }

@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._regionProperties == null)
 						{
-							this._regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach(Property item in this.Properties)
 								{
-									this._regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							this._regionProperties = regionProperties;
 						}
 					}
 				}
@@ -73,21 +74,22 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_ReplyAnalysisBidAssessment");
-						_allRegionPropertiesPaths.Add("item_ReplyDeliveryDateTime");
-						_allRegionPropertiesPaths.Add("item_Envelopes");
-						_allRegionPropertiesPaths.Add("allEnvelopesItem_InboxEnvelopes");
-						_allRegionPropertiesPaths.Add("envelopesItem_ParsedDocuments");
-						_allRegionPropertiesPaths.Add("documentsItem_Name");
-						_allRegionPropertiesPaths.Add("documentsItem_Description");
-						_allRegionPropertiesPaths.Add("documentsItem_AcceptedConfidentiality");
-						_allRegionPropertiesPaths.Add("documentsItem_Signatures");
-						_allRegionPropertiesPaths.Add("envelopesItem_Lots");
-						_allRegionPropertiesPaths.Add("lotsItem_LotNumber");
-						_allRegionPropertiesPaths.Add("lotsItem_LotName");
-						_allRegionPropertiesPaths.Add("lotsItem_TotalValue");
-						_allRegionPropertiesPaths.Add("lotsItem_AcceptanceState");
+						List<string> paths = new List<string>();
+						paths.Add("Model_ReplyAnalysisBidAssessment");
+						paths.Add("item_ReplyDeliveryDateTime");
+						paths.Add("item_Envelopes");
+						paths.Add("allEnvelopesItem_InboxEnvelopes");
+						paths.Add("envelopesItem_ParsedDocuments");
+						paths.Add("documentsItem_Name");
+						paths.Add("documentsItem_Description");
+						paths.Add("documentsItem_AcceptedConfidentiality");
+						paths.Add("documentsItem_Signatures");
+						paths.Add("envelopesItem_Lots");
+						paths.Add("lotsItem_LotNumber");
+						paths.Add("lotsItem_LotName");
+						paths.Add("lotsItem_TotalValue");
+						paths.Add("lotsItem_AcceptanceState");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

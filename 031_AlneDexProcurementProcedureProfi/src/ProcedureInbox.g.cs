@@ -55,13 +55,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._actions == null)) {
                     lock (this._actionsLock) {
                         if ((this._actions == null)) {
-                            this._actions = new System.Collections.Generic.List<IDocumentAction>();
+                            System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
                             if (((this.ActionsDefaults != null) 
                                         && (this.ActionsDefaults.Count > 0))) {
                                 foreach (IDocumentAction item in this.ActionsDefaults) {
-                                    this._actions.Add(item);
+                                    actions.Add(item);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

@@ -40,13 +40,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property field in Properties) {
-                                    _regionProperties.Add(field);
+                                    regionProperties.Add(field);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -82,10 +83,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ShowOpenEnvelope");
-                        _allRegionPropertiesPaths.Add("Model_ShowEnvelopeCountdown");
-                        _allRegionPropertiesPaths.Add("Model_OpeningPhases");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_ShowOpenEnvelope");
+                        paths.Add("Model_ShowEnvelopeCountdown");
+                        paths.Add("Model_OpeningPhases");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -63,15 +63,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                     {
                         if ((this._actions == null))
                         {
-							this._actions = new System.Collections.Generic.List<IDocumentAction>();
+							System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
 							if ((this.ActionsDefaults != null) 
 										&& (ActionsDefaults.Count > 0))
 							{
 								foreach (var item in this.ActionsDefaults)
 								{
-									this._actions.Add(item);
+									actions.Add(item);
 								}
 							}
+							this._actions = actions;
                         }
                     }
                 }

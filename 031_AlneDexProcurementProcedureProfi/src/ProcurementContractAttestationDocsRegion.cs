@@ -44,14 +44,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((_regionProperties == null))
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if ((this.Properties != null))
                             {
                                 foreach (Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -88,24 +89,25 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 			if ((ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths == null)) {
 				lock (_allRegionPropertiesPathsLock){
 					if ((ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths == null)) {
-						ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						// Get paths of all child properties and subcollections!
-						ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("Model_CurrentEnvelope_Items");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("item_Documents");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("item_TranslatedLabel");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("item_AllSelected");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("documentsItem_OrderNumber");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("documentsItem_WarrantyNumber");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("documentsItem_WarrantyValue");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("documentsItem_IsConfidential");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("Model_AttestationDocumentHistory");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("item_IsConfidential");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("item_IsConfidentialityAccepted");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_DeadlineForSupplierToDeliverAwardDocuments");
-        				ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_SupplierDocumentsDeliveryDate");
+						paths.Add("Model_CurrentEnvelope_Items");
+        				paths.Add("item_Documents");
+        				paths.Add("item_TranslatedLabel");
+        				paths.Add("item_AllSelected");
+        				paths.Add("documentsItem_OrderNumber");
+        				paths.Add("documentsItem_OriginalDocumentAux_Signatures");
+        				paths.Add("documentsItem_WarrantyNumber");
+        				paths.Add("documentsItem_WarrantyValue");
+        				paths.Add("documentsItem_WarrantyValidUntil");
+        				paths.Add("documentsItem_IsConfidential");
+        				paths.Add("documentsItem_IsConfidentialityAccepted");
+        				paths.Add("Model_AttestationDocumentHistory");
+        				paths.Add("item_IsConfidential");
+        				paths.Add("item_IsConfidentialityAccepted");
+        				paths.Add("Model_CurrentContract_DeadlineForSupplierToDeliverAwardDocuments");
+        				paths.Add("Model_CurrentContract_SupplierDocumentsDeliveryDate");
+						ProcurementContractAttestationDocsRegion._allRegionPropertiesPaths = paths;
 						
 					}
 				}

@@ -37,12 +37,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 				if ((_regionProperties == null)) {
 					lock (_regionPropertiesLock) {
 						if ((_regionProperties == null)) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if ((this.Properties != null)) {
 								foreach (Property property in this.Properties) {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -75,18 +76,19 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 			if ((ProcurementContractCatalogueRegion._allRegionPropertiesPaths == null)) {
 				lock (_allRegionPropertiesPathsLock) {
 					if ((ProcurementContractCatalogueRegion._allRegionPropertiesPaths == null)) {
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						// Get paths of all child properties and subcollections!
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_ModificationMaxChangePercentage");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_ModificationMinChangePercentage");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_ImportFileID");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_ImportFileName");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_InitialContractValue");
-						ProcurementContractCatalogueRegion._allRegionPropertiesPaths.Add("Model_NewContractValue");
+						paths.Add("Model_ModificationMaxChangePercentage");
+						paths.Add("Model_ModificationMinChangePercentage");
+						paths.Add("Model_CurrentDivision_Id");
+						paths.Add("Model_ImportFileID");
+						paths.Add("Model_ImportFileName");
+						paths.Add("Model_ImportFileLocation");
+						paths.Add("Model_ImportQuestionLineId");
+						paths.Add("Model_ImportQuestionQuestionId");
+						paths.Add("Model_CurrentContract_InitialContractValue");
+						paths.Add("Model_NewContractValue");
+						ProcurementContractCatalogueRegion._allRegionPropertiesPaths = paths;
 
 					}
 				}

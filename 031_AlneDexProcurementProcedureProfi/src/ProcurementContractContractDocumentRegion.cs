@@ -36,12 +36,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock){
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if ((this.Properties != null)) {
                                 foreach (Property property in this.Properties) {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -74,13 +75,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 			if ((ProcurementContractContractDocumentRegion._allRegionPropertiesPaths == null)) {
 				lock (_allRegionPropertiesPathsLock){
 					if ((ProcurementContractContractDocumentRegion._allRegionPropertiesPaths == null)) {
-						ProcurementContractContractDocumentRegion._allRegionPropertiesPaths = new List<string>();
+						List<string> paths = new List<string>();
 						// Get paths of all child properties and subcollections!
-						ProcurementContractContractDocumentRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractDocumentRequired");
-        				ProcurementContractContractDocumentRegion._allRegionPropertiesPaths.Add("Model_ContractFinalDocuments");
-        				ProcurementContractContractDocumentRegion._allRegionPropertiesPaths.Add("item_Signatures");
-        				ProcurementContractContractDocumentRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_DocumentsSignedByBuyerAndSupplier");
-        				ProcurementContractContractDocumentRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractSignatureDate");
+						paths.Add("Model_CurrentContract_ContractDocumentRequired");
+        				paths.Add("Model_ContractFinalDocuments");
+        				paths.Add("item_Signatures");
+        				paths.Add("Model_CurrentContract_DocumentsSignedByBuyerAndSupplier");
+        				paths.Add("Model_CurrentContract_ContractSignatureDate");
+						ProcurementContractContractDocumentRegion._allRegionPropertiesPaths = paths;
 						
 					}
 				}

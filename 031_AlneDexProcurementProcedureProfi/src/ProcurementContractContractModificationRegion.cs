@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (Properties != null && Properties.Count > 0)
 							{
 								foreach(var property in Properties)
                                 {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
                                 }
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -64,29 +65,30 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
                     if(_allRegionPropertiesPaths == null)
 					{
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ShowModificationEditModalForContractExpiration");
-                        _allRegionPropertiesPaths.Add("Model_ShowModificationEditModalForContractTermination");
-                        _allRegionPropertiesPaths.Add("Model_ShowModificationEditModalForContractConclusion");
-                        _allRegionPropertiesPaths.Add("Model_ShowModificationConfirmCreateTypeTipForContractExpiration");
-                        _allRegionPropertiesPaths.Add("Model_ShowModificationConfirmCreateTypeTipForContractTermination");
-                        _allRegionPropertiesPaths.Add("Model_EnforceFinishContractRule2");
-                        _allRegionPropertiesPaths.Add("Model_ShowModalForConclusionErrors");
-                        _allRegionPropertiesPaths.Add("Model_SuspendContractProperty");
-                        _allRegionPropertiesPaths.Add("Model_ReactivateContractProperty");
-                        _allRegionPropertiesPaths.Add("Model_GeneralModificationProperty");
-                        _allRegionPropertiesPaths.Add("Model_AddValueModificationProperty");
-                        _allRegionPropertiesPaths.Add("Model_ReduceValueModificationProperty");
-                        _allRegionPropertiesPaths.Add("Model_ContractCessionProperty");
-                        _allRegionPropertiesPaths.Add("Model_NewSupplierCompanyName");
-                        _allRegionPropertiesPaths.Add("Model_ContractExtensionProperty");
-                        _allRegionPropertiesPaths.Add("Model_ContractTerminationProperty");
-                        _allRegionPropertiesPaths.Add("Model_ContractExpirationProperty");
-                        _allRegionPropertiesPaths.Add("Model_CloseContractProperty");
-                        _allRegionPropertiesPaths.Add("Model_NonComplianceModificationProperty");
-                        _allRegionPropertiesPaths.Add("Model_CurrentProcurementContractModification_ModificationPurpose");
-                        _allRegionPropertiesPaths.Add("Model_ModificationDocuments");
-                        _allRegionPropertiesPaths.Add("item_Description");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_ShowModificationEditModalForContractExpiration");
+                        paths.Add("Model_ShowModificationEditModalForContractTermination");
+                        paths.Add("Model_ShowModificationEditModalForContractConclusion");
+                        paths.Add("Model_ShowModificationConfirmCreateTypeTipForContractExpiration");
+                        paths.Add("Model_ShowModificationConfirmCreateTypeTipForContractTermination");
+                        paths.Add("Model_EnforceFinishContractRule2");
+                        paths.Add("Model_ShowModalForConclusionErrors");
+                        paths.Add("Model_SuspendContractProperty");
+                        paths.Add("Model_ReactivateContractProperty");
+                        paths.Add("Model_GeneralModificationProperty");
+                        paths.Add("Model_AddValueModificationProperty");
+                        paths.Add("Model_ReduceValueModificationProperty");
+                        paths.Add("Model_ContractCessionProperty");
+                        paths.Add("Model_NewSupplierCompanyName");
+                        paths.Add("Model_ContractExtensionProperty");
+                        paths.Add("Model_ContractTerminationProperty");
+                        paths.Add("Model_ContractExpirationProperty");
+                        paths.Add("Model_CloseContractProperty");
+                        paths.Add("Model_NonComplianceModificationProperty");
+                        paths.Add("Model_CurrentProcurementContractModification_ModificationPurpose");
+                        paths.Add("Model_ModificationDocuments");
+                        paths.Add("item_Description");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
 			}

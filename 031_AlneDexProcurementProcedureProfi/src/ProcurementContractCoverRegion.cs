@@ -36,14 +36,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property p in this.Properties)
                                 {
-                                    _regionProperties.Add(p);
+                                    regionProperties.Add(p);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -73,185 +74,186 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
                         string path;
 
                         path = "Model_CurrentContract_UniqueIdentifier";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ContractVersion";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_StateLabel";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_DocumentDateTime";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_HasParentContract";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_ContractName";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ParentUniqueIdentifier";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_Reference";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_Description";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_Type";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_BuyerDossierTypeOfContract";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ContractSaleDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_AssociatedToOtherContract";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_Duration";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_DurationType";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_AssociationPurpose";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_AssociatedContracts";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ContractStartDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ContractEndDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_HasLegalBinding";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_DeferredSend";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_SuspendFromIntegration";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_Liquidation";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_LiquidationStartDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_LiquidationEndDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_EnvironmentObligation";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_EnvironmentObligationStartDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_EnvironmentObligationEndDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_EnvironmentObligationReason";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_EnvironmentalSustainability";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_AcquireEnvironmentalRequirements";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_BidEvaluationCriteriaAssociated";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ContractualObligationsAssociated";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_EcoLabelingUsed";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_PostConsumptionObligation";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_PostConsumptionObligationStartDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_PostConsumptionObligationEndDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_PostConsumptionObligationReason";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_Reversion";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ReversionStartDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ReversionEndDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ReversionReason";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ExternalPublication";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ExternalNationalPublication";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ExternalJOUEPublication";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ExternalFormalizationPublication";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ExternalFormalizationNationalPublication";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ExternalFormalizationJOUEPublication";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_ShowGroupedCompanyInformation";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_ContractSupplierBankInformation";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "item_CompanyName";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "item_BankName";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "item_AccountType";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "item_AccountNumber";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContractUserApproval_SupplierApprovalDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContractUserApproval_BuyerApprovalDate";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_LegalFrameworkName";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_HasReplyReference";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
 
                         path = "Model_CurrentContract_ContractValue";
-                        _allRegionPropertiesPaths.Add(path);
+                        paths.Add(path);
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -33,14 +33,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property prop in this.Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -80,10 +81,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_RegistrationNedded");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
+                        paths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
+                        paths.Add("Model_FinancialSettings_RegistrationNedded");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

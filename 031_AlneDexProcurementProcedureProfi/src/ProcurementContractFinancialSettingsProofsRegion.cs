@@ -69,12 +69,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if ((this.Properties != null) && (this.Properties.Count > 0))
                                 foreach (var prop in this.Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -112,10 +113,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_ProofOfDeposit");
-                        _allRegionPropertiesPaths.Add("Model_ProofOfDepositDocument");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_FinancialSettings_ProofOfDeposit");
+                        paths.Add("Model_ProofOfDepositDocument");
+                        paths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -58,14 +58,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_actions != null)
                         return _actions;
-                    _actions = new List<IDocumentAction>();
+                    List<IDocumentAction> actions = new List<IDocumentAction>();
                     if (ActionsDefaults != null && ActionsDefaults.Count > 0)
                     {
                         foreach (var a in ActionsDefaults)
                         {
-                            _actions.Add(a);
+                            actions.Add(a);
                         }
                     }
+                    _actions = actions;
                 }
                 return _actions;
             }

@@ -35,14 +35,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionPropertiesLock){
 					if ((this._regionProperties == null))
                 	{
-                        	this._regionProperties = new System.Collections.Generic.List<Property>();
+                        	System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         	if (((Properties != null)
                         	            && (Properties.Count > 0)))
                         	{
                             		foreach (var property in Properties) {
-                                		this._regionProperties.Add(property);
+                                		regionProperties.Add(property);
                             		}
                         	}
+                        	this._regionProperties = regionProperties;
                 	}
                     }
                 }
@@ -75,23 +76,24 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				lock (_allRegionPropertiesPathsLock){
 				if ((_allRegionPropertiesPaths == null))
 				{
-                       		_allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                       		_allRegionPropertiesPaths.Add("Model_CurrentEnvelope_Items");
-                       		_allRegionPropertiesPaths.Add("item_Documents");
-                       		_allRegionPropertiesPaths.Add("item_TranslatedLabel");
-                       		_allRegionPropertiesPaths.Add("item_AllSelected");
-                       		_allRegionPropertiesPaths.Add("documentsItem_OrderNumber");
-                       		_allRegionPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
-                       		_allRegionPropertiesPaths.Add("documentsItem_WarrantyNumber");
-                       		_allRegionPropertiesPaths.Add("documentsItem_WarrantyValue");
-                       		_allRegionPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
-                       		_allRegionPropertiesPaths.Add("documentsItem_IsConfidential");
-                       		_allRegionPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
-                       		_allRegionPropertiesPaths.Add("Model_AttestationDocumentHistory");
-                       		_allRegionPropertiesPaths.Add("item_IsConfidential");
-                       		_allRegionPropertiesPaths.Add("item_IsConfidentialityAccepted");
-                       		_allRegionPropertiesPaths.Add("Model_CurrentContract_DeadlineForSupplierToDeliverAwardDocuments");
-                       		_allRegionPropertiesPaths.Add("Model_CurrentContract_SupplierDocumentsDeliveryDate");
+                       		System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                       		paths.Add("Model_CurrentEnvelope_Items");
+                       		paths.Add("item_Documents");
+                       		paths.Add("item_TranslatedLabel");
+                       		paths.Add("item_AllSelected");
+                       		paths.Add("documentsItem_OrderNumber");
+                       		paths.Add("documentsItem_OriginalDocumentAux_Signatures");
+                       		paths.Add("documentsItem_WarrantyNumber");
+                       		paths.Add("documentsItem_WarrantyValue");
+                       		paths.Add("documentsItem_WarrantyValidUntil");
+                       		paths.Add("documentsItem_IsConfidential");
+                       		paths.Add("documentsItem_IsConfidentialityAccepted");
+                       		paths.Add("Model_AttestationDocumentHistory");
+                       		paths.Add("item_IsConfidential");
+                       		paths.Add("item_IsConfidentialityAccepted");
+                       		paths.Add("Model_CurrentContract_DeadlineForSupplierToDeliverAwardDocuments");
+                       		paths.Add("Model_CurrentContract_SupplierDocumentsDeliveryDate");
+                       		_allRegionPropertiesPaths = paths;
 				}
 			    }
 			}

@@ -33,15 +33,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -81,39 +82,40 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_Items");
-                        _allRegionPropertiesPaths.Add("item_Code");
-                        _allRegionPropertiesPaths.Add("item_CommitmentType");
-                        _allRegionPropertiesPaths.Add("item_IntegrationDate");
-                        _allRegionPropertiesPaths.Add("item_IntegrationState");
-                        _allRegionPropertiesPaths.Add("item_Balance");
-                        _allRegionPropertiesPaths.Add("item_ValueToConsume");
-                        _allRegionPropertiesPaths.Add("item_ValueToRelease");
-                        _allRegionPropertiesPaths.Add("item_FirstCommitmentPositions");
-                        _allRegionPropertiesPaths.Add("commitmentPositionCodeRepeaterItem_Value");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFCommitmentIntegrationItem_Code");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFCommitmentIntegrationItem_IntegrationDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFCommitmentIntegrationItem_IntegrationState");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFCommitmentIntegrationItem_Balance");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_UniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFIntegrationItem_Code");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_IntegrationDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFIntegrationItem_Balance");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFIntegrationItem_UsedValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSPGRIntegrationItem_CDPCode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSPGRIntegrationItem_ValueToUse");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFCommitmentIntegrationItem_ValueToRelease");
-                        _allRegionPropertiesPaths.Add("Model_CurrentSIIFCommitmentIntegrationItem_CommitmentPositions");
-                        _allRegionPropertiesPaths.Add("commitmentPositionGridItem_Code");
-                        _allRegionPropertiesPaths.Add("commitmentPositionGridItem_Name");
-                        _allRegionPropertiesPaths.Add("commitmentPositionGridItem_CurrentValue");
-                        _allRegionPropertiesPaths.Add("commitmentPositionGridItem_Year");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_CommitedFundsBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_FutureFundsBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_TotalCommitedBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_IntegrationState");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_IntegrationDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_SIIFCommitmentIntegration_Items");
+                        paths.Add("item_Code");
+                        paths.Add("item_CommitmentType");
+                        paths.Add("item_IntegrationDate");
+                        paths.Add("item_IntegrationState");
+                        paths.Add("item_Balance");
+                        paths.Add("item_ValueToConsume");
+                        paths.Add("item_ValueToRelease");
+                        paths.Add("item_FirstCommitmentPositions");
+                        paths.Add("commitmentPositionCodeRepeaterItem_Value");
+                        paths.Add("Model_CurrentSIIFCommitmentIntegrationItem_Code");
+                        paths.Add("Model_CurrentSIIFCommitmentIntegrationItem_IntegrationDate");
+                        paths.Add("Model_CurrentSIIFCommitmentIntegrationItem_IntegrationState");
+                        paths.Add("Model_CurrentSIIFCommitmentIntegrationItem_Balance");
+                        paths.Add("Model_CurrentContract_UniqueIdentifier");
+                        paths.Add("Model_CurrentSIIFIntegrationItem_Code");
+                        paths.Add("Model_SIIFIntegration_IntegrationDate");
+                        paths.Add("Model_CurrentSIIFIntegrationItem_Balance");
+                        paths.Add("Model_CurrentSIIFIntegrationItem_UsedValue");
+                        paths.Add("Model_CurrentSPGRIntegrationItem_CDPCode");
+                        paths.Add("Model_CurrentSPGRIntegrationItem_ValueToUse");
+                        paths.Add("Model_CurrentSIIFCommitmentIntegrationItem_ValueToRelease");
+                        paths.Add("Model_CurrentSIIFCommitmentIntegrationItem_CommitmentPositions");
+                        paths.Add("commitmentPositionGridItem_Code");
+                        paths.Add("commitmentPositionGridItem_Name");
+                        paths.Add("commitmentPositionGridItem_CurrentValue");
+                        paths.Add("commitmentPositionGridItem_Year");
+                        paths.Add("Model_SIIFCommitmentIntegration_CommitedFundsBalance");
+                        paths.Add("Model_SIIFCommitmentIntegration_FutureFundsBalance");
+                        paths.Add("Model_SIIFCommitmentIntegration_TotalCommitedBalance");
+                        paths.Add("Model_SIIFCommitmentIntegration_IntegrationState");
+                        paths.Add("Model_SIIFCommitmentIntegration_IntegrationDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -35,14 +35,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionPropertiesLock){
 					if ((this._regionProperties == null))
                 	{
-                        	this._regionProperties = new System.Collections.Generic.List<Property>();
+                        	System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         	if (((Properties != null)
                         	            && (Properties.Count > 0)))
                         	{
                             		foreach (var property in Properties) {
-                                		this._regionProperties.Add(property);
+                                		regionProperties.Add(property);
                             		}
                         	}
+                        	this._regionProperties = regionProperties;
                 	}
                     }
                 }
@@ -75,17 +76,18 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				lock (_allRegionPropertiesPathsLock){
 				if ((_allRegionPropertiesPaths == null))
 				{
-                       		_allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                       		_allRegionPropertiesPaths.Add("Model_ModificationMaxChangePercentage");
-                       		_allRegionPropertiesPaths.Add("Model_ModificationMinChangePercentage");
-                       		_allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-                       		_allRegionPropertiesPaths.Add("Model_ImportFileID");
-                       		_allRegionPropertiesPaths.Add("Model_ImportFileName");
-                       		_allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-                       		_allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-                       		_allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-                       		_allRegionPropertiesPaths.Add("Model_CurrentContract_InitialContractValue");
-                       		_allRegionPropertiesPaths.Add("Model_NewContractValue");
+                       		System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                       		paths.Add("Model_ModificationMaxChangePercentage");
+                       		paths.Add("Model_ModificationMinChangePercentage");
+                       		paths.Add("Model_CurrentDivision_Id");
+                       		paths.Add("Model_ImportFileID");
+                       		paths.Add("Model_ImportFileName");
+                       		paths.Add("Model_ImportFileLocation");
+                       		paths.Add("Model_ImportQuestionLineId");
+                       		paths.Add("Model_ImportQuestionQuestionId");
+                       		paths.Add("Model_CurrentContract_InitialContractValue");
+                       		paths.Add("Model_NewContractValue");
+                       		_allRegionPropertiesPaths = paths;
 				}
 			    }
 			}

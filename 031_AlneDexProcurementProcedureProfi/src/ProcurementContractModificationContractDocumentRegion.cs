@@ -36,14 +36,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionPropertiesLock){
 					if ((this._regionProperties == null))
                 	{
-                        	this._regionProperties = new System.Collections.Generic.List<Property>();
+                        	System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         	if (((Properties != null)
                         	            && (Properties.Count > 0)))
                         	{
                             		foreach (var property in Properties) {
-                                		this._regionProperties.Add(property);
+                                		regionProperties.Add(property);
                             		}
                         	}
+                        	this._regionProperties = regionProperties;
                 	}
                     }
                 }
@@ -76,12 +77,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				lock (_allRegionPropertiesPathsLock){
 				if ((_allRegionPropertiesPaths == null))
 				{
-                       		_allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                       		_allRegionPropertiesPaths.Add("Model_CurrentContract_ContractDocumentRequired");
-                       		_allRegionPropertiesPaths.Add("Model_ContractFinalDocuments");
-                       		_allRegionPropertiesPaths.Add("item_Signatures");
-                       		_allRegionPropertiesPaths.Add("Model_CurrentContract_DocumentsSignedByBuyerAndSupplier");
-                       		_allRegionPropertiesPaths.Add("Model_CurrentContract_ContractSignatureDate");
+                       		System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                       		paths.Add("Model_CurrentContract_ContractDocumentRequired");
+                       		paths.Add("Model_ContractFinalDocuments");
+                       		paths.Add("item_Signatures");
+                       		paths.Add("Model_CurrentContract_DocumentsSignedByBuyerAndSupplier");
+                       		paths.Add("Model_CurrentContract_ContractSignatureDate");
+                       		_allRegionPropertiesPaths = paths;
 				}
 			    }
 			}

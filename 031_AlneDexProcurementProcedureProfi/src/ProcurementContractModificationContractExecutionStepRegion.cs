@@ -33,15 +33,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -81,65 +82,66 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_FiduciaryEntityDescription");
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_FiduciaryEntityAccountNumber");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityNIT");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_ContractExecutionType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileID");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileName");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-                        _allRegionPropertiesPaths.Add("Model_ContractExecutionPlans");
-                        _allRegionPropertiesPaths.Add("item_ExpectedDeliveryDate");
-                        _allRegionPropertiesPaths.Add("item_QuantityToReceive");
-                        _allRegionPropertiesPaths.Add("item_RealDeliveryDate");
-                        _allRegionPropertiesPaths.Add("item_ReceivedQuanity");
-                        _allRegionPropertiesPaths.Add("item_PlanState");
-                        _allRegionPropertiesPaths.Add("Model_ContractExecutionPlansByPercentage");
-                        _allRegionPropertiesPaths.Add("item_PlanReference");
-                        _allRegionPropertiesPaths.Add("item_ExpectedPercentageOfExecution");
-                        _allRegionPropertiesPaths.Add("item_RealPercentageOfExecution");
-                        _allRegionPropertiesPaths.Add("Model_Invoices");
-                        _allRegionPropertiesPaths.Add("item_PaymentId");
-                        _allRegionPropertiesPaths.Add("item_PaymentPlanValue");
-                        _allRegionPropertiesPaths.Add("item_AmortizationPercentage");
-                        _allRegionPropertiesPaths.Add("item_InvoiceNumber");
-                        _allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
-                        _allRegionPropertiesPaths.Add("item_AuthorizationCode");
-                        _allRegionPropertiesPaths.Add("item_IssueDate");
-                        _allRegionPropertiesPaths.Add("item_OriginalReceptionDate");
-                        _allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-                        _allRegionPropertiesPaths.Add("item_NetValue");
-                        _allRegionPropertiesPaths.Add("item_TotalValue");
-                        _allRegionPropertiesPaths.Add("item_AmortizationValue");
-                        _allRegionPropertiesPaths.Add("item_ValueToPay");
-                        _allRegionPropertiesPaths.Add("item_BaseState");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_ContractValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_AdvancedPaymentValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_AdvancedPaymentContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_DeliveredValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_DeliveredContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_InvoicedValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_InvoicedContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_AcceptedValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_AcceptedContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PaidValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PaidContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_AmortizedValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_AmortizedContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_AmortizedAdvancedPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PendingAmortizationValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PendingAmortizationContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PendingAmortizationAdvancedPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PendingPaymentValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PendingPaymentContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PendingExecutionValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_PaymentsBalance_PendingExecutionContractPercentage");
-                        _allRegionPropertiesPaths.Add("Model_ContractExecutionDocuments");
-                        _allRegionPropertiesPaths.Add("item_FileName");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_FiduciaryEntityDescription");
+                        paths.Add("Model_FinancialSettings_FiduciaryEntityAccountNumber");
+                        paths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityNIT");
+                        paths.Add("Model_CurrentContract_ContractExecutionType");
+                        paths.Add("Model_CurrentDivision_Id");
+                        paths.Add("Model_ImportFileID");
+                        paths.Add("Model_ImportFileName");
+                        paths.Add("Model_ImportFileLocation");
+                        paths.Add("Model_ImportQuestionLineId");
+                        paths.Add("Model_ImportQuestionQuestionId");
+                        paths.Add("Model_ContractExecutionPlans");
+                        paths.Add("item_ExpectedDeliveryDate");
+                        paths.Add("item_QuantityToReceive");
+                        paths.Add("item_RealDeliveryDate");
+                        paths.Add("item_ReceivedQuanity");
+                        paths.Add("item_PlanState");
+                        paths.Add("Model_ContractExecutionPlansByPercentage");
+                        paths.Add("item_PlanReference");
+                        paths.Add("item_ExpectedPercentageOfExecution");
+                        paths.Add("item_RealPercentageOfExecution");
+                        paths.Add("Model_Invoices");
+                        paths.Add("item_PaymentId");
+                        paths.Add("item_PaymentPlanValue");
+                        paths.Add("item_AmortizationPercentage");
+                        paths.Add("item_InvoiceNumber");
+                        paths.Add("item_ExpectedInvoiceIssueDate");
+                        paths.Add("item_AuthorizationCode");
+                        paths.Add("item_IssueDate");
+                        paths.Add("item_OriginalReceptionDate");
+                        paths.Add("item_ExpectedTotalValue");
+                        paths.Add("item_NetValue");
+                        paths.Add("item_TotalValue");
+                        paths.Add("item_AmortizationValue");
+                        paths.Add("item_ValueToPay");
+                        paths.Add("item_BaseState");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_ContractValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_AdvancedPaymentValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_AdvancedPaymentContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_DeliveredValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_DeliveredContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_InvoicedValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_InvoicedContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_AcceptedValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_AcceptedContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PaidValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PaidContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_AmortizedValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_AmortizedContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_AmortizedAdvancedPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PendingAmortizationValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PendingAmortizationContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PendingAmortizationAdvancedPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PendingPaymentValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PendingPaymentContractPercentage");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PendingExecutionValue");
+                        paths.Add("Model_CurrentContract_PaymentsBalance_PendingExecutionContractPercentage");
+                        paths.Add("Model_ContractExecutionDocuments");
+                        paths.Add("item_FileName");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -27,14 +27,15 @@ return RegionNameEnum.ProcurementContractModification_ContractModificationConfir
                 if (_regionProperties == null) {
 lock (_regionPropertiesLock) {
                     if (_regionProperties == null) {
-                        _regionProperties = new List<Property>();
+                        List<Property> regionProperties = new List<Property>();
                         if (Properties != null && Properties.Count > 0)
                         {
                             foreach (Property prop in Properties)
                             {
-                                _regionProperties.Add(prop);
+                                regionProperties.Add(prop);
                             }
                         }
+                        _regionProperties = regionProperties;
                     }
                     }
                 }
@@ -65,9 +66,10 @@ return false;
 if (_allRegionPropertiesPaths == null) {
 lock (_allRegionPropertiesPathsLock) {
 if (_allRegionPropertiesPaths == null) {
-            _allRegionPropertiesPaths = new List<string>();
-_allRegionPropertiesPaths.Add("Model_SelectedContractModificationType");
-_allRegionPropertiesPaths.Add("Model_CurrentProcurementContractModification_HasSupplierWorkflow");
+            List<string> paths = new List<string>();
+paths.Add("Model_SelectedContractModificationType");
+paths.Add("Model_CurrentProcurementContractModification_HasSupplierWorkflow");
+            _allRegionPropertiesPaths = paths;
 }
 }
 }

@@ -38,15 +38,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var regionProperty in Properties)
                                 {
-                                    _regionProperties.Add((Property)regionProperty);
+                                    regionProperties.Add((Property)regionProperty);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -91,13 +92,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_NonCompliances");
-                        _allRegionPropertiesPaths.Add("item_Type");
-                        _allRegionPropertiesPaths.Add("item_IssueDate");
-                        _allRegionPropertiesPaths.Add("item_EndDate");
-                        _allRegionPropertiesPaths.Add("item_FineValue");
-                        _allRegionPropertiesPaths.Add("item_State");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_NonCompliances");
+                        paths.Add("item_Type");
+                        paths.Add("item_IssueDate");
+                        paths.Add("item_EndDate");
+                        paths.Add("item_FineValue");
+                        paths.Add("item_State");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -31,10 +31,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (Properties != null && Properties.Count > 0)
 								foreach (var prop in Properties)
-									_regionProperties.Add(prop);
+									regionProperties.Add(prop);
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,14 +61,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-								_allRegionPropertiesPaths.Add("Model_ProcurementContractModifications");
-								_allRegionPropertiesPaths.Add("item_UniqueIdentifier");
-								_allRegionPropertiesPaths.Add("item_Type");
-								_allRegionPropertiesPaths.Add("item_CreationDate");
-								_allRegionPropertiesPaths.Add("item_ApprovalDate");
-								_allRegionPropertiesPaths.Add("item_State");
-								_allRegionPropertiesPaths.Add("item_ContractPreviousVersion");
+						List<string> paths = new List<string>();
+								paths.Add("Model_ProcurementContractModifications");
+								paths.Add("item_UniqueIdentifier");
+								paths.Add("item_Type");
+								paths.Add("item_CreationDate");
+								paths.Add("item_ApprovalDate");
+								paths.Add("item_State");
+								paths.Add("item_ContractPreviousVersion");
+						_allRegionPropertiesPaths = paths;
 
 
 					}

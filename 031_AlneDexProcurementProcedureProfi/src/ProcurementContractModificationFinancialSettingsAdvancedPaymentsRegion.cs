@@ -68,14 +68,15 @@ return RegionNameEnum.ProcurementContractModification_FinancialSettingsAdvancedP
                 if (_regionProperties == null) {
 lock (_regionPropertiesLock) {
                     if (_regionProperties == null) {
-                        _regionProperties = new List<Property>();
+                        List<Property> regionProperties = new List<Property>();
                         if (Properties != null && Properties.Count > 0)
                         {
                             foreach (Property prop in Properties)
                             {
-                                _regionProperties.Add(prop);
+                                regionProperties.Add(prop);
                             }
                         }
+                        _regionProperties = regionProperties;
                     }
                     }
                 }
@@ -106,21 +107,22 @@ return false;
 if (_allRegionPropertiesPaths == null) {
 lock (_allRegionPropertiesPathsLock) {
 if (_allRegionPropertiesPaths == null) {
-            _allRegionPropertiesPaths = new List<string>();
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_DefinePaymentPlan");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayments");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePaymentsPercentage");
-_allRegionPropertiesPaths.Add("Model_ValueOfAdvancedPayment");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayIndependentProperty");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayBankAccount");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayOtherCheck");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayOtherDescription");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_AmortizationPlan");
-_allRegionPropertiesPaths.Add("item_PaymentId");
-_allRegionPropertiesPaths.Add("item_PaymentPlanValue");
-_allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-_allRegionPropertiesPaths.Add("item_AmortizationValue");
-_allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
+            List<string> paths = new List<string>();
+paths.Add("Model_FinancialSettings_DefinePaymentPlan");
+paths.Add("Model_FinancialSettings_AdvancePayments");
+paths.Add("Model_FinancialSettings_AdvancePaymentsPercentage");
+paths.Add("Model_ValueOfAdvancedPayment");
+paths.Add("Model_FinancialSettings_AdvancePayIndependentProperty");
+paths.Add("Model_FinancialSettings_AdvancePayBankAccount");
+paths.Add("Model_FinancialSettings_AdvancePayOtherCheck");
+paths.Add("Model_FinancialSettings_AdvancePayOtherDescription");
+paths.Add("Model_FinancialSettings_AmortizationPlan");
+paths.Add("item_PaymentId");
+paths.Add("item_PaymentPlanValue");
+paths.Add("item_ExpectedTotalValue");
+paths.Add("item_AmortizationValue");
+paths.Add("item_ExpectedInvoiceIssueDate");
+            _allRegionPropertiesPaths = paths;
 }
 }
 }

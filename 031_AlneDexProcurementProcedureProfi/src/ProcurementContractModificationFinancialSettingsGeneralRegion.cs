@@ -68,14 +68,15 @@ return RegionNameEnum.ProcurementContractModification_FinancialSettingsGeneral;
                 if (_regionProperties == null) {
 lock (_regionPropertiesLock) {
                     if (_regionProperties == null) {
-                        _regionProperties = new List<Property>();
+                        List<Property> regionProperties = new List<Property>();
                         if (Properties != null && Properties.Count > 0)
                         {
                             foreach (Property prop in Properties)
                             {
-                                _regionProperties.Add(prop);
+                                regionProperties.Add(prop);
                             }
                         }
+                        _regionProperties = regionProperties;
                     }
                     }
                 }
@@ -106,10 +107,11 @@ return false;
 if (_allRegionPropertiesPaths == null) {
 lock (_allRegionPropertiesPathsLock) {
 if (_allRegionPropertiesPaths == null) {
-            _allRegionPropertiesPaths = new List<string>();
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_RegistrationNedded");
+            List<string> paths = new List<string>();
+paths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
+paths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
+paths.Add("Model_FinancialSettings_RegistrationNedded");
+            _allRegionPropertiesPaths = paths;
 }
 }
 }

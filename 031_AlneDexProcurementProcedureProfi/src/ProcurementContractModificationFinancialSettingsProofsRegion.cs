@@ -68,14 +68,15 @@ return RegionNameEnum.ProcurementContractModification_FinancialSettingsProofs;
                 if (_regionProperties == null) {
 lock (_regionPropertiesLock) {
                     if (_regionProperties == null) {
-                        _regionProperties = new List<Property>();
+                        List<Property> regionProperties = new List<Property>();
                         if (Properties != null && Properties.Count > 0)
                         {
                             foreach (Property prop in Properties)
                             {
-                                _regionProperties.Add(prop);
+                                regionProperties.Add(prop);
                             }
                         }
+                        _regionProperties = regionProperties;
                     }
                     }
                 }
@@ -106,10 +107,11 @@ return false;
 if (_allRegionPropertiesPaths == null) {
 lock (_allRegionPropertiesPathsLock) {
 if (_allRegionPropertiesPaths == null) {
-            _allRegionPropertiesPaths = new List<string>();
-_allRegionPropertiesPaths.Add("Model_FinancialSettings_ProofOfDeposit");
-_allRegionPropertiesPaths.Add("Model_ProofOfDepositDocument");
-_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
+            List<string> paths = new List<string>();
+paths.Add("Model_FinancialSettings_ProofOfDeposit");
+paths.Add("Model_ProofOfDepositDocument");
+paths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
+            _allRegionPropertiesPaths = paths;
 }
 }
 }

@@ -31,10 +31,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (Properties != null && Properties.Count > 0)
 								foreach (var prop in Properties)
-									_regionProperties.Add(prop);
+									regionProperties.Add(prop);
+							_regionProperties = regionProperties;
 						}
 					}
 				}

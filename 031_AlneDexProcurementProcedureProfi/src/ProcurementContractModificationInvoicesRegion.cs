@@ -33,15 +33,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
 
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -81,22 +82,23 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_Invoices");
-                        _allRegionPropertiesPaths.Add("item_PaymentId");
-                        _allRegionPropertiesPaths.Add("item_PaymentPlanValue");
-                        _allRegionPropertiesPaths.Add("item_AmortizationPercentage");
-                        _allRegionPropertiesPaths.Add("item_InvoiceNumber");
-                        _allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
-                        _allRegionPropertiesPaths.Add("item_AuthorizationCode");
-                        _allRegionPropertiesPaths.Add("item_IssueDate");
-                        _allRegionPropertiesPaths.Add("item_OriginalReceptionDate");
-                        _allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-                        _allRegionPropertiesPaths.Add("item_NetValue");
-                        _allRegionPropertiesPaths.Add("item_TotalValue");
-                        _allRegionPropertiesPaths.Add("item_AmortizationValue");
-                        _allRegionPropertiesPaths.Add("item_ValueToPay");
-                        _allRegionPropertiesPaths.Add("item_BaseState");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_Invoices");
+                        paths.Add("item_PaymentId");
+                        paths.Add("item_PaymentPlanValue");
+                        paths.Add("item_AmortizationPercentage");
+                        paths.Add("item_InvoiceNumber");
+                        paths.Add("item_ExpectedInvoiceIssueDate");
+                        paths.Add("item_AuthorizationCode");
+                        paths.Add("item_IssueDate");
+                        paths.Add("item_OriginalReceptionDate");
+                        paths.Add("item_ExpectedTotalValue");
+                        paths.Add("item_NetValue");
+                        paths.Add("item_TotalValue");
+                        paths.Add("item_AmortizationValue");
+                        paths.Add("item_ValueToPay");
+                        paths.Add("item_BaseState");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

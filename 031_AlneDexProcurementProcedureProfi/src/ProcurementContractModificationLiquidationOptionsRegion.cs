@@ -31,10 +31,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (Properties != null && Properties.Count > 0)
 								foreach (var prop in Properties)
-									_regionProperties.Add(prop);
+									regionProperties.Add(prop);
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,27 +61,28 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_Liquidation");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_LiquidationStartDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_LiquidationEndDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligation");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligationStartDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligationEndDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligationReason");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentalSustainability");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_AcquireEnvironmentalRequirements");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_BidEvaluationCriteriaAssociated");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_ContractualObligationsAssociated");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_EcoLabelingUsed");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligation");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligationStartDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligationEndDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligationReason");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_Reversion");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_ReversionStartDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_ReversionEndDate");
-								_allRegionPropertiesPaths.Add("Model_CurrentContract_ReversionReason");
+						List<string> paths = new List<string>();
+								paths.Add("Model_CurrentContract_Liquidation");
+								paths.Add("Model_CurrentContract_LiquidationStartDate");
+								paths.Add("Model_CurrentContract_LiquidationEndDate");
+								paths.Add("Model_CurrentContract_EnvironmentObligation");
+								paths.Add("Model_CurrentContract_EnvironmentObligationStartDate");
+								paths.Add("Model_CurrentContract_EnvironmentObligationEndDate");
+								paths.Add("Model_CurrentContract_EnvironmentObligationReason");
+								paths.Add("Model_CurrentContract_EnvironmentalSustainability");
+								paths.Add("Model_CurrentContract_AcquireEnvironmentalRequirements");
+								paths.Add("Model_CurrentContract_BidEvaluationCriteriaAssociated");
+								paths.Add("Model_CurrentContract_ContractualObligationsAssociated");
+								paths.Add("Model_CurrentContract_EcoLabelingUsed");
+								paths.Add("Model_CurrentContract_PostConsumptionObligation");
+								paths.Add("Model_CurrentContract_PostConsumptionObligationStartDate");
+								paths.Add("Model_CurrentContract_PostConsumptionObligationEndDate");
+								paths.Add("Model_CurrentContract_PostConsumptionObligationReason");
+								paths.Add("Model_CurrentContract_Reversion");
+								paths.Add("Model_CurrentContract_ReversionStartDate");
+								paths.Add("Model_CurrentContract_ReversionEndDate");
+								paths.Add("Model_CurrentContract_ReversionReason");
+						_allRegionPropertiesPaths = paths;
 
 
 					}

@@ -35,14 +35,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionPropertiesLock){
 					if ((this._regionProperties == null))
                 	{
-                        	this._regionProperties = new System.Collections.Generic.List<Property>();
+                        	System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         	if (((Properties != null)
                         	            && (Properties.Count > 0)))
                         	{
                             		foreach (var property in Properties) {
-                                		this._regionProperties.Add(property);
+                                		regionProperties.Add(property);
                             		}
                         	}
+                        	this._regionProperties = regionProperties;
                 	}
                     }
                 }

@@ -31,10 +31,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (Properties != null && Properties.Count > 0)
 								foreach (var prop in Properties)
-									_regionProperties.Add(prop);
+									regionProperties.Add(prop);
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -60,13 +61,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-								_allRegionPropertiesPaths.Add("Model_ShowGroupedCompanyInformation");
-								_allRegionPropertiesPaths.Add("Model_ContractSupplierBankInformation");
-								_allRegionPropertiesPaths.Add("item_CompanyName");
-								_allRegionPropertiesPaths.Add("item_BankName");
-								_allRegionPropertiesPaths.Add("item_AccountType");
-								_allRegionPropertiesPaths.Add("item_AccountNumber");
+						List<string> paths = new List<string>();
+								paths.Add("Model_ShowGroupedCompanyInformation");
+								paths.Add("Model_ContractSupplierBankInformation");
+								paths.Add("item_CompanyName");
+								paths.Add("item_BankName");
+								paths.Add("item_AccountType");
+								paths.Add("item_AccountNumber");
+						_allRegionPropertiesPaths = paths;
 
 
 					}

@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (Properties != null && Properties.Count > 0)
 							{
 								foreach(var property in Properties)
                                 {
-									_regionProperties.Add(property);
+									regionProperties.Add(property);
                                 }
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -64,9 +65,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
                     if(_allRegionPropertiesPaths == null)
 					{
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_PaymentMethod");
-                        _allRegionPropertiesPaths.Add("Model_PaymentTerm");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_PaymentMethod");
+                        paths.Add("Model_PaymentTerm");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
 			}

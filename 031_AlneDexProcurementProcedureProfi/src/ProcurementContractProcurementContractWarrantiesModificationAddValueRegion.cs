@@ -30,12 +30,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if ((this.Properties != null) && (this.Properties.Count > 0))
                             foreach(var prop in this.Properties)
                             {
-                                _regionProperties.Add(prop);
+                                regionProperties.Add(prop);
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

@@ -33,14 +33,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property prop in this.Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -80,8 +81,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_SuspendFromIntegration");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentContract_SuspendFromIntegration");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -35,9 +35,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties?.Count > 0)
-                                Properties.ForEach(i => _regionProperties.Add(i));
+                                Properties.ForEach(i => regionProperties.Add(i));
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

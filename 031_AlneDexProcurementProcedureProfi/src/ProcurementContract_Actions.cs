@@ -426,7 +426,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_parametersValues == null)
                         {
-                            _parametersValues = new List<ParameterBaseRaw>();
+                            List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
                             if (FillParameters != null && FillParameters.Count > 0)
                             {
                                 foreach (ParameterBaseRaw parameterBasePath in FillParameters)
@@ -434,9 +434,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                                     parameterBasePath.Name = parameterBasePath.GetType().Name
                                         .Replace("ProcurementContractRedirectToCreateModification", "")
                                         .Replace("Parameter", "");
-                                    _parametersValues.Add(parameterBasePath);
+                                    values.Add(parameterBasePath);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }

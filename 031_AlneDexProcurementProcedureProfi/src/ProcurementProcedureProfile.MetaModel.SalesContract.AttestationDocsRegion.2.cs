@@ -30,15 +30,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach (var item in this.Properties)
 								{
-									_regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -75,23 +76,24 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentEnvelope_Items");
-						_allRegionPropertiesPaths.Add("item_Documents");
-						_allRegionPropertiesPaths.Add("item_TranslatedLabel");
-						_allRegionPropertiesPaths.Add("item_AllSelected");
-						_allRegionPropertiesPaths.Add("documentsItem_OrderNumber");
-						_allRegionPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
-						_allRegionPropertiesPaths.Add("documentsItem_WarrantyNumber");
-						_allRegionPropertiesPaths.Add("documentsItem_WarrantyValue");
-						_allRegionPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
-						_allRegionPropertiesPaths.Add("documentsItem_IsConfidential");
-						_allRegionPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
-						_allRegionPropertiesPaths.Add("Model_AttestationDocumentHistory");
-						_allRegionPropertiesPaths.Add("item_IsConfidential");
-						_allRegionPropertiesPaths.Add("item_IsConfidentialityAccepted");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_DeadlineForSupplierToDeliverAwardDocuments");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_SendToBuyerDate");
+						List<string> paths = new List<string>();
+						paths.Add("Model_CurrentEnvelope_Items");
+						paths.Add("item_Documents");
+						paths.Add("item_TranslatedLabel");
+						paths.Add("item_AllSelected");
+						paths.Add("documentsItem_OrderNumber");
+						paths.Add("documentsItem_OriginalDocumentAux_Signatures");
+						paths.Add("documentsItem_WarrantyNumber");
+						paths.Add("documentsItem_WarrantyValue");
+						paths.Add("documentsItem_WarrantyValidUntil");
+						paths.Add("documentsItem_IsConfidential");
+						paths.Add("documentsItem_IsConfidentialityAccepted");
+						paths.Add("Model_AttestationDocumentHistory");
+						paths.Add("item_IsConfidential");
+						paths.Add("item_IsConfidentialityAccepted");
+						paths.Add("Model_CurrentContract_DeadlineForSupplierToDeliverAwardDocuments");
+						paths.Add("Model_CurrentContract_SendToBuyerDate");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

@@ -30,15 +30,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach (var item in this.Properties)
 								{
-									_regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -75,13 +76,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (_allRegionPropertiesPaths == null)
 					{
-						_allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-						_allRegionPropertiesPaths.Add("Model_ImportFileID");
-						_allRegionPropertiesPaths.Add("Model_ImportFileName");
-						_allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-						_allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-						_allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
+						List<string> paths = new List<string>();
+						paths.Add("Model_CurrentDivision_Id");
+						paths.Add("Model_ImportFileID");
+						paths.Add("Model_ImportFileName");
+						paths.Add("Model_ImportFileLocation");
+						paths.Add("Model_ImportQuestionLineId");
+						paths.Add("Model_ImportQuestionQuestionId");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

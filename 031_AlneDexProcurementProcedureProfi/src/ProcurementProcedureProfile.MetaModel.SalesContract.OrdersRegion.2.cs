@@ -30,15 +30,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach (var item in this.Properties)
 								{
-									_regionProperties.Add(item);
+									regionProperties.Add(item);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}

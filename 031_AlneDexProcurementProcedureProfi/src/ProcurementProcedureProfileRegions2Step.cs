@@ -31,15 +31,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -118,15 +119,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -205,15 +207,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -292,15 +295,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -379,15 +383,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -466,15 +471,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -553,15 +559,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -640,15 +647,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -727,15 +735,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -814,15 +823,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -901,15 +911,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property va in this.Properties)
                                 {
-                                    this._regionProperties.Add(va);
+                                    regionProperties.Add(va);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }

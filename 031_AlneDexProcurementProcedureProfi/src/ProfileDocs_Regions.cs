@@ -31,15 +31,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property Property in this.Properties)
                                 {
-                                    this._regionProperties.Add(Property);
+                                    regionProperties.Add(Property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -113,15 +114,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property Property in this.Properties)
                                 {
-                                    this._regionProperties.Add(Property);
+                                    regionProperties.Add(Property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -156,10 +158,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // populate list
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_ExternalReferences");
+                        paths.Add("Model_CurrentRequest_ExternalReferences");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -199,15 +202,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property Property in this.Properties)
                                 {
-                                    this._regionProperties.Add(Property);
+                                    regionProperties.Add(Property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -242,18 +246,19 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // populate list
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_TimeZoneCode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_Schedule");
-                        _allRegionPropertiesPaths.Add("item_Label");
-                        _allRegionPropertiesPaths.Add("item_SelectedDateTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_BidMaintenanceTermMinAllowedValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_BidMaintenanceTerm");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_BidMaintenanceTermType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_RenewableContract");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_DueDateRenewingContract");
+                        paths.Add("Model_CurrentRequest_TimeZoneCode");
+                        paths.Add("Model_CurrentRequest_Schedule");
+                        paths.Add("item_Label");
+                        paths.Add("item_SelectedDateTime");
+                        paths.Add("Model_CurrentRequest_BidMaintenanceTermMinAllowedValue");
+                        paths.Add("Model_CurrentRequest_BidMaintenanceTerm");
+                        paths.Add("Model_CurrentRequest_BidMaintenanceTermType");
+                        paths.Add("Model_CurrentRequest_RenewableContract");
+                        paths.Add("Model_CurrentRequest_DueDateRenewingContract");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -293,15 +298,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property Property in this.Properties)
                                 {
-                                    this._regionProperties.Add(Property);
+                                    regionProperties.Add(Property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -376,15 +382,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property Property in this.Properties)
                                 {
-                                    this._regionProperties.Add(Property);
+                                    regionProperties.Add(Property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -419,16 +426,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // populate list
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeSchedule");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeRequestSettings");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeQuestionnaire");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeEvaluation");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeContractDocuments");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeAttestationDocuments");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_DispatchText");
+                        paths.Add("Model_ShowAmendmentChangeSchedule");
+                        paths.Add("Model_ShowAmendmentChangeRequestSettings");
+                        paths.Add("Model_ShowAmendmentChangeQuestionnaire");
+                        paths.Add("Model_ShowAmendmentChangeEvaluation");
+                        paths.Add("Model_ShowAmendmentChangeContractDocuments");
+                        paths.Add("Model_ShowAmendmentChangeAttestationDocuments");
+                        paths.Add("Model_CurrentAmendment_DispatchText");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -468,15 +476,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property Property in this.Properties)
                                 {
-                                    this._regionProperties.Add(Property);
+                                    regionProperties.Add(Property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -511,15 +520,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // populate list
-                        _allRegionPropertiesPaths.Add("Model_UniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_SerialNumber");
-                        _allRegionPropertiesPaths.Add("Model_ExternalIntegrations");
-                        _allRegionPropertiesPaths.Add("item_IntegrationType");
-                        _allRegionPropertiesPaths.Add("item_ExternalUniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_ShowExternalIdsTable");
+                        paths.Add("Model_UniqueIdentifier");
+                        paths.Add("Model_SerialNumber");
+                        paths.Add("Model_ExternalIntegrations");
+                        paths.Add("item_IntegrationType");
+                        paths.Add("item_ExternalUniqueIdentifier");
+                        paths.Add("Model_ShowExternalIdsTable");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -559,15 +569,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0)))
                             {
                                 foreach (Property Property in this.Properties)
                                 {
-                                    this._regionProperties.Add(Property);
+                                    regionProperties.Add(Property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -602,12 +613,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if ((_allRegionPropertiesPaths == null))
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // populate list
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_OnlyPublicity");
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_AwardedCompanyName");
-                        _allRegionPropertiesPaths.Add("Model_CurrentDossier_AwardedCompanyCode");
+                        paths.Add("Model_CurrentDossier_OnlyPublicity");
+                        paths.Add("Model_CurrentDossier_AwardedCompanyName");
+                        paths.Add("Model_CurrentDossier_AwardedCompanyCode");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -241,13 +241,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                             lock (this._actionsLock) {
                                 if ((this._actions == null)) {
 
-                                    this._actions = new List<IDocumentAction>();
+                                    List<IDocumentAction> actions = new List<IDocumentAction>();
                                     if ((this.ActionsDefaults != null)
                                                 && (this.ActionsDefaults.Count > 0)) {
                                         foreach (IDocumentAction actionItem in this.ActionsDefaults) {
-                                            this._actions.Add(actionItem);
+                                            actions.Add(actionItem);
                                         }
                                     }
+                                    this._actions = actions;
                                 }
                             }
                         }

@@ -42,14 +42,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (var prop in this.Properties)
                                 {
-                                    this._regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -95,144 +96,145 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths == null)
                     {
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths = new List<String>();
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ComplyWithMinimalPurchaseFromSmallProducers");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_HasItemsNotRelatedToTheArticle");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ProcessAssociatedWithSentenceT302");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_StandardDeliveryCondition");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_DeliverStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_DeliverEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_IsRenewable");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_RenewalDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_IsBreakable");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_BreakingDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_AddressOfOperation");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_RenewableContract");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_DueDateRenewingContract");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ProofOfDeposit");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_ProofOfDepositDocument");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_RegistrationNedded");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_Warranties");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_WarrantiesByLotsGroupsStages");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_Seriousness");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_SeriousnessPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_SeriousnessPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_SeriousnessMinWagesCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_SeriousnessMinWages");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_SeriousnessValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_SeriousnessValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ProcurementContractCurrencyCode");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_Compliance");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceInvestment");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceInvestPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceInvestPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceInvestStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceInvestValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceInvestValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceInvestEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceRepayment");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceRepayPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceRepayPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceRepayStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceRepayValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceRepayValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceRepayEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceContract");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceContractPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceContractPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceContractStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceContractValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceContractValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceContractEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWages");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWagesPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWagesPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWagesStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWagesValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWagesValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWagesEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWorksQuality");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWorksPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWorksPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWorksStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWorksValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWorksValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceWorksEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceServiceQuality");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceServicePercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceServicePercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceServiceStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceServiceValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceServiceValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceServiceEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceGoodsQuality");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceGoodsPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceGoodsPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceGoodsStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceGoodsValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceGoodsValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceGoodsEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOther");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOtherDescription");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOtherPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOtherPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOtherStartDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOtherValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOtherValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_ComplianceOtherEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_CivilLiability");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_CivilLiabilityValueCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_CivilLiabilityValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_CivilLiabilityPercentageCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_CivilLiabilityPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_CivilLiabilityMinWagesCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_CivilLiabilityMinWages");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_DueDateToDeliverWarranties");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_WarrantiesDeliveryDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_WarrantyDocuments");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_DocumentName");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_DocClassificationDesc");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_DocumentDescription");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_WarrantiesList");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_TotalValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_FurtherEndDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_DefinePaymentPlan");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayments");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePaymentsPercentage");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_ValueOfAdvancedPayment");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayIndependentProperty");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayBankAccount");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayOtherCheck");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_AdvancePayOtherDescription");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialSettings_AmortizationPlan");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_PaymentId");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_PaymentPlanValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_AmortizationValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_PaymentMethod");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_PaymentTerm");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_FinancialEntity_Name");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentDossier_ContractValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentDossier_ValueAddedTax");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_PaymentValue");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentDossier_ReservedPlafondModifier");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentDossier_Balance_ReservedPlafondAmount");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentDossier_EstimatedInvoiceConfirmationDays");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_UniqueIdentifier");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_InternalCommentSupplierName");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_InternalCommentsOwnerDispalyName");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_InternalCommentDate");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_InternalComments");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_ContractAttachments");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_UserActionsAvailable");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_DossierLocationStreetAddress");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_DossierMainLocation_Id");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("Model_AdditionalLocationsList");
-                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths.Add("item_StreetAddress");
+                        List<String> paths = new List<String>();
+                        paths.Add("Model_CurrentContract_ComplyWithMinimalPurchaseFromSmallProducers");
+                        paths.Add("Model_CurrentContract_HasItemsNotRelatedToTheArticle");
+                        paths.Add("Model_CurrentContract_ProcessAssociatedWithSentenceT302");
+                        paths.Add("Model_StandardDeliveryCondition");
+                        paths.Add("Model_CurrentContract_DeliverStartDate");
+                        paths.Add("Model_CurrentContract_DeliverEndDate");
+                        paths.Add("Model_CurrentContract_IsRenewable");
+                        paths.Add("Model_CurrentContract_RenewalDate");
+                        paths.Add("Model_CurrentContract_IsBreakable");
+                        paths.Add("Model_CurrentContract_BreakingDate");
+                        paths.Add("Model_CurrentContract_AddressOfOperation");
+                        paths.Add("Model_RenewableContract");
+                        paths.Add("Model_DueDateRenewingContract");
+                        paths.Add("Model_FinancialSettings_ProofOfDeposit");
+                        paths.Add("Model_ProofOfDepositDocument");
+                        paths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
+                        paths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
+                        paths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
+                        paths.Add("Model_FinancialSettings_RegistrationNedded");
+                        paths.Add("Model_FinancialSettings_Warranties");
+                        paths.Add("Model_FinancialSettings_WarrantiesByLotsGroupsStages");
+                        paths.Add("Model_FinancialSettings_Seriousness");
+                        paths.Add("Model_FinancialSettings_SeriousnessPercentageCheck");
+                        paths.Add("Model_FinancialSettings_SeriousnessPercentage");
+                        paths.Add("Model_FinancialSettings_SeriousnessMinWagesCheck");
+                        paths.Add("Model_FinancialSettings_SeriousnessMinWages");
+                        paths.Add("Model_FinancialSettings_SeriousnessValueCheck");
+                        paths.Add("Model_FinancialSettings_SeriousnessValue");
+                        paths.Add("Model_CurrentContract_ProcurementContractCurrencyCode");
+                        paths.Add("Model_FinancialSettings_Compliance");
+                        paths.Add("Model_FinancialSettings_ComplianceInvestment");
+                        paths.Add("Model_FinancialSettings_ComplianceInvestPercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceInvestPercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceInvestStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceInvestValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceInvestValue");
+                        paths.Add("Model_FinancialSettings_ComplianceInvestEndDate");
+                        paths.Add("Model_FinancialSettings_ComplianceRepayment");
+                        paths.Add("Model_FinancialSettings_ComplianceRepayPercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceRepayPercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceRepayStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceRepayValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceRepayValue");
+                        paths.Add("Model_FinancialSettings_ComplianceRepayEndDate");
+                        paths.Add("Model_FinancialSettings_ComplianceContract");
+                        paths.Add("Model_FinancialSettings_ComplianceContractPercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceContractPercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceContractStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceContractValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceContractValue");
+                        paths.Add("Model_FinancialSettings_ComplianceContractEndDate");
+                        paths.Add("Model_FinancialSettings_ComplianceWages");
+                        paths.Add("Model_FinancialSettings_ComplianceWagesPercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceWagesPercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceWagesStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceWagesValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceWagesValue");
+                        paths.Add("Model_FinancialSettings_ComplianceWagesEndDate");
+                        paths.Add("Model_FinancialSettings_ComplianceWorksQuality");
+                        paths.Add("Model_FinancialSettings_ComplianceWorksPercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceWorksPercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceWorksStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceWorksValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceWorksValue");
+                        paths.Add("Model_FinancialSettings_ComplianceWorksEndDate");
+                        paths.Add("Model_FinancialSettings_ComplianceServiceQuality");
+                        paths.Add("Model_FinancialSettings_ComplianceServicePercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceServicePercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceServiceStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceServiceValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceServiceValue");
+                        paths.Add("Model_FinancialSettings_ComplianceServiceEndDate");
+                        paths.Add("Model_FinancialSettings_ComplianceGoodsQuality");
+                        paths.Add("Model_FinancialSettings_ComplianceGoodsPercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceGoodsPercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceGoodsStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceGoodsValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceGoodsValue");
+                        paths.Add("Model_FinancialSettings_ComplianceGoodsEndDate");
+                        paths.Add("Model_FinancialSettings_ComplianceOther");
+                        paths.Add("Model_FinancialSettings_ComplianceOtherDescription");
+                        paths.Add("Model_FinancialSettings_ComplianceOtherPercentageCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceOtherPercentage");
+                        paths.Add("Model_FinancialSettings_ComplianceOtherStartDate");
+                        paths.Add("Model_FinancialSettings_ComplianceOtherValueCheck");
+                        paths.Add("Model_FinancialSettings_ComplianceOtherValue");
+                        paths.Add("Model_FinancialSettings_ComplianceOtherEndDate");
+                        paths.Add("Model_FinancialSettings_CivilLiability");
+                        paths.Add("Model_FinancialSettings_CivilLiabilityValueCheck");
+                        paths.Add("Model_FinancialSettings_CivilLiabilityValue");
+                        paths.Add("Model_FinancialSettings_CivilLiabilityPercentageCheck");
+                        paths.Add("Model_FinancialSettings_CivilLiabilityPercentage");
+                        paths.Add("Model_FinancialSettings_CivilLiabilityMinWagesCheck");
+                        paths.Add("Model_FinancialSettings_CivilLiabilityMinWages");
+                        paths.Add("Model_FinancialSettings_DueDateToDeliverWarranties");
+                        paths.Add("Model_FinancialSettings_WarrantiesDeliveryDate");
+                        paths.Add("Model_WarrantyDocuments");
+                        paths.Add("item_DocumentName");
+                        paths.Add("item_DocClassificationDesc");
+                        paths.Add("item_DocumentDescription");
+                        paths.Add("Model_WarrantiesList");
+                        paths.Add("item_TotalValue");
+                        paths.Add("item_FurtherEndDate");
+                        paths.Add("Model_FinancialSettings_DefinePaymentPlan");
+                        paths.Add("Model_FinancialSettings_AdvancePayments");
+                        paths.Add("Model_FinancialSettings_AdvancePaymentsPercentage");
+                        paths.Add("Model_ValueOfAdvancedPayment");
+                        paths.Add("Model_FinancialSettings_AdvancePayIndependentProperty");
+                        paths.Add("Model_FinancialSettings_AdvancePayBankAccount");
+                        paths.Add("Model_FinancialSettings_AdvancePayOtherCheck");
+                        paths.Add("Model_FinancialSettings_AdvancePayOtherDescription");
+                        paths.Add("Model_FinancialSettings_AmortizationPlan");
+                        paths.Add("item_PaymentId");
+                        paths.Add("item_PaymentPlanValue");
+                        paths.Add("item_ExpectedTotalValue");
+                        paths.Add("item_AmortizationValue");
+                        paths.Add("item_ExpectedInvoiceIssueDate");
+                        paths.Add("Model_PaymentMethod");
+                        paths.Add("Model_PaymentTerm");
+                        paths.Add("Model_FinancialEntity_Name");
+                        paths.Add("Model_CurrentDossier_ContractValue");
+                        paths.Add("Model_CurrentDossier_ValueAddedTax");
+                        paths.Add("Model_PaymentValue");
+                        paths.Add("Model_CurrentDossier_ReservedPlafondModifier");
+                        paths.Add("Model_CurrentDossier_Balance_ReservedPlafondAmount");
+                        paths.Add("Model_CurrentDossier_EstimatedInvoiceConfirmationDays");
+                        paths.Add("Model_CurrentContract_UniqueIdentifier");
+                        paths.Add("Model_CurrentContract_InternalCommentSupplierName");
+                        paths.Add("Model_CurrentContract_InternalCommentsOwnerDispalyName");
+                        paths.Add("Model_CurrentContract_InternalCommentDate");
+                        paths.Add("Model_CurrentContract_InternalComments");
+                        paths.Add("Model_ContractAttachments");
+                        paths.Add("Model_UserActionsAvailable");
+                        paths.Add("Model_DossierLocationStreetAddress");
+                        paths.Add("Model_DossierMainLocation_Id");
+                        paths.Add("Model_AdditionalLocationsList");
+                        paths.Add("item_StreetAddress");
+                        ProcurementContractModificationConditionsRegion._allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -320,14 +322,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (var prop in this.Properties)
                                 {
-                                    this._regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -373,66 +376,67 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (ProcurementContractModificationCoverRegion._allRegionPropertiesPaths == null)
                     {
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths = new List<String>();
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_UniqueIdentifier");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractVersion");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_StateLabel");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_DocumentDateTime");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_HasParentContract");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_ContractName");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ParentUniqueIdentifier");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_Reference");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_Description");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_Type");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_BuyerDossierTypeOfContract");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractSaleDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_AssociatedToOtherContract");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_Duration");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_DurationType");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_AssociationPurpose");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_AssociatedContracts");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractStartDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractEndDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_HasLegalBinding");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_DeferredSend");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_SuspendFromIntegration");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_Liquidation");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_LiquidationStartDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_LiquidationEndDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligation");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligationStartDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligationEndDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentObligationReason");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_EnvironmentalSustainability");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_AcquireEnvironmentalRequirements");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_BidEvaluationCriteriaAssociated");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractualObligationsAssociated");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_EcoLabelingUsed");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligation");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligationStartDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligationEndDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_PostConsumptionObligationReason");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_Reversion");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ReversionStartDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ReversionEndDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ReversionReason");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalPublication");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalNationalPublication");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalJOUEPublication");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalFormalizationPublication");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalFormalizationNationalPublication");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalFormalizationJOUEPublication");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_ShowGroupedCompanyInformation");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_ContractSupplierBankInformation");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("item_CompanyName");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("item_BankName");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("item_AccountType");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("item_AccountNumber");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContractUserApproval_SupplierApprovalDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContractUserApproval_BuyerApprovalDate");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_LegalFrameworkName");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_HasReplyReference");
-                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths.Add("Model_CurrentContract_ContractValue");
+                        List<String> paths = new List<String>();
+                        paths.Add("Model_CurrentContract_UniqueIdentifier");
+                        paths.Add("Model_CurrentContract_ContractVersion");
+                        paths.Add("Model_StateLabel");
+                        paths.Add("Model_CurrentContract_DocumentDateTime");
+                        paths.Add("Model_HasParentContract");
+                        paths.Add("Model_ContractName");
+                        paths.Add("Model_CurrentContract_ParentUniqueIdentifier");
+                        paths.Add("Model_CurrentContract_Reference");
+                        paths.Add("Model_CurrentContract_Description");
+                        paths.Add("Model_CurrentContract_Type");
+                        paths.Add("Model_BuyerDossierTypeOfContract");
+                        paths.Add("Model_CurrentContract_ContractSaleDate");
+                        paths.Add("Model_CurrentContract_AssociatedToOtherContract");
+                        paths.Add("Model_CurrentContract_Duration");
+                        paths.Add("Model_CurrentContract_DurationType");
+                        paths.Add("Model_CurrentContract_AssociationPurpose");
+                        paths.Add("Model_AssociatedContracts");
+                        paths.Add("Model_CurrentContract_ContractStartDate");
+                        paths.Add("Model_CurrentContract_ContractEndDate");
+                        paths.Add("Model_CurrentContract_HasLegalBinding");
+                        paths.Add("Model_CurrentContract_DeferredSend");
+                        paths.Add("Model_CurrentContract_SuspendFromIntegration");
+                        paths.Add("Model_CurrentContract_Liquidation");
+                        paths.Add("Model_CurrentContract_LiquidationStartDate");
+                        paths.Add("Model_CurrentContract_LiquidationEndDate");
+                        paths.Add("Model_CurrentContract_EnvironmentObligation");
+                        paths.Add("Model_CurrentContract_EnvironmentObligationStartDate");
+                        paths.Add("Model_CurrentContract_EnvironmentObligationEndDate");
+                        paths.Add("Model_CurrentContract_EnvironmentObligationReason");
+                        paths.Add("Model_CurrentContract_EnvironmentalSustainability");
+                        paths.Add("Model_CurrentContract_AcquireEnvironmentalRequirements");
+                        paths.Add("Model_CurrentContract_BidEvaluationCriteriaAssociated");
+                        paths.Add("Model_CurrentContract_ContractualObligationsAssociated");
+                        paths.Add("Model_CurrentContract_EcoLabelingUsed");
+                        paths.Add("Model_CurrentContract_PostConsumptionObligation");
+                        paths.Add("Model_CurrentContract_PostConsumptionObligationStartDate");
+                        paths.Add("Model_CurrentContract_PostConsumptionObligationEndDate");
+                        paths.Add("Model_CurrentContract_PostConsumptionObligationReason");
+                        paths.Add("Model_CurrentContract_Reversion");
+                        paths.Add("Model_CurrentContract_ReversionStartDate");
+                        paths.Add("Model_CurrentContract_ReversionEndDate");
+                        paths.Add("Model_CurrentContract_ReversionReason");
+                        paths.Add("Model_CurrentContract_ExternalPublication");
+                        paths.Add("Model_CurrentContract_ExternalNationalPublication");
+                        paths.Add("Model_CurrentContract_ExternalJOUEPublication");
+                        paths.Add("Model_CurrentContract_ExternalFormalizationPublication");
+                        paths.Add("Model_CurrentContract_ExternalFormalizationNationalPublication");
+                        paths.Add("Model_CurrentContract_ExternalFormalizationJOUEPublication");
+                        paths.Add("Model_ShowGroupedCompanyInformation");
+                        paths.Add("Model_ContractSupplierBankInformation");
+                        paths.Add("item_CompanyName");
+                        paths.Add("item_BankName");
+                        paths.Add("item_AccountType");
+                        paths.Add("item_AccountNumber");
+                        paths.Add("Model_CurrentContractUserApproval_SupplierApprovalDate");
+                        paths.Add("Model_CurrentContractUserApproval_BuyerApprovalDate");
+                        paths.Add("Model_LegalFrameworkName");
+                        paths.Add("Model_HasReplyReference");
+                        paths.Add("Model_CurrentContract_ContractValue");
+                        ProcurementContractModificationCoverRegion._allRegionPropertiesPaths = paths;
                     }
                 }
             }
@@ -520,14 +524,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (var prop in this.Properties)
                                 {
-                                    this._regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }

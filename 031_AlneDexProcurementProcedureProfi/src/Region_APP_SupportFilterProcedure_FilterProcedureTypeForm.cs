@@ -68,13 +68,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock(_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 for (int i = 0; (i < Properties.Count); i = (i + 1)) {
-                                    _regionProperties.Add(this.Properties[i]);
+                                    regionProperties.Add(this.Properties[i]);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -101,9 +102,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock(_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ProcedureSelectionText");
-                        _allRegionPropertiesPaths.Add("Model_ProcedureProfileCatalogSearchResultList");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_ProcedureSelectionText");
+                        paths.Add("Model_ProcedureProfileCatalogSearchResultList");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -68,13 +68,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock(_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 for (int i = 0; (i < Properties.Count); i = (i + 1)) {
-                                    _regionProperties.Add(this.Properties[i]);
+                                    regionProperties.Add(this.Properties[i]);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

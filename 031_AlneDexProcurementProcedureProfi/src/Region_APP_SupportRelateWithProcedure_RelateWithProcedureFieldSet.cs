@@ -68,13 +68,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock(_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 for (int i = 0; (i < Properties.Count); i = (i + 1)) {
-                                    _regionProperties.Add(this.Properties[i]);
+                                    regionProperties.Add(this.Properties[i]);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -101,14 +102,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock(_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_SelectYear");
-                        _allRegionPropertiesPaths.Add("Model_RelateWithProcedureQuickSearchText");
-                        _allRegionPropertiesPaths.Add("Model_RelateWithProcedureSelectedCategoryDelete");
-                        _allRegionPropertiesPaths.Add("Model_RelateWithProcedureTypeFromAcquisition");
-                        _allRegionPropertiesPaths.Add("Model_RelateWithProceduresSearchResult");
-                        _allRegionPropertiesPaths.Add("item_Reference");
-                        _allRegionPropertiesPaths.Add("item_Name");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_SelectYear");
+                        paths.Add("Model_RelateWithProcedureQuickSearchText");
+                        paths.Add("Model_RelateWithProcedureSelectedCategoryDelete");
+                        paths.Add("Model_RelateWithProcedureTypeFromAcquisition");
+                        paths.Add("Model_RelateWithProceduresSearchResult");
+                        paths.Add("item_Reference");
+                        paths.Add("item_Name");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -69,13 +69,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((_regionProperties == null)) {
                     lock(_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 for (int i = 0; (i < Properties.Count); i = (i + 1)) {
-                                    _regionProperties.Add(this.Properties[i]);
+                                    regionProperties.Add(this.Properties[i]);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -102,35 +103,36 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             if ((_allRegionPropertiesPaths == null)) {
                 lock(_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_Reference");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_Reference");
-                        _allRegionPropertiesPaths.Add("Model_CurrentUser_DisplayName");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_Market");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionCurrency_Code");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_ProcedureProfileLabel");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowPause");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_InitialValueDifferentPerBidder");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_TestAuction");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_TotalsDecimalPlaces");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentEAuctionRequest_Reference");
+                        paths.Add("Model_CurrentRequest_Reference");
+                        paths.Add("Model_CurrentUser_DisplayName");
+                        paths.Add("Model_CurrentEAuctionRequest_Market");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
+                        paths.Add("Model_CurrentEAuctionCurrency_Code");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionType");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
+                        paths.Add("Model_CurrentRequest_ProcedureProfileLabel");
+                        paths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
+                        paths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
+                        paths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
+                        paths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
+                        paths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
+                        paths.Add("Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
+                        paths.Add("Model_CurrentEAuctionRequest_AllowPause");
+                        paths.Add("Model_CurrentEAuctionRequest_InitialValueDifferentPerBidder");
+                        paths.Add("Model_CurrentEAuctionRequest_TestAuction");
+                        paths.Add("Model_CurrentRequest_TotalsDecimalPlaces");
+                        paths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
+                        paths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
+                        paths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
+                        paths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
+                        paths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
+                        paths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
+                        paths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

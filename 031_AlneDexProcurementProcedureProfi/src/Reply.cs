@@ -75,14 +75,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_actions == null))
 						{
-							this._actions = new System.Collections.Generic.List<IDocumentAction>();
+							System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
 							if (((this.ActionsDefaults != null) && (0 < this.ActionsDefaults.Count)))
 							{
 								foreach (IDocumentAction item in this.ActionsDefaults)
 								{
-									this._actions.Add(item);
+									actions.Add(item);
 								}
 							}
+							this._actions = actions;
 						}
 					}
 				}

@@ -351,15 +351,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._actions == null)
                         {
-                            this._actions = new System.Collections.Generic.List<IDocumentAction>();
+                            System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
 
                             if (this.ActionsDefaults != null && this.ActionsDefaults.Count > 0)
                             {
                                 foreach(IDocumentAction action in this.ActionsDefaults)
                                 {
-                                    this._actions.Add(action);
+                                    actions.Add(action);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

@@ -36,15 +36,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((this._regionProperties == null))
 						{
-							this._regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if (((this.Properties != null) 
 										&& (this.Properties.Count > 0)))
 							{
 								foreach (Property pc in this.Properties)
 								{
-									this._regionProperties.Add(pc);
+									regionProperties.Add(pc);
 								}
 							}
+							this._regionProperties = regionProperties;
 						}
 					}
 				}

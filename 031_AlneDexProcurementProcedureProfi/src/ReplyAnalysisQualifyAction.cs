@@ -34,15 +34,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                       {
                           if (this._parametersValues == null)
                           {
-                              this._parametersValues = new List<ParameterBaseRaw>();
+                              List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
                               if (FillParameters != null && FillParameters.Count > 0)
                               {
                                   foreach (var parameter in FillParameters)
                                   {
                                       parameter.Name = parameter.GetType().Name.Replace("ReplyAnalysisQualify", "").Replace("Parameter", "");
-                                      _parametersValues.Add(parameter);
+                                      values.Add(parameter);
                                   }
                               }
+                              this._parametersValues = values;
                           }
                       }
                   }

@@ -36,15 +36,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((this._regionProperties == null))
 						{
-							this._regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if (((this.Properties != null) 
 										&& (this.Properties.Count > 0)))
 							{
 								foreach (Property pc in this.Properties)
 								{
-									this._regionProperties.Add(pc);
+									regionProperties.Add(pc);
 								}
 							}
+							this._regionProperties = regionProperties;
 						}
 					}
 				}
@@ -79,9 +80,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if ((_allRegionPropertiesPaths == null))
 					{
-						_allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+						System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
 						#region Region Properties Paths
-						_allRegionPropertiesPaths.Add("Model_TelematicRegisterInfo_IntegrationDate");
+						paths.Add("Model_TelematicRegisterInfo_IntegrationDate");
+						_allRegionPropertiesPaths = paths;
 						#endregion
 					}
 				}

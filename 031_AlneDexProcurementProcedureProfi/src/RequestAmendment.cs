@@ -83,14 +83,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._actions == null))
                         {
-                            this._actions = new System.Collections.Generic.List<IDocumentAction>();
+                            System.Collections.Generic.List<IDocumentAction> actions = new System.Collections.Generic.List<IDocumentAction>();
                             if (((this.ActionsDefaults != null) && (this.ActionsDefaults.Count > 0)))
                             {
                                 foreach (IDocumentAction anAction in this.ActionsDefaults)
                                 {
-                                    this._actions.Add(anAction);
+                                    actions.Add(anAction);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

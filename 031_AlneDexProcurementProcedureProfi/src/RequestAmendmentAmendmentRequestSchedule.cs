@@ -74,16 +74,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                         return _regionProperties;
                     }
 
-                        _regionProperties = new List<Property>();
+                        List<Property> regionProperties = new List<Property>();
 
                         if (Properties != null && Properties.Count > 0)
                         {
                             foreach (Property property in Properties)
                             {
-                                _regionProperties.Add(property);
+                                regionProperties.Add(property);
                             }
 
                         }
+                        _regionProperties = regionProperties;
 
                     return _regionProperties;
                 }

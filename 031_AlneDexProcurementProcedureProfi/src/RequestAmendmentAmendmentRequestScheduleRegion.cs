@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in this.Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -61,16 +62,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_TimeZoneCode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_Schedule");
-                        _allRegionPropertiesPaths.Add("item_Label");
-                        _allRegionPropertiesPaths.Add("item_SelectedDateTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_BidMaintenanceTermMinAllowedValue");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_BidMaintenanceTerm");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_BidMaintenanceTermType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_RenewableContract");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_DueDateRenewingContract");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentAmendment_TimeZoneCode");
+                        paths.Add("Model_CurrentAmendment_Schedule");
+                        paths.Add("item_Label");
+                        paths.Add("item_SelectedDateTime");
+                        paths.Add("Model_CurrentAmendment_BidMaintenanceTermMinAllowedValue");
+                        paths.Add("Model_CurrentAmendment_BidMaintenanceTerm");
+                        paths.Add("Model_CurrentAmendment_BidMaintenanceTermType");
+                        paths.Add("Model_CurrentAmendment_RenewableContract");
+                        paths.Add("Model_CurrentAmendment_DueDateRenewingContract");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -31,13 +31,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property propertiesItem in Properties) {
-                                    _regionProperties.Add(propertiesItem);
+                                    regionProperties.Add(propertiesItem);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -63,14 +64,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new List<System.String>();
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeSchedule");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeRequestSettings");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeQuestionnaire");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeEvaluation");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeContractDocuments");
-                        _allRegionPropertiesPaths.Add("Model_ShowAmendmentChangeAttestationDocuments");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_DispatchText");
+                        List<System.String> paths = new List<System.String>();
+                        paths.Add("Model_ShowAmendmentChangeSchedule");
+                        paths.Add("Model_ShowAmendmentChangeRequestSettings");
+                        paths.Add("Model_ShowAmendmentChangeQuestionnaire");
+                        paths.Add("Model_ShowAmendmentChangeEvaluation");
+                        paths.Add("Model_ShowAmendmentChangeContractDocuments");
+                        paths.Add("Model_ShowAmendmentChangeAttestationDocuments");
+                        paths.Add("Model_CurrentAmendment_DispatchText");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

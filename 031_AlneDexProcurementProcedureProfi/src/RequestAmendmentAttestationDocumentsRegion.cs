@@ -33,14 +33,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -68,19 +69,20 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
                         
-                        _allRegionPropertiesPaths.Add("Model_SelectedFamily");
-                        _allRegionPropertiesPaths.Add("Model_AdministrativeDocumentTemplateListAux");
-                        _allRegionPropertiesPaths.Add("item_OrderNumber");
-                        _allRegionPropertiesPaths.Add("item_DocumentTemplateName");
-                        _allRegionPropertiesPaths.Add("item_PeriodLabel");
-                        _allRegionPropertiesPaths.Add("item_DeliveredOnAward");
-                        _allRegionPropertiesPaths.Add("item_DeliveredOnReply");
-                        _allRegionPropertiesPaths.Add("item_SubmissionAlsoInPaper");
-                        _allRegionPropertiesPaths.Add("Model_OtherDocumentsRequired");
-                        _allRegionPropertiesPaths.Add("Model_OtherDocumentsList");
-                        _allRegionPropertiesPaths.Add("item_Description");
+                        paths.Add("Model_SelectedFamily");
+                        paths.Add("Model_AdministrativeDocumentTemplateListAux");
+                        paths.Add("item_OrderNumber");
+                        paths.Add("item_DocumentTemplateName");
+                        paths.Add("item_PeriodLabel");
+                        paths.Add("item_DeliveredOnAward");
+                        paths.Add("item_DeliveredOnReply");
+                        paths.Add("item_SubmissionAlsoInPaper");
+                        paths.Add("Model_OtherDocumentsRequired");
+                        paths.Add("Model_OtherDocumentsList");
+                        paths.Add("item_Description");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -33,14 +33,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -68,20 +69,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
                         
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_ExternalComments");
-                        _allRegionPropertiesPaths.Add("Model_DocumentList_IsPaid");
-                        _allRegionPropertiesPaths.Add("Model_DocumentList_Price");
-                        _allRegionPropertiesPaths.Add("Model_CurrencyCode");
-                        _allRegionPropertiesPaths.Add("Model_DocumentList_PaymentInfo");
-                        _allRegionPropertiesPaths.Add("Model_DocumentList_ContractDocuments");
-                        _allRegionPropertiesPaths.Add("item_DocumentName");
-                        _allRegionPropertiesPaths.Add("item_DocClassificationDesc");
-                        _allRegionPropertiesPaths.Add("item_DocumentDescription");
-                        _allRegionPropertiesPaths.Add("item_IsPublic");
-                        _allRegionPropertiesPaths.Add("item_IsPaid");
-                        _allRegionPropertiesPaths.Add("item_OriginalDocumentAux_Signatures");
+                        paths.Add("Model_CurrentRequest_ExternalComments");
+                        paths.Add("Model_DocumentList_IsPaid");
+                        paths.Add("Model_DocumentList_Price");
+                        paths.Add("Model_CurrencyCode");
+                        paths.Add("Model_DocumentList_PaymentInfo");
+                        paths.Add("Model_DocumentList_ContractDocuments");
+                        paths.Add("item_DocumentName");
+                        paths.Add("item_DocClassificationDesc");
+                        paths.Add("item_DocumentDescription");
+                        paths.Add("item_IsPublic");
+                        paths.Add("item_IsPaid");
+                        paths.Add("item_OriginalDocumentAux_Signatures");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in this.Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -61,11 +62,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CanAddOrRemoveEnvelopes");
-                        _allRegionPropertiesPaths.Add("Model_Envelopes");
-                        _allRegionPropertiesPaths.Add("item_Content");
-                        _allRegionPropertiesPaths.Add("contentListItem_Type");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CanAddOrRemoveEnvelopes");
+                        paths.Add("Model_Envelopes");
+                        paths.Add("item_Content");
+                        paths.Add("contentListItem_Type");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

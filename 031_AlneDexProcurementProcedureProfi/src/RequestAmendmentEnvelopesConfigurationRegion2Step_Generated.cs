@@ -45,15 +45,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                         // double-checked locking
                         if ((this._regionProperties == null))
                         {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (0 < this.Properties.Count)))
                             {
                                 foreach (Property item in this.Properties)
                                 {
-                                    this._regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }

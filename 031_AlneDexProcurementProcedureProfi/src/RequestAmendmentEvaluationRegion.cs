@@ -33,14 +33,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -68,33 +69,34 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
                         
-                        _allRegionPropertiesPaths.Add("Model_EvaluationProperty");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEval_DefineEvaluation");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEval_DefinitionType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEval_EvaluationMethod");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEval_PublishEvaluationSystemToBidders");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEval_AwardWillBeMadeByLot");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEval_UseEvaluationEAuction");
-                        _allRegionPropertiesPaths.Add("Model_EvaluationItems");
-                        _allRegionPropertiesPaths.Add("item_IsSelected");
-                        _allRegionPropertiesPaths.Add("item_Name");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvalItem_EvaluationSystemName");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvalItem_EvaluationSystemIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_WeightingModels");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvalItem_WeightingModelIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvalItem_Variables");
-                        _allRegionPropertiesPaths.Add("item_ValueAssignment");
-                        _allRegionPropertiesPaths.Add("item_GivenValue");
-                        _allRegionPropertiesPaths.Add("item_GivenValueText");
-                        _allRegionPropertiesPaths.Add("Model_CurrentCurrency_Code");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvalItem_DefineTieBreakingRules");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEvalItem_TieBreakingRules");
-                        _allRegionPropertiesPaths.Add("item_RuleLevel");
-                        _allRegionPropertiesPaths.Add("item_RuleType");
-                        _allRegionPropertiesPaths.Add("item_Description");
-                        _allRegionPropertiesPaths.Add("item_CriteriaDescription");
+                        paths.Add("Model_EvaluationProperty");
+                        paths.Add("Model_CurrentEval_DefineEvaluation");
+                        paths.Add("Model_CurrentEval_DefinitionType");
+                        paths.Add("Model_CurrentEval_EvaluationMethod");
+                        paths.Add("Model_CurrentEval_PublishEvaluationSystemToBidders");
+                        paths.Add("Model_CurrentEval_AwardWillBeMadeByLot");
+                        paths.Add("Model_CurrentEval_UseEvaluationEAuction");
+                        paths.Add("Model_EvaluationItems");
+                        paths.Add("item_IsSelected");
+                        paths.Add("item_Name");
+                        paths.Add("Model_CurrentEvalItem_EvaluationSystemName");
+                        paths.Add("Model_CurrentEvalItem_EvaluationSystemIdentifier");
+                        paths.Add("Model_WeightingModels");
+                        paths.Add("Model_CurrentEvalItem_WeightingModelIdentifier");
+                        paths.Add("Model_CurrentEvalItem_Variables");
+                        paths.Add("item_ValueAssignment");
+                        paths.Add("item_GivenValue");
+                        paths.Add("item_GivenValueText");
+                        paths.Add("Model_CurrentCurrency_Code");
+                        paths.Add("Model_CurrentEvalItem_DefineTieBreakingRules");
+                        paths.Add("Model_CurrentEvalItem_TieBreakingRules");
+                        paths.Add("item_RuleLevel");
+                        paths.Add("item_RuleType");
+                        paths.Add("item_Description");
+                        paths.Add("item_CriteriaDescription");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -27,13 +27,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in this.Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -60,9 +61,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_PaymentMethod");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_PaymentTerm");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_CurrentRequest_PaymentMethod");
+                        paths.Add("Model_CurrentRequest_PaymentTerm");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

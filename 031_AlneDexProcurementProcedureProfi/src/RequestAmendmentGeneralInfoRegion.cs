@@ -31,13 +31,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property propertiesItem in Properties) {
-                                    _regionProperties.Add(propertiesItem);
+                                    regionProperties.Add(propertiesItem);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

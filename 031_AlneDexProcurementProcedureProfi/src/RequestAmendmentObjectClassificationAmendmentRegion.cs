@@ -26,13 +26,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property item in this.Properties) {
-                                    this._regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -74,13 +75,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_TypeOfContractCode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_JustificationTypeOfContractCode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_JustificationTypeOfContractFreeText");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_Duration");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_DurationType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_ContractEndDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentAmendment_TypeOfContractCode");
+                        paths.Add("Model_CurrentAmendment_JustificationTypeOfContractCode");
+                        paths.Add("Model_CurrentAmendment_JustificationTypeOfContractFreeText");
+                        paths.Add("Model_CurrentAmendment_Duration");
+                        paths.Add("Model_CurrentAmendment_DurationType");
+                        paths.Add("Model_CurrentAmendment_ContractEndDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property property in this.Properties) {
-                                    this._regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -61,13 +62,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ShowOpenOnlyAfterPreviousEnvelopesCheckBox");
-                        _allRegionPropertiesPaths.Add("Model_CanAddOrRemovePhases");
-                        _allRegionPropertiesPaths.Add("Model_Phases");
-                        _allRegionPropertiesPaths.Add("item_EstimatedOpeningDateTime");
-                        _allRegionPropertiesPaths.Add("item_EnvelopesHelperList");
-                        _allRegionPropertiesPaths.Add("contentListItem_Id");
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                        paths.Add("Model_ShowOpenOnlyAfterPreviousEnvelopesCheckBox");
+                        paths.Add("Model_CanAddOrRemovePhases");
+                        paths.Add("Model_Phases");
+                        paths.Add("item_EstimatedOpeningDateTime");
+                        paths.Add("item_EnvelopesHelperList");
+                        paths.Add("contentListItem_Id");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

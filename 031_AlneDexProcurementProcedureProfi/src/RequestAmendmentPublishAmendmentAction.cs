@@ -48,15 +48,16 @@ public override List<ParameterBaseRaw> ParametersValues
             {
                 if (_parametersValues == null)
                 {
-                    _parametersValues = new List<ParameterBaseRaw>();
+                    List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
                     if (FillParameters != null && FillParameters.Count > 0)
                     {
                         foreach(ParameterBaseRaw p in FillParameters)
                         {
                             p.Name = p.GetType().Name.Replace("RequestAmendmentPublishAmendment", "").Replace("Parameter", "");
-                            _parametersValues.Add(p);
+                            values.Add(p);
                         }
                     }
+                    _parametersValues = values;
                 }
             }
         }

@@ -26,13 +26,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property item in this.Properties) {
-                                    this._regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -74,14 +75,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_ProceduresAvailable");
-                        _allRegionPropertiesPaths.Add("item_UniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("item_Description");
-                        _allRegionPropertiesPaths.Add("item_HelpMessage");
-                        _allRegionPropertiesPaths.Add("item_WarningMessages");
-                        _allRegionPropertiesPaths.Add("Model_ProceduresBlocked");
-                        _allRegionPropertiesPaths.Add("item_BlockerMessages");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_ProceduresAvailable");
+                        paths.Add("item_UniqueIdentifier");
+                        paths.Add("item_Description");
+                        paths.Add("item_HelpMessage");
+                        paths.Add("item_WarningMessages");
+                        paths.Add("Model_ProceduresBlocked");
+                        paths.Add("item_BlockerMessages");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

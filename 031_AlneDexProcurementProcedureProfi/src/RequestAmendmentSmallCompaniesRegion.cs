@@ -26,13 +26,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regionProperties == null)) {
                     lock (this._regionPropertiesLock) {
                         if ((this._regionProperties == null)) {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((this.Properties != null) 
                                         && (this.Properties.Count > 0))) {
                                 foreach (Property item in this.Properties) {
-                                    this._regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
                 }
@@ -74,8 +75,9 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentAmendment_LimitRepliesToSmallCompanies");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentAmendment_LimitRepliesToSmallCompanies");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -29,10 +29,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_actions == null)
                         {
-                            _actions = new List<IDocumentAction>();
+                            List<IDocumentAction> actions = new List<IDocumentAction>();
                             if (OverrideActionsDefaults != null && OverrideActionsDefaults.Count > 0)
                                 foreach (IDocumentAction action in OverrideActionsDefaults)
-                                    _actions.Add(action);
+                                    actions.Add(action);
+                            _actions = actions;
                         }
                     }
                 }

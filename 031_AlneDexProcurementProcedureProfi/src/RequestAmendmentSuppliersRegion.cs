@@ -66,12 +66,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if (_regionProperties == null) {
                     lock (_regionPropertiesLock) {
                         if (_regionProperties == null) {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0){
                                 foreach (var regionProp in Properties) {
-                                    _regionProperties.Add(regionProp);
+                                    regionProperties.Add(regionProp);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -98,16 +99,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if (_allRegionPropertiesPaths == null) {
                 lock (_allRegionPropertiesPathsLock) {
                     if (_allRegionPropertiesPaths == null) {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_SelectCategorySuppliers");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_ManuallyIntroducedCategories");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_SelectUsualSuppliers");
-                        _allRegionPropertiesPaths.Add("Model_BiddersGridList");
-                        _allRegionPropertiesPaths.Add("Model_InvitedFilterText");
-                        _allRegionPropertiesPaths.Add("Model_Card_CompanyRating");
-                        _allRegionPropertiesPaths.Add("Model_Card_Recommendations");
-                        _allRegionPropertiesPaths.Add("Model_Card_CategoryDescription");
-                        _allRegionPropertiesPaths.Add("item_RepliesList");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentRequestInvitations_SelectCategorySuppliers");
+                        paths.Add("Model_CurrentRequestInvitations_ManuallyIntroducedCategories");
+                        paths.Add("Model_CurrentRequestInvitations_SelectUsualSuppliers");
+                        paths.Add("Model_BiddersGridList");
+                        paths.Add("Model_InvitedFilterText");
+                        paths.Add("Model_Card_CompanyRating");
+                        paths.Add("Model_Card_Recommendations");
+                        paths.Add("Model_Card_CategoryDescription");
+                        paths.Add("item_RepliesList");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

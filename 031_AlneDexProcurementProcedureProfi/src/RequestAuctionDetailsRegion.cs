@@ -60,14 +60,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (this.Properties != null && Properties.Count > 0)
                             {
                                 foreach (Property item in Properties)
                                 {
-                                    _regionProperties.Add(item);
+                                    regionProperties.Add(item);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -112,31 +113,32 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_Reference");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ProcedureRequestUniqueIdentifier");
-                        _allRegionPropertiesPaths.Add("Model_CurrentUser_DisplayName");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_Market");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionCurrency_Code");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_RequestType");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_TestAuction");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentEAuctionRequest_Reference");
+                        paths.Add("Model_CurrentEAuctionRequest_ProcedureRequestUniqueIdentifier");
+                        paths.Add("Model_CurrentUser_DisplayName");
+                        paths.Add("Model_CurrentEAuctionRequest_Market");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
+                        paths.Add("Model_CurrentEAuctionCurrency_Code");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionType");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
+                        paths.Add("Model_CurrentRequest_RequestType");
+                        paths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
+                        paths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
+                        paths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
+                        paths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
+                        paths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
+                        paths.Add("Model_CurrentEAuctionRequest_TestAuction");
+                        paths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
+                        paths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
+                        paths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
+                        paths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
+                        paths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
+                        paths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
+                        paths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -71,13 +71,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if (_regionProperties == null) {
                     lock (_regionPropertiesLock) {
                         if (_regionProperties == null) {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             
                             if (this.Properties != null && this.Properties.Count > 0) {
                                 foreach (Property propertyItem in this.Properties) {
-                                    _regionProperties.Add(propertyItem);
+                                    regionProperties.Add(propertyItem);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }

@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (Property property in Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
 
                     }
@@ -66,10 +67,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                {
                    if (_allRegionPropertiesPaths == null)
                    {
-                       _allRegionPropertiesPaths = new List<string>();
-                       _allRegionPropertiesPaths.Add("Model_CurrentRequest_DeliveryCondition");
-                       _allRegionPropertiesPaths.Add("Model_CurrentRequest_StandardDeliveryOption");
-                       _allRegionPropertiesPaths.Add("Model_CurrentRequest_IncotermsDeliveryOption");
+                       List<string> paths = new List<string>();
+                       paths.Add("Model_CurrentRequest_DeliveryCondition");
+                       paths.Add("Model_CurrentRequest_StandardDeliveryOption");
+                       paths.Add("Model_CurrentRequest_IncotermsDeliveryOption");
+                       _allRegionPropertiesPaths = paths;
                    }
                }
            return _allRegionPropertiesPaths;

@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (Property property in Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
 
                     }
@@ -66,11 +67,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                {
                    if (_allRegionPropertiesPaths == null)
                    {
-                       _allRegionPropertiesPaths = new List<string>();
-                       _allRegionPropertiesPaths.Add("Model_CanAddOrRemoveEnvelopes");
-                       _allRegionPropertiesPaths.Add("Model_Envelopes");
-                       _allRegionPropertiesPaths.Add("item_Content");
-                       _allRegionPropertiesPaths.Add("contentListItem_Type");
+                       List<string> paths = new List<string>();
+                       paths.Add("Model_CanAddOrRemoveEnvelopes");
+                       paths.Add("Model_Envelopes");
+                       paths.Add("item_Content");
+                       paths.Add("contentListItem_Type");
+                       _allRegionPropertiesPaths = paths;
                    }
                }
            return _allRegionPropertiesPaths;

@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (Property property in Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
 
                     }
@@ -66,9 +67,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                {
                    if (_allRegionPropertiesPaths == null)
                    {
-                       _allRegionPropertiesPaths = new List<string>();
-                       _allRegionPropertiesPaths.Add("Model_CurrentRequest_PaymentMethod");
-                       _allRegionPropertiesPaths.Add("Model_CurrentRequest_PaymentTerm");
+                       List<string> paths = new List<string>();
+                       paths.Add("Model_CurrentRequest_PaymentMethod");
+                       paths.Add("Model_CurrentRequest_PaymentTerm");
+                       _allRegionPropertiesPaths = paths;
                    }
                }
            return _allRegionPropertiesPaths;

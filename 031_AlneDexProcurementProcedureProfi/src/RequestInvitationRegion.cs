@@ -28,14 +28,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>(); //default value
+                            List<Property> regionProperties = new List<Property>(); //default value
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property _prop in this.Properties)
                                 {
-                                    _regionProperties.Add(_prop as Property);
+                                    regionProperties.Add(_prop as Property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -73,27 +74,28 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     if (_allRegionPropertiesPaths == null)
                     {
                         //Build the properties paths;
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_ManualSuppliersInvitation");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_InvitationScope");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_MinNumberOfInvitations");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_MaxNumberOfInvitations");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_MinNumberOfInvitedCategories");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_MaxNumberOfInvitedCategories");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_PublicScope");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_SelectCategorySuppliers");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_ManuallyIntroducedCategories");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_SelectUsualSuppliers");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_SelectRegionSuppliers");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_CountryOriginCode");
-                        _allRegionPropertiesPaths.Add("Model_SupplierFilterText");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_AllowManualInvitation");
-                        _allRegionPropertiesPaths.Add("Model_RemoveSuppliersFromList");
-                        _allRegionPropertiesPaths.Add("Model_InvitedParties");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_NotificationSenderMode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_NotificationSenderEmail");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequestInvitations_NotificationMessage");
+                        paths.Add("Model_ManualSuppliersInvitation");
+                        paths.Add("Model_CurrentRequestInvitations_InvitationScope");
+                        paths.Add("Model_CurrentRequestInvitations_MinNumberOfInvitations");
+                        paths.Add("Model_CurrentRequestInvitations_MaxNumberOfInvitations");
+                        paths.Add("Model_CurrentRequestInvitations_MinNumberOfInvitedCategories");
+                        paths.Add("Model_CurrentRequestInvitations_MaxNumberOfInvitedCategories");
+                        paths.Add("Model_CurrentRequest_PublicScope");
+                        paths.Add("Model_CurrentRequestInvitations_SelectCategorySuppliers");
+                        paths.Add("Model_CurrentRequestInvitations_ManuallyIntroducedCategories");
+                        paths.Add("Model_CurrentRequestInvitations_SelectUsualSuppliers");
+                        paths.Add("Model_CurrentRequestInvitations_SelectRegionSuppliers");
+                        paths.Add("Model_CurrentRequestInvitations_CountryOriginCode");
+                        paths.Add("Model_SupplierFilterText");
+                        paths.Add("Model_CurrentRequestInvitations_AllowManualInvitation");
+                        paths.Add("Model_RemoveSuppliersFromList");
+                        paths.Add("Model_InvitedParties");
+                        paths.Add("Model_CurrentRequestInvitations_NotificationSenderMode");
+                        paths.Add("Model_CurrentRequestInvitations_NotificationSenderEmail");
+                        paths.Add("Model_CurrentRequestInvitations_NotificationMessage");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

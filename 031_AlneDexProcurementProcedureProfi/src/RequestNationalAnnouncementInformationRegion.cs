@@ -31,13 +31,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regionProperties == null)) {
                     lock (_regionPropertiesLock) {
                         if ((_regionProperties == null)) {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (((Properties != null) 
                                         && (Properties.Count > 0))) {
                                 foreach (Property propertiesItem in Properties) {
-                                    _regionProperties.Add(propertiesItem);
+                                    regionProperties.Add(propertiesItem);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -63,10 +64,11 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
             if ((_allRegionPropertiesPaths == null)) {
                 lock (_allRegionPropertiesPathsLock) {
                     if ((_allRegionPropertiesPaths == null)) {
-                        _allRegionPropertiesPaths = new List<System.String>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_NationalOfficialPublishingDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_NationalOfficialNoticeNumber");
-                        _allRegionPropertiesPaths.Add("Model_CurrentRequest_NationalOfficialNoticeYear");
+                        List<System.String> paths = new List<System.String>();
+                        paths.Add("Model_CurrentRequest_NationalOfficialPublishingDate");
+                        paths.Add("Model_CurrentRequest_NationalOfficialNoticeNumber");
+                        paths.Add("Model_CurrentRequest_NationalOfficialNoticeYear");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

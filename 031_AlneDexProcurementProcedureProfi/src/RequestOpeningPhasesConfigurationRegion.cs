@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (Property property in Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
 
                     }
@@ -66,13 +67,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                {
                    if (_allRegionPropertiesPaths == null)
                    {
-                       _allRegionPropertiesPaths = new List<string>();
-                       _allRegionPropertiesPaths.Add("Model_ShowOpenOnlyAfterPreviousEnvelopesCheckBox");
-                       _allRegionPropertiesPaths.Add("Model_CanAddOrRemovePhases");
-                       _allRegionPropertiesPaths.Add("Model_Phases");
-                       _allRegionPropertiesPaths.Add("item_EstimatedOpeningDateTime");
-                       _allRegionPropertiesPaths.Add("item_EnvelopesHelperList");
-                       _allRegionPropertiesPaths.Add("contentListItem_Id");
+                       List<string> paths = new List<string>();
+                       paths.Add("Model_ShowOpenOnlyAfterPreviousEnvelopesCheckBox");
+                       paths.Add("Model_CanAddOrRemovePhases");
+                       paths.Add("Model_Phases");
+                       paths.Add("item_EstimatedOpeningDateTime");
+                       paths.Add("item_EnvelopesHelperList");
+                       paths.Add("contentListItem_Id");
+                       _allRegionPropertiesPaths = paths;
                    }
                }
            return _allRegionPropertiesPaths;

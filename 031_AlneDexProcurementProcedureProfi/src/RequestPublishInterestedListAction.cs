@@ -31,13 +31,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                         // double-check again, inside the lock
                         if (this._parametersValues == null)
                         {
-							this._parametersValues = new List<ParameterBaseRaw>();
+							List<ParameterBaseRaw> values = new List<ParameterBaseRaw>();
 							if(this.FillParameters != null && this.FillParameters.Count > 0){
 								foreach(ParameterBaseRaw parameter in this.FillParameters){
 									parameter.Name = parameter.GetType().Name.Replace("RequestPublishInterestedList", "").Replace("Parameter", "");
-									this._parametersValues.Add(parameter);
+									values.Add(parameter);
 								}
 							}                    
+							this._parametersValues = values;
                         }
                     }
                 }

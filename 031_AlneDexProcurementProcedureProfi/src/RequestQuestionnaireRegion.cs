@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>(); //default value
+                            List<Property> regionProperties = new List<Property>(); //default value
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (Property _prop in this.Properties)
                                 {
-                                    _regionProperties.Add(_prop as Property);
+                                    regionProperties.Add(_prop as Property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -74,16 +75,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     if (_allRegionPropertiesPaths == null)
                     {
                         //Build the properties paths;
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_QuestionnaireProperty");
-                        _allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileID");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileName");
-                        _allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-                        _allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-                        _allRegionPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionMinimumBidType");
+                        paths.Add("Model_QuestionnaireProperty");
+                        paths.Add("Model_CurrentDivision_Id");
+                        paths.Add("Model_ImportFileID");
+                        paths.Add("Model_ImportFileName");
+                        paths.Add("Model_ImportFileLocation");
+                        paths.Add("Model_ImportQuestionLineId");
+                        paths.Add("Model_ImportQuestionQuestionId");
+                        paths.Add("Model_CurrentEAuctionRequest_EAuctionMinimumBidType");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

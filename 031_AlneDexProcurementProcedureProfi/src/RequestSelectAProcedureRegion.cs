@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (Property property in Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
 
                     }
@@ -66,14 +67,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                {
                    if (_allRegionPropertiesPaths == null)
                    {
-                       _allRegionPropertiesPaths = new List<string>();
-                       _allRegionPropertiesPaths.Add("Model_ProceduresAvailable");
-                       _allRegionPropertiesPaths.Add("item_UniqueIdentifier");
-                       _allRegionPropertiesPaths.Add("item_Description");
-                       _allRegionPropertiesPaths.Add("item_HelpMessage");
-                       _allRegionPropertiesPaths.Add("item_WarningMessages");
-                       _allRegionPropertiesPaths.Add("Model_ProceduresBlocked");
-                       _allRegionPropertiesPaths.Add("item_BlockerMessages");
+                       List<string> paths = new List<string>();
+                       paths.Add("Model_ProceduresAvailable");
+                       paths.Add("item_UniqueIdentifier");
+                       paths.Add("item_Description");
+                       paths.Add("item_HelpMessage");
+                       paths.Add("item_WarningMessages");
+                       paths.Add("Model_ProceduresBlocked");
+                       paths.Add("item_BlockerMessages");
+                       _allRegionPropertiesPaths = paths;
                    }
                }
            return _allRegionPropertiesPaths;

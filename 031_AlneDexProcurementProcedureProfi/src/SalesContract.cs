@@ -52,12 +52,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if (this._actions == null) {
                     lock (this._actionsLock) {
                         if (this._actions == null) {
-                            this._actions = new List<IDocumentAction>();
+                            List<IDocumentAction> actions = new List<IDocumentAction>();
                             if (this.ActionsDefaults != null && this.ActionsDefaults.Count > 0) {
                                 foreach (IDocumentAction action in this.ActionsDefaults) {
-                                    this._actions.Add(action);
+                                    actions.Add(action);
                                 }
                             }
+                            this._actions = actions;
                         }
                     }
                 }

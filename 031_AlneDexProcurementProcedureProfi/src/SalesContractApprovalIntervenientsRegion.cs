@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -64,9 +65,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_CurrentContractUserApproval_SupplierApprovalDate");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContractUserApproval_BuyerApprovalDate");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_CurrentContractUserApproval_SupplierApprovalDate");
+                        paths.Add("Model_CurrentContractUserApproval_BuyerApprovalDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

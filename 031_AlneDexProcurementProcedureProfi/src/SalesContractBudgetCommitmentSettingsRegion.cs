@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (null != this.Properties && this.Properties.Count > 0)
                             {
                                 foreach (var p in this.Properties)
                                 {
-                                    this._regionProperties.Add(p);
+                                    regionProperties.Add(p);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
 
@@ -83,23 +84,24 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_Items");
-                        _allRegionPropertiesPaths.Add("item_Code");
-                        _allRegionPropertiesPaths.Add("item_CommitmentType");
-                        _allRegionPropertiesPaths.Add("item_IntegrationDate");
-                        _allRegionPropertiesPaths.Add("item_IntegrationState");
-                        _allRegionPropertiesPaths.Add("item_Balance");
-                        _allRegionPropertiesPaths.Add("item_ValueToConsume");
-                        _allRegionPropertiesPaths.Add("item_ValueToRelease");
-                        _allRegionPropertiesPaths.Add("item_FirstCommitmentPositions");
-                        _allRegionPropertiesPaths.Add("commitmentPositionCodeRepeaterItem_Value");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_CommitedFundsBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_FutureFundsBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_TotalCommitedBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_IntegrationState");
-                        _allRegionPropertiesPaths.Add("Model_SIIFCommitmentIntegration_IntegrationDate");
+                        paths.Add("Model_SIIFCommitmentIntegration_Items");
+                        paths.Add("item_Code");
+                        paths.Add("item_CommitmentType");
+                        paths.Add("item_IntegrationDate");
+                        paths.Add("item_IntegrationState");
+                        paths.Add("item_Balance");
+                        paths.Add("item_ValueToConsume");
+                        paths.Add("item_ValueToRelease");
+                        paths.Add("item_FirstCommitmentPositions");
+                        paths.Add("commitmentPositionCodeRepeaterItem_Value");
+                        paths.Add("Model_SIIFCommitmentIntegration_CommitedFundsBalance");
+                        paths.Add("Model_SIIFCommitmentIntegration_FutureFundsBalance");
+                        paths.Add("Model_SIIFCommitmentIntegration_TotalCommitedBalance");
+                        paths.Add("Model_SIIFCommitmentIntegration_IntegrationState");
+                        paths.Add("Model_SIIFCommitmentIntegration_IntegrationDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

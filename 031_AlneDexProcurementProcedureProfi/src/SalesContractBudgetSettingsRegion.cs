@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (null != this.Properties && this.Properties.Count > 0)
                             {
                                 foreach (var p in this.Properties)
                                 {
-                                    this._regionProperties.Add(p);
+                                    regionProperties.Add(p);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
 
@@ -83,78 +84,79 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_FrameworkAgreement");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_AgreementPointCode");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_AgreementPillarCode");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_ExpenseType");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_BudgetOrigin");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralNationalBudgetCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralNationalBudget");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralSystemOfParticipationsCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralSystemOfParticipations");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_ParticipationForEducationCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_ParticipationForEducation");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_ParticipationForHealthCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_ParticipationForHealth");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralPurposeParticipationCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralPurposeParticipation");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_SportsAndRecreationCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_SportsAndRecreation");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_CultureCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_Culture");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralPurposeFreeInvestmentCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralPurposeFreeInvestment");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralPurposeUnrestrictedCategoriesCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralPurposeUnrestrictedCategories");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_SpecialAllocationsCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_SpecialAllocations");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_IndigenousReservesCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_IndigenousReserves");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_SchoolFeedingProgramsCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_SchoolFeedingPrograms");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_MunicipalitiesBanksMagdalenaRiverCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_MunicipalitiesBanksMagdalenaRiver");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_DrinkingWaterAndBasicSanitationCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_DrinkingWaterAndBasicSanitation");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_ComprehensiveEarlyChildhoodCareCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_ComprehensiveEarlyChildhoodCare");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralRoyaltySystemCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_GeneralRoyaltySystem");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_OwnResourcesAGRICheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_OwnResourcesAGRI");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_CreditResourcesCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_CreditResources");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_OwnResourcesCheck");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_OwnResources");
-                        _allRegionPropertiesPaths.Add("Model_SumOfBugetOrigin");
-                        _allRegionPropertiesPaths.Add("Model_BPINItems");
-                        _allRegionPropertiesPaths.Add("item_BPINCode");
-                        _allRegionPropertiesPaths.Add("item_Year");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_BPINItems");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_BPINCode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_BPINYear");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_SPGRIntegration_Items");
-                        _allRegionPropertiesPaths.Add("item_CDPCode");
-                        _allRegionPropertiesPaths.Add("item_ItemType");
-                        _allRegionPropertiesPaths.Add("item_CDPState");
-                        _allRegionPropertiesPaths.Add("item_TotalValue");
-                        _allRegionPropertiesPaths.Add("item_Balance");
-                        _allRegionPropertiesPaths.Add("item_ValueToUse");
-                        _allRegionPropertiesPaths.Add("item_IntegrationState");
-                        _allRegionPropertiesPaths.Add("Model_CompanyRegisterInSIIF");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_AuthorizationCode");
-                        _allRegionPropertiesPaths.Add("Model_PCICode");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_SIIFIntegration_Items");
-                        _allRegionPropertiesPaths.Add("item_Code");
-                        _allRegionPropertiesPaths.Add("item_UsedValue");
-                        _allRegionPropertiesPaths.Add("item_PCICode");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_CDPBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_VigenciaBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_TotalBalance");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_IntegrationState");
-                        _allRegionPropertiesPaths.Add("Model_SIIFIntegration_IntegrationDate");
+                        paths.Add("Model_SIIFIntegration_FrameworkAgreement");
+                        paths.Add("Model_SIIFIntegration_AgreementPointCode");
+                        paths.Add("Model_SIIFIntegration_AgreementPillarCode");
+                        paths.Add("Model_SIIFIntegration_ExpenseType");
+                        paths.Add("Model_SIIFIntegration_BudgetOrigin");
+                        paths.Add("Model_SIIFIntegration_GeneralNationalBudgetCheck");
+                        paths.Add("Model_SIIFIntegration_GeneralNationalBudget");
+                        paths.Add("Model_SIIFIntegration_GeneralSystemOfParticipationsCheck");
+                        paths.Add("Model_SIIFIntegration_GeneralSystemOfParticipations");
+                        paths.Add("Model_SIIFIntegration_ParticipationForEducationCheck");
+                        paths.Add("Model_SIIFIntegration_ParticipationForEducation");
+                        paths.Add("Model_SIIFIntegration_ParticipationForHealthCheck");
+                        paths.Add("Model_SIIFIntegration_ParticipationForHealth");
+                        paths.Add("Model_SIIFIntegration_GeneralPurposeParticipationCheck");
+                        paths.Add("Model_SIIFIntegration_GeneralPurposeParticipation");
+                        paths.Add("Model_SIIFIntegration_SportsAndRecreationCheck");
+                        paths.Add("Model_SIIFIntegration_SportsAndRecreation");
+                        paths.Add("Model_SIIFIntegration_CultureCheck");
+                        paths.Add("Model_SIIFIntegration_Culture");
+                        paths.Add("Model_SIIFIntegration_GeneralPurposeFreeInvestmentCheck");
+                        paths.Add("Model_SIIFIntegration_GeneralPurposeFreeInvestment");
+                        paths.Add("Model_SIIFIntegration_GeneralPurposeUnrestrictedCategoriesCheck");
+                        paths.Add("Model_SIIFIntegration_GeneralPurposeUnrestrictedCategories");
+                        paths.Add("Model_SIIFIntegration_SpecialAllocationsCheck");
+                        paths.Add("Model_SIIFIntegration_SpecialAllocations");
+                        paths.Add("Model_SIIFIntegration_IndigenousReservesCheck");
+                        paths.Add("Model_SIIFIntegration_IndigenousReserves");
+                        paths.Add("Model_SIIFIntegration_SchoolFeedingProgramsCheck");
+                        paths.Add("Model_SIIFIntegration_SchoolFeedingPrograms");
+                        paths.Add("Model_SIIFIntegration_MunicipalitiesBanksMagdalenaRiverCheck");
+                        paths.Add("Model_SIIFIntegration_MunicipalitiesBanksMagdalenaRiver");
+                        paths.Add("Model_SIIFIntegration_DrinkingWaterAndBasicSanitationCheck");
+                        paths.Add("Model_SIIFIntegration_DrinkingWaterAndBasicSanitation");
+                        paths.Add("Model_SIIFIntegration_ComprehensiveEarlyChildhoodCareCheck");
+                        paths.Add("Model_SIIFIntegration_ComprehensiveEarlyChildhoodCare");
+                        paths.Add("Model_SIIFIntegration_GeneralRoyaltySystemCheck");
+                        paths.Add("Model_SIIFIntegration_GeneralRoyaltySystem");
+                        paths.Add("Model_SIIFIntegration_OwnResourcesAGRICheck");
+                        paths.Add("Model_SIIFIntegration_OwnResourcesAGRI");
+                        paths.Add("Model_SIIFIntegration_CreditResourcesCheck");
+                        paths.Add("Model_SIIFIntegration_CreditResources");
+                        paths.Add("Model_SIIFIntegration_OwnResourcesCheck");
+                        paths.Add("Model_SIIFIntegration_OwnResources");
+                        paths.Add("Model_SumOfBugetOrigin");
+                        paths.Add("Model_BPINItems");
+                        paths.Add("item_BPINCode");
+                        paths.Add("item_Year");
+                        paths.Add("Model_CurrentContract_BPINItems");
+                        paths.Add("Model_CurrentContract_BPINCode");
+                        paths.Add("Model_CurrentContract_BPINYear");
+                        paths.Add("Model_CurrentContract_SPGRIntegration_Items");
+                        paths.Add("item_CDPCode");
+                        paths.Add("item_ItemType");
+                        paths.Add("item_CDPState");
+                        paths.Add("item_TotalValue");
+                        paths.Add("item_Balance");
+                        paths.Add("item_ValueToUse");
+                        paths.Add("item_IntegrationState");
+                        paths.Add("Model_CompanyRegisterInSIIF");
+                        paths.Add("Model_SIIFIntegration_AuthorizationCode");
+                        paths.Add("Model_PCICode");
+                        paths.Add("Model_CurrentContract_SIIFIntegration_Items");
+                        paths.Add("item_Code");
+                        paths.Add("item_UsedValue");
+                        paths.Add("item_PCICode");
+                        paths.Add("Model_SIIFIntegration_CDPBalance");
+                        paths.Add("Model_SIIFIntegration_VigenciaBalance");
+                        paths.Add("Model_SIIFIntegration_TotalBalance");
+                        paths.Add("Model_SIIFIntegration_IntegrationState");
+                        paths.Add("Model_SIIFIntegration_IntegrationDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

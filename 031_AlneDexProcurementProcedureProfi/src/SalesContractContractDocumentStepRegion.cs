@@ -68,15 +68,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }   
                 }
@@ -119,19 +120,20 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // Property 1
-                        _allRegionPropertiesPaths.Add("Model_ContractFinalDocuments");
+                        paths.Add("Model_ContractFinalDocuments");
                         
                         // Property 2
-                        _allRegionPropertiesPaths.Add("item_Signatures");
+                        paths.Add("item_Signatures");
                         
                         // Property 3
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_DocumentsSignedByBuyerAndSupplier");
+                        paths.Add("Model_CurrentContract_DocumentsSignedByBuyerAndSupplier");
                         
                         // Property 4
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_ContractSignatureDate");
+                        paths.Add("Model_CurrentContract_ContractSignatureDate");
+                        _allRegionPropertiesPaths = paths;
                         
                     }
                 }   

@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach (var p in this.Properties)
 								{
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -78,39 +79,40 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (SalesContractContractExecutionStepRegion._allRegionPropertiesPaths == null)
 					{
-						SalesContractContractExecutionStepRegion._allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityCode");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityAccountNumber");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityNIT");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_ContractExecutionType");
-						_allRegionPropertiesPaths.Add("Model_CurrentDivision_Id");
-						_allRegionPropertiesPaths.Add("Model_ImportFileID");
-						_allRegionPropertiesPaths.Add("Model_ImportFileName");
-						_allRegionPropertiesPaths.Add("Model_ImportFileLocation");
-						_allRegionPropertiesPaths.Add("Model_ImportQuestionLineId");
-						_allRegionPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-						_allRegionPropertiesPaths.Add("Model_ContractExecutionPlansByPercentage");
-						_allRegionPropertiesPaths.Add("item_PlanReference");
-						_allRegionPropertiesPaths.Add("item_ExpectedDeliveryDate");
-						_allRegionPropertiesPaths.Add("item_ExpectedPercentageOfExecution");
-						_allRegionPropertiesPaths.Add("item_RealDeliveryDate");
-						_allRegionPropertiesPaths.Add("item_RealPercentageOfExecution");
-						_allRegionPropertiesPaths.Add("item_PlanState");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_RegistrationNedded");
-						_allRegionPropertiesPaths.Add("Model_Invoices");
-						_allRegionPropertiesPaths.Add("item_PaymentId");
-						_allRegionPropertiesPaths.Add("item_PaymentPlanValue");
-						_allRegionPropertiesPaths.Add("item_AmortizationPercentage");
-						_allRegionPropertiesPaths.Add("item_InvoiceNumber");
-						_allRegionPropertiesPaths.Add("item_AuthorizationCode");
-						_allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
-						_allRegionPropertiesPaths.Add("item_IssueDate");
-						_allRegionPropertiesPaths.Add("item_OriginalReceptionDate");
-						_allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-						_allRegionPropertiesPaths.Add("item_TotalValue");
-						_allRegionPropertiesPaths.Add("item_BaseState");
-						_allRegionPropertiesPaths.Add("Model_ContractExecutionDocuments");
-						_allRegionPropertiesPaths.Add("item_FileName");
+						List<string> paths = new List<string>();
+						paths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityCode");
+						paths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityAccountNumber");
+						paths.Add("Model_CurrentContract_FinancialSettings_FiduciaryEntityNIT");
+						paths.Add("Model_CurrentContract_ContractExecutionType");
+						paths.Add("Model_CurrentDivision_Id");
+						paths.Add("Model_ImportFileID");
+						paths.Add("Model_ImportFileName");
+						paths.Add("Model_ImportFileLocation");
+						paths.Add("Model_ImportQuestionLineId");
+						paths.Add("Model_ImportQuestionQuestionId");
+						paths.Add("Model_ContractExecutionPlansByPercentage");
+						paths.Add("item_PlanReference");
+						paths.Add("item_ExpectedDeliveryDate");
+						paths.Add("item_ExpectedPercentageOfExecution");
+						paths.Add("item_RealDeliveryDate");
+						paths.Add("item_RealPercentageOfExecution");
+						paths.Add("item_PlanState");
+						paths.Add("Model_CurrentContract_FinancialSettings_RegistrationNedded");
+						paths.Add("Model_Invoices");
+						paths.Add("item_PaymentId");
+						paths.Add("item_PaymentPlanValue");
+						paths.Add("item_AmortizationPercentage");
+						paths.Add("item_InvoiceNumber");
+						paths.Add("item_AuthorizationCode");
+						paths.Add("item_ExpectedInvoiceIssueDate");
+						paths.Add("item_IssueDate");
+						paths.Add("item_OriginalReceptionDate");
+						paths.Add("item_ExpectedTotalValue");
+						paths.Add("item_TotalValue");
+						paths.Add("item_BaseState");
+						paths.Add("Model_ContractExecutionDocuments");
+						paths.Add("item_FileName");
+						SalesContractContractExecutionStepRegion._allRegionPropertiesPaths = paths;
 					}
 				}
 			}

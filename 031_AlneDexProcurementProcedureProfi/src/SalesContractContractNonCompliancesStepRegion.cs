@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (Properties != null && Properties.Count > 0)
                             {
                                 foreach (var prop in Properties)
                                 {
-                                    _regionProperties.Add(prop);
+                                    regionProperties.Add(prop);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }
                 }
@@ -64,13 +65,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
-                        _allRegionPropertiesPaths.Add("Model_NonCompliances");
-                        _allRegionPropertiesPaths.Add("item_Type");
-                        _allRegionPropertiesPaths.Add("item_IssueDate");
-                        _allRegionPropertiesPaths.Add("item_EndDate");
-                        _allRegionPropertiesPaths.Add("item_FineValue");
-                        _allRegionPropertiesPaths.Add("item_State");
+                        List<string> paths = new List<string>();
+                        paths.Add("Model_NonCompliances");
+                        paths.Add("item_Type");
+                        paths.Add("item_IssueDate");
+                        paths.Add("item_EndDate");
+                        paths.Add("item_FineValue");
+                        paths.Add("item_State");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

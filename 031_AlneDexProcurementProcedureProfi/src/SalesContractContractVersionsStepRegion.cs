@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach (var p in this.Properties)
 								{
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -78,14 +79,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (SalesContractContractVersionsStepRegion._allRegionPropertiesPaths == null)
 					{
-						SalesContractContractVersionsStepRegion._allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_SalesContractModifications");
-						_allRegionPropertiesPaths.Add("item_UniqueIdentifier");
-						_allRegionPropertiesPaths.Add("item_Type");
-						_allRegionPropertiesPaths.Add("item_CreationDate");
-						_allRegionPropertiesPaths.Add("item_ApprovalDate");
-						_allRegionPropertiesPaths.Add("item_State");
-						_allRegionPropertiesPaths.Add("item_ContractPreviousVersion");
+						List<string> paths = new List<string>();
+						paths.Add("Model_SalesContractModifications");
+						paths.Add("item_UniqueIdentifier");
+						paths.Add("item_Type");
+						paths.Add("item_CreationDate");
+						paths.Add("item_ApprovalDate");
+						paths.Add("item_State");
+						paths.Add("item_ContractPreviousVersion");
+						SalesContractContractVersionsStepRegion._allRegionPropertiesPaths = paths;
 					}
 				}
 			}

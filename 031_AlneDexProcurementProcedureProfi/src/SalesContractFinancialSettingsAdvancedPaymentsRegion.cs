@@ -32,14 +32,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (null != this.Properties && this.Properties.Count > 0)
                             {
                                 foreach (var p in this.Properties)
                                 {
-                                    this._regionProperties.Add(p);
+                                    regionProperties.Add(p);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
 
@@ -83,22 +84,23 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_DefinePaymentPlan");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayments");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePaymentsPercentage");
-                        _allRegionPropertiesPaths.Add("Model_ValueOfAdvancedPayment");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayIndependentProperty");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayBankAccount");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayOtherCheck");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AdvancePayOtherDescription");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_AmortizationPlan");
-                        _allRegionPropertiesPaths.Add("item_PaymentId");
-                        _allRegionPropertiesPaths.Add("item_PaymentPlanValue");
-                        _allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-                        _allRegionPropertiesPaths.Add("item_AmortizationValue");
-                        _allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
+                        paths.Add("Model_CurrentContract_FinancialSettings_DefinePaymentPlan");
+                        paths.Add("Model_CurrentContract_FinancialSettings_AdvancePayments");
+                        paths.Add("Model_CurrentContract_FinancialSettings_AdvancePaymentsPercentage");
+                        paths.Add("Model_ValueOfAdvancedPayment");
+                        paths.Add("Model_CurrentContract_FinancialSettings_AdvancePayIndependentProperty");
+                        paths.Add("Model_CurrentContract_FinancialSettings_AdvancePayBankAccount");
+                        paths.Add("Model_CurrentContract_FinancialSettings_AdvancePayOtherCheck");
+                        paths.Add("Model_CurrentContract_FinancialSettings_AdvancePayOtherDescription");
+                        paths.Add("Model_CurrentContract_FinancialSettings_AmortizationPlan");
+                        paths.Add("item_PaymentId");
+                        paths.Add("item_PaymentPlanValue");
+                        paths.Add("item_ExpectedTotalValue");
+                        paths.Add("item_AmortizationValue");
+                        paths.Add("item_ExpectedInvoiceIssueDate");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -68,15 +68,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }   
                 }
@@ -119,16 +120,17 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // Property 1
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
+                        paths.Add("Model_FinancialSettings_WarrantiesManagedbySupplier");
                         
                         // Property 2
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
+                        paths.Add("Model_FinancialSettings_InvoicesRegisteredBySupplier");
                         
                         // Property 3
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_RegistrationNedded");
+                        paths.Add("Model_FinancialSettings_RegistrationNedded");
+                        _allRegionPropertiesPaths = paths;
                         
                     }
                 }   

@@ -33,14 +33,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regionProperties == null)
                         {
-                            this._regionProperties = new List<Property>();
+                            List<Property> regionProperties = new List<Property>();
                             if (null != this.Properties && this.Properties.Count > 0)
                             {
                                 foreach (var p in this.Properties)
                                 {
-                                    this._regionProperties.Add(p);
+                                    regionProperties.Add(p);
                                 }
                             }
+                            this._regionProperties = regionProperties;
                         }
                     }
 
@@ -84,11 +85,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new List<string>();
+                        List<string> paths = new List<string>();
 
-                        _allRegionPropertiesPaths.Add("Model_FinancialSettings_ProofOfDeposit");
-                        _allRegionPropertiesPaths.Add("Model_ProofOfDepositDocument");
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
+                        paths.Add("Model_FinancialSettings_ProofOfDeposit");
+                        paths.Add("Model_ProofOfDepositDocument");
+                        paths.Add("Model_CurrentContract_FinancialSettings_ProofOfDepositWarrantyValue");
+                        _allRegionPropertiesPaths = paths;
                     }
                 }
             }

@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach (var p in this.Properties)
 								{
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -78,91 +79,92 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (SalesContractFinancialSettingsWarrantiesRegion._allRegionPropertiesPaths == null)
 					{
-						SalesContractFinancialSettingsWarrantiesRegion._allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_Warranties");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_WarrantiesByLotsGroupsStages");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_Seriousness");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_SeriousnessPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_SeriousnessPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_SeriousnessMinWagesCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_SeriousnessMinWages");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_SeriousnessValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_SeriousnessValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_SalesContractCurrencyCode");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_Compliance");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestment");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayment");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceContract");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWages");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksQuality");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceQuality");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceServicePercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceServicePercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsQuality");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOther");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherDescription");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherStartDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherEndDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_CivilLiability");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityValueCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityValue");
-						_allRegionPropertiesPaths.Add("Model_CurrentCurrency_Code");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityPercentageCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityPercentage");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityMinWagesCheck");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityMinWages");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_DueDateToDeliverWarranties");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_WarrantiesDeliveryDate");
-						_allRegionPropertiesPaths.Add("Model_WarrantyDocuments");
-						_allRegionPropertiesPaths.Add("item_DocumentName");
-						_allRegionPropertiesPaths.Add("item_DocumentDescription");
-						_allRegionPropertiesPaths.Add("Model_SupplierWarrantiesList");
-						_allRegionPropertiesPaths.Add("item_TotalValue");
-						_allRegionPropertiesPaths.Add("item_FurtherEndDate");
+						List<string> paths = new List<string>();
+						paths.Add("Model_CurrentContract_FinancialSettings_Warranties");
+						paths.Add("Model_CurrentContract_FinancialSettings_WarrantiesByLotsGroupsStages");
+						paths.Add("Model_CurrentContract_FinancialSettings_Seriousness");
+						paths.Add("Model_CurrentContract_FinancialSettings_SeriousnessPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_SeriousnessPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_SeriousnessMinWagesCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_SeriousnessMinWages");
+						paths.Add("Model_CurrentContract_FinancialSettings_SeriousnessValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_SeriousnessValue");
+						paths.Add("Model_CurrentContract_SalesContractCurrencyCode");
+						paths.Add("Model_CurrentContract_FinancialSettings_Compliance");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestment");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceInvestEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayment");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceRepayEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceContract");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceContractEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWages");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWagesEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksQuality");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceWorksEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceQuality");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceServicePercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceServicePercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceServiceEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsQuality");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceGoodsEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOther");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherDescription");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherStartDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherValue");
+						paths.Add("Model_CurrentContract_FinancialSettings_ComplianceOtherEndDate");
+						paths.Add("Model_CurrentContract_FinancialSettings_CivilLiability");
+						paths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityValueCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityValue");
+						paths.Add("Model_CurrentCurrency_Code");
+						paths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityPercentageCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityPercentage");
+						paths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityMinWagesCheck");
+						paths.Add("Model_CurrentContract_FinancialSettings_CivilLiabilityMinWages");
+						paths.Add("Model_CurrentContract_FinancialSettings_DueDateToDeliverWarranties");
+						paths.Add("Model_CurrentContract_FinancialSettings_WarrantiesDeliveryDate");
+						paths.Add("Model_WarrantyDocuments");
+						paths.Add("item_DocumentName");
+						paths.Add("item_DocumentDescription");
+						paths.Add("Model_SupplierWarrantiesList");
+						paths.Add("item_TotalValue");
+						paths.Add("item_FurtherEndDate");
+						SalesContractFinancialSettingsWarrantiesRegion._allRegionPropertiesPaths = paths;
 					}
 				}
 			}

@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regionProperties == null)
 						{
-							_regionProperties = new List<Property>();
+							List<Property> regionProperties = new List<Property>();
 							if (this.Properties != null && this.Properties.Count > 0)
 							{
 								foreach (var p in this.Properties)
 								{
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -78,20 +79,21 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				{
 					if (SalesContractInvoicesRegion._allRegionPropertiesPaths == null)
 					{
-						SalesContractInvoicesRegion._allRegionPropertiesPaths = new List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_RegistrationNedded");
-						_allRegionPropertiesPaths.Add("Model_Invoices");
-						_allRegionPropertiesPaths.Add("item_PaymentId");
-						_allRegionPropertiesPaths.Add("item_PaymentPlanValue");
-						_allRegionPropertiesPaths.Add("item_AmortizationPercentage");
-						_allRegionPropertiesPaths.Add("item_InvoiceNumber");
-						_allRegionPropertiesPaths.Add("item_AuthorizationCode");
-						_allRegionPropertiesPaths.Add("item_ExpectedInvoiceIssueDate");
-						_allRegionPropertiesPaths.Add("item_IssueDate");
-						_allRegionPropertiesPaths.Add("item_OriginalReceptionDate");
-						_allRegionPropertiesPaths.Add("item_ExpectedTotalValue");
-						_allRegionPropertiesPaths.Add("item_TotalValue");
-						_allRegionPropertiesPaths.Add("item_BaseState");
+						List<string> paths = new List<string>();
+						paths.Add("Model_CurrentContract_FinancialSettings_RegistrationNedded");
+						paths.Add("Model_Invoices");
+						paths.Add("item_PaymentId");
+						paths.Add("item_PaymentPlanValue");
+						paths.Add("item_AmortizationPercentage");
+						paths.Add("item_InvoiceNumber");
+						paths.Add("item_AuthorizationCode");
+						paths.Add("item_ExpectedInvoiceIssueDate");
+						paths.Add("item_IssueDate");
+						paths.Add("item_OriginalReceptionDate");
+						paths.Add("item_ExpectedTotalValue");
+						paths.Add("item_TotalValue");
+						paths.Add("item_BaseState");
+						SalesContractInvoicesRegion._allRegionPropertiesPaths = paths;
 					}
 				}
 			}

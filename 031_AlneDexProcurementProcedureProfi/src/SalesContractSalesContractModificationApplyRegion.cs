@@ -68,15 +68,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regionProperties == null)
                         {
-                            _regionProperties = new System.Collections.Generic.List<Property>();
+                            System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
                         
                             if (this.Properties != null && this.Properties.Count > 0)
                             {
                                 foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Property property in this.Properties)
                                 {
-                                    _regionProperties.Add(property);
+                                    regionProperties.Add(property);
                                 }
                             }
+                            _regionProperties = regionProperties;
                         }
                     }   
                 }
@@ -119,91 +120,92 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_allRegionPropertiesPaths == null)
                     {
-                        _allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
+                        System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                         
                         // Property 1
-                        _allRegionPropertiesPaths.Add("Model_ShowGroupedCompanyInformation");
+                        paths.Add("Model_ShowGroupedCompanyInformation");
                         
                         // Property 2
-                        _allRegionPropertiesPaths.Add("Model_SalesContractModificationApply_BankInformation");
+                        paths.Add("Model_SalesContractModificationApply_BankInformation");
                         
                         // Property 3
-                        _allRegionPropertiesPaths.Add("item_CompanyName");
+                        paths.Add("item_CompanyName");
                         
                         // Property 4
-                        _allRegionPropertiesPaths.Add("item_BankName");
+                        paths.Add("item_BankName");
                         
                         // Property 5
-                        _allRegionPropertiesPaths.Add("item_AccountType");
+                        paths.Add("item_AccountType");
                         
                         // Property 6
-                        _allRegionPropertiesPaths.Add("item_AccountNumber");
+                        paths.Add("item_AccountNumber");
                         
                         // Property 7
-                        _allRegionPropertiesPaths.Add("Model_SalesContractModificationApply_FinancialSettings_ProofOfDeposit");
+                        paths.Add("Model_SalesContractModificationApply_FinancialSettings_ProofOfDeposit");
                         
                         // Property 8
-                        _allRegionPropertiesPaths.Add("Model_ProofOfDepositDocumentModification");
+                        paths.Add("Model_ProofOfDepositDocumentModification");
                         
                         // Property 9
-                        _allRegionPropertiesPaths.Add("item_Description");
+                        paths.Add("item_Description");
                         
                         // Property 10
-                        _allRegionPropertiesPaths.Add("Model_SalesContractModificationApply_FinancialSettings_ProofOfDepositWarrantyValue");
+                        paths.Add("Model_SalesContractModificationApply_FinancialSettings_ProofOfDepositWarrantyValue");
                         
                         // Property 11
-                        _allRegionPropertiesPaths.Add("Model_CurrentContract_FinancialSettings_Warranties");
+                        paths.Add("Model_CurrentContract_FinancialSettings_Warranties");
 
                         // Property 12
-                        _allRegionPropertiesPaths.Add("Model_SupplierWarrantiesModificationList");
+                        paths.Add("Model_SupplierWarrantiesModificationList");
                         
                         // Property 13
-                        _allRegionPropertiesPaths.Add("item_TotalValue");
+                        paths.Add("item_TotalValue");
                         
                         // Property 14
-                        _allRegionPropertiesPaths.Add("item_FurtherEndDate");
+                        paths.Add("item_FurtherEndDate");
                         
                         // Property 15
-                        _allRegionPropertiesPaths.Add("Model_ModificationAttestationDocumentsVisible");
+                        paths.Add("Model_ModificationAttestationDocumentsVisible");
                         
                         // Property 16
-                        _allRegionPropertiesPaths.Add("Model_CurrentEnvelope_Items");
+                        paths.Add("Model_CurrentEnvelope_Items");
                         
                         // Property 17
-                        _allRegionPropertiesPaths.Add("item_Documents");
+                        paths.Add("item_Documents");
 
                         // Property 18
-                        _allRegionPropertiesPaths.Add("item_TranslatedLabel");
+                        paths.Add("item_TranslatedLabel");
                         
                         // Property 19
-                        _allRegionPropertiesPaths.Add("item_AllSelected");
+                        paths.Add("item_AllSelected");
                         
                         // Property 20
-                        _allRegionPropertiesPaths.Add("documentsItem_OrderNumber");
+                        paths.Add("documentsItem_OrderNumber");
                         
                         // Property 21
-                        _allRegionPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
+                        paths.Add("documentsItem_OriginalDocumentAux_Signatures");
                         
                         // Property 22
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyNumber");
+                        paths.Add("documentsItem_WarrantyNumber");
                         
                         // Property 23
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyValue");
+                        paths.Add("documentsItem_WarrantyValue");
                         
                         // Property 24
-                        _allRegionPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
+                        paths.Add("documentsItem_WarrantyValidUntil");
 
                         // Property 25
-                        _allRegionPropertiesPaths.Add("documentsItem_IsConfidential");
+                        paths.Add("documentsItem_IsConfidential");
                         
                         // Property 26
-                        _allRegionPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
+                        paths.Add("documentsItem_IsConfidentialityAccepted");
                         
                         // Property 27
-                        _allRegionPropertiesPaths.Add("Model_ContractModificationFinalDocuments");
+                        paths.Add("Model_ContractModificationFinalDocuments");
                         
                         // Property 28
-                        _allRegionPropertiesPaths.Add("item_Signatures");
+                        paths.Add("item_Signatures");
+                        _allRegionPropertiesPaths = paths;
                         
                     }
                 }   

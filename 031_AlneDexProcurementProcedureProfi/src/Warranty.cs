@@ -57,12 +57,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_actions == null)
                         {
-                            _actions = new List<IDocumentAction>();
+                            List<IDocumentAction> actions = new List<IDocumentAction>();
                             if (ActionsDefaults != null && ActionsDefaults.Count > 0)
                                 foreach (IDocumentAction element in ActionsDefaults)
                                 {
-                                    _actions.Add(element);
+                                    actions.Add(element);
                                 }
+                            _actions = actions;
                         }
                      }
                 }

@@ -63,12 +63,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				if(_regionProperties == null) {
 					lock(_regionPropertiesLock) {
 						if(_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if(Properties != null && Properties.Count > 0) {
 								foreach(var p in Properties) {
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -90,9 +91,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 			if (_allRegionPropertiesPaths == null) {
 				lock (_allRegionPropertiesPathsLock) {
 					if (_allRegionPropertiesPaths == null) {
-						_allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentContractUserApproval_SupplierApprovalDate");
-						_allRegionPropertiesPaths.Add("Model_CurrentContractUserApproval_BuyerApprovalDate");
+						System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+						paths.Add("Model_CurrentContractUserApproval_SupplierApprovalDate");
+						paths.Add("Model_CurrentContractUserApproval_BuyerApprovalDate");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}
@@ -157,12 +159,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				if(_regionProperties == null) {
 					lock(_regionPropertiesLock) {
 						if(_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if(Properties != null && Properties.Count > 0) {
 								foreach(var p in Properties) {
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -184,13 +187,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 			if (_allRegionPropertiesPaths == null) {
 				lock (_allRegionPropertiesPathsLock) {
 					if (_allRegionPropertiesPaths == null) {
-						_allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-						_allRegionPropertiesPaths.Add("Model_ShowGroupedCompanyInformation");
-						_allRegionPropertiesPaths.Add("Model_ContractSupplierBankInformation");
-						_allRegionPropertiesPaths.Add("item_CompanyName");
-						_allRegionPropertiesPaths.Add("item_BankName");
-						_allRegionPropertiesPaths.Add("item_AccountType");
-						_allRegionPropertiesPaths.Add("item_AccountNumber");
+						System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+						paths.Add("Model_ShowGroupedCompanyInformation");
+						paths.Add("Model_ContractSupplierBankInformation");
+						paths.Add("item_CompanyName");
+						paths.Add("item_BankName");
+						paths.Add("item_AccountType");
+						paths.Add("item_AccountNumber");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}
@@ -255,12 +259,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				if(_regionProperties == null) {
 					lock(_regionPropertiesLock) {
 						if(_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if(Properties != null && Properties.Count > 0) {
 								foreach(var p in Properties) {
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -368,12 +373,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				if(_regionProperties == null) {
 					lock(_regionPropertiesLock) {
 						if(_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if(Properties != null && Properties.Count > 0) {
 								foreach(var p in Properties) {
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -460,12 +466,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				if(_regionProperties == null) {
 					lock(_regionPropertiesLock) {
 						if(_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if(Properties != null && Properties.Count > 0) {
 								foreach(var p in Properties) {
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -552,12 +559,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				if(_regionProperties == null) {
 					lock(_regionPropertiesLock) {
 						if(_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if(Properties != null && Properties.Count > 0) {
 								foreach(var p in Properties) {
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -644,12 +652,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 				if(_regionProperties == null) {
 					lock(_regionPropertiesLock) {
 						if(_regionProperties == null) {
-							_regionProperties = new System.Collections.Generic.List<Property>();
+							System.Collections.Generic.List<Property> regionProperties = new System.Collections.Generic.List<Property>();
 							if(Properties != null && Properties.Count > 0) {
 								foreach(var p in Properties) {
-									_regionProperties.Add(p);
+									regionProperties.Add(p);
 								}
 							}
+							_regionProperties = regionProperties;
 						}
 					}
 				}
@@ -671,13 +680,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 			if (_allRegionPropertiesPaths == null) {
 				lock (_allRegionPropertiesPathsLock) {
 					if (_allRegionPropertiesPaths == null) {
-						_allRegionPropertiesPaths = new System.Collections.Generic.List<string>();
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalPublication");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalNationalPublication");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalJOUEPublication");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalFormalizationPublication");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalFormalizationNationalPublication");
-						_allRegionPropertiesPaths.Add("Model_CurrentContract_ExternalFormalizationJOUEPublication");
+						System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+						paths.Add("Model_CurrentContract_ExternalPublication");
+						paths.Add("Model_CurrentContract_ExternalNationalPublication");
+						paths.Add("Model_CurrentContract_ExternalJOUEPublication");
+						paths.Add("Model_CurrentContract_ExternalFormalizationPublication");
+						paths.Add("Model_CurrentContract_ExternalFormalizationNationalPublication");
+						paths.Add("Model_CurrentContract_ExternalFormalizationJOUEPublication");
+						_allRegionPropertiesPaths = paths;
 					}
 				}
 			}

@@ -147,14 +147,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierRedirectToCreateClarification", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -207,14 +208,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierPublishRepliesList", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -267,14 +269,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierPublishBiddersList", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -326,14 +329,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierRedirectToCreateRequestAmendment", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -385,14 +389,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierRedirectToCreateExternalProposal", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -444,14 +449,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierRedirectToCreateAward", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -503,14 +509,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierRedirectToCreateEvaluationSheet", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -562,14 +569,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierRedirectToCreateComparativeAnalysis", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
@@ -620,14 +628,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_parametersValues == null)) {
                     lock (_parametersValuesLock) {
                         if ((_parametersValues == null)) {
-                            _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                            System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                             if (((this.FillParameters != null) 
                                         && (this.FillParameters.Count > 0))) {
                                 foreach (ParameterBaseRaw parameter in this.FillParameters) {
                                     parameter.Name = parameter.GetType().Name.Replace("BuyerDossierCreateEauctionRequest", "").Replace("Parameter", "");
-                                    _parametersValues.Add(parameter);
+                                    values.Add(parameter);
                                 }
                             }
+                            _parametersValues = values;
                         }
                     }
                 }
