@@ -161,8 +161,9 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
                     {
                         if (repository == null)
                         {
-                            repository = new PPIByMarketplaceRepository(dataBaseName);
-                            repository.Initialize();
+                            PPIByMarketplaceRepository newRepository = new PPIByMarketplaceRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
