@@ -183,9 +183,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
                 ExecuteQueryResponseMessage serviceResponse = serviceClient.ExecuteQuery(requestMessage);
 
-                // The response is written into the existing CustomQueryResult object rather than
-                // assigned as a new one.
-                QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, serviceResponse.QueryResult);
+                // The response is added to CustomQueryResult, which takes a new list when it held
+                // none.
+                Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, serviceResponse.QueryResult);
             }
         }
         protected virtual bool ValidateSearchModel()

@@ -111,7 +111,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				ExecuteQueryResponseMessage responseMsg = serviceClient.ExecuteQuery(requestMsg);
 
 				// Transform response into model
-				QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, responseMsg.QueryResult);
+				this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, responseMsg.QueryResult);
 			}
 		}
 		

@@ -65,7 +65,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 request.StartIndex = Model.StartIndex.Value.Value;
                 request.EndIndex = Model.EndIndex.Value.Value;
                 ExecuteQueryResponseMessage resp = client.ExecuteQuery(request);
-                QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, resp.QueryResult);
+                Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, resp.QueryResult);
             }
         }
         
