@@ -379,6 +379,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDelete = null;
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
         }
 
         /// <summary>

@@ -153,6 +153,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 = null;
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+            _grdCustomQueryResultGrid = null;
+            _grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
         }
 
         /// <summary>

@@ -142,6 +142,8 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopPrint = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
         }
 
         protected override void SetModelDefaultValues() {

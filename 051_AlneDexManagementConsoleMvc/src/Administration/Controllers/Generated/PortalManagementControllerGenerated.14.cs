@@ -336,6 +336,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 = null;
             this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
             this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+            this._grdCustomQueryResultGrid = null;
+            this._grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
         }
     }
 }

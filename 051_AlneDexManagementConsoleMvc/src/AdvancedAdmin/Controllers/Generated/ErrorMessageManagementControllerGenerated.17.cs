@@ -244,6 +244,10 @@ _lnkExportDataAsExcelBoxLink.OnClick.Add(new MVCViewElementCallActionTrigger
 				_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
 				_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
 				_lnkExportDataAsExcelBoxLink = null;
+				_grdCustomQueryResultGrid = null;
+				_grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
 				
 				
 		}

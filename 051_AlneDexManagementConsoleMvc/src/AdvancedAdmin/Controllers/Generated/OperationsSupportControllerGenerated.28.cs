@@ -335,6 +335,16 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // Without this reset, the null check in InitializeBreaklineBeforePElement would keep
             // the old instance.
             this._brkBreaklineBeforeP = null;
+            this._grdPPIListGrid = null;
+            this._grdCNRListGrid = null;
+            this._grdBDListGrid = null;
+            this._grdPRListGrid = null;
+            this._grdRDVListGrid = null;
+            this._grdIEListGrid = null;
+            this._grdRAListGrid = null;
+            this._grdAWAListGrid = null;
+            this._grdPCListGrid = null;
+            this._grdPListGrid = null;
         }
 
         /// <summary>

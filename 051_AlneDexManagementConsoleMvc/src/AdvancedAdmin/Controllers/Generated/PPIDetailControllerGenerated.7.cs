@@ -290,6 +290,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			_frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowDocumentsTdCell1 = null;
 			_frmMainFormTblContainerTrRow3 = null;
 			_frmMainFormTblContainerTrRow3TdCell1 = null;
+			_grdDocuments = null;
 		}
 		
 		

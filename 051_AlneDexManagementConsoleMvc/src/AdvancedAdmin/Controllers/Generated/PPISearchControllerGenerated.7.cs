@@ -367,6 +367,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowResultsTdCell1 = null;
             _frmMainFormTblContainerTrRow3 = null;
             _frmMainFormTblContainerTrRow3TdCell1 = null;
+            _grdResults = null;
         }
         #endregion //MVCViewElement references
 

@@ -186,6 +186,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 				this._trR3 = null;
 					this._tdC3 = null;
 						this._btnClose = null;
+						this._grdReceivers = null;
 		}
 
 

@@ -311,6 +311,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             _tdCell4TbToolBarPlaceHolderBtnRefreshGridsButton = null;
             _tdCell4TbToolBarPlaceHolderBtnClosePopUp = null;
             _tdCell4TbToolBarPlaceHolderBtnBack = null;
+            _grdInboxItems = null;
+            _grdOutboxItems = null;
+            _grdQueueMessageItems = null;
 
         }
 

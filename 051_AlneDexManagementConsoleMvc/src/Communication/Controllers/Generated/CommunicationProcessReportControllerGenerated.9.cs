@@ -256,6 +256,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             _trRowLowerToolbar = null;
             _tdCellLowerToolbar = null;
             _btnClose = null;
+            _grdReceivers = null;
         }
         #endregion
 

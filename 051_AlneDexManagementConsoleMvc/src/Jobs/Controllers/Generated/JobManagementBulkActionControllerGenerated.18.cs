@@ -97,6 +97,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopPause = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
         }
 
         /// <summary>
