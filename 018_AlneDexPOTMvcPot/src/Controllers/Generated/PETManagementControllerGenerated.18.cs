@@ -279,6 +279,7 @@ foreach (var value in stringFormat.Values)
             _frmMainFormTblMainTableTrRowToolbarPlaceHolderTdCell1TbToolBarPlaceholder= null;
             _frmMainFormTblMainTableTrRowToolbarPlaceHolderTdCell1TbToolBarPlaceholderBtnClosePopUp= null;
             _frmMainFormTblMainTableTrRowToolbarPlaceHolderTdCell1TbToolBarPlaceholderBtnBack= null;
+            _grdResults = null;
         }
         
         /// <summary>

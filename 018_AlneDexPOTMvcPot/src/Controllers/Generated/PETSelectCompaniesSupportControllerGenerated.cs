@@ -912,6 +912,7 @@ return selectControl;
 			this._spnResultsGen = null;
 			this._frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRow = null;
 			this._frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1 = null;
+			this._grdFoundCompanies = null;
 		}
 		
 		protected override void SetModelDefaultValues()

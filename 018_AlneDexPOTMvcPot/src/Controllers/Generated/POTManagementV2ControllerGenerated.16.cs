@@ -300,6 +300,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             this._tbToolBarPlaceHolderBtnClosePopUp = null;
             this._tbToolBarPlaceHolderBtnBack = null;
             this._tbToolBarPlaceHolderBtnredirectToSH = null;
+            this._grdResults = null;
         }
 
 

@@ -1032,6 +1032,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             this._spnResultsGen = null;
             this._frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRow = null;
             this._frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1 = null;
+            this._grdFoundUsers = null;
         }
 
         /// <summary>Sets the model default values.</summary>

@@ -275,6 +275,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Each field is an independent reference, so nulling the parent does not clear its
             // children. Every descendant below must be nulled on its own.
             this._frmMainForm = null;
+            this._grdInvitedPartiesResults = null;
+            this._grdOpportunityDossierDocumentsResults = null;
+            this._grdProcedureRepliesResults = null;
+            this._grdProcedureReplyDocumentsResults = null;
+            this._grdReplyAnalysisResults = null;
+            this._grdReplyAnalysisDocumentsResults = null;
             { // cleaning _frmMainForm's childs
                 this._frmMainFormTblMainTable = null;
                 { // cleaning _frmMainFormTblMainTable's childs
