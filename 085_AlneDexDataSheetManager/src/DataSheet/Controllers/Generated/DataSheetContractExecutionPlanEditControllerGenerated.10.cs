@@ -400,6 +400,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                  _btnSaveButton = null;
                  _btnCancelButton = null;
                  _btnEditButton = null;
+                 _grdPlannedItemReception = null;
         }
 
 

@@ -675,6 +675,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow3TdCell1DivButtons = null;
             _btnCancel = null;
             _btnConfirm = null;
+            _grdSuppliers = null;
         }
 
         protected override void SetModelDefaultValues()

@@ -270,6 +270,8 @@ _trButtonRowTdButtonCell = null;
 _trButtonRowTdButtonCellDivButtons = null;
 _btnOK = null;
 _btnCancelGen = null;
+_grdOffersFilterLnkLinkChangePagingStyle = null;
+_grdOffersFilter = null;
         //<---Clean Element
     }
 

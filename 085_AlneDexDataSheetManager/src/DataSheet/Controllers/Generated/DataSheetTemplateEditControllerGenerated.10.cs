@@ -353,6 +353,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			_frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp = null;
             
 			_frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceHolderBtnBack = null;
+			_grdDivisionsGrid = null;
 		}
 		
 		#endregion Behavior

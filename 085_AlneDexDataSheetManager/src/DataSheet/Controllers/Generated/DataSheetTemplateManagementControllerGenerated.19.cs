@@ -267,6 +267,9 @@ break;
 			_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 = null;
 			_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
 			_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+			_grdCustomQueryResultGrid = null;
+			_grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
 		}
 
 		/// <summary>

@@ -407,6 +407,8 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             _btnUploadNewDocument1Gen = null;
             _btnAddTo0Gen = null;
             _btnClose1Gen = null;
+            _grdGridDocumentGroup = null;
+            _grdGridAddCompanyDocuments = null;
         }
         #region CustomInitializeMethods
 

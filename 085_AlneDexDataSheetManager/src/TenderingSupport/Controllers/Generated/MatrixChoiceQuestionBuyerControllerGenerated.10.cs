@@ -383,6 +383,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                                                 _btnAddNewGen = null;
                                     _fdsHeader2P2GenTblHeaderTableTrRow4 = null;
                                         _fdsHeader2P2GenTblHeaderTableTrRow4TdCell1 = null;
+                                        _grdQuestionsGrid = null;
+                                        _grdChoicesGrid = null;
             }
         #endregion
 

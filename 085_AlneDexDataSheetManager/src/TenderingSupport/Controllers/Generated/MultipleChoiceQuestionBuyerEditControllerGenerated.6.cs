@@ -392,6 +392,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             _lblEnableOtherOptionGen = null;
             _fdsHeader1P2GenTblHeaderTableTrRow4TdCell1TblTableOtherOptionTrRow1TdCell2 = null;
             _spnIfThisCheckboxIsSelectedAnOtheGen = null;
+            _grdChoicesGrid = null;
         }
 
         /// <summary>

@@ -308,6 +308,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             _tblRenderElementTrRow6 = null;
             _tblRenderElementTrRow6TdCell1 = null;
             _fdsChoicesRegionP2Gen = null;
+            _grdChoicesGrid = null;
         }
         
         protected override void SetModelDefaultValues()

@@ -222,6 +222,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             _frmMainFormTblContainerTableTrRow2TdCell1DivDivButtons = null;
             _btnCancelGen = null;
             _btnConfirmCloseGen = null;
+            _grdOptionsList = null;
         }
 
         /// <summary>
