@@ -193,6 +193,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 = null;
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+            _grdCustomQueryResultGrid = null;
+            _grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
             
         }
 

@@ -182,6 +182,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             this._frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv = null;
             this._btnCancelGen = null;
             this._frmMainFormTblMainTableTrRow3TdCell1DivButtonsDivBtnSave = null;
+            this._grdMembersGrid = null;
+            this._grdGridDocumentList = null;
         }
         
         /// <summary>

@@ -904,6 +904,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
            _frmMainFormDivMultipleSelectResultsSection = null;
            _frmMainFormDivMultipleSelectResultsSectionDivSelectButton = null;
            _btnSelectGen = null;
+           _grdSingleSelectResults = null;
+           _grdSingleSelectResultsLnkLinkChangePagingStyle = null;
+           _grdMultipleSelectResults = null;
+           _grdMultipleSelectResultsLnkLinkChangePagingStyle = null;
         }
         
         protected override void SetModelDefaultValues() {

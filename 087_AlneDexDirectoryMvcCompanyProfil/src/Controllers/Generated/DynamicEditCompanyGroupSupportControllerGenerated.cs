@@ -717,6 +717,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			this._btnRemoveGen = null;
 			this._btnCloseGen = null;
 			this._btnOkGen = null;
+			this._grdMembersGrid = null;
 		}
 		#endregion ViewElementsCleaner
 		/// <summary>

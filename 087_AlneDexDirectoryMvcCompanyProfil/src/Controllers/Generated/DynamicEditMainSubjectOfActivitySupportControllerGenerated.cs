@@ -337,6 +337,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _frmFormFdsMainSubjectsOfActivityFieldSetTblMainSubjectsOfActivityTableTrRow0TdCell1 = null;
             _divMainSubjectsOfActivity = null;
             _btnAddSelectedGen = null;
+            _grdMainSubjectsOfActivityGrid = null;
         }
         
         #region Model Init Methods

@@ -420,6 +420,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _mdboxRUESCommunicationErrorDialogTblCompanyGroupActivationDialogContentTableTrrow1Tdcell1BrkbreakLine4 = null;
             _spnRUESCommunicationErrorDialogSupport = null;
             _btnConfirmCancelRUESCommunicationErrorButton = null;
+            _grdNetworkPossibleAskForARecommendationsGrid = null;
+            _grdNewsGrid = null;
+            _grdDocumentsGrid = null;
+            _grdNonCompliancesGrid = null;
         }
     }
 }

@@ -194,6 +194,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv = null;
             _btnCancelGen = null;
             _btnSendInvitationGen = null;
+            _grdMatchingCompaniesP2Gen = null;
         }
 
         #endregion CleanElements

@@ -318,6 +318,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // points at that div.
             _btnCancelGen = null;
             _btnCreateCompanyGen = null;
+            _grdMatchingCompaniesP2Gen = null;
         }
 
         #endregion

@@ -360,6 +360,8 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate = null;
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
         }
 
         /// <summary>

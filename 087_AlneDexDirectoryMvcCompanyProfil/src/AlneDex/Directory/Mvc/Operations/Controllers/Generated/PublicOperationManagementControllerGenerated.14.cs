@@ -352,6 +352,10 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 			                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
 
 			                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+			                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+			                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+			                _grdCustomQueryResultGrid = null;
+			                _grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
 			
 		}
 		
