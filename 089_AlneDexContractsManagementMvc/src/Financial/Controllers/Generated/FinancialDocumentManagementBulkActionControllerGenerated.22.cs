@@ -107,6 +107,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopFinancialDocumentCancel = null;
 			_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
 			_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
 
         }
         

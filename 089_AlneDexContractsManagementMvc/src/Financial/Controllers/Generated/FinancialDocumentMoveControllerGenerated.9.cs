@@ -348,6 +348,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
       _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopMoveButton = null;
       _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnClosePopUp = null;
       _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderLnkBack = null;
+      _grdFinancialDocuments = null;
     }
 
     #endregion

@@ -302,6 +302,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopFinancialDocumentRequestAdvancement = null;
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
             _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
         }
 
         /// <summary>

@@ -398,6 +398,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 = null;
             this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
             this._tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+            this._grdCustomQueryResultGrid = null;
+            this._grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
         }
         /// <summary>
         /// Fills only the values that are still unset, so anything that came from the request or

@@ -230,6 +230,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             _fdsFinancialDocumentsP2GenTblFinancialDocumentsTable = null;
             _fdsFinancialDocumentsP2GenTblFinancialDocumentsTableTrRow1 = null;
             _fdsFinancialDocumentsP2GenTblFinancialDocumentsTableTrRow1TdCell1 = null;
+            _grdFinancialDocumentsListP2Gen = null;
         }
         
         /// <summary>

@@ -306,6 +306,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopFinancialDossierFinish = null;
 			_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
 			_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
 		}
 
 		protected override void SetModelDefaultValues()

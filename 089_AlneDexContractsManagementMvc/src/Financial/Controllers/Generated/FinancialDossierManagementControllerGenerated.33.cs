@@ -410,6 +410,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // InitializeMainTableRowBottomCell1FormBoxesBoxToolsCellBoxToolsElement sees null and
             // builds it again.
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+            _grdCustomQueryResultGrid = null;
+            _grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
         }
     }
 }

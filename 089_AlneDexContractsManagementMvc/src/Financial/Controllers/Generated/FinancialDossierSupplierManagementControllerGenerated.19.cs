@@ -303,6 +303,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 = null;
 			_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell = null;
 			_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+			_grdCustomQueryResultGrid = null;
+			_grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
 		}
 
 		protected override void SetModelDefaultValues()

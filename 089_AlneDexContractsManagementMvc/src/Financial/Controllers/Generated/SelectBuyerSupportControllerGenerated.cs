@@ -760,6 +760,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			this._btnSearch = null;
 			this._frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow2 = null;
 			this._frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow2TdCell1 = null;
+			this._grdBuyers = null;
 		}
 
 		/// <summary>

@@ -1140,6 +1140,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             _frmMainFormTblSearchTableTrRow4TdButtonCell = null;
             _btnAdd = null;
             _btnCancelGen = null;
+            _grdSearchResults = null;
         }
 
         protected override void SetModelDefaultValues() {

@@ -1070,6 +1070,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             this._frmMainFormTblSearchTableTrRow4TdButtonCell = null;
             this._btnAdd = null;
             this._btnCancelGen = null;
+            this._grdSearchResults = null;
         }
 
         /// <summary>

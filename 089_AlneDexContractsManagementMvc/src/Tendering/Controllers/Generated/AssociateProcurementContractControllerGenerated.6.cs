@@ -80,6 +80,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             _tblRenderElementTrButtonsRowTdCell1DivButtons = null;
             _btnCloseGen = null;
             _btnConfirmSelectedContracts = null;
+            _grdAssociatedProcurementContracts = null;
         }
         #endregion
 

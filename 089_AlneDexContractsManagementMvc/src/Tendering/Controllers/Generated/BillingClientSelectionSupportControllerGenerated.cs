@@ -829,6 +829,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			_btnSearch = null;
 			_frmMainFormTblMainTableTrBottomRow = null;
 			_frmMainFormTblMainTableTrBottomRowTdCell1 = null;
+			_grdMatchingResults = null;
 		}
 		
 		/// <summary>

@@ -338,6 +338,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             _spnCancelServiceContinueSpan = null;
             _btnCancelServiceCancelDialogModal = null;
             _btnCancelServiceConfirmDialogModal = null;
+            _grdOffersFilter = null;
+            _grdOffersFilterLnkLinkChangePagingStyle = null;
         }
 
         protected override void SetModelDefaultValues()

@@ -1271,6 +1271,7 @@ var btnAddGenOnClick = _btnAddGen.OnClick;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow3TdCell1DivButtons = null;
             _btnCancel2Gen = null;
             _btnAddGen = null;
+            _grdUsersSearchMatchingResults = null;
         }
 
         /// <summary>

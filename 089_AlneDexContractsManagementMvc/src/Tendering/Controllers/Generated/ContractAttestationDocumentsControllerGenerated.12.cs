@@ -297,6 +297,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			_chkDummyDocContractPhaseCB = null;
 			_tdDummyDocAttestationPhase = null;
 			_chkDummyDocAttestationPhaseCB = null;
+			_grdAdministrativeDocumentTemplateGrid = null;
+			_grdGridOtherDocuments = null;
 		}
 
 

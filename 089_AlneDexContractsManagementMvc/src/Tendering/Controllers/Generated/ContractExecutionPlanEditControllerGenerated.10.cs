@@ -384,6 +384,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			_btnSaveButton = null;
 			_btnCancelButton = null;
 			_btnEditButton = null;
+			_grdPlannedItemReception = null;
 		}
 		#endregion
 		

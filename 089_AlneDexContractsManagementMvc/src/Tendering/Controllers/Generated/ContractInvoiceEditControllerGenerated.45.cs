@@ -413,6 +413,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Clearing this field is what allows InitializeCancelLinkElement to create the button
             // and attach its CloseModal trigger again.
             _btnCancelLink = null;
+            _grdSupplierAttachments = null;
+            _grdSpreadsheetGrid = null;
+            _grdBuyerAttachments = null;
         }
 
         /// <summary>

@@ -2323,6 +2323,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             _spnMessageResponsibleForPaymentAuthorizationSpan = null;
             _btnConfirmUpdateAndNotifyCancelButton = null;
             _btnConfirmUpdateAndNotifyConfirmButton = null;
+            _grdBPINItemsGrid = null;
+            _grdAdditionalLocationsGridPC = null;
+            _grdCDPVigenciasFuturasGrid = null;
+            _grdAssignationHistoryGrid = null;
+            _grdContractDocument = null;
+            _grdAttestationDocumentsHistoryGrid = null;
+            _grdContractExecutionDocument = null;
+            _grdContractExecutionPlansByPercentageGrid = null;
+            _grdWarrantyDocumentsGrid = null;
+            _grdProofOfDepositDocumentsGrid = null;
+            _grdSPGRCDPGrid = null;
+            _grdAwardedSupplierBankInformationGrid = null;
+            _grdWarrantiesList = null;
+            _grdAmortizantionPlanGrid = null;
+            _grdBudgetCommitmentSettingsGrid = null;
+            _grdContractVersionsGrid = null;
         }
     }
 }

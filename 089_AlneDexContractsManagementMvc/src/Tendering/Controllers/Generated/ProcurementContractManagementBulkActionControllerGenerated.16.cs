@@ -271,6 +271,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopUnsuspendFromIntegration = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
         }
         #endregion
 

@@ -448,6 +448,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // InitializeMainTableRowBottomCell1FormBoxesBoxToolsCellBoxToolsElement create it
             // again on the next call.
             _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+            _grdCustomQueryResultGrid = null;
         }
         
         /// <summary>

@@ -396,6 +396,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             _divActionsDiv = null;
             _btnCancelGen = null;
             _btnConfirmGen = null;
+            _grdDocumentsGrid = null;
 
             /*end_elements_clear*/
         }

@@ -850,6 +850,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             this._btnSearch = null;
             this._frmMainFormTblMainTableTrBottomRow = null;
             this._frmMainFormTblMainTableTrBottomRowTdCell1 = null;
+            this._grdMatchingResults = null;
         }
         
         /// <summary>

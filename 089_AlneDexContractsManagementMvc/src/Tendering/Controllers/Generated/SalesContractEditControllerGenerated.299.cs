@@ -1674,6 +1674,23 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       _spnMessageSpan = null;
       _btnConfirmUpdateAndNotifyCancelButton = null;
       _btnConfirmUpdateAndNotifyConfirmButton = null;
+      _grdBPINTableGrid = null;
+      _grdSPGRCDPGrid = null;
+      _grdContractInvoiceGrid = null;
+      _grdAwardedSupplierBankInformationGrid = null;
+      _grdBPINItemsGrid = null;
+      _grdNonCompliancesGrid = null;
+      _grdWarrantyDocumentsGrid = null;
+      _grdContractAttachments = null;
+      _grdContractExecutionPlansByPercentageGrid = null;
+      _grdContractDocument = null;
+      _grdCDPVigenciasFuturasGrid = null;
+      _grdProofOfDepositDocumentsGrid = null;
+      _grdContractVersionsGrid = null;
+      _grdAssignationHistoryGrid = null;
+      _grdAmortizantionPlanGrid = null;
+      _grdBudgetCommitmentSettingsGrid = null;
+      _grdUnappliedModificationGrid = null;
     }
   }
 }

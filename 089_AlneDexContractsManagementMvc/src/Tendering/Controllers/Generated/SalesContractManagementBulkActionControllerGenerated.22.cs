@@ -108,6 +108,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopMarkasPaid = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp = null;
             this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
 
         }
 

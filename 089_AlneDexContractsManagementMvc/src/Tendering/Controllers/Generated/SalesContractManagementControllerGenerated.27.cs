@@ -529,6 +529,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools = null;
 			_lnkOpt1ExportBoxLink = null;
 			_lnkOpt2ImportBoxLink = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = null;
+			_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = null;
+			_grdCustomQueryResultGrid = null;
+			_grdCustomQueryResultGridLnkLinkChangePagingStyle = null;
 			// Clearing this field lets the Cancel Services link be rebuilt with the current URL,
 			// page name and perspective.
 			_lnkOpt3CancelServicesBoxLink = null;}

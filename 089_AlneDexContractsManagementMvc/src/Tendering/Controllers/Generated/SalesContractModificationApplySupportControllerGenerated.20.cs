@@ -561,6 +561,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         
           // Declaration of btnConfirmModificationApply
           this._btnConfirmModificationApply = null;
+          this._grdAwardedSupplierBankInformationGrid = null;
+          this._grdProofOfDepositDocumentsModificationGrid = null;
+          this._grdSupplierWarrantiesModificationList = null;
+          this._grdContractDocument = null;
         }
         #endregion
       

@@ -106,6 +106,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 			_btnCancelGen = null;
 			_btnConfirmGen = null;
+			_grdDocumentsGrid = null;
 		}
 
 		#endregion Elements Declaration

@@ -483,6 +483,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             this._tbToolBarPlaceHolderBtnDorviFenButton = null;
             this._tbToolBarPlaceHolderBtnClosePopUp = null;
             this._tbToolBarPlaceHolderBtnBack = null;
+            this._grdUserTasksP2Gen = null;
+            this._grdAdditionalLocations = null;
+            this._grdContractDocument = null;
         }
 
     }

@@ -193,6 +193,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
          _btnSendToApprovalButton = null;
          _btnConfirmApproveButton = null;
          _btnCloseGen = null;
+         _grdPurposesGrid = null;
+         _grdSupplierAttachments = null;
+         _grdModifiedAuthors = null;
       }
         
       
