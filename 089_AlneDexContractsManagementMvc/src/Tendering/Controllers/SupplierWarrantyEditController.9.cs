@@ -216,7 +216,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           ScreenCode = "ContractsManagement.Tendering.SupplierWarrantyEdit.dtmbWarrantySeriousnessOfferEndDateContentDateBox@",
           ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.NAME
         },
-        Value = item.Value.EndDate,
+        Value = item.HasValue ? item.Value.EndDate : null,
         Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateHourMinute
       };
 

@@ -66,7 +66,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
 			// The resource key is built from the type value, so each document type resolves to its
 			// own localized label.
-			var element = new MVCViewSpan("Marketplace.Tendering.FinancialDocumentType." + item.Value.Type)
+			var element = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDocumentType." + item.Value.Type : null)
 			{
 			    Controller = this,
 			    Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultType_{0}", rowIdxResultList),

@@ -126,7 +126,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             versionDateElement.ParentElement = versionDateColColumn;
             versionDateElement.HelpText = versionDateHelpText;
             versionDateElement.Title = versionDateTitle;
-            versionDateElement.Value = item.Value.VersionDate;
+            if (item.HasValue) versionDateElement.Value = item.Value.VersionDate;
 
             // ValidateWorkingHours is evaluated once here, when the element is built, and the
             // result is wrapped as a fixed boolean rather than a delegate.

@@ -127,7 +127,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.FinancialDocumentType");
             // The key joins the fixed prefix, a dot and the row's Type, which gives one key for
             // each document type.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(@"Marketplace.Tendering.FinancialDocumentType."+((item.Value as AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)).Type);
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? @"Marketplace.Tendering.FinancialDocumentType."+((item.Value as AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)).Type : null);
             result.Controller = this;
 
             result.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultType_{0}", rowIdxResultList);

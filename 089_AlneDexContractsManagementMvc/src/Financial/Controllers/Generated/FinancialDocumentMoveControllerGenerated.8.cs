@@ -24,10 +24,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // The screen code is added once, however many rows call this method.
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.FinancialDocumentType");
 
-            // This reads item.Value.Type.Value before any HasValue check, so the item and its Type
-            // must already carry a value here. The HasValue tests further down do not guard this
-            // line.
-            MVCViewSpan result = new MVCViewSpan("Marketplace.Tendering.FinancialDocumentType." + item.Value.Type.Value.ToString());
+            // This reads item.Value.Type.Value only when the item has a value, as the HasValue
+            // tests further down do.
+            MVCViewSpan result = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDocumentType." + item.Value.Type.Value.ToString() : null);
             result.Controller = this;
             // The row index keeps ids unique across the table. Row 2 gets
             // "tdTypeColP2Gen_spnFinancialDocumentType_2". The node name set below uses the same
@@ -75,9 +74,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         {
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.FinancialDocumentState");
 
-            // As with Type, State must carry a value before this key is built. The checks below
-            // run too late to guard it.
-            MVCViewSpan result = new MVCViewSpan("Marketplace.Tendering.FinancialDocumentState." + item.Value.State.Value.ToString());
+            // As with Type, the key is built only when the item has a value.
+            MVCViewSpan result = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDocumentState." + item.Value.State.Value.ToString() : null);
             result.Controller = this;
             result.Id = String.Format("tdStatusColP2Gen_spnFinancialDocumentStatus_{0}", rowIdxFinancialDocuments);
             result.ValueNode = delegate ()
@@ -131,7 +129,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             result.Title = helpTitleText;
             // Value is set directly as well as through ValueNode, so the box has its date at build
             // time.
-            result.Value = item.Value.VersionDate;
+            if (item.HasValue) result.Value = item.Value.VersionDate;
             if (item.HasValue)
             {
                 if (item.Value.VersionDate != null)

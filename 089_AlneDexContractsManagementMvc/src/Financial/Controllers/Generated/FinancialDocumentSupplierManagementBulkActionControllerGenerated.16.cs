@@ -87,7 +87,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             // every row. The span below is keyed by that prefix plus the row's type.
             base.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.FinancialDocumentType");
             // The span is built with no IsEnabled flag, because it only displays the type.
-            MVCViewSpan typeColMatchingResultType = new MVCViewSpan(("Marketplace.Tendering.FinancialDocumentType." + item.Value.Type)) {
+            MVCViewSpan typeColMatchingResultType = new MVCViewSpan(item.HasValue ? ("Marketplace.Tendering.FinancialDocumentType." + item.Value.Type) : null) {
                 Controller = this,
                 Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeCol_spnMatchingResultType_{0}", rowIdxResultList),
                 ValueNode = () => item.Value.Type,

@@ -79,10 +79,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             List<object> textSentenceItems;
             StringFormatValueWrapper sentenceElementTextWrapper;
             MVCViewElementNodeIdentifier nodeIdentifier;
-            // The resource key is built from item.Value.Type.Value before any HasValue check, so
-            // this line assumes the row and its Type are present; the Text assignment below guards
-            // for a missing value but runs only after this.
-            typeElement = new MVCViewSpan("Marketplace.Tendering.FinancialDocumentType." + item.Value.Type.Value) {
+            // The resource key is built from item.Value.Type.Value only when the row has a value;
+            // the Text assignment below guards for a missing value too.
+            typeElement = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDocumentType." + item.Value.Type.Value : null) {
                 Controller = ((MVCControllerBase)(this)),
                 Id = string.Format("tdTypeColP2Gen_spnFinancialDocumentType_{0}", rowIdxFinancialDocumentsList),
                 ValueNode = ((Func<INode>)(() => item.Value.Type)),

@@ -114,7 +114,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
           // The constructor key is built from ActivationState, so a row without a state yields the
           // key "CommonLibrary.Common.BaseState." with nothing after the dot.
           var activationStateSpanElement = 
-        new MVCViewSpan(string.Format("CommonLibrary.Common.BaseState.{0}", item.Value.ActivationState))
+        new MVCViewSpan(item.HasValue ? string.Format("CommonLibrary.Common.BaseState.{0}", item.Value.ActivationState) : null)
         {
           Controller = this,
           Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnActivationStateSpan_{0}", rowIdxResultList),

@@ -185,7 +185,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // The span's resource key is the prefix plus the state, for example
             // "CommonLibrary.Common.BaseState." followed by the state value; a null state
             // concatenates as an empty string, leaving the bare prefix.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan activationState = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(String.Concat("CommonLibrary.Common.BaseState.", item.Value.ActivationState));
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan activationState = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? String.Concat("CommonLibrary.Common.BaseState.", item.Value.ActivationState) : null);
             activationState.Controller = this;
             activationState.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnActivationStateSpan_{0}", rowIdxResultList);
             // Visibility is evaluated through a delegate when read, not now, so the label follows

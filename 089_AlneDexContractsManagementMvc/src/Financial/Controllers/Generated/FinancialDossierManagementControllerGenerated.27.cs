@@ -35,7 +35,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.FinancialDossierState");
             // The span's key is the screen-code prefix plus the row's state value, so each state
             // gets its own translated label; the prefix must match the code registered just above.
-            var result = new MVCViewSpan("Marketplace.Tendering.FinancialDossierState." + ((Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).FinancialDossierState) {
+            var result = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDossierState." + ((Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).FinancialDossierState : null) {
                     Controller = this,
                     Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnStateSpan_{0}", rowIdxResultList),
                     IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => {

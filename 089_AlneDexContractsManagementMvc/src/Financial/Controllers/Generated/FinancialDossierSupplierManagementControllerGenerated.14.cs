@@ -138,7 +138,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
             // The span key is the BaseState prefix followed by the row's activation state, so each
             // state value maps to its own translated entry.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan renderResult = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("CommonLibrary.Common.BaseState." + item.Value.ActivationState));
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan renderResult = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? ("CommonLibrary.Common.BaseState." + item.Value.ActivationState) : null);
             renderResult.Controller = this;
             renderResult.Id = string.Concat(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnMatchingResultActivationState_" +  rowIdxResultList);
             renderResult.ValueNode = () =>

@@ -896,7 +896,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
                 HelpText = stringValueWrapper1,
                 Title = stringValueWrapper1,
                 IsEnabled = false,
-                Value = item.Value.IssueDate
+                Value = item.HasValue ? item.Value.IssueDate : null
             };
             // Working-hours validation is decided per box by the base controller, under the key
             // "item_IssueDate".
@@ -961,8 +961,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             IncludedScreenCodes.AddIfNew("Marketplace.Tendering.FinancialDocumentType");
             // The sentence key is built from the type value, for example a type value of 3 gives
             // "Marketplace.Tendering.FinancialDocumentType.3". This reads item.Value.Type.Value
-            // before the HasValue check below.
-            var mvcViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.Tendering.FinancialDocumentType." + item.Value.Type.Value.ToString()) {
+            // only when the item has a value.
+            var mvcViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDocumentType." + item.Value.Type.Value.ToString() : null) {
                 Controller = this,
                 Id = String.Format("tdTypeCol1P2Gen_spnType_{0}", rowIdxSearchResults),
                 ValueNode = ()=>{ return item.Value.Type;},

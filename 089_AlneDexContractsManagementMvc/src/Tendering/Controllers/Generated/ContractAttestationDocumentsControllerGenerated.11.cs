@@ -111,7 +111,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 BlockForm = true,
                 Method = HttpVerbs.Get,
                 Arguments = new MVCViewArgumentCollection(
-                    new MVCViewArgument { Name = "otherDocumentId", Value = item.Value.Id },
+                    new MVCViewArgument { Name = "otherDocumentId", Value = item.HasValue ? item.Value.Id : null },
                     new MVCViewArgument { Name = "deliverOnAward", Value = new BooleanValueWrapper(true) })
             });
             // The node identifier is only assigned when the row has a value and its

@@ -150,7 +150,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             result.ParentElement = endDateColColumn;
             result.HelpText = emptyString;
             result.Title = emptyString;
-            result.Value = item.Value.FurtherEndDate;
+            if (item.HasValue) result.Value = item.Value.FurtherEndDate;
             // A node id is attached only to an enabled, present end date node; the "_txt_" name
             // distinguishes the inner text input from the box itself, e.g. "dtbEndDateBox_txt_0"
             // for the first row.

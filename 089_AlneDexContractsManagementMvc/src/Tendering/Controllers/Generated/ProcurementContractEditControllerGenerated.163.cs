@@ -46,7 +46,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             #region Pass variables
 
             #region Value
-            thisControl.Value = item.Value.Code;
+            if (item.HasValue) thisControl.Value = item.Value.Code;
             #endregion Value
             #endregion Pass variables
             #region Set Visible
@@ -94,7 +94,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             #region Pass variables
 
             #region Value
-            thisControl.Value = item.Value.Name;
+            if (item.HasValue) thisControl.Value = item.Value.Name;
             #endregion Value
             #region MaxLength
             // Input is limited to 100 characters.

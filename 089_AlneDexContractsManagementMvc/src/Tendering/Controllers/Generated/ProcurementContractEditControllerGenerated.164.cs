@@ -116,7 +116,7 @@ if(lblResponsibleForPaymentAuthorizationTypeOfDocumentLabel.Text is StringFormat
                 ParentElement = parent,
                 HelpText = txtHelpTextOfResponsibleForPaymentAuthorizationTypeOfDocumentTextBox,
                 Title = txtHelpTextOfResponsibleForPaymentAuthorizationTypeOfDocumentTextBox,
-                Value = item.Value.TypeOfDocument,
+                Value = item.HasValue ? item.Value.TypeOfDocument : null,
                 MaxLength = 100,
             };
             // Only an enabled value node that exists gets an identifier, so null or disabled
@@ -239,7 +239,7 @@ if(lblResponsibleForPaymentAuthorizationDocumentNumberLabel.Text is StringFormat
                 ParentElement = parent,
                 HelpText = txtHelpTextOfResponsibleForPaymentAuthorizationDocumentNumberTextBox,
                 Title = txtHelpTextOfResponsibleForPaymentAuthorizationDocumentNumberTextBox,
-                Value = item.Value.DocumentNumber,
+                Value = item.HasValue ? item.Value.DocumentNumber : null,
                 MaxLength = 100,
             };
             // This is the same guard as for the document type. An empty row, a null DocumentNumber

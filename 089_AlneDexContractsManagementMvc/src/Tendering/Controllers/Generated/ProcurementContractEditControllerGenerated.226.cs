@@ -31,7 +31,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.SPGRIntegrationState");
             // The resource key ends with the state value, so each integration state selects its
             // own text entry.
-            var sPGRIntegrationStateSpan = new MVCViewSpan("CommonLibrary.Common.SPGRIntegrationState." + item.Value.IntegrationState.Value.ToString()) 
+            var sPGRIntegrationStateSpan = new MVCViewSpan(item.HasValue ? "CommonLibrary.Common.SPGRIntegrationState." + item.Value.IntegrationState.Value.ToString() : null) 
                 {
                     Controller = this,
                     Id = $"spnSPGRIntegrationState_{rowIdxSPGRCDPGrid}",

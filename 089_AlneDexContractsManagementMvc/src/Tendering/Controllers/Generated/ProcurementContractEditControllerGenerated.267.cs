@@ -156,7 +156,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             dtmbExpectedDeliveryDateBox.ParentElement = expectedDateColColumn;
             dtmbExpectedDeliveryDateBox.HelpText = helptext;
             dtmbExpectedDeliveryDateBox.Title = helptext;
-            dtmbExpectedDeliveryDateBox.Value = item.Value.ExpectedDeliveryDate;
+            if (item.HasValue) dtmbExpectedDeliveryDateBox.Value = item.Value.ExpectedDeliveryDate;
             // DateOnly drops the time part from display.
             dtmbExpectedDeliveryDateBox.Pattern = MVCViewDateBox.DatePattern.DateOnly;
             // Working-hours validation is decided once at construction from the

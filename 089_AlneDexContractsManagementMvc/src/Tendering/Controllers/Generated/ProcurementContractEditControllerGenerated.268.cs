@@ -101,7 +101,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			}	;
 			
 			
-			dtmbRealDeliveryDateBox.Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.GetContractExecutionPlansByProcurementContractIdQueryResultSetModelGenerated)item.Value).RealDeliveryDate;
+			if (item.HasValue) dtmbRealDeliveryDateBox.Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.GetContractExecutionPlansByProcurementContractIdQueryResultSetModelGenerated)item.Value).RealDeliveryDate;
 			dtmbRealDeliveryDateBox.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DayMonthYear;
 
 			// The working-hours flag is computed from the box and the "item_RealDeliveryDate" key,

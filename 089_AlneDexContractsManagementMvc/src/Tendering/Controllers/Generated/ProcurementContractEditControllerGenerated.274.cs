@@ -40,7 +40,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
          dtmbExpectedDeliveryDateBoxByPercentage_Element.ParentElement = expectedDateColByPercentageColumn;
          dtmbExpectedDeliveryDateBoxByPercentage_Element.HelpText = helpText_Value;
          dtmbExpectedDeliveryDateBoxByPercentage_Element.Title = helpText_Value;
-         dtmbExpectedDeliveryDateBoxByPercentage_Element.Value = ((GetContractExecutionPlansByProcurementContractUniqueIdentifierQueryResultSetModelGenerated)item.Value).ExpectedDeliveryDate;
+         if (item.HasValue) dtmbExpectedDeliveryDateBoxByPercentage_Element.Value = ((GetContractExecutionPlansByProcurementContractUniqueIdentifierQueryResultSetModelGenerated)item.Value).ExpectedDeliveryDate;
          dtmbExpectedDeliveryDateBoxByPercentage_Element.Pattern = MVCViewDateBox.DatePattern.DateWithTime;
          MVCViewDateTimeBox dtmbExpectedDeliveryDateBoxByPercentage_bindedElement = dtmbExpectedDeliveryDateBoxByPercentage_Element;
          dtmbExpectedDeliveryDateBoxByPercentage_bindedElement.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dtmbExpectedDeliveryDateBoxByPercentage_bindedElement, @"item_ExpectedDeliveryDate"));
@@ -133,7 +133,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
          dtmbRealDeliveryDateBoxByPercentage_Element.ParentElement = realDateColByPercentageColumn;
          dtmbRealDeliveryDateBoxByPercentage_Element.HelpText = helpText_Value;
          dtmbRealDeliveryDateBoxByPercentage_Element.Title = helpText_Value;
-         dtmbRealDeliveryDateBoxByPercentage_Element.Value = ((GetContractExecutionPlansByProcurementContractUniqueIdentifierQueryResultSetModelGenerated)item.Value).RealDeliveryDate;
+         if (item.HasValue) dtmbRealDeliveryDateBoxByPercentage_Element.Value = ((GetContractExecutionPlansByProcurementContractUniqueIdentifierQueryResultSetModelGenerated)item.Value).RealDeliveryDate;
          dtmbRealDeliveryDateBoxByPercentage_Element.Pattern = MVCViewDateBox.DatePattern.DateWithTime;
          MVCViewDateTimeBox dtmbRealDeliveryDateBoxByPercentage_bindedElement = dtmbRealDeliveryDateBoxByPercentage_Element;
          dtmbRealDeliveryDateBoxByPercentage_bindedElement.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dtmbRealDeliveryDateBoxByPercentage_bindedElement, @"item_RealDeliveryDate"));

@@ -88,7 +88,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 Controller = this,
                 Id = string.Format("nbxPaymentPlanValueBox_{0}", rowIdxContractInvoiceGrid),
                 Name = string.Format("nbxPaymentPlanValueBox_{0}", rowIdxContractInvoiceGrid),
-                Value = item.Value.PaymentPlanValue,
+                Value = item.HasValue ? item.Value.PaymentPlanValue : null,
                 ValueNode = () => item.Value.PaymentPlanValue,
                 IsEnabled = false,
                 ParentElement = paymentPlanValueColumn,

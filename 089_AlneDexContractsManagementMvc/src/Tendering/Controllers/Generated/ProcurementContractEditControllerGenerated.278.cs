@@ -56,7 +56,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		 	element.Title = emptyValueWrapper; 	
 			
 		
-		element.Value = item.Value.IssueDate; 
+		if (item.HasValue) element.Value = item.Value.IssueDate; 
 		
 		
 	    	element.Pattern = MVCViewDateBox.DatePattern.Full;
@@ -110,7 +110,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		 	element.Title = emptyValueWrapper; 	
 			
 		
-		element.Value = item.Value.OriginalReceptionDate; 
+		if (item.HasValue) element.Value = item.Value.OriginalReceptionDate; 
 		
 		
 	    	element.Pattern = MVCViewDateBox.DatePattern.Full;

@@ -91,9 +91,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		public virtual VE.MVCViewSpan InitializeInvoiceStateSpanElement(V.MVCViewElement invoiceStateColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.ContractInvoiceModelValueNode item, Int32 rowIdxContractInvoiceGrid)
 		{
 			IncludedScreenCodes.AddIfNew ("Marketplace.Tendering.InvoiceState");
-			// BaseState.Value is read here without the HasValue check used below, so a row without
-			// a state cannot reach this line safely.
-			var value_82 = new VE.MVCViewSpan("Marketplace.Tendering.InvoiceState." + item.Value.BaseState.Value.ToString())
+			// BaseState.Value is read here only when the row has a value, as below.
+			var value_82 = new VE.MVCViewSpan(item.HasValue ? "Marketplace.Tendering.InvoiceState." + item.Value.BaseState.Value.ToString() : null)
 			{
 			Controller = this,
 			Id = string.Format("spnInvoiceStateSpan_{0}", rowIdxContractInvoiceGrid), ValueNode = () => item.Value.BaseState, ParentElement = invoiceStateColColumn

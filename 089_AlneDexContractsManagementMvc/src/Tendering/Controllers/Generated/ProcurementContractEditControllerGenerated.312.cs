@@ -90,7 +90,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         ParentElement = nonCompliancesGridActDateColumnColumn,
                         HelpText = staticValue0,
                         Title = staticValue0,
-                        Value = item.Value.IssueDate,
+                        Value = item.HasValue ? item.Value.IssueDate : null,
                         Pattern = MVCViewDateBox.DatePattern.Date
                     };
 
@@ -136,7 +136,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         ParentElement = nonCompliancesGridEndDateColumnColumn,
                         HelpText = staticValue0,
                         Title = staticValue0,
-                        Value = item.Value.EndDate,
+                        Value = item.HasValue ? item.Value.EndDate : null,
                         Pattern = MVCViewDateBox.DatePattern.Date
                     };
 

@@ -20,7 +20,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan procEngiContractIntegrationStateLblSpan;
 
         // Business model element object initialization. Includes MVCViewElement kernel initialization and modification.
-        procEngiContractIntegrationStateLblSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.Tendering.ProcurementContractIntegrationState." + item.Value.IntegrationState)
+        procEngiContractIntegrationStateLblSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? "Marketplace.Tendering.ProcurementContractIntegrationState." + item.Value.IntegrationState : null)
         {
             Controller = this,
             Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdContractIntegrationStateCol_spnMatchingResultIntegrationState_{0}", rowIdxResultList),

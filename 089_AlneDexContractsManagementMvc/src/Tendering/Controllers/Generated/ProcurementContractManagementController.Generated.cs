@@ -120,7 +120,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ProcurementContractType");
 			// The translation key is the screen code plus the string form of item.Value.Type. It
 			// only resolves when the screen code above is registered for this controller.
-			var mvcViewSpan = new MVCViewSpan("Marketplace.Tendering.ProcurementContractType." + item.Value.Type);
+			var mvcViewSpan = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.ProcurementContractType." + item.Value.Type : null);
             
             // Variable declarations.
             MVCViewElementNodeIdentifier nodeIdentifier; 

@@ -81,10 +81,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // because the span's key is prefixed with that same screen code. AddIfNew keeps
             // repeated rows from adding duplicates.
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ProcurementContractIntegrationState");
-            // The resource key is built from item.Value before any HasValue check, so this line
-            // reads item.Value even for a row whose item has no value; the Text assignment below
-            // is the only guarded read.
-            var matchingResultIntegrationStateElement = new MVCViewSpan("Marketplace.Tendering.ProcurementContractIntegrationState." + item.Value.IntegrationState)
+            // The resource key is built from item.Value only when the item has a value, as the
+            // Text assignment below does.
+            var matchingResultIntegrationStateElement = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.ProcurementContractIntegrationState." + item.Value.IntegrationState : null)
             {
                 Controller = this,
                 Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdContractIntegrationStateCol_spnMatchingResultIntegrationState_{0}", rowIdxResultList),

@@ -205,7 +205,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     ParentElement = parent,
                     HelpText = textOrKey,
                     Title = textOrKey,
-                    Value = item.Value.Name,
+                    Value = item.HasValue ? item.Value.Name : null,
                     MaxLength = 100,
                 };
 

@@ -107,7 +107,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = endDateColColumn,
 				HelpText = titleValue,
 				Title = titleValue,
-				Value = item.Value.FurtherEndDate,
+				Value = item.HasValue ? item.Value.FurtherEndDate : null,
 				Pattern = MVCViewDateBox.DatePattern.ShortDate
 			};
 

@@ -167,7 +167,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         					ParentElement = expectedInvoiceIssueDateColumn,
         					HelpText = emptyHelpTextValueWrapper,
         					Title = emptyHelpTextValueWrapper,
-        					Value = item.Value.ExpectedInvoiceIssueDate,
+        					Value = item.HasValue ? item.Value.ExpectedInvoiceIssueDate : null,
         				};
         				// The working-hours flag is worked out once, at build time, from the
         				// result box and the "item_ExpectedInvoiceIssueDate" key. It then applies

@@ -77,7 +77,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = parent,
 				HelpText = staticHelpText,
 				Title = staticHelpText,
-				Value = item.Value.TypeOfDocument,
+				Value = item.HasValue ? item.Value.TypeOfDocument : null,
         		
 				
 				
@@ -239,7 +239,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = parent,
 				HelpText = staticHelpText,
 				Title = staticHelpText,
-				Value = item.Value.DocumentNumber,
+				Value = item.HasValue ? item.Value.DocumentNumber : null,
         		
 				
 				

@@ -111,7 +111,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // The help text and the title share one empty wrapper instance.
             dtmbAssignationHistoryUserFollowUpDate.HelpText = helpTextTempLocal_3;
             dtmbAssignationHistoryUserFollowUpDate.Title = helpTextTempLocal_3;
-            dtmbAssignationHistoryUserFollowUpDate.Value = item.Value.FollowUpDate;
+            if (item.HasValue) dtmbAssignationHistoryUserFollowUpDate.Value = item.Value.FollowUpDate;
             // The working-hours check is computed once here, with "item_FollowUpDate" as the key,
             // and stored as a fixed boolean. It is not re-evaluated later.
             dtmbAssignationHistoryUserFollowUpDate.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dtmbAssignationHistoryUserFollowUpDate, "item_FollowUpDate"));

@@ -128,7 +128,7 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ItemTypeEnum");
 			// The span is keyed by the group name plus the item type value, which picks the
 			// translated label for that type.
-			MVCViewSpan spn = new MVCViewSpan("CommonLibrary.Common.ItemTypeEnum." + item.Value.ItemType.Value)
+			MVCViewSpan spn = new MVCViewSpan(item.HasValue ? "CommonLibrary.Common.ItemTypeEnum." + item.Value.ItemType.Value : null)
 			{
 				Controller = this,
 				Id = $"spnSPGRIntegrationType_{rowIdxSPGRCDPGrid}",
@@ -171,7 +171,7 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
 			// Registers the state lookup group in the same way. The span key is the group name
 			// plus the state value.
 			IncludedScreenCodes.AddIfNew("Marketplace.ExternalIntegration.CDPStates");
-			MVCViewSpan spn = new MVCViewSpan("Marketplace.ExternalIntegration.CDPStates." + item.Value.CDPState.Value)
+			MVCViewSpan spn = new MVCViewSpan(item.HasValue ? "Marketplace.ExternalIntegration.CDPStates." + item.Value.CDPState.Value : null)
 			{
 				Controller = this,
 				Id = $"spnSPGRIntegrationCDPState_{rowIdxSPGRCDPGrid}",

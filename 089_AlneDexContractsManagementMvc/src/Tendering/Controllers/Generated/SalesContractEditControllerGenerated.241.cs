@@ -73,7 +73,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Common.SPGRIntegrationState");
 			// The text key ends with the current state value, so each integration state resolves
 			// to its own entry under CommonLibrary.Common.SPGRIntegrationState.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.SPGRIntegrationState." + item.Value.IntegrationState.Value.ToString());
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? "CommonLibrary.Common.SPGRIntegrationState." + item.Value.IntegrationState.Value.ToString() : null);
 			result.Controller = this;
 			result.Id = string.Format("spnSPGRIntegrationState_{0}", rowIdxSPGRCDPGrid);
 			result.ValueNode = () => item.Value.IntegrationState;

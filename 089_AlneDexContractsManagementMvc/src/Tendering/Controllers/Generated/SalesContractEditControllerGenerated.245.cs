@@ -71,7 +71,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // for the page.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ItemTypeEnum");
             // The label key is the enum prefix plus the type value's name.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnSIIFIntegrationType = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.ItemTypeEnum." + item.Value.ItemType.Value.ToString());
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnSIIFIntegrationType = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? "CommonLibrary.Common.ItemTypeEnum." + item.Value.ItemType.Value.ToString() : null);
             spnSIIFIntegrationType.Controller = this;
             // Same per-row naming as the identifier Name below; change both together.
             spnSIIFIntegrationType.Id = string.Format("spnSIIFIntegrationType_{0}",rowIdxCDPVigenciasFuturasGrid);
@@ -110,7 +110,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Registered once per page even though every row calls this.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ItemIntegrationStateEnum");
             // The label key is the enum prefix plus the state value's name.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnSIIFIntegrationState = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.ItemIntegrationStateEnum." + item.Value.IntegrationState.Value.ToString());
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnSIIFIntegrationState = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? "CommonLibrary.Common.ItemIntegrationStateEnum." + item.Value.IntegrationState.Value.ToString() : null);
             spnSIIFIntegrationState.Controller = this;
             spnSIIFIntegrationState.Id = string.Format("spnSIIFIntegrationState_{0}",rowIdxCDPVigenciasFuturasGrid);
             spnSIIFIntegrationState.ValueNode = ()=> item.Value.IntegrationState;

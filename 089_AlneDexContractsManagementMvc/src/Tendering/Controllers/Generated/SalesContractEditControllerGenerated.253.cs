@@ -188,7 +188,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             ParentElement = commitmentTypeSIIFDateColColumn, 
             HelpText = defaultHelp, 
             Title = defaultHelp, 
-            Value = item.Value.IntegrationDate, 
+            Value = item.HasValue ? item.Value.IntegrationDate : null, 
             Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Date
                                                                     };
 

@@ -103,7 +103,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = expectedDateColByPercentageColumn,
 				HelpText = helpTextEmpty,
 				Title = helpTextEmpty,
-				Value = item.Value.ExpectedDeliveryDate,
+				Value = item.HasValue ? item.Value.ExpectedDeliveryDate : null,
 				Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateAndTime,
 			};
 

@@ -94,7 +94,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             dtmbRealDeliveryDateBoxByPercentage.ParentElement = realDateColByPercentageColumn;
             dtmbRealDeliveryDateBoxByPercentage.HelpText = defaultHelpText;
             dtmbRealDeliveryDateBoxByPercentage.Title = defaultHelpText;
-            dtmbRealDeliveryDateBoxByPercentage.Value = item.Value.RealDeliveryDate;
+            if (item.HasValue) dtmbRealDeliveryDateBoxByPercentage.Value = item.Value.RealDeliveryDate;
             dtmbRealDeliveryDateBoxByPercentage.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DefaulcyteNoDatePattern;
             var dtmbRealDeliveryDateBoxByPercentageTemp = dtmbRealDeliveryDateBoxByPercentage;
             // Working-hours validation is decided by the controller for this box under the key

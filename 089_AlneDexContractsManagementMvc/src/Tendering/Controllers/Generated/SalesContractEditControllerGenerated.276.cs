@@ -34,7 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             element.ParentElement = issueDateColColumn;
             element.HelpText = helpTextWrapper;
             element.Title = helpTextWrapper;
-            element.Value = item.Value.IssueDate;
+            if (item.HasValue) element.Value = item.Value.IssueDate;
             element.Pattern = MVCViewDateBox.DatePattern.DateTimeWithSecondsPattern;
             var ret = element;
             // The working-hours flag is computed once at initialization and wrapped as a fixed
@@ -69,7 +69,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             element.ParentElement = receptionDateColColumn;
             element.HelpText = helpTextWrapper;
             element.Title = helpTextWrapper;
-            element.Value = item.Value.OriginalReceptionDate;
+            if (item.HasValue) element.Value = item.Value.OriginalReceptionDate;
             element.Pattern = MVCViewDateBox.DatePattern.DateTimeWithSecondsPattern;
             var ret = element;
             ret.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(ret, "item_OriginalReceptionDate"));

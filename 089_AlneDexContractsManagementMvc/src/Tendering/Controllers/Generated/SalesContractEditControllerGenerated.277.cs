@@ -178,7 +178,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             MVCViewSpan _result = null;
 			
 			_result = 
-				new MVCViewSpan(@"Marketplace.Tendering.InvoiceState." + item.Value.BaseState.Value.ToString()) // Do not localize
+				new MVCViewSpan(item.HasValue ? @"Marketplace.Tendering.InvoiceState." + item.Value.BaseState.Value.ToString() : null) // Do not localize
 				{ 
 					Controller = this,
 					Id = string.Format("spnInvoiceStateSpan_{0}", rowIdxContractInvoiceGrid),

@@ -32,7 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			#region MVCViewSpan modificationTypeSpan
 			// The resource key is the registered screen code plus "." plus the type value, so each
 			// modification type resolves to its own caption.
-			MVCViewSpan modificationTypeSpan = new MVCViewSpan("Marketplace.Tendering.ProcurementContractModificationType." + item.Value.Type.Value.ToString())
+			MVCViewSpan modificationTypeSpan = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.ProcurementContractModificationType." + item.Value.Type.Value.ToString() : null)
 			{
 				Controller = this,
 				Id = string.Format("spnModificationTypeSpan_{0}", rowIdxContractVersionsGrid),
@@ -87,7 +87,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = modificationDateColColumn,
 				HelpText = viewHelpText,
 				Title = viewHelpText,
-				Value = item.Value.CreationDate,
+				Value = item.HasValue ? item.Value.CreationDate : null,
 				Pattern = MVCViewDateTimeBox.DatePattern.DateTime,
 			};
 			// The working-hours flag is evaluated for this box under the field key
@@ -126,7 +126,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = modificationApprovalDateColColumn,
 				HelpText = viewHelpText,
 				Title = viewHelpText,
-				Value = item.Value.ApprovalDate,
+				Value = item.HasValue ? item.Value.ApprovalDate : null,
 				Pattern = MVCViewDateTimeBox.DatePattern.DateTime,
 			};
 			// The working-hours flag is evaluated under the field key "item_ApprovalDate".

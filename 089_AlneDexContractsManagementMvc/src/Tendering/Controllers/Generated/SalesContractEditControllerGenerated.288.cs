@@ -188,7 +188,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackType");
             // The resource key is "Community.Directory.CompanyFeedbackType." followed by the row's
             // type value. Text stays null unless both the item and its Type have a value.
-            MVCViewSpan result = new MVCViewSpan("Community.Directory.CompanyFeedbackType." + item.Value.Type)
+            MVCViewSpan result = new MVCViewSpan(item.HasValue ? "Community.Directory.CompanyFeedbackType." + item.Value.Type : null)
             {
                     Controller = this,
                     Id = string.Format("spnNonCompliancesGridTypeSpan_{0}", rowIdxNonCompliancesGrid),

@@ -111,7 +111,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = nonCompliancesGridActDateColumnColumn,
 				HelpText = emptyText,
 				Title = emptyText,
-				Value = item.Value.IssueDate,
+				Value = item.HasValue ? item.Value.IssueDate : null,
 				Pattern = MVCViewDateTimeBox.DatePattern.Datetime						
 			}
 			;
@@ -155,7 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = nonCompliancesGridEndDateColumnColumn,
 				HelpText = emptyText,
 				Title = emptyText,
-				Value = item.Value.EndDate,
+				Value = item.HasValue ? item.Value.EndDate : null,
 				Pattern = MVCViewDateTimeBox.DatePattern.Datetime						
 			}
 			;

@@ -147,7 +147,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackState");
             // The resource key ends in the row's state, so each state maps to its own translated
             // text.
-            MVCViewSpan spnNonCompliancesGridStateSpan = new MVCViewSpan("Community.Directory.CompanyFeedbackState." + item.Value.State)
+            MVCViewSpan spnNonCompliancesGridStateSpan = new MVCViewSpan(item.HasValue ? "Community.Directory.CompanyFeedbackState." + item.Value.State : null)
             {
                 Controller = this,
                 Id = String.Format("spnNonCompliancesGridStateSpan_{0}", rowIdxNonCompliancesGrid),

@@ -78,9 +78,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			// request however many rows call this.
 			IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ProcurementContractModificationType");
 			// The resource key is the screen code followed by the type value, for example
-			// "Marketplace.Tendering.ProcurementContractModificationType.X" for type X. Unlike the
-			// Text assignment below, item.Value is read here without a HasValue check.
-			MVCViewSpan unappliedModificationModificationTypeSpan = new  MVCViewSpan(string.Concat("Marketplace.Tendering.ProcurementContractModificationType.", item.Value.Type))
+			// "Marketplace.Tendering.ProcurementContractModificationType.X" for type X. As in the
+			// Text assignment below, item.Value is read only when the item has a value.
+			MVCViewSpan unappliedModificationModificationTypeSpan = new  MVCViewSpan(item.HasValue ? string.Concat("Marketplace.Tendering.ProcurementContractModificationType.", item.Value.Type) : null)
 			{
 				Controller = this, 
 				Id = string.Format("spnUnappliedModificationModificationTypeSpan_{0}", rowIdxUnappliedModificationGrid), 
@@ -129,7 +129,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = unappliedModificationModificationDateColColumn, 
 				HelpText = l_StringValueWrapper_1, 
 				Title = l_StringValueWrapper_1, 
-				Value = item.Value.CreationDate, 
+				Value = item.HasValue ? item.Value.CreationDate : null, 
 				Pattern = MVCViewDateBox.DatePattern.Date
 			};
 			

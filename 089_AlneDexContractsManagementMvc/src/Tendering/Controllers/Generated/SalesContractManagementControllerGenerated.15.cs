@@ -202,7 +202,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // value, so the value picks an entry from the Marketplace.References.WantToDO screen
             // codes rather than being shown raw; the registration above makes those codes
             // available to the page.
-            MVCViewSpan result = new MVCViewSpan(string.Concat("Marketplace.References.WantToDO.", item.Value.BuyerAccountWantToDO))
+            MVCViewSpan result = new MVCViewSpan(item.HasValue ? string.Concat("Marketplace.References.WantToDO.", item.Value.BuyerAccountWantToDO) : null)
                                  {
                 Controller = this, 
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTypeOfEntity_spnMatchingResultBuyerAccountWantToDO_{0}", rowIdxResultList), 

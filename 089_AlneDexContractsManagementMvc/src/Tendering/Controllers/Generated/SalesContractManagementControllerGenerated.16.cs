@@ -42,7 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       		Title = title
       		};
 
-      		control.Value = item.Value.StartDate;
+      		if (item.HasValue) control.Value = item.Value.StartDate;
             // The working-hours flag is worked out from the control once Value is set, so that
             // assignment must stay first.
             control.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(control, "item_StartDate"));
@@ -77,7 +77,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       		Title = title
       		};
 
-      		control.Value = item.Value.EndDate;
+      		if (item.HasValue) control.Value = item.Value.EndDate;
             control.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(control, "item_EndDate"));
             // Same rule as the start date: only an enabled, non-null end date on a row with a
             // value gets a node id.

@@ -94,7 +94,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			endDateColColumn1.ParentElement = endDateColColumn;
 			endDateColColumn1.HelpText = helpText;
 			endDateColColumn1.Title = helpText;
-			endDateColColumn1.Value = item.Value.FurtherEndDate;
+			if (item.HasValue) endDateColColumn1.Value = item.Value.FurtherEndDate;
 			endDateColColumn1.Pattern = MVCViewDateBox.DatePattern.Day;
 			MVCViewDateBox endDateColColumnResult = endDateColColumn1;
 				 // The text-box node id is only rewritten when the row has a value and

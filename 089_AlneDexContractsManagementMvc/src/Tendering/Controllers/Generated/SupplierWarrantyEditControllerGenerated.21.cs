@@ -58,7 +58,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         ParentElement = validationColColumn,
                         HelpText = hsvw0,
                         Title = hsvw0,
-                        Value = item.Value.EndDate,
+                        Value = item.HasValue ? item.Value.EndDate : null,
                         Pattern = MVCViewDateBox.DatePattern.ddmmyyyy,
                     };
             ;

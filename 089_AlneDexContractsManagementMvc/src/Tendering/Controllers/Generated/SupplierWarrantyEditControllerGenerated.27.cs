@@ -65,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     HelpText = helpTextVal1,
                     Title = helpTextVal1,
  
-                            			Value = item.Value.Date,
+                            			Value = item.HasValue ? item.Value.Date : null,
                 			Pattern = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Date,
 
             };

@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             // The purpose is identified by its UniqueIdentifier rather than the
                             // row index, so the server action does not depend on row order.
                             Name = "purposeIdentifier",
-                            Value = ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).UniqueIdentifier
+                            Value = item.HasValue ? ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).UniqueIdentifier : null
                         }
                 })
             });
@@ -144,10 +144,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // Registers the screen code whose entries the label's resource key below refers to.
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.WarrantyPurposeType");
-            // The resource key is the type value appended to the screen code, so
-            // WarrantyPurposeType.Value is read unguarded here, before the HasValue check on the
-            // next lines.
-            global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element_id = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("Marketplace.Tendering.WarrantyPurposeType." + ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType.Value.ToString()));
+            // The resource key is the type value appended to the screen code, read only when the
+            // item has a value.
+            global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element_id = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? ("Marketplace.Tendering.WarrantyPurposeType." + ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType.Value.ToString()) : null);
             element_id.Controller = this;
             element_id.Id = string.Format("spnPurposeType_{0}", rowIdxWarrantyPurposes);
             element_id.ValueNode = () =>
