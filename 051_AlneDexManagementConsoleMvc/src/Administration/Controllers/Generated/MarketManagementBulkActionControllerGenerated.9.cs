@@ -143,10 +143,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
 			// is included.
 			this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
 			MVCViewSpan spn;
-			// Reads item.Value before any HasValue check, so an empty row node is not guarded here
-			// as it is below. The key is the code joined to the state value; for example, a state
-			// of Active gives "CommonLibrary.Common.BaseState.Active".
-			var mvcView = new MVCViewSpan($"CommonLibrary.Common.BaseState.{((MarketSearchQueryResultSetModelGenerated)((ValueNodeBase<MarketSearchQueryResultSetModel, INode>)item).Value).State}") {
+			// Reads item.Value only when the row node has a value, as below. The key is the code
+			// joined to the state value; for example, a state of Active gives
+			// "CommonLibrary.Common.BaseState.Active".
+			var mvcView = new MVCViewSpan($"CommonLibrary.Common.BaseState.{(((ValueNodeBase<MarketSearchQueryResultSetModel, INode>)item).HasValue ? ((MarketSearchQueryResultSetModelGenerated)((ValueNodeBase<MarketSearchQueryResultSetModel, INode>)item).Value).State : null)}") {
 				Controller = this, 
 				Id = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{rowIdxResultList}", 
 				ValueNode = () => ((MarketSearchQueryResultSetModelGenerated)((ValueNodeBase<MarketSearchQueryResultSetModel, INode>)item).Value).State, 

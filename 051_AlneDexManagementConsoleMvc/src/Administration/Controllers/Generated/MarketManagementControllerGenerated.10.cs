@@ -161,9 +161,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             // The state span is keyed by "CommonLibrary.Common.BaseState." plus the state value,
             // so a row in state X looks up the translated entry
             // "CommonLibrary.Common.BaseState.X". The screen code is registered first so that this
-            // list is part of the screen's translations. Unlike the other cells, this line reads
-            // item.Value without checking HasValue.
-            MVCViewSpan spnMatchingResultStateElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + item.Value.State);//encapsulated element
+            // list is part of the screen's translations. As in the other cells, item.Value is read
+            // only when the row has a value.
+            MVCViewSpan spnMatchingResultStateElement = new MVCViewSpan("CommonLibrary.Common.BaseState." + (item.HasValue ? item.Value.State : null));//encapsulated element
 			spnMatchingResultStateElement.Controller = this; // Required for processing callback response
 			spnMatchingResultStateElement.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList);
 			spnMatchingResultStateElement.ValueNode = () =>item.Value.State as Fenlalio.CommonLibrary.MvcLib.TreeModel.INode;

@@ -37,7 +37,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
 			
 			IsEnabled = false, 
 			ParentElement = errorDateTimeColColumn, 
-			HelpText = emptyText, Title = emptyText,  Value = item.Value.ErrorDateTime
+			HelpText = emptyText, Title = emptyText,  Value = item.HasValue ? item.Value.ErrorDateTime : null
 		 };
             
 			

@@ -104,7 +104,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.CommunicationAddressType");
             // The screen code is the group name plus the type value's ToString(), so each address
             // type needs its own translated entry under that group.
-            MVCViewSpan result = new MVCViewSpan("CommonLibrary.Communications.CommunicationAddressType." + item.Value.Type.Value.ToString()) { Controller = this, Id = String.Format("tdTypeP2Gen_spnType_{0}", rowIdxReceivers), ParentElement = typeColumn };
+            MVCViewSpan result = new MVCViewSpan("CommonLibrary.Communications.CommunicationAddressType." + (item.HasValue && item.Value.Type.HasValue ? item.Value.Type.Value.ToString() : string.Empty)) { Controller = this, Id = String.Format("tdTypeP2Gen_spnType_{0}", rowIdxReceivers), ParentElement = typeColumn };
             // Text stays null when the row or its type has no value.
             result.Text = item.HasValue && item.Value.Type.HasValue ? item.Value.Type : null;
             // Only format-string values need their parameters sent to the page; plain values are
@@ -136,7 +136,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.CommunicationAddressState");
             // As with the type, the screen code ends with the state value's ToString(), so each
             // state needs its own translated entry.
-            MVCViewSpan result = new MVCViewSpan("CommonLibrary.Communications.CommunicationAddressState." + item.Value.State.Value.ToString()) { Controller = this, Id = String.Format("tdStateP2Gen_spnState_{0}", rowIdxReceivers), ParentElement = stateColumn };
+            MVCViewSpan result = new MVCViewSpan("CommonLibrary.Communications.CommunicationAddressState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty)) { Controller = this, Id = String.Format("tdStateP2Gen_spnState_{0}", rowIdxReceivers), ParentElement = stateColumn };
             // Text stays null when the row or its state has no value.
             result.Text = item.HasValue && item.Value.State.HasValue ? item.Value.State : null;
             if (result.Text is StringFormatValueWrapper)

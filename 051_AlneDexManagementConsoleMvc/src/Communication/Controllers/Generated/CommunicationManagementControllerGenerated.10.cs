@@ -48,9 +48,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 
 
             // The span key is the screen code plus the enum value, for example a Type of Email
-            // gives "CommonLibrary.Common.MessageQueueType.Email". Item.Value.Type is read here
-            // without the HasValue check used below, so this line needs a row that has a value.
-            MVCViewSpan res = new MVCViewSpan("CommonLibrary.Common.MessageQueueType."+item.Value.Type.Value)
+            // gives "CommonLibrary.Common.MessageQueueType.Email". Item.Value.Type is read only when
+            // the row has a value, as the check below does.
+            MVCViewSpan res = new MVCViewSpan("CommonLibrary.Common.MessageQueueType."+(item.HasValue ? item.Value.Type.Value : null))
             {
                 Controller = this,
                 Id = string.Format("tdTypeP2Gen_spnType_{0}", rowIdxQueueMessageItems),

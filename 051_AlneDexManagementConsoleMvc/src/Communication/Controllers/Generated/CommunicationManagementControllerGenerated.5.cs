@@ -90,9 +90,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // the page. AddIfNew keeps repeated rows from adding it more than once.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.AcknowledgeType");
             // The resource key is the screen-code prefix registered just above plus the enum
-            // value's text, so the span looks up its translated label under that prefix. The key
-            // is built from item.Value.AcknowledgeType.Value before any HasValue check runs.
-            MVCViewSpan spnAcknowledgeTypeInboxItems = new MVCViewSpan("CommonLibrary.Communications.AcknowledgeType." + item.Value.AcknowledgeType.Value.ToString())
+            // value's text, so the span looks up its translated label under that prefix. The value
+            // is read only when the item and its AcknowledgeType have values.
+            MVCViewSpan spnAcknowledgeTypeInboxItems = new MVCViewSpan("CommonLibrary.Communications.AcknowledgeType." + (item.HasValue && item.Value.AcknowledgeType.HasValue ? item.Value.AcknowledgeType.Value.ToString() : string.Empty))
             {
                 Controller = (MVCControllerBase)this,
                 Id = String.Format("spnAcknowledgeType_{0}", rowIdxInboxItems),
@@ -141,9 +141,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.ContentType");
             // The resource key is the screen-code prefix registered just above plus the enum
             // value's text, so the translation must exist under
-            // "CommonLibrary.Communications.ContentType.". The value is read here, before the
-            // HasValue check on the next statements.
-            MVCViewSpan spnContentTypeInboxItems = new MVCViewSpan("CommonLibrary.Communications.ContentType." + item.Value.ContentType.Value.ToString())
+            // "CommonLibrary.Communications.ContentType.". The value is read only when the item
+            // and its ContentType have values.
+            MVCViewSpan spnContentTypeInboxItems = new MVCViewSpan("CommonLibrary.Communications.ContentType." + (item.HasValue && item.Value.ContentType.HasValue ? item.Value.ContentType.Value.ToString() : string.Empty))
             {
                 Controller = (MVCControllerBase)this,
                 Id = String.Format("spnContentType_{0}", rowIdxInboxItems),

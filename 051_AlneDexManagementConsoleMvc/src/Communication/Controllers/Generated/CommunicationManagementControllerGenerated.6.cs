@@ -212,7 +212,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.OutboxState");
 
             // Create View Element instance for 'State'
-            MVCViewSpan tdStateP2Gen_spnState = new MVCViewSpan("CommonLibrary.Communications.OutboxState." + item.Value.State.Value.ToString())
+            MVCViewSpan tdStateP2Gen_spnState = new MVCViewSpan("CommonLibrary.Communications.OutboxState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))
             {
                 Controller = this,
                 Id = string.Format("tdStateP2Gen_spnState_{0}", rowIdxOutboxItems),

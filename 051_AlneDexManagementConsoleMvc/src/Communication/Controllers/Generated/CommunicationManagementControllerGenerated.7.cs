@@ -56,11 +56,10 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // Registers the enum's screen code once per controller, so the translated labels for
             // every AcknowledgeType value are available to the view; repeated rows add nothing.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.AcknowledgeType");
-            // The resource key is built before any HasValue check, so
-            // item.Value.AcknowledgeType.Value must already be set here; the later HasValue guard
-            // does not protect this line. With value Read the key becomes
+            // The resource key reads item.Value.AcknowledgeType.Value only when the item and its
+            // AcknowledgeType have values, as the later guard does. With value Read the key becomes
             // "CommonLibrary.Communications.AcknowledgeType.Read".
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan returnClass = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Communications.AcknowledgeType." + item.Value.AcknowledgeType.Value.ToString());
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan returnClass = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Communications.AcknowledgeType." + (item.HasValue && item.Value.AcknowledgeType.HasValue ? item.Value.AcknowledgeType.Value.ToString() : string.Empty));
             returnClass.Controller = this;
             returnClass.Id = string.Format("tdAcknowledgeTypeP2Gen_spnAcknowledgeType_{0}",rowIdxOutboxItems);
 			returnClass.ValueNode = delegate () { return item.Value.AcknowledgeType; };
@@ -93,9 +92,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // Registers the ContentType screen code once per controller so its translated labels
             // reach the view.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.ContentType");
-            // As with the acknowledgement cell, the key is built from ContentType.Value before any
-            // HasValue check, so the value must exist when this runs.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan returnClass = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Communications.ContentType." + item.Value.ContentType.Value.ToString());
+            // As with the acknowledgement cell, ContentType.Value is read only when the item and
+            // its ContentType have values.
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan returnClass = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Communications.ContentType." + (item.HasValue && item.Value.ContentType.HasValue ? item.Value.ContentType.Value.ToString() : string.Empty));
             returnClass.Controller = this;
             returnClass.Id = string.Format("tdContentTypeP2Gen_spnContentType_{0}",rowIdxOutboxItems);
 			returnClass.ValueNode = delegate () { return item.Value.ContentType; };

@@ -163,10 +163,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // Registers the address-type screen code so its translated labels are included with
             // this screen; AddIfNew keeps one entry however many rows call this.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.CommunicationAddressType");
-            // The resource key is built from item.Value.Type.Value before the HasValue check that
-            // guards Text below, so a row whose item or Type has no value fails here rather than
-            // rendering an empty cell; the guard on Text only protects the displayed value.
-            MVCViewSpan spnType = new MVCViewSpan((("CommonLibrary.Communications.CommunicationAddressType." + item.Value.Type.Value.ToString())))
+            // The resource key reads item.Value.Type.Value only when the item and its Type have
+            // values, as the guard on Text below does, so such a row renders an empty cell.
+            MVCViewSpan spnType = new MVCViewSpan((("CommonLibrary.Communications.CommunicationAddressType." + (item.HasValue && item.Value.Type.HasValue ? item.Value.Type.Value.ToString() : string.Empty))))
             {
                 // Span ids carry the row index, for example tdTypeP2Gen_spnType_3 for the fourth
                 // row, so ids stay distinct across rows.
@@ -203,9 +202,9 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
         {
             // Registers the address-state screen code once, for the translated state labels.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.CommunicationAddressState");
-            // As with the type column, the key reads item.Value.State.Value before the HasValue
-            // guard below, so a recipient without a state fails while the row is built.
-            MVCViewSpan spnState = new MVCViewSpan((("CommonLibrary.Communications.CommunicationAddressState." + item.Value.State.Value.ToString())))
+            // As with the type column, the key reads item.Value.State.Value only when the item and
+            // its State have values.
+            MVCViewSpan spnState = new MVCViewSpan((("CommonLibrary.Communications.CommunicationAddressState." + (item.HasValue && item.Value.State.HasValue ? item.Value.State.Value.ToString() : string.Empty))))
             {
                 Controller = this,
                 Id = string.Format("tdStateP2Gen_spnState_{0}", rowIdxReceivers),

@@ -565,10 +565,9 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers.Generated
             // AddIfNew keeps the event type screen code from being listed more than once when many
             // rows are built.
             base.IncludedScreenCodes.AddIfNew("ManagementConsole.EventReporting.EventType");
-            // The sentence code is built from item.Value.Type.Value with no HasValue check, so a
-            // row passed here must carry a type, unlike the Text expression below, which checks
-            // first.
-            var spnType_1 = new MVCViewSpan("ManagementConsole.EventReporting.EventType." + item.Value.Type.Value.ToString())
+            // The sentence code reads item.Value.Type.Value only when the item and its type have
+            // values, as the Text expression below does.
+            var spnType_1 = new MVCViewSpan("ManagementConsole.EventReporting.EventType." + (item.HasValue && item.Value.Type.HasValue ? item.Value.Type.Value.ToString() : string.Empty))
             {
                 Controller = this, Id = String.Format("grdEventReports_tdType_spnType_{0}", rowIdxEventReports), ValueNode = () => item.Value.Type, ParentElement = typeColumn, Text = item.HasValue && item.Value.Type.HasValue ? item.Value.Type : null
             };
