@@ -77,7 +77,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// This registers the translation group this span's key belongs to. AddIfNew keeps one
 			// entry when many rows call it.
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Communications.PETEventType");
-						MVCViewSpan eventType = new MVCViewSpan("CommonLibrary.Communications.PETEventType."+item.Value.EventType)
+						MVCViewSpan eventType = new MVCViewSpan(item.HasValue ? "CommonLibrary.Communications.PETEventType."+item.Value.EventType : null)
 			{
 				Controller = this,
 				Id = String.Format("tdEventTypeP2Gen_spnMatchingResultEventType_{0}",rowIdxResults),

@@ -44,10 +44,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// The "CommonLibrary.Logging.BTResult" screen code is registered with AddIfNew, so
 			// calling this once per grid row adds it only on the first row.
 			IncludedScreenCodes.AddIfNew("CommonLibrary.Logging.BTResult");
-            // The span's resource key is built from the result type's value, so this line requires
-            // item.Value and ResultType.Value to be present. The HasValue checks below only
-            // protect Text and NodeId, not this concatenation.
-            var result = new MVCViewSpan("CommonLibrary.Logging.BTResult." + item.Value.ResultType.Value.ToString()) ;
+            // The span's resource key is built from the result type's value when the row has a
+            // value; the HasValue checks below protect Text and NodeId.
+            var result = new MVCViewSpan(item.HasValue ? "CommonLibrary.Logging.BTResult." + item.Value.ResultType.Value.ToString() : null) ;
             
             result.Controller = this;
             result.Id = String.Format("tdResultTypeP2Gen_spnMatchingResultResultType_{0}",rowIdxResults);

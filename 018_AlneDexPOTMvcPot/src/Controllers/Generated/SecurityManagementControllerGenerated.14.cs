@@ -155,7 +155,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 ValueNode = () => item.Value.InvitationDateTime,
                 IsEnabled = false,
                 ParentElement = invitationDateTimeColumn ,
-                Value = item.Value.InvitationDateTime,
+                Value = item.HasValue ? item.Value.InvitationDateTime : null,
                 HelpText= emptyText,
                 Title = emptyText
             };

@@ -43,7 +43,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             viewElement.ParentElement = interestedRegistryDateColumn;
             viewElement.HelpText = viewElementHelpTextValue;
             viewElement.Title = viewElementHelpTextValue;
-            viewElement.Value = item.Value.InterestedRegistryDate;
+            if (item.HasValue) viewElement.Value = item.Value.InterestedRegistryDate;
             // The key "item_InterestedRegistryDate" is what ValidateWorkingHours receives for this
             // field; renaming it changes which setting is looked up.
             viewElement.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(viewElement, "item_InterestedRegistryDate"));

@@ -96,8 +96,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // One empty wrapper instance is shared by HelpText and Title, so the read-only date
             // box shows neither.
             var emptyValueWrapper = new StringValueWrapper(string.Empty);
-            // Value reads item.Value with no HasValue check, unlike the tax number span. This
-            // method therefore expects a row that has a value.
+            // Value reads item.Value only when the row has a value, like the tax number span.
             var dtmbPR_CreateDateTimeAsStringLabelElement = new MVCViewDateTimeBox("POT.Pot.SecurityManagement.dtmbPR_CreateDateTimeAsStringLabel@")
             {
                 Controller = this,
@@ -108,7 +107,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 ParentElement = pR_CreateDateTimeColumn,
                 HelpText = emptyValueWrapper,
                 Title = emptyValueWrapper,
-                Value = ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).CreateDateTime
+                Value = item.HasValue ? ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).CreateDateTime : null
             };
             // ValidateWorkingHours runs after the element is fully built, because it receives the
             // element together with the model key "item_CreateDateTime".
@@ -138,8 +137,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // As with the creation date, one empty wrapper serves as both the help text and the
             // title.
             var emptyValueWrapper = new StringValueWrapper(string.Empty);
-            // Value reads item.Value with no HasValue check, so this method also expects a row
-            // that has a value.
+            // Value reads item.Value only when the row has a value.
             var dtmbPR_SubmissionDateTimeAsStringLabelElement = new MVCViewDateTimeBox("POT.Pot.SecurityManagement.dtmbPR_SubmissionDateTimeAsStringLabel@")
             {
                 Controller = this,
@@ -150,7 +148,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 ParentElement = pR_SubmissionDateTimeColumn,
                 HelpText = emptyValueWrapper,
                 Title = emptyValueWrapper,
-                Value = ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SubmissionDateTime
+                Value = item.HasValue ? ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SubmissionDateTime : null
             };
             // The model key passed here, "item_SubmissionDateTime", must match the submission date
             // field. Copying "item_CreateDateTime" would validate the wrong field.

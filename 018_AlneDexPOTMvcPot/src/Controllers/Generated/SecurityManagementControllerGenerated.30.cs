@@ -74,7 +74,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				ParentElement = pRD_SignedOnColumn,
 				HelpText = strEmpty,
 				Title = strEmpty,
-				Value = item.Value.SignedOn
+				Value = item.HasValue ? item.Value.SignedOn : null
 			};
 			// Computed after the initializer so the helper sees a box that already has its Id,
 			// Name and Value set; the result is stored as a wrapped boolean, not a plain bool.

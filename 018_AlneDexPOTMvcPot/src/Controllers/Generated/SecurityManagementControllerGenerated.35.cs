@@ -71,7 +71,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 ParentElement = rAD_SignedOnColumn,
                 HelpText = dateTimeBoxHelpText,
                 Title = dateTimeBoxHelpText,
-                Value = item.Value.SignedOn,
+                Value = item.HasValue ? item.Value.SignedOn : null,
             };
             // The working-hours check runs after the box is built because it receives the finished
             // element together with the "item_SignedOn" key.
