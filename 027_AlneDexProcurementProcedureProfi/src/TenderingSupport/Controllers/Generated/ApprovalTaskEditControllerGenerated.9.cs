@@ -155,7 +155,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 ParentElement = parent, 
                 HelpText = txaApprovedCommentsSvw, 
                 Title = txaApprovedCommentsSvw, 
-                Value = item.Value.PerformerCommentView, 
+                Value = item.HasValue ? item.Value.PerformerCommentView : null, 
                 MaxLength = 5000, 
                 Rows = new ShortValueWrapper(4)
             };
