@@ -430,7 +430,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 HelpText =empty,
                 Title = empty,
                 DataFormat = MVCViewDataFormatEnum.CurrencyWithNoSymbol,
-                Value = item.Value.Bid,
+                Value = item.HasValue ? item.Value.Bid : null,
                 DecimalDigits = Model.IntermediumDecimalPlaces,
                 UseThousandSeparator = BooleanValueWrapper.TRUE
             };

@@ -73,8 +73,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             // Registers the type screen code once, however many rows are built, so that the labels
             // for this code are included with the screen.
             IncludedScreenCodes.AddIfNew("Marketplace.DataSheet.DataSheetTemplateType");
-        // item.Value.Type is read here to build the key, before the HasValue checks further down.
-        var element = new MVCViewSpan("Marketplace.DataSheet.DataSheetTemplateType."+item.Value.Type) {
+        // item.Value.Type is read here to build the key only when the item has a value.
+        var element = new MVCViewSpan(item.HasValue ? "Marketplace.DataSheet.DataSheetTemplateType."+item.Value.Type : null) {
     Controller = this, 
     Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTemplateTypeCol_spnMatchingResultType_{0}", rowIdxResultList),
 
@@ -123,7 +123,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     ParentElement = templateCreateDateColColumn,
     HelpText = HelpText,
     Title = HelpText,
-    Value = item.Value.CreateDate
+    Value = item.HasValue ? item.Value.CreateDate : null
 };
         // This step has to follow the initializer, because ValidateWorkingHours is given the
         // finished element.
@@ -146,8 +146,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListTemplateStatusMatchingResultStateElement(MVCViewElement templateStatusColumn, DataSheetTemplateIndexedSearchQueryResultSetModelValueNode item, Int32 rowIdxResultList) {
             // AddIfNew keeps the code from being listed twice when several rows register it.
             IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
-        // item.Value.State is read to build the label key before any HasValue check.
-        var element = new MVCViewSpan("CommonLibrary.Common.BaseState."+item.Value.State) {
+        // item.Value.State is read to build the label key only when the item has a value.
+        var element = new MVCViewSpan(item.HasValue ? "CommonLibrary.Common.BaseState."+item.Value.State : null) {
     Controller = this, 
     Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTemplateStatus_spnMatchingResultState_{0}", rowIdxResultList),
 

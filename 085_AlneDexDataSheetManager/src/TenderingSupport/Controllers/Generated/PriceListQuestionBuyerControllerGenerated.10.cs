@@ -51,7 +51,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // It has to match an entry under the code registered just above. The element Id embeds
             // the row index, so every repeated row gets a distinct Id, for example
             // trRow1_3_tdCellType_spnType for row 3.
-            var viewElement = new MVCViewSpan("Marketplace.TenderingSupport.PriceListRequirementType." + ((item.Value.RequirementType)).Value.ToString()) { Controller = this, Id = String.Format("tblMandatoryRequirements_rptMandatoryRequirements_rpteMandatoryRequirements_trRow1_{0}_tdCellType_spnType", rowIdxMandatoryRequirements), ValueNode = () => item.Value.RequirementType, ParentElement = parent};
+            var viewElement = new MVCViewSpan(item.HasValue ? "Marketplace.TenderingSupport.PriceListRequirementType." + ((item.Value.RequirementType)).Value.ToString() : null) { Controller = this, Id = String.Format("tblMandatoryRequirements_rptMandatoryRequirements_rpteMandatoryRequirements_trRow1_{0}_tdCellType_spnType", rowIdxMandatoryRequirements), ValueNode = () => item.Value.RequirementType, ParentElement = parent};
             // The text is null unless both the row node and its RequirementType hold a value, so
             // an empty row renders no type text.
             viewElement.Text = (item.HasValue && item.Value.RequirementType.HasValue ? item.Value.RequirementType : null);
@@ -244,7 +244,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // The span is shown only when HasRestrictions equals true, so it never appears
             // alongside the "Unrestricted" span. The key is built from the restriction type's own
             // value, one translation entry per enum member.
-            var viewElement = new MVCViewSpan("Marketplace.TenderingSupport.PriceListRequirementRestrictionType." + ((item.Value.RestrictionType)).Value.ToString()) { Controller = this, Id = String.Format("tblMandatoryRequirements_rptMandatoryRequirements_rpteMandatoryRequirements_trRow1_{0}_tdCellRestriction_spnRestrictionType", rowIdxMandatoryRequirements), IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(item.Value.HasRestrictions, true)), ParentElement = parent};
+            var viewElement = new MVCViewSpan(item.HasValue ? "Marketplace.TenderingSupport.PriceListRequirementRestrictionType." + ((item.Value.RestrictionType)).Value.ToString() : null) { Controller = this, Id = String.Format("tblMandatoryRequirements_rptMandatoryRequirements_rpteMandatoryRequirements_trRow1_{0}_tdCellRestriction_spnRestrictionType", rowIdxMandatoryRequirements), IsVisible = new DelegateValueWrapper<Boolean?>(() => Equals(item.Value.HasRestrictions, true)), ParentElement = parent};
             // The text stays null when the row or its RestrictionType has no value.
             viewElement.Text = (item.HasValue && item.Value.RestrictionType.HasValue ? item.Value.RestrictionType : null);
 

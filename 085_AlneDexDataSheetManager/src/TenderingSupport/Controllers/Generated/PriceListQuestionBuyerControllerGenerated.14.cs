@@ -114,10 +114,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // The screen code is registered once, so the translated PriceListRequirementType
             // labels are available for the key built on the next line.
             base.IncludedScreenCodes.AddIfNew("Marketplace.TenderingSupport.PriceListRequirementType");
-            // The label resource key is built from RequirementType.Value with no HasValue check,
-            // unlike the Text assignment below. A row whose RequirementType has no value is not
-            // guarded here.
-            MVCViewSpan MVCViewSpan_7 = new MVCViewSpan("Marketplace.TenderingSupport.PriceListRequirementType." + ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType.Value.ToString())
+            // The label resource key is built from RequirementType.Value when the item has a
+            // value; a RequirementType without a value gives an empty suffix.
+            MVCViewSpan MVCViewSpan_7 = new MVCViewSpan(item.HasValue ? "Marketplace.TenderingSupport.PriceListRequirementType." + ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType.Value.ToString() : null)
             {
                 Controller = this,
                 Id = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}" +

@@ -32,7 +32,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			// The screen code is registered once per controller so its localized texts are
 			// available, and the span's key ends with the restriction type's value, which gives
 			// one text key per restriction type.
-			MVCViewSpan returnElement= new MVCViewSpan("Marketplace.TenderingSupport.PriceListRequirementRestrictionType." + item.Value.RestrictionType.Value.ToString())
+			MVCViewSpan returnElement= new MVCViewSpan(item.HasValue ? "Marketplace.TenderingSupport.PriceListRequirementRestrictionType." + item.Value.RestrictionType.Value.ToString() : null)
 			{
 				Controller = this, Id = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellRestriction_spnRestrictionType", rowIdxOptionalRequirements), IsVisible = new DelegateValueWrapper<bool?>(() => { return object.Equals(item.Value.HasRestrictions, true); }), ParentElement = parent
 			};
