@@ -130,10 +130,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // twice.
             IncludedScreenCodes.AddIfNew("Community.Companies.GroupShareApprovalStates");
 
-            // The translation key is the group prefix plus the state value, so this reads
-            // ApprovalState.Value before any HasValue check and expects every row to carry an
-            // approval-state node.
-            var spnCompanyApprovalStateSpan = new MVCViewSpan("Community.Companies.GroupShareApprovalStates." + (item.Value.ApprovalState.Value.ToString()))
+            // The translation key is the group prefix plus the state value, read only when the
+            // row has a value.
+            var spnCompanyApprovalStateSpan = new MVCViewSpan(item.HasValue ? "Community.Companies.GroupShareApprovalStates." + (item.Value.ApprovalState.Value.ToString()) : null)
             {
                 Controller = this,
                 Id = "spnCompanyApprovalStateSpan_" + rowIdxMembersGrid,

@@ -84,7 +84,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				ParentElement = parent,
 				HelpText = helpTextString07,
 				Title = helpTextString07,
-				Value = item.Value.RegistrationDateTime,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 				TimeZoneCode = Model.TimeZoneCode,
 				Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox.DatePattern.DateTimeWithoutFocus
 			};

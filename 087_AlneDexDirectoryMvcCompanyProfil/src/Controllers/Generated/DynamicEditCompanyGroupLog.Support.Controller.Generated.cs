@@ -112,7 +112,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = dtmbChangedWebAddressRegistrationDateTimeBoxHelpText,
                 Title = dtmbChangedWebAddressRegistrationDateTimeBoxHelpText,
-                Value = item.Value.RegistrationDateTime,
+                Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                 TimeZoneCode = this.Model.TimeZoneCode,
                 Pattern = MVCViewDateTimeBox.DatePattern.DateTime,
             };

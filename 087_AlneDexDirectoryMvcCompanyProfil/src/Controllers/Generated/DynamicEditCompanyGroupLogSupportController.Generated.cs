@@ -98,7 +98,7 @@ public abstract partial class DynamicEditCompanyGroupLogSupportControllerGenerat
                 ParentElement = parent,
                 HelpText = emptyText,
                 Title = emptyText,
-                Value = item.Value.RegistrationDateTime,
+                Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                 TimeZoneCode = Model.TimeZoneCode,
                 Pattern = MVCViewDateTimeBox.DatePattern.DateTime
             };

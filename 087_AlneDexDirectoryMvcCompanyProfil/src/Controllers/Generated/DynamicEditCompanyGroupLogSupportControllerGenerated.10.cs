@@ -107,7 +107,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = stringValueWrapperTooltip,
                 Title = stringValueWrapperTooltip,
-                Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime,
+                Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,
                 TimeZoneCode = Model.TimeZoneCode,
                 Pattern = MVCViewDateBox.DatePattern.EEE_dd_MMM_YYYY_HH_mm
             };

@@ -90,7 +90,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _dtmbAddedMemberRegistrationDateTimeBoxElement.ParentElement = parent;
             _dtmbAddedMemberRegistrationDateTimeBoxElement.HelpText = (_ = new StringValueWrapper(""));
             _dtmbAddedMemberRegistrationDateTimeBoxElement.Title = _;
-            _dtmbAddedMemberRegistrationDateTimeBoxElement.Value = item.Value.RegistrationDateTime;
+            if (item.HasValue) _dtmbAddedMemberRegistrationDateTimeBoxElement.Value = item.Value.RegistrationDateTime;
             _dtmbAddedMemberRegistrationDateTimeBoxElement.TimeZoneCode = Model.TimeZoneCode;
             _dtmbAddedMemberRegistrationDateTimeBoxElement.Pattern = DatePattern.DateTime;
             MVCViewDateTimeBox dtmbAddedMemberRegistrationDateTimeBoxElement = _dtmbAddedMemberRegistrationDateTimeBoxElement;

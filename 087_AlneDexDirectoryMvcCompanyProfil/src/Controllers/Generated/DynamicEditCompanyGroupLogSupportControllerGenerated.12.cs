@@ -141,7 +141,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				ParentElement = parent, 	
 				HelpText = controlHelp,
 				Title = controlHelp,
-				Value = ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime,			
+				Value = item.HasValue ? ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,			
 				TimeZoneCode = Model.TimeZoneCode,
 				Pattern = MVCViewDateTimeBox.DatePattern.TimeOnlyShortFormat		
 			};

@@ -100,7 +100,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = dtmbChangedMemberGroupQuotaRegistrationDateTimeBoxHelpString_StringValueWrapper,
                   Title = dtmbChangedMemberGroupQuotaRegistrationDateTimeBoxHelpString_StringValueWrapper,
-                  Value = item.Value.RegistrationDateTime,
+                  Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                   TimeZoneCode = base.Model.TimeZoneCode
                 ,
                 Pattern = MVCViewDateTimeBox.DatePattern.DateAndHoursAndMinutes

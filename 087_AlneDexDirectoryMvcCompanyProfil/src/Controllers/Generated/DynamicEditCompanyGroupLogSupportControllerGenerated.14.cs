@@ -42,7 +42,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = helpText,
                 Title = helpText,
-                Value = item.Value.RegistrationDateTime,
+                Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                 TimeZoneCode = Model.TimeZoneCode,
                 Pattern = MVCViewDateBox.DatePattern.Date
             };
@@ -203,7 +203,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = helpText,
                 Title = helpText,
-                Value = item.Value.RegistrationDateTime,
+                Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                 TimeZoneCode = Model.TimeZoneCode,
                 Pattern = MVCViewDateBox.DatePattern.Date
             };

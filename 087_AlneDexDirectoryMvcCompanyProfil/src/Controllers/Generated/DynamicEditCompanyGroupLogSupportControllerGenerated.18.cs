@@ -37,7 +37,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				HelpText = emptyValue,
 				Title = emptyValue,
 				
-				Value = item.Value.RegistrationDateTime,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 			    TimeZoneCode = this.Model.TimeZoneCode,
 				Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox.DatePattern.ShortDateMediumTime
 			};
@@ -231,7 +231,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				HelpText = emptyValue,
 				Title = emptyValue,
 				
-				Value = item.Value.RegistrationDateTime,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 			    TimeZoneCode = this.Model.TimeZoneCode,
 				Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox.DatePattern.ShortDateMediumTime
 			};

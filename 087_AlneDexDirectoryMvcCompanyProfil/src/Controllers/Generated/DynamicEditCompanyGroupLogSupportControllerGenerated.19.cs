@@ -120,7 +120,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             f1.Title = e1;
             // This reads item.Value when the element is built, while ValueNode above only reads it
             // when the lambda is invoked.
-            f1.Value = item.Value.RegistrationDateTime;
+            if (item.HasValue) f1.Value = item.Value.RegistrationDateTime;
             // The time is shown in the profile's time zone, not the server's.
             f1.TimeZoneCode = base.Model.TimeZoneCode;
             f1.Pattern = MVCViewDateBox.DatePattern.LongDate_And_Time;

@@ -60,7 +60,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				
 				Title = r_0_0,
 				
-				Value = item.Value.RegistrationDateTime,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 				
 				TimeZoneCode = Model.TimeZoneCode,
 				
@@ -302,7 +302,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				
 				Title = r_0_0,
 				
-				Value = item.Value.RegistrationDateTime,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 				
 				TimeZoneCode = Model.TimeZoneCode,
 				

@@ -121,7 +121,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             elem.ParentElement = parent;
             elem.HelpText = DynamicEditCompanyGroupLog_dtmbRemovedDefaultLanguageCodeRegistrationDateTimeBox;
             elem.Title = DynamicEditCompanyGroupLog_dtmbRemovedDefaultLanguageCodeRegistrationDateTimeBox;
-            elem.Value = item.Value.RegistrationDateTime;
+            if (item.HasValue) elem.Value = item.Value.RegistrationDateTime;
             elem.TimeZoneCode = Model.TimeZoneCode;
             elem.Pattern = MVCViewDateBox.DatePattern.UserSelected;
             elem.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("font-style: italic; color: grey;");

@@ -47,7 +47,7 @@ public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTi
 		ParentElement = parent,
 		HelpText = helpTitleString,
 		Title = helpTitleString,
-		Value = item.Value.RegistrationDateTime,
+		Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 		TimeZoneCode = this.Model.TimeZoneCode,
 		Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateWithoutSeconds,
 	};
@@ -235,7 +235,7 @@ public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTi
 		ParentElement = parent,
 		HelpText = helpTitleString,
 		Title = helpTitleString,
-		Value = item.Value.RegistrationDateTime,
+		Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 		TimeZoneCode = this.Model.TimeZoneCode,
 		Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateWithoutSeconds,
 	};

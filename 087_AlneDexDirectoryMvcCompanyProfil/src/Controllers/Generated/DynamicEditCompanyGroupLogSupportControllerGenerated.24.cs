@@ -173,7 +173,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = dtmbTextInputAreaExplanation,
                 Title = dtmbTextInputAreaExplanation,
-                Value = item.Value.RegistrationDateTime,
+                Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                 TimeZoneCode = Model.TimeZoneCode,
                 Pattern = MVCViewDateTimeBox.DatePattern.DayMonthAndYear
             };

@@ -95,7 +95,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				ParentElement = parent,
 				HelpText = helpTextexpression,
 				Title = helpTextexpression,
-				Value = ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime,
+				Value = item.HasValue ? ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,
 				TimeZoneCode = Model.TimeZoneCode,
 				Pattern = DatePattern.DateMinute
 			};

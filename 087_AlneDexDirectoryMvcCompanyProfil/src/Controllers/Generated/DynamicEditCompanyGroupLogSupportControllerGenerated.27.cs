@@ -100,7 +100,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                   ParentElement = parent, 
                                   HelpText = stringValueWrapper11, 
                                   Title = stringValueWrapper11, 
-                                  Value = item.Value.RegistrationDateTime, 
+                                  Value = item.HasValue ? item.Value.RegistrationDateTime : null, 
                                   TimeZoneCode = Model.TimeZoneCode, 
                                   Pattern = MVCViewDateBox.DatePattern.DateTimeHMMLong, 
                               };

@@ -65,7 +65,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			result.ParentElement = parent;
 			result.HelpText = helpTextWrapper;
 			result.Title = helpTextWrapper;
-			result.Value = item.Value.RegistrationDateTime;
+			if (item.HasValue) result.Value = item.Value.RegistrationDateTime;
 			// The date-time is shown in the model's time zone, so the same stored instant can read
 			// differently for users in other zones.
 			result.TimeZoneCode = this.Model.TimeZoneCode;

@@ -82,7 +82,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             dtm.ParentElement = parent;
             dtm.HelpText = parentHelpText;
             dtm.Title = parentHelpText;
-            dtm.Value = item.Value.RegistrationDateTime;
+            if (item.HasValue) dtm.Value = item.Value.RegistrationDateTime;
             dtm.TimeZoneCode = base.Model.TimeZoneCode;
             dtm.Pattern = MVCViewDateBox.DatePattern.Long;
 

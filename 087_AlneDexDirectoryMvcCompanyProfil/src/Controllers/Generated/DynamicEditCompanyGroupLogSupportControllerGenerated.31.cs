@@ -81,7 +81,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					ParentElement = parent,
 					HelpText = __helpText14,
 					Title = __helpText14,
-					Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime,
+					Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,
 					TimeZoneCode = (Model.TimeZoneCode),
 					Pattern = MVCViewDateTimeBox.DatePattern.Date,
 				};

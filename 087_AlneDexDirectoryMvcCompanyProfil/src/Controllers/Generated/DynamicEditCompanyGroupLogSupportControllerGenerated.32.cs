@@ -101,7 +101,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = typeName,
                 Title = typeName,
-				Value = item.Value.RegistrationDateTime,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 				TimeZoneCode = this.Model.TimeZoneCode,
 				Pattern = MVCViewDateBox.DatePattern.DateTime,
             };

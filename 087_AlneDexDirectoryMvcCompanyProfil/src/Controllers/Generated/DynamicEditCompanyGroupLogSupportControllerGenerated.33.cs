@@ -77,7 +77,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                             ValueNode = () => {  return ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime; }, 
                             IsEnabled = false, 
                             ParentElement = parent, HelpText = snippet, Title = snippet, 
-                            Value = ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime, 
+                            Value = item.HasValue ? ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null, 
                             TimeZoneCode = base.Model.TimeZoneCode, Pattern = MVCViewDateBox.DatePattern.DDMMYYYY_HHMM};
             // The inline style greys out and italicises the date so it reads as read-only. The
             // working-hours check is keyed on item_RegistrationDateTime, which is the model path

@@ -101,7 +101,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				ParentElement = parent,
 				HelpText = tooltipString3,
 				Title = tooltipString3,
-				Value = item.Value.RegistrationDateTime,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 				Pattern = MVCViewDateTimeBox.DatePattern.mediumDate,
 				TimeZoneCode = this.Model.TimeZoneCode
 			};

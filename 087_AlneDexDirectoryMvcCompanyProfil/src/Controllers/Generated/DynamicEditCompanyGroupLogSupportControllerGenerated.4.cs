@@ -143,7 +143,7 @@ Text = new StringValueWrapper("OverridedInController"),
 IsEnabled = false,
                                      ParentElement = parent,
 HelpText = new StringValueWrapper(""),
-Title = new StringValueWrapper(""),                                    Value = item.Value.RegistrationDateTime,
+Title = new StringValueWrapper(""),                                    Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                                     TimeZoneCode = base.Model.TimeZoneCode,
                                     Pattern = MVCViewDateBox.DatePattern.DateOnly,                                     
                                  };resultForElement_ChangedCompanyTypeRegistrationDateTimeBox.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("font-style: italic; color: grey;");

@@ -36,7 +36,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = helpTextWrapper,
                 Title = helpTextWrapper,
-                Value = item.Value.RegistrationDateTime,
+                Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                 TimeZoneCode = this.Model.TimeZoneCode,
                 Pattern = MVCViewDateBox.DatePattern.DayMonthYearTime
             };

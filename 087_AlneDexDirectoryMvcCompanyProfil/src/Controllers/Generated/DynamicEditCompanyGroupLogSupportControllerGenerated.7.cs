@@ -51,7 +51,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             mVCViewDateTimeBox.ParentElement = parent;
             mVCViewDateTimeBox.HelpText = titleHelpTextWrapper;
             mVCViewDateTimeBox.Title = titleHelpTextWrapper;
-            mVCViewDateTimeBox.Value = item.Value.RegistrationDateTime;
+            if (item.HasValue) mVCViewDateTimeBox.Value = item.Value.RegistrationDateTime;
             // The model's time zone code is applied so the stored date and time is shown in the
             // group's zone rather than the server's.
             mVCViewDateTimeBox.TimeZoneCode = Model.TimeZoneCode;

@@ -22,7 +22,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// date and time show in the viewer's zone.
 			var __loc2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("Directory.CompanyProfiles.DynamicEditCompanyGroupLog.dtmbChangedVATRegistrationDateTimeBox@")
 			{
-				Controller = this, Id = string.Format("dtmbChangedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), Name = string.Format("dtmbChangedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), ValueNode = () => item.Value.RegistrationDateTime, IsEnabled = false, ParentElement = parent, HelpText = __loc3, Title = __loc3, Value = item.Value.RegistrationDateTime, TimeZoneCode = this.Model.TimeZoneCode, Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateAndTimePattern
+				Controller = this, Id = string.Format("dtmbChangedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), Name = string.Format("dtmbChangedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), ValueNode = () => item.Value.RegistrationDateTime, IsEnabled = false, ParentElement = parent, HelpText = __loc3, Title = __loc3, Value = item.HasValue ? item.Value.RegistrationDateTime : null, TimeZoneCode = this.Model.TimeZoneCode, Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateAndTimePattern
 			};
 			// The italic grey style marks the date as secondary, read-only information next to the
 			// change sentence.
@@ -185,7 +185,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// the other box's so both can exist on the same row index.
 			var __loc2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("Directory.CompanyProfiles.DynamicEditCompanyGroupLog.dtmbAddedVATRegistrationDateTimeBox@")
 			{
-				Controller = this, Id = string.Format("dtmbAddedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), Name = string.Format("dtmbAddedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), ValueNode = () => item.Value.RegistrationDateTime, IsEnabled = false, ParentElement = parent, HelpText = __loc3, Title = __loc3, Value = item.Value.RegistrationDateTime, TimeZoneCode = this.Model.TimeZoneCode, Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateAndTimePattern
+				Controller = this, Id = string.Format("dtmbAddedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), Name = string.Format("dtmbAddedVATRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges), ValueNode = () => item.Value.RegistrationDateTime, IsEnabled = false, ParentElement = parent, HelpText = __loc3, Title = __loc3, Value = item.HasValue ? item.Value.RegistrationDateTime : null, TimeZoneCode = this.Model.TimeZoneCode, Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateAndTimePattern
 			};
 			__loc2.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("font-style: italic; color: grey;");
 			__loc2.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(ValidateWorkingHours(__loc2,"item_RegistrationDateTime"));

@@ -137,7 +137,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             result.ParentElement = parent;
             result.HelpText = helpAndTitleTextHelper;
             result.Title = helpAndTitleTextHelper;
-            result.Value = item.Value.RegistrationDateTime;
+            if (item.HasValue) result.Value = item.Value.RegistrationDateTime;
             // The time is shown in the model's time zone; every row uses the same zone, taken from
             // this.Model.
             result.TimeZoneCode = this.Model.TimeZoneCode;

@@ -52,7 +52,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             // change to one is seen through the other.
             __result_MVCViewDateTimeBox.HelpText = __result_StringValueWrapper;
             __result_MVCViewDateTimeBox.Title = __result_StringValueWrapper;
-            __result_MVCViewDateTimeBox.Value = item.Value.DecisionDate;
+            if (item.HasValue) __result_MVCViewDateTimeBox.Value = item.Value.DecisionDate;
             // The date is shown in the time zone of the model behind this page, not the server's
             // time zone.
             __result_MVCViewDateTimeBox.TimeZoneCode = this.Model.TimeZoneCode;
@@ -203,7 +203,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             // HelpText and Title are set to one shared wrapper holding an empty string.
             __result_MVCViewDateTimeBox.HelpText = __result_StringValueWrapper;
             __result_MVCViewDateTimeBox.Title = __result_StringValueWrapper;
-            __result_MVCViewDateTimeBox.Value = item.Value.DecisionDate;
+            if (item.HasValue) __result_MVCViewDateTimeBox.Value = item.Value.DecisionDate;
             __result_MVCViewDateTimeBox.TimeZoneCode = this.Model.TimeZoneCode;
             __result_MVCViewDateTimeBox.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.TimeDateEU;
             __result_MVCViewDateTimeBox.AddAttributes[new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("style")] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("font-style: italic; color: grey;");

@@ -127,7 +127,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                 ParentElement = parent,
                 HelpText = dtmbDateTimeBoxChangedMemberGroupQuota_HelpTextTitle_StringValue,
                 Title = dtmbDateTimeBoxChangedMemberGroupQuota_HelpTextTitle_StringValue,
-                Value = item.Value.DecisionDate,
+                Value = item.HasValue ? item.Value.DecisionDate : null,
                 TimeZoneCode = this.Model.TimeZoneCode,
                 Pattern = MVCViewDateBox.DatePattern.DateTime
             };

@@ -104,7 +104,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				ParentElement = parent,
 				HelpText = helpTextWrapper,
 				Title = helpTextWrapper,
-				Value = item.Value.DecisionDate,
+				Value = item.HasValue ? item.Value.DecisionDate : null,
 				TimeZoneCode = this.Model.TimeZoneCode,
 				Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.GlobalizedFullDateTimePattern,
 			};

@@ -93,7 +93,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					ParentElement = nonCompliancesGridActDateColumnColumn,
 					HelpText = new StringValueWrapper(""),
 					Title = new StringValueWrapper(""),
-					Value = ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate,
+					Value = item.HasValue ? ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate : null,
 					Pattern = MVCViewDateBox.DatePattern.HH_mm,
 				};
 			
@@ -136,7 +136,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					ParentElement = nonCompliancesGridEndDateColumnColumn,
 					HelpText = new StringValueWrapper(""),
 					Title = new StringValueWrapper(""),
-					Value = ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate,
+					Value = item.HasValue ? ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate : null,
 					Pattern = MVCViewDateBox.DatePattern.HH_mm,
 				};
 			
@@ -166,7 +166,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackType");
 			
 			MVCViewSpan element =
-				new MVCViewSpan("Community.Directory.CompanyFeedbackType." + ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type)
+				new MVCViewSpan(item.HasValue ? "Community.Directory.CompanyFeedbackType." + ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type : null)
 				{
 					Controller = this,
 					Id = string.Format("spnNonCompliancesGridTypeSpan_{0}", rowIdxNonCompliancesGrid),

@@ -35,7 +35,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				HelpText = emptyStr,
 				Title = emptyStr,
 
-				Value = item.Value.DecisionDate, // DataBinding
+				Value = item.HasValue ? item.Value.DecisionDate : null, // DataBinding
 				TimeZoneCode = Model.TimeZoneCode,
 				Pattern = MVCViewDateBox.DatePattern.MachineShortDateTime
 			};

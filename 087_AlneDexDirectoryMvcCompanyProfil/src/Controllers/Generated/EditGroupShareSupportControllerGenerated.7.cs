@@ -114,7 +114,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					ParentElement = parent,
 					HelpText = wrapperDateTimeBoxSpanChangedMemberApprovalStateToConfirm,
 					Title = wrapperDateTimeBoxSpanChangedMemberApprovalStateToConfirm,
-					Value = item.Value.DecisionDate,
+					Value = item.HasValue ? item.Value.DecisionDate : null,
 					TimeZoneCode = Model.TimeZoneCode,
 					Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.ShortDate
 				};		

@@ -39,7 +39,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 HelpText = emptyStringTitleHelptext, 
                 Title = emptyStringTitleHelptext,
                 
-                Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate,
+                Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate : null,
                 
                 TimeZoneCode = Model.TimeZoneCode,
                 
@@ -235,7 +235,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 HelpText = emptyStringTitleHelptext, 
                 Title = emptyStringTitleHelptext,
                 
-                Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate,
+                Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate : null,
                 
                 TimeZoneCode = Model.TimeZoneCode,
                 

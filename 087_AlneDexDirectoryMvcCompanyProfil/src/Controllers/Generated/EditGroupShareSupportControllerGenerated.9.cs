@@ -163,7 +163,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = placeholderDateTimeBoxChangedMemberGroupQuota,
                 Title = placeholderDateTimeBoxChangedMemberGroupQuota,
-                Value = item.Value.DecisionDate,
+                Value = item.HasValue ? item.Value.DecisionDate : null,
                 TimeZoneCode = Model.TimeZoneCode,
                 Pattern = MVCViewDateBox.DatePattern.FullDateTimeWithSeconds
             };
