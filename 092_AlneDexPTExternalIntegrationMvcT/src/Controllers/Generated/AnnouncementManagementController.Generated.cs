@@ -35,7 +35,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 			// AddIfNew keeps the code list free of duplicates even though this runs once per row.
 			this.IncludedScreenCodes.AddIfNew("Marketplace.TenderingSupport.AnnouncementState");
 			
-			MVCViewSpan toRet = new MVCViewSpan( "Marketplace.TenderingSupport.AnnouncementState." + item.Value.State ) 
+			MVCViewSpan toRet = new MVCViewSpan( item.HasValue ? "Marketplace.TenderingSupport.AnnouncementState." + item.Value.State : null ) 
 			{
 				Controller = this
 				,Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList)
