@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using AlneDex.ManagementConsole.Services.Contracts.Administration;
 using AlneDex.ManagementConsole.Services.Contracts.AdvancedAdmin;
 using AlneDex.ManagementConsole.Services.Contracts.Core;
@@ -70,6 +71,22 @@ namespace AlneDex.Tests
                 StringAssert.Contains(">Active Markets<", html);
                 StringAssert.Contains(">Responsible<", html);
                 StringAssert.Contains("/Administration/MarketManagement/QuickSearchAjax", html);
+            }
+        }
+
+        [Test]
+        public void EventReportsScreen_RendersItsGridWithThePagingStyleLink_WithTheUnpaidCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                HttpResponseMessage response = site.Get("/EventReporting/EventReportManagement/Index");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                // The paging-style link renders on its own and again in the grid, after its paginator.
+                Assert.AreEqual(2, Regex.Matches(html, "id=\"lnkEventsLinkChangePagingStyle\"").Count, html);
             }
         }
 
