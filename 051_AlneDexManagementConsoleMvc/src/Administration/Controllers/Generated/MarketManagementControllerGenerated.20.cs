@@ -102,13 +102,13 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			tempEndIdx0 = this.Model.SearchCriteria.Value.EndIdx.Value;
 			int PageSize;
 			PageSize = (this.Model.EndIndex.HasValue? this.Model.EndIndex.Value.Value: int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]));
-			if ((this.Model.MatchingResult.Value == null || (tempEndIdx0 > this.Model.MatchingResult.Value.ChildNodesCount && tempEndIdx0 > PageSize)))
+			if ((this.Model.CustomQueryResult.Value == null || (tempEndIdx0 > this.Model.CustomQueryResult.Value.ChildNodesCount && tempEndIdx0 > PageSize)))
 			{
 				this.Model.StartIndex.Value = ((int)(this.Model.SearchCriteria.Value.StartIdx.Value+1));
 				this.Model.EndIndex.Value = ((int)tempEndIdx0.Value+1);
-				PerformSearch(this.ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 		[AcceptVerbs(HttpVerbs.Get)]

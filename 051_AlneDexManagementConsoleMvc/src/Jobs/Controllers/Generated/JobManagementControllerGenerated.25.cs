@@ -149,13 +149,13 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 				{
                     var endId = Model.SearchCriteria.Value.EndIdx.Value;
                     var endIndex = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-                    if (Model.MatchingResult.Value == null || (endId > Model.MatchingResult.Value.ChildNodesCount && endId > endIndex))
+                    if (Model.CustomQueryResult.Value == null || (endId > Model.CustomQueryResult.Value.ChildNodesCount && endId > endIndex))
                         {
                         Model.StartIndex.Value=1+(int)Model.SearchCriteria.Value.StartIdx.Value.Value;
                         Model.EndIndex.Value = 1 + (int)endId.Value;
-                        PerformSearch(ModelStorageEnabled);
+                        PerformCustomSearch();
                         }
-                    RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+                    RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
                     return new EmptyResult();
 				}
 
