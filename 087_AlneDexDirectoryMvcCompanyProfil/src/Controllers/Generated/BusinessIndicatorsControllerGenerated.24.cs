@@ -227,15 +227,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             
             // Same re-search rule as ResultListGoToPageInternal: the page is fetched again unless
             // the loaded results and the selected end index are both below the criteria end index.
-            if( !((Model.MatchingResult.Value != null && maxEndIndex > Model.MatchingResult.Value.ChildNodesCount
+            if( !((Model.CustomQueryResult.Value != null && maxEndIndex > Model.CustomQueryResult.Value.ChildNodesCount
                     && maxEndIndex > selectedEndIndex))) {
                 // Zero-based criteria indexes become one-based model indexes: StartIdx 0 and
                 // EndIdx 4 give 1 and 5.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)maxEndIndex + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         /// <summary>

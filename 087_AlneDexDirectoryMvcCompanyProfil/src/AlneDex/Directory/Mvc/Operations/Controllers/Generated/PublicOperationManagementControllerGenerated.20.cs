@@ -140,13 +140,13 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             // loaded rows and past one page.
             long? CurrentEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int MaxRowsPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if ((Model.MatchingResult.Value == null) || ((CurrentEndIdx > Model.MatchingResult.Value.ChildNodesCount) && (CurrentEndIdx > MaxRowsPageSize)))
+            if ((Model.CustomQueryResult.Value == null) || ((CurrentEndIdx > Model.CustomQueryResult.Value.ChildNodesCount) && (CurrentEndIdx > MaxRowsPageSize)))
             {
                 Model.StartIndex.Value = (int)(Model.SearchCriteria.Value.StartIdx.Value + 1);
                 Model.EndIndex.Value = (int)(CurrentEndIdx + 1);
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
