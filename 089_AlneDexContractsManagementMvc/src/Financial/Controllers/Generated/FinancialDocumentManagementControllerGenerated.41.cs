@@ -346,21 +346,21 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		/// </summary>
 		protected virtual ActionResult CustomQueryResultGridGoToPageInternal()
 		{
-			// This paging check reads MatchingResult and calls PerformSearch, the same calls as
-			// the standard result list, not the custom query result.
+			// This paging check reads CustomQueryResult and calls PerformCustomSearch, the custom
+			// query counterparts of the standard result list's calls.
 			var queryMaxItems = Model.SearchCriteria.Value.EndIdx.Value;
 			var provisionalCount = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-			if (Model.MatchingResult.Value == null ||
-			    (queryMaxItems > Model.MatchingResult.Value.ChildNodesCount &&
+			if (Model.CustomQueryResult.Value == null ||
+			    (queryMaxItems > Model.CustomQueryResult.Value.ChildNodesCount &&
 			    (queryMaxItems > provisionalCount)))
 			{
 				this.Model.StartIndex.Value = (int) (Model.SearchCriteria.Value.StartIdx.Value + 1);
 				this.Model.EndIndex.Value = (int)queryMaxItems.Value + 1;
-				this.PerformSearch(this.ModelStorageEnabled);
+				this.PerformCustomSearch();
 			}
 			
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 

@@ -284,12 +284,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal() {
             var matchingResultSize = Model.SearchCriteria.Value.EndIdx.Value;
             int defaultPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (Model.MatchingResult.Value == null || (matchingResultSize > Model.MatchingResult.Value.ChildNodesCount && matchingResultSize > defaultPageSize)) {
+            if (Model.CustomQueryResult.Value == null || (matchingResultSize > Model.CustomQueryResult.Value.ChildNodesCount && matchingResultSize > defaultPageSize)) {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)matchingResultSize + 1;
-                this.PerformSearch(ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         /// <summary>

@@ -278,10 +278,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		{
 			long? endIdx = Model.SearchCriteria.Value.EndIdx.Value;
 			int num = (!Model.EndIndex.HasValue) ? int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]) : Model.EndIndex.Value.Value;
-			// This is the same cache test as the result list paging. It checks MatchingResult, not
-			// CustomQueryResult, so custom paging decides on the standard result count.
-			if (Model.MatchingResult.Value == null || (endIdx
-				.GetValueOrDefault() > Model.MatchingResult.Value.ChildNodesCount
+			// This is the same cache test as the result list paging, made on CustomQueryResult, so
+			// custom paging decides on the custom result count.
+			if (Model.CustomQueryResult.Value == null || (endIdx
+				.GetValueOrDefault() > Model.CustomQueryResult.Value.ChildNodesCount
 				&& endIdx.HasValue
 				&& endIdx
 				.GetValueOrDefault() > (long)num
@@ -289,9 +289,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value.Value + 1;
 				Model.EndIndex.Value = (int?)(endIdx.Value + 1);
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 

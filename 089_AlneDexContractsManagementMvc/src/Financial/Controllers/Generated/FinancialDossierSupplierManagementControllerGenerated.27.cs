@@ -308,17 +308,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             int currentGridPageSize = base.Model.EndIndex.HasValue ? base.Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             // Same refetch rule as the advanced search paging: reload only when nothing is loaded
             // or the requested end is past both the loaded rows and one page.
-            if (((base.Model.MatchingResult.Value == null) 
-                        || ((endIdx > base.Model.MatchingResult.Value.ChildNodesCount) 
+            if (((base.Model.CustomQueryResult.Value == null) 
+                        || ((endIdx > base.Model.CustomQueryResult.Value.ChildNodesCount) 
                         && (endIdx > currentGridPageSize))))
             {
                 // Converts the zero based criteria indexes into the one based model indexes, e.g.
                 // 0 and 9 become 1 and 10.
                 base.Model.StartIndex.Value = ((int)base.Model.SearchCriteria.Value.StartIdx.Value.Value + 1);
                 base.Model.EndIndex.Value = ((int)endIdx.Value + 1);
-                PerformSearch(this.ModelStorageEnabled);
+                PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(base.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(base.Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
         

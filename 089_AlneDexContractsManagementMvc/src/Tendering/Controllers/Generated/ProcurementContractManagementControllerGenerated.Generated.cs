@@ -141,20 +141,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected virtual System.Web.Mvc.ActionResult CustomQueryResultGridGoToPageInternal()
         {
             // Same paging rule as ResultListGoToPageInternal. The end index of the last criteria
-            // is compared against the matching-result rows, not against the custom query result.
+            // is compared against the custom query result rows.
             System.Nullable<Int64> originalStartIndex = this.Model.SearchCriteria.Value.EndIdx.Value;
             Int32 newEndIdx = (this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]));
             // Reruns the search only when nothing is loaded or the requested range lies outside
             // the loaded rows.
-            if(this.Model.MatchingResult.Value == null || (originalStartIndex > this.Model.MatchingResult.Value.ChildNodesCount && originalStartIndex > newEndIdx))
+            if(this.Model.CustomQueryResult.Value == null || (originalStartIndex > this.Model.CustomQueryResult.Value.ChildNodesCount && originalStartIndex > newEndIdx))
             {
                 this.Model.StartIndex.Value = ((int) this.Model.SearchCriteria.Value.StartIdx.Value + 1);
                 this.Model.EndIndex.Value = ((int) originalStartIndex.Value + 1);
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
 
             // PageNumber must be set before this point, because .Value throws on null.
-            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(this.Model.PageNumber.Value.Value);
 
             return new System.Web.Mvc.EmptyResult();
         }

@@ -275,17 +275,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             long? oldEndIdx = Model.SearchCriteria.Value.EndIdx.Value;
             int currentEndIdx = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
-            // This uses the same refetch rule as the result list. It checks against the matching
-            // results and the stored search criteria.
-            if (Model.MatchingResult.Value == null || (oldEndIdx > Model.MatchingResult.Value.ChildNodesCount && oldEndIdx > currentEndIdx))
+            // This uses the same refetch rule as the result list. It checks against the custom
+            // query results and the stored search criteria.
+            if (Model.CustomQueryResult.Value == null || (oldEndIdx > Model.CustomQueryResult.Value.ChildNodesCount && oldEndIdx > currentEndIdx))
             {
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)oldEndIdx + 1;
-                PerformSearch(ModelStorageEnabled);
+                PerformCustomSearch();
             }
 
             // The cast of the page number throws if it has no value.
-            RefreshMatchingResultsGrid((int)Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid((int)Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
