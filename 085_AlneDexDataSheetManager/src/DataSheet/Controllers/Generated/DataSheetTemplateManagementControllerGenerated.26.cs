@@ -220,18 +220,17 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         {
             #region block code : no symbol created
 
-            // This body matches ResultListGoToPageInternal and works on MatchingResult, not
-            // CustomQueryResult.
+            // This body matches ResultListGoToPageInternal and works on CustomQueryResult.
             long? lastPageIndex = base.Model.SearchCriteria.Value.EndIdx.Value;
             int pageSize = base.Model.EndIndex.HasValue ? base.Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             // check if it has been requested a page different from the first one and if the search results were not already fetched
-            if (base.Model.MatchingResult.Value == null || (lastPageIndex > base.Model.MatchingResult.Value.ChildNodesCount && lastPageIndex > pageSize))
+            if (base.Model.CustomQueryResult.Value == null || (lastPageIndex > base.Model.CustomQueryResult.Value.ChildNodesCount && lastPageIndex > pageSize))
             {
                 base.Model.StartIndex.Value = (int)(base.Model.SearchCriteria.Value.StartIdx.Value + 1);
                 base.Model.EndIndex.Value = (int)(lastPageIndex + 1);
-                this.PerformSearch(this.ModelStorageEnabled);
+                this.PerformCustomSearch();
             }
-            this.RefreshMatchingResultsGrid(base.Model.PageNumber.Value.Value);
+            this.RefreshCustomSearchGrid(base.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
 
             #endregion block code : no symbol created
