@@ -303,14 +303,14 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 			long? num = Model.SearchCriteria.Value.EndIdx.Value;
 			int num2 = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			// This uses the same reload rule as ResultListGoToPageInternal, checked against
-			// MatchingResult and SearchCriteria.
-			if (Model.MatchingResult.Value == null || (num > Model.MatchingResult.Value.ChildNodesCount && num > num2))
+			// CustomQueryResult and SearchCriteria.
+			if (Model.CustomQueryResult.Value == null || (num > Model.CustomQueryResult.Value.ChildNodesCount && num > num2))
 			{
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)num.Value + 1;
-				PerformSearch(ModelStorageEnabled);
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 
