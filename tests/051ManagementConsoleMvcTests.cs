@@ -154,6 +154,20 @@ namespace AlneDex.Tests
             }
         }
 
+        [Test]
+        public void ErrorMessagesExport_WithoutTheDates_AnswersTheMandatoryDatesMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("005_AlneDexManagementConsoleWeb"))
+            {
+                site.SignIn();
+                HttpResponseMessage response = site.Get("/AdvancedAdmin/ErrorMessageManagement/Export");
+                string html = response.Content.ReadAsStringAsync().Result;
+
+                Assert.AreEqual(HttpStatusCode.OK, response.StatusCode, html);
+                StringAssert.Contains("ErrorDateTime (To) are mandatory", html);
+            }
+        }
+
         private static IRequestCaller Caller()
         {
             var caller = new Mock<IRequestCaller>();
