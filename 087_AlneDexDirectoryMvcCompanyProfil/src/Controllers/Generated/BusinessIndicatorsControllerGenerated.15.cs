@@ -59,7 +59,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				element.Title = _grdCustomQueryResultGrid_HelpText_StringValueWrapper;
 				// Unwraps each column node to its model and copies the results into a new list.
 				element.ColumnDefinitions = new CustomList<QueryResultColumnModel>(this.Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-				element.RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				element.RowData = new CustomList<QueryResultRowModel>(this.Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : this.Model.CustomQueryResult.Value.Select(vn => vn.Value));
 				// The field must be set before the paginators below, since they are constructed
 				// with _grdCustomQueryResultGrid and would otherwise receive null.
 				controller._grdCustomQueryResultGrid = element;

@@ -48,7 +48,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                     Title = help
                 };
                 this._grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-                this._grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+                this._grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value));
 
                 // Paginators and the paging-style link are attached only when the result node
                 // holds a value. Without one, the grid has no paging controls.
