@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					,
 					ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value))
 					,
-					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value))
+					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value))
 					
 				};
 				// Paginators and the style switch are attached only when the result holds a value.

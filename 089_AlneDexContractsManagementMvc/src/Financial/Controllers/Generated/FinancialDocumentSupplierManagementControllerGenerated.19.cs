@@ -87,7 +87,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				};
 				// Columns and rows are filled from the unwrapped Value of each model node.
 				_grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select((vn) => vn.Value));
-				_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select((vn) => vn.Value));
+				_grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select((vn) => vn.Value));
 
 				// Paginators and the paging-style link are added only when a result set exists.
 				if (Model.CustomQueryResult.Value != null) {

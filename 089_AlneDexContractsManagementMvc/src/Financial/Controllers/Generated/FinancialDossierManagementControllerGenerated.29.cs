@@ -57,7 +57,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					HelpText = emptyStr,
 					Title = emptyStr,
 					ColumnDefinitions = new CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => (vn.Value))),
-					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => (vn.Value))),
+					RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => (vn.Value))),
 				};
 
 				// Paginators are attached only when the result node has a value, so without one

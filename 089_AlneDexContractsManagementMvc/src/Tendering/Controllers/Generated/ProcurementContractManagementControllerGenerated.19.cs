@@ -56,7 +56,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					Title = emptString,
 				};
 				_grdCustomQueryResultGrid.ColumnDefinitions = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultColumnModel>(Model.CustomQueryColumns.Value.Select(vn => vn.Value));
-				_grdCustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+				_grdCustomQueryResultGrid.RowData = new Fenlalio.CommonLibrary.Collections.CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value));
 				if (Model.CustomQueryResult.Value != null)
 				{
 					// Both paginators take the child count and has-more flag as they are now. Both

@@ -61,7 +61,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						            Model.CustomQueryColumns.Value.Select(vn => vn.Value)),
 						RowData =
 						        new CustomList<QueryResultRowModel>(
-						            Model.CustomQueryResult.Value.Select(vn => vn.Value))
+						            Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value))
 				};
 
 				// Paginators and the paging-style button are added only when there is a result
