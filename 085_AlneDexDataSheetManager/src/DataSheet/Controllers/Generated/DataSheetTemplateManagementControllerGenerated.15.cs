@@ -49,7 +49,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     HelpText = emptyString, 
                     Title = emptyString, 
                     ColumnDefinitions = new CustomList<QueryResultColumnModel>(((ValueNodeBase<NodeBase < QueryResultColumnModelValueNode >, NodeBase < QueryResultColumnModelValueNode >>)Model.CustomQueryColumns).Value.Select( vn => vn.Value)),
-                    RowData = new CustomList<QueryResultRowModel>(((ValueNodeBase<NodeBase < QueryResultRowModelValueNode >, NodeBase < QueryResultRowModelValueNode >>)Model.CustomQueryResult).Value.Select( vn => vn.Value)),
+                    RowData = new CustomList<QueryResultRowModel>(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : ((ValueNodeBase<NodeBase < QueryResultRowModelValueNode >, NodeBase < QueryResultRowModelValueNode >>)Model.CustomQueryResult).Value.Select( vn => vn.Value)),
                     
                 };
 
