@@ -191,7 +191,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                     {
                         // Only items that contain at least one of the custom addresses are saved;
                         // reused items for other addresses are left untouched.
-                        if (digestItemList.UserEmail.Contains(itemEmails))
+                        if (digestItemList.UserEmail.Split(new[] { "; " }, StringSplitOptions.None).Contains(itemEmails))
                         {
                             flagCreated = true;
                             break;
