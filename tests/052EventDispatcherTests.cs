@@ -12,6 +12,10 @@ namespace AlneDex.Tests
     {
         private class Dispatcher : EventDispatcherBase
         {
+            public string Fill(string body, EventRaised eventRaised)
+            {
+                return replaceValuesWithPreProcessing(body, eventRaised, new EventSubscriptionDataContract());
+            }
         }
 
         private static EntityList<EventRaisedParameter> Parameters()
@@ -60,6 +64,16 @@ namespace AlneDex.Tests
 
             Assert.That(dispatcher.GetParameterValue("Buyer.Name", Parameters()), Is.EqualTo("ACME"));
             Assert.Throws<ElmeLorException>(() => dispatcher.GetParameterValue("Unknown", Parameters()));
+        }
+
+        [Test]
+        public void HasValuePlaceholderOfAnAbsentParameterDropsItsText()
+        {
+            var eventRaised = new EventRaised { ParameterValues = Parameters(), AuditFields = new AuditFields() };
+
+            string body = new Dispatcher().Fill("Dear $Buyer.Name$$ParameterHasValue[Unknown, and partners]$.", eventRaised);
+
+            Assert.That(body, Is.EqualTo("Dear ACME."));
         }
     }
 }
