@@ -471,40 +471,48 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // the request's plan has already been set to null on the line above.
                     using (ArchiveServiceClient archiveClient = new ArchiveServiceClient())
                     {
-                        // The documents endpoint address comes from configuration. Its absolute
-                        // URI is also passed to the archive copy further down.
-                        EndpointAddress endPoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-                        using (DocumentsServiceClient client = new DocumentsServiceClient(endPoint))
+                        try
                         {
-                            CUDDocumentRequestMessage request2Copy = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-                            request2Copy.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-                            // The clone is marked new, with its parents cleaned, so that the
-                            // service creates a separate document record instead of relinking the
-                            // amendment's.
-                            DocumentDataContract docDataCon = DocumentsServiceAdapter.Transform(amendment.FinancialSettings.RepaymentPlan.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
-                            // If the file is already stored in the archive, only the metadata is
-                            // sent, so the file content is not uploaded again.
-                            if (archiveClient.FileExists(amendment.FinancialSettings.RepaymentPlan.FileId, amendment.FinancialSettings.RepaymentPlan.KeyLocation))
+                            // The documents endpoint address comes from configuration. Its absolute
+                            // URI is also passed to the archive copy further down.
+                            EndpointAddress endPoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+                            using (DocumentsServiceClient client = new DocumentsServiceClient(endPoint))
                             {
-                                docDataCon.State = DocumentStateDataContract.OnlyMetadata;
+                                CUDDocumentRequestMessage request2Copy = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+                                request2Copy.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+                                // The clone is marked new, with its parents cleaned, so that the
+                                // service creates a separate document record instead of relinking the
+                                // amendment's.
+                                DocumentDataContract docDataCon = DocumentsServiceAdapter.Transform(amendment.FinancialSettings.RepaymentPlan.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
+                                // If the file is already stored in the archive, only the metadata is
+                                // sent, so the file content is not uploaded again.
+                                if (archiveClient.FileExists(amendment.FinancialSettings.RepaymentPlan.FileId, amendment.FinancialSettings.RepaymentPlan.KeyLocation))
+                                {
+                                    docDataCon.State = DocumentStateDataContract.OnlyMetadata;
+                                }
+
+                                var attachmentRequest = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(docDataCon);
+                                request2Copy.EntitiesToCreate.Add(attachmentRequest);
+
+                                var responseBack = client.CUDDocument(request2Copy);
+
+                                // Only the first created document is used. When the service creates
+                                // nothing, RepaymentPlanId keeps its earlier value and no file is
+                                // copied.
+                                if (responseBack != null && responseBack.CreatedEntities != null && responseBack.CreatedEntities.Items.Count > 0)
+                                {
+                                    contractNotice.FinancialSettings.RepaymentPlanId = responseBack.CreatedEntities.Items[0].Id;
+                                    string key;
+                                    // Copies the stored file to the "Public" location under the new
+                                    // document's file id, so that the notice references its own copy.
+                                    archiveClient.CopyToLocation(out key, responseBack.CreatedEntities.Items[0].File.Id, responseBack.CreatedEntities.Items[0].FileId, docDataCon.KeyLocation, "Public", endPoint.Uri.AbsoluteUri, true);
+                                }
                             }
-
-                            var attachmentRequest = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(docDataCon);
-                            request2Copy.EntitiesToCreate.Add(attachmentRequest);
-
-                            var responseBack = client.CUDDocument(request2Copy);
-
-                            // Only the first created document is used. When the service creates
-                            // nothing, RepaymentPlanId keeps its earlier value and no file is
-                            // copied.
-                            if (responseBack != null && responseBack.CreatedEntities != null && responseBack.CreatedEntities.Items.Count > 0)
-                            {
-                                contractNotice.FinancialSettings.RepaymentPlanId = responseBack.CreatedEntities.Items[0].Id;
-                                string key;
-                                // Copies the stored file to the "Public" location under the new
-                                // document's file id, so that the notice references its own copy.
-                                archiveClient.CopyToLocation(out key, responseBack.CreatedEntities.Items[0].File.Id, responseBack.CreatedEntities.Items[0].FileId, docDataCon.KeyLocation, "Public", endPoint.Uri.AbsoluteUri, true);
-                            }
+                        }
+                        catch
+                        {
+                            archiveClient.Abort();
+                            throw;
                         }
                     }
                 }

@@ -1128,37 +1128,45 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             using (ArchiveServiceClient that = new ArchiveServiceClient())
 #pragma warning restore CS0436 // Type conflicts with imported type
             {
-                var endpoint = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-                using (Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient client = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient(endpoint))
+                try
                 {
-                    CUDDocumentRequestMessage newAttMsg = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-                    newAttMsg.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-
-                    Fenlalio.CommonLibrary.Entities.Documents.Document docAttClone = doc.Clone(new EntityCloneConfiguration
+                    var endpoint = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+                    using (Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient client = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient(endpoint))
                     {
-                        CleanParents = true,
-                        MarkAsNew = true
-                    });
+                        CUDDocumentRequestMessage newAttMsg = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+                        newAttMsg.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
 
-                    DocumentDataContract newAtt = docAttClone.Transform();
+                        Fenlalio.CommonLibrary.Entities.Documents.Document docAttClone = doc.Clone(new EntityCloneConfiguration
+                        {
+                            CleanParents = true,
+                            MarkAsNew = true
+                        });
 
-                    if (that.FileExists(doc.FileId, doc.KeyLocation))
-                    {
-                        newAtt.State = Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentStateDataContract.FileFinished;
+                        DocumentDataContract newAtt = docAttClone.Transform();
+
+                        if (that.FileExists(doc.FileId, doc.KeyLocation))
+                        {
+                            newAtt.State = Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentStateDataContract.FileFinished;
+                        }
+
+                        DocumentCreateDataContract ct = newAtt.TransformToCreateAttributeGroup();
+                        newAttMsg.EntitiesToCreate.Add(ct);
+
+                        CUDDocumentResponseMessage result = client.CUDDocument(newAttMsg);
+
+                        string filePath;
+
+                        if (result != null && result.CreatedEntities != null && result.CreatedEntities.Items.Count > 0)
+                        {
+                            documentIdCreated = result.CreatedEntities.Items[0].Id;
+                            that.CopyToLocation(out filePath, result.CreatedEntities.Items[0].File.Id, result.CreatedEntities.Items[0].FileId, newAtt.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
+                        }
                     }
-
-                    DocumentCreateDataContract ct = newAtt.TransformToCreateAttributeGroup();
-                    newAttMsg.EntitiesToCreate.Add(ct);
-
-                    CUDDocumentResponseMessage result = client.CUDDocument(newAttMsg);
-
-                    string filePath;
-
-                    if (result != null && result.CreatedEntities != null && result.CreatedEntities.Items.Count > 0)
-                    {
-                        documentIdCreated = result.CreatedEntities.Items[0].Id;
-                        that.CopyToLocation(out filePath, result.CreatedEntities.Items[0].File.Id, result.CreatedEntities.Items[0].FileId, newAtt.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
-                    }
+                }
+                catch
+                {
+                    that.Abort();
+                    throw;
                 }
             }
 

@@ -156,65 +156,73 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             using (ArchiveServiceClient archiveClient = new ArchiveServiceClient())
             {
-                // The document service address is read from the CommunityDocumentsEndpointURL app
-                // setting. The same URI is passed on to the archive copy call.
-                var endpointDocumentService = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-                using (DocumentsServiceClient documentService = new DocumentsServiceClient(endpointDocumentService))
+                try
                 {
-                    foreach (Document attachment in attachments)
+                    // The document service address is read from the CommunityDocumentsEndpointURL app
+                    // setting. The same URI is passed on to the archive copy call.
+                    var endpointDocumentService = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+                    using (DocumentsServiceClient documentService = new DocumentsServiceClient(endpointDocumentService))
                     {
-                        // Each attachment gets its own request carrying exactly one entity to
-                        // create, so Items[0] in the response is that attachment's clone.
-                        CUDDocumentRequestMessage cudDocumentRequestMessage = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-
-                        cudDocumentRequestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-
-                        var documentToClone = DocumentsServiceAdapter.Transform(attachment.Clone(new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
-
-                        // Without this check the clone keeps the state it had after the transform,
-                        // which may differ from Ready.
-                        if (archiveClient.FileExists(attachment.FileId, attachment.KeyLocation))
-                            documentToClone.State = DocumentStateDataContract.Ready;
-
-                        var dataContractToCopy = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(documentToClone);
-
-                        cudDocumentRequestMessage.EntitiesToCreate.Add(dataContractToCopy);
-
-                        var responseMessage = documentService.CUDDocument(cudDocumentRequestMessage);
-
-                        if (responseMessage != null && responseMessage.CreatedEntities != null && responseMessage.CreatedEntities.Items.Count > 0)
+                        foreach (Document attachment in attachments)
                         {
-                            if (buyerAttachments) //buyer attachments
+                            // Each attachment gets its own request carrying exactly one entity to
+                            // create, so Items[0] in the response is that attachment's clone.
+                            CUDDocumentRequestMessage cudDocumentRequestMessage = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+
+                            cudDocumentRequestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+
+                            var documentToClone = DocumentsServiceAdapter.Transform(attachment.Clone(new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
+
+                            // Without this check the clone keeps the state it had after the transform,
+                            // which may differ from Ready.
+                            if (archiveClient.FileExists(attachment.FileId, attachment.KeyLocation))
+                                documentToClone.State = DocumentStateDataContract.Ready;
+
+                            var dataContractToCopy = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(documentToClone);
+
+                            cudDocumentRequestMessage.EntitiesToCreate.Add(dataContractToCopy);
+
+                            var responseMessage = documentService.CUDDocument(cudDocumentRequestMessage);
+
+                            if (responseMessage != null && responseMessage.CreatedEntities != null && responseMessage.CreatedEntities.Items.Count > 0)
                             {
-                                // The list is created on first use. If an earlier list exists but
-                                // its NewAggregationIds is null, it is replaced.
-                                if (newInvoice.InvoiceBuyerAttachmentsIds == null || newInvoice.InvoiceBuyerAttachmentsIds.NewAggregationIds == null)
+                                if (buyerAttachments) //buyer attachments
                                 {
-                                    newInvoice.InvoiceBuyerAttachmentsIds = new AggregationListDataContract();
-                                    newInvoice.InvoiceBuyerAttachmentsIds.NewAggregationIds = new CustomList<long>();
+                                    // The list is created on first use. If an earlier list exists but
+                                    // its NewAggregationIds is null, it is replaced.
+                                    if (newInvoice.InvoiceBuyerAttachmentsIds == null || newInvoice.InvoiceBuyerAttachmentsIds.NewAggregationIds == null)
+                                    {
+                                        newInvoice.InvoiceBuyerAttachmentsIds = new AggregationListDataContract();
+                                        newInvoice.InvoiceBuyerAttachmentsIds.NewAggregationIds = new CustomList<long>();
+                                    }
+                                    newInvoice.InvoiceBuyerAttachmentsIds.NewAggregationIds.Add(responseMessage.CreatedEntities.Items[0].Id);
                                 }
-                                newInvoice.InvoiceBuyerAttachmentsIds.NewAggregationIds.Add(responseMessage.CreatedEntities.Items[0].Id);
-                            }
-                            else
-                            {
-                                if (newInvoice.InvoiceSupplierAttachmentsIds == null || newInvoice.InvoiceSupplierAttachmentsIds.NewAggregationIds == null)
+                                else
                                 {
-                                    newInvoice.InvoiceSupplierAttachmentsIds = new AggregationListDataContract();
-                                    newInvoice.InvoiceSupplierAttachmentsIds.NewAggregationIds = new CustomList<long>();
+                                    if (newInvoice.InvoiceSupplierAttachmentsIds == null || newInvoice.InvoiceSupplierAttachmentsIds.NewAggregationIds == null)
+                                    {
+                                        newInvoice.InvoiceSupplierAttachmentsIds = new AggregationListDataContract();
+                                        newInvoice.InvoiceSupplierAttachmentsIds.NewAggregationIds = new CustomList<long>();
+                                    }
+
+                                    newInvoice.InvoiceSupplierAttachmentsIds.NewAggregationIds.Add(responseMessage.CreatedEntities.Items[0].Id);
                                 }
 
-                                newInvoice.InvoiceSupplierAttachmentsIds.NewAggregationIds.Add(responseMessage.CreatedEntities.Items[0].Id);
+                                string fileLocation;
+                                // The copy uses the key location from the cloned source and the new
+                                // document's file ids, so the created document points at its own copy
+                                // of the file.
+                                archiveClient.CopyToLocation(out fileLocation, responseMessage.CreatedEntities.Items[0].File.Id,
+                                    responseMessage.CreatedEntities.Items[0].FileId, documentToClone.KeyLocation, "Public",
+                                    endpointDocumentService.Uri.AbsoluteUri, true);
                             }
-
-                            string fileLocation;
-                            // The copy uses the key location from the cloned source and the new
-                            // document's file ids, so the created document points at its own copy
-                            // of the file.
-                            archiveClient.CopyToLocation(out fileLocation, responseMessage.CreatedEntities.Items[0].File.Id,
-                                responseMessage.CreatedEntities.Items[0].FileId, documentToClone.KeyLocation, "Public",
-                                endpointDocumentService.Uri.AbsoluteUri, true);
                         }
                     }
+                }
+                catch
+                {
+                    archiveClient.Abort();
+                    throw;
                 }
             }
         }

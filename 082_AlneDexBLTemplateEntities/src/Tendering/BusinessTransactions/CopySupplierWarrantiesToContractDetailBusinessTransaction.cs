@@ -154,50 +154,58 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             using (var documentArchiveClient = new ArchiveServiceClient())
             {
-                // The documents service endpoint is read from the CommunityDocumentsEndpointURL
-                // app setting, and the same address is passed to CopyToLocation.
-                EndpointAddress address = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-
-                using (var client = new DocumentsServiceClient(address))
+                try
                 {
-                    foreach (var attachment in suppWarranties.WarrantySupplierAttachments)
+                    // The documents service endpoint is read from the CommunityDocumentsEndpointURL
+                    // app setting, and the same address is passed to CopyToLocation.
+                    EndpointAddress address = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+
+                    using (var client = new DocumentsServiceClient(address))
                     {
-                        // One request is sent per attachment, so a failed create skips only that
-                        // attachment and the loop goes on with the rest.
-                        var request = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-                        request.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-
-                        // The attachment is cloned with parents cleared and marked as new, so the
-                        // service creates a separate document instead of updating the original.
-                        DocumentDataContract docToCopy = DocumentsServiceAdapter.Transform(attachment.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
-                        // The document is marked Complete only when its file exists in the
-                        // archive; otherwise it keeps the state it had after cloning.
-                        if (documentArchiveClient.FileExists(attachment.FileId, attachment.KeyLocation))
+                        foreach (var attachment in suppWarranties.WarrantySupplierAttachments)
                         {
-                            docToCopy.State = DocumentStateDataContract.Complete;
-                        }
+                            // One request is sent per attachment, so a failed create skips only that
+                            // attachment and the loop goes on with the rest.
+                            var request = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+                            request.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
 
-                        DocumentCreateDataContract createAttachment = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(docToCopy);
-                        request.EntitiesToCreate.Add(createAttachment);
-
-                        var response = client.CUDDocument(request);
-                        if (response != null && response.CreatedEntities != null
-                            && response.CreatedEntities.Items.Count > 0)
-                        {
-                            // The id list is created on first use, so a warranty whose attachments
-                            // all fail to create ends up with no attachment ids.
-                            if (newContSuppWarr.WarrantySupplierAttachmentsIds == null || newContSuppWarr.WarrantySupplierAttachmentsIds.NewAggregationIds == null)
+                            // The attachment is cloned with parents cleared and marked as new, so the
+                            // service creates a separate document instead of updating the original.
+                            DocumentDataContract docToCopy = DocumentsServiceAdapter.Transform(attachment.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
+                            // The document is marked Complete only when its file exists in the
+                            // archive; otherwise it keeps the state it had after cloning.
+                            if (documentArchiveClient.FileExists(attachment.FileId, attachment.KeyLocation))
                             {
-                                newContSuppWarr.WarrantySupplierAttachmentsIds = new AggregationListDataContract();
-                                newContSuppWarr.WarrantySupplierAttachmentsIds.NewAggregationIds = new CustomList<long>();
+                                docToCopy.State = DocumentStateDataContract.Complete;
                             }
-                            // Only the first created entity is used, because each request holds a
-                            // single document.
-                            newContSuppWarr.WarrantySupplierAttachmentsIds.NewAggregationIds.Add(response.CreatedEntities.Items[0].Id);
-                            string fileId;
-                            documentArchiveClient.CopyToLocation(out fileId, response.CreatedEntities.Items[0].File.Id, response.CreatedEntities.Items[0].FileId, docToCopy.KeyLocation, "Public", address.Uri.AbsoluteUri, true);
-                        }                        
+
+                            DocumentCreateDataContract createAttachment = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(docToCopy);
+                            request.EntitiesToCreate.Add(createAttachment);
+
+                            var response = client.CUDDocument(request);
+                            if (response != null && response.CreatedEntities != null
+                                && response.CreatedEntities.Items.Count > 0)
+                            {
+                                // The id list is created on first use, so a warranty whose attachments
+                                // all fail to create ends up with no attachment ids.
+                                if (newContSuppWarr.WarrantySupplierAttachmentsIds == null || newContSuppWarr.WarrantySupplierAttachmentsIds.NewAggregationIds == null)
+                                {
+                                    newContSuppWarr.WarrantySupplierAttachmentsIds = new AggregationListDataContract();
+                                    newContSuppWarr.WarrantySupplierAttachmentsIds.NewAggregationIds = new CustomList<long>();
+                                }
+                                // Only the first created entity is used, because each request holds a
+                                // single document.
+                                newContSuppWarr.WarrantySupplierAttachmentsIds.NewAggregationIds.Add(response.CreatedEntities.Items[0].Id);
+                                string fileId;
+                                documentArchiveClient.CopyToLocation(out fileId, response.CreatedEntities.Items[0].File.Id, response.CreatedEntities.Items[0].FileId, docToCopy.KeyLocation, "Public", address.Uri.AbsoluteUri, true);
+                            }                        
+                        }
                     }
+                }
+                catch
+                {
+                    documentArchiveClient.Abort();
+                    throw;
                 }
             }
         }

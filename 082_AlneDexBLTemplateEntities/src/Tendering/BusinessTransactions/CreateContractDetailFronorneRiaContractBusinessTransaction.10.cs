@@ -39,81 +39,89 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 using (ArchiveServiceClient archiveService = new ArchiveServiceClient())
                 {
-                    var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-                    using (DocumentsServiceClient docSrv = new DocumentsServiceClient(endpoint))
+                    try
                     {
-                        createdDocuments = new CustomListDataContract<DocumentDataContract>();
-                        var docToCreateMessage =
-                            new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-                        docToCreateMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-
-                        DocumentDataContract documentDataContract = null;
-
-
-                        foreach (var originalDoc in documentsToClone)
+                        var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+                        using (DocumentsServiceClient docSrv = new DocumentsServiceClient(endpoint))
                         {
-                            // The clone drops parent links and is marked new, so the community
-                            // service creates fresh records instead of updating the originals.
-                            documentDataContract = DocumentsServiceAdapter.Transform(originalDoc.Clone(new EntityCloneConfiguration
+                            createdDocuments = new CustomListDataContract<DocumentDataContract>();
+                            var docToCreateMessage =
+                                new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+                            docToCreateMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+
+                            DocumentDataContract documentDataContract = null;
+
+
+                            foreach (var originalDoc in documentsToClone)
                             {
-                                CleanParents = true,
-                                MarkAsNew = true
-                            }));
-                            // A document whose file is already in the archive is sent in the
-                            // Locked state; documents without a stored file keep the state copied
-                            // from the original.
-                            if (archiveService.FileExists(originalDoc.FileId, originalDoc.KeyLocation))
-                            {
-                                documentDataContract.State =
-                                    Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentStateDataContract.Locked;
+                                // The clone drops parent links and is marked new, so the community
+                                // service creates fresh records instead of updating the originals.
+                                documentDataContract = DocumentsServiceAdapter.Transform(originalDoc.Clone(new EntityCloneConfiguration
+                                {
+                                    CleanParents = true,
+                                    MarkAsNew = true
+                                }));
+                                // A document whose file is already in the archive is sent in the
+                                // Locked state; documents without a stored file keep the state copied
+                                // from the original.
+                                if (archiveService.FileExists(originalDoc.FileId, originalDoc.KeyLocation))
+                                {
+                                    documentDataContract.State =
+                                        Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentStateDataContract.Locked;
+                                }
+                                var createDocumentwithState = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(documentDataContract);
+                                docToCreateMessage.EntitiesToCreate.Add(createDocumentwithState);
                             }
-                            var createDocumentwithState = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(documentDataContract);
-                            docToCreateMessage.EntitiesToCreate.Add(createDocumentwithState);
-                        }
                         
-                        // All documents go in one request, so the service creates them together
-                        // and returns the created entities in a single list.
-                        var createDocs = docSrv.CUDDocument(docToCreateMessage);
+                            // All documents go in one request, so the service creates them together
+                            // and returns the created entities in a single list.
+                            var createDocs = docSrv.CUDDocument(docToCreateMessage);
 
-                        if (createDocs != null && createDocs.CreatedEntities != null &&
-                            createDocs.CreatedEntities.Items.Any())
-                        {
-                            foreach (var cDoc in createDocs.CreatedEntities.Items)
+                            if (createDocs != null && createDocs.CreatedEntities != null &&
+                                createDocs.CreatedEntities.Items.Any())
                             {
-                                bool serviceResult = true;
-
-                                // Only documents not already at the "Public" location are copied
-                                // there; a document already public counts as a success with no
-                                // archive call.
-                                if (cDoc.KeyLocation != "Public")
+                                foreach (var cDoc in createDocs.CreatedEntities.Items)
                                 {
-                                    string messageResult;
-                                    // The source location is taken from documentDataContract,
-                                    // which after the loop holds the last document cloned, so
-                                    // every copy uses that document's key location rather than its
-                                    // own.
-                                    serviceResult = archiveService.CopyToLocation(out messageResult,
-                                        cDoc.File.Id, cDoc.FileId,
-                                        documentDataContract.KeyLocation, "Public",
-                                        endpoint.Uri.AbsoluteUri, true);
-                                }
-                                // The first failed copy stops the loop: the transaction output is
-                                // marked failed with the document name as the message, and null is
-                                // returned instead of a partial list, though documents already
-                                // created and copied stay in place.
-                                if (!serviceResult)
-                                {
-                                    Output.Success = false;
-                                    Output.ErrorMessage = cDoc.Name;
+                                    bool serviceResult = true;
 
-                                    return null;
+                                    // Only documents not already at the "Public" location are copied
+                                    // there; a document already public counts as a success with no
+                                    // archive call.
+                                    if (cDoc.KeyLocation != "Public")
+                                    {
+                                        string messageResult;
+                                        // The source location is taken from documentDataContract,
+                                        // which after the loop holds the last document cloned, so
+                                        // every copy uses that document's key location rather than its
+                                        // own.
+                                        serviceResult = archiveService.CopyToLocation(out messageResult,
+                                            cDoc.File.Id, cDoc.FileId,
+                                            documentDataContract.KeyLocation, "Public",
+                                            endpoint.Uri.AbsoluteUri, true);
+                                    }
+                                    // The first failed copy stops the loop: the transaction output is
+                                    // marked failed with the document name as the message, and null is
+                                    // returned instead of a partial list, though documents already
+                                    // created and copied stay in place.
+                                    if (!serviceResult)
+                                    {
+                                        Output.Success = false;
+                                        Output.ErrorMessage = cDoc.Name;
+
+                                        return null;
+                                    }
                                 }
+
+                                // Created documents are added only after every copy has succeeded, so
+                                // callers see either the full list or null.
+                                createdDocuments.AddRange(createDocs.CreatedEntities.Items);
                             }
-
-                            // Created documents are added only after every copy has succeeded, so
-                            // callers see either the full list or null.
-                            createdDocuments.AddRange(createDocs.CreatedEntities.Items);
                         }
+                    }
+                    catch
+                    {
+                        archiveService.Abort();
+                        throw;
                     }
                 }
 

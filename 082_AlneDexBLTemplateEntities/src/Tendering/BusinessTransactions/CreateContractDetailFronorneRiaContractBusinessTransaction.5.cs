@@ -142,75 +142,83 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				// connection and one documents connection.
 				using (ArchiveServiceClient archiveClient = new ArchiveServiceClient())
 				{
-					var endpoint = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-					using (Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient documentsServiceClient = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient(endpoint))
+					try
 					{
-						EntityIdListDataRecord newSignedFileToArchive = new EntityIdListDataRecord();
-
-						foreach (Document document in procurementContract.FinalDocuments)
+						var endpoint = new System.ServiceModel.EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+						using (Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient documentsServiceClient = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentsServiceClient(endpoint))
 						{
-							CUDDocumentRequestMessage CUDDocumentRequestMessage = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-							CUDDocumentRequestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+							EntityIdListDataRecord newSignedFileToArchive = new EntityIdListDataRecord();
 
-							// The source is cloned as a new entity with parents cleared, so the
-							// created document is independent of the procurement contract.
-							DocumentDataContract newDocumentDataContract = DocumentsServiceAdapter.Transform(document.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
-							// Tags and the Uploaded state are set only when the archive still
-							// holds the source file; otherwise the clone keeps whatever state and
-							// tags came from the source.
-							if (archiveClient.FileExists(document.FileId, document.KeyLocation))
+							foreach (Document document in procurementContract.FinalDocuments)
 							{
-								newDocumentDataContract.State = DocumentStateDataContract.Uploaded;
-								newDocumentDataContract.Tags = new TagCUDListDataContract();
-								newDocumentDataContract.Tags.NewEntities = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<TagCreateDataContract>();
-								var newEntities = newDocumentDataContract.Tags.NewEntities;
-								var tag = new TagCreateDataContract();
-								tag.Name = "DocumentAuthorBuyer";
-								newEntities.Add(tag);
-								if (document.Tags != null)
+								CUDDocumentRequestMessage CUDDocumentRequestMessage = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+								CUDDocumentRequestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+
+								// The source is cloned as a new entity with parents cleared, so the
+								// created document is independent of the procurement contract.
+								DocumentDataContract newDocumentDataContract = DocumentsServiceAdapter.Transform(document.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
+								// Tags and the Uploaded state are set only when the archive still
+								// holds the source file; otherwise the clone keeps whatever state and
+								// tags came from the source.
+								if (archiveClient.FileExists(document.FileId, document.KeyLocation))
 								{
-									// Only the first UploadedByUserCode tag is carried over,
-									// cloned as new so it attaches to the copy rather than the
-									// source.
-									var uploadedByTag = document.Tags.FirstOrDefault(t => t.Name.StartsWith("UploadedByUserCode:"));
-									if (uploadedByTag != null)
-										newDocumentDataContract.Tags.NewEntities.Add(DocumentsServiceAdapter.TransformToCreateAttributeGroup(uploadedByTag.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true })));
+									newDocumentDataContract.State = DocumentStateDataContract.Uploaded;
+									newDocumentDataContract.Tags = new TagCUDListDataContract();
+									newDocumentDataContract.Tags.NewEntities = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<TagCreateDataContract>();
+									var newEntities = newDocumentDataContract.Tags.NewEntities;
+									var tag = new TagCreateDataContract();
+									tag.Name = "DocumentAuthorBuyer";
+									newEntities.Add(tag);
+									if (document.Tags != null)
+									{
+										// Only the first UploadedByUserCode tag is carried over,
+										// cloned as new so it attaches to the copy rather than the
+										// source.
+										var uploadedByTag = document.Tags.FirstOrDefault(t => t.Name.StartsWith("UploadedByUserCode:"));
+										if (uploadedByTag != null)
+											newDocumentDataContract.Tags.NewEntities.Add(DocumentsServiceAdapter.TransformToCreateAttributeGroup(uploadedByTag.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true })));
+									}
+								}
+
+								DocumentCreateDataContract newDDV = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(newDocumentDataContract);
+								CUDDocumentRequestMessage.EntitiesToCreate.Add(newDDV);
+								CUDDocumentResponseMessage CUDDocumentResponseMessage = documentsServiceClient.CUDDocument(CUDDocumentRequestMessage);
+								// Only the first created entity is used, since each request carries
+								// exactly one document.
+								if (CUDDocumentResponseMessage != null && CUDDocumentResponseMessage.CreatedEntities != null && CUDDocumentResponseMessage.CreatedEntities.Items.Count > 0)
+								{
+									// Creating the clone does not carry the Archived state over, so
+									// ids of clones whose source was archived are collected and marked
+									// archived in one call after the loop.
+									if (document.State.Equals(DocumentStateEnum.Archived))
+										newSignedFileToArchive.Add(CUDDocumentResponseMessage.CreatedEntities.Items[0].Id);
+									entityIdListDataRecord.Add(CUDDocumentResponseMessage.CreatedEntities.Items[0].Id);
+									string temporaryLocation = null;
+									// The clone only gets a new document record; its file is copied
+									// under the Public key location to the documents endpoint, and a
+									// failed copy throws with the returned location text as the
+									// message, which ends the loop with earlier clones already
+									// created.
+									bool success = archiveClient.CopyToLocation(out temporaryLocation, CUDDocumentResponseMessage.CreatedEntities.Items[0].File.Id, CUDDocumentResponseMessage.CreatedEntities.Items[0].FileId, newDocumentDataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
+									if (!success)
+										throw new Exception(temporaryLocation);
 								}
 							}
 
-							DocumentCreateDataContract newDDV = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(newDocumentDataContract);
-							CUDDocumentRequestMessage.EntitiesToCreate.Add(newDDV);
-							CUDDocumentResponseMessage CUDDocumentResponseMessage = documentsServiceClient.CUDDocument(CUDDocumentRequestMessage);
-							// Only the first created entity is used, since each request carries
-							// exactly one document.
-							if (CUDDocumentResponseMessage != null && CUDDocumentResponseMessage.CreatedEntities != null && CUDDocumentResponseMessage.CreatedEntities.Items.Count > 0)
+							// Skipped when no source was archived, so the documents service is not
+							// called with an empty id list.
+							if (newSignedFileToArchive != null && newSignedFileToArchive.Count > 0)
 							{
-								// Creating the clone does not carry the Archived state over, so
-								// ids of clones whose source was archived are collected and marked
-								// archived in one call after the loop.
-								if (document.State.Equals(DocumentStateEnum.Archived))
-									newSignedFileToArchive.Add(CUDDocumentResponseMessage.CreatedEntities.Items[0].Id);
-								entityIdListDataRecord.Add(CUDDocumentResponseMessage.CreatedEntities.Items[0].Id);
-								string temporaryLocation = null;
-								// The clone only gets a new document record; its file is copied
-								// under the Public key location to the documents endpoint, and a
-								// failed copy throws with the returned location text as the
-								// message, which ends the loop with earlier clones already
-								// created.
-								bool success = archiveClient.CopyToLocation(out temporaryLocation, CUDDocumentResponseMessage.CreatedEntities.Items[0].File.Id, CUDDocumentResponseMessage.CreatedEntities.Items[0].FileId, newDocumentDataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
-								if (!success)
-									throw new Exception(temporaryLocation);
+								DocumentSetArchivedStateRequestMessage message = new DocumentSetArchivedStateRequestMessage(BusinessTransaction.CurrentContext);
+								message.DocumentIds = newSignedFileToArchive;
+								documentsServiceClient.DocumentSetArchivedState(message);
 							}
 						}
-
-						// Skipped when no source was archived, so the documents service is not
-						// called with an empty id list.
-						if (newSignedFileToArchive != null && newSignedFileToArchive.Count > 0)
-						{
-							DocumentSetArchivedStateRequestMessage message = new DocumentSetArchivedStateRequestMessage(BusinessTransaction.CurrentContext);
-							message.DocumentIds = newSignedFileToArchive;
-							documentsServiceClient.DocumentSetArchivedState(message);
-						}
+					}
+					catch
+					{
+						archiveClient.Abort();
+						throw;
 					}
 				}
 			}

@@ -103,58 +103,66 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 using (ArchiveServiceClient client = new ArchiveServiceClient())
                 {
-                    var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-
-                    using (var docSvc = new DocumentsServiceClient(endpoint))
+                    try
                     {
-                        CUDDocumentRequestMessage request =
-                            new CUDDocumentRequestMessage(CurrentContext);
+                        var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
 
-                        request.EntitiesToCreate =
-                            new CustomListDataContract<DocumentCreateDataContract>();
-
-                        // The clone is marked as new with its parents cleared, so the documents
-                        // service creates a separate record instead of updating or re-linking the
-                        // source document.
-                        DocumentDataContract dataContract = DocumentsServiceAdapter.Transform(
-                            pcFinancialSettings.ProofOfDepositDocument.Clone(new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
-
-                        // The copy is marked FileAvailable only when the source file is found in
-                        // the archive; otherwise it keeps the state it was cloned with.
-                        if (client.FileExists(pcFinancialSettings.ProofOfDepositDocument.FileId, pcFinancialSettings.ProofOfDepositDocument.KeyLocation))
+                        using (var docSvc = new DocumentsServiceClient(endpoint))
                         {
-                            dataContract.State = DocumentStateDataContract.FileAvailable;
-                        }
+                            CUDDocumentRequestMessage request =
+                                new CUDDocumentRequestMessage(CurrentContext);
 
-                        DocumentCreateDataContract createDocument =
-                            DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(dataContract);
+                            request.EntitiesToCreate =
+                                new CustomListDataContract<DocumentCreateDataContract>();
 
-                        request.EntitiesToCreate.Add(createDocument);
+                            // The clone is marked as new with its parents cleared, so the documents
+                            // service creates a separate record instead of updating or re-linking the
+                            // source document.
+                            DocumentDataContract dataContract = DocumentsServiceAdapter.Transform(
+                                pcFinancialSettings.ProofOfDepositDocument.Clone(new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
 
-                        CUDDocumentResponseMessage response = docSvc.CUDDocument(request);
-
-                        // An empty or null response is passed over silently: no id is recorded and
-                        // no file is copied, and ProofOfDepositDocumentId keeps its earlier value.
-                        if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
-                        {
-                            uploadedProofOfDepositDocument.Add(response.CreatedEntities.Items[0].Id);
-
-                            // The file is copied to "Public" under the new record's file ids,
-                            // using the key location of the source document and the community
-                            // documents endpoint. The new record already exists at this point, so
-                            // a failed copy leaves it behind when the exception below is thrown.
-                            var resultCopy = client.CopyToLocation(out string message, response.CreatedEntities.Items[0].File.Id,
-                                response.CreatedEntities.Items[0].FileId, dataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
-
-                            if (!resultCopy)
+                            // The copy is marked FileAvailable only when the source file is found in
+                            // the archive; otherwise it keeps the state it was cloned with.
+                            if (client.FileExists(pcFinancialSettings.ProofOfDepositDocument.FileId, pcFinancialSettings.ProofOfDepositDocument.KeyLocation))
                             {
-                                throw new Exception(message);
+                                dataContract.State = DocumentStateDataContract.FileAvailable;
                             }
 
-                            // Set only after the file copy succeeds, so a thrown copy failure
-                            // never leaves the detail pointing at the new document.
-                            cdFinancialSettings.ProofOfDepositDocumentId = response.CreatedEntities.Items[0].Id;
+                            DocumentCreateDataContract createDocument =
+                                DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(dataContract);
+
+                            request.EntitiesToCreate.Add(createDocument);
+
+                            CUDDocumentResponseMessage response = docSvc.CUDDocument(request);
+
+                            // An empty or null response is passed over silently: no id is recorded and
+                            // no file is copied, and ProofOfDepositDocumentId keeps its earlier value.
+                            if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
+                            {
+                                uploadedProofOfDepositDocument.Add(response.CreatedEntities.Items[0].Id);
+
+                                // The file is copied to "Public" under the new record's file ids,
+                                // using the key location of the source document and the community
+                                // documents endpoint. The new record already exists at this point, so
+                                // a failed copy leaves it behind when the exception below is thrown.
+                                var resultCopy = client.CopyToLocation(out string message, response.CreatedEntities.Items[0].File.Id,
+                                    response.CreatedEntities.Items[0].FileId, dataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
+
+                                if (!resultCopy)
+                                {
+                                    throw new Exception(message);
+                                }
+
+                                // Set only after the file copy succeeds, so a thrown copy failure
+                                // never leaves the detail pointing at the new document.
+                                cdFinancialSettings.ProofOfDepositDocumentId = response.CreatedEntities.Items[0].Id;
+                            }
                         }
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
                     }
                 }
             }
@@ -179,75 +187,83 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 using (ArchiveServiceClient client = new ArchiveServiceClient())
                 {
-                    var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-
-                    if (contractDetail.WarrantyDocumentsIds == null)
+                    try
                     {
-                        contractDetail.WarrantyDocumentsIds = new AggregationListDataContract();
-                    }
+                        var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
 
-                    if (contractDetail.WarrantyDocumentsIds.NewAggregationIds == null)
-                    {
-                        contractDetail.WarrantyDocumentsIds.NewAggregationIds = new CustomList<long>();
-                    }
-
-                    // Every aggregation already on the detail is marked for deletion, so the
-                    // detail ends up holding only the copies made below. DeletedAggregationIds
-                    // ends up as the same list object as ExistingAggregationIds, not a copy of it.
-                    if (contractDetail.WarrantyDocumentsIds != null && contractDetail.WarrantyDocumentsIds.ExistingAggregationIds != null
-                        && contractDetail.WarrantyDocumentsIds.ExistingAggregationIds.Count > 0)
-                    {
-                        contractDetail.WarrantyDocumentsIds.DeletedAggregationIds = new CustomList<long>();
-                        contractDetail.WarrantyDocumentsIds.DeletedAggregationIds = contractDetail.WarrantyDocumentsIds.ExistingAggregationIds;
-
-                    }
-
-                    using (var docSvc = new DocumentsServiceClient(endpoint))
-                    {
-                        // One request per document, so each copy is created and its file copied
-                        // before the next one begins. A failure part way through throws and leaves
-                        // the earlier copies already created.
-                        foreach (Document warrantyDocument in documentList)
+                        if (contractDetail.WarrantyDocumentsIds == null)
                         {
-                            CUDDocumentRequestMessage request =
-                                new CUDDocumentRequestMessage(CurrentContext);
+                            contractDetail.WarrantyDocumentsIds = new AggregationListDataContract();
+                        }
 
-                            request.EntitiesToCreate =
-                                new CustomListDataContract<DocumentCreateDataContract>();
+                        if (contractDetail.WarrantyDocumentsIds.NewAggregationIds == null)
+                        {
+                            contractDetail.WarrantyDocumentsIds.NewAggregationIds = new CustomList<long>();
+                        }
 
-                            DocumentDataContract dataContract = DocumentsServiceAdapter.Transform(warrantyDocument.Clone(
-                                new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
-
-                            if (client.FileExists(warrantyDocument.FileId, warrantyDocument.KeyLocation))
-                            {
-                                dataContract.State = DocumentStateDataContract.FileAvailable;
-                            }
-
-                            DocumentCreateDataContract createDocument =
-                                DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(dataContract);
-
-                            request.EntitiesToCreate.Add(createDocument);
-
-                            CUDDocumentResponseMessage response = docSvc.CUDDocument(request);
-
-                            if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
-                            {
-                                // The id is added before the file copy, so after a failed copy the
-                                // id is already in NewAggregationIds when the exception is thrown.
-                                contractDetail.WarrantyDocumentsIds.NewAggregationIds.Add(response.CreatedEntities.Items[0].Id);
-
-                                var resultCopy = client.CopyToLocation(out string message, response.CreatedEntities.Items[0].File.Id,
-                                    response.CreatedEntities.Items[0].FileId, dataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
-
-                                if (!resultCopy)
-                                {
-                                    throw new Exception(message);
-                                }
-                            }
-
+                        // Every aggregation already on the detail is marked for deletion, so the
+                        // detail ends up holding only the copies made below. DeletedAggregationIds
+                        // ends up as the same list object as ExistingAggregationIds, not a copy of it.
+                        if (contractDetail.WarrantyDocumentsIds != null && contractDetail.WarrantyDocumentsIds.ExistingAggregationIds != null
+                            && contractDetail.WarrantyDocumentsIds.ExistingAggregationIds.Count > 0)
+                        {
+                            contractDetail.WarrantyDocumentsIds.DeletedAggregationIds = new CustomList<long>();
+                            contractDetail.WarrantyDocumentsIds.DeletedAggregationIds = contractDetail.WarrantyDocumentsIds.ExistingAggregationIds;
 
                         }
 
+                        using (var docSvc = new DocumentsServiceClient(endpoint))
+                        {
+                            // One request per document, so each copy is created and its file copied
+                            // before the next one begins. A failure part way through throws and leaves
+                            // the earlier copies already created.
+                            foreach (Document warrantyDocument in documentList)
+                            {
+                                CUDDocumentRequestMessage request =
+                                    new CUDDocumentRequestMessage(CurrentContext);
+
+                                request.EntitiesToCreate =
+                                    new CustomListDataContract<DocumentCreateDataContract>();
+
+                                DocumentDataContract dataContract = DocumentsServiceAdapter.Transform(warrantyDocument.Clone(
+                                    new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
+
+                                if (client.FileExists(warrantyDocument.FileId, warrantyDocument.KeyLocation))
+                                {
+                                    dataContract.State = DocumentStateDataContract.FileAvailable;
+                                }
+
+                                DocumentCreateDataContract createDocument =
+                                    DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(dataContract);
+
+                                request.EntitiesToCreate.Add(createDocument);
+
+                                CUDDocumentResponseMessage response = docSvc.CUDDocument(request);
+
+                                if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
+                                {
+                                    // The id is added before the file copy, so after a failed copy the
+                                    // id is already in NewAggregationIds when the exception is thrown.
+                                    contractDetail.WarrantyDocumentsIds.NewAggregationIds.Add(response.CreatedEntities.Items[0].Id);
+
+                                    var resultCopy = client.CopyToLocation(out string message, response.CreatedEntities.Items[0].File.Id,
+                                        response.CreatedEntities.Items[0].FileId, dataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
+
+                                    if (!resultCopy)
+                                    {
+                                        throw new Exception(message);
+                                    }
+                                }
+
+
+                            }
+
+                        }
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
                     }
                 }
 
@@ -266,70 +282,78 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 using (ArchiveServiceClient client = new ArchiveServiceClient())
                 {
-                    var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-
-                    if (contractDetail.ExecutionDocumentsIds == null)
+                    try
                     {
-                        contractDetail.ExecutionDocumentsIds = new AggregationListDataContract();
-                    }
+                        var endpoint = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
 
-                    if (contractDetail.ExecutionDocumentsIds.NewAggregationIds == null)
-                    {
-                        contractDetail.ExecutionDocumentsIds.NewAggregationIds = new CustomList<long>();
-                    }
-
-                    // Existing execution document links are all scheduled for deletion, so that
-                    // only the new copies remain linked.
-                    if (contractDetail.ExecutionDocumentsIds != null && contractDetail.ExecutionDocumentsIds.ExistingAggregationIds != null
-                        && contractDetail.ExecutionDocumentsIds.ExistingAggregationIds.Count > 0)
-                    {
-                        contractDetail.ExecutionDocumentsIds.DeletedAggregationIds = new CustomList<long>();
-                        contractDetail.ExecutionDocumentsIds.DeletedAggregationIds = contractDetail.ExecutionDocumentsIds.ExistingAggregationIds;
-
-                    }
-
-                    using (var docSvc = new DocumentsServiceClient(endpoint))
-                    {
-                        foreach (Document executionDocument in procurementContract.ExecutionDocuments)
+                        if (contractDetail.ExecutionDocumentsIds == null)
                         {
-                            CUDDocumentRequestMessage request =
-                                new CUDDocumentRequestMessage(CurrentContext);
+                            contractDetail.ExecutionDocumentsIds = new AggregationListDataContract();
+                        }
 
-                            request.EntitiesToCreate =
-                                new CustomListDataContract<DocumentCreateDataContract>();
+                        if (contractDetail.ExecutionDocumentsIds.NewAggregationIds == null)
+                        {
+                            contractDetail.ExecutionDocumentsIds.NewAggregationIds = new CustomList<long>();
+                        }
 
-                            // A new record is cloned from each source document, so the contract
-                            // detail never shares a document with the procurement contract.
-                            DocumentDataContract dataContract = DocumentsServiceAdapter.Transform(executionDocument.Clone(
-                                new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
+                        // Existing execution document links are all scheduled for deletion, so that
+                        // only the new copies remain linked.
+                        if (contractDetail.ExecutionDocumentsIds != null && contractDetail.ExecutionDocumentsIds.ExistingAggregationIds != null
+                            && contractDetail.ExecutionDocumentsIds.ExistingAggregationIds.Count > 0)
+                        {
+                            contractDetail.ExecutionDocumentsIds.DeletedAggregationIds = new CustomList<long>();
+                            contractDetail.ExecutionDocumentsIds.DeletedAggregationIds = contractDetail.ExecutionDocumentsIds.ExistingAggregationIds;
 
-                            if (client.FileExists(executionDocument.FileId, executionDocument.KeyLocation))
+                        }
+
+                        using (var docSvc = new DocumentsServiceClient(endpoint))
+                        {
+                            foreach (Document executionDocument in procurementContract.ExecutionDocuments)
                             {
-                                dataContract.State = DocumentStateDataContract.FileAvailable;
-                            }
+                                CUDDocumentRequestMessage request =
+                                    new CUDDocumentRequestMessage(CurrentContext);
 
-                            DocumentCreateDataContract createDocument =
-                                DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(dataContract);
+                                request.EntitiesToCreate =
+                                    new CustomListDataContract<DocumentCreateDataContract>();
 
-                            request.EntitiesToCreate.Add(createDocument);
+                                // A new record is cloned from each source document, so the contract
+                                // detail never shares a document with the procurement contract.
+                                DocumentDataContract dataContract = DocumentsServiceAdapter.Transform(executionDocument.Clone(
+                                    new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true }));
 
-                            CUDDocumentResponseMessage response = docSvc.CUDDocument(request);
-
-                            if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
-                            {
-                                // Recorded before the file copy, so a thrown copy failure leaves
-                                // this id in the list.
-                                contractDetail.ExecutionDocumentsIds.NewAggregationIds.Add(response.CreatedEntities.Items[0].Id);
-
-                                var resultCopy = client.CopyToLocation(out string message, response.CreatedEntities.Items[0].File.Id,
-                                    response.CreatedEntities.Items[0].FileId, dataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
-
-                                if (!resultCopy)
+                                if (client.FileExists(executionDocument.FileId, executionDocument.KeyLocation))
                                 {
-                                    throw new Exception(message);
+                                    dataContract.State = DocumentStateDataContract.FileAvailable;
+                                }
+
+                                DocumentCreateDataContract createDocument =
+                                    DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(dataContract);
+
+                                request.EntitiesToCreate.Add(createDocument);
+
+                                CUDDocumentResponseMessage response = docSvc.CUDDocument(request);
+
+                                if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
+                                {
+                                    // Recorded before the file copy, so a thrown copy failure leaves
+                                    // this id in the list.
+                                    contractDetail.ExecutionDocumentsIds.NewAggregationIds.Add(response.CreatedEntities.Items[0].Id);
+
+                                    var resultCopy = client.CopyToLocation(out string message, response.CreatedEntities.Items[0].File.Id,
+                                        response.CreatedEntities.Items[0].FileId, dataContract.KeyLocation, "Public", endpoint.Uri.AbsoluteUri, true);
+
+                                    if (!resultCopy)
+                                    {
+                                        throw new Exception(message);
+                                    }
                                 }
                             }
                         }
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
                     }
                 }
             }

@@ -57,30 +57,38 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             using (ArchiveServiceClient archiveServiceClient = new ArchiveServiceClient())
             {
-                EndpointAddress endPointAddress = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-                using (DocumentsServiceClient documentsService = new DocumentsServiceClient(endPointAddress))
+                try
                 {
-                    CUDDocumentRequestMessage requestMessage = new CUDDocumentRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
-                    requestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-
-                    DocumentDataContract saveDataContract = DocumentsServiceAdapter.Transform(originalDocument.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
-                    saveDataContract.IsConfidential = isConfidential;
-                    if (archiveServiceClient.FileExists(originalDocument.FileId, originalDocument.KeyLocation))
+                    EndpointAddress endPointAddress = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+                    using (DocumentsServiceClient documentsService = new DocumentsServiceClient(endPointAddress))
                     {
-                        saveDataContract.State = DocumentStateDataContract.SharedReference;
-                    }
-                    requestMessage.EntitiesToCreate.Add(DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(saveDataContract));
+                        CUDDocumentRequestMessage requestMessage = new CUDDocumentRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
+                        requestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
 
-                    CUDDocumentResponseMessage responseMessage = documentsService.CUDDocument(requestMessage);
-                    if (responseMessage != null && responseMessage.CreatedEntities != null && responseMessage.CreatedEntities.Items.Count > 0)
-                    {
-                        newDocumentId = responseMessage.CreatedEntities.Items[0].Id;
-                        string message;
-                        if (!archiveServiceClient.CopyToLocation(out message, responseMessage.CreatedEntities.Items[0].File.Id, responseMessage.CreatedEntities.Items[0].FileId, saveDataContract.KeyLocation, "Public", endPointAddress.Uri.AbsoluteUri, true))
+                        DocumentDataContract saveDataContract = DocumentsServiceAdapter.Transform(originalDocument.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }));
+                        saveDataContract.IsConfidential = isConfidential;
+                        if (archiveServiceClient.FileExists(originalDocument.FileId, originalDocument.KeyLocation))
                         {
-                            throw new Exception(message);
+                            saveDataContract.State = DocumentStateDataContract.SharedReference;
+                        }
+                        requestMessage.EntitiesToCreate.Add(DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(saveDataContract));
+
+                        CUDDocumentResponseMessage responseMessage = documentsService.CUDDocument(requestMessage);
+                        if (responseMessage != null && responseMessage.CreatedEntities != null && responseMessage.CreatedEntities.Items.Count > 0)
+                        {
+                            newDocumentId = responseMessage.CreatedEntities.Items[0].Id;
+                            string message;
+                            if (!archiveServiceClient.CopyToLocation(out message, responseMessage.CreatedEntities.Items[0].File.Id, responseMessage.CreatedEntities.Items[0].FileId, saveDataContract.KeyLocation, "Public", endPointAddress.Uri.AbsoluteUri, true))
+                            {
+                                throw new Exception(message);
+                            }
                         }
                     }
+                }
+                catch
+                {
+                    archiveServiceClient.Abort();
+                    throw;
                 }
             }
             return newDocumentId;

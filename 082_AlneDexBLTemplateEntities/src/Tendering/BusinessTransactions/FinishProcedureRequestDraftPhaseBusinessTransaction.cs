@@ -310,19 +310,27 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						{
 							using (ArchiveServiceClient client = new ArchiveServiceClient())
 							{
-								Fenlalio.CommonLibrary.Entities.Documents.Document doc = activeRequest.FinancialSettings.RepaymentPlan.Clone(new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true });
-								if (client.FileExists(activeRequest.FinancialSettings.RepaymentPlan.FileId, activeRequest.FinancialSettings.RepaymentPlan.KeyLocation))
+								try
 								{
-									doc.State = DocumentStateEnum.Unprocessed;
-								}
-								doc.Persist();
-								long docId = doc.Id;
+									Fenlalio.CommonLibrary.Entities.Documents.Document doc = activeRequest.FinancialSettings.RepaymentPlan.Clone(new EntityCloneConfiguration() { CleanParents = true, MarkAsNew = true });
+									if (client.FileExists(activeRequest.FinancialSettings.RepaymentPlan.FileId, activeRequest.FinancialSettings.RepaymentPlan.KeyLocation))
+									{
+										doc.State = DocumentStateEnum.Unprocessed;
+									}
+									doc.Persist();
+									long docId = doc.Id;
 
-								// The new id is linked only once Persist has produced a positive
-								// id. Otherwise RepaymentPlanId stays unset.
-								if (docId > 0)
+									// The new id is linked only once Persist has produced a positive
+									// id. Otherwise RepaymentPlanId stays unset.
+									if (docId > 0)
+									{
+										request.FinancialSettings.RepaymentPlanId = doc.Id;
+									}
+								}
+								catch
 								{
-									request.FinancialSettings.RepaymentPlanId = doc.Id;
+									client.Abort();
+									throw;
 								}
 							}
 						}

@@ -678,76 +678,84 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                                             CustomList<long> attGroupResult = new CustomList<long>();
                                             using (var archive = new ArchiveServiceClient())
                                             {
-                                                EndpointAddress address
-                                                    = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-                                                using (DocumentsServiceClient dsc
-                                                    = new DocumentsServiceClient(address))
+                                                try
                                                 {
-                                                    foreach (Document att in Input.Contract.FinalDocuments)
+                                                    EndpointAddress address
+                                                        = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+                                                    using (DocumentsServiceClient dsc
+                                                        = new DocumentsServiceClient(address))
                                                     {
-                                                        CUDDocumentRequestMessage req = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-                                                        req.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-
-                                                        var doc = att.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }).Transform();
-
-                                                        // The clone is marked Online only when the source
-                                                        // file exists in the archive. Otherwise it keeps the
-                                                        // state it was cloned with.
-                                                        if (archive.FileExists(att.FileId, att.KeyLocation))
+                                                        foreach (Document att in Input.Contract.FinalDocuments)
                                                         {
-                                                            doc.State = DocumentStateDataContract.Online;
+                                                            CUDDocumentRequestMessage req = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+                                                            req.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+
+                                                            var doc = att.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }).Transform();
+
+                                                            // The clone is marked Online only when the source
+                                                            // file exists in the archive. Otherwise it keeps the
+                                                            // state it was cloned with.
+                                                            if (archive.FileExists(att.FileId, att.KeyLocation))
+                                                            {
+                                                                doc.State = DocumentStateDataContract.Online;
+                                                            }
+
+                                                            doc.KeyLocation = "Public";
+
+                                                            DocumentCreateDataContract createDocument =
+                                                                DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(doc);
+                                                            req.EntitiesToCreate.Add(createDocument);
+
+                                                            CUDDocumentResponseMessage res = dsc.CUDDocument(req);
+
+                                                            // Only the first created entity is used, since each
+                                                            // request carries exactly one document.
+                                                            if (res != null && res.CreatedEntities != null && res.CreatedEntities.Items.Count > 0)
+                                                            {
+                                                                attGroupResult.Add(res.CreatedEntities.Items[0].Id);
+                                                                // Values are joined into the XML without escaping.
+                                                                // Ids, hash names and the user and company codes
+                                                                // must not hold XML markup characters.
+                                                                var archiveXmlData = "<DataFields>" +
+                                                                              "<fileObjectId>" + res.CreatedEntities.Items[0].Id + "</fileObjectId>" +
+                                                                              "<fileHashName>" + res.CreatedEntities.Items[0].FileId + "</fileHashName>" +
+                                                                              "<validateWithDB>" + true.ToString().ToLower() + "</validateWithDB>" +
+                                                                              "<usercode>" + BusinessTransaction.CurrentContext.GetUserCode() + "</usercode>" +
+                                                                              "<companycode>" + BusinessTransaction.CurrentContext.GetCompanyCode() + "</companycode>" +
+                                                                              "<originalKeyLocation>" + "File" + "</originalKeyLocation>" +
+                                                                              "<newKeyLocation>" + "Public" + "</newKeyLocation>" +
+                                                                              "<documentUID>" + string.Empty + "</documentUID>" +
+                                                                              "<fileName>" + string.Empty + "</fileName>" +
+                                                                              "<fileSize>" + string.Empty + "</fileSize>" +
+                                                                              "<docUID>" + string.Empty + "</docUID>" +
+                                                                              "<docType>" + string.Empty + "</docType>" +
+                                                                              "</DataFields>";
+                                                                CommonClientDispatcher.SendToArchive(BusinessTransaction.CurrentContext.LoginCompanyCode, CommunicationsHelper.ArchiveOperationEnum.ChangeKeyLocation, archiveXmlData, true);
+                                                            }
                                                         }
 
-                                                        doc.KeyLocation = "Public";
+                                                        var SaveAwardContentDetailDocumentsRequest = SaveAwardContentDetailDocumentsRequestMessage(
+                                                            presponse.QueryResult,
+                                                            attGroupResult,
+                                                            contractValue ? Input.Contract.ContractValue : null);
 
-                                                        DocumentCreateDataContract createDocument =
-                                                            DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(doc);
-                                                        req.EntitiesToCreate.Add(createDocument);
-
-                                                        CUDDocumentResponseMessage res = dsc.CUDDocument(req);
-
-                                                        // Only the first created entity is used, since each
-                                                        // request carries exactly one document.
-                                                        if (res != null && res.CreatedEntities != null && res.CreatedEntities.Items.Count > 0)
-                                                        {
-                                                            attGroupResult.Add(res.CreatedEntities.Items[0].Id);
-                                                            // Values are joined into the XML without escaping.
-                                                            // Ids, hash names and the user and company codes
-                                                            // must not hold XML markup characters.
-                                                            var archiveXmlData = "<DataFields>" +
-                                                                          "<fileObjectId>" + res.CreatedEntities.Items[0].Id + "</fileObjectId>" +
-                                                                          "<fileHashName>" + res.CreatedEntities.Items[0].FileId + "</fileHashName>" +
-                                                                          "<validateWithDB>" + true.ToString().ToLower() + "</validateWithDB>" +
-                                                                          "<usercode>" + BusinessTransaction.CurrentContext.GetUserCode() + "</usercode>" +
-                                                                          "<companycode>" + BusinessTransaction.CurrentContext.GetCompanyCode() + "</companycode>" +
-                                                                          "<originalKeyLocation>" + "File" + "</originalKeyLocation>" +
-                                                                          "<newKeyLocation>" + "Public" + "</newKeyLocation>" +
-                                                                          "<documentUID>" + string.Empty + "</documentUID>" +
-                                                                          "<fileName>" + string.Empty + "</fileName>" +
-                                                                          "<fileSize>" + string.Empty + "</fileSize>" +
-                                                                          "<docUID>" + string.Empty + "</docUID>" +
-                                                                          "<docType>" + string.Empty + "</docType>" +
-                                                                          "</DataFields>";
-                                                            CommonClientDispatcher.SendToArchive(BusinessTransaction.CurrentContext.LoginCompanyCode, CommunicationsHelper.ArchiveOperationEnum.ChangeKeyLocation, archiveXmlData, true);
-                                                        }
+                                                        tsc.SaveAwardContentDetailDocuments(SaveAwardContentDetailDocumentsRequest);
                                                     }
 
-                                                    var SaveAwardContentDetailDocumentsRequest = SaveAwardContentDetailDocumentsRequestMessage(
-                                                        presponse.QueryResult,
-                                                        attGroupResult,
-                                                        contractValue ? Input.Contract.ContractValue : null);
-
-                                                    tsc.SaveAwardContentDetailDocuments(SaveAwardContentDetailDocumentsRequest);
+                                                    // A public award detail is created only for a public
+                                                    // request, or one whose award details show on public
+                                                    // search.
+                                                    if (request != null)
+                                                        if ((request.IsPublic != null && request.IsPublic.Value) || (request.ShowAwardDetailsOnPublicSearch != null && request.ShowAwardDetailsOnPublicSearch.Value))
+                                                        {
+                                                            CreateAwardDetail(request);
+                                                        }
                                                 }
-
-                                                // A public award detail is created only for a public
-                                                // request, or one whose award details show on public
-                                                // search.
-                                                if (request != null)
-                                                    if ((request.IsPublic != null && request.IsPublic.Value) || (request.ShowAwardDetailsOnPublicSearch != null && request.ShowAwardDetailsOnPublicSearch.Value))
-                                                    {
-                                                        CreateAwardDetail(request);
-                                                    }
+                                                catch
+                                                {
+                                                    archive.Abort();
+                                                    throw;
+                                                }
                                             }
                                         }
                                         else

@@ -174,55 +174,63 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     CustomList<long> DocumentsIds = new CustomList<long>();
                     using (ArchiveServiceClient archiveClient = new ArchiveServiceClient())
                     {
-                        // The community document store is reached through an endpoint taken from
-                        // app settings rather than from the client's default binding address.
-                        EndpointAddress docService = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-                        using (DocumentsServiceClient docClient = new DocumentsServiceClient(docService))
+                        try
                         {
-                            foreach (Document document in Input.Contract.FinalDocuments)
+                            // The community document store is reached through an endpoint taken from
+                            // app settings rather than from the client's default binding address.
+                            EndpointAddress docService = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
+                            using (DocumentsServiceClient docClient = new DocumentsServiceClient(docService))
                             {
-                                CUDDocumentRequestMessage request = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
-                                request.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-                                // Clones the document as a new entity with no parents, so the
-                                // community store creates a separate record rather than pointing
-                                // at the contract's own document.
-                                DocumentDataContract document2 = document.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }).Transform();
-                                // A document is marked Approved only when its file is found in the
-                                // archive. Otherwise it keeps the state carried over by the clone.
-                                if (archiveClient.FileExists(document.FileId, document.KeyLocation))
-                                    document2.State = DocumentStateDataContract.Approved;
-                                DocumentCreateDataContract documentToCreate = document2.TransformToCreateAttributeGroup();
-                                request.EntitiesToCreate.Add(documentToCreate);
-                                CUDDocumentResponseMessage response = docClient.CUDDocument(request);
-                                // Only one document is sent per request, so the first created item
-                                // is the new record. If the response holds nothing, the document
-                                // is skipped and is neither linked nor copied.
-                                if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
+                                foreach (Document document in Input.Contract.FinalDocuments)
                                 {
-                                    //collect ID of newly created documents
-                                    DocumentsIds.Add(response.CreatedEntities.Items[0].Id);
+                                    CUDDocumentRequestMessage request = new CUDDocumentRequestMessage(BusinessTransaction.CurrentContext);
+                                    request.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+                                    // Clones the document as a new entity with no parents, so the
+                                    // community store creates a separate record rather than pointing
+                                    // at the contract's own document.
+                                    DocumentDataContract document2 = document.Clone(new EntityCloneConfiguration { CleanParents = true, MarkAsNew = true }).Transform();
+                                    // A document is marked Approved only when its file is found in the
+                                    // archive. Otherwise it keeps the state carried over by the clone.
+                                    if (archiveClient.FileExists(document.FileId, document.KeyLocation))
+                                        document2.State = DocumentStateDataContract.Approved;
+                                    DocumentCreateDataContract documentToCreate = document2.TransformToCreateAttributeGroup();
+                                    request.EntitiesToCreate.Add(documentToCreate);
+                                    CUDDocumentResponseMessage response = docClient.CUDDocument(request);
+                                    // Only one document is sent per request, so the first created item
+                                    // is the new record. If the response holds nothing, the document
+                                    // is skipped and is neither linked nor copied.
+                                    if (response != null && response.CreatedEntities != null && response.CreatedEntities.Items.Count > 0)
+                                    {
+                                        //collect ID of newly created documents
+                                        DocumentsIds.Add(response.CreatedEntities.Items[0].Id);
 
-                                    //copy the file to the Community archive location
-                                    string location;
-                                    // Copies the archived file under the new record's file
-                                    // identifiers into the "Public" location of the community
-                                    // documents endpoint, so the new record points at a file that
-                                    // exists there.
-                                    archiveClient.CopyToLocation(out location, response.CreatedEntities.Items[0].File.Id, response.CreatedEntities.Items[0].FileId, document2.KeyLocation,
-                                        "Public", docService.Uri.AbsoluteUri, true);
+                                        //copy the file to the Community archive location
+                                        string location;
+                                        // Copies the archived file under the new record's file
+                                        // identifiers into the "Public" location of the community
+                                        // documents endpoint, so the new record points at a file that
+                                        // exists there.
+                                        archiveClient.CopyToLocation(out location, response.CreatedEntities.Items[0].File.Id, response.CreatedEntities.Items[0].FileId, document2.KeyLocation,
+                                            "Public", docService.Uri.AbsoluteUri, true);
+                                    }
                                 }
+
+                                //create documents association to the awardcontractdetail created above
+                                SaveAwardContentDetailDocumentsRequestMessage createLinkOfDocumentsToAwardContractDetailRequest = new SaveAwardContentDetailDocumentsRequestMessage(BusinessTransaction.CurrentContext);
+                                // Links every document created in the loop to the new award-detail
+                                // row. When no document was created, the request goes out with an
+                                // empty list.
+                                createLinkOfDocumentsToAwardContractDetailRequest.AwardContractDetailId = contractPartId;
+                                createLinkOfDocumentsToAwardContractDetailRequest.DocumentsList = new CustomListDataContract<long>();
+                                createLinkOfDocumentsToAwardContractDetailRequest.DocumentsList.AddRange(DocumentsIds);
+
+                                tenderingClient.SaveAwardContentDetailDocuments(createLinkOfDocumentsToAwardContractDetailRequest);
                             }
-
-                            //create documents association to the awardcontractdetail created above
-                            SaveAwardContentDetailDocumentsRequestMessage createLinkOfDocumentsToAwardContractDetailRequest = new SaveAwardContentDetailDocumentsRequestMessage(BusinessTransaction.CurrentContext);
-                            // Links every document created in the loop to the new award-detail
-                            // row. When no document was created, the request goes out with an
-                            // empty list.
-                            createLinkOfDocumentsToAwardContractDetailRequest.AwardContractDetailId = contractPartId;
-                            createLinkOfDocumentsToAwardContractDetailRequest.DocumentsList = new CustomListDataContract<long>();
-                            createLinkOfDocumentsToAwardContractDetailRequest.DocumentsList.AddRange(DocumentsIds);
-
-                            tenderingClient.SaveAwardContentDetailDocuments(createLinkOfDocumentsToAwardContractDetailRequest);
+                        }
+                        catch
+                        {
+                            archiveClient.Abort();
+                            throw;
                         }
                     }
                 }
