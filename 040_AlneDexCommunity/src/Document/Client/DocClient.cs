@@ -13,18 +13,26 @@ namespace AlneDex.Community.Document.Client
             // own channel.
             using (var client = new DocumentsServiceClient())
             {
-                var request = new RequestMessageInfo();
-                request.ApplicationName = ApplicationNamesEnum.Community;
-                request.CompanyCode = companycode;
-                request.UserCode = usercode;
-
-                CustomListDataContractOfFileExtensionqORuuo0H fileExtensionDataContract = null;
-                // The false argument is sent unchanged to the service. It must match the value
-                // used by FileExtensionAllowedList.
-                fileExtensionDataContract = client.FileExtensionBlackList(false,request);
-                if (fileExtensionDataContract != null && fileExtensionDataContract.Items != null)
+                try
                 {
-                    fileExtensions = fileExtensionDataContract.Items;
+                    var request = new RequestMessageInfo();
+                    request.ApplicationName = ApplicationNamesEnum.Community;
+                    request.CompanyCode = companycode;
+                    request.UserCode = usercode;
+
+                    CustomListDataContractOfFileExtensionqORuuo0H fileExtensionDataContract = null;
+                    // The false argument is sent unchanged to the service. It must match the value
+                    // used by FileExtensionAllowedList.
+                    fileExtensionDataContract = client.FileExtensionBlackList(false,request);
+                    if (fileExtensionDataContract != null && fileExtensionDataContract.Items != null)
+                    {
+                        fileExtensions = fileExtensionDataContract.Items;
+                    }
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
                 }
             }
             return fileExtensions;
@@ -35,16 +43,24 @@ namespace AlneDex.Community.Document.Client
             FileExtension[] fileExtensions = null;
             using (var client = new DocumentsServiceClient())
             {
-                var request = new RequestMessageInfo();
-                request.ApplicationName = ApplicationNamesEnum.Community;
-                request.CompanyCode = companycode;
-                request.UserCode = usercode;
-
-                CustomListDataContractOfFileExtensionqORuuo0H fileExtensionDataContract = null;
-                fileExtensionDataContract = client.FileExtensionAllowedList(false, request);
-                if (fileExtensionDataContract != null && fileExtensionDataContract.Items != null)
+                try
                 {
-                    fileExtensions = fileExtensionDataContract.Items;
+                    var request = new RequestMessageInfo();
+                    request.ApplicationName = ApplicationNamesEnum.Community;
+                    request.CompanyCode = companycode;
+                    request.UserCode = usercode;
+
+                    CustomListDataContractOfFileExtensionqORuuo0H fileExtensionDataContract = null;
+                    fileExtensionDataContract = client.FileExtensionAllowedList(false, request);
+                    if (fileExtensionDataContract != null && fileExtensionDataContract.Items != null)
+                    {
+                        fileExtensions = fileExtensionDataContract.Items;
+                    }
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
                 }
             }
 
@@ -59,14 +75,22 @@ namespace AlneDex.Community.Document.Client
             string userName = "";
             using (var client = new AlneDex.Community.User.Client.UsersServiceClient())
             {
-                var request = new AlneDex.Community.User.Client.RequestMessageInfo();
-                request.ApplicationName = AlneDex.Community.User.Client.ApplicationNamesEnum.Community;
-                request.CompanyCode = companycode;
-                request.UserCode = usercode;
+                try
+                {
+                    var request = new AlneDex.Community.User.Client.RequestMessageInfo();
+                    request.ApplicationName = AlneDex.Community.User.Client.ApplicationNamesEnum.Community;
+                    request.CompanyCode = companycode;
+                    request.UserCode = usercode;
 
-                // Throws if the service returns no user for this code, because DisplayName is read
-                // without a null check.
-                userName = client.GetUserByUserCode(request, code).DisplayName;
+                    // Throws if the service returns no user for this code, because DisplayName is read
+                    // without a null check.
+                    userName = client.GetUserByUserCode(request, code).DisplayName;
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
             return userName;
         }
