@@ -63,19 +63,27 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             {
                 using( ArchiveServiceClient dooClient = new ArchiveServiceClient() )
                 {
-                    // The endpoint comes from the CommunityDocumentsEndpointURL app setting. A
-                    // missing setting makes the EndpointAddress constructor fail before any copy
-                    // happens.
-                    EndpointAddress publicDocuments = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
-
-                    foreach(var doc in Input.Attachments)
+                    try
                     {
-                        string keyLocation = null;
+                        // The endpoint comes from the CommunityDocumentsEndpointURL app setting. A
+                        // missing setting makes the EndpointAddress constructor fail before any copy
+                        // happens.
+                        EndpointAddress publicDocuments = new EndpointAddress(ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"]);
 
-                        dooClient.CopyToLocation(out keyLocation, doc.File.Id, doc.FileId, doc.KeyLocation, @"Public", publicDocuments.Uri.AbsoluteUri, false);
-                        // The location is changed in memory only after the copy call returns. The
-                        // message saved below then refers to the public copy.
-                        doc.KeyLocation = @"Public";
+                        foreach(var doc in Input.Attachments)
+                        {
+                            string keyLocation = null;
+
+                            dooClient.CopyToLocation(out keyLocation, doc.File.Id, doc.FileId, doc.KeyLocation, @"Public", publicDocuments.Uri.AbsoluteUri, false);
+                            // The location is changed in memory only after the copy call returns. The
+                            // message saved below then refers to the public copy.
+                            doc.KeyLocation = @"Public";
+                        }
+                    }
+                    catch
+                    {
+                        dooClient.Abort();
+                        throw;
                     }
                 }
             }
