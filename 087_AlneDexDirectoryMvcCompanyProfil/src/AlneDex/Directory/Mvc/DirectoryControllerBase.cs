@@ -335,7 +335,15 @@ namespace AlneDex.Directory.Mvc
                 writer.WriteLine("<td id=CommonLibrary.IArchiveService>CommonLibrary.IArchiveService</td>");
                 using (var service = new ArchiveServiceClient())
                 {
-                    service.Ping();
+                    try
+                    {
+                        service.Ping();
+                    }
+                    catch
+                    {
+                        service.Abort();
+                        throw;
+                    }
                 }
                 writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
             }
