@@ -213,7 +213,15 @@ namespace AlneDex.ContractsManagement.Mvc
                 writer.WriteLine("<td id=CommonLibrary.IArchiveService>CommonLibrary.IArchiveService</td>");
                 using (var client = new ArchiveServiceClient())
                 {
-                    client.Ping();
+                    try
+                    {
+                        client.Ping();
+                    }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
+                    }
                 }
                 writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
             }
