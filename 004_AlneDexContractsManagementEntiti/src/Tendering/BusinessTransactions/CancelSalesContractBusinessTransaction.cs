@@ -138,6 +138,11 @@ using System.Data;
                             }                            
                         }                            
                 }
+                catch
+                {
+                    dormeRiaService.Abort();
+                    throw;
+                }
                 finally
                 {
                     ((IDisposable)dormeRiaService).Dispose();                    

@@ -109,115 +109,123 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                             {
                                 using (ArchiveServiceClient archiveServiceClient = new ArchiveServiceClient())
                                 {
-                                    #region Add documents
-                                    var azureBlobStorageEndpointUrl = ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"];
-                                    var azureBlobStorageEndpointAddress = new EndpointAddress(azureBlobStorageEndpointUrl);
-                                    using (var documentsServiceClient = new DocumentsServiceClient(azureBlobStorageEndpointAddress))
+                                    try
                                     {
-                                        foreach (Document documentToAdd in documentsToAdd)
+                                        #region Add documents
+                                        var azureBlobStorageEndpointUrl = ConfigurationManager.AppSettings["CommunityDocumentsEndpointURL"];
+                                        var azureBlobStorageEndpointAddress = new EndpointAddress(azureBlobStorageEndpointUrl);
+                                        using (var documentsServiceClient = new DocumentsServiceClient(azureBlobStorageEndpointAddress))
                                         {
-                                            var cudDocumentRequestMessage = new CUDDocumentRequestMessage(CurrentContext);
-                                            cudDocumentRequestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
-                                            // The source document is cloned, marked as new and
-                                            // detached from its parents before it is transformed.
-                                            // The create request therefore describes a fresh
-                                            // document rather than the one on the procurement
-                                            // contract.
-                                            var documentDataContract =
-                                                DocumentsServiceAdapter.Transform(
-                                                    documentToAdd.Clone(
-                                                        new EntityCloneConfiguration
-                                                            {
-                                                                CleanParents = true,
-                                                                MarkAsNew = true
-                                                            }));
-
-                                            // Each copy gets a tag made of the prefix and the
-                                            // source document id, for example
-                                            // "ProcurementContractDocumentId:42". The remove and
-                                            // update phases find copies only by this exact name,
-                                            // so changing its format breaks both.
-                                            documentDataContract.Tags = new TagCUDListDataContract();
-                                            documentDataContract.Tags.NewEntities = new CustomListDataContract<TagCreateDataContract>();
-                                            documentDataContract.Tags.NewEntities.Add(
-                                                new TagCreateDataContract
-                                                    {
-                                                        Name = "ProcurementContractDocumentId:" + documentToAdd.Id
-                                                    });
-
-                                            if (documentToAdd.Tags != null)
+                                            foreach (Document documentToAdd in documentsToAdd)
                                             {
-                                                // Only the first tag starting with
-                                                // "UploadedByUserCode:" is carried over. The other
-                                                // source tags are not copied. Tags with a null Name
-                                                // would throw here.
-                                                Tag uploadedByUserTag =
-                                                    documentToAdd.Tags.FirstOrDefault(t => t.Name.StartsWith("UploadedByUserCode:"));
-                                                if (uploadedByUserTag != null)
+                                                var cudDocumentRequestMessage = new CUDDocumentRequestMessage(CurrentContext);
+                                                cudDocumentRequestMessage.EntitiesToCreate = new CustomListDataContract<DocumentCreateDataContract>();
+                                                // The source document is cloned, marked as new and
+                                                // detached from its parents before it is transformed.
+                                                // The create request therefore describes a fresh
+                                                // document rather than the one on the procurement
+                                                // contract.
+                                                var documentDataContract =
+                                                    DocumentsServiceAdapter.Transform(
+                                                        documentToAdd.Clone(
+                                                            new EntityCloneConfiguration
+                                                                {
+                                                                    CleanParents = true,
+                                                                    MarkAsNew = true
+                                                                }));
+
+                                                // Each copy gets a tag made of the prefix and the
+                                                // source document id, for example
+                                                // "ProcurementContractDocumentId:42". The remove and
+                                                // update phases find copies only by this exact name,
+                                                // so changing its format breaks both.
+                                                documentDataContract.Tags = new TagCUDListDataContract();
+                                                documentDataContract.Tags.NewEntities = new CustomListDataContract<TagCreateDataContract>();
+                                                documentDataContract.Tags.NewEntities.Add(
+                                                    new TagCreateDataContract
+                                                        {
+                                                            Name = "ProcurementContractDocumentId:" + documentToAdd.Id
+                                                        });
+
+                                                if (documentToAdd.Tags != null)
                                                 {
-                                                    documentDataContract.Tags.NewEntities.Add(
-                                                        DocumentsServiceAdapter.TransformToCreateAttributeGroup(
-                                                            uploadedByUserTag.Clone(
-                                                                new EntityCloneConfiguration
-                                                                    {
-                                                                        MarkAsNew = true,
-                                                                        CleanParents = true
-                                                                    })));
-                                                }
-                                            }
-
-                                            // The copy is set Active only when the archive already
-                                            // holds the source file. Otherwise it keeps the state
-                                            // that came from the clone.
-                                            if (archiveServiceClient.FileExists(documentToAdd.FileId, documentToAdd.KeyLocation))
-                                            {
-                                                documentDataContract.State = DocumentStateDataContract.Active;
-                                            }
-
-                                            var documentDataContractCreateAttribute = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(documentDataContract);
-                                            cudDocumentRequestMessage.EntitiesToCreate.Add(documentDataContractCreateAttribute);
-                                            // One create call is made per document, so each
-                                            // response is expected to hold at most the single
-                                            // entity that was sent.
-                                            var cudDocumentResponseMessage = documentsServiceClient.CUDDocument(cudDocumentRequestMessage);
-
-                                            // If nothing was created, the document is left out of
-                                            // the contract detail and its file is not copied, and
-                                            // the loop moves on.
-                                            if (cudDocumentResponseMessage != null && cudDocumentResponseMessage.CreatedEntities != null && cudDocumentResponseMessage.CreatedEntities.Items.Count > 0)
-                                            {
-                                                if (contractDetailDataContract.ExecutionDocumentsIds == null || contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds == null)
-                                                {
-                                                    contractDetailDataContract.ExecutionDocumentsIds = new AggregationListDataContract();
-                                                    contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds = new CustomList<long>();
-
-                                                    if (contractDetailDataContract.ExecutionDocumentsIds.ExistingAggregationIds == null)
+                                                    // Only the first tag starting with
+                                                    // "UploadedByUserCode:" is carried over. The other
+                                                    // source tags are not copied. Tags with a null Name
+                                                    // would throw here.
+                                                    Tag uploadedByUserTag =
+                                                        documentToAdd.Tags.FirstOrDefault(t => t.Name.StartsWith("UploadedByUserCode:"));
+                                                    if (uploadedByUserTag != null)
                                                     {
-                                                        contractDetailDataContract.ExecutionDocumentsIds.ExistingAggregationIds = new CustomList<long>();
+                                                        documentDataContract.Tags.NewEntities.Add(
+                                                            DocumentsServiceAdapter.TransformToCreateAttributeGroup(
+                                                                uploadedByUserTag.Clone(
+                                                                    new EntityCloneConfiguration
+                                                                        {
+                                                                            MarkAsNew = true,
+                                                                            CleanParents = true
+                                                                        })));
                                                     }
                                                 }
 
-                                                // The new document id is added to both the new and
-                                                // the existing aggregation lists of the contract
-                                                // detail.
-                                                contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds.Add(cudDocumentResponseMessage.CreatedEntities.Items[0].Id);
-                                                contractDetailDataContract.ExecutionDocumentsIds.ExistingAggregationIds.Add(cudDocumentResponseMessage.CreatedEntities.Items[0].Id);
+                                                // The copy is set Active only when the archive already
+                                                // holds the source file. Otherwise it keeps the state
+                                                // that came from the clone.
+                                                if (archiveServiceClient.FileExists(documentToAdd.FileId, documentToAdd.KeyLocation))
+                                                {
+                                                    documentDataContract.State = DocumentStateDataContract.Active;
+                                                }
 
-                                                // fileServerRelativePath is passed by ref and
-                                                // declared outside the loop. Whatever one call
-                                                // leaves in it is passed into the next document's
-                                                // call.
-                                                archiveServiceClient.CopyToLocation(
-                                                    ref fileServerRelativePath,
-                                                    cudDocumentResponseMessage.CreatedEntities.Items[0].File.Id,
-                                                    cudDocumentResponseMessage.CreatedEntities.Items[0].FileId,
-                                                    documentDataContract.KeyLocation,
-                                                    "Public",
-                                                    azureBlobStorageEndpointAddress.Uri.AbsoluteUri, true);
+                                                var documentDataContractCreateAttribute = DocumentsServiceContractsAdapter.TransformToCreateAttributeGroup(documentDataContract);
+                                                cudDocumentRequestMessage.EntitiesToCreate.Add(documentDataContractCreateAttribute);
+                                                // One create call is made per document, so each
+                                                // response is expected to hold at most the single
+                                                // entity that was sent.
+                                                var cudDocumentResponseMessage = documentsServiceClient.CUDDocument(cudDocumentRequestMessage);
+
+                                                // If nothing was created, the document is left out of
+                                                // the contract detail and its file is not copied, and
+                                                // the loop moves on.
+                                                if (cudDocumentResponseMessage != null && cudDocumentResponseMessage.CreatedEntities != null && cudDocumentResponseMessage.CreatedEntities.Items.Count > 0)
+                                                {
+                                                    if (contractDetailDataContract.ExecutionDocumentsIds == null || contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds == null)
+                                                    {
+                                                        contractDetailDataContract.ExecutionDocumentsIds = new AggregationListDataContract();
+                                                        contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds = new CustomList<long>();
+
+                                                        if (contractDetailDataContract.ExecutionDocumentsIds.ExistingAggregationIds == null)
+                                                        {
+                                                            contractDetailDataContract.ExecutionDocumentsIds.ExistingAggregationIds = new CustomList<long>();
+                                                        }
+                                                    }
+
+                                                    // The new document id is added to both the new and
+                                                    // the existing aggregation lists of the contract
+                                                    // detail.
+                                                    contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds.Add(cudDocumentResponseMessage.CreatedEntities.Items[0].Id);
+                                                    contractDetailDataContract.ExecutionDocumentsIds.ExistingAggregationIds.Add(cudDocumentResponseMessage.CreatedEntities.Items[0].Id);
+
+                                                    // fileServerRelativePath is passed by ref and
+                                                    // declared outside the loop. Whatever one call
+                                                    // leaves in it is passed into the next document's
+                                                    // call.
+                                                    archiveServiceClient.CopyToLocation(
+                                                        ref fileServerRelativePath,
+                                                        cudDocumentResponseMessage.CreatedEntities.Items[0].File.Id,
+                                                        cudDocumentResponseMessage.CreatedEntities.Items[0].FileId,
+                                                        documentDataContract.KeyLocation,
+                                                        "Public",
+                                                        azureBlobStorageEndpointAddress.Uri.AbsoluteUri, true);
+                                                }
                                             }
                                         }
+                                        #endregion 
                                     }
-                                    #endregion 
+                                    catch
+                                    {
+                                        archiveServiceClient.Abort();
+                                        throw;
+                                    }
                                 }
                             }
                         }

@@ -60,12 +60,20 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // The using block disposes the SOAP client whether the call succeeds or throws.
             using (DormeRiaServicesSoapClient primaveraContractManagerSoapClient = new DormeRiaServicesSoapClient())
             {
-                // Any answer from ContaCorrente counts as connectivity, because its return value
-                // is never read. Endpoint or call failures come out as exceptions and are not
-                // caught here.
-                primaveraContractManagerSoapClient.ContaCorrente("1");
-                // This is reached only when the call above did not throw.
-                Output.HasConnectivity = true;
+                try
+                {
+                    // Any answer from ContaCorrente counts as connectivity, because its return value
+                    // is never read. Endpoint or call failures come out as exceptions and are not
+                    // caught here.
+                    primaveraContractManagerSoapClient.ContaCorrente("1");
+                    // This is reached only when the call above did not throw.
+                    Output.HasConnectivity = true;
+                }
+                catch
+                {
+                    primaveraContractManagerSoapClient.Abort();
+                    throw;
+                }
             }
 
         }
