@@ -94,22 +94,30 @@ namespace AlneDex.Communication.Dispatcher.Client
             // AcknowledgeMessage throws.
             using (ReceiverServiceClient analyzer = new ReceiverServiceClient())
             {
-                // The request goes out under the system application, company and user from
-                // CommonSettings, not under the caller's identity.
-                var message = new AcknowledgeMessageRequestMessage(
-                    new Fenlalio.CommonLibrary.SOA.RequestMessageInfo()
-                    {
-                        ApplicationName = CommonSettings.ApplicationName,
-                        CompanyCode = CommonSettings.SystemCompanyCode,
-                        UserCode = CommonSettings.SystemUserCode
-                    })
+                try
                 {
-                    AcknowledgeInfo = CommunicationsServiceAdapter.Transform(acknowledgeType),
-                    RecipientIdentifiers = list
-                };
+                    // The request goes out under the system application, company and user from
+                    // CommonSettings, not under the caller's identity.
+                    var message = new AcknowledgeMessageRequestMessage(
+                        new Fenlalio.CommonLibrary.SOA.RequestMessageInfo()
+                        {
+                            ApplicationName = CommonSettings.ApplicationName,
+                            CompanyCode = CommonSettings.SystemCompanyCode,
+                            UserCode = CommonSettings.SystemUserCode
+                        })
+                    {
+                        AcknowledgeInfo = CommunicationsServiceAdapter.Transform(acknowledgeType),
+                        RecipientIdentifiers = list
+                    };
 
 
-                analyzer.AcknowledgeMessage(message);
+                    analyzer.AcknowledgeMessage(message);
+                }
+                catch
+                {
+                    analyzer.Abort();
+                    throw;
+                }
             }
 
             // The local acknowledge timestamp is written only after the remote call returns. If
