@@ -23,7 +23,15 @@ namespace AlneDex.Community.TSA.Client
         {
             using (var client = new TsaproxyServiceClient())
             {
-                return client.GetProviderNameFromEvent(catalogName, companyCode, procedureUniqueIdentifier, Info(applicationName, loginCompanyCode, userCode), market, portal, tsaEvent);
+                try
+                {
+                    return client.GetProviderNameFromEvent(catalogName, companyCode, procedureUniqueIdentifier, Info(applicationName, loginCompanyCode, userCode), market, portal, tsaEvent);
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
         }
 
@@ -34,8 +42,16 @@ namespace AlneDex.Community.TSA.Client
         {
             using (var client = new TsaproxyServiceClient())
             {
-                var providers = client.TSAProviderGetByName(false, Info(applicationName, loginCompanyCode, userCode), providerName);
-                return providers != null && providers.Items != null ? providers.Items : new TSAProvider[0];
+                try
+                {
+                    var providers = client.TSAProviderGetByName(false, Info(applicationName, loginCompanyCode, userCode), providerName);
+                    return providers != null && providers.Items != null ? providers.Items : new TSAProvider[0];
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
         }
 
@@ -47,13 +63,21 @@ namespace AlneDex.Community.TSA.Client
         {
             using (var client = new TsaproxyServiceClient())
             {
-                var info = Info(applicationName, loginCompanyCode, userCode);
-                info.ProcessCodeBuyerSide = buyerProcessCode;
-                info.ProcessCodeSupplierSide = supplierProcessCode;
-                var result = new TimestampResult();
-                result.Timestamp = client.GenerateTSA(buyerProcessCode, catalogName, companyCode, data, documentType, documentUniqueIdentifier, hash, info, market, portal, procedureUniqueIdentifier, ref providerName, supplierProcessCode, tsaEvent);
-                result.ProviderName = providerName;
-                return result;
+                try
+                {
+                    var info = Info(applicationName, loginCompanyCode, userCode);
+                    info.ProcessCodeBuyerSide = buyerProcessCode;
+                    info.ProcessCodeSupplierSide = supplierProcessCode;
+                    var result = new TimestampResult();
+                    result.Timestamp = client.GenerateTSA(buyerProcessCode, catalogName, companyCode, data, documentType, documentUniqueIdentifier, hash, info, market, portal, procedureUniqueIdentifier, ref providerName, supplierProcessCode, tsaEvent);
+                    result.ProviderName = providerName;
+                    return result;
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
         }
 
@@ -65,7 +89,15 @@ namespace AlneDex.Community.TSA.Client
         {
             using (var client = new TsaproxyServiceClient())
             {
-                return client.GenerateRFC3161TimeStamp(buyerProcessCode, companyCode, hash, TsaDataTypeDataContract.Hash, documentType, documentUniqueIdentifier, Info(applicationName, companyCode, userCode), ref providerName, supplierProcessCode);
+                try
+                {
+                    return client.GenerateRFC3161TimeStamp(buyerProcessCode, companyCode, hash, TsaDataTypeDataContract.Hash, documentType, documentUniqueIdentifier, Info(applicationName, companyCode, userCode), ref providerName, supplierProcessCode);
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
             }
         }
     }
