@@ -579,10 +579,18 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 
 			using (ArchiveServiceClient archiveClient = new ArchiveServiceClient())
 			{
-				// ExportFormat must match an ExportFormats member name exactly. Enum.Parse is
-				// case-sensitive here, and it throws ArgumentException for any other text and
-				// ArgumentNullException for null.
-				archiveReportUrlWithParams = archiveClient.RetrieveReportURLParameters(ReportServerServices.ReportServerHelper.getExportURL(this.Input.ReportPath, (ReportServerServices.ReportServerHelper.ExportFormats)Enum.Parse(typeof(ReportServerServices.ReportServerHelper.ExportFormats), this.Input.ExportFormat), paramValues.ToArray()), this.Input.ReportLabel, this.GetUserCode(), this.GetCompanyCode());
+				try
+				{
+					// ExportFormat must match an ExportFormats member name exactly. Enum.Parse is
+					// case-sensitive here, and it throws ArgumentException for any other text and
+					// ArgumentNullException for null.
+					archiveReportUrlWithParams = archiveClient.RetrieveReportURLParameters(ReportServerServices.ReportServerHelper.getExportURL(this.Input.ReportPath, (ReportServerServices.ReportServerHelper.ExportFormats)Enum.Parse(typeof(ReportServerServices.ReportServerHelper.ExportFormats), this.Input.ExportFormat), paramValues.ToArray()), this.Input.ReportLabel, this.GetUserCode(), this.GetCompanyCode());
+				}
+				catch
+				{
+					archiveClient.Abort();
+					throw;
+				}
 			}
 
 			// Relies on the archive URL having its query in a fixed order: the second
