@@ -90,6 +90,11 @@ namespace AlneDex.PaymentGateway.Entities.Core.BusinessTransactions
                                     {
                                         client.getInfoCompra(pm.MB.Reference, rpm.MB.UserName, rpm.MB.Password, ref isPayed, ref paymentDetail, ref paymentDateStr, ref errorCode, ref errorDescription);
                                     }
+                                    catch
+                                    {
+                                        client.Abort();
+                                        throw;
+                                    }
                                     finally
                                     {
                                         ((IDisposable)client).Dispose();
