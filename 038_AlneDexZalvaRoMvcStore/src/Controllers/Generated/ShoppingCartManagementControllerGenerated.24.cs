@@ -98,9 +98,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 request.EndIndex = Model.EndIndex.Value.Value;
 
                 ExecuteQueryResponseMessage response = proxy.ExecuteQuery(request);
-                // The response is written into the existing CustomQueryResult value, which must
-                // not be null.
-                QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
+                // The response is added to CustomQueryResult, which takes a new list when it held
+                // none.
+                Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
 

@@ -88,9 +88,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 _req.StartIndex=this.Model.StartIndex.Value.Value;
                 _req.EndIndex=this.Model.EndIndex.Value.Value;
                 Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.ExecuteQueryResponseMessage _resp=_service.ExecuteQuery(_req);
-                // The response is copied into the existing CustomQueryResult rather than assigned,
-                // so that value must already exist.
-                Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value,_resp.QueryResult);
+                // The response is added to CustomQueryResult, which takes a new list when it held
+                // none.
+                this.Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value,_resp.QueryResult);
             }
         }
         /// <summary>
