@@ -124,7 +124,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				_qbRequest.EndIndex = Model.EndIndex.Value.Value;
 
 				ExecuteQueryResponseMessage _qbResponse = _qbService.ExecuteQuery(_qbRequest);
-				QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, _qbResponse.QueryResult);
+				Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, _qbResponse.QueryResult);
 			}
 		}
 
