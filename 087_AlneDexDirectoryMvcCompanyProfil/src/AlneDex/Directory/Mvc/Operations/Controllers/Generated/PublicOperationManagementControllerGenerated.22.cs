@@ -116,8 +116,9 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 
                 var rs = client.ExecuteQuery(rq);
 
-                // The existing CustomQueryResult is filled in place instead of being replaced.
-                Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, rs.QueryResult);
+                // The response is added to CustomQueryResult, which takes a new list when it held
+                // none.
+                Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, rs.QueryResult);
             }
         }
 
