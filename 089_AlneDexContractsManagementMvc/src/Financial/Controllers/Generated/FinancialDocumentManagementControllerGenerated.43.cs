@@ -186,9 +186,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 ExecuteQueryResponseMessage messageOut = client.ExecuteQuery(messageIn);
 
                
-                // The result is merged into the existing CustomQueryResult value, which therefore
-                // must already exist.
-                QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, messageOut.QueryResult);
+                // The response is added to CustomQueryResult, which takes a new list when it held
+                // none.
+                this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, messageOut.QueryResult);
             }
         }
 

@@ -180,9 +180,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         
                 ExecuteQueryResponseMessage response = client.ExecuteQuery(request);
                 
-                // The response is copied into the existing CustomQueryResult, so that object must
-                // already exist.
-                Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
+                // The response is added to CustomQueryResult, which takes a new list when it held
+                // none.
+                Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
             }
         }
 

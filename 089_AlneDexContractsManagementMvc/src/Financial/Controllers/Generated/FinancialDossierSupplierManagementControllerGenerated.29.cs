@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				requestMessage.StartIndex = this.Model.StartIndex.Value.Value;
 				requestMessage.EndIndex = this.Model.EndIndex.Value.Value;
 				ExecuteQueryResponseMessage responseMessage = client.ExecuteQuery(requestMessage);
-				QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, responseMessage.QueryResult);
+				this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, responseMessage.QueryResult);
 			}
 		}
 

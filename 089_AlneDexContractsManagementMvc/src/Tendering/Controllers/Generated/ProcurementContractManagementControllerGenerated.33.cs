@@ -139,7 +139,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 executeQueryRequestMessage.StartIndex = Model.StartIndex.Value.Value;
                 executeQueryRequestMessage.EndIndex = Model.EndIndex.Value.Value;
                 var queryResponseMessage = querybuilderServiceClient.ExecuteQuery(executeQueryRequestMessage);
-                QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, queryResponseMessage.QueryResult);
+                Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, queryResponseMessage.QueryResult);
             }
         }
         #endregion

@@ -162,7 +162,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 reqMsg.EndIndex = this.Model.EndIndex.Value.Value;
 
                 ExecuteQueryResponseMessage respMsg = servClient.ExecuteQuery(reqMsg);
-                QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, respMsg.QueryResult);
+                this.Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryResult.Value, respMsg.QueryResult);
             }
         }
 
