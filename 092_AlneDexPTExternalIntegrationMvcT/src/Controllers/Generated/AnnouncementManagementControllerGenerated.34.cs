@@ -123,8 +123,9 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 request.EndIndex = Model.EndIndex.Value.Value;
                 ExecuteQueryResponseMessage response = serviceClient.ExecuteQuery(request);
 
-                // The rows are written into the existing CustomQueryResult object, not a new one.
-                QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
+                // The response is added to CustomQueryResult, which takes a new list when it held
+                // none.
+                Model.CustomQueryResult.Value = QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, response.QueryResult);
             }
 
 
