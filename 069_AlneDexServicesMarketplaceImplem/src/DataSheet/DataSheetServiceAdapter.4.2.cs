@@ -17,9 +17,8 @@
         public partial class DataSheetServiceAdapter : ServiceAdapterBase
         {
             /// <summary>
-            /// Maps a lot summary from entity to data contract. A null entity yields null. Only the
-            /// inverse method copies VersionNumber, so the version does not travel in this
-            /// direction.
+            /// Maps a lot summary from entity to data contract. A null entity yields null. Both
+            /// directions copy VersionNumber, so the version travels with the contract.
             /// </summary>
             public static AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDivisionLotInformationDataContract Transform(AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionLotInformation ent)
             {
@@ -61,14 +60,15 @@
             
                 result.IsFiltered = ent.IsFiltered;
             result.Id = ent.Id;
+            result.VersionNumber = ent.VersionNumber;
                 }
 
                 return result;
             }
 
             /// <summary>
-            /// Maps a lot summary contract back to an entity. A null contract yields null. This is
-            /// the only lot summary direction that carries VersionNumber.
+            /// Maps a lot summary contract back to an entity. A null contract yields null. This
+            /// direction also carries VersionNumber.
             /// </summary>
             public static AlneDex.Entities.Marketplace.DataSheet.DataSheetDivisionLotInformation Transform(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDivisionLotInformationDataContract dc)
             {
@@ -111,7 +111,7 @@
             
                 result.IsFiltered = dc.IsFiltered;
             result.Id = dc.Id;
-            // Copied only on the way in, so the entity keeps the version the caller last saw.
+            // Copied on the way in, so the entity keeps the version the caller last saw.
             result.VersionNumber = dc.VersionNumber;
                 }
 
@@ -288,14 +288,15 @@ public static AlneDex.Entities.Marketplace.DataSheet.DataSheetTemplate Transform
             /// </returns>
             public static AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetItemLineValuesDBQueriesDataContract TransformToDataSheetItemLineValuesDBQueriesAttributeGroup(AlneDex.Entities.Marketplace.DataSheet.DataSheetItemLineValuesDBQueries ent)
             {
-                // Entity to contract for query rows. InternalUID is not copied in this direction,
-                // even though the inverse copies it.
+                // Entity to contract for query rows. InternalUID is copied in this direction,
+                // as the inverse copies it.
                 AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetItemLineValuesDBQueriesDataContract result = null;
 
                 if (ent != null)
                 {
                     result = new AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetItemLineValuesDBQueriesDataContract();
 
+                    result.InternalUID = ent.InternalUID;
                     result.LineIdentifier = ent.LineIdentifier;
             result.ValueKey = ent.ValueKey;
             result.Value = ent.Value;
