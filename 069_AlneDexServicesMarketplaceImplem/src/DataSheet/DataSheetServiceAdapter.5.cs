@@ -142,6 +142,7 @@ namespace AlneDex.Services.Marketplace.Implementation.DataSheet
             if (ent == null)
                 return dc;
             dc = new DataSheetItemLineValuesDBQueriesDataContract();
+            dc.InternalUID = ent.InternalUID;
                 dc.LineIdentifier = ent.LineIdentifier;
                 dc.ValueKey = ent.ValueKey;
                 dc.Value = ent.Value;
