@@ -83,6 +83,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Getstarted
 				{
 					dc.Code = ent.Code;
 				}
+				dc.VersionNumber = ent.VersionNumber;
 			}
 			return dc;
 		}
