@@ -294,7 +294,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                 value.HasMoreEntities = enumDcListValue.HasMoreEntities;
 	            foreach (var item in enumDcListValue.Items)
 	            {
-	                value.Add(Transform(item));
+	                value.Add(Transform(item).Value);
 	            }
 	        }
 	        return value;
@@ -331,7 +331,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                 value.HasMoreEntities = enumList.HasMoreEntities;
 	            foreach (var item in enumList)
 	            {
-	                value.Items.Add(Transform(item));
+	                value.Items.Add(Transform(item).Value);
 	            }
 	        }
 	        return value;
