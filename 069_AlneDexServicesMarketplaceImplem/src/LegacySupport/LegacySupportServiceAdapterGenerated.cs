@@ -30,6 +30,7 @@ namespace AlneDex.Services.Marketplace.Implementation.LegacySupport {
                     returnValue.CompanyRefMaterialsId = ent.CompanyRefMaterialsId;
                 }
                 returnValue.DefaultLanguage = ent.DefaultLanguage;
+                returnValue.VersionNumber = ent.VersionNumber;
             }
             return returnValue;
         }
@@ -93,8 +94,8 @@ namespace AlneDex.Services.Marketplace.Implementation.LegacySupport {
                     returnValue.CompanyRefMaterialsId = ent.CompanyRefMaterialsId;
                 }
                 returnValue.DefaultLanguage = ent.DefaultLanguage;
-                // Only the update contract carries the version number out; the plain and create
-                // contracts do not.
+                // The update and plain contracts carry the version number out; the create
+                // contract does not.
                 returnValue.VersionNumber = ent.VersionNumber;
             }
             return returnValue;
