@@ -85,6 +85,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Operations
                 if (ent.DisplayName != null) dc.DisplayName = ent.DisplayName;
                 dc.Id = ent.Id;
                 if (ent.OperationMembersId != null) dc.OperationMembersId = ent.OperationMembersId;
+                dc.VersionNumber = ent.VersionNumber;
             }
             return dc;
         }
