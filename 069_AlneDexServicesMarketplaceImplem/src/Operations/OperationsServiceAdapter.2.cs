@@ -189,6 +189,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Operations
                 {
 				    dc.DisplayName = ent.DisplayName;
                 }
+				dc.VersionNumber = ent.VersionNumber;
 			}
 			return dc;
 		}
