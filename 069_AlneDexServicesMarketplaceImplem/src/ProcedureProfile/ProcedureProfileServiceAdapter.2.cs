@@ -288,6 +288,7 @@ namespace AlneDex.Services.Marketplace.Implementation.ProcedureProfile
             if (ent != null)
             {
                 dc = new ProcedureProfileCatalogSearchAttributeGroupDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Label = ent.Label;
                 dc.UniqueName = ent.UniqueName;
                 dc.DefaultLanguage = ent.DefaultLanguage;
