@@ -342,9 +342,10 @@ namespace AlneDex.Services.Marketplace.Implementation.References
 
             if (ent != null)
             {
-                // InternalUID is not copied on this direction, unlike the inbound transform, so
-                // the contract goes out without the entity's internal identifier.
+                // InternalUID is copied on this direction as well, matching the inbound transform,
+                // so the contract keeps the entity's internal identifier.
                 dc = new UserKeySecurityDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Key = ent.Key;
                 dc.KeyType = Transform(ent.KeyType);
             }
