@@ -84,6 +84,7 @@ namespace AlneDex.Services.Marketplace.Implementation.References
 				if (ent.ApplicationUserProfileId.HasValue) dc.ApplicationUserProfileId = ent.ApplicationUserProfileId;
 				dc.Id = ent.Id;
 				if (ent.Code != null) dc.Code = ent.Code;
+				dc.VersionNumber = ent.VersionNumber;
 			}
 			return dc;
 		}
