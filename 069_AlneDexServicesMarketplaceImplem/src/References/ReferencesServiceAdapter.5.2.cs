@@ -453,14 +453,20 @@ public partial class ReferencesServiceAdapter : ServiceAdapterBase
     /// </summary>
     public static AlneDex.Entities.Marketplace.References.CompanyRefSettings TransformToCompanyRefSettingsAttributeGroup(CompanyRefSettingsDataContract dc)
     {
-        // Returns null when the contract is null. Unlike the other contract-to-entity transforms,
-        // this one never calls MarkOld.
+        // Returns null when the contract is null. The result is a new entity, with its existence
+        // state set from the contract's Id.
         AlneDex.Entities.Marketplace.References.CompanyRefSettings ent = null;
 
         if (dc != null)
         {
             ent = new AlneDex.Entities.Marketplace.References.CompanyRefSettings();
             ent.InternalUID = dc.InternalUID;
+            //Indicates that Entity must be made existant. Used for both News and Upated instances!
+            if (dc.Id > 0)
+            {
+                ent.MarkOld();
+            }
+
             ent.Id = dc.Id;
                     if(dc.Code != null)
                     {
@@ -478,9 +484,8 @@ public partial class ReferencesServiceAdapter : ServiceAdapterBase
                     
                     ent.FilterAccessByBO = dc.FilterAccessByBO; 
             ent.VersionNumber = dc.VersionNumber;
-            // This copies VersionNumber a second time. Id is copied directly here, and MarkOld is
-            // never called, so an entity built from settings keeps its constructed state whatever
-            // its Id is.
+            // This copies VersionNumber a second time. A positive Id marks the entity as existing;
+            // otherwise it keeps its constructed state.
             ent.VersionNumber = dc.VersionNumber;
         }
 
