@@ -117,11 +117,12 @@ namespace AlneDex.Services.Marketplace.Implementation.References
 		/// <param name="ent">CompanyRefSettings instance to be transformed</param>
 		/// <returns>A CompanyRefSettingsDataContract instance which may string references to original entity instance</returns> 
 		public static CompanyRefSettingsDataContract TransformToCompanyRefSettingsAttributeGroup(CompanyRefSettings ent) {
-			// Only Id, Code, VAT, FilterAccessByBO and VersionNumber are written into the
-			// contract. A null entity gives a null contract.
+			// Only InternalUID, Id, Code, VAT, FilterAccessByBO and VersionNumber are written into
+			// the contract. A null entity gives a null contract.
 			CompanyRefSettingsDataContract dc = null;
 			if (ent != null) {
 				dc = new CompanyRefSettingsDataContract();
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				
 				if (ent.Code != null) {
