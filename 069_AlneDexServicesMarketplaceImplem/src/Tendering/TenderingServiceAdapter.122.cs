@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// Static conversions between tendering entities and their service contracts. A null input
 	/// always yields null.
 	/// </summary>
-	public class TenderingServiceAdapter :ServiceAdapterBase
+	public partial class TenderingServiceAdapter :ServiceAdapterBase
 	{
 		public static ProcedureQuestionItemConnect Transform(ProcedureQuestionItemConnectUpdateDataContract dc)
 		{
