@@ -19,7 +19,7 @@ using InternationalizationUtil = AlneDex.Entities.Marketplace.Internationalizati
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Generated Adapters
 
