@@ -87,6 +87,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             {
                 dc = new ProcedureReplyAmendmentInfoDataContract();
 
+                dc.InternalUID = ent.InternalUID;
+
                 dc.Id = ent.Id;
                 dc.VersionNumber = ent.VersionNumber;
                 // Same BaseState guard as in the contract-to-entity direction.
