@@ -2,7 +2,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds a new entity from a create contract, or returns null when the contract is null.
