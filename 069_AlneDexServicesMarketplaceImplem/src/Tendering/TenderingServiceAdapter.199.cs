@@ -343,6 +343,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			}
 			
 			dc = new AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeAnalysisLinesContainerDataContract();
+			dc.InternalUID = ent.InternalUID;
 			
 			dc.Id = ent.Id;
 			dc.ChildLineCount = ent.ChildLineCount;
