@@ -130,8 +130,9 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
                     dc.QuestionItemConnect = Transform(ent.QuestionItemConnect);
                 }                    
                 
-                // Unlike the reverse conversion, VersionNumber is not copied here.
+                // As in the reverse conversion, VersionNumber is copied here.
                 dc.Id = ent.Id;
+                dc.VersionNumber = ent.VersionNumber;
             }
 
             return dc;
