@@ -203,6 +203,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if (ent != null)
             {
                 dc = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractBuyerDossierWidgetDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.UniqueIdentifier = ent.UniqueIdentifier;
                 dc.Reference = ent.Reference;
