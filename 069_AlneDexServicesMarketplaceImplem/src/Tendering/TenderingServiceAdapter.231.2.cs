@@ -334,8 +334,9 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if( ent != null )
             {
                 dc = new Services.Marketplace.Contracts.Tendering.ReplyAnalysisIdentifiersDataContract();
+                dc.InternalUID = ent.InternalUID;
                 
-                // The identifiers contract carries no InternalUID or audit fields; only Id,
+                // The identifiers contract carries no audit fields; only InternalUID, Id,
                 // UniqueIdentifier and VersionNumber cross this direction.
                 dc.Id = ent.Id;
                 dc.UniqueIdentifier = ent.UniqueIdentifier;
