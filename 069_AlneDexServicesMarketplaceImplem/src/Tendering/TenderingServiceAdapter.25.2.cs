@@ -13,7 +13,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// <summary>
     /// Transformation adapter for: Marketplace.Tendering
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Transform From DataConctract
 
