@@ -87,6 +87,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             {
                 result = new ProcedureRequestLotsAndPricesDataContract();
                 
+                result.InternalUID = ent.InternalUID;
                 result.Id = ent.Id;
             
                             result.UniqueIdentifier = ent.UniqueIdentifier; 
