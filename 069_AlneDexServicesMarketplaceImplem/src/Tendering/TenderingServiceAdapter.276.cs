@@ -345,6 +345,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
                 if ((ent != null))
                 {
                     ret = new BuyerDossierEventVersionDataContract();
+                    ret.InternalUID = ent.InternalUID;
                     ret.Id = ent.Id;
                     if ((ent.BuyerDossierVersionEvent != default(long?)))
                     {
