@@ -259,6 +259,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if ((ent != null))
 			{
 				dc = new AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisDocumentStateLabelViewDataContract();
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				dc.UniqueIdentifier = ent.UniqueIdentifier;
 				dc.ProfileDocUniqueName = ent.ProfileDocUniqueName;
