@@ -178,6 +178,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             global::AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestLotsAndPricesDataContract dc = null;
             if ((ent != null)) {
                 dc = new global::AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestLotsAndPricesDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.UniqueIdentifier = ent.UniqueIdentifier;
                 // The same rule applies outbound: an empty setting is left unset on the message
