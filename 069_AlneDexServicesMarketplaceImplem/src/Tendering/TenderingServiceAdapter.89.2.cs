@@ -141,6 +141,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 				if (ent.ProcurementContractModificationUniqueIdentifier != null) { dc.ProcurementContractModificationUniqueIdentifier = ent.ProcurementContractModificationUniqueIdentifier; }
 				if (ent.SalesContractModificationUniqueIdentifier != null) { dc.SalesContractModificationUniqueIdentifier = ent.SalesContractModificationUniqueIdentifier; }
 				dc.Id = ent.Id;
+				dc.VersionNumber = ent.VersionNumber;
 			}
 
 			return dc;
