@@ -28,13 +28,14 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
                 SOAAdapter.SetAuditFieldsInDataContract(ent, result);
                 result.Reference = ent.Reference;
                 result.Id = ent.Id;
+                result.VersionNumber = ent.VersionNumber;
             }
             return result;
         }
         
         /// <summary>
         /// Rebuilds the linked-contract entity from a data contract. A null contract gives null.
-        /// Unlike the entity-to-contract direction, this one carries VersionNumber across, so a
+        /// Like the entity-to-contract direction, this one carries VersionNumber across, so a
         /// stale version can be detected when the entity is saved.
         /// </summary>
         public static AssociatedContractsSimpleExternalIntegrationConnect Transform(AssociatedContractsSimpleExternalIntegrationConnectDataContract dc)
