@@ -40,6 +40,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 				SOAAdapter.SetAuditFieldsInDataContract(ent, dataContract);	
                 dataContract.Reference = ent.Reference;
  		        dataContract.Id = ent.Id;
+				dataContract.VersionNumber = ent.VersionNumber;
             }
 
             return dataContract;
