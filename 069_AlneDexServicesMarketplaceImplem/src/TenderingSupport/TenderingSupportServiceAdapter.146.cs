@@ -273,9 +273,9 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 foreach (var enumValue in enumDcListValue.Items)
                 {
                     // The nullable overload never returns null for a present value: it either maps
-                    // the value or throws. That keeps the implicit unwrap of its result into the
-                    // non-nullable list from failing.
-                    localList.Add(Transform(enumValue));
+                    // the value or throws. That keeps the unwrap of its result through Value into
+                    // the non-nullable list from failing.
+                    localList.Add(Transform(enumValue).Value);
                 }
 
             }
@@ -314,7 +314,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                 foreach (var enumValue in enumList)
                 {
-                    list.Items.Add(Transform(enumValue));
+                    list.Items.Add(Transform(enumValue).Value);
                 }
 
             }
