@@ -326,7 +326,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 {
                     // This call resolves to the nullable overload, so each element is wrapped as a
                     // nullable value and then unwrapped when it is added.
-                    result.Add(Transform(value));
+                    result.Add(Transform(value).Value);
                 }
             }
 
@@ -375,7 +375,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 {
                     // Each element goes through the nullable overload, so one unmapped value
                     // aborts the whole list.
-                    result.Items.Add(Transform(enumValue));
+                    result.Items.Add(Transform(enumValue).Value);
                 }
             }
 
