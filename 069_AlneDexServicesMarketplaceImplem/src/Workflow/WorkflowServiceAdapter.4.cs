@@ -78,6 +78,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Workflow
                 // item by item.
                 dc.Tasks = Transform(ent.Tasks);
                         dc.Id = ent.Id;
+                        dc.VersionNumber = ent.VersionNumber;
             }
             return dc;
         }
