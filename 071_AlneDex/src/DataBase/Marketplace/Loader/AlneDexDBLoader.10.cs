@@ -140,7 +140,7 @@ namespace AlneDex.DataBase.Marketplace.Loader
 
             for (int index = 0; index < communityCompanies.Count; index++)
             {
-                if (loadOnlyFirst)
+                if (!loadOnlyFirst || index == 0)
                 {
                     Company tempCompany = communityCompanies[index];
                     var companyRef = new CompanyRef();
@@ -196,6 +196,7 @@ namespace AlneDex.DataBase.Marketplace.Loader
             userCodes.Add(communityUsers.Last().Code);
 
             var compUsersRef = UserRef.Repository.GetUserRefsByCode(userCodes);
+            userCodes = new List<string>();
             int index;
 
             // Only the middle users, from the second to the second-to-last, are added here. With
