@@ -219,9 +219,9 @@ namespace AlneDex.DataBase.Marketplace.Loader
             SystemObject systemObjectToCreate = null;
 
             string entityAsString = null;
-            foreach (EntitiesToIndexList enumType in Enum.GetValues(typeof(T)))
+            foreach (object enumType in Enum.GetValues(typeof(T)))
             {
-                entityAsString = Enum.GetName(typeof(EntitiesToIndexList), enumType);
+                entityAsString = Enum.GetName(typeof(T), enumType);
                 // Both enum passes add to the same list. This check stops a name already queued by
                 // the earlier pass from being created twice.
                 if (!currentSystemObjects.Exists(list => list.Name.Equals(entityAsString)))
@@ -243,9 +243,9 @@ namespace AlneDex.DataBase.Marketplace.Loader
             string[] showInGlobalNames = Enum.GetNames(typeof(TG));
             string[] showInManagementNames = Enum.GetNames(typeof(TM));
 
-            foreach (EntitiesToIndexList enumType in Enum.GetValues(typeof(T)))
+            foreach (object enumType in Enum.GetValues(typeof(T)))
             {
-                entityAsString = Enum.GetName(typeof(EntitiesToIndexList), enumType);
+                entityAsString = Enum.GetName(typeof(T), enumType);
 
                 systemObjectToUpdate = currentSystemObjects.Find(list => list.Name.Equals(entityAsString));
 
