@@ -51,10 +51,16 @@ namespace AlneDex.DataBase.Marketplace.Loader
                         // naming the resource, which stops the whole load.
                         this.creditQueues.Add(resource.Name, new List<string>());
                         QueueResourceDeployBusinessTransaction businessTransaction = new QueueResourceDeployBusinessTransaction(this);
-                        businessTransaction.Input = new QueueResourceDeployBusinessTransactionInput();
-                        businessTransaction.Input.ResourceName = resource.Name;
-                        businessTransaction.Execute();
-                        businessTransaction.Dispose();
+                        try
+                        {
+                            businessTransaction.Input = new QueueResourceDeployBusinessTransactionInput();
+                            businessTransaction.Input.ResourceName = resource.Name;
+                            businessTransaction.Execute();
+                        }
+                        finally
+                        {
+                            businessTransaction.Dispose();
+                        }
                     }
                     catch (Exception e)
                     {
