@@ -64,14 +64,15 @@ namespace AlneDex.DataBase.Marketplace.Loader
                     bu.IsRoot = Convert.ToBoolean(bunit.Attributes["isRoot"].InnerText);
                     //by default add active members of company to the root business unit
                     PagedList<GetActiveMembersByCompanyCodeQueryResultSet> members = activeMembers[companyRef.Code];
-                    foreach (var member in members)
-                    {
-                        UserRef user = UserRefGenerated.Repository.GetUserRefByCode(member.UserCode);
-                        // Guards against adding the same user twice when a company has repeated
-                        // member rows.
-                        if (!bu.Users.Exists(u => u.Id == user.Id))
-                            bu.Users.Add(UserRefGenerated.Repository.GetUserRefByCode(member.UserCode));
-                    }
+                    if (Convert.ToBoolean(bunit.Attributes["isRoot"].InnerText))
+                        foreach (var member in members)
+                        {
+                            UserRef user = UserRefGenerated.Repository.GetUserRefByCode(member.UserCode);
+                            // Guards against adding the same user twice when a company has repeated
+                            // member rows.
+                            if (!bu.Users.Exists(u => u.Id == user.Id))
+                                bu.Users.Add(UserRefGenerated.Repository.GetUserRefByCode(member.UserCode));
+                        }
                 }
 
                 // The parentId attribute is read without a null check, so every bunit node must
