@@ -200,8 +200,8 @@ namespace AlneDex.DataBase.Marketplace.Loader
                         dbSetting.AuthenticationSettings.CertificatePassword = Fenlalio.CommonLibrary.Helpers.CryptoHelper.EncryptFenlalioData(item.AuthenticationSettings.CertificatePassword, out encryptionPassphrase);
                         if (!string.IsNullOrEmpty(encryptionPassphrase))
                         {
-                            //log encryption passphrase
-                            Console.Out.WriteLine(encryptionPassphrase);
+                            //log that an encryption passphrase was generated
+                            Console.Out.WriteLine("Encryption passphrase generated for certificate password.");
                         }
                     }
 
@@ -220,8 +220,8 @@ namespace AlneDex.DataBase.Marketplace.Loader
                         dbSetting.AuthenticationSettings.Password = Fenlalio.CommonLibrary.Helpers.CryptoHelper.EncryptFenlalioData(item.AuthenticationSettings.Password, out encryptionPassphrase);
                         if (!string.IsNullOrEmpty(encryptionPassphrase))
                         {
-                            //log encryption passphrase
-                            Console.Out.WriteLine(encryptionPassphrase);
+                            //log that an encryption passphrase was generated
+                            Console.Out.WriteLine("Encryption passphrase generated for password.");
                         }
                     }
 
