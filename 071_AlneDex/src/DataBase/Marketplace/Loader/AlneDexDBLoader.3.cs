@@ -178,9 +178,9 @@ namespace AlneDex.DataBase.Marketplace.Loader
 
             defaultPageConfigurations = LoadDynamicConfigurationData(true);
 
-            // The array has the right length but is never filled from defaultPageConfigurations,
-            // so the list passed below holds only nulls. LoadTestData copies the entries.
+            // The array is filled from defaultPageConfigurations, as LoadTestData does.
             PageConfiguration[] defaultPageConfigurationsCopy = new PageConfiguration[defaultPageConfigurations.Count];
+            defaultPageConfigurations.CopyTo(defaultPageConfigurationsCopy);
 
             LoadUserRefs(allUsers, true);
 
@@ -530,11 +530,16 @@ namespace AlneDex.DataBase.Marketplace.Loader
                         creditQueues.Add(resource.Name, new List<string>());
 
                         var bt = new QueueResourceDeployBusinessTransaction(this);
-                        bt.Input = new QueueResourceDeployBusinessTransactionInput { ResourceName = resource.Name };
-                        bt.Execute();
-                        // Dispose is only reached when Execute returns. If Execute throws, control
-                        // goes straight to the catch and the transaction is not disposed.
-                        bt.Dispose();
+                        try
+                        {
+                            bt.Input = new QueueResourceDeployBusinessTransactionInput { ResourceName = resource.Name };
+                            bt.Execute();
+                        }
+                        finally
+                        {
+                            // Dispose runs whether Execute returns or throws.
+                            bt.Dispose();
+                        }
 
 
                     }
