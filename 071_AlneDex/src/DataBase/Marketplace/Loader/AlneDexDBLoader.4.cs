@@ -196,11 +196,10 @@ namespace AlneDex.DataBase.Marketplace.Loader
         private void CreateSystemObjects<T>(EntityList<Fenlalio.CommonLibrary.Entities.Globalsearch.SystemObject> systemObjectEntities)
         {
             Fenlalio.CommonLibrary.Entities.Globalsearch.SystemObject so;
-            // Each value of T is cast to EntitiesToIndexList and named through that enum, so T
-            // must be an enum whose values convert to it.
-            foreach (EntitiesToIndexList entity in Enum.GetValues(typeof(T)))
+            // Each value of T is named through T itself, so T must be an enum.
+            foreach (object entity in Enum.GetValues(typeof(T)))
             {
-                var entityAsString = Enum.GetName(typeof(EntitiesToIndexList), entity);
+                var entityAsString = Enum.GetName(typeof(T), entity);
                 // Names already present are skipped, so when both enums define the same name the
                 // entry created by the earlier call wins. This makes the call order in
                 // LoadSystemObjects significant.
