@@ -149,19 +149,21 @@ namespace AlneDex.DataBase.Marketplace.Loader
 										try
 										{
 											// On ANY case, always update the contents for the events
-											string temp = Path.GetFileName(eventSubscriptionNode.SelectNodes("Body")[0].Attributes["Path"].Value);
+											XmlAttribute bodyPath = eventSubscriptionNode.SelectNodes("Body")[0].Attributes["Path"];
+											string temp = bodyPath != null ? Path.GetFileName(bodyPath.Value) : null;
 											// The subscription's content name is the event id,
 											// "_", then the body file name cut before the
 											// two-letter language code and its separator; for
 											// "Welcome_EN.html" under event "A.B.Created" it is
 											// "A.B.Created_Welcome". A file name without ".html"
 											// makes IndexOf return -1 and Substring throw.
-											string contentName = eventCatalog.Attributes["id"].Value + "_" + temp.Substring(0, temp.IndexOf(".html") - 3);
+											string contentName = temp != null ? eventCatalog.Attributes["id"].Value + "_" + temp.Substring(0, temp.IndexOf(".html") - 3) : null;
 
 											// Content is uploaded only while the subscription has
 											// no content id; LoadEventsSubscription may already
-											// have set one.
-											if (!eventSubscription.EmailContentId.HasValue)
+											// have set one. An inline body has no Path and its
+											// text is already in MessageBody.
+											if (temp != null && !eventSubscription.EmailContentId.HasValue)
 											{
 												// When the catalog node carries a ContentTitle, both
 												// the title and the subject come from the catalog
@@ -317,13 +319,14 @@ namespace AlneDex.DataBase.Marketplace.Loader
 
 			// Loads the message body
 			eventSubscription.EventCatalog = p_eventCatalog;
-			string filePath = subscriptionNode.SelectNodes("Body")[0].Attributes["Path"].Value;
+			XmlAttribute pathAttribute = subscriptionNode.SelectNodes("Body")[0].Attributes["Path"];
+			string filePath = pathAttribute != null ? pathAttribute.Value : null;
 			string fileName = Path.GetFileName(filePath);
 			// Same naming rule as in LoadEventsSubscriptions: event id plus the body file name
 			// without its language suffix.
-			string contentName = p_eventCatalog + "_" + fileName.Substring(0, fileName.IndexOf(".html") - 3);
+			string contentName = filePath != null ? p_eventCatalog + "_" + fileName.Substring(0, fileName.IndexOf(".html") - 3) : null;
 			// Do not load in case it is excluded
-			if (!ExcludeSubscription(eventSubscription, excludeSubscriptions))
+			if (filePath != null && !ExcludeSubscription(eventSubscription, excludeSubscriptions))
 			{
 				if (!eventSubscription.EmailContentId.HasValue)
 				{
