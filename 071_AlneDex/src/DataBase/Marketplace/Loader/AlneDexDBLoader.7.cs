@@ -53,6 +53,7 @@ namespace AlneDex.DataBase.Marketplace.Loader
                     var offerList = new Fenlalio.CommonLibrary.Entities.EntityList<Offer>();
                     var offerVersionList = new List<OfferVersion>();
                     var offerVersionListToUpdate = new List<OfferVersion>();
+                    var pendingPackItems = new List<Tuple<OfferVersion, string>>();
                     var billingItemList = new Fenlalio.CommonLibrary.Entities.EntityList<BillingItem>();
                     var catalogList = new Fenlalio.CommonLibrary.Entities.EntityList<Catalog>();
                     var catalogVersionList = new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Catalogs.CatalogVersion>();
@@ -129,10 +130,14 @@ namespace AlneDex.DataBase.Marketplace.Loader
                             foreach (OfferReference RelatedOffer in offerModel.RelatedOffers.Offer)
                             {
                                 // Only offers earlier in the file are found here, because
-                                // offerVersionList holds only versions already built; a later or
-                                // unknown reference yields null, and that null is still added to
-                                // the lists.
+                                // offerVersionList holds only versions already built; a reference
+                                // not found yet is resolved after all offers are built.
                                 var relatedOffer = offerVersionList.FirstOrDefault(InList => InList.Name == RelatedOffer.Reference);
+                                if (relatedOffer == null)
+                                {
+                                    pendingPackItems.Add(Tuple.Create(offerVersion, RelatedOffer.Reference));
+                                    continue;
+                                }
                                 // Each related version is queued only once, even when several
                                 // packs include it.
                                 if (!offerVersionListToUpdate.Contains(relatedOffer))
@@ -156,6 +161,18 @@ namespace AlneDex.DataBase.Marketplace.Loader
                         }
 
                         ofCount++;
+                    }
+
+                    // Related offers that appear later in the file are linked once every version
+                    // exists; an unknown reference still yields null.
+                    foreach (var pending in pendingPackItems)
+                    {
+                        var relatedOffer = offerVersionList.FirstOrDefault(InList => InList.Name == pending.Item2);
+                        if (!offerVersionListToUpdate.Contains(relatedOffer))
+                        {
+                            offerVersionListToUpdate.Add(relatedOffer);
+                        }
+                        pending.Item1.PackItems.Add(relatedOffer);
                     }
 
                     //Create catalog
