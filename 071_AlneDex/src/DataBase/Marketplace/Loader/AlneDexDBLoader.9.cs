@@ -320,30 +320,27 @@ namespace AlneDex.DataBase.Marketplace.Loader
                                                 scale.Intervals = new EntityList<EvaluationScaleInterval>();
                                             }
 
-                                            // The position counter goes up once per child node of
-                                            // Intervals, including comments and whitespace, not
-                                            // only per Interval element. A comment between two
-                                            // Interval elements therefore shifts every later
-                                            // interval onto the next stored slot.
+                                            // The position counter goes up once per Interval
+                                            // element, so comments and other child nodes of
+                                            // Intervals do not shift the stored slot.
                                             int index = 0;
                                             foreach (XmlNode intervalCondition in scaleChildNode.ChildNodes)
                                             {
                                                 if (intervalCondition.NodeType == XmlNodeType.Element && intervalCondition.Name.Equals("Interval", StringComparison.OrdinalIgnoreCase))
                                                 {
                                                     // A fresh interval is created on every pass but is
-                                                    // discarded straight away when the scale already
-                                                    // exists, because the stored interval at the same
-                                                    // position replaces it.
+                                                    // discarded straight away when the stored scale
+                                                    // has an interval at the same position, which
+                                                    // replaces it.
                                                     EvaluationScaleInterval interval = new EvaluationScaleInterval();
 
-                                                    if (!scale.IsNew)
+                                                    if (!scale.IsNew && index < scale.Intervals.Count)
                                                     {
                                                         // Existing intervals are matched to XML intervals by
                                                         // position only, so the Nth Interval element updates
-                                                        // the Nth stored interval. If the file lists more
-                                                        // intervals than the stored scale already has, this
-                                                        // indexer runs past the end and throws; reordering
-                                                        // intervals in the XML rewrites the wrong rows.
+                                                        // the Nth stored interval. Intervals beyond those the
+                                                        // stored scale already has are added as new ones;
+                                                        // reordering intervals in the XML rewrites the wrong rows.
                                                         interval = scale.Intervals[index];
                                                     }
                                                     else
@@ -479,10 +476,10 @@ namespace AlneDex.DataBase.Marketplace.Loader
                                                             }
                                                         }
                                                     }
-                                                }
 
-                                                //Write index
-                                                index++;
+                                                    //Write index
+                                                    index++;
+                                                }
                                             }
                                         }
                                         else if (scaleChildNode.NodeType == XmlNodeType.Element && scaleChildNode.Name.Equals("SampleData", StringComparison.OrdinalIgnoreCase))
