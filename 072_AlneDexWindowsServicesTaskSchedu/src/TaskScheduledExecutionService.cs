@@ -139,9 +139,18 @@ namespace AlneDex.WindowsServices.TaskScheduledExecution
                                 MessageBody = "<b>Error Message:</b><br><br>" + a.ErrorMessage + "<br><br>"
                             };
 
-                            using (AdministrationServiceClient client = new AdministrationServiceClient())
+                            try
                             {
-                                client.SendSystemNotification(message);
+                                using (AdministrationServiceClient client = new AdministrationServiceClient())
+                                {
+                                    client.SendSystemNotification(message);
+                                }
+                            }
+                            catch (Exception notifyEx)
+                            {
+                                WriteEventEntry(ReportType.Error,
+                                        string.Format("Error in TaskScheduledExecutionService: {0}",
+                                        notifyEx.GetAllMessagesAndStackTrace()));
                             }
 
                             a.ExecutionState = ExecutionStateEnum.ErrorToStartProcess;
