@@ -214,7 +214,7 @@ namespace AlneDex.Communication.Dispatcher.Client
                 System.Net.WebUtility.HtmlEncode(requestCompanyCode), System.Net.WebUtility.HtmlEncode(requestUserCode),
                 System.Net.WebUtility.HtmlEncode(entityType), System.Net.WebUtility.HtmlEncode(asyncRequestUniqueIdentifier),
                 System.Net.WebUtility.HtmlEncode(ppi), System.Net.WebUtility.HtmlEncode(methodName), System.Net.WebUtility.HtmlEncode(pciCode),
-                System.Net.WebUtility.HtmlEncode(unspsc), basePrice.ToString(),
+                System.Net.WebUtility.HtmlEncode(unspsc), basePrice.ToString(System.Globalization.CultureInfo.InvariantCulture),
                 System.Net.WebUtility.HtmlEncode(authorizationCode));
 
             return Send(
