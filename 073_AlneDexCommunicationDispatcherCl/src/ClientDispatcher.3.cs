@@ -264,7 +264,7 @@ namespace AlneDex.Communication.Dispatcher.Client
 
             // The entity is passed to this Send overload as an object rather than pre-serialized.
             // The two null arguments leave the remaining options at null.
-            return Send(addressSender, addressReceiver, eventToRegister, AcknowledgeTypeEnum.NoAcknowledge, true, true, false, null, null);
+            return Send(addressSender, addressReceiver, eventToRegister, AcknowledgeTypeEnum.NoAcknowledge, isAsyncCall, true, false, null, null);
         }
     }
 }
