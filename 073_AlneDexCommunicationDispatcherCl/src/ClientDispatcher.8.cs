@@ -32,7 +32,7 @@ namespace AlneDex.Communication.Dispatcher.Client {
                     Fields = new EntityList<CommunicationAddressField>() { 
                         new CommunicationAddressField() { 
                             Name = AddressFieldNameEnum.UID,
-                            Value = caId.ToString()
+                            Value = caUID
                         }
                     }
                 }
