@@ -157,9 +157,12 @@ namespace AlneDex.Communication.Dispatcher.Client
             // it queues the item.
             outbox.SetOutboxPriority();
 
-            // Recipients start as an empty list, so a null destinations list would reach AddRange
-            // here. The GlobalIdentifier step above skips null, but this line does not.
-            outbox.Recipients.AddRange(destinations);
+            // Recipients start as an empty list and stay empty when destinations is null, as in
+            // the GlobalIdentifier step above.
+            if (destinations != null)
+            {
+                outbox.Recipients.AddRange(destinations);
+            }
             return outbox;
         }
 
