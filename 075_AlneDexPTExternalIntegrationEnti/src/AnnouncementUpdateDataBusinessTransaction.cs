@@ -73,8 +73,12 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
       #region get Announcement
 
       // The lookup is by internal reference, and only the first match is used. With no match,
-      // announcement is null and the first assignment or Persist throws NullReferenceException.
+      // an InvalidOperationException naming the identifier is thrown.
       Announcement announcement = AnnouncementGenerated.Repository.GetAnnouncementByInternalReference(new GetAnnouncementByInternalReferenceQueryParameters() {InternalReference = Input.AnnouncementIdentifier}).FirstOrDefault();
+      if (announcement == null)
+      {
+        throw new System.InvalidOperationException("No announcement found with internal reference '" + Input.AnnouncementIdentifier + "'.");
+      }
 
       #endregion
 
