@@ -426,9 +426,9 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
         {
             if (string.IsNullOrEmpty(Input.FaultCode))
             {
-                // An existing external identifier is never overwritten; only the first identifier
-                // returned is kept.
-                if (!string.IsNullOrEmpty(externalIdentifier) && string.IsNullOrEmpty(platformExternalItem.ExternalIdentifier))
+                // The message identifier used for the lookup is replaced; an identifier already
+                // returned by the portal is never overwritten.
+                if (!string.IsNullOrEmpty(externalIdentifier) && (string.IsNullOrEmpty(platformExternalItem.ExternalIdentifier) || platformExternalItem.ExternalIdentifier == Input.MessageID.ToString()))
                 {
                     platformExternalItem.ExternalIdentifier = externalIdentifier;
                 }
