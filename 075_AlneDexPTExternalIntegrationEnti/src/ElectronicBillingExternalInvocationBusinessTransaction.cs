@@ -112,7 +112,7 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
                     request.OperationType = "LOGIN";
 
                     GetExternalIdentifierByInternalCodesResponseMessage response = svc.GetExternalIdentifierByInternalCodes(request);
-                    if (response.QueryResult.Items != null)
+                    if (response.QueryResult.Items != null && response.QueryResult.Items.Any())
                     {
                         returnedSessionId = response.QueryResult.FirstOrDefault().ExternalUniqueIdentifier;
                     }
@@ -163,7 +163,7 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
                     request.OperationType = "ISSESSIONALIVE";
 
                     GetExternalIdentifierByInternalCodesResponseMessage response = svc.GetExternalIdentifierByInternalCodes(request);
-                    if (response.QueryResult.Items != null)
+                    if (response.QueryResult.Items != null && response.QueryResult.Items.Any())
                     {
                         returnedResult = response.QueryResult.Items.FirstOrDefault().Details;
                     }
