@@ -115,6 +115,10 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
             }
             catch (Exception)
             { }
+            finally
+            {
+                ((IDisposable)x).Dispose();
+            }
             return s;
         }
 
