@@ -294,7 +294,7 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
             // The prefix is bound explicitly to the XML Schema instance namespace, which makes
             // noNamespaceSchemaLocation serialize as xsi:noNamespaceSchemaLocation.
             XmlAttribute schemaLocation = doc.CreateAttribute("xsi", "noNamespaceSchemaLocation", "http://www.w3.org/2001/XMLSchema-instance");
-            schemaLocation.Value = "http://publications.europa.eu/TED_schema/Reception/R2.0.8.S02/TED_ESENDERS.xd";
+            schemaLocation.Value = "http://publications.europa.eu/TED_schema/Reception/R2.0.8.S02/TED_ESENDERS.xsd";
             root.Attributes.Append(schemaLocation);
 
             doc.AppendChild(root);
@@ -682,7 +682,7 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
                         XmlElement COSTS_RANGE_AND_CURRENCY = doc.CreateElement("COSTS_RANGE_AND_CURRENCY");
 
                         XmlElement VALUE_COST = doc.CreateElement("VALUE_COST");
-                        VALUE_COST.InnerText = Convert.ToString(lot.BasePrice.Value);
+                        VALUE_COST.InnerText = Convert.ToString(lot.BasePrice.Value).Replace(",", ".");
                         COSTS_RANGE_AND_CURRENCY.AppendChild(VALUE_COST);
 
                         NATURE_QUANTITY_SCOPE.SetAttribute("CURRENCY", buyerDossier.ProcedureCurrencyCode);
@@ -1646,9 +1646,9 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
             XmlElement SIMAP_ESENDER = doc.CreateElement("SIMAP_ESENDER");
             SIMAP_ESENDER.SetAttribute("VALUE", "OJS_ESENDER");
             XmlElement LOGIN = doc.CreateElement("LOGIN");
-            LOGIN.SetAttribute("CLASS", "B");
+            LOGIN.SetAttribute("CLASS", System.Configuration.ConfigurationManager.AppSettings["Joue_LOGIN_CLASS"]);
             XmlElement ESENDER_LOGIN = doc.CreateElement("ESENDER_LOGIN");
-            ESENDER_LOGIN.InnerText = "TED50";
+            ESENDER_LOGIN.InnerText = System.Configuration.ConfigurationManager.AppSettings["Joue_ESENDER_LOGIN"];
             LOGIN.AppendChild(ESENDER_LOGIN);
             XmlElement NO_DOC_EXT = doc.CreateElement("NO_DOC_EXT");
             NO_DOC_EXT.InnerText = previousJoueAnnouncement.JoueUniqueIdentifier;
