@@ -28,6 +28,7 @@ namespace AlneDex.WindowsServices.DORMEROExtractorService
         {
             var localFile = Path.Combine(destinationPath, remoteFile);
             var remoteFileRequest = remotePath + "/" + remoteFile;
+            bool localFileCreated = false;
 
             try
             {
@@ -46,15 +47,29 @@ namespace AlneDex.WindowsServices.DORMEROExtractorService
                 using (SftpClient client = new SftpClient(sFTPServer, sFTPUser, sFTPPassword))
                 {
                     client.Connect();
-                    FileStream file = new FileStream(localFile, FileMode.CreateNew);
-                    client.DownloadFile(remoteFileRequest, file);
-                    file.Close();
+                    using (FileStream file = new FileStream(localFile, FileMode.CreateNew))
+                    {
+                        localFileCreated = true;
+                        client.DownloadFile(remoteFileRequest, file);
+                        file.Close();
+                    }
                     client.Disconnect();
                 }
             }
             catch (Exception ex)
             {
                 DORMEROLog.WriteLog(ex.Message, EventLogEntryType.Error);
+                if (localFileCreated && File.Exists(localFile))
+                {
+                    try
+                    {
+                        File.Delete(localFile);
+                    }
+                    catch (Exception deleteEx)
+                    {
+                        DORMEROLog.WriteLog(deleteEx.Message, EventLogEntryType.Error);
+                    }
+                }
                 return false;
             }
             return true;
