@@ -62,9 +62,11 @@ namespace AlneDex.WindowsServices.DORMEROExtractorService.Helper
 
             this.currentReceipt = null;
 
+            StreamReader sr = null;
+
             try
             {
-                StreamReader sr = new StreamReader(FilePath);
+                sr = new StreamReader(FilePath);
 
                 while ((csvLine = sr.ReadLine()) != null)
                 {
@@ -141,6 +143,11 @@ namespace AlneDex.WindowsServices.DORMEROExtractorService.Helper
             catch
             {
                 this.TotalReceipts = -1;
+            }
+            finally
+            {
+                if (sr != null)
+                    sr.Close();
             }
         }
 
