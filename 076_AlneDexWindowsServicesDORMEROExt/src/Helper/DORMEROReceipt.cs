@@ -32,11 +32,30 @@ namespace AlneDex.WindowsServices.DORMEROExtractorService.Helper
             if (!this.headerDefinition.Contains(name))
                 throw new KeyNotFoundException("Key: " + name);
 
-            string[] parts = line.Split(',');
+            string[] parts = SplitCsv(line);
             int index = this.headerDefinition.IndexOf(name) + 1;
 
             result = parts[index].Replace('"', ' ').Trim();
             return true;
+        }
+
+        private static string[] SplitCsv(string text)
+        {
+            List<string> fields = new List<string>();
+            bool inQuotes = false;
+            int start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (text[i] == '"')
+                    inQuotes = !inQuotes;
+                else if (text[i] == ',' && !inQuotes)
+                {
+                    fields.Add(text.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            fields.Add(text.Substring(start));
+            return fields.ToArray();
         }
     }
 }
