@@ -19,9 +19,8 @@ namespace AlneDex.CommonBusiness.Entities.Categories
         /// <returns> true if the current object is equal to the other parameter; otherwise, false.</returns>
         bool ICategorization.Equals(ICategorization other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            // This overload calls the static object.Equals with two arguments, so it tests whether
-            // other equals compareOptionsList rather than comparing entities.
-            return object.Equals(other, compareOptionsList);
+            // This overload compares the entities using the given comparison options.
+            return Equals((CategorizationItem)other, compareOptionsList);
         }
 
         /// <summary>
