@@ -554,7 +554,7 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 						param.Name = parameter.Name;
 						param.Label = parameter.Name;
 
-						if (parameter.Type.Equals("DateTime"))
+						if (parameter.Type.Equals("DateTime") && !string.IsNullOrWhiteSpace(parameter.Value))
 						{
 							param.Value = DateTime.Parse(parameter.Value, new System.Globalization.CultureInfo(BusinessTransaction.CurrentContext.CultureCode)).ToString(new System.Globalization.CultureInfo("en-US"));
 						}
