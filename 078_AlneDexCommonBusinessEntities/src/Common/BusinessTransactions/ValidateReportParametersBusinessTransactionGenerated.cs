@@ -134,7 +134,8 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
                             parameterValue.Value = System.DateTime.Parse(r.Value, new System.Globalization.CultureInfo(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.CultureCode)).ToString(new System.Globalization.CultureInfo("en-US"));
                         }
                         else if ((r.Type.Equals("Integer") || r.Type.Equals("Float"))) {
-                            parameterValue.Value = r.Value.Replace(",", "");
+                            System.Globalization.NumberFormatInfo numberFormat = new System.Globalization.CultureInfo(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.CultureCode).NumberFormat;
+                            parameterValue.Value = r.Value.Replace(numberFormat.NumberGroupSeparator, "").Replace(numberFormat.NumberDecimalSeparator, ".");
                         }
                         else {
                             parameterValue.Value = r.Value;
