@@ -282,7 +282,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         /// </returns>
         public virtual BusinessEventBox GetByAddress(bool ignoreCaches)
         {
-            return this.GetByAddress(null, null, false);
+            return this.GetByAddress(null, null, ignoreCaches);
         }
         
         /// <summary>
