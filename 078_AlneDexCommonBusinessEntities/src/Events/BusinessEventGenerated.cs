@@ -440,8 +440,9 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 				if( repository == null){
 					lock(typeof(BusinessEvent)) {
 						if( repository == null) {
-							repository = new BusinessEventRepository(dataBaseName);
-							repository.Initialize();
+							BusinessEventRepository newRepository = new BusinessEventRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
