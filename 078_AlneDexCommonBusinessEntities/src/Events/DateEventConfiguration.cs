@@ -219,7 +219,8 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                 if ((repository == null)) {
                     lock (typeof(DateEventConfiguration)) {
                         if ((repository == null)) {
-                            repository = new DateEventConfigurationRepository(dataBaseName);repository.Initialize();
+                            DateEventConfigurationRepository newRepository = new DateEventConfigurationRepository(dataBaseName);newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
