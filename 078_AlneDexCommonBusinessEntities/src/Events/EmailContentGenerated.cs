@@ -382,7 +382,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 		}
 
 		// Static variable that contains the EmailContentRepository singleton instance
-		private static EmailContentRepository repository = null;
+		private static volatile EmailContentRepository repository = null;
 		
 		/// <summary>
 		/// Returns a singleton instance of the EmailContentRepository class.
@@ -397,8 +397,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					{
 						if (repository == null)
 						{
-							repository = new EmailContentRepository(dataBaseName);
-    						repository.Initialize();
+							var newRepository = new EmailContentRepository(dataBaseName);
+    						newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
