@@ -292,16 +292,16 @@ namespace AlneDex.CommonBusiness.Entities.Events
             }
 
             eventSubscription.EventCatalog = p_eventCatalog;
-            // The Path attribute is dereferenced here before the null check below. A Body element
-            // without Path therefore throws, and the InnerText fallback cannot be reached.
-            var bodyName = subscriptionNode.SelectNodes("Body")[0].Attributes["Path"].Value;
+            // A Body element without Path gives a null path, and the InnerText fallback below is
+            // used.
+            var bodyName = subscriptionNode.SelectNodes("Body")[0].Attributes["Path"] != null ? subscriptionNode.SelectNodes("Body")[0].Attributes["Path"].Value : null;
 
             var emailTemplateFileName = Path.GetFileName(bodyName);
             // The catalog part of the content name drops ".html" plus the three characters before
             // it, so a file "AwardNotice_en.html" under catalog "X.Award" gives
-            // "X.Award_AwardNotice". A file name without ".html", or shorter than that suffix,
-            // makes Substring throw.
-            string contentCatalogName = string.Format("{0}_{1}", p_eventCatalog, emailTemplateFileName.Substring(0, emailTemplateFileName.IndexOf(".html") - 3));
+            // "X.Award_AwardNotice". A missing file name, one without ".html", or one shorter than
+            // that suffix gives a null name.
+            string contentCatalogName = emailTemplateFileName != null && emailTemplateFileName.IndexOf(".html") >= 3 ? string.Format("{0}_{1}", p_eventCatalog, emailTemplateFileName.Substring(0, emailTemplateFileName.IndexOf(".html") - 3)) : null;
 
             if (subscriptionNode.SelectNodes("Body")[0].Attributes["Path"] != null)
             {
@@ -398,9 +398,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                         foreach (XmlNode title in titleNodes)
                         {
                             // When several Title nodes match the language, the last one wins. The
-                            // comparison is against the culture after mapping, so a file must list
-                            // "es-co" to match the es-CO culture.
-                            if (title.Attributes["Language"].InnerText.ToLower() == currentCulture)
+                            // comparison ignores case and is against the culture after mapping, so
+                            // a file must list "es-co" to match the es-CO culture.
+                            if (title.Attributes["Language"].InnerText.ToLower() == currentCulture.ToLower())
                             {
                                 contentTitle = title.Attributes["Text"].InnerText;
                             }
