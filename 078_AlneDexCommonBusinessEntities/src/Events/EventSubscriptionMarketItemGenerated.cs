@@ -118,8 +118,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     {
                         if (repository == null)
                         {
-                            repository = new EventSubscriptionMarketItemRepository(dataBaseName);
-                            repository.Initialize();
+                            EventSubscriptionMarketItemRepository newRepository = new EventSubscriptionMarketItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
