@@ -86,8 +86,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline {
                 if (repository == null) {
                     lock(typeof(ProcessTimeline)) {
                         if (repository == null) {
-                            repository = new ProcessTimelineRepository(dataBaseName);
-                            repository.Initialize();
+                            ProcessTimelineRepository created = new ProcessTimelineRepository(dataBaseName);
+                            created.Initialize();
+                            repository = created;
                         }
                     }
                 }
