@@ -129,8 +129,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 					{
 						if (repository == null)
 						{
-							repository = new TimeEventEndDateRepository(dataBaseName);
-							repository.Initialize();
+							TimeEventEndDateRepository newRepository = new TimeEventEndDateRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
