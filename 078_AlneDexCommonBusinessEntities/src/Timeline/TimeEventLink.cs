@@ -165,8 +165,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 					lock (typeof(TimeEventLink))
 						if (repository == null)
 						{
-							repository = new TimeEventLinkRepository(dataBaseName);
-							repository.Initialize();
+							TimeEventLinkRepository newRepository = new TimeEventLinkRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 				return TimeEventLinkGenerated.repository;
 			}
