@@ -39,7 +39,7 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
         /// <summary>
         /// Holds the repository instance for the TimeEventOwner type
         /// </summary>
-        private static TimeEventOwnerRepository repository;
+        private static volatile TimeEventOwnerRepository repository;
 
 
         /// <summary>
@@ -115,8 +115,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
                     {
                         if (repository == null)
                         {
-                            repository = new TimeEventOwnerRepository(dataBaseName);
-                            repository.Initialize();
+                            var newRepository = new TimeEventOwnerRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
