@@ -246,8 +246,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
                     {
                         if (repository == null)
                         {
-                            repository = new TimeEventStartDateRepository(dataBaseName);
-                            repository.Initialize();
+                            TimeEventStartDateRepository newRepository = new TimeEventStartDateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
