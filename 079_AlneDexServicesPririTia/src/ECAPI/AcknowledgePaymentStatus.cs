@@ -142,7 +142,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                         isValid = false;
                                     }
 
-                                    var exportedMap = AlneDex.Entities.Marketplace.Guaranting.PaymentMapExported.Repository.GetPaymentMapExportedAcceptedByPaymentMapUniqueIdentifier(id.InnerText);
+                                    var exportedMap = AlneDex.Entities.Marketplace.Guaranting.PaymentMapExported.Repository.GetPaymentMapExportedAcceptedByPaymentMapUniqueIdentifier(paymentMap != null ? paymentMap.UniqueIdentifier.ToString() : id.InnerText);
 
                                     if (exportedMap.Count > 0)
                                     {
