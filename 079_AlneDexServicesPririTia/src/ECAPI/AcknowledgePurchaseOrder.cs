@@ -82,7 +82,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                             const string errorMessageCodeValue = "Invalid Type Parameter (80040214)";
                             string messageErrorCodeValue;
-                            messageErrorCodeValue = !string.IsNullOrEmpty(this.returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidDate", this.returnLanguage, SentenceTypeDataContract.Message, null, errorMessageCodeValue) : errorMessageCodeValue;
+                            messageErrorCodeValue = errorMessageCodeValue;
 
                             errMsgImitated = messageErrorCodeValue;
                             break;
@@ -103,7 +103,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                         errorCodeImitated = "-2147220972";
                         const string errMessage = "Invalid Type Parameter (80040214)";
                         string messageError;
-                        messageError = !string.IsNullOrEmpty(this.returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidDate", this.returnLanguage, SentenceTypeDataContract.Message, null, errMessage) : errMessage;
+                        messageError = errMessage;
                         errMsgImitated = messageError;
                         this.HasErrors = true;
                     }
