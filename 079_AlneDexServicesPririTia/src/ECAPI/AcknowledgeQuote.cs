@@ -206,7 +206,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                 XmlNode faluireBODId = Helper.getChildNodeByEndName(faluireApp, "BODID");
                 faluireSenLog.InnerText = logicalId;
                 faluireBODId.InnerText = bodid;
-                faluireDT.InnerText = Convert.ToString(DateTime.UtcNow);
+                faluireDT.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 XmlNode faluireDataArea = Helper.getChildNodeByEndName(confirmBODFaiure, "DataArea");
                 XmlNode faluireBOD = Helper.getChildNodeByEndName(faluireDataArea, "BOD");
@@ -241,7 +241,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                 XmlNode successBODId = doc.SelectSingleNode("oa:ConfirmBOD/oa:ApplicationArea/oa:BODID", nsmgr);
                 successSen.InnerText = logicalId;
                 successBODId.InnerText = bodid;
-                successDT.InnerText = Convert.ToString(DateTime.UtcNow);
+                successDT.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 XmlNode successConfirm = Helper.getChildNodeByEndName(doc, "ConfirmBOD");
                 XmlNode successDataArea = Helper.getChildNodeByEndName(successConfirm, "DataArea");
