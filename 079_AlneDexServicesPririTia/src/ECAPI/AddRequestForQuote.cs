@@ -104,7 +104,7 @@ namespace AlneDex.Services.PririTia.ECAPI
         // Braces are stripped so the id is sent to the user lookup as a bare GUID. For example
         // "{1a2b...}" becomes "1a2b...". Guid.TryParse below accepts both forms, so the check and
         // the lookup still agree.
-        string id = Convert.ToString(UserId.InnerText);
+        string id = UserId != null ? Convert.ToString(UserId.InnerText) : "";
         if (id.Contains("{"))
         {
           id = id.Replace("{", "");
@@ -181,7 +181,7 @@ namespace AlneDex.Services.PririTia.ECAPI
           success = true;
           string message = "Invalid Size Parameter (80040213).";
           string messageTranslatedError = !string.IsNullOrEmpty(this.returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidSizeParameter", this.returnLanguage, SentenceTypeDataContract.System, null, message) : message;
-          Helper.AddChildError(this.XmlDoc, UserId, "-2147220973", messageTranslatedError);
+          Helper.AddChildError(this.XmlDoc, UserId ?? RfqHeader, "-2147220973", messageTranslatedError);
         }
 
         // Reached when the id was a valid GUID but no user matched it for this company.
@@ -383,7 +383,7 @@ namespace AlneDex.Services.PririTia.ECAPI
               if (!string.IsNullOrEmpty(errorException))
               {
                 HasErrors = true;
-                Helper.AddChildError(this.XmlDoc, UserId, "-2147220991", errorException);
+                Helper.AddChildError(this.XmlDoc, UserId ?? RfqHeader, "-2147220991", errorException);
                 return GetResponseMessage(HasErrors);
               }
             }
@@ -400,8 +400,8 @@ namespace AlneDex.Services.PririTia.ECAPI
 
             description = Helper.getChildNodeByEndName(RfqHeader, "Description");
             // The write permission is checked against the dossier team's profile instance.
-            // dossier.Team is expected to be set by this point.
-            if (!ProcedureSecurityHelper.CanWriteDocument(dossier.Team.PPI, dossier.ProfileDocUniqueName, btfac, false, null, null))
+            // A dossier without a team is reported as lacking that permission.
+            if (dossier.Team == null || !ProcedureSecurityHelper.CanWriteDocument(dossier.Team.PPI, dossier.ProfileDocUniqueName, btfac, false, null, null))
             {
               HasErrors = true;
               Helper.AddChildError(XmlDoc, description, "-2147220973", "Este user nao tem permissoes para criacao do request em questao.");
@@ -1425,7 +1425,7 @@ namespace AlneDex.Services.PririTia.ECAPI
     {
 
       XmlNode attachmentsNode = Helper.getChildNodeByEndName(lineNode, "Attachments");
-      if (attachmentsNode != null)
+      if (attachmentsNode != null && user != null)
       {
         foreach (XmlNode childAttachment in attachmentsNode.ChildNodes)
         {
@@ -2230,7 +2230,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
         logicalIdNodeConfirmBODMessage.InnerText = logicalId;
         bodIdConfirmBODMessage.InnerText = bodid;
-        creationDateTimeConfirmBODMessage.InnerText = Convert.ToString(DateTime.UtcNow);
+        creationDateTimeConfirmBODMessage.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
         //dataArea Node
         XmlNode dataAreaConfirmBODMessage = Helper.getChildNodeByEndName(okConfirmBODDocument, "ConfirmBOD");
@@ -2259,7 +2259,7 @@ namespace AlneDex.Services.PririTia.ECAPI
         XmlNode responseCriteriaNode = Helper.getChildNodeByEndName(confirmASAMsgNode, "ResponseCriteria");
         XmlNode responseExpressionNode = Helper.getChildNodeByEndName(responseCriteriaNode, "ResponseExpression");
 
-        responseExpressionNode.InnerText += dossier.Reference;
+        responseExpressionNode.InnerText += dossier != null ? dossier.Reference : request.Reference;
 
         //ReferenceID
         XmlNode referenceID = okConfirmBODDocument.SelectSingleNode("oa:ConfirmBOD/oa:DataArea/oa:BOD/oa:BODSuccessMessage/oa:UserArea/oa:ReferenceID", nsmgrConfirmBODMessage);
