@@ -133,16 +133,15 @@ namespace AlneDex.Services.PririTia.ECAPI
             }
 
             // Criteria are "|"-separated "key=value" pairs, for example
-            // "Status=Rejected|User={abc}". Substring(0, 6) throws for any entry shorter than six
-            // characters, and the "user" check runs on every entry, even one already matched as
-            // status.
+            // "Status=Rejected|User={abc}". Entries too short to hold a key and value are skipped,
+            // and the "user" check runs on every entry, even one already matched as status.
             string[] criteriaList = returnCriteriaNode.InnerText.Split('|');
 
             foreach (string s in criteriaList)
             {
-                if (s.Substring(0, 6).ToLower().Equals("status"))
+                if (s.Length >= 7 && s.Substring(0, 6).ToLower().Equals("status"))
                     status = s.Substring(7);
-                if (s.Substring(0, 4).ToLower().Equals("user"))
+                if (s.Length >= 5 && s.Substring(0, 4).ToLower().Equals("user"))
                     identifier = s.Substring(5).Replace("{", "").Replace("}", "");
             }
 
@@ -559,13 +558,13 @@ namespace AlneDex.Services.PririTia.ECAPI
                             }
 
                             XmlNode buyerId = Helper.getChildNodeByEndName(buyer, "Id");
-                            // This needs the user lookup to return a result and at least one
-                            // access entry; otherwise it throws a NullReferenceException and the
-                            // whole request fails.
+                            // This needs the user lookup to return a result; otherwise it throws a
+                            // NullReferenceException and the whole request fails. A missing access
+                            // entry leaves the login empty.
                             buyerId.InnerText = Convert.ToString(userProxyResult.QueryResult.OldId);
 
                             XmlNode buyerLogin = Helper.getChildNodeByEndName(buyer, "Login");
-                            buyerLogin.InnerText = userAccessByCode.QueryResult.FirstOrDefault().UserName;
+                            buyerLogin.InnerText = userAccessByCode.QueryResult?.FirstOrDefault()?.UserName;
 
                             XmlNode buyerName = Helper.getChildNodeByEndName(buyer, "Name");
                             buyerName.InnerText = userProxyResult.QueryResult.DisplayName;
@@ -870,8 +869,8 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 string filename = "";
 
                                 // The file is read from the Repository folder plus the file id. If
-                                // RetrieveFile fails, the filename stays empty and ReadAllBytes
-                                // throws, which aborts the whole response.
+                                // RetrieveFile fails, the filename stays empty and no file content
+                                // is read.
                                 if (clientArchive.RetrieveFile(doc.FileId, owners, ownersType, true))
                                 {
                                     filename = ConfigurationManager.AppSettings["Repository"] + doc.FileId;
@@ -879,7 +878,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                                 // The file is read and encoded even when embedding is off. In that
                                 // case the result is thrown away.
-                                string encodedFile = Convert.ToBase64String(System.IO.File.ReadAllBytes(filename));
+                                string encodedFile = string.IsNullOrEmpty(filename) ? string.Empty : Convert.ToBase64String(System.IO.File.ReadAllBytes(filename));
 
                                 XmlNode newAttachment = attatchment.Clone();
 
@@ -1228,16 +1227,16 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                     }
 
                                                     // Lots are loaded again for every line, and InnerXml
-                                                    // is cleared before each append, so only the last
-                                                    // lot of the contract ends up in AwardedLots.
+                                                    // is cleared once before the lots of the contract
+                                                    // are appended to AwardedLots.
                                                     var lots = Lot.Repository.ByProcurementContractLots(procurementContract.Id);
+                                                    awardedLots.InnerXml = string.Empty;
 
                                                     foreach (var lot in lots)
                                                     {
                                                         XmlElement lotElement = awardedLots.OwnerDocument.CreateElement("Lot", awardedLots.GetNamespaceOfPrefix(string.Empty));
                                                         lotElement.SetAttribute("id", string.Format("{0}", lot.Identifier));
                                                         lotElement.InnerText = string.Format("{0}", lot.Name);
-                                                        awardedLots.InnerXml = string.Empty;
                                                         awardedLots.AppendChild(lotElement);
                                                     }
 
