@@ -85,8 +85,8 @@ namespace AlneDex.Services.PririTia.ECAPI
 
             XmlNode dataAreaNode = Helper.getChildNodeByEndName(XmlDoc.LastChild, "DataArea");
             var getNode = Helper.getChildNodeByEndName(dataAreaNode, "Get");
-            var maxItems = XmlDoc.SelectSingleNode("//DataArea/Get/@maxItems").Value;
-            var recordSetStartNumber = XmlDoc.SelectSingleNode("//DataArea/Get/@recordSetStartNumber").Value;
+            var maxItems = XmlDoc.SelectSingleNode("//DataArea/Get/@maxItems")?.Value;
+            var recordSetStartNumber = XmlDoc.SelectSingleNode("//DataArea/Get/@recordSetStartNumber")?.Value;
             int intMaxItems;
             if (!int.TryParse(maxItems, out intMaxItems))
             {
