@@ -77,12 +77,12 @@ namespace AlneDex.Services.PririTia.ECAPI
             var xmlQuote = Helper.getChildNodeByEndName(dataArea, "Quote");
             var quoteHeader = Helper.getChildNodeByEndName(xmlQuote, "QuoteHeader");
             var xmlStatus = Helper.getChildNodeByEndName(quoteHeader, "Status");
-            Helper.getChildNodeByEndName(xmlStatus, "Code");
+            var xmlStatusCode = Helper.getChildNodeByEndName(xmlStatus, "Code");
 
             // Null leaves the integration state unfiltered; only a "rejected" status narrows the
             // query to replies with integration state false.
             bool? isPending = null;
-            if (Helper.IsValid(xmlStatus) && xmlStatus.InnerText.ToLower().Equals("rejected"))
+            if (Helper.IsValid(xmlStatusCode) && xmlStatusCode.InnerText.ToLower().Equals("rejected"))
                 isPending = false;
 
             var Get = Helper.getChildNodeByEndName(dataArea, "Get");
@@ -253,12 +253,16 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                         var Supplier = Helper.getChildNodeByEndName(quoteHeaderClone, "SupplierParty");
                         var SupplierPartyIds = Helper.getChildNodeByEndName(Supplier, "PartyIDs");
-                        // Supplier fields are read here before the null check below, so a supplier
-                        // missing from the contacts response fails at this point.
-                        SupplierPartyIds.ChildNodes[0].InnerText = supplier.CompanyId.ToString();
-                        SupplierPartyIds.ChildNodes[1].InnerText = supplier.CompanyVAT;
+                        // Supplier ids and name are only written when the supplier is present in
+                        // the contacts response.
+                        if (supplier != null)
+                        {
+                            SupplierPartyIds.ChildNodes[0].InnerText = supplier.CompanyId.ToString();
+                            SupplierPartyIds.ChildNodes[1].InnerText = supplier.CompanyVAT;
+                        }
                         var SupplierPartyName = Helper.getChildNodeByEndName(Supplier, "Name");
-                        SupplierPartyName.InnerText = supplier.CompanyName;
+                        if (supplier != null)
+                            SupplierPartyName.InnerText = supplier.CompanyName;
                         SupplierPartyName.Attributes["languageID"].Value = ietfLanguageTag;
                         var supplierLocation = Helper.getChildNodeByEndName(Supplier, "Location");
                         var supplierZip = Helper.getChildNodeByEndName(supplierLocation.FirstChild, "PostalCode");
@@ -332,16 +336,16 @@ namespace AlneDex.Services.PririTia.ECAPI
                         // it has no human reference; item lines copy whichever value ends up here.
                         if (!string.IsNullOrEmpty(procedure.Reference))
                         {
-                            qouteHeaderNodeRFQRefDocRefId.InnerXml = procedure.Reference;
+                            qouteHeaderNodeRFQRefDocRefId.InnerText = procedure.Reference;
                         }
                         else
                         {
-                            qouteHeaderNodeRFQRefDocRefId.InnerXml = procedure.UniqueIdentifier;
+                            qouteHeaderNodeRFQRefDocRefId.InnerText = procedure.UniqueIdentifier;
                         }
 
                         var qouteHeaderNodeExtended = Helper.getChildNodeByEndName(qouteHeaderNode, "ExtendedAmount");
                         // Initial header total from the analysis; it is overwritten below by the
-                        // sum of bid value answers whenever the main data sheet has outlines.
+                        // sum of bid value answers whenever the main data sheet has such answers.
                         qouteHeaderNodeExtended.InnerText = GetFormatedValue(Convert.ToString(item.ReplyAnalysisTotalValue));
 
                         if (buyerDossier != null && !string.IsNullOrEmpty(buyerDossier.ProcedureCurrencyCode))
@@ -349,9 +353,9 @@ namespace AlneDex.Services.PririTia.ECAPI
                             qouteHeaderNodeExtended.Attributes["currencyID"].Value = buyerDossier.ProcedureCurrencyCode;
                         }
 
-                        // Nullable so that adding a null answer makes the whole sum null, which
-                        // GetFormatedValue then renders as "0.000000".
-                        decimal? totalSum = 0;
+                        // Stays null until a bid value answer is added, so the analysis total is
+                        // kept when there is none; null answers count as zero.
+                        decimal? totalSum = null;
 
                         var qouteHeaderEffectNode = Helper.getChildNodeByEndName(qouteHeaderNode, "EffectiveTimePeriod");
                         var qouteHeaderNodeBindingOffer = Helper.getChildNodeByEndName(qouteHeaderEffectNode, "Duration");
@@ -485,7 +489,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                         sb.Append(string.Format("{0};", companyRef.VAT));
                                                     }
                                                     // Drops the trailing ";", e.g. "A;B;" becomes "A;B".
-                                                    valueTextNode.InnerText = sb.ToString().Substring(0, sb.Length - 1);
+                                                    valueTextNode.InnerText = sb.Length > 0 ? sb.ToString().Substring(0, sb.Length - 1) : "";
                                                 }
                                                 else
                                                 {
@@ -588,13 +592,14 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                 valueTextNode.InnerText = string.Format("{0} {1}", validBuyer.Answer.ToString().Replace(",", "."), buyerDossier.ProcedureCurrencyCode);
                                                 quoteHeaderClone.AppendChild(supplierIdentificationNode);
 
-                                                totalSum = totalSum + validBuyer.Answer;
+                                                totalSum = (totalSum ?? 0) + (validBuyer.Answer ?? 0);
                                             }
                                         }
                                     }
                                     // Replaces the header amount with the sum of all bid value
-                                    // answers; with none it becomes "0.000000" from a zero sum.
-                                    qouteHeaderNodeExtended.InnerText = GetFormatedValue(totalSum.ToString().ToString());
+                                    // answers; with none the analysis total is kept.
+                                    if (totalSum.HasValue)
+                                        qouteHeaderNodeExtended.InnerText = GetFormatedValue(totalSum.ToString().ToString());
 
 
                                     //Preco Desagregado
@@ -803,7 +808,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                                             var itemLineReferDoc = Helper.getChildNodeByEndName(itemLineRFQReference, "DocumentID");
                                             var itemLineReferDocId = Helper.getChildNodeByEndName(itemLineReferDoc, "ID");
-                                            itemLineReferDocId.InnerText = qouteHeaderNodeRFQRefDocRefId.InnerXml;
+                                            itemLineReferDocId.InnerText = qouteHeaderNodeRFQRefDocRefId.InnerText;
 
                                             var itemLineReferLineNumber = Helper.getChildNodeByEndName(itemLineRFQReference, "LineNumber");
                                             var linhaRespondidaRequisito = group.Where(values => values.PropertyType == BusinessItemLineValuePropertyTypeEnum.Requirement);
