@@ -258,25 +258,26 @@ namespace AlneDex.DataBase.Marketplace.Loader
                 // already replaced.
                 if (!ExcludeSubscription(eventSubscription, excludeSubscriptions))
                 {
-                    var path = node.SelectNodes("Body")[0].Attributes["Path"].Value;
+                    var path = node.SelectNodes("Body")[0].Attributes["Path"]?.Value;
                     var name = Path.GetFileName(path);
                     // The content name is the catalog id plus the file name cut three characters
                     // before ".html". For catalog "Cat" and "welcome_EN.html", IndexOf gives 10,
                     // so the cut is at 7 and the result is "Cat_welcome". A file name without
                     // ".html" gives a negative length, and Substring throws
                     // ArgumentOutOfRangeException.
-                    var contentName = eventCatalog + "_" + name.Substring(0, name.IndexOf(".html") - 3); ;
+                    var contentName = path != null ? eventCatalog + "_" + name.Substring(0, name.IndexOf(".html") - 3) : null; ;
 
                     // Content is created only for subscriptions that have no EmailContentId yet.
-                    // ContentTitle is optional and passed as null when absent.
-                    if (eventSubscription.EmailContentId == null)
+                    // ContentTitle is optional and passed as null when absent. An inline body has
+                    // no Path; its text was taken by LoadEventsSubscription.
+                    if (path != null && eventSubscription.EmailContentId == null)
                     {
                         if (node.SelectNodes("ContentTitle") != null && node.SelectNodes("ContentTitle").Count > 0 && node.SelectNodes("ContentTitle")[0].InnerText != null)
                             eventSubscription.EmailContentId = LoadContent(eventCatalog, path, node.SelectNodes("Subject")[0].InnerText, contentName, node.SelectNodes("ContentTitle")[0].InnerText);
                         else
                              eventSubscription.EmailContentId = LoadContent(eventCatalog, path, node.SelectNodes("Subject")[0].InnerText, contentName, null);
                     }
-                    else
+                    else if (path != null)
                     {
                         // The body is read from disk only when the stored body is blank. A
                         // non-blank stored body is kept as is and the node is marked to skip
