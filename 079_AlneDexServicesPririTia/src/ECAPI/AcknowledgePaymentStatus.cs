@@ -183,7 +183,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                 logicalIdErrorDoc.InnerText = logicalId;
                 bodidErrorDoc.InnerText = bodid;
-                creationDateTimeErrorDoc.InnerText = Convert.ToString(DateTime.UtcNow);
+                creationDateTimeErrorDoc.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 XmlNode dataArea = Helper.getChildNodeByEndName(xmlRoot, "DataArea");
                 XmlNode bod = Helper.getChildNodeByEndName(dataArea, "BOD");
@@ -211,7 +211,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                 xmlRoot.InnerText = logicalId;
                 xmlBodiD.InnerText = bodid;
-                xmlData.InnerText = Convert.ToString(DateTime.UtcNow);
+                xmlData.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 XmlNode confirmBOD = Helper.getChildNodeByEndName(doc, "ConfirmBOD");
                 XmlNode dataArea = Helper.getChildNodeByEndName(confirmBOD, "DataArea");

@@ -2300,7 +2300,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
         logicalIdConfirmBODMessage.InnerText = logicalId;
         bodIdConfirmBODMessage.InnerText = bodid;
-        creationConfirmBODMessage.InnerText = Convert.ToString(DateTime.UtcNow);
+        creationConfirmBODMessage.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
         XmlNode dataAreaConfirmBODMessageBOD = Helper.getChildNodeByEndName(dataAreaConfirmBODMessage, "DataArea");
         XmlNode bodNodeConfirmBODMessageBOD = Helper.getChildNodeByEndName(dataAreaConfirmBODMessageBOD, "BOD");

@@ -744,8 +744,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                 XmlNode AuthorizationIdInSenderToBeFilled = Helper.getChildNodeByEndName(Sender, "AuthorizationId");
                 AuthorizationIdInSenderToBeFilled.InnerText = AuthorizationId.InnerText;
                 BODId.InnerText = bodid;
-                // Convert.ToString formats the UTC time with the current culture.
-                AckCreationDateTime.InnerText = Convert.ToString(DateTime.UtcNow);
+                AckCreationDateTime.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 // PaymentMap
                 XmlNode PaymentMapForAcknowledgeDoc = Helper.getChildNodeByEndName(XmlDoc.LastChild.CloneNode(true), "DataArea");

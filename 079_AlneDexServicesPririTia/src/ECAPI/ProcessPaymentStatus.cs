@@ -176,7 +176,7 @@ namespace AlneDex.Services.PririTia.ECAPI
             #region "Application Area"
             XmlNode xNextWAppArea = Helper.getChildNodeByEndName(alneDexDoc.LastChild, "ApplicationArea");
             XmlNode xNextWCreationDateTime = Helper.getChildNodeByEndName(xNextWAppArea, "CreationDateTime");
-            xNextWCreationDateTime.InnerText = Convert.ToString(DateTime.UtcNow);
+            xNextWCreationDateTime.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
 
             XmlNode xNextWDataArea = Helper.getChildNodeByEndName(alneDexDoc.LastChild, "DataArea");

@@ -559,9 +559,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                 senderLogicalIdNode.InnerText = this.logicalId;
                 applicationBodId.InnerText = this.bodid;
-                // This uses the server's current culture format of the UTC time, not an ISO
-                // string.
-                creationDateTimeNode.InnerText = Convert.ToString(DateTime.UtcNow);
+                creationDateTimeNode.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 var dataArea = Helper.getChildNodeByEndName(baseErrorNode, "DataArea");
                 var bod = Helper.getChildNodeByEndName(dataArea, "BOD");
@@ -592,7 +590,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                 applicationNode.InnerText = this.logicalId;
                 senderBodid.InnerText = this.bodid;
-                creationDateTimeNode.InnerText = Convert.ToString(DateTime.UtcNow);
+                creationDateTimeNode.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 var confirmBOD = Helper.getChildNodeByEndName(baseSuccessNode, "ConfirmBOD");
                 var dataArea = Helper.getChildNodeByEndName(confirmBOD, "DataArea");

@@ -1092,7 +1092,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                     XmlNode eCAPI_sendLogicalID = Helper.getChildNodeByEndName(eCAPI_sender, "LogicalId");
                     eCAPI_sendLogicalID.InnerText = logicalId;
                     eCAPI_bodid.InnerText = bodid;
-                    eCAPI_creationTime.InnerText = Convert.ToString(DateTime.UtcNow);
+                    eCAPI_creationTime.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
                     XmlNode eCAPI_dataArea = Helper.getChildNodeByEndName(eCAPI_confirmBOD, "DataArea");
                     XmlNode eCAPI_bod = Helper.getChildNodeByEndName(eCAPI_dataArea, "BOD");
                     XmlNode eCAPI_originalAppArea = Helper.getChildNodeByEndName(eCAPI_bod, "OriginalApplicationArea");
@@ -1125,7 +1125,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                 eCAPI_Suc_appArea.InnerText = logicalId;
                 eCAPI_Suc_bodid.InnerText = bodid;
-                eCAPI_Suc_creationTime.InnerText = Convert.ToString(DateTime.UtcNow);
+                eCAPI_Suc_creationTime.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 XmlNode eCAPI_Suc_confirmBOD = Helper.getChildNodeByEndName(doconfirmBODTemplate, "ConfirmBOD");
                 XmlNode eCAPI_Suc_dataArea = Helper.getChildNodeByEndName(eCAPI_Suc_confirmBOD, "DataArea");

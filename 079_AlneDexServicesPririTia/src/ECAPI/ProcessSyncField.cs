@@ -401,10 +401,10 @@ namespace AlneDex.Services.PririTia.ECAPI
                 XmlNode BODID = Helper.getChildNodeByEndName(ApplicationArea, "BODID");
 
                 // Stamps the reply header with this message's authorization id, BODID and the
-                // current UTC time as formatted by the current culture.
+                // current UTC time as an XML date-time.
                 SenderLogicalId.InnerText = authorizationId;
                 BODID.InnerText = bodid;
-                CreationDateTime.InnerText = Convert.ToString(DateTime.UtcNow);
+                CreationDateTime.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 XmlNode DataArea = Helper.getChildNodeByEndName(ConfirmBOD, "DataArea");
 
@@ -439,7 +439,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                 SenderLogicalId.InnerText = authorizationId;
                 BODID.InnerText = bodid;
-                CreationDateTime.InnerText = Convert.ToString(DateTime.UtcNow);
+                CreationDateTime.InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
 
                 XmlNode ConfirmBOD = Helper.getChildNodeByEndName(successDoc, "ConfirmBOD");
 
