@@ -102,7 +102,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                             else
                             {
                                 const string errorMessage = "Invalid Type Parameter (80040214)";
-                                messageError = !string.IsNullOrEmpty(this.returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidDate", this.returnLanguage, SentenceTypeDataContract.Message, null, errorMessage) : errorMessage;
+                                messageError = errorMessage;
                                 this.CreatePaymentStatusError(informationNode.InnerText, messageError);
                             }
                         }

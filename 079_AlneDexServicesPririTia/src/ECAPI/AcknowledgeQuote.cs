@@ -82,10 +82,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                             else
                             {
                                 string message = "Invalid Type Parameter (80040214)";
-                                string messageTranslated = !string.IsNullOrEmpty(returnLanguage)
-                                        ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidDate", returnLanguage,
-                                            SentenceTypeDataContract.Label, null, message)
-                                        : message;
+                                string messageTranslated = message;
                                 CreateProcessQuoteError(responseExpressionNode.InnerText, messageTranslated);
                             }
                         }

@@ -142,8 +142,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                     if (!decimal.TryParse(weightValue.InnerText, out weight))
                     {
                         string weightInternalMessage = "Invalid Type Parameter (80040214).";
-                        string weightExceptionMessage = string.IsNullOrEmpty(returnLanguage) ? weightInternalMessage
-                           : TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidDate", returnLanguage, SentenceTypeDataContract.ExceptionMessage, null, weightInternalMessage);
+                        string weightExceptionMessage = weightInternalMessage;
                         CreateProcessRFQError(weightValue, weightExceptionMessage);
                     }
                 }
@@ -205,8 +204,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                         if (!decimal.TryParse(nextWeightValue.InnerText, out weight))
                         {
                             string weightInternalMessage = "Invalid Type Parameter (80040214).";
-                            string weightExceptionMessage = string.IsNullOrEmpty(returnLanguage) ? weightInternalMessage
-                               : TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidDate", returnLanguage, SentenceTypeDataContract.ExceptionMessage, null, weightInternalMessage);
+                            string weightExceptionMessage = weightInternalMessage;
                             CreateProcessRFQError(nextWeightValue, weightExceptionMessage);
                         }
                     }
