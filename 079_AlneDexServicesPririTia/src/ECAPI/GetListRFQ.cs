@@ -56,10 +56,8 @@ namespace AlneDex.Services.PririTia.ECAPI
             XmlNode xndataArea = Helper.getChildNodeByEndName(XmlDoc.LastChild, "DataArea");
             XmlNode xnGet = Helper.getChildNodeByEndName(xndataArea, "Get");
 
-            // The maxItems and recordSetStartNumber attributes must exist on the Get node, even
-            // when their values are not numeric.
-            var maxItems = XmlDoc.SelectSingleNode("//DataArea/Get/@maxItems").Value;
-            var recordSetStartNumber = XmlDoc.SelectSingleNode("//DataArea/Get/@recordSetStartNumber").Value;
+            var maxItems = XmlDoc.SelectSingleNode("//DataArea/Get/@maxItems")?.Value;
+            var recordSetStartNumber = XmlDoc.SelectSingleNode("//DataArea/Get/@recordSetStartNumber")?.Value;
 
             int maxItemsValue;
 
