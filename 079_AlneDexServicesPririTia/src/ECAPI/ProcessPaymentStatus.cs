@@ -60,7 +60,7 @@ namespace AlneDex.Services.PririTia.ECAPI
             bool? statusFilter = null;
             // Only a "rejected" status code in the request, in any letter case, narrows the query
             // with a false filter; any other code, or a missing Status node, passes null.
-            if (Helper.IsValid(xmlNodeYCentralPaymntStatus) && xmlNodeYCentralPaymntStatus.InnerText.ToLower().Equals("rejected"))
+            if (Helper.IsValid(xmlNodeYCentralPaymntStatusCode) && xmlNodeYCentralPaymntStatusCode.InnerText.ToLower().Equals("rejected"))
             {
                 statusFilter = false;
             }
