@@ -94,7 +94,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                     // Each element goes through the nullable overload, so an element outside the
                     // three known scale types throws NotSupportedException and the whole list
                     // conversion fails with no partial result.
-                    enumListValue.Add(Transform(enumDc_Iter));
+                    enumListValue.Add(Transform(enumDc_Iter).Value);
                 }
             }
             return enumListValue;
@@ -143,7 +143,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                     // Each element is lifted to the nullable overload, which returns a nullable
                     // data contract value. For any of the three known types it never returns null,
                     // and an unknown value throws.
-                    enumDcListValue.Items.Add(Transform(enumValue_Iter));
+                    enumDcListValue.Items.Add(Transform(enumValue_Iter).Value);
                 }
             }
             return enumDcListValue;

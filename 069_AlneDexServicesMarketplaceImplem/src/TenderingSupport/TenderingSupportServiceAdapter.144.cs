@@ -251,7 +251,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 
                 foreach (GetBusinessItemLinesByContainerIdsWithNolockOrderParamDataContract tempEnumDc in enumDcListValue.Items)
                 {
-                    returnTransformedValues.Add(Transform(tempEnumDc));
+                    returnTransformedValues.Add(Transform(tempEnumDc).Value);
                 }
             }
             
@@ -293,7 +293,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
               
                 foreach (GetBusinessItemLinesByContainerIdsWithNolockOrderParamEnum tempEnum in enumList)
                 {
-                    returnTransformedValues.Items.Add(Transform(tempEnum));
+                    returnTransformedValues.Items.Add(Transform(tempEnum).Value);
                 }
             }
             

@@ -187,7 +187,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (AlneDex.Services.Marketplace.Contracts.TenderingSupport.OutlineTypeDataContract enumType in enumDcListValue.Items)
                 {
-                    enumList.Add(Transform(enumType));
+                    enumList.Add(Transform(enumType).Value);
 				}
 			}
 			return enumList;
@@ -232,7 +232,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 enumDcList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (OutlineTypeEnum enumType in enumList)
                 {
-                    enumDcList.Items.Add(Transform(enumType));
+                    enumDcList.Items.Add(Transform(enumType).Value);
 				}
 			}
 			return enumDcList;

@@ -311,7 +311,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 				enumCustomList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 				foreach(ServiceContractEnums.BusinessLibraryTypeDataContract somethingEnum in enumDcListValue.Items)
 				{
-					enumCustomList.Add(Transform(somethingEnum));
+					enumCustomList.Add(Transform(somethingEnum).Value);
 				}
 			}
 			return enumCustomList;
@@ -362,7 +362,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 				listDC.HasMoreEntities = enumList.HasMoreEntities;
 				foreach(EntityEnums.BusinessLibraryTypeEnum elementEnum in enumList)
 				{
-					listDC.Items.Add(Transform(elementEnum));
+					listDC.Items.Add(Transform(elementEnum).Value);
 				}
 			}
 			return listDC;
@@ -412,7 +412,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 				enumCustomList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 				foreach(ServiceContractEnums.GetQuestionsByContainerIdsAndTypesOrderParamDataContract somethingEnum in enumDcListValue.Items)
 				{
-					enumCustomList.Add(Transform(somethingEnum));
+					enumCustomList.Add(Transform(somethingEnum).Value);
 				}
 			}
 			return enumCustomList;
@@ -462,7 +462,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 				listDC.HasMoreEntities = enumList.HasMoreEntities;
 				foreach(EntityEnums.GetQuestionsByContainerIdsAndTypesOrderParamEnum elementEnum in enumList)
 				{
-					listDC.Items.Add(Transform(elementEnum));
+					listDC.Items.Add(Transform(elementEnum).Value);
 				}
 			}
 			return listDC;
@@ -512,7 +512,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 				enumCustomList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 				foreach(ServiceContractEnums.GetPriceListQuestionLineValuesToExportOrderParamDataContract somethingEnum in enumDcListValue.Items)
 				{
-					enumCustomList.Add(Transform(somethingEnum));
+					enumCustomList.Add(Transform(somethingEnum).Value);
 				}
 			}
 			return enumCustomList;
@@ -562,7 +562,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 				listDC.HasMoreEntities = enumList.HasMoreEntities;
 				foreach(EntityEnums.GetPriceListQuestionLineValuesToExportOrderParamEnum elementEnum in enumList)
 				{
-					listDC.Items.Add(Transform(elementEnum));
+					listDC.Items.Add(Transform(elementEnum).Value);
 				}
 			}
 			return listDC;

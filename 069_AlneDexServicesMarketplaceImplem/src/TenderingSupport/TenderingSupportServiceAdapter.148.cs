@@ -29,7 +29,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                     // Each element goes through the nullable overload, so one unmapped value
                     // aborts the whole list with NotSupportedException and no partial list is
                     // returned.
-                    enumList.Add(Transform(enumDcValue));
+                    enumList.Add(Transform(enumDcValue).Value);
                 }
             }
 
@@ -85,7 +85,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                     // Each value is implicitly wrapped as nullable to reach the nullable overload,
                     // which never returns null for a present value, so no null entries enter
                     // Items.
-                    enumDcList.Items.Add(Transform(enumValue));
+                    enumDcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -413,10 +413,10 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (PriceListRequirementObligatorinessTypeDataContract enumDcValue in enumDcListValue.Items)
                 {
-                    // Elements are converted through the nullable overload and implicitly
-                    // unwrapped on Add; since a present value never maps to null this unwrap
+                    // Elements are converted through the nullable overload and unwrapped
+                    // through Value on Add; since a present value never maps to null this unwrap
                     // cannot fail.
-                    enumList.Add(Transform(enumDcValue));
+                    enumList.Add(Transform(enumDcValue).Value);
                 }
             }
 
@@ -453,7 +453,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 {
                     // Same nullable path outbound; each element is wrapped, mapped and unwrapped
                     // into Items.
-                    enumDcList.Items.Add(Transform(enumValue));
+                    enumDcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 

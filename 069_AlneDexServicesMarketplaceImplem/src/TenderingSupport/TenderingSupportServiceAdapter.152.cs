@@ -226,7 +226,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                     // Each element goes through the scale-type overload, so an unknown value
                     // throws NotSupportedException. The whole list then fails; nothing is partly
                     // converted.
-                    resultList.Add(Transform(enumValue));
+                    resultList.Add(Transform(enumValue).Value);
                 }
             }
             return resultList;
@@ -265,7 +265,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 {
                     // Each element goes through the scale-type overload. An unmapped value stops
                     // the conversion with NotSupportedException, so no partial list comes back.
-                    enumDcList.Items.Add(Transform(enumValue));
+                    enumDcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 

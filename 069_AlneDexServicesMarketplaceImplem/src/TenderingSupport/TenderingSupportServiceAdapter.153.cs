@@ -75,7 +75,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 // overload. An unrecognised item throws there and aborts the whole list.
                 foreach(var item in enumList)
                 {
-                    result.Items.Add(Transform(item));
+                    result.Items.Add(Transform(item).Value);
                 }
             }
             return result;

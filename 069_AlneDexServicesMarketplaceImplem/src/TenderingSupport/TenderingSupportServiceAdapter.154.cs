@@ -411,7 +411,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 // NotSupportedException.
                 foreach (Services.Marketplace.Contracts.TenderingSupport.EvaluationMatrixTotalValueTypeDataContract enumDcValue in enumDcListValue.Items)
                 {
-                    enumList.Add(Transform(enumDcValue));
+                    enumList.Add(Transform(enumDcValue).Value);
                 }
             }
 
@@ -457,7 +457,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                 foreach (EvaluationMatrixTotalValueTypeEnum enumItem in enumList)
                 {
-                    enumDcList.Items.Add(Transform(enumItem));
+                    enumDcList.Items.Add(Transform(enumItem).Value);
                 }
             }
 
@@ -503,7 +503,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                 foreach (Services.Marketplace.Contracts.TenderingSupport.GetAvailableTemplateItemsByOwnerOrderParamDataContract enumDcValue in enumDcListValue.Items)
                 {
-                    enumList.Add(Transform(enumDcValue));
+                    enumList.Add(Transform(enumDcValue).Value);
                 }
             }
 

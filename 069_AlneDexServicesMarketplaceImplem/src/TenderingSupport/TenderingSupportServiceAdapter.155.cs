@@ -29,7 +29,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport{
 					// Each element goes through the single-value overload for this enum. An
 					// element that overload rejects throws out of the loop, so no partial list is
 					// returned.
-					dcCustomList.Items.Add(TenderingSupportServiceAdapter.Transform(enumValue));
+					dcCustomList.Items.Add(TenderingSupportServiceAdapter.Transform(enumValue).Value);
 				}
 			}
 			return dcCustomList;
@@ -295,7 +295,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport{
 	            entityList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 	            foreach (AlneDex.Services.Marketplace.Contracts.TenderingSupport.GetEvaluationCriteriaByUniqueIdentifierOrderParamDataContract enumDcValue in enumDcListValue.Items)
 	            {
-	                entityList.Add(TenderingSupportServiceAdapter.Transform(enumDcValue));
+	                entityList.Add(TenderingSupportServiceAdapter.Transform(enumDcValue).Value);
 	            }
 			}
             return entityList;
@@ -339,7 +339,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport{
 				dcCustomList.HasMoreEntities = enumList.HasMoreEntities;
 				foreach (AlneDex.Entities.Marketplace.TenderingSupport.GetEvaluationCriteriaByUniqueIdentifierOrderParamEnum enumValue in enumList)
 				{
-					dcCustomList.Items.Add(TenderingSupportServiceAdapter.Transform(enumValue));
+					dcCustomList.Items.Add(TenderingSupportServiceAdapter.Transform(enumValue).Value);
 				}
 			}
 			return dcCustomList;
@@ -388,7 +388,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport{
 	            entityList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 	            foreach (AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvidenceTypeLovDataContract enumDcValue in enumDcListValue.Items)
 	            {
-	                entityList.Add(TenderingSupportServiceAdapter.Transform(enumDcValue));
+	                entityList.Add(TenderingSupportServiceAdapter.Transform(enumDcValue).Value);
 	            }
 			}
             return entityList;
@@ -436,7 +436,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport{
 				dcCustomList.HasMoreEntities = enumList.HasMoreEntities;
 				foreach (AlneDex.Entities.Marketplace.TenderingSupport.EvidenceTypeLovEnum enumValue in enumList)
 				{
-					dcCustomList.Items.Add(TenderingSupportServiceAdapter.Transform(enumValue));
+					dcCustomList.Items.Add(TenderingSupportServiceAdapter.Transform(enumValue).Value);
 				}
 			}
 			return dcCustomList;

@@ -189,7 +189,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (var item in enumDcListValue.Items)
                 {
-                    result.Add(Transform(item));
+                    result.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -233,7 +233,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (var item in enumList)
                 {
-                    result.Items.Add(Transform(item));
+                    result.Items.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -278,7 +278,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (var item in enumDcListValue.Items)
                 {
-                    result.Add(Transform(item));
+                    result.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -322,7 +322,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (var item in enumList)
                 {
-                    result.Items.Add(Transform(item));
+                    result.Items.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -367,7 +367,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (var item in enumDcListValue.Items)
                 {
-                    result.Add(Transform(item));
+                    result.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -408,7 +408,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (var item in enumList)
                 {
-                    result.Items.Add(Transform(item));
+                    result.Items.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -453,7 +453,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (var item in enumDcListValue.Items)
                 {
-                    result.Add(Transform(item));
+                    result.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -497,7 +497,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (var item in enumList)
                 {
-                    result.Items.Add(Transform(item));
+                    result.Items.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -540,7 +540,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (var item in enumDcListValue.Items)
                 {
-                    result.Add(Transform(item));
+                    result.Add(Transform(item).Value);
                 }
             }
             return result;
@@ -581,7 +581,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
                 result.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (var item in enumList)
                 {
-                    result.Items.Add(Transform(item));
+                    result.Items.Add(Transform(item).Value);
                 }
             }
             return result;

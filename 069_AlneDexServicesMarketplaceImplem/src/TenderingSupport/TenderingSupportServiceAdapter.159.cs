@@ -84,7 +84,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			{
 				// One unsupported element throws and aborts the whole list. No partial list is
 				// returned.
-				enumList.Add(Transform(enumDcValue));
+				enumList.Add(Transform(enumDcValue).Value);
 			}
 		}
 		return enumList;
@@ -127,7 +127,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			enumDcList.HasMoreEntities = enumList.HasMoreEntities;
 			foreach (AlneDex.Entities.Marketplace.TenderingSupport.GetPimRegistryByNameOrderParamEnum enumValue in enumList)
 			{
-				enumDcList.Items.Add(Transform(enumValue));
+				enumDcList.Items.Add(Transform(enumValue).Value);
 			}
 		}
 		return enumDcList;
@@ -168,7 +168,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 			foreach (Contracts.TenderingSupport.GlobalAdvancedPriceListEvaluationScaleTypeDataContract enumDcValue in enumDcListValue.Items)
 			{
-				enumList.Add(Transform(enumDcValue));
+				enumList.Add(Transform(enumDcValue).Value);
 			}
 		}
 		return enumList;
@@ -208,7 +208,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			enumDcList.HasMoreEntities = enumList.HasMoreEntities;
 			foreach (AlneDex.Entities.Marketplace.TenderingSupport.GlobalAdvancedPriceListEvaluationScaleTypeEnum enumValue in enumList)
 			{
-				enumDcList.Items.Add(Transform(enumValue));
+				enumDcList.Items.Add(Transform(enumValue).Value);
 			}
 		}
 		return enumDcList;
@@ -247,7 +247,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 			foreach (Contracts.TenderingSupport.ActionTypeDataContract enumDcValue in enumDcListValue.Items)
 			{
-				enumList.Add(Transform(enumDcValue));
+				enumList.Add(Transform(enumDcValue).Value);
 			}
 		}
 		return enumList;
@@ -286,7 +286,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			enumDcList.HasMoreEntities = enumList.HasMoreEntities;
 			foreach (AlneDex.Entities.Marketplace.TenderingSupport.ActionTypeEnum enumValue in enumList)
 			{
-				enumDcList.Items.Add(Transform(enumValue));
+				enumDcList.Items.Add(Transform(enumValue).Value);
 			}
 		}
 		return enumDcList;
@@ -463,7 +463,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
 			foreach (Contracts.TenderingSupport.GetAvailableRecycleBinItemsByOwnerOrderParamDataContract enumDcValue in enumDcListValue.Items)
 			{
-				enumList.Add(Transform(enumDcValue));
+				enumList.Add(Transform(enumDcValue).Value);
 			}
 		}
 		return enumList;
@@ -503,7 +503,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			enumDcList.HasMoreEntities = enumList.HasMoreEntities;
 			foreach (AlneDex.Entities.Marketplace.TenderingSupport.GetAvailableRecycleBinItemsByOwnerOrderParamEnum enumValue in enumList)
 			{
-				enumDcList.Items.Add(Transform(enumValue));
+				enumDcList.Items.Add(Transform(enumValue).Value);
 			}
 		}
 		return enumDcList;

@@ -111,7 +111,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport {
                 enumList.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 // An unknown element throws NotSupportedException and stops the whole conversion.
                 foreach (var enumDcValue in enumDcListValue.Items) {
-                    enumList.Add(Transform(enumDcValue));
+                    enumList.Add(Transform(enumDcValue).Value);
                 }
             }
 
@@ -148,7 +148,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport {
                 items.Items = new CustomList<DataContracts.TenderingSupport.CriteriaInputTypeDataContract>();
                 items.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (var itemValue in enumList) {
-                    items.Items.Add(Transform(itemValue));
+                    items.Items.Add(Transform(itemValue).Value);
                 }
             }
 

@@ -96,7 +96,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                             foreach (SingleAdvancedPriceListEvaluationScaleTypeDataContract enumDcValue in enumDcListValue.Items)
                             {
-                                enumList.Add(Transform(enumDcValue));
+                                enumList.Add(Transform(enumDcValue).Value);
                             }
                         }
                 return enumList;
@@ -142,7 +142,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                             foreach (SingleAdvancedPriceListEvaluationScaleTypeEnum enumValue in enumList)
                             {
-                                enumListDc.Items.Add(Transform(enumValue));
+                                enumListDc.Items.Add(Transform(enumValue).Value);
                             }
                         }
                         return enumListDc;
@@ -192,7 +192,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                             foreach (PriceListQuestionTypeDataContract enumDcValue in enumDcListValue.Items)
                             {
-                                enumList.Add(Transform(enumDcValue));
+                                enumList.Add(Transform(enumDcValue).Value);
                             }
                         }
                 return enumList;
@@ -235,7 +235,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                             foreach (PriceListQuestionTypeEnum enumValue in enumList)
                             {
-                                enumListDc.Items.Add(Transform(enumValue));
+                                enumListDc.Items.Add(Transform(enumValue).Value);
                             }
                         }
                         return enumListDc;
@@ -453,7 +453,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                             foreach (BundleItemTypeDataContract enumDcValue in enumDcListValue.Items)
                             {
-                                enumList.Add(Transform(enumDcValue));
+                                enumList.Add(Transform(enumDcValue).Value);
                             }
                         }
                 return enumList;
@@ -500,7 +500,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 
                             foreach (BundleItemTypeEnum enumValue in enumList)
                             {
-                                enumListDc.Items.Add(Transform(enumValue));
+                                enumListDc.Items.Add(Transform(enumValue).Value);
                             }
                         }
                         return enumListDc;
