@@ -89,7 +89,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 					// Each item is pushed through the nullable single-value Transform, so an
 					// unmapped member throws NotSupportedException for the whole list instead of
 					// being skipped.
-					result.Add(Transform(enumDcValue));
+					result.Add(Transform(enumDcValue).Value);
 				}
 			}
 			return result;
@@ -170,7 +170,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 				result.HasMoreEntities = enumDcListValue.HasMoreEntities;
 				foreach (var enumDcValue in enumDcListValue.Items)
 				{
-					result.Add(Transform(enumDcValue));
+					result.Add(Transform(enumDcValue).Value);
 				}
 			}
 			return result;
@@ -243,7 +243,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 				result.HasMoreEntities = enumDcListValue.HasMoreEntities;
 				foreach (var enumDcValue in enumDcListValue.Items)
 				{
-					result.Add(Transform(enumDcValue));
+					result.Add(Transform(enumDcValue).Value);
 				}
 			}
 			return result;
@@ -305,7 +305,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 				result.HasMoreEntities = enumDcListValue.HasMoreEntities;
 				foreach (var enumDcValue in enumDcListValue.Items)
 				{
-					result.Add(Transform(enumDcValue));
+					result.Add(Transform(enumDcValue).Value);
 				}
 			}
 			return result;
@@ -367,7 +367,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 				result.HasMoreEntities = enumDcListValue.HasMoreEntities;
 				foreach (var enumDcValue in enumDcListValue.Items)
 				{
-					result.Add(Transform(enumDcValue));
+					result.Add(Transform(enumDcValue).Value);
 				}
 			}
 			return result;

@@ -27,7 +27,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 					HasMoreEntities = enumList.HasMoreEntities
 				};
 				foreach (GetAcquisitionsMigrationByAPPIdOrderParamEnum val in enumList)
-					dataContracts.Items.Add(Transform(val));
+					dataContracts.Items.Add(Transform(val).Value);
 			}
 			return dataContracts;
 		}
@@ -70,7 +70,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 					HasMoreEntities = enumDcListValue.HasMoreEntities
 				};
 				foreach (OriginLOVDataContract enumDcValue in enumDcListValue.Items)
-					enumList.Add(Transform(enumDcValue));
+					enumList.Add(Transform(enumDcValue).Value);
 			}
 			return enumList;
 		}
@@ -109,7 +109,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 					HasMoreEntities = enumList.HasMoreEntities
 				};
 				foreach (OriginLOVEnum val in enumList)
-					dataContracts.Items.Add(Transform(val));
+					dataContracts.Items.Add(Transform(val).Value);
 			}
 			return dataContracts;
 		}
@@ -149,7 +149,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 					HasMoreEntities = enumDcListValue.HasMoreEntities
 				};
 				foreach (APPSemesterEnumDataContract enumDcValue in enumDcListValue.Items)
-					enumList.Add(Transform(enumDcValue));
+					enumList.Add(Transform(enumDcValue).Value);
 			}
 			return enumList;
 		}
@@ -187,7 +187,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
 					HasMoreEntities = enumList.HasMoreEntities
 				};
 				foreach (APPSemesterEnumEnum val in enumList)
-					dataContracts.Items.Add(Transform(val));
+					dataContracts.Items.Add(Transform(val).Value);
 			}
 			return dataContracts;
 		}

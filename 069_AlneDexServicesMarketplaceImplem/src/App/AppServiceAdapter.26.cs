@@ -266,7 +266,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
                 foreach (GetAcquisitionsAndNeedsByAPPIdOrderParamDataContract
  enumDcItem in enumDcListValue.Items)
                 {
-                    enumList.Add(Transform(enumDcItem));
+                    enumList.Add(Transform(enumDcItem).Value);
                 }
             }
             return enumList;
@@ -314,7 +314,7 @@ namespace AlneDex.Services.Marketplace.Implementation.App
                 foreach (GetAcquisitionsAndNeedsByAPPIdOrderParamEnum enumItem in
  enumList)
                 {
-                    enumDcList.Items.Add(Transform(enumItem));
+                    enumDcList.Items.Add(Transform(enumItem).Value);
                 }
             }
             return enumDcList;

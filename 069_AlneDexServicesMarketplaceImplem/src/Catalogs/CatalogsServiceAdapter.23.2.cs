@@ -56,7 +56,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Catalogs
                     // Each element is a non-nullable enum, but the only overload shown for this
                     // type takes a nullable one, so the element is lifted. That call never gets
                     // null, so the nullable result always has a value here.
-                    resultList.Items.Add(Transform(enumValue));
+                    resultList.Items.Add(Transform(enumValue).Value);
                 }
             }
             return resultList;

@@ -90,7 +90,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Catalogs
 		        {
 		            // One unrecognised element throws and aborts the whole conversion. No partial
 		            // list is returned.
-		            enumDataContractList.Items.Add(Transform(enumValue));
+		            enumDataContractList.Items.Add(Transform(enumValue).Value);
 		        }
 		    }
 

@@ -160,7 +160,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Catalogs
 
                 foreach (IsPublishedOnStoreDataContract value in enumDcListValue.Items)
                 {
-                    list.Add(Transform(value));
+                    list.Add(Transform(value).Value);
                 }
             }
 
@@ -204,7 +204,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Catalogs
 
                 foreach (IsPublishedOnStoreEnum val in enumList)
                 {
-                    enumDcList.Items.Add(Transform(val));
+                    enumDcList.Items.Add(Transform(val).Value);
                 }
             }
 

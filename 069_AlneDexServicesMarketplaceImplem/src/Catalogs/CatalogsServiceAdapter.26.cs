@@ -53,7 +53,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Catalogs
                     // AccountCompanyOfferSearchOrderParamEnum. If that overload throws for an
                     // unmapped member, the whole list conversion fails and no partial list is
                     // returned. Items keep their input order.
-                    enumDCListValue.Items.Add(Transform(enmItem));
+                    enumDCListValue.Items.Add(Transform(enmItem).Value);
                 }
             }
             return enumDCListValue;

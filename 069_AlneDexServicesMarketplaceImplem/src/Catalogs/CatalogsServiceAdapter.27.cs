@@ -74,7 +74,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Catalogs
         {
           // Elements are mapped one at a time in input order. If one has no case, the exception
           // ends the whole conversion and no partial list is returned.
-          result.Items.Add(Transform(item));
+          result.Items.Add(Transform(item).Value);
         }
       }
       return result;

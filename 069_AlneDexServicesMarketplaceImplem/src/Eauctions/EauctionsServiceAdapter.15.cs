@@ -112,7 +112,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 // mapping throws NotSupportedException and discards the whole partial list.
                 foreach (EAuctionRequestEvaluationRuleDataContract enumDcValue in enumDcListValue.Items)
                 {
-                    resultList.Add(Transform(enumDcValue));
+                    resultList.Add(Transform(enumDcValue).Value);
                 }               
             }
 
@@ -175,7 +175,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
 
                 foreach (EAuctionRequestEvaluationRuleEnum enumValue in enumList)
                 {
-                    resultList.Items.Add(Transform(enumValue));
+                    resultList.Items.Add(Transform(enumValue).Value);
                 }               
             }
 

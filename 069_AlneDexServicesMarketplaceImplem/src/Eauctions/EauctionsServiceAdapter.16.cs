@@ -267,7 +267,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
         retList = new CustomList<EAuctionRequestTypeEnum>();
         retList.HasMoreEntities = enumDcListValue.HasMoreEntities;
         foreach (EAuctionRequestTypeDataContract enumDcValue in enumDcListValue.Items)
-          retList.Add(Transform(enumDcValue));
+          retList.Add(Transform(enumDcValue).Value);
       }
       return retList;
     }
@@ -303,7 +303,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
         retList.Items = new CustomList<EAuctionRequestTypeDataContract>();
         retList.HasMoreEntities = enumList.HasMoreEntities;
         foreach (EAuctionRequestTypeEnum enumValue in enumList)
-          retList.Items.Add(Transform(enumValue));
+          retList.Items.Add(Transform(enumValue).Value);
       }
       return retList;
     }
@@ -341,7 +341,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
         retList = new CustomList<ExtensionMethodEnumEnum>();
         retList.HasMoreEntities = enumDcListValue.HasMoreEntities;
         foreach (ExtensionMethodEnumDataContract enumDcValue in enumDcListValue.Items)
-          retList.Add(Transform(enumDcValue));
+          retList.Add(Transform(enumDcValue).Value);
       }
       return retList;
     }
@@ -376,7 +376,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
         retList.Items = new CustomList<ExtensionMethodEnumDataContract>();
         retList.HasMoreEntities = enumList.HasMoreEntities;
         foreach (ExtensionMethodEnumEnum enumValue in enumList)
-          retList.Items.Add(Transform(enumValue));
+          retList.Items.Add(Transform(enumValue).Value);
       }
       return retList;
     }

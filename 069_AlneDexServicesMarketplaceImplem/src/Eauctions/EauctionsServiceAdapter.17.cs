@@ -34,7 +34,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 {
                     // A value with no mapping throws out of the loop, so one unknown element fails
                     // the whole list and no partial list is returned.
-                    list.Add(Transform(enumValue));
+                    list.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -100,7 +100,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 {
                     // The element order of the business list is kept, one contract value per
                     // business value, so the output count equals the input count.
-                    dcList.Items.Add(Transform(enumValue));
+                    dcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -154,7 +154,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 foreach (EAuctionQuestionnairePricesSourceDataContract enumValue in enumDcListValue.Items)
                 {
                     // An unknown price source throws and stops the conversion of the whole list.
-                    list.Add(Transform(enumValue));
+                    list.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -205,7 +205,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 dcList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (EAuctionQuestionnairePricesSourceEnum enumValue in enumList)
                 {
-                    dcList.Items.Add(Transform(enumValue));
+                    dcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -256,7 +256,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 foreach (QuestionnaireOriginDataContract enumValue in enumDcListValue.Items)
                 {
                     // One unknown origin throws and fails the whole list.
-                    list.Add(Transform(enumValue));
+                    list.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -307,7 +307,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 dcList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (QuestionnaireOriginEnum enumValue in enumList)
                 {
-                    dcList.Items.Add(Transform(enumValue));
+                    dcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -358,7 +358,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 list.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (EAuctionRequestBestBidDataContract enumValue in enumDcListValue.Items)
                 {
-                    list.Add(Transform(enumValue));
+                    list.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -409,7 +409,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 dcList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (EAuctionRequestBestBidEnum enumValue in enumList)
                 {
-                    dcList.Items.Add(Transform(enumValue));
+                    dcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -466,7 +466,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 foreach (AuctionStateDataContract enumValue in enumDcListValue.Items)
                 {
                     // One unmapped state fails the whole list conversion.
-                    list.Add(Transform(enumValue));
+                    list.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -520,7 +520,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 dcList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (AuctionStateEnum enumValue in enumList)
                 {
-                    dcList.Items.Add(Transform(enumValue));
+                    dcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -575,7 +575,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 foreach (EAuctionRequestVersionDataContract enumValue in enumDcListValue.Items)
                 {
                     // One unmapped version throws out of the loop and no list is returned.
-                    list.Add(Transform(enumValue));
+                    list.Add(Transform(enumValue).Value);
                 }
             }
 
@@ -632,7 +632,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Eauctions
                 dcList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (EAuctionRequestVersionEnum enumValue in enumList)
                 {
-                    dcList.Items.Add(Transform(enumValue));
+                    dcList.Items.Add(Transform(enumValue).Value);
                 }
             }
 

@@ -192,7 +192,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                
                foreach (GuarantingContractStateDataContract enumDcItem in enumDcListValue.Items)
                {
-                    entitiesList.Add(Transform(enumDcItem));
+                    entitiesList.Add(Transform(enumDcItem).Value);
                }
             }
            
@@ -240,7 +240,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                 
                 foreach (GuarantingContractStateEnum enumItem in enumList)
                 {
-                    enumDcList.Items.Add(Transform(enumItem));
+                    enumDcList.Items.Add(Transform(enumItem).Value);
                 }
             }
         
@@ -286,7 +286,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                
                foreach (GetFinancialDocumentsByBuyerGuarantingContractOrderParamDataContract enumDcItem in enumDcListValue.Items)
                {
-                    entitiesList.Add(Transform(enumDcItem));
+                    entitiesList.Add(Transform(enumDcItem).Value);
                }
             }
            
@@ -330,7 +330,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                 
                 foreach (GetFinancialDocumentsByBuyerGuarantingContractOrderParamEnum enumItem in enumList)
                 {
-                    enumDcList.Items.Add(Transform(enumItem));
+                    enumDcList.Items.Add(Transform(enumItem).Value);
                 }
             }
         
@@ -376,7 +376,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                
                foreach (GetPaymentMapByReferenceOrderParamDataContract enumDcItem in enumDcListValue.Items)
                {
-                    entitiesList.Add(Transform(enumDcItem));
+                    entitiesList.Add(Transform(enumDcItem).Value);
                }
             }
            
@@ -420,7 +420,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                 
                 foreach (GetPaymentMapByReferenceOrderParamEnum enumItem in enumList)
                 {
-                    enumDcList.Items.Add(Transform(enumItem));
+                    enumDcList.Items.Add(Transform(enumItem).Value);
                 }
             }
         

@@ -339,7 +339,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Reporting
                 // itself.
                 foreach (ReportTypeDataContract enumDcValue in enumDcListValue.Items)
                 {
-                    rtnList.Add(Transform(enumDcValue));
+                    rtnList.Add(Transform(enumDcValue).Value);
                 }
             }
             return rtnList;
@@ -376,7 +376,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Reporting
                 rtnList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (ReportTypeEnum enumValue in enumList)
                 {
-                    rtnList.Items.Add(Transform(enumValue));
+                    rtnList.Items.Add(Transform(enumValue).Value);
                 }
             }
             return rtnList;

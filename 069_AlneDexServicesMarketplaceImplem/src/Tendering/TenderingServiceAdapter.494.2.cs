@@ -62,7 +62,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
                 {
                     // Each item goes through the single-value mapping. One unmapped value throws,
                     // and the whole result is dropped rather than returned partly filled.
-                    resultList.Items.Add(Transform(item));
+                    resultList.Items.Add(Transform(item).Value);
                 }
             }
             return resultList;
@@ -107,7 +107,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
                 resultList.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 foreach (var item in enumDcListValue.Items)
                 {
-                    resultList.Add(Transform(item));
+                    resultList.Add(Transform(item).Value);
                 }
             }
             return resultList;
@@ -150,7 +150,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
                 resultList.HasMoreEntities = enumList.HasMoreEntities;
                 foreach (var item in enumList)
                 {
-                    resultList.Items.Add(Transform(item));
+                    resultList.Items.Add(Transform(item).Value);
                 }
             }
             return resultList;
