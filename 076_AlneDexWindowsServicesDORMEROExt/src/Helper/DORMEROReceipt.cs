@@ -39,7 +39,7 @@ namespace AlneDex.WindowsServices.DORMEROExtractorService.Helper
             return true;
         }
 
-        private static string[] SplitCsv(string text)
+        internal static string[] SplitCsv(string text)
         {
             List<string> fields = new List<string>();
             bool inQuotes = false;

@@ -29,7 +29,7 @@ namespace AlneDex.WindowsServices.DORMEROExtractorService.Helper
             if (!this.lineDefinitions.Contains(name))
                 throw new KeyNotFoundException("Key: " + name);
 
-            string[] parts = line.Split(',');
+            string[] parts = DORMEROReceipt.SplitCsv(line);
             int index = this.lineDefinitions.IndexOf(name) + 1;
 
             result = parts[index].Replace('"', ' ').Trim();
