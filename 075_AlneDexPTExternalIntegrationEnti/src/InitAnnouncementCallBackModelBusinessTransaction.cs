@@ -100,6 +100,10 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
         private void ChangeStateAnnouncement(string announcementGuid, AnnouncementStateEnum newState, Boolean hasSentDate)
         {
             Announcement announcementToChangeState = Announcement.Repository.GetAnnouncementByInternalReference(new GetAnnouncementByInternalReferenceQueryParameters { InternalReference = announcementGuid }).FirstOrDefault();
+            if (announcementToChangeState == null)
+            {
+                throw new InvalidOperationException("No announcement found with internal reference '" + announcementGuid + "'.");
+            }
             announcementToChangeState.State = newState;
             if (hasSentDate)
                 announcementToChangeState.SentDate = DateTime.UtcNow;
