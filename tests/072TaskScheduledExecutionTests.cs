@@ -100,6 +100,41 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// At a task's fifth failed try the alert can't be sent (no administration endpoint is
+        /// configured here); the runs are still saved and the retry is booked.
+        /// </summary>
+        [Test]
+        public void FifthFailedTry_WithoutTheNotificationService_TheRunsAreStillSaved()
+        {
+            ServiceLocator.Register<IScheduledTaskFactory>(new Factory());
+            TaskScheduleRepository original = TaskSchedule.Repository;
+            var repository = new Repository
+            {
+                Due = new EntityList<TaskSchedule>
+                {
+                    new TaskSchedule { Id = 1, TaskName = "CleanAsyncFiles", ExecutionState = ExecutionStateEnum.ToExecute },
+                    new TaskSchedule { Id = 2, TaskName = "Broken", ExecutionState = ExecutionStateEnum.ToExecute, Retries = 4 }
+                }
+            };
+            TaskSchedule.Repository = repository;
+            try
+            {
+                typeof(TaskScheduledExecutionService).GetMethod("ExecuteInternal", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(new TaskScheduledExecutionService(), null);
+
+                Assert.That(repository.Saved.Count, Is.EqualTo(4));
+                Assert.That(repository.Saved[0].ExecutionState, Is.EqualTo(ExecutionStateEnum.Executed));
+                Assert.That(repository.Saved[1].ExecutionState, Is.EqualTo(ExecutionStateEnum.ErrorToStartProcess));
+                Assert.That(repository.Saved[1].Retries, Is.EqualTo(5));
+                Assert.That(repository.Saved.Skip(2).Select(t => t.TaskName), Is.EqualTo(new[] { "CleanAsyncFiles", "Broken" }));
+            }
+            finally
+            {
+                TaskSchedule.Repository = original;
+            }
+        }
+
+        /// <summary>
         /// At a task's fifth failed try (no task factory is configured, so the task fails) the
         /// scheduler, run as its own service process on its own configuration, tells the community
         /// administration (the host on 8081), which mails the active recipients (SMTP on the host's
