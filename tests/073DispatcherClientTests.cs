@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using AlneDex.Communication.Dispatcher.Client;
 using Fenlalio.CommonLibrary.Entities.Communications;
 using Fenlalio.CommonLibrary.Services.Contracts.Communications;
 using Fenlalio.Communication.Library.DispatcherAgent;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -155,6 +158,39 @@ namespace AlneDex.Tests
             Assert.Throws<ArgumentException>(() => dispatcher.SendToExternalIntegration("C01", "U01", CommunicationAddressTypeEnum.Integration,
                 new Dictionary<string, string> { { "NoSuchField", "x" } }, null, false));
             Assert.That(repository.Item, Is.Null);
+        }
+
+        [Test]
+        public void ComparativeAnalysisSuppliersUpdate_IsAddressedToTheAnalysisUID()
+        {
+            Database database = DatabaseFactory.CreateDatabase(OutboxItemGenerated.dataBaseName);
+            try
+            {
+                new ClientDispatcher().EnqueueComparativeAnalysisSuppliersUpdate(7, "CA-UID-7", "PPI-1", "<items/>", "C01", "U01");
+
+                Assert.That(Field(repository.Item.Recipients.Single(), AddressFieldNameEnum.UID), Is.EqualTo("CA-UID-7"));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM OutboxQueue WHERE OutboxItemId = 42 AND ContentClassName = 'ComparativeAnalysisSuppliersUpdate'"));
+            }
+        }
+
+        [Test]
+        public void SiifServiceCall_WritesTheBasePriceWithADotUnderACommaCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-PT");
+            try
+            {
+                new ClientDispatcher().ExecuteSiifServiceCall("PCI", "Method", "REQ-1", false, "C01", "U01", "Contract", "PPI-1", "30000000", 1234.5m);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            Assert.That(repository.Item.ContentData, Does.Contain("<BasePrice>1234.5</BasePrice>"));
         }
 
         [Test]
