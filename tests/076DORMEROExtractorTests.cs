@@ -49,5 +49,35 @@ namespace AlneDex.Tests
                 File.Delete(path);
             }
         }
+
+        [Test]
+        public void QuotedValueWithACommaIsReadAsOneField()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "alnedex-dormero-" + Path.GetRandomFileName() + ".csv");
+            File.WriteAllLines(path, new[]
+            {
+                "\"type\",\"supplier-name\",\"receipt-id\"",
+                "\"type\",\"item\",\"line-num\"",
+                "\"header\",\"ACME, Inc.\",\"R1\"",
+                "\"line\",\"Bolts, steel\",\"1\""
+            });
+            try
+            {
+                DORMEROParser parser = new DORMEROParser(path);
+                parser.AnalyzeFile();
+
+                object value;
+                parser.Receipts[0].GetField("supplier-name", out value);
+                Assert.That(value, Is.EqualTo("ACME, Inc."));
+                parser.Receipts[0].GetField("receipt-id", out value);
+                Assert.That(value, Is.EqualTo("R1"));
+                parser.Receipts[0].Lines[0].GetField("line-num", out value);
+                Assert.That(value, Is.EqualTo("1"));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
