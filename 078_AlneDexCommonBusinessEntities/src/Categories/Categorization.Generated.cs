@@ -347,8 +347,9 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                         // lock the entire type to avoid race condition..
                         if (repository == null)
                         {
-                            repository = new CategorizationRepository(dataBaseName);
-                            repository.Initialize();
+                            CategorizationRepository newRepository = new CategorizationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
