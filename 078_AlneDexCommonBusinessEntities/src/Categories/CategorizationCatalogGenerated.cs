@@ -128,7 +128,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
             }
         }
 
-        private static CategorizationCatalogRepository repository;
+        private static volatile CategorizationCatalogRepository repository;
 
         /// <summary>
         /// Property for unique instance of CategorizationCatalogRepository
@@ -144,8 +144,9 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                     {
                         if (repository == null)
                         {
-                            repository = new CategorizationCatalogRepository(dataBaseName);
-                            repository.Initialize();
+                            CategorizationCatalogRepository newRepository = new CategorizationCatalogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
