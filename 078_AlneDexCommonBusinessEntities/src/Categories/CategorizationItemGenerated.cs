@@ -649,8 +649,9 @@ namespace AlneDex.CommonBusiness.Entities.Categories
                     {
                         if (repository == null)
                         {
-                            repository = new CategorizationItemRepository(dataBaseName);
-                            repository.Initialize();
+                            CategorizationItemRepository __repository = new CategorizationItemRepository(dataBaseName);
+                            __repository.Initialize();
+                            repository = __repository;
                         }
                     }
                 }
