@@ -1007,10 +1007,11 @@ namespace AlneDex.CommonBusiness.Entities.Common
                         if (repository == null)
                         {
                             // Build the entity repository using the entity database
-                            repository = new SerieRepository(dataBaseName);
+                            SerieRepository newRepository = new SerieRepository(dataBaseName);
 
                             // Initialize
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
