@@ -139,8 +139,9 @@ namespace AlneDex.CommonBusiness.Entities.Events	// Generated class
                     lock (typeof(DateEventConfigurationDateType))
                         if (repository == null)
                         {
-                            repository = new DateEventConfigurationDateTypeRepository(dataBaseName);
-                            repository.Initialize();
+                            DateEventConfigurationDateTypeRepository created = new DateEventConfigurationDateTypeRepository(dataBaseName);
+                            created.Initialize();
+                            repository = created;
                         }
                 return repository;
             }
