@@ -179,8 +179,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					{
 						if (repository == null)
 						{
-							repository = new EventForSubscriptionRepository(dataBaseName);
-							repository.Initialize();
+							EventForSubscriptionRepository newRepository = new EventForSubscriptionRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
