@@ -257,8 +257,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					{
 						if (repository == null) 
 						{
-							repository = new EventSubscriptionAttachmentRepository(dataBaseName);
-							repository.Initialize();
+							EventSubscriptionAttachmentRepository created = new EventSubscriptionAttachmentRepository(dataBaseName);
+							created.Initialize();
+							repository = created;
 						}
 					}
 				}
