@@ -165,8 +165,9 @@ namespace AlneDex.CommonBusiness.Entities.Events {
                 if ((repository == null)) {
                     lock (typeof(EventSubscriptionParameter)) {
                         if ((repository == null)) {
-                            repository = new EventSubscriptionParameterRepository(dataBaseName);
-                            repository.Initialize();
+                            EventSubscriptionParameterRepository tmpRepository = new EventSubscriptionParameterRepository(dataBaseName);
+                            tmpRepository.Initialize();
+                            repository = tmpRepository;
                         }
                     }
                 }
