@@ -318,8 +318,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
 					    Monitor.Enter(type, ref lockTaken);
 						if (repository == null)
 						{
-							repository = new TotalFeedbackInfoRepository(dataBaseName);
-							repository.Initialize();
+							TotalFeedbackInfoRepository newRepository = new TotalFeedbackInfoRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 					finally
