@@ -309,8 +309,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     {
                         if(repository == null)
                         {
-                            repository = new UserTaskEventTemplateRepository(dataBaseName);
-							repository.Initialize();
+                            UserTaskEventTemplateRepository newRepository = new UserTaskEventTemplateRepository(dataBaseName);
+							newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
