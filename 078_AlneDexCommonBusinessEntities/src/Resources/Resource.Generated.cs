@@ -75,8 +75,9 @@ namespace AlneDex.CommonBusiness.Entities.Resources
                     {
                         if (repository == null)
                         {
-                            repository = new ResourceRepository(dataBaseName);
-                            repository.Initialize();
+                            ResourceRepository newRepository = new ResourceRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
