@@ -302,8 +302,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
 					{
 						if(repository == null)
 						{
-							repository = new TimeEventRepository(dataBaseName);
-							repository.Initialize();
+							TimeEventRepository newRepository = new TimeEventRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
