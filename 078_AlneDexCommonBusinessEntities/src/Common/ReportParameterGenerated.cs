@@ -404,8 +404,9 @@ namespace AlneDex.CommonBusiness.Entities.Common
 					{
 						if (repository == null)
 						{
-							repository = new ReportParameterRepository(dataBaseName);
-							repository.Initialize();
+							ReportParameterRepository newRepository = new ReportParameterRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -154,8 +154,9 @@ namespace AlneDex.CommonBusiness.Entities.Common
 				    {
 					    if(repository == null)
 					    {
-							repository = new TranslatorKeyValueRepository(dataBaseName);	
-				            repository.Initialize();
+							TranslatorKeyValueRepository newRepository = new TranslatorKeyValueRepository(dataBaseName);	
+				            newRepository.Initialize();
+				            repository = newRepository;
 					    }
 				    }
 					

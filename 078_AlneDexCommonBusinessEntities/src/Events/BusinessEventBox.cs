@@ -168,8 +168,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     {
                         if (repository == null)
                         {
-                            repository = new BusinessEventBoxRepository(BusinessEventBoxGenerated.dataBaseName);
-                            repository.Initialize();
+                            BusinessEventBoxRepository newRepository = new BusinessEventBoxRepository(BusinessEventBoxGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

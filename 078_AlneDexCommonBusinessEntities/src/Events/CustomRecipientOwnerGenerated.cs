@@ -165,8 +165,9 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 				if (repository == null)
 					lock (typeof(CustomRecipientOwner)) {
 						if (repository == null) {
-							repository = new CustomRecipientOwnerRepository(dataBaseName);
-							repository.Initialize();
+							CustomRecipientOwnerRepository newRepository = new CustomRecipientOwnerRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				return repository;

@@ -195,8 +195,9 @@ using System.Text;
                     {
                         if (repository == null)
                         {
-                            repository = new EmailTemplateRepository(dataBaseName);
-                            repository.Initialize();
+                            EmailTemplateRepository newRepository = new EmailTemplateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -125,8 +125,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     {
                         if (repository == null)
                         {
-                            repository = new EventCatalogRepository(dataBaseName);
-                            repository.Initialize();
+                            EventCatalogRepository newRepository = new EventCatalogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -70,8 +70,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     {
                         if (repository == null)
                         {
-                            repository = new EventCatalogParameterRepository(dataBaseName);
-                            repository.Initialize();
+                            EventCatalogParameterRepository newRepository = new EventCatalogParameterRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

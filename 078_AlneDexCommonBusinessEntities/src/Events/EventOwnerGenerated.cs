@@ -147,8 +147,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     {
                         if (repository == null)
                         {
-                            repository = new EventOwnerRepository(dataBaseName);
-                            repository.Initialize();
+                            EventOwnerRepository newRepository = new EventOwnerRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -149,8 +149,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
                     if (repository==null){
                         lock (typeof(EventSubscriptionAttachmentProperty)) {
                             if (repository==null){
-                                repository = new EventSubscriptionAttachmentPropertyRepository(dataBaseName);
-                                repository.Initialize();
+                                EventSubscriptionAttachmentPropertyRepository newRepository = new EventSubscriptionAttachmentPropertyRepository(dataBaseName);
+                                newRepository.Initialize();
+                                repository = newRepository;
                             }
                         }
                     }

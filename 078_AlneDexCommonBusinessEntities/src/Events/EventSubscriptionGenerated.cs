@@ -1029,7 +1029,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
       /// <summary>
       /// There are no comments for Repository in the schema.
       /// </summary>
-      public static EventSubscriptionRepository Repository { get { if (repository == null) { lock(typeof(EventSubscription)) { if (repository == null) { repository = new EventSubscriptionRepository(dataBaseName); repository.Initialize(); } } } return repository; } set { repository = value; } }
+      public static EventSubscriptionRepository Repository { get { if (repository == null) { lock(typeof(EventSubscription)) { if (repository == null) { EventSubscriptionRepository newRepository = new EventSubscriptionRepository(dataBaseName); newRepository.Initialize(); repository = newRepository; } } } return repository; } set { repository = value; } }
 
       #endregion
 

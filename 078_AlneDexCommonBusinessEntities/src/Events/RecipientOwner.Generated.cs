@@ -179,8 +179,9 @@ namespace AlneDex.CommonBusiness.Entities.Events
           {
             if (repository == null)
             {
-              repository = new RecipientOwnerRepository(dataBaseName);
-              repository.Initialize();
+              RecipientOwnerRepository newRepository = new RecipientOwnerRepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }

@@ -153,8 +153,9 @@ namespace AlneDex.CommonBusiness.Entities.Timeline
                 	lock (typeof(TimeEventAction))
                         if (repository == null)
                     	{
-                    		repository = new TimeEventActionRepository(dataBaseName);
-			                repository.Initialize();
+                    		TimeEventActionRepository newRepository = new TimeEventActionRepository(dataBaseName);
+			                newRepository.Initialize();
+			                repository = newRepository;
                     	}
                 return repository;
             }
