@@ -242,8 +242,9 @@ using AlneDex.Services.Community.Contracts;using AlneDex.Entities.Community.Even
 				if (repository  == null) {
 					lock (typeof(AlertConfiguration)) {
 						if (repository  == null) {
-							repository = new AlertConfigurationRepository(AlertConfigurationGenerated.dataBaseName);
-							repository.Initialize();
+							AlertConfigurationRepository newRepository = new AlertConfigurationRepository(AlertConfigurationGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -246,8 +246,9 @@ namespace AlneDex.Entities .Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ModificationRejectionLogRepository(dataBaseName);
-                            repository.Initialize();
+                            ModificationRejectionLogRepository newRepository = new ModificationRejectionLogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -387,8 +387,9 @@ namespace AlneDex.Entities.Community.Administration
                     { 
                         if(repository == null)
                         {  
-                            repository = new SkinMenuRepository(dataBaseName);
-							repository.Initialize();
+                            SkinMenuRepository newRepository = new SkinMenuRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
                         }
                     }
                 }

@@ -267,8 +267,9 @@ namespace AlneDex.Entities.Community.Administration
                     {
                         if (repository == null) 
 						{
-		                    repository = new TermsOfUseRepository(dataBaseName);
-		                    repository.Initialize();
+		                    TermsOfUseRepository newRepository = new TermsOfUseRepository(dataBaseName);
+		                    newRepository.Initialize();
+		                    repository = newRepository;
 						}
                     }
                 }

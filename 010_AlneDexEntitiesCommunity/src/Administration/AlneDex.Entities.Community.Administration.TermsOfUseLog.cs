@@ -93,8 +93,9 @@ namespace AlneDex.Entities.Community.Administration
                     {
                         if (repository == null)
                         {
-                            repository = new AlneDex.Entities.Community.Administration.TermsOfUseLogRepository(dataBaseName);
-                            repository.Initialize();
+                            AlneDex.Entities.Community.Administration.TermsOfUseLogRepository newRepository = new AlneDex.Entities.Community.Administration.TermsOfUseLogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

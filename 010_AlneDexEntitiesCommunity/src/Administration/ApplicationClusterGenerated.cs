@@ -121,8 +121,9 @@ namespace AlneDex.Entities.Community.Administration{
                     {
                         if (repository == null)
                         {
-                            repository = new ApplicationClusterRepository(dataBaseName);
-                            repository.Initialize();
+                            ApplicationClusterRepository newRepository = new ApplicationClusterRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 
                     }

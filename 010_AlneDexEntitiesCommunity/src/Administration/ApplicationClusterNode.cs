@@ -66,8 +66,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if (repository == null)
 						{
-							repository = new ApplicationClusterNodeRepository(dataBaseName);
-							repository.Initialize();
+							ApplicationClusterNodeRepository newRepository = new ApplicationClusterNodeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

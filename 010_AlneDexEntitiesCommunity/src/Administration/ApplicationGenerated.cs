@@ -138,8 +138,9 @@ namespace AlneDex.Entities.Community.Administration{
                     {
                         if (repository == null)
                         {
-                            repository = new ApplicationRepository(dataBaseName);
-                            repository.Initialize();
+                            ApplicationRepository newRepository = new ApplicationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 
                     }

@@ -213,8 +213,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if (repository == null)
 						{
-							repository = new MarketCountryRepository(dataBaseName);
-							repository.Initialize();
+							MarketCountryRepository newRepository = new MarketCountryRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -651,8 +651,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if (repository == null)
 						{
-							repository = new MarketRepository(dataBaseName);
-							repository.Initialize();	
+							MarketRepository newRepository = new MarketRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;	
 						} 
 					}	
 				}

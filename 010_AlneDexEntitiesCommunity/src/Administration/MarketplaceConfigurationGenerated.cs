@@ -316,8 +316,9 @@ namespace AlneDex.Entities.Community.Administration
                     {
                         if (repository == null)
                         {
-                            repository = new MarketplaceConfigurationRepository(dataBaseName);
-                            repository.Initialize();
+                            MarketplaceConfigurationRepository newRepository = new MarketplaceConfigurationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -566,8 +566,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if(repository == null)
 						{
-							repository = new PortalRepository(dataBaseName);
-							repository.Initialize();
+							PortalRepository newRepository = new PortalRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

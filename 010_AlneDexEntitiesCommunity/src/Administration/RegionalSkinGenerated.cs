@@ -314,8 +314,9 @@ namespace AlneDex.Entities.Community.Administration
 	                {
 	                    if (repository == null)
 	                    {
-	                        repository = new RegionalSkinRepository(dataBaseName);
-	                        repository.Initialize();
+	                        RegionalSkinRepository newRepository = new RegionalSkinRepository(dataBaseName);
+	                        newRepository.Initialize();
+	                        repository = newRepository;
 	                    }
 	                }
 	            }

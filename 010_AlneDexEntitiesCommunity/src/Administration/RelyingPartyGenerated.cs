@@ -125,8 +125,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if (repository == null)
 						{
-							repository = new RelyingPartyRepository(dataBaseName);
-                            repository.Initialize();
+							RelyingPartyRepository newRepository = new RelyingPartyRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}

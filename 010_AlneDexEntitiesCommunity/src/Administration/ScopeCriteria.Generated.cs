@@ -169,8 +169,9 @@ namespace AlneDex.Entities.Community.Administration
                     {
                         if (repository == null)
                         {
-                            repository = new ScopeCriteriaRepository(dataBaseName);
-                            repository.Initialize();
+                            ScopeCriteriaRepository newRepository = new ScopeCriteriaRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

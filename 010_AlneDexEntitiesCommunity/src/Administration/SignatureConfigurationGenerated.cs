@@ -128,8 +128,9 @@ namespace AlneDex.Entities.Community.Administration
                     {
                         if ((repository == null))
                         {
-                            repository = new SignatureConfigurationRepository(dataBaseName);
-                            repository.Initialize();
+                            SignatureConfigurationRepository newRepository = new SignatureConfigurationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

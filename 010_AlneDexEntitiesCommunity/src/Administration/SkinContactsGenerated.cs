@@ -223,8 +223,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if(repository == null) 
 						{
-							repository = new AlneDex.Entities.Community.Administration.SkinContactsRepository(dataBaseName);
-							repository.Initialize();
+							AlneDex.Entities.Community.Administration.SkinContactsRepository newRepository = new AlneDex.Entities.Community.Administration.SkinContactsRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

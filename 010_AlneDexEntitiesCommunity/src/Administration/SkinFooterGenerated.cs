@@ -257,8 +257,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if (repository == null)
 						{
-							repository = new SkinFooterRepository(dataBaseName);
-							repository.Initialize();
+							SkinFooterRepository newRepository = new SkinFooterRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -157,8 +157,9 @@ namespace AlneDex.Entities.Community.Administration
 					{
 						if (repository == null)
 						{
-							repository = new SystemNotificationRecipientRepository(dataBaseName);
-							repository.Initialize();
+							SystemNotificationRecipientRepository newRepository = new SystemNotificationRecipientRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}				

@@ -200,8 +200,9 @@ namespace AlneDex.Entities.Community.Administration {
 				if (repository == null) {
 					lock (typeof(TermsOfUseVersion)) {
 						if (repository == null) {
-							repository = new TermsOfUseVersionRepository(dataBaseName);
-							repository.Initialize();
+							TermsOfUseVersionRepository newRepository = new TermsOfUseVersionRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

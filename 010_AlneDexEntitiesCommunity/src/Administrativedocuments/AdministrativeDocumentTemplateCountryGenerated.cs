@@ -222,8 +222,9 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 				if (repository == null) {
 					lock (typeof(AdministrativeDocumentTemplateCountry)) {
 						if (repository == null) {
-							repository = new AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateCountryRepository(dataBaseName);
-							repository.Initialize();
+							AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateCountryRepository newRepository = new AlneDex.Entities.Community.Administrativedocuments.AdministrativeDocumentTemplateCountryRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

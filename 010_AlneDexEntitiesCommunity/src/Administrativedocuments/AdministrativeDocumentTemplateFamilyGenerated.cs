@@ -177,8 +177,9 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 					{
 						if(repository == null)
 						{
-							repository = new AdministrativeDocumentTemplateFamilyRepository(dataBaseName);
-							repository.Initialize();
+							AdministrativeDocumentTemplateFamilyRepository newRepository = new AdministrativeDocumentTemplateFamilyRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}	 
 					}
 				}

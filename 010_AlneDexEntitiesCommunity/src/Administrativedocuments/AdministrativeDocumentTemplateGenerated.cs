@@ -1229,8 +1229,9 @@ namespace AlneDex.Entities.Community.Administrativedocuments
                     {
                         if ((repository == null))
                         {
-                            repository = new AdministrativeDocumentTemplateRepository(dataBaseName);
-                            repository.Initialize();
+                            AdministrativeDocumentTemplateRepository newRepository = new AdministrativeDocumentTemplateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -233,8 +233,9 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 					{
 						if (repository == null)
 						{
-							repository = new AdministrativeDossierTemplateRepository(dataBaseName);
-							repository.Initialize();
+							AdministrativeDossierTemplateRepository newRepository = new AdministrativeDossierTemplateRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

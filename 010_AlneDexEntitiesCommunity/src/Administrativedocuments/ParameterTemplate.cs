@@ -177,8 +177,9 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 		            {
 			            if (repository == null)
 			            {
-				            repository = new AlneDex.Entities.Community.Administrativedocuments.ParameterTemplateRepository(dataBaseName);
-                            repository.Initialize();
+				            AlneDex.Entities.Community.Administrativedocuments.ParameterTemplateRepository newRepository = new AlneDex.Entities.Community.Administrativedocuments.ParameterTemplateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 			            }
 		            }
 	            }

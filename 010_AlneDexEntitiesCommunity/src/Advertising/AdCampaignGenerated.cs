@@ -364,8 +364,9 @@ namespace AlneDex.Entities.Community.Advertising
                     {
                         if (repository == null)
                         {
-                            repository = new AdCampaignRepository(dataBaseName);
-                            repository.Initialize();
+                            AdCampaignRepository newRepository = new AdCampaignRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

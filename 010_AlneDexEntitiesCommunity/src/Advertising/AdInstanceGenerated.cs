@@ -665,8 +665,9 @@ namespace AlneDex.Entities.Community.Advertising
 				if (repository == null) {
 					lock(typeof(AdInstance)) {
 						if (repository == null) {
-							repository = new AdInstanceRepository(dataBaseName);
-							repository.Initialize();
+							AdInstanceRepository newRepository = new AdInstanceRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

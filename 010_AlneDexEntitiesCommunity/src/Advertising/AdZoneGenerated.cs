@@ -355,8 +355,9 @@ namespace AlneDex.Entities.Community.Advertising
                     {
                         if (repository == null)
                         {
-                            repository = new AdZoneRepository(dataBaseName);
-                            repository.Initialize();
+                            AdZoneRepository newRepository = new AdZoneRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -569,8 +569,9 @@ namespace AlneDex.Entities.Community.Advertising
                     {
                         if ((repository == null))
                         {
-                            repository = new AlneDex.Entities.Community.Advertising.SmartyTipRepository(dataBaseName);
-                            repository.Initialize();
+                            AlneDex.Entities.Community.Advertising.SmartyTipRepository newRepository = new AlneDex.Entities.Community.Advertising.SmartyTipRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -215,8 +215,9 @@ namespace AlneDex.Entities.Community.Advertising
            {
             if (repository == null)
             {
-             repository = new SmartyTipResourceRepository(dataBaseName);
-             repository.Initialize();
+             SmartyTipResourceRepository newRepository = new SmartyTipResourceRepository(dataBaseName);
+             newRepository.Initialize();
+             repository = newRepository;
             }
            }
         }

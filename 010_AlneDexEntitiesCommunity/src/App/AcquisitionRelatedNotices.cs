@@ -156,8 +156,9 @@ namespace AlneDex.Entities.Community.App
 				  {
 				    if (repository == null)
 				    {
-					    repository = new AcquisitionRelatedNoticesRepository(dataBaseName); 
-						repository.Initialize();
+					    AcquisitionRelatedNoticesRepository newRepository = new AcquisitionRelatedNoticesRepository(dataBaseName); 
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				     }
 				}

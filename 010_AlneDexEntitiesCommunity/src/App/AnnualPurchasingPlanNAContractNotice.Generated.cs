@@ -145,8 +145,9 @@ namespace AlneDex.Entities.Community.App
 					{
 						if (repository == null)
 						{
-							repository = new AnnualPurchasingPlanNAContractNoticeRepository(dataBaseName);
-							repository.Initialize();
+							AnnualPurchasingPlanNAContractNoticeRepository newRepository = new AnnualPurchasingPlanNAContractNoticeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 

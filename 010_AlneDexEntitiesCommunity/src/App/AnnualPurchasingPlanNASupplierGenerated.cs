@@ -806,8 +806,9 @@ namespace AlneDex.Entities.Community.App {
 						if (repository == null) {
 							// The repository is created for the database named in dataBaseName and
 							// initialised before it is published to other callers.
-							repository = new AnnualPurchasingPlanNASupplierRepository(dataBaseName);
-                            repository.Initialize();
+							AnnualPurchasingPlanNASupplierRepository newRepository = new AnnualPurchasingPlanNASupplierRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}

@@ -459,8 +459,9 @@ namespace AlneDex.Entities.Community.App
 					{
 						if(repository == null)
 						{
-					        repository = new AnnualPurchasingPlanRelationSupplierRepository(dataBaseName);
-						    repository.Initialize();
+					        AnnualPurchasingPlanRelationSupplierRepository newRepository = new AnnualPurchasingPlanRelationSupplierRepository(dataBaseName);
+						    newRepository.Initialize();
+						    repository = newRepository;
 						}
 					}
 				}

@@ -856,8 +856,9 @@ namespace AlneDex.Entities.Community.App
                     {
                         if (repository == null)
                         {
-                            repository = new AnnualPurchasingPlanSupplierRepository(dataBaseName);
-                            repository.Initialize();
+                            AnnualPurchasingPlanSupplierRepository newRepository = new AnnualPurchasingPlanSupplierRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

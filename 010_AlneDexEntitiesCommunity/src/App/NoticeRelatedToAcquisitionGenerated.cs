@@ -153,8 +153,9 @@ namespace AlneDex.Entities.Community.App
                     {
                         if (repository == null)
                         {
-                            repository = new NoticeRelatedToAcquisitionRepository(dataBaseName);
-                            repository.Initialize();
+                            NoticeRelatedToAcquisitionRepository newRepository = new NoticeRelatedToAcquisitionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

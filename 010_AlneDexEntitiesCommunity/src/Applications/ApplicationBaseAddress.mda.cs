@@ -188,8 +188,9 @@ namespace AlneDex.Entities.Community.Applications
 			{
 			  if(repository == null)
 			  {
-				repository = new ApplicationBaseAddressRepository(dataBaseName);
-				repository.Initialize();
+				ApplicationBaseAddressRepository newRepository = new ApplicationBaseAddressRepository(dataBaseName);
+				newRepository.Initialize();
+				repository = newRepository;
 			  }
 			}
 		  }

@@ -132,8 +132,9 @@ namespace AlneDex.Entities.Community.BiSupport
 				{
 					if (repository == null)
 					{
-						repository = new BuyerObjectiveMonthlyPonderationRepository(dataBaseName);
-						repository.Initialize();
+						BuyerObjectiveMonthlyPonderationRepository newRepository = new BuyerObjectiveMonthlyPonderationRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 				return repository;

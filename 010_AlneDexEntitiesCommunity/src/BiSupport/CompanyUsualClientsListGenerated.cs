@@ -126,8 +126,9 @@ namespace AlneDex.Entities.Community.BiSupport
                     {
                         if (repository == null)
                         {
-                            repository = new CompanyUsualClientsListRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyUsualClientsListRepository newRepository = new CompanyUsualClientsListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -54,8 +54,9 @@ namespace AlneDex.Entities.Community.BiSupport {
                 if (repository == null) {
                     lock (typeof(CompanyUsualSuppliersList)) {
                         if (repository == null) {
-                            repository = new CompanyUsualSuppliersListRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyUsualSuppliersListRepository newRepository = new CompanyUsualSuppliersListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

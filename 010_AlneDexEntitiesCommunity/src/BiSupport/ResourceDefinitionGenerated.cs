@@ -99,8 +99,9 @@ namespace AlneDex.Entities.Community.BiSupport
 					{
 						if (repository == null)
 						{
-							repository = new ResourceDefinitionRepository(dataBaseName);
-							repository.Initialize();
+							ResourceDefinitionRepository newRepository = new ResourceDefinitionRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -201,8 +201,9 @@ using AlneDex.CommonBusiness.Entities.Categories;
                         {
                             if (repository == null)
                             {
-                                repository = new CategoriesGroupRepository(dataBaseName);
-                                repository.Initialize();
+                                CategoriesGroupRepository newRepository = new CategoriesGroupRepository(dataBaseName);
+                                newRepository.Initialize();
+                                repository = newRepository;
                             }
                         }
                     }

@@ -191,8 +191,9 @@ namespace AlneDex.Entities.Community.Categories
                     {
                         if (repository == null)
                         {
-                            repository = new CategorizationSystemRepository(dataBaseName);
-							repository.Initialize();
+                            CategorizationSystemRepository newRepository = new CategorizationSystemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
                         }
                     }
                 }

@@ -1084,8 +1084,9 @@ namespace AlneDex.Entities.Community.Categories
                     {
                         if (repository == null)
                         {
-                            repository = new CategoryMappingRepository(dataBaseName);
-                            repository.Initialize();
+                            CategoryMappingRepository newRepository = new CategoryMappingRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

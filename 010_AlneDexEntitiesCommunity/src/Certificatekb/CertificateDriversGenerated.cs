@@ -261,8 +261,9 @@ namespace AlneDex.Entities.Community.Certificatekb
                     {
                         if(repository == null)
                         {
-                            repository = new CertificateDriversRepository(dataBaseName);
-                            repository.Initialize();
+                            CertificateDriversRepository newRepository = new CertificateDriversRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -189,8 +189,9 @@ namespace AlneDex.Entities.Community.Certificatekb
                         System.Threading.Monitor.Enter(lockObj = typeof(CertificateInfo), ref lockTaken);
                         if (repository == null)
                         {
-                            repository = new CertificateInfoRepository(dataBaseName);
-                            repository.Initialize();
+                            CertificateInfoRepository newRepository = new CertificateInfoRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                     finally

@@ -222,8 +222,9 @@ namespace AlneDex.Entities.Community.Certificatekb
           {
             if( repository == null )
             {
-              repository = new CertificateValidationRulesRepository( dataBaseName );
-              repository.Initialize();
+              CertificateValidationRulesRepository newRepository = new CertificateValidationRulesRepository( dataBaseName );
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }

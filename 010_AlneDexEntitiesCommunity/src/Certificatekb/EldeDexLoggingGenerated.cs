@@ -260,8 +260,9 @@ namespace AlneDex.Entities.Community.Certificatekb
 					{
 						if (repository == null)
 						{
-							repository = new EldeDexLoggingRepository(dataBaseName);
-							repository.Initialize();
+							EldeDexLoggingRepository newRepository = new EldeDexLoggingRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

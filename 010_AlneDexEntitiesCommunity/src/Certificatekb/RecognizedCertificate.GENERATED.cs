@@ -1124,8 +1124,9 @@ namespace AlneDex.Entities.Community.Certificatekb
 					{
 						if (repository == null)
 						{
-							repository = new RecognizedCertificateRepository(dataBaseName);
-							repository.Initialize();
+							RecognizedCertificateRepository newRepository = new RecognizedCertificateRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

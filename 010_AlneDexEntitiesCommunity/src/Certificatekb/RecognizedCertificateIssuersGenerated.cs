@@ -129,8 +129,9 @@ namespace AlneDex.Entities.Community.Certificatekb
                     {
                         if (repository == null)
                         {
-                            repository = new RecognizedCertificateIssuersRepository(dataBaseName);
-                            repository.Initialize();
+                            RecognizedCertificateIssuersRepository newRepository = new RecognizedCertificateIssuersRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

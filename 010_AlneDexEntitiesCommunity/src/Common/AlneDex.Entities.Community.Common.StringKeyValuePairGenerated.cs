@@ -137,8 +137,9 @@ namespace AlneDex.Entities.Community.Common
 				    {
 				        if (repository == null)
 				        {
-				            repository = new StringKeyValuePairRepository(dataBaseName);
-                            repository.Initialize();
+				            StringKeyValuePairRepository newRepository = new StringKeyValuePairRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 				    }
 			    }

@@ -94,8 +94,9 @@ namespace AlneDex.Entities.Community.Common {
                     lock (typeof(BTM)) { 
                         if (repository == null) 
                         {
-                            repository = new BTMRepository(dataBaseName);
-                            repository.Initialize();
+                            BTMRepository newRepository = new BTMRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -154,8 +154,9 @@ namespace AlneDex.Entities.Community.Common {
 					{
 						if (repository == null)
 						{
-							repository = new CipherKeyPairRepository(dataBaseName);
-							repository.Initialize();
+							CipherKeyPairRepository newRepository = new CipherKeyPairRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -928,8 +928,9 @@ namespace AlneDex.Entities.Community.Common {
                 if (repository == null) {
                     lock (typeof(Contact)) {
                         if (repository == null) {
-				            repository = new ContactRepository(dataBaseName);
-					        repository.Initialize();
+				            ContactRepository newRepository = new ContactRepository(dataBaseName);
+					        newRepository.Initialize();
+					        repository = newRepository;
 						}
                     }
                 }

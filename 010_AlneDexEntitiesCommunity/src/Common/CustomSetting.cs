@@ -154,8 +154,9 @@ namespace AlneDex.Entities.Community.Common
                     {
                         if (repository == null)
                         {
-                            repository = new CustomSettingRepository(dataBaseName);
-                            repository.Initialize();
+                            CustomSettingRepository newRepository = new CustomSettingRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 return repository;

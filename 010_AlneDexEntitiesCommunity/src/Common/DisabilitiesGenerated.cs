@@ -337,9 +337,10 @@ namespace AlneDex.Entities.Community.Common
                     {
                         if (repository == null)
                         {
-                            repository = new DisabilitiesRepository(dataBaseName);
+                            DisabilitiesRepository newRepository = new DisabilitiesRepository(dataBaseName);
 
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

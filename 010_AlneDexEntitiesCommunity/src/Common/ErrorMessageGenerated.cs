@@ -260,8 +260,9 @@ using Fenlalio.CommonLibrary.Messages;
                     {
                         if (repository == null)
                         {
-                            repository = new ErrorMessageRepository(dataBaseName);
-                            repository.Initialize();
+                            ErrorMessageRepository newRepository = new ErrorMessageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

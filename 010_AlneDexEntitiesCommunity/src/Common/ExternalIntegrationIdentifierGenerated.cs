@@ -266,8 +266,9 @@ namespace AlneDex.Entities.Community.Common
 						{
 							if (repository == null)
 							{ 
-								repository = new ExternalIntegrationIdentifierRepository(dataBaseName);
-								repository.Initialize();
+								ExternalIntegrationIdentifierRepository newRepository = new ExternalIntegrationIdentifierRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}

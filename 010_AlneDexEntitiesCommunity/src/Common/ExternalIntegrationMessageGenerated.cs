@@ -221,8 +221,9 @@ namespace AlneDex.Entities.Community.Common
 					{
 						if (repository == null)
 						{
-							repository = new ExternalIntegrationMessageRepository(dataBaseName);
-							repository.Initialize();
+							ExternalIntegrationMessageRepository newRepository = new ExternalIntegrationMessageRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

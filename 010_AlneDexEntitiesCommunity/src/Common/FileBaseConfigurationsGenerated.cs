@@ -55,8 +55,9 @@ namespace AlneDex.Entities.Community.Common {
                 if ((repository == null)) {
                     lock (typeof(FileBaseConfigurations)) {
                         if ((repository == null)) {
-                            repository = new FileBaseConfigurationsRepository(dataBaseName);
-                            repository.Initialize();
+                            FileBaseConfigurationsRepository newRepository = new FileBaseConfigurationsRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -137,8 +137,9 @@ namespace AlneDex.Entities.Community.Common
 					{
 						if (repository == null)
 						{
-							repository = new GeneralConfigurationRepository(dataBaseName);
-							repository.Initialize();
+							GeneralConfigurationRepository newRepository = new GeneralConfigurationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

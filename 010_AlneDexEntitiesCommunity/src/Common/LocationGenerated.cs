@@ -371,8 +371,9 @@ namespace AlneDex.Entities.Community.Common
                     {
                         if (repository==null)
                         {
-                            repository = new LocationRepository(dataBaseName);
-                            repository.Initialize();
+                            LocationRepository newRepository = new LocationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

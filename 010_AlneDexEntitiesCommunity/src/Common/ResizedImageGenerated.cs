@@ -177,8 +177,9 @@ using Fenlalio.CommonLibrary.Helpers;
                     {
                         if (repository == null)
                         {
-                            repository = new ResizedImageRepository(dataBaseName);
-                            repository.Initialize();
+                            ResizedImageRepository newRepository = new ResizedImageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

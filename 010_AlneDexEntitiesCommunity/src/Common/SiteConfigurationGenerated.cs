@@ -210,8 +210,9 @@ namespace AlneDex.Entities.Community.Common
 					{
 						if (repository == null)
 						{
-							repository = new SiteConfigurationRepository(dataBaseName);
-							repository.Initialize();
+							SiteConfigurationRepository newRepository = new SiteConfigurationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -186,8 +186,9 @@ namespace AlneDex.Entities.Community.Companies
                     {
                         if (repository == null)
                         {
-                            repository = new CompaniesToMigrationRepository(dataBaseName);
-                            repository.Initialize();
+                            CompaniesToMigrationRepository newRepository = new CompaniesToMigrationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

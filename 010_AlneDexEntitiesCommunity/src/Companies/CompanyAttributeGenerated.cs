@@ -248,8 +248,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyAttributeRepository(dataBaseName);
-							repository.Initialize();
+							CompanyAttributeRepository newRepository = new CompanyAttributeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

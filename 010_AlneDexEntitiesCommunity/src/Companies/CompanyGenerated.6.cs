@@ -305,8 +305,9 @@ namespace AlneDex.Entities.Community.Companies
                    {
                       if (repository == null)
                       {
-                         repository = new CompanyRepository(dataBaseName);
-                         repository.Initialize();
+                         CompanyRepository newRepository = new CompanyRepository(dataBaseName);
+                         newRepository.Initialize();
+                         repository = newRepository;
                       }
                       
                    }

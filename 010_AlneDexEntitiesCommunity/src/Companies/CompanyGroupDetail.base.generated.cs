@@ -283,8 +283,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyGroupDetailRepository(dataBaseName);
-							repository.Initialize();
+							CompanyGroupDetailRepository newRepository = new CompanyGroupDetailRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -309,8 +309,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(repository == null)
 						{
-							repository = new CompanyGroupMemberApprovalInfoRepository(dataBaseName);
-							repository.Initialize();
+							CompanyGroupMemberApprovalInfoRepository newRepository = new CompanyGroupMemberApprovalInfoRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

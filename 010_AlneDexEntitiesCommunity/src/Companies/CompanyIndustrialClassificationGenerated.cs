@@ -267,8 +267,9 @@ namespace AlneDex.Entities.Community.Companies
                     {
                         if (repository == null)
                         {
-                            repository = new CompanyIndustrialClassificationRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyIndustrialClassificationRepository newRepository = new CompanyIndustrialClassificationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -778,8 +778,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyRegistrationConfirmationRepository(CompanyRegistrationConfirmationGenerated.dataBaseName);
-							repository.Initialize();
+							CompanyRegistrationConfirmationRepository newRepository = new CompanyRegistrationConfirmationRepository(CompanyRegistrationConfirmationGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -464,8 +464,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyRegistryConfigRepository(dataBaseName);
-							repository.Initialize();
+							CompanyRegistryConfigRepository newRepository = new CompanyRegistryConfigRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -159,8 +159,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyRegistryFieldActionRepository(dataBaseName);
-							repository.Initialize(); // must be after creating repository instance, but BEFORE returning that instance!
+							CompanyRegistryFieldActionRepository newRepository = new CompanyRegistryFieldActionRepository(dataBaseName);
+							newRepository.Initialize(); // must be after creating repository instance, but BEFORE returning that instance!
+							repository = newRepository;
 						}
 					}
 				}

@@ -260,8 +260,9 @@ namespace AlneDex.Entities.Community.Companies
 				    {
 					    if (repository == null)
 					    {						    
-							repository = new CompanyRegistryFieldDocRepository(dataBaseName);
-							repository.Initialize();							
+							CompanyRegistryFieldDocRepository newRepository = new CompanyRegistryFieldDocRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;							
 					    }
 				    }
 				}

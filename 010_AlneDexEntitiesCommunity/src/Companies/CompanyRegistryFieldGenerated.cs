@@ -663,8 +663,9 @@ namespace AlneDex.Entities.Community.Companies
                     lock (typeof(CompanyRegistryField))
                         if (repository == null)
                         {
-                            repository = new CompanyRegistryFieldRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyRegistryFieldRepository newRepository = new CompanyRegistryFieldRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                 return repository;
             }

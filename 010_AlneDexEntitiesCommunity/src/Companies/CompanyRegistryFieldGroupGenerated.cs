@@ -381,8 +381,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyRegistryFieldGroupRepository(dataBaseName);
-							repository.Initialize();
+							CompanyRegistryFieldGroupRepository newRepository = new CompanyRegistryFieldGroupRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -1023,8 +1023,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyTypeRepository(dataBaseName);						
-							repository.Initialize();							
+							CompanyTypeRepository newRepository = new CompanyTypeRepository(dataBaseName);						
+							newRepository.Initialize();
+							repository = newRepository;							
 						}
 					}
 				}

@@ -158,8 +158,9 @@ namespace AlneDex.Entities.Community.Companies
                     {
                         if ((repository == null))
                         {
-                            repository = new CompanyTypeCountryRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyTypeCountryRepository newRepository = new CompanyTypeCountryRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

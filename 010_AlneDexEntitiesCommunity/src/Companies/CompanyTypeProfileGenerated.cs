@@ -177,10 +177,11 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new CompanyTypeProfileRepository(dataBaseName);
+							CompanyTypeProfileRepository newRepository = new CompanyTypeProfileRepository(dataBaseName);
 							// Initialize runs inside the lock, before other threads can see the
 							// new instance through the outer null test.
-							repository.Initialize();
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

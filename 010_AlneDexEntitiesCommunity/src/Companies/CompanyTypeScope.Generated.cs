@@ -82,8 +82,9 @@ if (repository==default(CompanyTypeScopeRepository))
 	{
 		if (repository==default(CompanyTypeScopeRepository))
 		{
-			repository = new CompanyTypeScopeRepository(dataBaseName);
-			repository.Initialize();
+			CompanyTypeScopeRepository newRepository = new CompanyTypeScopeRepository(dataBaseName);
+			newRepository.Initialize();
+			repository = newRepository;
 		}
 	}
 }

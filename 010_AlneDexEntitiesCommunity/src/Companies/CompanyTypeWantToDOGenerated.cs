@@ -93,8 +93,9 @@ namespace AlneDex.Entities.Community.Companies
                 if ((repository == null)) {
                     lock (typeof(CompanyTypeWantToDO)) {
                         if ((repository == null)) {
-                            repository = new CompanyTypeWantToDORepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyTypeWantToDORepository newRepository = new CompanyTypeWantToDORepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -287,8 +287,9 @@ namespace AlneDex.Entities.Community.Companies {
                 if (repository == null) {
                     lock (typeof(FenlalioConnectCompanySettings)) {
                         if (repository == null) {
-                            repository = new FenlalioConnectCompanySettingsRepository(dataBaseName);
-                            repository.Initialize();
+                            FenlalioConnectCompanySettingsRepository newRepository = new FenlalioConnectCompanySettingsRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

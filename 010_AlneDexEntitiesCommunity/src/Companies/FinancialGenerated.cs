@@ -425,8 +425,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if (repository == null)
 						{
-							repository = new FinancialRepository(dataBaseName);
-							repository.Initialize();
+							FinancialRepository newRepository = new FinancialRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

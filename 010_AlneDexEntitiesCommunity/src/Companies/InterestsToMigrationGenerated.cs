@@ -225,8 +225,9 @@ namespace AlneDex.Entities.Community.Companies {
 				if (repository == null) {
 										lock (typeof (InterestsToMigration)) {
 						if (repository == null) {
-							repository = new InterestsToMigrationRepository(dataBaseName);
-							repository.Initialize();						
+							InterestsToMigrationRepository newRepository = new InterestsToMigrationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;						
 						}
 					}
 				}

@@ -73,8 +73,9 @@ namespace AlneDex.Entities.Community.Companies
                     {
                         if (repository == null)
                         {
-                            repository = new MainSubjectOfActivityRepository(dataBaseName);
-                            repository.Initialize();
+                            MainSubjectOfActivityRepository newRepository = new MainSubjectOfActivityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

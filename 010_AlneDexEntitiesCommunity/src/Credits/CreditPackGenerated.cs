@@ -397,8 +397,9 @@ namespace AlneDex.Entities.Community.Credits
 					{
 						if (repository==null)
 						{
-							repository = new CreditPackRepository(CreditPackGenerated.dataBaseName);
-							repository.Initialize();
+							CreditPackRepository newRepository = new CreditPackRepository(CreditPackGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -291,8 +291,9 @@ namespace AlneDex.Entities.Community.Credits
 					{
 						if (repository == null)
 						{
-							repository = new CreditsTransactionsRuleRepository(dataBaseName);
-							repository.Initialize();
+							CreditsTransactionsRuleRepository newRepository = new CreditsTransactionsRuleRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -177,8 +177,9 @@ namespace AlneDex.Entities.Community.Directory {
 					{
 						if (repository == null) 
 						{
-							repository = new CompanyCountersRepository(dataBaseName);
-							repository.Initialize();
+							CompanyCountersRepository newRepository = new CompanyCountersRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -964,8 +964,9 @@ namespace AlneDex.Entities.Community.Directory
 						{
                         if(repository == null)
 							{
-                            repository = new CompanyFeedbackRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyFeedbackRepository newRepository = new CompanyFeedbackRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 							}
 						}
 					}

@@ -221,8 +221,9 @@ namespace AlneDex.Entities.Community.Directory
 					{
 						if (repository == null)
 						{
-							repository = new CompanyFeedbackLogRepository(dataBaseName);
-							repository.Initialize();
+							CompanyFeedbackLogRepository newRepository = new CompanyFeedbackLogRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -200,8 +200,9 @@ public abstract class CompanyIconsGenerated : BaseEntity
 			{
 				if (repository == null)
 				{
-				repository = new CompanyIconsRepository(dataBaseName);
-				repository.Initialize();
+				CompanyIconsRepository newRepository = new CompanyIconsRepository(dataBaseName);
+				newRepository.Initialize();
+				repository = newRepository;
 				}
 			}
 			}

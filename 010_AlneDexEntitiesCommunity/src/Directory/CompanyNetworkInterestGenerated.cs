@@ -173,8 +173,9 @@ namespace AlneDex.Entities.Community.Directory
                     {
                         if (repository == null)
                         {
-                            repository = new CompanyNetworkInterestRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyNetworkInterestRepository newRepository = new CompanyNetworkInterestRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -94,8 +94,9 @@ namespace AlneDex.Entities.Community.Directory{
 		            {
 		                if (repository == null)
 		                {
-		                    repository = new CompanyNetworkLinkRepository(dataBaseName);
-		                    repository.Initialize();
+		                    CompanyNetworkLinkRepository newRepository = new CompanyNetworkLinkRepository(dataBaseName);
+		                    newRepository.Initialize();
+		                    repository = newRepository;
 		                }
 		            }
 		        }

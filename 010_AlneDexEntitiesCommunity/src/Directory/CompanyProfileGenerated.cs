@@ -712,8 +712,9 @@ namespace AlneDex.Entities.Community.Directory
 					{
 						if (repository == null) 
 						{
-							repository = new CompanyProfileRepository(dataBaseName);
-							repository.Initialize();
+							CompanyProfileRepository newRepository = new CompanyProfileRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -186,8 +186,9 @@ namespace AlneDex.Entities.Community.Directory {
 				{
 				lock(typeof(CompanyRatings)) {
 					if(repository == null) {
-						repository = new CompanyRatingsRepository(dataBaseName);
-						repository.Initialize();
+						CompanyRatingsRepository newRepository = new CompanyRatingsRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}	
 				}
 				}

@@ -131,8 +131,9 @@ namespace AlneDex.Entities.Community.Directory
                     {
                         if (repository == null)
                         {
-                            repository = new NetworkRecommendationRepository(dataBaseName);
-                            repository.Initialize();
+                            NetworkRecommendationRepository newRepository = new NetworkRecommendationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

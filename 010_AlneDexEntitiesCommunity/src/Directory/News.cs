@@ -238,8 +238,9 @@ namespace AlneDex.Entities.Community.Directory
 					{
 						if(repository == null)
 						{
-							repository = new NewsRepository(dataBaseName);
-							repository.Initialize();
+							NewsRepository newRepository = new NewsRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -46,8 +46,9 @@ namespace AlneDex.Entities.Community.Directory
                     {
                         if (repository == null)
                         {
-                            repository = new ServiceDirectInvitationConfigurationRepository(dataBaseName);
-                            repository.Initialize();
+                            ServiceDirectInvitationConfigurationRepository newRepository = new ServiceDirectInvitationConfigurationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -237,8 +237,9 @@ namespace AlneDex.Entities.Community.Events
 					{
 						if (repository == null)
 						{
-							repository = new EmailAlertGroupAssociationRepository(dataBaseName);
-							repository.Initialize();
+							EmailAlertGroupAssociationRepository newRepository = new EmailAlertGroupAssociationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

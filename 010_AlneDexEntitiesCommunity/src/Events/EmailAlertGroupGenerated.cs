@@ -272,8 +272,9 @@ namespace AlneDex.Entities.Community.Events
 		            {
 		                if (repository == null)
 		                {
-		                    repository = new EmailAlertGroupRepository(dataBaseName);
-                            repository.Initialize();
+		                    EmailAlertGroupRepository newRepository = new EmailAlertGroupRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 		                }
 		            }
 		        } 

@@ -98,8 +98,9 @@ namespace AlneDex.Entities.Community.Events {
                     {
                         if(repository == null)
                         {
-			                repository = new TemplateGeneralVariablesRepository(dataBaseName);
-                            repository.Initialize();
+			                TemplateGeneralVariablesRepository newRepository = new TemplateGeneralVariablesRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 		                }
                     }
                 }

@@ -242,8 +242,9 @@ namespace AlneDex.Entities.Community.Help
 					{
 						if (repository == null)
 						{
-							repository = new HelpManagerRepository(dataBaseName);
-							repository.Initialize();
+							HelpManagerRepository newRepository = new HelpManagerRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -440,8 +440,9 @@ namespace AlneDex.Entities.Community.Interests
 					{
 						if (repository == null)
   						{
-							repository = new InterestCategoryRefDataRepository(dataBaseName);
-							repository.Initialize();
+							InterestCategoryRefDataRepository newRepository = new InterestCategoryRefDataRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
   						}
 					}
 				}

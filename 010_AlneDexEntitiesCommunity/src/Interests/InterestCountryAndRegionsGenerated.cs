@@ -355,8 +355,9 @@ namespace AlneDex.Entities.Community.Interests
                     {
                         if (repository == null)
                         {
-                            repository = new InterestCountryAndRegionsRepository(dataBaseName);
-                            repository.Initialize();
+                            InterestCountryAndRegionsRepository newRepository = new InterestCountryAndRegionsRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -1085,8 +1085,9 @@ namespace AlneDex.Entities.Community.Interests
                     {
                         if (repository == null)
                         {
-                            repository = new InterestRepository(dataBaseName);
-                            repository.Initialize();
+                            InterestRepository newRepository = new InterestRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -165,8 +165,9 @@ namespace AlneDex.Entities.Community.Interests {
 					{
 						if(repository == null)
 						{
-							repository = new InterestProcedureProfileRepository(InterestProcedureProfileGenerated.dataBaseName);
-							repository.Initialize();
+							InterestProcedureProfileRepository newRepository = new InterestProcedureProfileRepository(InterestProcedureProfileGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

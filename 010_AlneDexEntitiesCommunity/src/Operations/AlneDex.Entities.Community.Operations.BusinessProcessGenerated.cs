@@ -262,8 +262,9 @@ namespace AlneDex.Entities.Community.Operations
 					{
 						if(repository == null)
 						{
-							repository = new BusinessProcessRepository(dataBaseName);
-							repository.Initialize();
+							BusinessProcessRepository newRepository = new BusinessProcessRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

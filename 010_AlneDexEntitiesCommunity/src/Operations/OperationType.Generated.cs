@@ -534,7 +534,7 @@ namespace AlneDex.Entities.Community.Operations
 	
 		#region Public Class Methods
 		private static OperationTypeRepository repository = null;
-		public static OperationTypeRepository Repository { get { if (repository == null) { lock (typeof(OperationType)) { if (repository == null) { repository = new OperationTypeRepository(dataBaseName); repository.Initialize(); } } } return repository; } set  { repository = value; } }
+		public static OperationTypeRepository Repository { get { if (repository == null) { lock (typeof(OperationType)) { if (repository == null) { OperationTypeRepository newRepository = new OperationTypeRepository(dataBaseName); newRepository.Initialize(); repository = newRepository; } } } return repository; } set  { repository = value; } }
 		
 		public override void Persist()
 		{

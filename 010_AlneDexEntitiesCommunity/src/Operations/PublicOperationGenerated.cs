@@ -188,8 +188,9 @@ namespace AlneDex.Entities.Community.Operations {
                 if (repository == null) {
                     lock (typeof(PublicOperation)) {
                         if (repository == null) {
-                            repository = new PublicOperationRepository(dataBaseName);
-                            repository.Initialize();
+                            PublicOperationRepository newRepository = new PublicOperationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -69,8 +69,9 @@ namespace AlneDex.Entities.Community.Quanotec
                     {
                         if(repository == null)
                         {
-                            repository = new QuanoTecRepository(dataBaseName);
-                            repository.Initialize();
+                            QuanoTecRepository newRepository = new QuanoTecRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

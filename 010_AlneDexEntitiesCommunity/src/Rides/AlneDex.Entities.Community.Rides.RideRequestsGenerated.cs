@@ -175,8 +175,9 @@ namespace AlneDex.Entities.Community.Rides
                     {
 				        if (repository == null)
 				        {
-					        repository = new RideRequestsRepository(dataBaseName);
-							repository.Initialize();
+					        RideRequestsRepository newRepository = new RideRequestsRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 				        }
                     }
 				}

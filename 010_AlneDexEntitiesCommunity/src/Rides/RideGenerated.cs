@@ -724,8 +724,9 @@ namespace AlneDex.Entities.Community.Rides
 			        {
 				        if( repository == null )
                         {
-                            repository = new RideRepository(dataBaseName);
-	                        repository.Initialize();
+                            RideRepository newRepository = new RideRepository(dataBaseName);
+	                        newRepository.Initialize();
+	                        repository = newRepository;
                         }
 				    }
 			    }

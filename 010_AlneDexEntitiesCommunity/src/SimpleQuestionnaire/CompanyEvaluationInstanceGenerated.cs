@@ -436,8 +436,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 					{
 						if (repository == null)
 						{
-							repository = new CompanyEvaluationInstanceRepository(dataBaseName);
-							repository.Initialize();
+							CompanyEvaluationInstanceRepository newRepository = new CompanyEvaluationInstanceRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -266,8 +266,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                     {
                         if (repository == null)
                         {
-                            repository = new CompanyEvaluationQuestionnaireRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyEvaluationQuestionnaireRepository newRepository = new CompanyEvaluationQuestionnaireRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -327,8 +327,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                     {
                         if (repository == null)
                         {
-                            repository = new QuestionAnswerRepository(dataBaseName);
-                            repository.Initialize();
+                            QuestionAnswerRepository newRepository = new QuestionAnswerRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -234,8 +234,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 if (repository == null) {
                     lock (typeof(QuestionGroup)) {
                         if (repository == null) {
-                            repository = new QuestionGroupRepository(dataBaseName);
-                            repository.Initialize();
+                            QuestionGroupRepository newRepository = new QuestionGroupRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -236,8 +236,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
                     {
                         if (repository == null)
 			            {
-						    repository = new QuestionLineRepository(dataBaseName);
-					        repository.Initialize();
+						    QuestionLineRepository newRepository = new QuestionLineRepository(dataBaseName);
+					        newRepository.Initialize();
+					        repository = newRepository;
 			            }
                     }
 				}

@@ -205,8 +205,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 if ((repository == null)) {
                     lock (typeof(AlneDex.Entities.Community.SimpleQuestionnaire.QuestionOption)) {
                         if ((repository == null)) {
-                            repository = new QuestionOptionRepository(dataBaseName);
-                            repository.Initialize();
+                            QuestionOptionRepository newRepository = new QuestionOptionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -238,8 +238,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new BaseAnnouncementTypeItemRepository(dataBaseName);
-						repository.Initialize();
+                            BaseAnnouncementTypeItemRepository newRepository = new BaseAnnouncementTypeItemRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
                         }
                     }
                 }

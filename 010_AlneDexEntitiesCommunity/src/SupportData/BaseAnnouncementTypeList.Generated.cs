@@ -369,8 +369,9 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
                     {
                         if (repository == null)
                         {
-                            repository = new BaseAnnouncementTypeListRepository(dataBaseName);
-                            repository.Initialize();
+                            BaseAnnouncementTypeListRepository newRepository = new BaseAnnouncementTypeListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -372,8 +372,9 @@ namespace AlneDex.Entities.Community.SupportData {
                 if ((repository == null)) {
                     lock (typeof(BaseCompanyTypeItem)) {
                         if ((repository == null)) {
-                            repository = new BaseCompanyTypeItemRepository(dataBaseName);
-                            repository.Initialize();
+                            BaseCompanyTypeItemRepository newRepository = new BaseCompanyTypeItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -992,8 +992,9 @@ namespace AlneDex.Entities.Community.SupportData {
                 if(repository == null) {
                     lock (typeof(BaseCompanyTypeList)) {
                         if (repository == null) {
-                            repository = new BaseCompanyTypeListRepository(dataBaseName);
-                            repository.Initialize();
+                            BaseCompanyTypeListRepository newRepository = new BaseCompanyTypeListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

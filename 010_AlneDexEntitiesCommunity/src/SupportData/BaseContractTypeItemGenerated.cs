@@ -359,8 +359,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new BaseContractTypeItemRepository(dataBaseName);
-                            repository.Initialize();
+                            BaseContractTypeItemRepository newRepository = new BaseContractTypeItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

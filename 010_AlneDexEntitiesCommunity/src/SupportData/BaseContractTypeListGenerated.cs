@@ -323,8 +323,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new BaseContractTypeListRepository(dataBaseName);
-							repository.Initialize();
+							BaseContractTypeListRepository newRepository = new BaseContractTypeListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -434,8 +434,9 @@ using AlneDex.ReferenceData.Entities.Client;
 				if(repository == null){
 					lock(typeof(BaseLegalFrameworkItem)){
 						if(repository == null){
-							repository = new BaseLegalFrameworkItemRepository(dataBaseName);
-							repository.Initialize();
+							BaseLegalFrameworkItemRepository newRepository = new BaseLegalFrameworkItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

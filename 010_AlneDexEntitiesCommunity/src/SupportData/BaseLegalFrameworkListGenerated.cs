@@ -420,8 +420,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if(repository == null)
 						{
-							repository = new BaseLegalFrameworkListRepository(dataBaseName);
-							repository.Initialize();
+							BaseLegalFrameworkListRepository newRepository = new BaseLegalFrameworkListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

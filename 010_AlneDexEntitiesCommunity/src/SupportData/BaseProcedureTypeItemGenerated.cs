@@ -287,8 +287,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new BaseProcedureTypeItemRepository(dataBaseName);
-                            repository.Initialize();
+                            BaseProcedureTypeItemRepository newRepository = new BaseProcedureTypeItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

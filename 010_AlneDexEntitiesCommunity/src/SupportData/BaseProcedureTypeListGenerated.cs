@@ -411,8 +411,9 @@ public abstract class BaseProcedureTypeListGenerated : Fenlalio.CommonLibrary.En
                 {
                     if(repository == null)
                     {
-                        repository = new BaseProcedureTypeListRepository(dataBaseName);
-                        repository.Initialize();
+                        BaseProcedureTypeListRepository newRepository = new BaseProcedureTypeListRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }
 		    }

@@ -292,8 +292,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new ClarificationQuestionTypeRepository(dataBaseName);
-                            repository.Initialize();
+                            ClarificationQuestionTypeRepository newRepository = new ClarificationQuestionTypeRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -337,8 +337,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if(repository == null)
 						{
-							repository = new ClarificationQuestionTypeListRepository(dataBaseName);
-							repository.Initialize();
+							ClarificationQuestionTypeListRepository newRepository = new ClarificationQuestionTypeListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 				    }
 				}

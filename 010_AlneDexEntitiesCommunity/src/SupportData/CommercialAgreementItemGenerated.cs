@@ -252,8 +252,9 @@ namespace AlneDex.Entities.Community.SupportData
                         //Double checking of repositoy - not very efficient, but: we want that the code is thread safe
                         if (repository == null)
                         {
-                            repository = new CommercialAgreementItemRepository(dataBaseName);
-                            repository.Initialize();
+                            CommercialAgreementItemRepository newRepository = new CommercialAgreementItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

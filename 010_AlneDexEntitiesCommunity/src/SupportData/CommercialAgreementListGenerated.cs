@@ -370,8 +370,9 @@ namespace AlneDex.Entities.Community.SupportData
 				    {
 				        if (repository == null)
 				        {
-				            repository = new CommercialAgreementListRepository(dataBaseName);
-				            repository.Initialize();
+				            CommercialAgreementListRepository newRepository = new CommercialAgreementListRepository(dataBaseName);
+				            newRepository.Initialize();
+				            repository = newRepository;
 				        }
 				    }
 				}

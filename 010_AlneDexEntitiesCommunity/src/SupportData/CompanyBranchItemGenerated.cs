@@ -263,8 +263,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new CompanyBranchItemRepository(dataBaseName);
-							repository.Initialize();
+							CompanyBranchItemRepository newRepository = new CompanyBranchItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

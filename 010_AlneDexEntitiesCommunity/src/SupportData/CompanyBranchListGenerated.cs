@@ -299,8 +299,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new CompanyBranchListRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyBranchListRepository newRepository = new CompanyBranchListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -180,8 +180,9 @@ public virtual string DefaultLanguage {
                     {
                         if (repository == null)
                         {
-                            repository = new CompanySectorItemRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanySectorItemRepository newRepository = new CompanySectorItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -367,8 +367,9 @@ namespace AlneDex.Entities.Community.SupportData
 				    {
 				        if (repository == null)
 				        {
-				            repository = new CompanySectorListRepository(dataBaseName);
-				            repository.Initialize();
+				            CompanySectorListRepository newRepository = new CompanySectorListRepository(dataBaseName);
+				            newRepository.Initialize();
+				            repository = newRepository;
 				        }
 				    }
 				}

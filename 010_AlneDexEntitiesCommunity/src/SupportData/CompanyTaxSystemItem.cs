@@ -264,8 +264,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new CompanyTaxSystemItemRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyTaxSystemItemRepository newRepository = new CompanyTaxSystemItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

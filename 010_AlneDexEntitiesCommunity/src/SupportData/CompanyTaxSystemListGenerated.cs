@@ -385,8 +385,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new CompanyTaxSystemListRepository(dataBaseName);
-							repository.Initialize();
+							CompanyTaxSystemListRepository newRepository = new CompanyTaxSystemListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

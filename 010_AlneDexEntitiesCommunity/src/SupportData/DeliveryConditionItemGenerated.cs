@@ -219,8 +219,9 @@ namespace AlneDex.Entities.Community.SupportData {
 				if (repository == null) {
 					lock (typeof(DeliveryConditionItem)) {
 						if (repository == null) {
-							repository = new DeliveryConditionItemRepository(dataBaseName);
-							repository.Initialize();
+							DeliveryConditionItemRepository newRepository = new DeliveryConditionItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

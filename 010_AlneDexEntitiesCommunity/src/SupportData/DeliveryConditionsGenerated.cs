@@ -306,8 +306,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if(repository == null)
 						{
-							repository = new DeliveryConditionsRepository(dataBaseName);
-							repository.Initialize();
+							DeliveryConditionsRepository newRepository = new DeliveryConditionsRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

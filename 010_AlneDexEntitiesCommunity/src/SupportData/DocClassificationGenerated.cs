@@ -244,8 +244,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new DocClassificationRepository(dataBaseName);
-							repository.Initialize();
+							DocClassificationRepository newRepository = new DocClassificationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

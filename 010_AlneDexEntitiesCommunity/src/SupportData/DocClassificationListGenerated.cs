@@ -313,8 +313,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new DocClassificationListRepository(dataBaseName);
-							repository.Initialize();
+							DocClassificationListRepository newRepository = new DocClassificationListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -208,8 +208,9 @@ namespace AlneDex.Entities.Community.SupportData
 						// double-lock to lock less frequently
 						if (repository == null)
 						{
-							repository = new DocumentsTypeClassRepository(dataBaseName);
-							repository.Initialize();
+							DocumentsTypeClassRepository newRepository = new DocumentsTypeClassRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

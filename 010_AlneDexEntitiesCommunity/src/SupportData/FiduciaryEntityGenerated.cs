@@ -258,8 +258,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new AlneDex.Entities.Community.SupportData.FiduciaryEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            AlneDex.Entities.Community.SupportData.FiduciaryEntityRepository newRepository = new AlneDex.Entities.Community.SupportData.FiduciaryEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

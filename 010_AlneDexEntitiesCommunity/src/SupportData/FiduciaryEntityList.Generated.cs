@@ -403,8 +403,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new FiduciaryEntityListRepository(dataBaseName);
-                            repository.Initialize();
+                            FiduciaryEntityListRepository newRepository = new FiduciaryEntityListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

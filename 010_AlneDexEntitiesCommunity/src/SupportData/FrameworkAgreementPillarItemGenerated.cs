@@ -100,7 +100,7 @@ namespace AlneDex.Entities.Community.SupportData
 		public static FrameworkAgreementPillarItemRepository Repository	{
 			get {
 				if (repository == null) lock (typeof(FrameworkAgreementPillarItem)) {
-					if (repository == null) { repository = new FrameworkAgreementPillarItemRepository(dataBaseName); repository.Initialize(); }
+					if (repository == null) { FrameworkAgreementPillarItemRepository newRepository = new FrameworkAgreementPillarItemRepository(dataBaseName); newRepository.Initialize(); repository = newRepository; }
 				}
 				return repository;
 			}

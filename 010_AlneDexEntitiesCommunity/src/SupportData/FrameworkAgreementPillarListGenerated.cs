@@ -385,8 +385,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if(repository == null)	
 						{					
-							repository = new FrameworkAgreementPillarListRepository(dataBaseName);
-							repository.Initialize();
+							FrameworkAgreementPillarListRepository newRepository = new FrameworkAgreementPillarListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

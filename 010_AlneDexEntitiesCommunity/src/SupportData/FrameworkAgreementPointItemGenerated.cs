@@ -387,8 +387,9 @@ public abstract class FrameworkAgreementPointItemGenerated : Fenlalio.CommonLibr
 			if ((repository == null)) {
 				lock (typeof(FrameworkAgreementPointItem)) {
 					if ((repository == null)) {
-						repository = new FrameworkAgreementPointItemRepository(dataBaseName);
-						repository.Initialize();
+						FrameworkAgreementPointItemRepository newRepository = new FrameworkAgreementPointItemRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 			}

@@ -322,8 +322,9 @@ namespace AlneDex.Entities.Community.SupportData
 	                {
 	                    if ((repository == null))
 	                    {
-	                        repository = new FrameworkAgreementPointListRepository(dataBaseName);
-	                        repository.Initialize();
+	                        FrameworkAgreementPointListRepository newRepository = new FrameworkAgreementPointListRepository(dataBaseName);
+	                        newRepository.Initialize();
+	                        repository = newRepository;
 	                    }
 	                }
 	            }

@@ -103,8 +103,9 @@ public abstract class JustificationToSubProcedureTypeGenerated : BaseEntity
 				{
 					if (repository == null)
 					{
-						repository = new JustificationToSubProcedureTypeRepository(dataBaseName);		
-						repository.Initialize();
+						JustificationToSubProcedureTypeRepository newRepository = new JustificationToSubProcedureTypeRepository(dataBaseName);		
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}					
 			}

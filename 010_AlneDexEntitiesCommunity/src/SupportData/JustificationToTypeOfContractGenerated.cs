@@ -176,8 +176,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new JustificationToTypeOfContractRepository(dataBaseName);
-                            repository.Initialize();
+                            JustificationToTypeOfContractRepository newRepository = new JustificationToTypeOfContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

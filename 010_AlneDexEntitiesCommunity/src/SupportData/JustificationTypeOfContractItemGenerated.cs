@@ -200,8 +200,9 @@ namespace AlneDex.Entities.Community.SupportData {
                 if (repository == null) {
                     lock (typeof(JustificationTypeOfContractItem)) {
                         if (repository == null) {
-                            repository = new JustificationTypeOfContractItemRepository(dataBaseName);
-                            repository.Initialize();
+                            JustificationTypeOfContractItemRepository newRepository = new JustificationTypeOfContractItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -485,12 +485,13 @@ namespace AlneDex.Entities.Community.SupportData
                     {           
                         if (repository == null)
                         {
-                            repository = new JustificationTypeOfContractListRepository(dataBaseName);
+                            JustificationTypeOfContractListRepository newRepository = new JustificationTypeOfContractListRepository(dataBaseName);
                             // Initialize runs inside the lock before the field is read outside it.
                             // Callers that pass the outer null check are therefore handed an
                             // initialized repository, except when another thread has assigned one
                             // through the setter.
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

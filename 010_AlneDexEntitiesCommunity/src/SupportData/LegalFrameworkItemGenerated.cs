@@ -419,8 +419,9 @@ else
 				{
 					if (repository == null)
 					{
-						repository = new LegalFrameworkItemRepository(dataBaseName);
-						repository.Initialize();
+						LegalFrameworkItemRepository newRepository = new LegalFrameworkItemRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 			}

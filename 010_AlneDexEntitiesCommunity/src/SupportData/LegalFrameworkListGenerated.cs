@@ -339,8 +339,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new LegalFrameworkListRepository(dataBaseName);
-                            repository.Initialize();
+                            LegalFrameworkListRepository newRepository = new LegalFrameworkListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                  }

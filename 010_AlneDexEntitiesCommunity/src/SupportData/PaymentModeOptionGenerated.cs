@@ -299,8 +299,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new PaymentModeOptionRepository(dataBaseName);
-                            repository.Initialize();
+                            PaymentModeOptionRepository newRepository = new PaymentModeOptionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

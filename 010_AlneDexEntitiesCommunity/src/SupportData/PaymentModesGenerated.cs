@@ -362,8 +362,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new PaymentModesRepository(dataBaseName);
-							repository.Initialize();
+							PaymentModesRepository newRepository = new PaymentModesRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

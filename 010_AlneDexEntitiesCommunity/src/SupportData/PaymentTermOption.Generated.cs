@@ -261,8 +261,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new PaymentTermOptionRepository(dataBaseName);
-                            repository.Initialize();
+                            PaymentTermOptionRepository newRepository = new PaymentTermOptionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -438,8 +438,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{ 
-							repository = new PaymentTermsRepository(dataBaseName);
-				            repository.Initialize();
+							PaymentTermsRepository newRepository = new PaymentTermsRepository(dataBaseName);
+				            newRepository.Initialize();
+				            repository = newRepository;
 						}
 					}
 				}

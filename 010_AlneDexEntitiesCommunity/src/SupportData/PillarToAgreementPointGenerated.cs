@@ -157,8 +157,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new PillarToAgreementPointRepository(dataBaseName);
-                            repository.Initialize();
+                            PillarToAgreementPointRepository newRepository = new PillarToAgreementPointRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

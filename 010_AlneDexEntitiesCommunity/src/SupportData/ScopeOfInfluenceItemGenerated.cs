@@ -280,8 +280,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new ScopeOfInfluenceItemRepository(dataBaseName);
-                            repository.Initialize();
+                            ScopeOfInfluenceItemRepository newRepository = new ScopeOfInfluenceItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -385,8 +385,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == null)
                         {
-                            repository = new ScopeOfInfluenceListRepository(dataBaseName);
-                            repository.Initialize();
+                            ScopeOfInfluenceListRepository newRepository = new ScopeOfInfluenceListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

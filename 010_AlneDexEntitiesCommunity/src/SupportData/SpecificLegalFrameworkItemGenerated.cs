@@ -402,8 +402,9 @@ namespace AlneDex.Entities.Community.SupportData
                 	{
             			if (repository == null)
 					    {
-							repository = new SpecificLegalFrameworkItemRepository(dataBaseName);
-							repository.Initialize();
+							SpecificLegalFrameworkItemRepository newRepository = new SpecificLegalFrameworkItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}			

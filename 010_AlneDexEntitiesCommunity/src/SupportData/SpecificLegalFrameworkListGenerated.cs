@@ -401,8 +401,9 @@ namespace AlneDex.Entities.Community.SupportData
 						{
 							if (repository == null)
 							{
-								repository = new SpecificLegalFrameworkListRepository(dataBaseName);
-								repository.Initialize();
+								SpecificLegalFrameworkListRepository newRepository = new SpecificLegalFrameworkListRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}

@@ -305,8 +305,9 @@ using Fenlalio.CommonLibrary.Validation;
 					{
 						if(repository == null)
 						{
-						    repository = new SubProcedureTypeItemRepository(dataBaseName);
-						    repository.Initialize();
+						    SubProcedureTypeItemRepository newRepository = new SubProcedureTypeItemRepository(dataBaseName);
+						    newRepository.Initialize();
+						    repository = newRepository;
 						}
 					}
 				}

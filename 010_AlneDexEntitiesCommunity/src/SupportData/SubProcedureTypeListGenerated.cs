@@ -334,8 +334,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new SubProcedureTypeListRepository(dataBaseName);
-							repository.Initialize();
+							SubProcedureTypeListRepository newRepository = new SubProcedureTypeListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -340,8 +340,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							 repository = new SupportDataManagerRepository(dataBaseName);
-							 repository.Initialize();
+							 SupportDataManagerRepository newRepository = new SupportDataManagerRepository(dataBaseName);
+							 newRepository.Initialize();
+							 repository = newRepository;
 						}
 					}
 				}

@@ -505,8 +505,9 @@ public abstract class TypeOfContractItemGenerated: UniqueIdentifiedBaseEntity
 				{
 					if(repository == null)
 					{
-						repository = new TypeOfContractItemRepository(dataBaseName);
-						repository.Initialize();
+						TypeOfContractItemRepository newRepository = new TypeOfContractItemRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 			}

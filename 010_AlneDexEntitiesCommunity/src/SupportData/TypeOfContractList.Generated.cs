@@ -375,8 +375,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if(repository == null)
                         {
-                        	repository = new TypeOfContractListRepository(dataBaseName);
-                            repository.Initialize();
+                        	TypeOfContractListRepository newRepository = new TypeOfContractListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

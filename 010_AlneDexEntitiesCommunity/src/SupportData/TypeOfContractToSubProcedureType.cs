@@ -160,8 +160,9 @@ namespace AlneDex.Entities.Community.SupportData
                     {
                         if (repository == default(TypeOfContractToSubProcedureTypeRepository))
                         {
-                            repository = new TypeOfContractToSubProcedureTypeRepository(dataBaseName);
-                            repository.Initialize();
+                            TypeOfContractToSubProcedureTypeRepository newRepository = new TypeOfContractToSubProcedureTypeRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

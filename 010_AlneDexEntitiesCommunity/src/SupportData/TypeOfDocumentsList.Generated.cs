@@ -351,8 +351,9 @@ namespace AlneDex.Entities.Community.SupportData {
 				if(repository == null) {
 					lock(typeof(TypeOfDocumentsList)) {
 						if(repository == null) {
-							repository = new TypeOfDocumentsListRepository(dataBaseName);
-							repository.Initialize();
+							TypeOfDocumentsListRepository newRepository = new TypeOfDocumentsListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

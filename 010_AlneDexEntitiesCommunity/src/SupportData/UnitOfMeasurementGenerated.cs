@@ -353,8 +353,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository = new UnitOfMeasurementRepository(UnitOfMeasurementGenerated.dataBaseName);
-							repository.Initialize();
+							UnitOfMeasurementRepository newRepository = new UnitOfMeasurementRepository(UnitOfMeasurementGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

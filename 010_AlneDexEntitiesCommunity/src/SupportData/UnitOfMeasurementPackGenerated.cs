@@ -398,8 +398,9 @@ namespace AlneDex.Entities.Community.SupportData
 			        {
 			            if (repository == null)
 			            {
-			                repository = new UnitOfMeasurementPackRepository(dataBaseName);
-			                repository.Initialize();
+			                UnitOfMeasurementPackRepository newRepository = new UnitOfMeasurementPackRepository(dataBaseName);
+			                newRepository.Initialize();
+			                repository = newRepository;
 			            }
 			        }
 			    }

@@ -159,8 +159,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if(repository == null)
 						{
-							repository = new UoMVCRepository(UoMVCGenerated.dataBaseName);
-							repository.Initialize();
+							UoMVCRepository newRepository = new UoMVCRepository(UoMVCGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

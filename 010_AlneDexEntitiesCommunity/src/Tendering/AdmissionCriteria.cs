@@ -170,8 +170,9 @@ namespace AlneDex.Entities.Community.Tendering
           {
             if (repository == null)
             {
-              repository = new AdmissionCriteriaRepository(dataBaseName);
-              repository.Initialize();
+              AdmissionCriteriaRepository newRepository = new AdmissionCriteriaRepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }

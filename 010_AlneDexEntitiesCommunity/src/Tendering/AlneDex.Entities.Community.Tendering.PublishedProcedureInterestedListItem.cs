@@ -185,8 +185,9 @@ public abstract class PublishedProcedureInterestedListItemGenerated : BaseEntity
          if (repository == null) {
             lock(typeof(PublishedProcedureInterestedListItem)) {
                if (repository == null) {
-                  repository = new PublishedProcedureInterestedListItemRepository(dataBaseName);
-                  repository.Initialize();
+                  PublishedProcedureInterestedListItemRepository newRepository = new PublishedProcedureInterestedListItemRepository(dataBaseName);
+                  newRepository.Initialize();
+                  repository = newRepository;
                }
             }
          }

@@ -408,8 +408,9 @@ namespace AlneDex.Entities.Community.Tendering{
 					{
 						if (repository == null)
 						{
-							repository = new AmendmentNoticeDetailRepository(dataBaseName);
-							repository.Initialize();
+							AmendmentNoticeDetailRepository newRepository = new AmendmentNoticeDetailRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

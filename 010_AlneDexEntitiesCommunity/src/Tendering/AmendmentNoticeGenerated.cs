@@ -283,8 +283,9 @@
                     {
                         if (_repository == null)
                         {
-                            _repository = new AmendmentNoticeRepository(dataBaseName);
-                            _repository.Initialize();
+                            AmendmentNoticeRepository newRepository = new AmendmentNoticeRepository(dataBaseName);
+                            newRepository.Initialize();
+                            _repository = newRepository;
                         }
                     }
                 }

@@ -176,8 +176,9 @@ namespace AlneDex.Entities.Community.Tendering {
 				if (repository == null) {
 					lock (typeof(AssignationHistory)) {
 						if (repository == null) {
-							repository = new AssignationHistoryRepository(dataBaseName);
-							repository.Initialize();
+							AssignationHistoryRepository newRepository = new AssignationHistoryRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -186,8 +186,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if(repository == null) 
 						{
-							repository = new AlneDex.Entities.Community.Tendering.AssignationHistoryItemRepository(dataBaseName);
-							repository.Initialize();
+							AlneDex.Entities.Community.Tendering.AssignationHistoryItemRepository newRepository = new AlneDex.Entities.Community.Tendering.AssignationHistoryItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

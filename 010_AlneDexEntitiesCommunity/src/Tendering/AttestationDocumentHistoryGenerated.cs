@@ -203,8 +203,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new AttestationDocumentHistoryRepository(dataBaseName);
-							repository.Initialize();
+							AttestationDocumentHistoryRepository newRepository = new AttestationDocumentHistoryRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -355,8 +355,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new AttestationDocumentHistoryItemRepository(dataBaseName);
-							repository.Initialize();
+							AttestationDocumentHistoryItemRepository newRepository = new AttestationDocumentHistoryItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -912,10 +912,11 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
                         // Connection name passed to the repository. Every AuctionDescription is
                         // read from and written to this database.
                         string dataBaseName = "FenlalioCommunity";
-                        repository = new AuctionDescriptionRepository(dataBaseName);
+                        AuctionDescriptionRepository newRepository = new AuctionDescriptionRepository(dataBaseName);
                         // Initialised before being published to the static field, so other threads
                         // never see an uninitialised repository.
-                        repository.Initialize();
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }
             }

@@ -420,8 +420,9 @@ namespace AlneDex.Entities.Community.Tendering
     				{
     					if( repository == null ) 
     					{ 
-    						repository = new AuctionDescriptionUserAttributeRepository( dataBaseName ); 
-    					    repository.Initialize(); 
+    						AuctionDescriptionUserAttributeRepository newRepository = new AuctionDescriptionUserAttributeRepository( dataBaseName ); 
+    					    newRepository.Initialize();
+    					    repository = newRepository; 
     					} 
     				}
     			}

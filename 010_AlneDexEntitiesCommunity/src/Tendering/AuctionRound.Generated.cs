@@ -395,8 +395,9 @@ namespace AlneDex.Entities.Community.Tendering {
 					if (repository == null) {
 						lock (typeof(AuctionRound)) {
 							if (repository == null) {
-								repository = new AuctionRoundRepository(dataBaseName);
-								repository.Initialize();
+								AuctionRoundRepository newRepository = new AuctionRoundRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}

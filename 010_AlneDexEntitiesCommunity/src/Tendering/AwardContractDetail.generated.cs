@@ -495,8 +495,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if(repository == null)
 						{
-							repository = new AwardContractDetailRepository(dataBaseName);
-							repository.Initialize();
+							AwardContractDetailRepository newRepository = new AwardContractDetailRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					} // end lock
 				}

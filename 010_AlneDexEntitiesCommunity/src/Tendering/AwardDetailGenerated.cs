@@ -478,8 +478,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new AwardDetailRepository(dataBaseName);
-							repository.Initialize();
+							AwardDetailRepository newRepository = new AwardDetailRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -364,9 +364,10 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new AwardReportDetailRepository(dataBaseName);
+                            AwardReportDetailRepository newRepository = new AwardReportDetailRepository(dataBaseName);
 
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -132,8 +132,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new AwardReportDocumentDetailRepository(dataBaseName);
-                            repository.Initialize();
+                            AwardReportDocumentDetailRepository newRepository = new AwardReportDocumentDetailRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -232,8 +232,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new AwardSupplierReportContractNoticeViewRepository(dataBaseName);
-							repository.Initialize();
+							AwardSupplierReportContractNoticeViewRepository newRepository = new AwardSupplierReportContractNoticeViewRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

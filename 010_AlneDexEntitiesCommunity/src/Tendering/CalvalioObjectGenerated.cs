@@ -352,8 +352,9 @@ namespace AlneDex.Entities.Community.Tendering {
                     {
                         if (repository == null)
                         {
-                            repository = new CalvalioObjectRepository(dataBaseName);
-                            repository.Initialize();
+                            CalvalioObjectRepository newRepository = new CalvalioObjectRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -190,8 +190,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 					       if (repository == null)
 						{
-							repository = new ClassificationOptionsRepository(dataBaseName);
-						      	repository.Initialize();
+							ClassificationOptionsRepository newRepository = new ClassificationOptionsRepository(dataBaseName);
+						      	newRepository.Initialize();
+						      	repository = newRepository;
 						}
 					}
 				}

@@ -154,8 +154,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new CommercialAgreementRepository(dataBaseName);
-                            repository.Initialize();
+							CommercialAgreementRepository newRepository = new CommercialAgreementRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}

@@ -432,11 +432,12 @@ using AlneDex.Services.Community.Contracts;
                         // created the repository while this one waited.
                         if (repository == null)
                         {
-                            repository = new ContractDetailRepository(dataBaseName);               
-                            // Initialize runs before the field is returned, but the field is
-                            // assigned first, so a thread outside the lock can see an instance
-                            // whose Initialize has not finished.
-                            repository.Initialize();
+                            ContractDetailRepository newRepository = new ContractDetailRepository(dataBaseName);               
+                            // Initialize runs before the field is assigned, so a thread outside
+                            // the lock never sees an instance whose Initialize has not
+                            // finished.
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 					}
 				}

@@ -550,8 +550,9 @@ namespace AlneDex.Entities.Community.Tendering {
                     lock (typeof(ContractDetailModificationDetail)) {
                         // double lock to support multithreading
                         if ((repository == null)) {
-                            repository = new ContractDetailModificationDetailRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractDetailModificationDetailRepository newRepository = new ContractDetailModificationDetailRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

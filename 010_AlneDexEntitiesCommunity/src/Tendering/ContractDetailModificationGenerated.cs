@@ -693,8 +693,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ContractDetailModificationRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractDetailModificationRepository newRepository = new ContractDetailModificationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -241,8 +241,9 @@ public abstract class ContractDocumentRoleGenerated : Fenlalio.CommonLibrary.Ent
             {
 				if(repository == null)
                 {
-					repository = new ContractDocumentRoleRepository(dataBaseName);
-					repository.Initialize();
+					ContractDocumentRoleRepository newRepository = new ContractDocumentRoleRepository(dataBaseName);
+					newRepository.Initialize();
+					repository = newRepository;
 				}
             }
         }

@@ -542,8 +542,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new ContractEnvelopeItemDocRepository(dataBaseName);
-							repository.Initialize();
+							ContractEnvelopeItemDocRepository newRepository = new ContractEnvelopeItemDocRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

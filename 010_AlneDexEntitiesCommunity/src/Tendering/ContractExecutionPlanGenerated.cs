@@ -416,8 +416,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ContractExecutionPlanRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractExecutionPlanRepository newRepository = new ContractExecutionPlanRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

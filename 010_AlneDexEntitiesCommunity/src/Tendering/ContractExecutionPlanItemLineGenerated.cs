@@ -388,8 +388,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ContractExecutionPlanItemLineRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractExecutionPlanItemLineRepository newRepository = new ContractExecutionPlanItemLineRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -528,8 +528,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ContractInvoiceRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractInvoiceRepository newRepository = new ContractInvoiceRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -118,8 +118,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new ContractModificationNoticeRepository(dataBaseName);
-	                        repository.Initialize();
+							ContractModificationNoticeRepository newRepository = new ContractModificationNoticeRepository(dataBaseName);
+	                        newRepository.Initialize();
+	                        repository = newRepository;
 	                    }
 	                }
 				}

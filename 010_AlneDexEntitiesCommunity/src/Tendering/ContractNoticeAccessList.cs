@@ -246,8 +246,9 @@ namespace AlneDex.Entities.Community.Tendering {
                 if (repository == null) {
                     lock (typeof(ContractNoticeAccessList)) {
                         if (repository == null) {
-                            repository = new ContractNoticeAccessListRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractNoticeAccessListRepository newRepository = new ContractNoticeAccessListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 
                     }

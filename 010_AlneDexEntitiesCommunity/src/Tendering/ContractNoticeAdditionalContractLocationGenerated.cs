@@ -117,8 +117,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new ContractNoticeAdditionalContractLocationRepository(dataBaseName);
-							repository.Initialize();
+							ContractNoticeAdditionalContractLocationRepository newRepository = new ContractNoticeAdditionalContractLocationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

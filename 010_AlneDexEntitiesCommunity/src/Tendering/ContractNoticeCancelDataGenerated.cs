@@ -277,8 +277,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
 						if (repository == null)
                         {
-							repository = new ContractNoticeCancelDataRepository(dataBaseName);
-							repository.Initialize();
+							ContractNoticeCancelDataRepository newRepository = new ContractNoticeCancelDataRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -279,8 +279,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ContractNoticeDateRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractNoticeDateRepository newRepository = new ContractNoticeDateRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

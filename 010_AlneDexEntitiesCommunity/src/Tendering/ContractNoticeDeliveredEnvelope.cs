@@ -180,8 +180,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ContractNoticeDeliveredEnvelopeRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractNoticeDeliveredEnvelopeRepository newRepository = new ContractNoticeDeliveredEnvelopeRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

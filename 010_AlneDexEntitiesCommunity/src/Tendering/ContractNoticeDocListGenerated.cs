@@ -350,8 +350,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if ((repository == null))
                         {
-                            repository = new ContractNoticeDocListRepository(dataBaseName);
-                            repository.Initialize();
+                            ContractNoticeDocListRepository newRepository = new ContractNoticeDocListRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

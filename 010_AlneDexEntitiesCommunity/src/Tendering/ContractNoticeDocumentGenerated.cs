@@ -510,8 +510,9 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					if (repository == null)
 					{
-						repository = new ContractNoticeDocumentRepository(dataBaseName);
-						repository.Initialize();
+						ContractNoticeDocumentRepository newRepository = new ContractNoticeDocumentRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 			}

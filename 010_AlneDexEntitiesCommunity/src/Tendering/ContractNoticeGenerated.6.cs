@@ -952,8 +952,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository==null)
 						{
-							repository = new ContractNoticeRepository(dataBaseName);
-							repository.Initialize();
+							ContractNoticeRepository newRepository = new ContractNoticeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
                 }

@@ -455,8 +455,9 @@ public abstract class ContractNoticeLotGenerated : UniqueIdentifiedBaseEntity
 				{
 					if(repository == null)
 					{
-						repository = new AlneDex.Entities.Community.Tendering.ContractNoticeLotRepository(dataBaseName);
-						repository.Initialize();								
+						AlneDex.Entities.Community.Tendering.ContractNoticeLotRepository newRepository = new AlneDex.Entities.Community.Tendering.ContractNoticeLotRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;								
 					}
 				}
 			}

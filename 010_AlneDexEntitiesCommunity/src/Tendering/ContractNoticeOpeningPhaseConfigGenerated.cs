@@ -255,8 +255,9 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					if (repository == null)
 					{
-						repository = new ContractNoticeOpeningPhaseConfigRepository(dataBaseName);
-						repository.Initialize();
+						ContractNoticeOpeningPhaseConfigRepository newRepository = new ContractNoticeOpeningPhaseConfigRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 			}

@@ -310,8 +310,9 @@ namespace AlneDex.Entities.Community.Tendering
                         {
                             if(repository == null)
                             {
-                                repository = new ContractNoticeViewAmortizationPlanRepository(dataBaseName);
-                                repository.Initialize();                        
+                                ContractNoticeViewAmortizationPlanRepository newRepository = new ContractNoticeViewAmortizationPlanRepository(dataBaseName);
+                                newRepository.Initialize();
+                                repository = newRepository;                        
                             }
                         }
                     }

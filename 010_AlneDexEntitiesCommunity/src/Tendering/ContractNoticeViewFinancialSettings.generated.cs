@@ -203,10 +203,11 @@ namespace AlneDex.Entities.Community.Tendering
                 // initialising two repositories.
                 if (repository == null)lock(typeof(ContractNoticeViewFinancialSettings)) if(repository == null)
                 {                
-                    repository = new ContractNoticeViewFinancialSettingsRepository(ContractNoticeViewFinancialSettingsGenerated.dataBaseName);
+                    ContractNoticeViewFinancialSettingsRepository newRepository = new ContractNoticeViewFinancialSettingsRepository(ContractNoticeViewFinancialSettingsGenerated.dataBaseName);
                     // Initialize runs inside the lock, before the instance is returned, so no
                     // caller sees an uninitialised repository.
-                    repository.Initialize();
+                    newRepository.Initialize();
+                    repository = newRepository;
                 }
             
                 return repository;

@@ -268,8 +268,9 @@ namespace AlneDex.Entities.Community.Tendering
 						{
 							if(repository == null)
 							{
-								repository = new ContractSupplierBankInformationRepository(dataBaseName);
-								repository.Initialize();
+								ContractSupplierBankInformationRepository newRepository = new ContractSupplierBankInformationRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}

@@ -202,8 +202,9 @@ public abstract class ContractSuspensionReasonGenerated : Fenlalio.CommonLibrary
                 lock(typeof(ContractSuspensionReason)){
                     if (repository == null) 
                     {
-                        repository = new ContractSuspensionReasonRepository(dataBaseName); 
-                        repository.Initialize();
+                        ContractSuspensionReasonRepository newRepository = new ContractSuspensionReasonRepository(dataBaseName); 
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }
             }

@@ -177,8 +177,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new DateTermRepository(dataBaseName);
-                            repository.Initialize();
+                            DateTermRepository newRepository = new DateTermRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -268,8 +268,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new DocumentConfidentialityStatusChangeRepository(dataBaseName);
-							repository.Initialize();
+							DocumentConfidentialityStatusChangeRepository newRepository = new DocumentConfidentialityStatusChangeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

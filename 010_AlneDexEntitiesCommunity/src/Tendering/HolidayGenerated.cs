@@ -239,8 +239,9 @@ namespace AlneDex.Entities.Community.Tendering {
                     {
                         if (repository == null)
                         {
-                            repository = new HolidayRepository(dataBaseName);
-                            repository.Initialize();
+                            HolidayRepository newRepository = new HolidayRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

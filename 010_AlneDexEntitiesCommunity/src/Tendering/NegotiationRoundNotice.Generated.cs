@@ -1565,8 +1565,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new NegotiationRoundNoticeRepository(NegotiationRoundNoticeGenerated.dataBaseName);
-                            repository.Initialize();
+                            NegotiationRoundNoticeRepository newRepository = new NegotiationRoundNoticeRepository(NegotiationRoundNoticeGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

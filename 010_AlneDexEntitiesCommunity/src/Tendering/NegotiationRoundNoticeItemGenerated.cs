@@ -235,8 +235,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)           
 						{
-							repository = new NegotiationRoundNoticeItemRepository(dataBaseName);
-							repository.Initialize();
+							NegotiationRoundNoticeItemRepository newRepository = new NegotiationRoundNoticeItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -91,8 +91,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-                            repository = new NumericTermRepository(dataBaseName);                            
-							repository.Initialize();
+                            NumericTermRepository newRepository = new NumericTermRepository(dataBaseName);                            
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -1109,8 +1109,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository==null)
 						{
-							repository = new OpportunitiesWidgetConfigRepository(dataBaseName);
-							repository.Initialize();
+							OpportunitiesWidgetConfigRepository newRepository = new OpportunitiesWidgetConfigRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -205,8 +205,9 @@ namespace AlneDex.Entities.Community.Tendering {
 						if (repository == null) {
 							lock (typeof(PPCatalog)) {
 								if (repository == null) {
-									repository = new PPCatalogRepository(dataBaseName);
-									repository.Initialize();
+									PPCatalogRepository newRepository = new PPCatalogRepository(dataBaseName);
+									newRepository.Initialize();
+									repository = newRepository;
 								}
 							}
 						}

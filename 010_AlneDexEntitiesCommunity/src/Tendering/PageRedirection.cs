@@ -157,8 +157,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new PageRedirectionRepository(dataBaseName);
-                            repository.Initialize();
+                            PageRedirectionRepository newRepository = new PageRedirectionRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

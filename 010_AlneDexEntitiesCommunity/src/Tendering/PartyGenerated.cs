@@ -717,8 +717,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {                            
-                            repository = new PartyRepository(dataBaseName);
-                            repository.Initialize();
+                            PartyRepository newRepository = new PartyRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

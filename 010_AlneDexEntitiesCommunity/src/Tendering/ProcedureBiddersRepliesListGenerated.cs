@@ -247,8 +247,9 @@ namespace AlneDex.Entities.Community.Tendering{
 				if(repository == null) {
 					lock(typeof(ProcedureBiddersRepliesList)) {
 						if (repository == null) {
-							repository = new ProcedureBiddersRepliesListRepository(dataBaseName);
-							repository.Initialize();
+							ProcedureBiddersRepliesListRepository newRepository = new ProcedureBiddersRepliesListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -72,8 +72,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new ProcedureBiddersRepliesListItemEnvelopeRepository(dataBaseName);
-							repository.Initialize();
+							ProcedureBiddersRepliesListItemEnvelopeRepository newRepository = new ProcedureBiddersRepliesListItemEnvelopeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}				

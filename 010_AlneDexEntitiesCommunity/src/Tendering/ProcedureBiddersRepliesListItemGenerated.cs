@@ -691,8 +691,9 @@ namespace AlneDex.Entities.Community.Tendering {
 					{
 						if (repository == null) 
 						{
-							repository = new ProcedureBiddersRepliesListItemRepository(dataBaseName);
-							repository.Initialize();	
+							ProcedureBiddersRepliesListItemRepository newRepository = new ProcedureBiddersRepliesListItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;	
 						}
 					}
 				}

@@ -295,8 +295,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ProcedureBiddersRepliesListItemNonComplianceRepository(dataBaseName);
-                            repository.Initialize();
+                            ProcedureBiddersRepliesListItemNonComplianceRepository newRepository = new ProcedureBiddersRepliesListItemNonComplianceRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

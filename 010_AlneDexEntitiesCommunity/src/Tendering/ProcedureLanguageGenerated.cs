@@ -326,8 +326,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if(repository == null)
 						{
-							repository = new ProcedureLanguageRepository(dataBaseName);
-							repository.Initialize();
+							ProcedureLanguageRepository newRepository = new ProcedureLanguageRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -171,8 +171,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new PublicContractDetailRepository(PublicContractDetailGenerated.dataBaseName);
-							repository.Initialize();
+							PublicContractDetailRepository newRepository = new PublicContractDetailRepository(PublicContractDetailGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -218,8 +218,9 @@ public abstract class PublicityAmendmentGenerated : BaseEntity
                 {
                     if (repository == null)
                     {
-                        repository = new PublicityAmendmentRepository(dataBaseName);
-                        repository.Initialize();
+                        PublicityAmendmentRepository newRepository = new PublicityAmendmentRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
                 }
             }

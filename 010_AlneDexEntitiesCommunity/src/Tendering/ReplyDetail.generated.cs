@@ -148,8 +148,9 @@ namespace AlneDex.Entities.Community.Tendering
           {
             if( repository == null) 
             {
-              repository = new ReplyDetailRepository(dataBaseName);
-              repository.Initialize();
+              ReplyDetailRepository newRepository = new ReplyDetailRepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }

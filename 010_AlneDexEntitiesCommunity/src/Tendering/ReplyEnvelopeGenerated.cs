@@ -504,8 +504,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if(repository == null)
 						{
-							repository = new ReplyEnvelopeRepository(dataBaseName);
-							repository.Initialize();
+							ReplyEnvelopeRepository newRepository = new ReplyEnvelopeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

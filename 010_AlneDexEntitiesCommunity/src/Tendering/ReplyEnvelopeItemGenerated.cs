@@ -455,8 +455,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new ReplyEnvelopeItemRepository(dataBaseName);
-                            repository.Initialize();
+                            ReplyEnvelopeItemRepository newRepository = new ReplyEnvelopeItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -51,8 +51,9 @@ namespace AlneDex.Entities.Community.Tendering
                     {
                         if (repository == null)
                         {
-                            repository = new RequestExternalIntegrationDataRepository(dataBaseName);
-                            repository.Initialize();                                  
+                            RequestExternalIntegrationDataRepository newRepository = new RequestExternalIntegrationDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;                                  
                         }
                     }
                  }    

@@ -214,8 +214,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new ResponsibleForPaymentAuthorizationRepository(dataBaseName);
-							repository.Initialize();
+							ResponsibleForPaymentAuthorizationRepository newRepository = new ResponsibleForPaymentAuthorizationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -155,11 +155,12 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new SerialNumberCounterRepository(dataBaseName);
-							// Initialize runs inside the lock before the field is returned, but
-							// the field is assigned first, so another thread can see it before
-							// Initialize has finished.
-							repository.Initialize();
+							SerialNumberCounterRepository newRepository = new SerialNumberCounterRepository(dataBaseName);
+							// Initialize runs inside the lock and the field is assigned after it,
+							// so no other thread can see the repository before Initialize has
+							// finished.
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -321,8 +321,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if ( repository == null )
 						{							
-							repository = new SpreadsheetRepository( dataBaseName );
-							repository.Initialize();							
+							SpreadsheetRepository newRepository = new SpreadsheetRepository( dataBaseName );
+							newRepository.Initialize();
+							repository = newRepository;							
 						}
 					}
 				}

@@ -93,8 +93,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-							repository = new StaticTermRepository(dataBaseName);
-							repository.Initialize();
+							StaticTermRepository newRepository = new StaticTermRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -854,8 +854,9 @@ namespace AlneDex.Entities.Community.Tendering
 		            {
 		            	if(repository == null)
 		                { 
-		                    repository = new SupplierWarrantiesRepository(dataBaseName);
-		                    repository.Initialize();
+		                    SupplierWarrantiesRepository newRepository = new SupplierWarrantiesRepository(dataBaseName);
+		                    newRepository.Initialize();
+		                    repository = newRepository;
 		                }
 		            }
 				}

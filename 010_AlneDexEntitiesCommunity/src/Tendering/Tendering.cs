@@ -326,8 +326,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if(repository == null)
 						{
-							repository = new ProcedureBiddersRepliesListDetailRepository(dataBaseName);
-							repository.Initialize();
+							ProcedureBiddersRepliesListDetailRepository newRepository = new ProcedureBiddersRepliesListDetailRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -98,8 +98,9 @@ namespace AlneDex.Entities.Community.Tendering
 				if(repository == null) {
 					lock(typeof(AlneDex.Entities.Community.Tendering.WarrantyModification)) {
 						if(repository == null) {
-							repository = new AlneDex.Entities.Community.Tendering.WarrantyModificationRepository(dataBaseName);
-							repository.Initialize();
+							AlneDex.Entities.Community.Tendering.WarrantyModificationRepository newRepository = new AlneDex.Entities.Community.Tendering.WarrantyModificationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

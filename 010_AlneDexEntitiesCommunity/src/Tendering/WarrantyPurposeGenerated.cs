@@ -230,8 +230,9 @@ namespace AlneDex.Entities.Community.Tendering
 				    {
 				        if (repository == null)
 				        {
-				            repository = new WarrantyPurposeRepository(dataBaseName);
-				            repository.Initialize();
+				            WarrantyPurposeRepository newRepository = new WarrantyPurposeRepository(dataBaseName);
+				            newRepository.Initialize();
+				            repository = newRepository;
 				        }
 				    }
 				}

@@ -119,7 +119,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
         {
             get 
             {
-                if (repository == null) { lock (typeof(DocumentTimestampBalanceObject)) { if (repository == null) { repository = new DocumentTimestampBalanceObjectRepository(dataBaseName); repository.Initialize(); } } }
+                if (repository == null) { lock (typeof(DocumentTimestampBalanceObject)) { if (repository == null) { DocumentTimestampBalanceObjectRepository newRepository = new DocumentTimestampBalanceObjectRepository(dataBaseName); newRepository.Initialize(); repository = newRepository; } } }
                 return repository;
             }
             set 

@@ -104,8 +104,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
         			{
         				if (repository == null)
         				{
-        					repository = new MessageTimestampBalanceObjectRepository(dataBaseName);
-        					repository.Initialize();
+        					MessageTimestampBalanceObjectRepository newRepository = new MessageTimestampBalanceObjectRepository(dataBaseName);
+        					newRepository.Initialize();
+        					repository = newRepository;
         				}
         			}
         		}

@@ -130,8 +130,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
 						if (repository == null)
 						{
-							repository = new ProcedureReplyTimestampBalanceObjectRepository(ProcedureReplyTimestampBalanceObjectGenerated.dataBaseName);
-							repository.Initialize();
+							ProcedureReplyTimestampBalanceObjectRepository newRepository = new ProcedureReplyTimestampBalanceObjectRepository(ProcedureReplyTimestampBalanceObjectGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 					finally

@@ -214,8 +214,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
           {
             if (repository == null)
             {
-              repository = new RFC3161TSARepository(dataBaseName);
-              repository.Initialize();
+              RFC3161TSARepository newRepository = new RFC3161TSARepository(dataBaseName);
+              newRepository.Initialize();
+              repository = newRepository;
             }
           }
         }

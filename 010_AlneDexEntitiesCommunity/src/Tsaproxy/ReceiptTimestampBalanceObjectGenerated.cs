@@ -96,8 +96,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
                     {
                         if (null == repository)
                         {
-                            repository = new ReceiptTimestampBalanceObjectRepository(dataBaseName);
-						    repository.Initialize();
+                            ReceiptTimestampBalanceObjectRepository newRepository = new ReceiptTimestampBalanceObjectRepository(dataBaseName);
+						    newRepository.Initialize();
+						    repository = newRepository;
                         }
                     }
                 

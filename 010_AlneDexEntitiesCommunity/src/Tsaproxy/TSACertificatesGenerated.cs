@@ -158,8 +158,9 @@ public abstract class TSACertificatesGenerated: BaseEntity
                {
                    if (repository == null)
                    {
-                       repository = new TSACertificatesRepository(dataBaseName);
-                       repository.Initialize();
+                       TSACertificatesRepository newRepository = new TSACertificatesRepository(dataBaseName);
+                       newRepository.Initialize();
+                       repository = newRepository;
                    }
                }
            }

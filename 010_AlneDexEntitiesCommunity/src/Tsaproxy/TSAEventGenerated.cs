@@ -57,8 +57,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					{
 						if (repository == null)
 						{
-							repository = new TSAEventRepository(dataBaseName);
-							repository.Initialize();
+							TSAEventRepository newRepository = new TSAEventRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -453,9 +453,10 @@ namespace AlneDex.Entities.Community.Tsaproxy
                         // Double-Checked Locking
                         if (repository == null)
                         {
-                            repository = new TSAProviderRepository(dataBaseName);
+                            TSAProviderRepository newRepository = new TSAProviderRepository(dataBaseName);
 
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

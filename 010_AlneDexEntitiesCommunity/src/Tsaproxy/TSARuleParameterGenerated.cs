@@ -238,8 +238,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					{
 						if (repository == null)
 						{
-							repository = new TSARuleParameterRepository(dataBaseName);
-							repository.Initialize();
+							TSARuleParameterRepository newRepository = new TSARuleParameterRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

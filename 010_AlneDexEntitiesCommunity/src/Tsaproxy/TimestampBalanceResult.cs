@@ -266,10 +266,11 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					{
 						if(repository == null)
 						{
-							repository = new TimestampBalanceResultRepository(dataBaseName);
+							TimestampBalanceResultRepository newRepository = new TimestampBalanceResultRepository(dataBaseName);
 							
 							// initialize the repository
-							repository.Initialize();
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -113,8 +113,9 @@ namespace AlneDex.Entities.Community.Users
                     {
                         if (repository == null)
                         {
-                            repository = new AdminIpRepository(dataBaseName);                            
-                            repository.Initialize();
+                            AdminIpRepository newRepository = new AdminIpRepository(dataBaseName);                            
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -309,8 +309,9 @@ namespace AlneDex.Entities.Community.Users
                     {
                         if (repository == null)
                         {
-                            repository = new BlockingPolicyRepository(dataBaseName);
-                            repository.Initialize();
+                            BlockingPolicyRepository newRepository = new BlockingPolicyRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -146,8 +146,9 @@ namespace AlneDex.Entities.Community.Users
 					{
 						if (repository == null)
 						{
-							repository = new CertificateRepository(CertificateGenerated.dataBaseName);
-							repository.Initialize();
+							CertificateRepository newRepository = new CertificateRepository(CertificateGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

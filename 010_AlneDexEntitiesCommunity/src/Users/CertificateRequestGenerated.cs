@@ -266,8 +266,9 @@ namespace AlneDex.Entities.Community.Users
 						
 						if (repository == null)
 						{
-							repository = new CertificateRequestRepository(CertificateRequestGenerated.dataBaseName);
-							repository.Initialize();
+							CertificateRequestRepository newRepository = new CertificateRequestRepository(CertificateRequestGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 						
 					}

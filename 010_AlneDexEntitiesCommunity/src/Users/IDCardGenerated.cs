@@ -336,8 +336,9 @@ namespace AlneDex.Entities.Community.Users
 					{
 						if ((null == repository))
 						{
-							repository = new IDCardRepository(dataBaseName);
-							repository.Initialize();
+							IDCardRepository newRepository = new IDCardRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

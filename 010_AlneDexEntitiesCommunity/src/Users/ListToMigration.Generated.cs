@@ -332,8 +332,9 @@ namespace AlneDex.Entities.Community.Users {
 					lock (typeof(ListToMigration)) {
 						// Another check
 						if (repository == null) {
-							repository = new ListToMigrationRepository(dataBaseName);
-							repository.Initialize();
+							ListToMigrationRepository newRepository = new ListToMigrationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -601,8 +601,9 @@ namespace AlneDex.Entities.Community.Users
                      {
                         if (repository == null)
                         {
-                            repository = new MembershipRepository(dataBaseName);
-                            repository.Initialize();
+                            MembershipRepository newRepository = new MembershipRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                      }
                 }

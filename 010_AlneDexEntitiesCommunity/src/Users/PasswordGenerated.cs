@@ -173,8 +173,9 @@ namespace AlneDex.Entities.Community.Users
 					{
 						if (repository == null)
 						{
-							repository = new PasswordRepository(dataBaseName);
-							repository.Initialize();
+							PasswordRepository newRepository = new PasswordRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -633,8 +633,9 @@ namespace AlneDex.Entities.Community.Users
                     {
                         if(repository == null)
                         {
-                            repository = new PasswordPolicyRepository( dataBaseName );
-                            repository.Initialize();
+                            PasswordPolicyRepository newRepository = new PasswordPolicyRepository( dataBaseName );
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -107,8 +107,9 @@ namespace AlneDex.Entities.Community.Users{
 					lock(typeof(PasswordRecovery))
 						if (repository == null)
 						{
-			    			repository = new PasswordRecoveryRepository(dataBaseName);
-			    			repository.Initialize();
+			    			PasswordRecoveryRepository newRepository = new PasswordRecoveryRepository(dataBaseName);
+			    			newRepository.Initialize();
+			    			repository = newRepository;
 						}
 				
 				return repository;

@@ -292,8 +292,9 @@ namespace AlneDex.Entities.Community.Users
                     {
                         if (repository == null)
                         {
-                            repository = new PasswordSecuritySettingsRepository(dataBaseName);
-                            repository.Initialize();
+                            PasswordSecuritySettingsRepository newRepository = new PasswordSecuritySettingsRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

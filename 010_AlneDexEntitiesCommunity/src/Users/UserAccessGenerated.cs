@@ -620,9 +620,10 @@ namespace AlneDex.Entities.Community.Users
 					{
 						if(repository == null)
 						{
-							repository = new UserAccessRepository(dataBaseName);
+							UserAccessRepository newRepository = new UserAccessRepository(dataBaseName);
 							// allow customizing the repository before it is used easily
-							repository.Initialize();
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -346,8 +346,9 @@ namespace AlneDex.Entities.Community.Users
 					{
 						if (repository == null)
 						{
-							repository = new UserAccessLoggingRepository(dataBaseName);
-							repository.Initialize();
+							UserAccessLoggingRepository newRepository = new UserAccessLoggingRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -29,12 +29,12 @@ namespace AlneDex.Entities.Community.Users
                     {
                         if (repository == null)
                         {
-                            repository = new UserRepository(dataBaseName);
-                            // Initialize runs before the field is read outside the lock on later
-                            // calls, but the field is assigned before Initialize finishes. Other
-                            // threads passing the outer check can therefore see a repository whose
-                            // initialisation is still running.
-                            repository.Initialize();
+                            UserRepository newRepository = new UserRepository(dataBaseName);
+                            // Initialize runs before the field is assigned, so threads passing
+                            // the outer check never see a repository whose initialisation is
+                            // still running.
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

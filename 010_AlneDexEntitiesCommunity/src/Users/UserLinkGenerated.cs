@@ -137,8 +137,9 @@ namespace AlneDex.Entities.Community.Users
 					{
 						if (repository == null)
 						{
-							repository = new UserLinkRepository(dataBaseName);
-							repository.Initialize();
+							UserLinkRepository newRepository = new UserLinkRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -76,8 +76,9 @@ namespace AlneDex.Entities.Community.Users
                     lock (typeof(UsersToMigration))
                         if (repository == null)
                         {
-                            repository = new UsersToMigrationRepository(dataBaseName);
-                            repository.Initialize();
+                            UsersToMigrationRepository newRepository = new UsersToMigrationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
 
                 return repository;

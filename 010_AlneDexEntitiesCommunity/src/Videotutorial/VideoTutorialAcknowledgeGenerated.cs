@@ -149,8 +149,9 @@ namespace AlneDex.Entities.Community.Videotutorial
 					{
 						if (repository == null)
 						{
-							repository = new VideoTutorialAcknowledgeRepository(dataBaseName);
-							repository.Initialize();
+							VideoTutorialAcknowledgeRepository newRepository = new VideoTutorialAcknowledgeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 							
 						}
 					}

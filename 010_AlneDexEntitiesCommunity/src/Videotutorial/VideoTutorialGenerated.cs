@@ -348,8 +348,9 @@ namespace AlneDex.Entities.Community.Videotutorial
 	                {
 	                    if (repository == null)
 	                    {
-	                        repository = new VideoTutorialRepository(dataBaseName);
-	                        repository.Initialize();
+	                        VideoTutorialRepository newRepository = new VideoTutorialRepository(dataBaseName);
+	                        newRepository.Initialize();
+	                        repository = newRepository;
 	                    }
 	                }
 	            }
