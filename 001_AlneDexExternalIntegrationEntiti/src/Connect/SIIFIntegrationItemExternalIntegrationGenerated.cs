@@ -157,8 +157,9 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     {
                         if (repository == null)
                         {
-                            repository = new AlneDex.ExternalIntegration.Entities.Connect.SIIFIntegrationItemExternalIntegrationRepository(dataBaseName);
-                            repository.Initialize();
+                            AlneDex.ExternalIntegration.Entities.Connect.SIIFIntegrationItemExternalIntegrationRepository newRepository = new AlneDex.ExternalIntegration.Entities.Connect.SIIFIntegrationItemExternalIntegrationRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

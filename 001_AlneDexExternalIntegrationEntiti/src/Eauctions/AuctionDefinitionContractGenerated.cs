@@ -479,8 +479,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     {
                         if (repository == null)
                         {
-                            repository = new AuctionDefinitionContractRepository(dataBaseName);
-                            repository.Initialize();
+                            AuctionDefinitionContractRepository newRepository = new AuctionDefinitionContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

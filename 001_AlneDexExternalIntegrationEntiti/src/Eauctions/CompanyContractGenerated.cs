@@ -152,8 +152,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
 					{
 						if (repository == null) 
 						{
-							repository = new CompanyContractRepository(dataBaseName);
-							repository.Initialize();
+							CompanyContractRepository newRepository = new CompanyContractRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

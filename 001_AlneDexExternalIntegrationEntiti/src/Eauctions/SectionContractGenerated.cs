@@ -208,9 +208,10 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     {
                         if (repository == null)
                         {
-                            repository = new SectionContractRepository(dataBaseName);
+                            SectionContractRepository newRepository = new SectionContractRepository(dataBaseName);
 
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

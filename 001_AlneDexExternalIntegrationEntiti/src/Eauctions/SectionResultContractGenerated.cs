@@ -138,8 +138,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     {
                         if (repository == null)
                         {
-                            repository = new SectionResultContractRepository(dataBaseName);
-                            repository.Initialize();
+                            SectionResultContractRepository newRepository = new SectionResultContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

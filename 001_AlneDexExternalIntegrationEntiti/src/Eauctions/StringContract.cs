@@ -117,8 +117,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions
                     {
                         if (repository == null)
                         {
-                            repository = new StringContractRepository(dataBaseName);
-                            repository.Initialize();
+                            StringContractRepository newRepository = new StringContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

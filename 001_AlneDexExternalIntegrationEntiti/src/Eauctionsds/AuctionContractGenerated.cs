@@ -953,8 +953,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 				    {
 						if( repository == null )
 						{
-                            repository = new AuctionContractRepository(dataBaseName);
-						    repository.Initialize();
+                            AuctionContractRepository newRepository = new AuctionContractRepository(dataBaseName);
+						    newRepository.Initialize();
+						    repository = newRepository;
 						}
 				    }
 				}

@@ -299,8 +299,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 					{
 						if (repository == null)
 						{
-							repository = new BidderContractRepository(dataBaseName);
-							repository.Initialize();
+							BidderContractRepository newRepository = new BidderContractRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -1792,8 +1792,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 					{
 						if(repository == null)
 						{
-							repository = new BidderListContractRepository(dataBaseName);
-							repository.Initialize();
+							BidderListContractRepository newRepository = new BidderListContractRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

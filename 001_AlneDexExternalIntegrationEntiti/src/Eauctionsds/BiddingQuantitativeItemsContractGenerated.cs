@@ -124,8 +124,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds
 				{
 					if (repository == null) 
 					{
-					    repository = new BiddingQuantitativeItemsContractRepository(dataBaseName);
-						repository.Initialize();
+					    BiddingQuantitativeItemsContractRepository newRepository = new BiddingQuantitativeItemsContractRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 				}
 					

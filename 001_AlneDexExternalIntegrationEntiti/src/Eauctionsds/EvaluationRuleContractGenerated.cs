@@ -243,8 +243,9 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds {
                 if ((repository == null)) {
                     lock (typeof(EvaluationRuleContract)) {
                         if ((repository == null)) {
-                            repository = new EvaluationRuleContractRepository(dataBaseName);
-                            repository.Initialize();
+                            EvaluationRuleContractRepository newRepository = new EvaluationRuleContractRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
