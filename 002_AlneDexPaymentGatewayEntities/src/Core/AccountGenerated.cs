@@ -548,8 +548,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
 					{
 						if (repository == null)
 						{
-							repository = new AccountRepository(dataBaseName);
-							repository.Initialize();
+							AccountRepository newRepository = new AccountRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -121,8 +121,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
                     {
                         if (repository == null)
                         {
-                            repository = new ChannelRepository(dataBaseName);
-                            repository.Initialize();
+                            ChannelRepository newRepository = new ChannelRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

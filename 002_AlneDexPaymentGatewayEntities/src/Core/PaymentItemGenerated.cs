@@ -254,8 +254,9 @@ namespace AlneDex.PaymentGateway.Entities.Core
                     {
                         if (repository == null)
                         {
-                            repository = new PaymentItemRepository(dataBaseName);
-                            repository.Initialize();
+                            PaymentItemRepository newRepository = new PaymentItemRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -252,8 +252,9 @@ namespace AlneDex.PaymentGateway.Entities.Partydata
 					{
 						if(repository == null)
 						{
-							repository = new PartyRepository(dataBaseName);
-							repository.Initialize();
+							PartyRepository newRepository = new PartyRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

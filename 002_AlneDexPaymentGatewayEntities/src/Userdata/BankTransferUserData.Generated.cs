@@ -189,8 +189,9 @@ namespace AlneDex.PaymentGateway.Entities.Userdata
                     {
                         if (repository == null)
                         {
-                            repository = new BankTransferUserDataRepository(dataBaseName);
-                            repository.Initialize();
+                            BankTransferUserDataRepository newRepository = new BankTransferUserDataRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
