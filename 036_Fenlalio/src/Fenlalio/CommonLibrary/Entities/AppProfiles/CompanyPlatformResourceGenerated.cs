@@ -45,8 +45,9 @@ namespace Fenlalio.CommonLibrary.Entities.AppProfiles
                     {
                         if (repository == null)
                         {
-                            repository = new CompanyPlatformResourceRepository(dataBaseName);
-                            repository.Initialize();
+                            CompanyPlatformResourceRepository newRepository = new CompanyPlatformResourceRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -36,8 +36,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new FolderRepository(dataBaseName);
-                            repository.Initialize();
+                            FolderRepository newRepository = new FolderRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

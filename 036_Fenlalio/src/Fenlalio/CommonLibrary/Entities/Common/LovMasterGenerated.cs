@@ -32,8 +32,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new LovMasterRepository(dataBaseName);
-                            repository.Initialize();
+                            LovMasterRepository newRepository = new LovMasterRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -25,8 +25,9 @@ namespace Fenlalio.CommonLibrary.Entities.Common
                     {
                         if (repository == null)
                         {
-                            repository = new MetaUserAttributeRepository(dataBaseName);
-                            repository.Initialize();
+                            MetaUserAttributeRepository newRepository = new MetaUserAttributeRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

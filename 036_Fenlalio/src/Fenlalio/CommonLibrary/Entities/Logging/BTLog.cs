@@ -24,8 +24,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                     {
                         if (repository == null)
                         {
-                            repository = new BTLogRepository(dataBaseName);
-                            repository.Initialize();
+                            BTLogRepository newRepository = new BTLogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

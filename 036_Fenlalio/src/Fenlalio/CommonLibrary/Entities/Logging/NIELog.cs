@@ -34,8 +34,9 @@ namespace Fenlalio.CommonLibrary.Entities.Logging
                     {
                         if (repository == null)
                         {
-                            repository = new NIELogRepository(dataBaseName);
-                            repository.Initialize();
+                            NIELogRepository newRepository = new NIELogRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
