@@ -245,8 +245,9 @@ namespace AlneDex.ManagementConsole.Entities.Communication
 					{
 						if (repository == null)
 						{
-							repository = new QueueMessageToProcessRepository(dataBaseName);
-							repository.Initialize();
+							QueueMessageToProcessRepository newRepository = new QueueMessageToProcessRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -362,9 +362,10 @@ namespace AlneDex.ManagementConsole.Entities.Core
                         if (repository == null)
                         {
                             // Cria o repositorio da entidade.
-                            repository = new AlneDex.ManagementConsole.Entities.Core.DashboardItemRepository(dataBaseName);
+                            AlneDex.ManagementConsole.Entities.Core.DashboardItemRepository newRepository = new AlneDex.ManagementConsole.Entities.Core.DashboardItemRepository(dataBaseName);
                             /// Inicializa o repositorio criados.
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }

@@ -168,8 +168,9 @@ namespace AlneDex.ManagementConsole.Entities.EventReporting
 					{
 						if(repository == null)
 						{
-							repository = new EventReportRepository(dataBaseName);
-							repository.Initialize();
+							EventReportRepository newRepository = new EventReportRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -101,8 +101,9 @@ namespace AlneDex.ManagementConsole.Entities.Jobs
                 {
                     if (repository == null)
                     {
-                        repository = new NodeRepository(dataBaseName);
-                        repository.Initialize();
+                        NodeRepository newRepository = new NodeRepository(dataBaseName);
+                        newRepository.Initialize();
+                        repository = newRepository;
                     }
 
                     return repository;
