@@ -392,7 +392,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 
         public virtual EntityList<AdministrativeDocumentTemplate> AdministrativeDocumentTemplateSearchWithoutRelation(bool ignoreCaches)
         {
-            return AdministrativeDocumentTemplateSearchWithoutRelation(default(System.Nullable<long>), default(System.Nullable<bool>), false);
+            return AdministrativeDocumentTemplateSearchWithoutRelation(default(System.Nullable<long>), default(System.Nullable<bool>), ignoreCaches);
         }
 
         public virtual EntityList<AdministrativeDocumentTemplate> AdministrativeDocumentTemplateSearchWithoutRelation(System.Nullable<long> CurrentAdministrativeDocumentId)

@@ -323,7 +323,7 @@ namespace AlneDex.Entities.Community.App
         
         public virtual EntityList<AnnualPurchasingPlanSupplier> SupplierAnnualPurchasingPlanByYearAndCompanyCode(bool ignoreCaches)
         {
-            return SupplierAnnualPurchasingPlanByYearAndCompanyCode(null, null, null, false);
+            return SupplierAnnualPurchasingPlanByYearAndCompanyCode(null, null, null, ignoreCaches);
         }
         
         public virtual EntityList<AnnualPurchasingPlanSupplier> SupplierAnnualPurchasingPlanByYearAndCompanyCode(int? Year, string CompanyCode)

@@ -135,7 +135,7 @@ namespace AlneDex.Entities.Community.Common
         
         public virtual EntityList<ResizedImage> ResizedImageSearchForMigration(bool ignoreCaches)
         {
-            return ResizedImageSearchForMigration(null, null, null, null, false);
+            return ResizedImageSearchForMigration(null, null, null, null, ignoreCaches);
         }
         
         public virtual EntityList<ResizedImage> ResizedImageSearchForMigration(Nullable<long> StartIdx, Nullable<long> EndIdx, Nullable<AlneDex.Entities.Community.Common.ResizedImageSearchForMigrationOrderParamEnum> OrderParam)

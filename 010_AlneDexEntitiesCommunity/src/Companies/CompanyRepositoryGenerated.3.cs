@@ -391,7 +391,7 @@ namespace AlneDex.Entities.Community.Companies
 
 		public virtual EntityList<Company> CompanySearchForMigrationAndUpdateImageName(bool ignoreCaches)
 		{
-			return CompanySearchForMigrationAndUpdateImageName(null,null,null,false);
+			return CompanySearchForMigrationAndUpdateImageName(null,null,null,ignoreCaches);
         }
 
 		public virtual  EntityList<Company> CompanySearchForMigrationAndUpdateImageName(long? StartIdx, long? EndIdx)

@@ -294,7 +294,7 @@ namespace AlneDex.Entities.Community.SupportData
         /// <inheritdoc />
 		public virtual LegalFrameworkItem GetLegalFrameworkItemByUniqueIdentifier(bool ignoreCaches)
 		{
-			return GetLegalFrameworkItemByUniqueIdentifier(null, null, false);
+			return GetLegalFrameworkItemByUniqueIdentifier(null, null, ignoreCaches);
 		}
 
         /// <inheritdoc />

@@ -298,7 +298,7 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <returns>An entity collection containing the results of the procedure</returns>
 		public virtual EntityList<AwardContractDetail> GetAwardContractDetailByProcurementContractUniqueIdentifier(bool ignoreCaches)
 		{
-			return GetAwardContractDetailByProcurementContractUniqueIdentifier(null, null, false);
+			return GetAwardContractDetailByProcurementContractUniqueIdentifier(null, null, ignoreCaches);
 		}
 
 		/// <summary>
@@ -371,7 +371,7 @@ namespace AlneDex.Entities.Community.Tendering
 		/// <returns>An entity collection containing the results of the procedure</returns>
 		public virtual EntityList<AwardContractDetail> GetAwardContractDetailContractUIWhereLotNameNotDefined(bool ignoreCaches)
 		{
-			return GetAwardContractDetailContractUIWhereLotNameNotDefined(null, null, null, false);
+			return GetAwardContractDetailContractUIWhereLotNameNotDefined(null, null, null, ignoreCaches);
 		}
 
 		/// <summary>

@@ -161,7 +161,7 @@ namespace AlneDex.Entities.Community.Tendering
 		
 		public virtual EntityList<ContractNoticeDocument> ContractNoticeDocumentSearchForMigration(bool ignoreCaches)
 		{
-			return ContractNoticeDocumentSearchForMigration(default(Nullable<System.Int64>), default(Nullable<System.Int64>), default(Nullable<ContractNoticeDocumentSearchForMigrationOrderParamEnum>), default(Nullable<System.Boolean>), false);
+			return ContractNoticeDocumentSearchForMigration(default(Nullable<System.Int64>), default(Nullable<System.Int64>), default(Nullable<ContractNoticeDocumentSearchForMigrationOrderParamEnum>), default(Nullable<System.Boolean>), ignoreCaches);
 		}
 		
 		public virtual EntityList<ContractNoticeDocument> ContractNoticeDocumentSearchForMigration(Nullable<System.Int64> StartIdx, Nullable<System.Int64> EndIdx, Nullable<ContractNoticeDocumentSearchForMigrationOrderParamEnum> OrderParam)
