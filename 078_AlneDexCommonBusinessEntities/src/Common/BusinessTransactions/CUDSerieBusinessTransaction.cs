@@ -560,10 +560,11 @@ namespace AlneDex.CommonBusiness.Entities.Common.BusinessTransactions
 						}
 						else if(parameter.Type.Equals("Integer") || parameter.Type.Equals("Float"))
 						{
-							// Commas are removed from numbers as thousands separators, so
-							// "1,234.5" is sent as "1234.5". This only works when the comma is not
-							// the decimal mark.
-							param.Value = parameter.Value.Replace(",","");
+							// The session culture's group separators are removed and its decimal
+							// mark becomes a point, so "1,234.5" (en-US) and "1.234,5" (de-DE) are
+							// both sent as "1234.5".
+							System.Globalization.NumberFormatInfo numberFormat = new System.Globalization.CultureInfo(BusinessTransaction.CurrentContext.CultureCode).NumberFormat;
+							param.Value = parameter.Value.Replace(numberFormat.NumberGroupSeparator, "").Replace(numberFormat.NumberDecimalSeparator, ".");
 						}
 						else
 						{
