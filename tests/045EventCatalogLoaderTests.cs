@@ -57,5 +57,22 @@ namespace AlneDex.Tests
 
             database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM EventCatalog; DELETE FROM EventSubscription; DELETE FROM EventOwner"));
         }
+
+        [Test]
+        public void Main_LoadsASubscriptionWhoseBodyIsInlineText()
+        {
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-045-tests");
+            File.WriteAllText("/tmp/alnedex-045-tests/ExcludeEvents.xml", "<Portals />");
+            File.WriteAllText("/tmp/alnedex-045-tests/Events.xml", "<ImplicitEvents><Event id='E045I'><Name>N</Name><Description>D</Description><Category>C</Category>" +
+                "<Subscriptions><Subscription><Name>S045I</Name><Subject>Subject</Subject><Body>Inline body</Body></Subscription></Subscriptions></Event></ImplicitEvents>");
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM EventCatalog; DELETE FROM EventCatalogParameter; DELETE FROM EventSubscription; DELETE FROM EventOwner"));
+
+            ConsoleRun.Run("y\n", Tool, "/tmp/alnedex-045-tests/Events.xml", "EventCatalogs('E045I')");
+            Assert.AreEqual("S045I:Inline body", database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT CONCAT(s.Name, ':', s.MessageBody) FROM EventSubscription s WHERE s.EventCatalog = 'E045I'")));
+
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM EventCatalog; DELETE FROM EventSubscription; DELETE FROM EventOwner"));
+        }
     }
 }
