@@ -385,6 +385,41 @@ namespace AlneDex.Tests
             }
         }
 
+        [Test]
+        public void ExportReport_SendsABlankDateParameterAsItStands()
+        {
+            System.IO.Directory.CreateDirectory(Path.Combine(TestFolder, "reports", "Sales"));
+            File.WriteAllText(Path.Combine(TestFolder, "reports", "Sales", "Stored.report"),
+                "<Report DataSource=\"StoredSerieRows\" ConnectionStringName=\"FenlalioCommunity\"><ReportParameter Name=\"year\" DataType=\"Integer\" Prompt=\"Year\" /><ReportParameter Name=\"from\" DataType=\"DateTime\" Prompt=\"From\" /></Report>");
+            Sql("DELETE FROM ReportSeriePoint WHERE CompanyCode = 'C078'; INSERT INTO ReportSeriePoint (CompanyCode, Year, Serie, Value, SecondValue) VALUES ('C078', 2023, 'Bids', 'Jan', '3')");
+            System.Web.Util.HttpEncoder.Current = new System.Web.Util.HttpEncoder();
+            var reportServer = StartStandIn("ReportServerServices.exe", 18795);
+            var archive = StartStandIn("ArchiveServices.exe", 18794);
+            try
+            {
+                var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ExportReportBusinessTransaction(new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C078", ResponsibleUser = "U078", CultureCode = "en-US" }, new ProcessInfo());
+                bt.Input = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ExportReportBusinessTransactionInput
+                {
+                    ReportPath = "/Sales/Stored", ReportLabel = "Bids from", ExportFormat = "CSV",
+                    ReportParameters = new CustomList<AlneDex.CommonBusiness.Entities.Common.ReportParameter>
+                    {
+                        new AlneDex.CommonBusiness.Entities.Common.ReportParameter { Name = "year", Type = "Integer", Value = "2023" },
+                        new AlneDex.CommonBusiness.Entities.Common.ReportParameter { Name = "from", Type = "DateTime", Value = "" }
+                    }
+                };
+                bt.Execute();
+
+                string fileId = (string)Sql("SELECT f.FileId FROM Document d JOIN File f ON f.Id = d.FileRefId WHERE d.Id = " + bt.Output.ReportDocId);
+                string csv = System.Text.Encoding.UTF8.GetString(new AlneDex.Archive.Client.ClientArchive().RetrieveTempFileData(fileId, "U078", "C078"));
+                Assert.That(csv, Is.EqualTo("Serie,Value,SecondValue\r\nBids,Jan,3\r\n"));
+            }
+            finally
+            {
+                archive.Kill();
+                reportServer.Kill();
+            }
+        }
+
         /// <summary>
         /// A stand-in copied beside this assembly (its data sources) with this test configuration
         /// (and the data sources' folder), run by mono on the port (and the data file given), the test output on its path.
