@@ -475,6 +475,27 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void ValidateReportParameters_SendsADecimalCommaNumberAsADecimalPoint()
+        {
+            WriteReport();
+            using (var context = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction("078 validate decimal", new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C001", CultureCode = "pt-PT" }, new ProcessInfo()))
+            {
+                var bt = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ValidateReportParametersBusinessTransaction(context);
+                bt.Input = new AlneDex.CommonBusiness.Entities.Common.BusinessTransactions.ValidateReportParametersBusinessTransactionInput
+                {
+                    ReportPath = "/Sales/Monthly",
+                    ReportParameters = new CustomList<AlneDex.CommonBusiness.Entities.Common.ReportParameter>
+                    {
+                        new AlneDex.CommonBusiness.Entities.Common.ReportParameter { Name = "year", Type = "Float", Value = "1,5" }
+                    }
+                };
+                bt.Execute();
+
+                Assert.That(bt.Output.ReportParameters[0].Value, Is.EqualTo("1.5"));
+            }
+        }
+
+        [Test]
         public void DataSourceSeries_AreReadForTheLoginCompanyAndRepeatedParameterNamesFail()
         {
             using (var context = new Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction("078 series", new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C001" }, new ProcessInfo()))
