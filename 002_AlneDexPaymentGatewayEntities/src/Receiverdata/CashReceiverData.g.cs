@@ -190,8 +190,9 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
 					{
 						if (CashReceiverDataGenerated.repository == null)
 						{
-							AlneDex.PaymentGateway.Entities.Receiverdata.CashReceiverDataGenerated.repository = new AlneDex.PaymentGateway.Entities.Receiverdata.CashReceiverDataRepository(CashReceiverDataGenerated.dataBaseName);
-							AlneDex.PaymentGateway.Entities.Receiverdata.CashReceiverDataGenerated.repository.Initialize();
+							AlneDex.PaymentGateway.Entities.Receiverdata.CashReceiverDataRepository newRepository = new AlneDex.PaymentGateway.Entities.Receiverdata.CashReceiverDataRepository(CashReceiverDataGenerated.dataBaseName);
+							newRepository.Initialize();
+							AlneDex.PaymentGateway.Entities.Receiverdata.CashReceiverDataGenerated.repository = newRepository;
 							
 						}
 					}

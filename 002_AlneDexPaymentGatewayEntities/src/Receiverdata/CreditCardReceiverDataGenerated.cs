@@ -150,8 +150,9 @@ namespace AlneDex.PaymentGateway.Entities.Receiverdata
     		    {
         		  if(CreditCardReceiverDataGenerated.repository == null) 
         		  {
-        		    CreditCardReceiverDataGenerated.repository = new CreditCardReceiverDataRepository(CreditCardReceiverDataGenerated.dataBaseName);	
-        		    CreditCardReceiverDataGenerated.repository.Initialize();
+        		    CreditCardReceiverDataRepository newRepository = new CreditCardReceiverDataRepository(CreditCardReceiverDataGenerated.dataBaseName);
+        		    newRepository.Initialize();
+        		    CreditCardReceiverDataGenerated.repository = newRepository;
 							}
 						}
 					}

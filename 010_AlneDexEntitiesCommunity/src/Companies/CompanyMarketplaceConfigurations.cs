@@ -151,8 +151,9 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(CompanyMarketplaceConfigurations.repository == null)
 						{
-							CompanyMarketplaceConfigurations.repository = new CompanyMarketplaceConfigurationsRepository(dataBaseName);
-							CompanyMarketplaceConfigurations.repository.Initialize();
+							CompanyMarketplaceConfigurationsRepository newRepository = new CompanyMarketplaceConfigurationsRepository(dataBaseName);
+							newRepository.Initialize();
+							CompanyMarketplaceConfigurations.repository = newRepository;
 						}
 					}
 				}

@@ -207,8 +207,9 @@ namespace AlneDex.Entities.Community.Companies {
 				if(CompanyRegistryFieldOptionGenerated.repository == null) {
 					lock(typeof(AlneDex.Entities.Community.Companies.CompanyRegistryFieldOption)) {
 						if(CompanyRegistryFieldOptionGenerated.repository == null) {
-							CompanyRegistryFieldOptionGenerated.repository = new AlneDex.Entities.Community.Companies.CompanyRegistryFieldOptionRepository(CompanyRegistryFieldOptionGenerated.dataBaseName);
-							CompanyRegistryFieldOptionGenerated.repository.Initialize();
+							AlneDex.Entities.Community.Companies.CompanyRegistryFieldOptionRepository newRepository = new AlneDex.Entities.Community.Companies.CompanyRegistryFieldOptionRepository(CompanyRegistryFieldOptionGenerated.dataBaseName);
+							newRepository.Initialize();
+							CompanyRegistryFieldOptionGenerated.repository = newRepository;
 						}
 					}
 				}

@@ -164,8 +164,9 @@ namespace AlneDex.Entities.Community.Directory
                     {
                         if (DismissedLastUpdatesGenerated.repository == null)
                         {
-                            DismissedLastUpdatesGenerated.repository = new DismissedLastUpdatesRepository(dataBaseName);
-							DismissedLastUpdatesGenerated.repository.Initialize();
+                            DismissedLastUpdatesRepository newRepository = new DismissedLastUpdatesRepository(dataBaseName);
+                            newRepository.Initialize();
+                            DismissedLastUpdatesGenerated.repository = newRepository;
                         }
                     }
                 }

@@ -569,8 +569,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 					{ 
 						if (QuestionGenerated.repository == null)
 						{ 
-							QuestionGenerated.repository = new QuestionRepository(QuestionGenerated.dataBaseName);
-							QuestionGenerated.repository.Initialize();
+							QuestionRepository newRepository = new QuestionRepository(QuestionGenerated.dataBaseName);
+							newRepository.Initialize();
+							QuestionGenerated.repository = newRepository;
 						} 
 					} 
 				}

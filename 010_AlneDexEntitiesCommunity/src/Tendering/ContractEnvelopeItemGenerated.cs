@@ -311,8 +311,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if(ContractEnvelopeItemGenerated.repository == null)
 						{
-							ContractEnvelopeItemGenerated.repository = new AlneDex.Entities.Community.Tendering.ContractEnvelopeItemRepository(dataBaseName);
-							ContractEnvelopeItemGenerated.repository.Initialize();
+							AlneDex.Entities.Community.Tendering.ContractEnvelopeItemRepository newRepository = new AlneDex.Entities.Community.Tendering.ContractEnvelopeItemRepository(dataBaseName);
+							newRepository.Initialize();
+							ContractEnvelopeItemGenerated.repository = newRepository;
 						}
 					}
 				}

@@ -539,8 +539,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 					{ 
 					    if (TSARuleGenerated.repository == null) 
 					    {
-							TSARuleGenerated.repository = new TSARuleRepository(dataBaseName);
-						    TSARuleGenerated.repository.Initialize();
+							TSARuleRepository newRepository = new TSARuleRepository(dataBaseName);
+							newRepository.Initialize();
+							TSARuleGenerated.repository = newRepository;
 						}
 					}
 			   }
