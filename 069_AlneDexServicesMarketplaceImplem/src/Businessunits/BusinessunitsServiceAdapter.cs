@@ -310,8 +310,8 @@ public static EntityList<UserFunctionalRole> Transform(CustomListDataContract<Us
             BusinessUnitDisplayInfoDataContract dcOut = null;
             if (ent != null)
             {
-                // Unlike the contract-to-entity direction, InternalUID is not set here.
                 dcOut = new BusinessUnitDisplayInfoDataContract();
+                dcOut.InternalUID = ent.InternalUID;
                 dcOut.Id = ent.Id;
 				dcOut.Name = ent.Name;
 				dcOut.UniqueIdentifier = ent.UniqueIdentifier;

@@ -186,8 +186,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Operations
             return ent;
         }
         /// <summary>
-        /// Maps a display summary entity to its contract. InternalUID is not copied, unlike in the
-        /// reverse mapping.
+        /// Maps a display summary entity to its contract. InternalUID is copied, as in the reverse
+        /// mapping.
         /// </summary>
         public static OperationDisplayDataDataContract TransformToOperationDisplayDataAttributeGroup(AlneDex.Entities.Marketplace.Operations.OperationDisplayData ent)
         {
@@ -195,6 +195,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Operations
             if (ent != null)
             {
                 dc = new OperationDisplayDataDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.UniqueIdentifier = ent.UniqueIdentifier;
                 dc.Name = ent.Name;

@@ -389,7 +389,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Operations
         }
 
         /// <summary>
-        /// Copies the same four fields. InternalUID is not set on the contract in this direction.
+        /// Copies the same four fields and InternalUID.
         /// </summary>
         public static OperationDisplayDataDataContract TransformToOperationDisplayDataAttributeGroup(OperationDisplayData ent)
 		{
@@ -398,6 +398,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Operations
 			if (ent != null)
 			{
 				dc = new OperationDisplayDataDataContract();
+				dc.InternalUID = ent.InternalUID;
 
 				// convert association
 				dc.Id = ent.Id;

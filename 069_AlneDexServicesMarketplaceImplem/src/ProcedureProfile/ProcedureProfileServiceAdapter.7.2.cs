@@ -19,8 +19,8 @@ namespace AlneDex.Services.Marketplace.Implementation.ProcedureProfile
 	 {
 		 #region Partial methods
 		/// <summary>
-		/// Maps only the label, unique name and default language; identity, audit and version
-		/// fields are not carried. Returns null when the entity is null.
+		/// Maps only InternalUID, the label, unique name and default language; Id, audit and
+		/// version fields are not carried. Returns null when the entity is null.
 		/// </summary>
 		public static ProcedureProfileCatalogSearchAttributeGroupDataContract TransformToProcedureProfileCatalogSearchAttributeGroupAttributeGroup(ProcedureProfileCatalogSearchAttributeGroup ent)
         {
@@ -28,6 +28,7 @@ namespace AlneDex.Services.Marketplace.Implementation.ProcedureProfile
             if (ent != null)
             {
                 dc = new ProcedureProfileCatalogSearchAttributeGroupDataContract();
+                dc.InternalUID = ent.InternalUID;
 				dc.Label = ent.Label;
 				dc.UniqueName = ent.UniqueName;
 				dc.DefaultLanguage = ent.DefaultLanguage;

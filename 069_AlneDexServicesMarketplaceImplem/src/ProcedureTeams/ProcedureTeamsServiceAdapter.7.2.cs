@@ -15,6 +15,7 @@ namespace AlneDex.Services.Marketplace.Implementation.ProcedureTeams
 			if (ent != null)
 			{
 				dc = new UsersGroupSearchResultDataContract();
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				dc.UniqueIdentifier = ent.UniqueIdentifier;
 				dc.Name = ent.Name;

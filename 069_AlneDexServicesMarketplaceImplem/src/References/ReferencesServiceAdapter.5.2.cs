@@ -504,8 +504,9 @@ public partial class ReferencesServiceAdapter : ServiceAdapterBase
         if (ent != null)
         {
             dc = new CompanyRefSettingsDataContract();
-            // InternalUID and the audit fields are not copied for settings. The returned contract
-            // has only Id, Code, VAT, FilterAccessByBO and VersionNumber.
+            dc.InternalUID = ent.InternalUID;
+            // The audit fields are not copied for settings. The returned contract has only
+            // InternalUID, Id, Code, VAT, FilterAccessByBO and VersionNumber.
             dc.Id = ent.Id;
                     if(ent.Code != null)
                     {

@@ -144,7 +144,7 @@ namespace AlneDex.Services.Marketplace.Implementation.References
         }
 
         /// <summary>
-        /// Outbound key mapping carries only Key and KeyType. InternalUID and audit fields are not
+        /// Outbound key mapping carries only InternalUID, Key and KeyType. Audit fields are not
         /// set on the contract, unlike the other outbound mappings here.
         /// </summary>
         public static AlneDex.Services.Marketplace.Contracts.References.UserKeySecurityDataContract TransformToUserKeySecurityAttributeGroup(AlneDex.Entities.Marketplace.References.UserKeySecurity ent)
@@ -153,6 +153,7 @@ namespace AlneDex.Services.Marketplace.Implementation.References
             if (ent != null)
             {
                 dc = new AlneDex.Services.Marketplace.Contracts.References.UserKeySecurityDataContract();
+                dc.InternalUID = ent.InternalUID;
 
                 dc.Key = ent.Key;
                 dc.KeyType = Transform(ent.KeyType);

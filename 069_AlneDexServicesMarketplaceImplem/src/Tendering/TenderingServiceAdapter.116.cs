@@ -17,6 +17,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (ent != null)
 			{
 				result = new AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeAnalysisItemIsSelectedDataContract();
+				result.InternalUID = ent.InternalUID;
 				result.Id = ent.Id;
 				// The value is copied only when it is present, so a null source leaves the
 				// contract's constructor default in place instead of overwriting it with null.
@@ -161,8 +162,6 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (dc != null)
 			{
 				result = new AlneDex.Entities.Marketplace.Tendering.ProcedureRequestStateInfo();
-				// The entity-to-contract overload below writes no InternalUID, so this field is
-				// only carried inbound.
 				result.InternalUID = dc.InternalUID;
 				result.UniqueIdentifier = dc.UniqueIdentifier;
 				if (dc.Name != null) result.Name = dc.Name;
@@ -183,8 +182,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 		}
 
 		/// <summary>
-		/// The outbound state info carries only UniqueIdentifier, Name, State and BaseState, and
-		/// sets no audit fields. A null entity returns null.
+		/// The outbound state info carries only InternalUID, UniqueIdentifier, Name, State and
+		/// BaseState, and sets no audit fields. A null entity returns null.
 		/// </summary>
 		public static AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestStateInfoDataContract TransformToProcedureRequestStateInfoAttributeGroup(AlneDex.Entities.Marketplace.Tendering.ProcedureRequestStateInfo ent)
 		{
@@ -192,6 +191,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (ent != null)
 			{
 				result = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestStateInfoDataContract();
+				result.InternalUID = ent.InternalUID;
 				result.UniqueIdentifier = ent.UniqueIdentifier;
 				if (ent.Name != null) result.Name = ent.Name;
 				
@@ -206,8 +206,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 
 		public static Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestStateInfoDataContract> TransformToProcedureRequestStateInfoAttributeGroup(Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Marketplace.Tendering.ProcedureRequestStateInfo> attGrps)
 		{
-			// Each entity is converted by the single-entity overload above, so no InternalUID
-			// reaches the contracts.
+			// Each entity is converted by the single-entity overload above.
 			CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestStateInfoDataContract> result = TransformEntityListToDataContractList<AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestStateInfoDataContract, AlneDex.Entities.Marketplace.Tendering.ProcedureRequestStateInfo>(attGrps, TransformToProcedureRequestStateInfoAttributeGroup);
 			return result;
 		}

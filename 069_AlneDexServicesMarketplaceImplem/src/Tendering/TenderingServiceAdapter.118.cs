@@ -23,6 +23,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (ent != null)
 			{
 				attGrp = new RequestAmendmentLotsAndPricesDataContract();
+				attGrp.InternalUID = ent.InternalUID;
 
 				attGrp.Id = ent.Id;
 				attGrp.UniqueIdentifier = ent.UniqueIdentifier;
@@ -89,6 +90,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (ent != null)
 			{
 				attGrp = new QualifiedCntAuthSimpleDataContract();
+				attGrp.InternalUID = ent.InternalUID;
 
 				attGrp.Id = ent.Id;
 				attGrp.CompanyCode = ent.CompanyCode;

@@ -45,6 +45,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if (ent != null)
             {
                 dataContract = new ComparativeAnalysisItemIsSelectedDataContract();
+                dataContract.InternalUID = ent.InternalUID;
 
                 dataContract.Id = ent.Id;
 
@@ -254,8 +255,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
                 // Only the fields named by the association settings are mapped. Any other member
                 // of the entity keeps its default.
                 ent = new ProcedureRequestStateInfo();
-                // InternalUID is read from the contract here, but the reverse conversion below
-                // does not write it. A round trip therefore loses it.
+                // InternalUID is read from the contract here, and the reverse conversion below
+                // writes it back.
                 ent.InternalUID = dc.InternalUID;
                 ent.UniqueIdentifier = dc.UniqueIdentifier;
 
@@ -287,6 +288,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if (ent != null)
             {
                 dataContract = new ProcedureRequestStateInfoDataContract  ();
+                dataContract.InternalUID = ent.InternalUID;
 
                 dataContract.UniqueIdentifier = ent.UniqueIdentifier;
 

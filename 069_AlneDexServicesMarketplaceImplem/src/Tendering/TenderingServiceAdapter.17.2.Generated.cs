@@ -241,7 +241,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
       }
 
       /// <summary>
-      /// Entity-to-contract mapping for inbox details. InternalUID is not carried back to the
+      /// Entity-to-contract mapping for inbox details. InternalUID is carried back to the
       /// contract.
       /// </summary>
       public static Services.Marketplace.Contracts.Tendering.NegotiationRequestInboxInfoDataContract TransformToNegotiationRequestInboxInfoAttributeGroup( Entities.Marketplace.Tendering.NegotiationRequestInboxInfo ent )
@@ -251,6 +251,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
          if ( ent != null )
          {
             dc = new Services.Marketplace.Contracts.Tendering.NegotiationRequestInboxInfoDataContract();
+            dc.InternalUID = ent.InternalUID;
             dc.Id = ent.Id;
             dc.UniqueIdentifier = ent.UniqueIdentifier;
 

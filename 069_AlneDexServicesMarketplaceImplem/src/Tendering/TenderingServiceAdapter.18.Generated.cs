@@ -342,10 +342,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			AlneDex.Services.Marketplace.Contracts.Tendering.NegotiationRequestInboxInfoDataContract dc = null;
 			if (ent != null)
 			{
-				// The reverse mapping carries Id, UniqueIdentifier and PPI but not InternalUID.
-				// InternalUID therefore does not survive a round trip through this pair of
-				// methods.
 				dc = new AlneDex.Services.Marketplace.Contracts.Tendering.NegotiationRequestInboxInfoDataContract();
+				dc.InternalUID = ent.InternalUID;
 
 				dc.Id = ent.Id;
 				dc.UniqueIdentifier = ent.UniqueIdentifier;

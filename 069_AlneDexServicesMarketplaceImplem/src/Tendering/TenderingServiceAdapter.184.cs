@@ -308,11 +308,12 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
         public static OpportunityDossierEventVersionDataContract TransformToOpportunityDossierEventVersionAttributeGroup(OpportunityDossierEventVersion ent)
         {
             OpportunityDossierEventVersionDataContract dc = null;
-            // Only Id, the event and the version number are carried across. No audit fields are
-            // set on this contract.
+            // Only InternalUID, Id, the event and the version number are carried across. No audit
+            // fields are set on this contract.
             if (ent != null)
             {
                 dc = new OpportunityDossierEventVersionDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
 
                 // Skipped when null, so the contract's event stays at its default.

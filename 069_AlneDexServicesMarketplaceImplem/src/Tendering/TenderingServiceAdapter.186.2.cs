@@ -65,7 +65,7 @@ public static OpportunityDossierEventVersion TransformToOpportunityDossierEventV
           return entities;
         }
 /// <summary>
-/// Returns null for a null entity; InternalUID is not copied into the contract.
+/// Returns null for a null entity; InternalUID is copied into the contract.
 /// </summary>
 public static OpportunityDossierEventVersionDataContract TransformToOpportunityDossierEventVersionAttributeGroup(OpportunityDossierEventVersion ent)
         {
@@ -74,6 +74,7 @@ public static OpportunityDossierEventVersionDataContract TransformToOpportunityD
           if (ent != null)
           {
             dc = new OpportunityDossierEventVersionDataContract();
+            dc.InternalUID = ent.InternalUID;
             dc.Id = ent.Id;
           if (ent.OpportunityDossierVersionEvent != null)
           {

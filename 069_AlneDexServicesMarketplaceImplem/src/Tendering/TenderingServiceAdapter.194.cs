@@ -199,8 +199,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 		#region Adapter Methods - TransformToProcedureReplyTotalValueAttributeGroup
 
 		/// <summary>
-		/// Builds the contract from the entity. This direction copies Id, TotalValue and
-		/// VersionNumber, but not InternalUID.
+		/// Builds the contract from the entity. This direction copies InternalUID, Id, TotalValue
+		/// and VersionNumber.
 		/// </summary>
 		public static ProcedureReplyTotalValueDataContract TransformToProcedureReplyTotalValueAttributeGroup(ProcedureReplyTotalValue ent)
 		{
@@ -208,6 +208,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (ent != null)
 			{
 				dc = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyTotalValueDataContract();
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				if (ent.TotalValue.HasValue)
 				{

@@ -29,6 +29,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
       if (ent != null)
       {
         dc = new ProcurementContractBuyerDossierWidgetDataContract();
+        dc.InternalUID = ent.InternalUID;
         dc.Id = ent.Id;
         dc.UniqueIdentifier = ent.UniqueIdentifier;
         dc.Reference = ent.Reference;

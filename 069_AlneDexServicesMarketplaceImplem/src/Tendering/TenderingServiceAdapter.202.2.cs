@@ -148,8 +148,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             {
                 retVal = new ENT.ComparativeAnalysisLinesContainer();
 
-                // InternalUID is copied into the entity here, but the reverse mapping below does
-                // not copy it back, so a round trip through the data contract loses it.
+                // InternalUID is copied into the entity here, and the reverse mapping below copies
+                // it back, so it survives a round trip through the data contract.
                 retVal.InternalUID = dc.InternalUID;
                 retVal.Id = dc.Id;
                 retVal.ChildLineCount = dc.ChildLineCount;
@@ -182,9 +182,9 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if (ent != null)
             {
                 retVal = new DC.ComparativeAnalysisLinesContainerDataContract();
+                retVal.InternalUID = ent.InternalUID;
 
-                // Unlike the other mappings, this one sets no InternalUID and no audit fields on
-                // the contract.
+                // Unlike the other mappings, this one sets no audit fields on the contract.
                 retVal.Id = ent.Id;
                 retVal.ChildLineCount = ent.ChildLineCount;
                 if (ent.FirstChildIdentifier != null)

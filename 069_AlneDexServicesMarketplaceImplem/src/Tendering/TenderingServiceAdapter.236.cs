@@ -224,8 +224,8 @@ using Fenlalio.CommonLibrary.Services.Implementation.Documents;
             return TransformDataContractListToCustomList<AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisIdentifiers, AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisIdentifiersDataContract>(dcs, TransformToReplyAnalysisIdentifiersAttributeGroup);
         } 
         /// <summary>
-        /// Entity-to-contract direction. Only Id, UniqueIdentifier and VersionNumber are copied. A
-        /// null entity gives a null contract.
+        /// Entity-to-contract direction. Only InternalUID, Id, UniqueIdentifier and VersionNumber
+        /// are copied. A null entity gives a null contract.
         /// </summary>
         public static AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisIdentifiersDataContract TransformToReplyAnalysisIdentifiersAttributeGroup(AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisIdentifiers ent)
         {
@@ -233,6 +233,7 @@ using Fenlalio.CommonLibrary.Services.Implementation.Documents;
             if (ent != null)
             {
                 output = new AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisIdentifiersDataContract();
+                output.InternalUID = ent.InternalUID;
                 output.Id = ent.Id;
                 output.UniqueIdentifier = ent.UniqueIdentifier;          
                 output.VersionNumber = ent.VersionNumber;

@@ -18,8 +18,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 
         /// <summary>
         /// Builds a ReplyDataLocked entity from its contract, or returns null when the contract is
-        /// null. InternalUID is carried across here, but the reverse overload does not copy it
-        /// back.
+        /// null. InternalUID is carried across here, and the reverse overload copies it back.
         /// </summary>
         public static ReplyDataLocked TransformToReplyDataLockedAttributeGroup(AlneDex.Services.Marketplace.Contracts.Tendering.ReplyDataLockedDataContract dc)
         {
@@ -52,6 +51,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if (ent != null)
             {
                 dc = new AlneDex.Services.Marketplace.Contracts.Tendering.ReplyDataLockedDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 if (ent.QuestionnaireLocked.HasValue)
                 {

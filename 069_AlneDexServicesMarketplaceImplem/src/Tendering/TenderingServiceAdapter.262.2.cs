@@ -191,8 +191,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 		}
 
 		/// <summary>
-		/// Outbound counterpart; InternalUID is not copied here, so a round trip through this pair
-		/// keeps only Id, UniqueIdentifier and PPI.
+		/// Outbound counterpart; a round trip through this pair keeps InternalUID, Id,
+		/// UniqueIdentifier and PPI.
 		/// </summary>
 		public static AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestInboxInfoDataContract TransformToProcedureRequestInboxInfoAttributeGroup(AlneDex.Entities.Marketplace.Tendering.ProcedureRequestInboxInfo ent)
 		{
@@ -200,6 +200,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (ent != null)
 			{
 				dc = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestInboxInfoDataContract();
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				dc.UniqueIdentifier = ent.UniqueIdentifier;
 				if (ent.PPI != null) dc.PPI = ent.PPI;

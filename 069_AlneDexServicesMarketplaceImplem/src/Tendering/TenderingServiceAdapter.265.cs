@@ -89,6 +89,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if (ent != null)
             {
                 retyDc = new ReplyDataLockedDataContract();
+                retyDc.InternalUID = ent.InternalUID;
                 retyDc.Id = ent.Id;
                 if (ent.QuestionnaireLocked.HasValue)
                     retyDc.QuestionnaireLocked = ent.QuestionnaireLocked;

@@ -306,9 +306,9 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 		#region Transform to data contract
 
 		/// <summary>
-		/// Builds the contract from a buyer dossier event version. InternalUID and audit fields are
-		/// not carried over in this direction, so they do not survive a round trip through this
-		/// pair of methods.
+		/// Builds the contract from a buyer dossier event version. Audit fields are not carried
+		/// over in this direction, so they do not survive a round trip through this pair of
+		/// methods.
 		/// </summary>
 		public static BuyerDossierEventVersionDataContract TransformToBuyerDossierEventVersionAttributeGroup(BuyerDossierEventVersion ent)
 		{
@@ -316,6 +316,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 			if (ent != null)
 			{
 				result = new BuyerDossierEventVersionDataContract();
+				result.InternalUID = ent.InternalUID;
 				result.Id = ent.Id;
 				if (ent.BuyerDossierVersionEvent != null)
 				{

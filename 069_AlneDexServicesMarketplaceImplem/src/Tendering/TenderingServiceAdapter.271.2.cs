@@ -361,9 +361,9 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
         }
 
         /// <summary>
-        /// Builds the data contract from a label view entity. Only Id, UniqueIdentifier,
-        /// ProfileDocUniqueName and BaseState are set. InternalUID and audit fields are not copied
-        /// here.
+        /// Builds the data contract from a label view entity. Only InternalUID, Id,
+        /// UniqueIdentifier, ProfileDocUniqueName and BaseState are set. Audit fields are not
+        /// copied here.
         /// </summary>
         public static AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisDocumentStateLabelViewDataContract TransformToReplyAnalysisDocumentStateLabelViewAttributeGroup(AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisDocumentStateLabelView ent)
         {
@@ -371,6 +371,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if (ent != null)
             {
                 dc = new AlneDex.Services.Marketplace.Contracts.Tendering.ReplyAnalysisDocumentStateLabelViewDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.UniqueIdentifier = ent.UniqueIdentifier;
                 dc.ProfileDocUniqueName = ent.ProfileDocUniqueName;

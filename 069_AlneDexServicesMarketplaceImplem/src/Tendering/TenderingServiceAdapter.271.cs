@@ -42,8 +42,8 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 
 
         /// <summary>
-        /// Copies only Id, UniqueIdentifier and PPI. A null entity gives a null contract rather
-        /// than an empty one, and neither InternalUID nor audit fields are carried.
+        /// Copies only InternalUID, Id, UniqueIdentifier and PPI. A null entity gives a null
+        /// contract rather than an empty one, and audit fields are not carried.
         /// </summary>
         public static ProcedureRequestInboxInfoDataContract TransformToProcedureRequestInboxInfoAttributeGroup(AlneDex.Entities.Marketplace.Tendering.ProcedureRequestInboxInfo ent)
         {
@@ -52,6 +52,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
             if(ent != null)
             {
                 result = new ProcedureRequestInboxInfoDataContract();
+                result.InternalUID = ent.InternalUID;
                 result.Id = ent.Id;
                 result.UniqueIdentifier = ent.UniqueIdentifier;
                 // A null PPI is skipped, so the contract keeps the value its constructor set

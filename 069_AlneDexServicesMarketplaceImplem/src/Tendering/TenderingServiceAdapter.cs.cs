@@ -142,11 +142,12 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 		public static ProcedureReplyAmendmentInfoDataContract TransformToProcedureReplyAmendmentInfoAttributeGroup(Entities.Marketplace.Tendering.ProcedureReplyAmendmentInfo ent)
 		{
 			ProcedureReplyAmendmentInfoDataContract dc = null;
-			// The reverse mapping copies no InternalUID and sets no audit fields; only the values
-			// listed below reach the contract.
+			// The reverse mapping sets no audit fields; only the values listed below reach the
+			// contract.
 			if (ent != null)
 			{
 				dc = new ProcedureReplyAmendmentInfoDataContract();
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				dc.VersionNumber = ent.VersionNumber;
 				if (ent.BaseState != null)

@@ -20,6 +20,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
             if (ent != null)
             { 
                 dc = new BusinessItemLineComparativeMapItemsDataContract();
+                dc.InternalUID = ent.InternalUID;
                 // Optional fields are copied only when they hold a value, so a null in the entity
                 // leaves the contract's own default in place.
                 if (ent.Canceled != null)

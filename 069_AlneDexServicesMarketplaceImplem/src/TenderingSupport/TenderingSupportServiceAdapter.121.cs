@@ -222,8 +222,8 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 		}
 
 		/// <summary>
-		/// Converts a summed value from an entity to its contract. InternalUID is not carried over
-		/// in this direction.
+		/// Converts a summed value from an entity to its contract. InternalUID is carried over in
+		/// this direction.
 		/// </summary>
 		public static BusinessItemLineValueValuesToSumDataContract TransformToBusinessItemLineValueValuesToSumAttributeGroup(BusinessItemLineValueValuesToSum ent)
 		{
@@ -231,6 +231,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 			if (ent != null)
 			{
 				result = new BusinessItemLineValueValuesToSumDataContract();
+				result.InternalUID = ent.InternalUID;
 				result.Key = ent.Key;
 				
 				if (ent.Value != null)
