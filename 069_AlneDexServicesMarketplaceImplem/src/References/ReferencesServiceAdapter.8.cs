@@ -70,12 +70,15 @@ namespace AlneDex.Services.Marketplace.Implementation.References
 		/// <param name="dc">CompanyRefSettingsDataContract instance to be transformed</param>
 		/// <returns>A CompanyRefSettings instance which may string references to original data contract instance</returns> 
 		public static CompanyRefSettings TransformToCompanyRefSettingsAttributeGroup(AlneDex.Services.Marketplace.Contracts.References.CompanyRefSettingsDataContract dc) {
-			// A null contract gives null. This conversion never calls MarkOld, whatever the Id, so
-			// the resulting settings object stays in the state its constructor leaves it.
+			// A null contract gives null. A positive Id marks the settings as already stored;
+			// otherwise they stay in the state the constructor leaves them.
 			CompanyRefSettings attGrp = null;
 			if (dc != null) {
 				attGrp = new CompanyRefSettings();
 				attGrp.InternalUID = dc.InternalUID;
+				if (dc.Id > 0L) {
+					attGrp.MarkOld();
+				}
 				
 				attGrp.Id = dc.Id;
 				
