@@ -351,9 +351,9 @@ namespace AlneDex.Services.Community.Implementation.Common
 			if (ent != null)
 			{
 				dc = new LocationContractNoticeViewDataContract();
+				dc.InternalUID = ent.InternalUID;
 
-				// UniqueIdentifier is always copied. InternalUID is not set in this direction,
-				// unlike the opposite conversion.
+				// UniqueIdentifier is always copied.
 				dc.UniqueIdentifier = ent.UniqueIdentifier;
 
 				if (ent.SelectedLocationCode != null)

@@ -133,8 +133,8 @@ public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFiel
         }
 
         /// <summary>
-        /// Maps settings back to their contract. Only Id and the validation and display flags are
-        /// copied; InternalUID and audit fields are not set here.
+        /// Maps settings back to their contract. Only InternalUID, Id and the validation and display
+        /// flags are copied; audit fields are not set here.
         /// </summary>
         public static AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsMapInfoDataContract TransformToFenlalioConnectCompanySettingsMapInfoAttributeGroup(AlneDex.Entities.Community.Companies.FenlalioConnectCompanySettingsMapInfo ent)
         {
@@ -142,6 +142,7 @@ public static AlneDex.Services.Community.Contracts.Companies.CompanyRegistryFiel
             if (ent != null)
             {
                 dc = new AlneDex.Services.Community.Contracts.Companies.FenlalioConnectCompanySettingsMapInfoDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.ValidateInternalCode = ent.ValidateInternalCode;
                 dc.ValidateMeasurementUnit = ent.ValidateMeasurementUnit;

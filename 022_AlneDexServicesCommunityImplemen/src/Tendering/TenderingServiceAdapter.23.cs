@@ -39,6 +39,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (ent != null)
             {
                 dc = new ContractNoticeRefUpdateDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.UniqueIdentifier = ent.UniqueIdentifier;
                 // Reference types are copied only when not null, so a null value leaves the
                 // contract field at its own default and does not overwrite it.
@@ -330,9 +331,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (dc != null)
             {
                 ent = new AlneDex.Entities.Community.Tendering.ProcedureBiddersRepliesListItemCNDetailView();
-                // The InternalUID is copied here in the inbound direction, but the outbound method
-                // below never sets it, so a view item sent out and read back in carries no
-                // InternalUID.
+                // The InternalUID is copied here in the inbound direction, and the outbound method
+                // below sets it back, so a view item sent out and read back in keeps it.
                 ent.InternalUID = dc.InternalUID;
                 ent.Id = dc.Id;
                 ent.Position = dc.Position;
@@ -388,6 +388,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (ent != null)
             {
                 dc = new ProcedureBiddersRepliesListItemCNDetailViewDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 dc.Position = ent.Position;
                 dc.Accepted = ent.Accepted;

@@ -224,13 +224,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering {
       }
 
       /// <summary>
-      /// Outward conversion for due dates. It copies Id, UniqueIdentifier and the reply due date
-      /// only; it does not call SetAuditFieldsInDataContract.
+      /// Outward conversion for due dates. It copies InternalUID, Id, UniqueIdentifier and the
+      /// reply due date only; it does not call SetAuditFieldsInDataContract.
       /// </summary>
       public static ContractNoticeDueDatesDataContract TransformToContractNoticeDueDatesAttributeGroup(ContractNoticeDueDates ent) {
          ContractNoticeDueDatesDataContract dc = null;
          if (ent != null) {
             dc = new ContractNoticeDueDatesDataContract();
+            dc.InternalUID = ent.InternalUID;
             dc.Id = ent.Id;
             dc.UniqueIdentifier = ent.UniqueIdentifier;
             if (ent.DueDateForReceivingReplies != null) {

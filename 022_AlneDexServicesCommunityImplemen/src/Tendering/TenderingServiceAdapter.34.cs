@@ -41,6 +41,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (ent != null)
             {
                 dc = new ProcedureBiddersRepliesListCNVAttGDetailDataContract();
+                dc.InternalUID = ent.InternalUID;
                 dc.Id = ent.Id;
                 // Each detail is converted only when present, so a missing bidders or replies
                 // detail leaves the contract property at its default.

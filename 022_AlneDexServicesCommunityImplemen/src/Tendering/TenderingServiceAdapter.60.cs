@@ -128,8 +128,8 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         }
 
         /// <summary>
-        /// Reverse of the message-to-entity overload above; InternalUID is not copied in this
-        /// direction.
+        /// Reverse of the message-to-entity overload above; InternalUID is copied in this
+        /// direction too.
         /// </summary>
         public static ContractNoticeInfoDataContract TransformToContractNoticeInfoAttributeGroup(
             ContractNoticeInfo ent)
@@ -139,6 +139,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             if (ent != null)
             {
                 result = new ContractNoticeInfoDataContract();
+                result.InternalUID = ent.InternalUID;
 
                 result.Id = ent.Id;
                 if (ent.RequestReference != null)

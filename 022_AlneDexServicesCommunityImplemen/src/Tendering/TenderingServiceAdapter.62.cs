@@ -441,10 +441,11 @@ namespace  AlneDex.Services.Community.Implementation.Tendering
 
             if (ent != null)
             {
-                // Unlike the other entity-to-contract transforms, this one copies neither
-                // InternalUID nor audit fields, so the summary contract carries only the Id,
-                // references, state and end date.
+                // Unlike the other entity-to-contract transforms, this one copies no audit fields,
+                // so the summary contract carries only InternalUID, the Id, references, state and
+                // end date.
                 dc = new ContractNoticeSimpleDataContract();
+                dc.InternalUID = ent.InternalUID;
 
                 // Main Id
                 dc.Id = ent.Id;
