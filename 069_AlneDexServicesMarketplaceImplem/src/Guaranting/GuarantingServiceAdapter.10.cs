@@ -330,7 +330,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
 
 				foreach (var enumDcValue in enumDcListValue.Items)
 				{
-					enumList.Add(Transform(enumDcValue));
+					enumList.Add(Transform(enumDcValue).Value);
 				}
 			}
 			
@@ -377,7 +377,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
 
 				foreach (var enumValue in enumList)
 				{
-					enumDcList.Items.Add(Transform(enumValue));
+					enumDcList.Items.Add(Transform(enumValue).Value);
 				}
 			}
 			

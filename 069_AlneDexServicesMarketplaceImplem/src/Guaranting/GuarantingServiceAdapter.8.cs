@@ -242,7 +242,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                 // partway through and the partly built list is discarded.
                 foreach (AlneDex.Services.Marketplace.Contracts.Guaranting.GetBuyerGuarantingContractByExternalReferenceOrderParamDataContract item in enumDcListValue.Items)
                 {
-                    customList.Add(Transform(item));
+                    customList.Add(Transform(item).Value);
                 }
             }
             return customList;
@@ -293,7 +293,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
 
                 foreach (AlneDex.Entities.Marketplace.Guaranting.GetBuyerGuarantingContractByExternalReferenceOrderParamEnum item in enumList)
                 {
-                    dataContractEnumList.Items.Add(Transform(item));
+                    dataContractEnumList.Items.Add(Transform(item).Value);
                 }
             }
             return dataContractEnumList;
@@ -348,7 +348,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
                 // the items already converted.
                 foreach (AlneDex.Services.Marketplace.Contracts.Guaranting.GuarantingRecordTypeDataContract item in enumDcListValue.Items)
                 {
-                    customList.Add(Transform(item));
+                    customList.Add(Transform(item).Value);
                 }
             }
             return customList;
@@ -399,7 +399,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Guaranting
 
                 foreach (AlneDex.Entities.Marketplace.Guaranting.GuarantingRecordTypeEnum item in enumList)
                 {
-                    dataContractEnumList.Items.Add(Transform(item));
+                    dataContractEnumList.Items.Add(Transform(item).Value);
                 }
             }
             return dataContractEnumList;
