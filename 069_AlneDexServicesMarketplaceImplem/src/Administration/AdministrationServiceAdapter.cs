@@ -15,7 +15,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Administration
     /// <para>Adapter to be used to convert between DataContracts and Entities and vice versa</para>
     /// <para>Please remember that no cleansing should be made in this layer, because it will only be reused !</para>
     /// </summary>
-    public class AdministrationServiceAdapter : ServiceAdapterBase
+    public partial class AdministrationServiceAdapter : ServiceAdapterBase
     {
         #region MarketplaceConfiguration
         #region Transform

@@ -26,7 +26,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Catalogs
     /// both directions. Cases match by member name and never by numeric value, so the integer
     /// values on the two sides need not agree.
     /// </summary>
-    public class CatalogsServiceAdapter : ServiceAdapterBase
+    public partial class CatalogsServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

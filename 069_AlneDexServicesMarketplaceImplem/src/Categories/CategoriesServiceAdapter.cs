@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Categories {
     /// <summary>
     /// Service Adapter for BusinessTransaction messages.
     /// </summary>
-    public class CategoriesServiceAdapter : ServiceAdapterBase {
+    public partial class CategoriesServiceAdapter : ServiceAdapterBase {
         /// <summary>
         /// A null request yields null, not an empty input.
         /// </summary>

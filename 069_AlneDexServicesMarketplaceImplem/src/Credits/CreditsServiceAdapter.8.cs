@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Credits
     /// Every method is named Transform, so the argument type picks the direction and form. A new
     /// enum pair needs its own set of overloads: single, nullable and list.
     /// </summary>
-    public class CreditsServiceAdapter : ServiceAdapterBase
+    public partial class CreditsServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Matches by member name, so only None and Partial are accepted; any other value throws.

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Crm
     /// type. Values are matched by member name, never by numeric value, so the two sides may number
     /// their members differently.
     /// </summary>
-    public class CrmServiceAdapter : ServiceAdapterBase
+    public partial class CrmServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a nullable contract reason to the internal reason, and null gives null. An enum can

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Crm
     /// for the CRM part of the marketplace. The methods keep no state, so they can be called from
     /// any thread.
     /// </summary>
-    public class CrmServiceAdapter : ServiceAdapterBase
+    public partial class CrmServiceAdapter : ServiceAdapterBase
     {
         
     

@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Crm
 	/// compares members by name, not by underlying number, so the two enums may be numbered
 	/// differently.
 	/// </summary>
-	public class CrmServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+	public partial class CrmServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
 		/// <summary>
 		/// Entity to contract, one value per call. The mapping is one to one for every member

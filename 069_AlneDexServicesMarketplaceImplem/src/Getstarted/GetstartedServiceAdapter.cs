@@ -42,7 +42,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Getstarted
 	/// <summary>
 	/// Service adapter for Opportunities
 	/// </summary>
-	public class GetstartedServiceAdapter : ServiceAdapterBase
+	public partial class GetstartedServiceAdapter : ServiceAdapterBase
 	{
 
 

@@ -18,7 +18,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Globalsearch
     /// This adapter converts global search service contracts and messages to business objects and
     /// back. Each single-object Transform returns null for a null argument instead of throwing.
     /// </summary>
-    public class GlobalsearchServiceAdapter : ServiceAdapterBase
+    public partial class GlobalsearchServiceAdapter : ServiceAdapterBase
     {
         #region Transform To DataContract
 

@@ -9,7 +9,7 @@ using BT = AlneDex.Entities.Marketplace.LegacySupport.BusinessTransactions;
 namespace AlneDex.Services.Marketplace.Implementation.LegacySupport
 {
     // Service adapter for Material
-    public class LegacySupportServiceAdapter : ServiceAdapterBase
+    public partial class LegacySupportServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps an entity to the plain data contract and returns null for a null entity.

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Implementation.ProcedureTeams
 	/// For remote services, it is necessary to transform entities in data contracts, so that they can flow throughout the service channel. This class should not be instantiated directly, but always used by a service 
 	/// implementation class.
 	/// </summary>
-	public class ProcedureTeamsServiceAdapter : ServiceAdapterBase {
+	public partial class ProcedureTeamsServiceAdapter : ServiceAdapterBase {
 
 		/// <see cref="UsersGroupIndexedSearchOrderParamDataContract"/>
 		public static UsersGroupIndexedSearchOrderParamEnum Transform(UsersGroupIndexedSearchOrderParamDataContract enumDcValue)

@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Quanotec
     /// <summary> 
     /// Class of the service adapter of type Quanotec.
     /// </summary>
-    public class QuanotecServiceAdapter : ServiceAdapterBase
+    public partial class QuanotecServiceAdapter : ServiceAdapterBase
     {
         #region Entity To DataContract
  		/// <summary>

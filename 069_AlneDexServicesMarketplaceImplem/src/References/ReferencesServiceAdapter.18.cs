@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.References {
 	/// Every overload is named Transform and is chosen by parameter type, giving single-item and
 	/// paged-list conversions per query.
 	/// </summary>
-	public class ReferencesServiceAdapter : ServiceAdapterBase {
+	public partial class ReferencesServiceAdapter : ServiceAdapterBase {
 		#region [GetCompanyVATByCodeQueryCustom]
 		/// <summary>
 		/// Null in gives null out. A non-null input always yields a new data contract, even when

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Implementation.References {
     /// and the same for lists. The overload is picked by argument type. A literal null argument
     /// matches several overloads and will not compile without a cast.
     /// </summary>
-    public class ReferencesServiceAdapter : ServiceAdapterBase {
+    public partial class ReferencesServiceAdapter : ServiceAdapterBase {
         #region MessageIndexedSearchQueryResultSet
 
         /// <summary>

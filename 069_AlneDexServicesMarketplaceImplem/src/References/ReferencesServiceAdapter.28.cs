@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Implementation.References
     /// list, so a member added to either side needs a branch in each overload, or that value throws
     /// NotSupportedException.
     /// </summary>
-    public class ReferencesServiceAdapter : ServiceAdapterBase
+    public partial class ReferencesServiceAdapter : ServiceAdapterBase
     {
         #region MessageIndexedSearchOrderParamEnum
 

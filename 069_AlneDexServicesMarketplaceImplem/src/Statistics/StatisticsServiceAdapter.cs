@@ -16,7 +16,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Statistics
     /// fields by direct assignment. A property added to an entity or contract must be added by hand
     /// to each form that should carry it, in both directions.
     /// </summary>
-    public class StatisticsServiceAdapter : ServiceAdapterBase
+    public partial class StatisticsServiceAdapter : ServiceAdapterBase
     {
         #region StatsSupplier
         public static StatsSupplierDataContract Transform(StatsSupplier ent)

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// <summary>
 	///Adapter class for AlneDex.Services.Marketplace.Contracts.Tendering
 	/// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 		#region ClassificationOptionsUpdateDataContract Transformation
 

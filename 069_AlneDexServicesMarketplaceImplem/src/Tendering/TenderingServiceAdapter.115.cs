@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// Static transforms from tendering service data contracts to entities. The single-item
 	/// transforms shown return null for a null contract.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Transform <see cref="BuyerDossierProcedureEditDataContract"/> to <see cref="BuyerDossier"/>.

@@ -41,7 +41,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// returns null for null input, and the list overloads pass each element through the matching
     /// single-item method.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         public static EntityList<RequestAmendment> Transform(CustomListDataContract<RequestAmendmentCreateDataContract> dcs)
         {

@@ -73,7 +73,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Static conversions between service data contracts and marketplace entities, with one
     /// Transform overload per contract or entity type.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Tansform a AwardCreateDataContract in to a Award

@@ -4,7 +4,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Implements the <see cref="ServiceAdapterBase" />
     /// </summary>
     /// <seealso cref="Fenlalio.CommonLibrary.SOA.ServiceAdapterBase" />
-    public class TenderingServiceAdapter: Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class TenderingServiceAdapter: Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         #region SaveProcurementContratModificationPreviousScope
         /// <summary>

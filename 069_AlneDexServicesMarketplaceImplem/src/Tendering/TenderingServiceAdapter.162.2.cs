@@ -41,7 +41,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		#region ClassificationOptions
 

@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	///<summary>
 	///Implementation class for managing operations with TenderingServiceAdapter services
 	///</summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 
 		#region PaymentsBalance

@@ -13,7 +13,7 @@ using Common = Fenlalio.CommonLibrary.Services.Implementation.Common;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-    public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
 
         #region ReplyAssessmentCreateAttributeGroup

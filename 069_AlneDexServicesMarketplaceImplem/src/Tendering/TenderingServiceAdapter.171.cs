@@ -22,7 +22,7 @@ using T_LotList = AlneDex.Entities.Marketplace.Tendering.LotList;
     /// Provides domain (Entity/ServiceModel) to contract (DataContract) 
     /// or from contract to domain transformations.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region CREATE
 

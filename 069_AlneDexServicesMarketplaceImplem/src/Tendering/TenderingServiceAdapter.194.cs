@@ -17,7 +17,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// single-item overload returns null for a null input, and each list overload runs each item
     /// through the matching single-item overload.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 		#region Adapter Methods - Transform
 

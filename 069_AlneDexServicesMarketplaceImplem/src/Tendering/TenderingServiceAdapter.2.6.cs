@@ -8,7 +8,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Returns null for a null contract; otherwise builds a new entity from the contract.

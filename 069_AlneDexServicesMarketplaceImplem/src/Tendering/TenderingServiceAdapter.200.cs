@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// returns null for null input, and every list method delegates each element to its single-item
     /// counterpart.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a comparative analysis entity to its create data contract. Identity, state and

@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Static two-way mappers between tendering entities and their WCF data contracts. Each one
     /// returns null for null input and never throws on missing optional fields.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds the create contract for a process instance. Name, CreatedByUserRefId, State and

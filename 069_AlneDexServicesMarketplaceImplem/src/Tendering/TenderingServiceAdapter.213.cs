@@ -10,7 +10,7 @@ using WCFBase = Fenlalio.CommonLibrary.SOA.WCFBase<AlneDex.Services.Marketplace.
 /// <summary>
 /// Maps tendering entities to the data contracts sent to the tendering web service.
 /// </summary>
-public class TenderingServiceAdapter : ServiceAdapterBase
+public partial class TenderingServiceAdapter : ServiceAdapterBase
 {
                
     /// <summary>

@@ -32,7 +32,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// per view. Each single-item method returns null for null input, and each list overload hands
 	/// its items to the base class helper with the matching single-item method.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		#region WarrantyDocument Service Data Contracts Adapting methods
 		#region WarrantyDocumentUpdateAttributeGroup

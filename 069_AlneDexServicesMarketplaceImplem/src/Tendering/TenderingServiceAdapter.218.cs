@@ -35,7 +35,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// <summary>
     /// Maps between data contracts and entities
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 
 

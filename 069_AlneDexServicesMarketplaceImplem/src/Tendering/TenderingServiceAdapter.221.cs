@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Maps reply envelopes and procedure request envelopes between service contracts and entities.
     /// Every Transform returns null for null input, so callers must handle a null result.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 		
         #region ReplyEnvelopeUpdateDataContract

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// Static converters between the service data contracts and the tendering entities, in both
 	/// directions. Every single-record converter returns null when given null.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Builds a RequestAttestation entity from a create contract. An optional value that is

@@ -7,7 +7,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {  
- 	public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase  
+ 	public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase  
 	{      
 		///<summary>
 		/// Transforms a SupplierWarrantiesUpdateDataContract data container to a SupplierWarranties entity.<br></br>

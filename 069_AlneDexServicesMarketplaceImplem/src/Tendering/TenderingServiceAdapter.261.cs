@@ -9,7 +9,7 @@ using AlneDex.Entities.Marketplace.Tendering;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         public static SupplierWarrantiesUpdateDataContract TransformToUpdateAttributeGroup(SupplierWarranties ent)
         {

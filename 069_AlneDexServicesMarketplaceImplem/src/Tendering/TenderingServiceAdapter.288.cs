@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// <summary>
     /// This is class responsible for intersection of specific domain entities and their DataContract peers.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>Transforms a LocationObjectConnect entity to a LocationObjectConnect create data contract.</summary>

@@ -19,7 +19,7 @@ using AlneDex.Entities.Marketplace.Tendering.Generated;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 
 

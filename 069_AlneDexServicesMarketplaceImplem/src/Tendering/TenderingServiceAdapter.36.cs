@@ -8,7 +8,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-    public class TenderingServiceAdapter: ServiceAdapterBase
+    public partial class TenderingServiceAdapter: ServiceAdapterBase
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// <summary>
 	/// Used to transform domain objects into data contracts and vice-versa.
 	/// </summary>
-    public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase 
+    public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase 
     {
         #region Conversion
 

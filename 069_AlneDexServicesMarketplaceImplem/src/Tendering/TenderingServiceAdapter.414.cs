@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// Static converters for tender query results, between the service's transfer contracts and the
 	/// business entities. Each converter returns null for null input instead of an empty object.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Transforms the AlneDex.Services.Marketplace.Contracts.Tendering.GetRequestAmendmentModelByUniqueIdentifierQueryResultSetDataContract into AlneDex.Entities.Marketplace.Tendering.GetRequestAmendmentModelByUniqueIdentifierQueryResultSet

@@ -18,7 +18,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 /// data contract, and passing a data contract gives an entity. Renaming a type here changes which
 /// overload the calls bind to.
 /// </summary>
-public class TenderingServiceAdapter : ServiceAdapterBase
+public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 
 public static GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetDataContract Transform(GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSet customResultSet) {

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// null for null input. The list overloads hand each element to the matching single-item
     /// overload through the base-class helper.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Converts a buyer catalog search from the entity to the data contract. Returns null when

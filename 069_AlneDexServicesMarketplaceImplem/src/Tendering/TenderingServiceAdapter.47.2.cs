@@ -17,7 +17,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 namespace AlneDex.Services.Marketplace.Implementation.Tendering
 {
-   public class TenderingServiceAdapter : ServiceAdapterBase
+   public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps one stored procurement contract onto its service data contract. A null entity gives

@@ -26,7 +26,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Service class providing transformation methods between marketplace-related service business entities and 
     /// service data contracts.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 
         #region FinancialDossierSearchOrderParamEnum

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Holds only static conversions, so no instance state is kept between calls. Overload
     /// resolution picks the nullable, non-nullable or list form from the argument's static type.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 		/// <summary>
 		/// Converts one sort option from the service contract form to the internal business form.

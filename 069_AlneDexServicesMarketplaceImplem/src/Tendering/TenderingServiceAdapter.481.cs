@@ -13,7 +13,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// <summary>
 	/// Class to mediate the entities (BO) with the contracts (DC) of the Tendering service
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Returns null for a null contract, so callers get null rather than an empty parameter

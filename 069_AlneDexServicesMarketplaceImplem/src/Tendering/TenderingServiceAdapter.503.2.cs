@@ -16,7 +16,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// breaking a conversion. Any value not listed in a converter raises NotSupportedException
 	/// instead of being passed through by a cast.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
 
 		#region ENUM Transform (from DataContract to Entities)

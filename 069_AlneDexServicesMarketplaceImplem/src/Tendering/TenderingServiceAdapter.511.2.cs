@@ -21,7 +21,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// a default, so adding a member to either enum needs a matching branch in each direction that
     /// handles it.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Public
 

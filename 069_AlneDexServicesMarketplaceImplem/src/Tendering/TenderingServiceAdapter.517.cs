@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering {
     /// that enum; until then it throws NotSupportedException, including for numbers cast into the
     /// enum that match no member.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase {
+    public partial class TenderingServiceAdapter : ServiceAdapterBase {
 		/// <summary>
 		/// Converts an optional sort option from its client form to its internal form. Null gives
 		/// null. A value with no branch below throws NotSupportedException instead of passing

@@ -6,7 +6,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// <summary>
     /// Adapter class between entities and data contracts.
     ///</summary>
-    public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
 
         /// <summary>

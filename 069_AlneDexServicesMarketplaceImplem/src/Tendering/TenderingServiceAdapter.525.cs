@@ -22,7 +22,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Transform. The compiler picks one from the argument type, so a nullable argument selects the
     /// nullable version and a list selects the list version.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region NegotiationRequestSearchOrderParamEnum transformations
         /// <summary>

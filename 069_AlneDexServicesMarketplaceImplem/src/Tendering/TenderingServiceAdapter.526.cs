@@ -15,7 +15,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// two enums may number their members differently. A member added to either side has no branch
     /// here and makes the matching overload throw NotSupportedException.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Converts an incoming data-contract value to the business enum. A C# enum field can hold

@@ -20,7 +20,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// internal counterparts. Every overload is named Transform, so the argument type alone selects
 	/// the direction and the shape: single, nullable or list.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
         #region enum BuyerDossierWorkspaceSearchOrderParamDataContract - Transformations
 

@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// side freely. A member added on either side needs its own case in every overload, or it
     /// throws NotSupportedException.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Converts an optional business ordering value to its contract value. Null passes through

@@ -14,7 +14,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
   /// Static mappers between the tendering transfer contracts and the marketplace entities. Each
   /// overload is chosen by its argument type, and a null input always yields null.
   /// </summary>
-  public class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+  public partial class TenderingServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
 	{
 		#region BuyerCatalog
 		public static MarketplaceEntities.Tendering.BuyerCatalog Transform(

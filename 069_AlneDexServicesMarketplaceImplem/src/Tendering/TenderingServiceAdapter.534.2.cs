@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// types the business layer uses. The members shown here are static, so callers can use them
     /// without an adapter instance.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region Transformation
 

@@ -10,7 +10,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// <summary>
     /// TenderingServiceAdapter
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 		
 		#region ENUMS

@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// directions. Each enum family has single, nullable and paged-list overloads, and they all
     /// keep the same rules: null stays null, and an unmapped value throws.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 		#region NegotiationReplySearchOrderParamEnum
 

@@ -29,7 +29,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// numeric value, so the two enums may number their members differently. A member added to one
     /// enum but not handled here makes every conversion of it throw NotSupportedException.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 
         #region BuyerCatalogSearchOrderParam

@@ -23,7 +23,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering {
     /// side needs a matching branch in both directions, or conversion throws NotSupportedException
     /// at run time.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase {
+    public partial class TenderingServiceAdapter : ServiceAdapterBase {
 
         #region ProcedurePurposeEnum
           	

@@ -20,7 +20,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// overloads turn null or empty into null, and any unmatched value throws
 	/// NotSupportedException.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{
         /// <summary>
         /// Converts an optional award search sort order from the contract to the entity enum. There

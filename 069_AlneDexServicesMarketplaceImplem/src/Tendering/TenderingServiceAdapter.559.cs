@@ -13,7 +13,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// The compiler picks one from the argument type. Members are matched by name, not by number,
     /// so the underlying values of the two enum types need not agree.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region ElementsOfTheOfferLov mappers
 

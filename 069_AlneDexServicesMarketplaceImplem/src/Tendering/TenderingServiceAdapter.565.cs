@@ -11,7 +11,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
   /// contract enums and the entity enums. Each value is mapped by its name in an explicit case,
   /// never by a numeric cast, so the two enums may number their members differently.
   /// </summary>
-  public class TenderingServiceAdapter : ServiceAdapterBase
+  public partial class TenderingServiceAdapter : ServiceAdapterBase
   {
 
     #region static Transform(...)

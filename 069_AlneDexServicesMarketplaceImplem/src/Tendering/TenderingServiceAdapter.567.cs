@@ -21,7 +21,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// argument therefore reaches the overload that accepts null, and a plain enum reaches the one
     /// that has no null case.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         #region || UserTaskSearchOrderParamEnum
 

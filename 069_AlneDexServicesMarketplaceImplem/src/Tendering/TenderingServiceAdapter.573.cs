@@ -15,7 +15,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// conversion matches members by name, so the numbers behind the two enums may differ without
     /// effect.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Maps a business execution code to its contract counterpart. A member added to the entity

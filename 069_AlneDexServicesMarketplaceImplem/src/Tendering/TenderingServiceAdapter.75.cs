@@ -29,7 +29,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// Overloads are chosen by argument type, so the nested calls below resolve to the overload
 	/// matching each member's type.
 	/// </summary>
-	public class TenderingServiceAdapter : ServiceAdapterBase
+	public partial class TenderingServiceAdapter : ServiceAdapterBase
 	{	
 
 		

@@ -26,7 +26,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
     /// Static converters between marketplace entities and their data contracts. Each Transform maps
     /// a null input to a null output.
     /// </summary>
-    public class TenderingServiceAdapter : ServiceAdapterBase
+    public partial class TenderingServiceAdapter : ServiceAdapterBase
     {
 	/// <summary>
 	/// Builds a new entity from the contract, copying only the set values.

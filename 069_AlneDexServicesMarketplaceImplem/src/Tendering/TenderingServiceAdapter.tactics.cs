@@ -18,7 +18,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Tendering
 	/// the overload that passes null through. A non-nullable one binds to the overload that can
 	/// only return a member or throw.
 	/// </summary>
-	public class TenderingServiceAdapter: ServiceAdapterBase
+	public partial class TenderingServiceAdapter: ServiceAdapterBase
 	{
 		
 

@@ -24,7 +24,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
     /// contracts. It translates service contract entities into internal entities and adapts any parameter
     /// present in the original entity so it is suited to the required transformation.
     /// </summary>
-    public class TenderingSupportServiceAdapter : ServiceAdapterBase
+    public partial class TenderingSupportServiceAdapter : ServiceAdapterBase
     {   
                 
         #region Transforms

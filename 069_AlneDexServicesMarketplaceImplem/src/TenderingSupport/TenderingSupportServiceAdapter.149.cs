@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 	/// their members differently; a member added to either enum must be added to every overload
 	/// here or it will be rejected.
 	/// </summary>
-	public class TenderingSupportServiceAdapter : ServiceAdapterBase
+	public partial class TenderingSupportServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Converts an optional contract sort option to the domain form. Null maps to null; any

@@ -4,7 +4,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 {
-    public class TenderingSupportServiceAdapter : ServiceAdapterBase
+    public partial class TenderingSupportServiceAdapter : ServiceAdapterBase
     {
         #region BidValueByBidderQuestion
 

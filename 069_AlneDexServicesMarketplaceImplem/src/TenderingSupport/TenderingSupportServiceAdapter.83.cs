@@ -13,7 +13,7 @@ using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport {
-    public class TenderingSupportServiceAdapter : ServiceAdapterBase {
+    public partial class TenderingSupportServiceAdapter : ServiceAdapterBase {
 
 
 /// <summary>

@@ -5,7 +5,7 @@ using AlneDex.Entities.Marketplace.TenderingSupport;
 
 namespace AlneDex.Services.Marketplace.Implementation.TenderingSupport
 {
-	public class TenderingSupportServiceAdapter : ServiceAdapterBase
+	public partial class TenderingSupportServiceAdapter : ServiceAdapterBase
 	{
 		public static Entities.Marketplace.TenderingSupport.MatrixChoiceQuestion Transform(Contracts.TenderingSupport.MatrixChoiceQuestionCreateDataContract dc)
 		{

@@ -8,7 +8,7 @@ namespace AlneDex.Services.Marketplace.Implementation.Vortalreceiver
     /// Maps between service messages and business transaction objects. Each Transform creates the
     /// target and delegates to Fill, so Fill can also populate an existing instance.
     /// </summary>
-    public class VortalreceiverServiceAdapter : ServiceAdapterBase
+    public partial class VortalreceiverServiceAdapter : ServiceAdapterBase
     {
         #region RegisterProcedureSubmition
 
