@@ -155,6 +155,18 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void ContractNoticeInfo_KeepsItsInternalUID_OnTheWayToTheContractAndBack()
+        {
+            var notice = new AlneDex.Entities.Community.Tendering.ContractNoticeInfo { RequestReference = "REF-7" };
+            notice.InternalUID = Guid.NewGuid();
+
+            ContractNoticeInfoDataContract dc = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.TransformToContractNoticeInfoAttributeGroup(notice);
+
+            Assert.AreEqual(notice.InternalUID, dc.InternalUID);
+            Assert.AreEqual(notice.InternalUID, AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.TransformToContractNoticeInfoAttributeGroup(dc).InternalUID);
+        }
+
+        [Test]
         public void TenderingService_GetHolidaysByDate_AnswersTheStoredHolidaysOfTheRange()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
