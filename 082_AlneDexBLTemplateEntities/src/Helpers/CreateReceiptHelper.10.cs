@@ -81,7 +81,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 // The hash is SHA-1 over the contract's default XML serialization, Base64-encoded,
                 // so any change to the serialization configuration changes the stored hash for the
                 // same contract.
-                fenlalioReceiptBt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(bytes));
+                using (var sha1 = SHA1.Create())
+                {
+                    fenlalioReceiptBt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(bytes));
+                }
                 // Without a request identifier the market comes from the procedure profile;
                 // otherwise from the contract notice of that request.
                 fenlalioReceiptBt.Input.Market = string.IsNullOrEmpty(procurementContract.RequestUniqueIdentifier) ? GetProcedureProfileMarket(procurementContract.PPI) : GetContractNoticeMarket(procurementContract.RequestUniqueIdentifier);

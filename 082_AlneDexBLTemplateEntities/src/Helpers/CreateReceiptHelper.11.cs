@@ -70,9 +70,14 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             // The hash is taken over the serialized XML of the whole message, so any change to a
             // serialized field changes the receipt hash; it is Base64 of a 20-byte SHA-1 digest,
             // always 28 characters.
+            string receiptHash;
+            using (var sha1 = SHA1.Create())
+            {
+                receiptHash = Convert.ToBase64String(sha1.ComputeHash(procedureMessageXmlArray));
+            }
             ProcessReceiptEventBusinessTransactionInput processReceiptInput = new ProcessReceiptEventBusinessTransactionInput()
             {
-                Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(procedureMessageXmlArray)),
+                Hash = receiptHash,
                 Market = procedureMessage.Market,
                 CompanyCode = procedureMessage.SentByCompanyCode,
                 CompanyLegalNameThatExecute = chg_CompanyLegalName,

@@ -31,7 +31,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 bt.Input.Hidden = false;
                 // The hash is the Base64 SHA-1 of the serialized request, so the caller must pass
                 // the same bytes that were submitted; any change to them gives a different hash.
-                bt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(serializedRequest));
+                using (var sha1 = SHA1.Create())
+                {
+                    bt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(serializedRequest));
+                }
                 bt.Input.Market = GetContractNoticeMarket(procedureRequest.UniqueIdentifier);
                 bt.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
                 bt.Input.Portal = CommonSettings.PortalCode;
@@ -110,7 +113,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 bt.Input.IsSigned = IsSignedEnum.TrueValue;
                 bt.Input.UserNameThatExecute = GetUserRefName(BusinessTransaction.CurrentContext.ResponsibleUser);
                 bt.Input.Hidden = false;
-                bt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(serializedRequest));
+                using (var sha1 = SHA1.Create())
+                {
+                    bt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(serializedRequest));
+                }
                 bt.Input.Market = GetContractNoticeMarket(procedureRequest.UniqueIdentifier);
                 bt.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
                 bt.Input.CompanyLegalNameThatExecute = GetCompanyName(bt.Input.CompanyCode);

@@ -45,7 +45,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 				// The hash is SHA-1 over the request's default XML serialization, Base64 encoded,
 				// so any change to the serialization config changes the receipt hash. A 20-byte
 				// digest gives a 28-character string.
-				transaction.Input.Hash = Convert.ToBase64String(System.Security.Cryptography.SHA1.Create().ComputeHash(messageAsBytes));
+				using (var sha1 = System.Security.Cryptography.SHA1.Create())
+				{
+					transaction.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(messageAsBytes));
+				}
 				transaction.Input.Market = GetContractNoticeMarket(award.RequestUniqueIdentifier);
 				transaction.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
 				transaction.Input.CompanyLegalNameThatExecute = GetCompanyName(transaction.Input.CompanyCode);

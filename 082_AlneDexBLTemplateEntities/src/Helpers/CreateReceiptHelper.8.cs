@@ -43,7 +43,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 // The digest covers the exact XML bytes written above, so any change to the
                 // serialization configuration or the serialized fields changes the hash. SHA-1
                 // gives 20 bytes, which Base64 turns into a 28-character string.
-                receiptTransaction.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(biddersListBytes));
+                using (var sha1 = SHA1.Create())
+                {
+                    receiptTransaction.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(biddersListBytes));
+                }
                 receiptTransaction.Input.Market = GetContractNoticeMarket(procedureRequest.UniqueIdentifier);
                 receiptTransaction.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
                 // This reads the CompanyCode set on the line above, so the two lines must stay in
@@ -121,7 +124,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 receiptTransaction.Input.CatalogName = catalogName;
                 // Same fingerprint rule as the bidders list: a Base64 SHA-1 of the serialized
                 // replies XML, 28 characters long.
-                receiptTransaction.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(repliesListBytes));
+                using (var sha1 = SHA1.Create())
+                {
+                    receiptTransaction.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(repliesListBytes));
+                }
                 receiptTransaction.Input.Market = GetContractNoticeMarket(procedureRequest.UniqueIdentifier);
                 receiptTransaction.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
                 // This depends on the CompanyCode assigned just before it.

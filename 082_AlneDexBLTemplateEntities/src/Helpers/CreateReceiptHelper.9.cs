@@ -107,7 +107,11 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 			// The hash covers the XML serialization of the whole request, so any change to a
 			// serialized field gives a different receipt hash. For example, 20 SHA-1 bytes become
 			// a 28-character Base64 string.
-			string text = Convert.ToBase64String(SHA1.Create().ComputeHash(array));
+			string text;
+			using (var sha1 = SHA1.Create())
+			{
+				text = Convert.ToBase64String(sha1.ComputeHash(array));
+			}
 			string contractNoticeMarket = GetContractNoticeMarket(negotiationRequest.ProcedureRequestUniqueIdentifier);
             var TsaCompanyAcceptance = CompanyRef.Repository.GetCompanyVATByCode(BusinessTransaction.CurrentContext.GetCompanyCode());
             var OwnerAcceptance = CompanyRef.Repository.GetCompanyVATByCode(companyCode);

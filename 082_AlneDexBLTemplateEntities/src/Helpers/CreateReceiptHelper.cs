@@ -50,7 +50,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 // The hash is SHA-1 over the exact XML bytes produced above, so any change to the
                 // serialization configuration changes the hash even when the procedure data is
                 // unchanged.
-                processReceiptEventBusinessTransaction.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(byteToArray));
+                using (var sha1 = SHA1.Create())
+                {
+                    processReceiptEventBusinessTransaction.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(byteToArray));
+                }
                 // Throws when the procedure has no identifier or no contract notice is found, so
                 // the receipt is never issued without a market.
                 processReceiptEventBusinessTransaction.Input.Market = GetContractNoticeMarket(procedureRequest.UniqueIdentifier);

@@ -160,8 +160,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
         
         private string ComputeHash(byte[] value)
         {
-            var md5 = System.Security.Cryptography.MD5.Create();
-			var hashInBytes = md5.ComputeHash(value);
+			byte[] hashInBytes;
+			using (var md5 = System.Security.Cryptography.MD5.Create())
+			{
+				hashInBytes = md5.ComputeHash(value);
+			}
 			// BitConverter produces "0A-1B-…"; removing the hyphens leaves uppercase hex, for
 			// example 16 bytes become 32 characters.
 			return BitConverter.ToString(hashInBytes).Replace("-", string.Empty);

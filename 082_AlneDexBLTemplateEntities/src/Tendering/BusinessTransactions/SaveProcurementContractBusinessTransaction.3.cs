@@ -78,9 +78,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
         private static string ComputeHash(byte[] value)
         {
-            MD5 md5Hasher = MD5.Create();
-
-            byte[] result = md5Hasher.ComputeHash(value);
+            byte[] result;
+            using (MD5 md5Hasher = MD5.Create())
+            {
+                result = md5Hasher.ComputeHash(value);
+            }
 
             // BitConverter gives "AB-CD-..."; removing the dashes leaves 32 hex characters for the
             // 16-byte digest.
