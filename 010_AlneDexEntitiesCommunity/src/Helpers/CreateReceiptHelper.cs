@@ -53,7 +53,10 @@ namespace AlneDex.Entities.Community.Helpers
                     contractNoticeSerializedData = ms.ToArray();
                 }
 
-                createReceiptBT.Input.Hash = Convert.ToBase64String(new SHA1Managed().ComputeHash(contractNoticeSerializedData));
+                using (var sha1 = new SHA1Managed())
+                {
+                    createReceiptBT.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(contractNoticeSerializedData));
+                }
 
                 createReceiptBT.Input.Market = p_contractNotice.Market;
                 createReceiptBT.Input.CompanyCode = BusinessTransaction.CurrentContext.SessionInfo.LoggedCompanyCode;

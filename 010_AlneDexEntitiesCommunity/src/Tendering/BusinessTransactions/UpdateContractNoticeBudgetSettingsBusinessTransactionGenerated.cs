@@ -154,7 +154,11 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
         private string ComputeHash(byte[] value)
         {
-            Byte[] valueHash = System.Security.Cryptography.MD5.Create().ComputeHash(value);
+            Byte[] valueHash;
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+            {
+                valueHash = md5.ComputeHash(value);
+            }
             // Hex digits are joined without dashes into uppercase text.
             return BitConverter.ToString(valueHash).Replace("-", String.Empty);
         }

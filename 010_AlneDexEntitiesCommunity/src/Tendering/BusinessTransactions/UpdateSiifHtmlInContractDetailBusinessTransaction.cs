@@ -152,7 +152,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         {
             // BitConverter yields dash-separated uppercase pairs such as "0A-1B-…". Removing the
             // dashes leaves 32 uppercase hex characters for the 16-byte digest.
-            return BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(value)).Replace("-", string.Empty);
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+            {
+                return BitConverter.ToString(md5.ComputeHash(value)).Replace("-", string.Empty);
+            }
         }
 
 

@@ -286,8 +286,10 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                         hash = Convert.FromBase64String(data);
                         break;
                     case TsaDataTypeEnum.Data:
-                        System.Security.Cryptography.SHA1 sha1 = System.Security.Cryptography.SHA1.Create();
-                        hash = sha1.ComputeHash(Encoding.Default.GetBytes(data));
+                        using (System.Security.Cryptography.SHA1 sha1 = System.Security.Cryptography.SHA1.Create())
+                        {
+                            hash = sha1.ComputeHash(Encoding.Default.GetBytes(data));
+                        }
                         break;
                     default:
                         throw new Exception("Undefined DataType.");
@@ -513,8 +515,10 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                         hash = Convert.FromBase64String(data);
                         break;
                     case TsaDataTypeEnum.Data:
-                        System.Security.Cryptography.SHA1 sha1 = System.Security.Cryptography.SHA1.Create();
-                        hash = sha1.ComputeHash(Encoding.Default.GetBytes(data));
+                        using (System.Security.Cryptography.SHA1 sha1 = System.Security.Cryptography.SHA1.Create())
+                        {
+                            hash = sha1.ComputeHash(Encoding.Default.GetBytes(data));
+                        }
                         break;
                     default:
                         throw new Exception("Undefined DataType.");

@@ -45,8 +45,10 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                         hash = Convert.FromBase64String(data);
                         break;
                     case TsaDataTypeEnum.Data:
-                        SHA1 sha = SHA1.Create();
-                        hash = sha.ComputeHash(System.Text.Encoding.Default.GetBytes(data));
+                        using (SHA1 sha = SHA1.Create())
+                        {
+                            hash = sha.ComputeHash(System.Text.Encoding.Default.GetBytes(data));
+                        }
                         break;
                     default:
                         throw new Exception("Undefined TsaDataType.");
