@@ -85,7 +85,10 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
                 // The hash is SHA-1 over the exact XML bytes of the contract, Base64 encoded, so
                 // it is always 28 characters (20 bytes). Any change to what SerializeToXml writes
                 // changes the hash, even if no data changed.
-                bt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(hashXml));
+                using (var sha1 = SHA1.Create())
+                {
+                    bt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(hashXml));
+                }
                 // Without a request identifier the market comes from the procedure profile and is
                 // empty when that profile is not found. With one, it comes from the contract
                 // notice, and this throws when no notice matches.
@@ -153,7 +156,10 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
                 xml.Close();
 
                 bt.Input.CatalogName = catalogName;
-                bt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(hashXml));
+                using (var sha1 = SHA1.Create())
+                {
+                    bt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(hashXml));
+                }
                 // The request identifier must be present, because GetContractNoticeMarket throws
                 // otherwise.
                 bt.Input.Market = GetContractNoticeMarket(replyEnvelope.SalesContractContractReplyEnvelopes.RequestUniqueIdentifier);
@@ -234,7 +240,10 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
 
                     bt.Input.IsSigned = IsSignedEnum.Yes;// By default all documents and files sent are signed and so is the receipt.
                     bt.Input.UserNameThatExecute = GetUserRefName(BusinessTransaction.CurrentContext.ResponsibleUser);
-                    bt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(hashXml));
+                    using (var sha1 = SHA1.Create())
+                    {
+                        bt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(hashXml));
+                    }
                     bt.Input.Market = string.IsNullOrEmpty(salesContract.RequestUniqueIdentifier) ? GetProcedureProfileMarket(salesContract.PPI) : GetContractNoticeMarket(salesContract.RequestUniqueIdentifier);
                     bt.Input.CatalogName = catalogName;
                     bt.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
