@@ -69,11 +69,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 
             // MD5 digest as uppercase hex with the separators removed. BitConverter yields
             // "9E-10-..." and this becomes "9E10...", always 32 characters for the 16-byte digest.
-            string fileHash = BitConverter.ToString(MD5.Create().ComputeHash(fileAsByteArray)).Replace("-", "");
+            string fileHash;
+            using (var md5 = MD5.Create())
+            {
+                fileHash = BitConverter.ToString(md5.ComputeHash(fileAsByteArray)).Replace("-", "");
+            }
 
             // SHA-1 digest as Base64 rather than hex. The 20-byte digest always encodes to 28
             // characters, ending in one '=' pad.
-            string fileHashSha1 = Convert.ToBase64String(SHA1.Create().ComputeHash(fileAsByteArray));
+            string fileHashSha1;
+            using (var sha1 = SHA1.Create())
+            {
+                fileHashSha1 = Convert.ToBase64String(sha1.ComputeHash(fileAsByteArray));
+            }
 
             DataSheetDocumentInformationDataContract dataSheetDocument = new DataSheetDocumentInformationDataContract();
             dataSheetDocument.FileId = fileId;
