@@ -46,7 +46,10 @@ namespace AlneDex.Community.Tests
                     bt.Input.CompanyCode = "";
                     // The hash is the Base64 text of a SHA-1 digest, 20 bytes, which gives a
                     // 28-character string for any input.
-                    bt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(Encoding.UTF8.GetBytes("Test")));
+                    using (var sha1 = SHA1.Create())
+                    {
+                        bt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(Encoding.UTF8.GetBytes("Test")));
+                    }
                     bt.Input.Market = "";
                     bt.Input.Portal = "";
                     bt.Input.ProcedureUniqueIdentifier = "";
@@ -78,7 +81,10 @@ namespace AlneDex.Community.Tests
                     bt.Input = new ProcessReceiptEventBusinessTransactionInput();
 
                     bt.Input.CompanyCode = "";
-                    bt.Input.Hash = Convert.ToBase64String(SHA1.Create().ComputeHash(Encoding.UTF8.GetBytes("Test")));
+                    using (var sha1 = SHA1.Create())
+                    {
+                        bt.Input.Hash = Convert.ToBase64String(sha1.ComputeHash(Encoding.UTF8.GetBytes("Test")));
+                    }
                     bt.Input.Market = "";
                     bt.Input.Portal = "";
                     bt.Input.ProcedureUniqueIdentifier = "";
