@@ -172,7 +172,8 @@ namespace AlneDex.Services.PririTia.ECAPI
 
         /// <summary>
         /// Converts VALUE outlines in the data sheet divisions to bid value questions and attaches
-        /// each one to its outline. The dictionary is keyed by the input question's PimId.
+        /// each one to its outline. The dictionary is keyed by the input question's PimId and the
+        /// outline's position.
         /// </summary>
         public static void ProcessAddReplyTotalValueComponent(IReplyTotalValueComponent inputQuestion, bool assignLotCode, string lotCode, RequestData data)
         {
@@ -187,7 +188,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                         foreach (BusinessItemOutline outline in outlines)
                         {
                             BidValueQuestion localBidValueQuestion = null;
-                            var PimID = inputQuestion.PimId;
+                            var PimID = inputQuestion.PimId + "_" + localDictionary.Count;
 
                             if (!localDictionary.TryGetValue(PimID, out localBidValueQuestion))
                             {
