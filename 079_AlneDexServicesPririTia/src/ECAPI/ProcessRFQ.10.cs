@@ -39,7 +39,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
             // Existing invited parties are dropped so the list reflects only suppliers in this
             // message.
-            this.request.Invitation.InvitedParties = null;
+            this.request.Invitation.InvitedParties = new EntityList<Entities.Marketplace.Tendering.InvitedParties>();
 
             // Direct invitations always select category suppliers; otherwise the extender
             // indicator decides.
@@ -58,13 +58,12 @@ namespace AlneDex.Services.PririTia.ECAPI
 
             int counter = 1;
             
-            // Each pass inserts the supplier's tax id at index 1 of both error-path lists without
-            // removing earlier ones, so by the third supplier errorNodelist1 holds the marker
-            // followed by the last three tax ids, newest first.
+            // Each pass rebuilds both error-path lists as the marker followed by this supplier's
+            // tax id.
             foreach (var supllier in this.supllierList)
             {
-                errorNodelist1.Insert(1, supllier.taxId);
-                errorNodelist2.Insert(1, supllier.taxId);
+                errorNodelist1 = new List<string> { "SupplierPartyError", supllier.taxId };
+                errorNodelist2 = new List<string> { "SupplierPartyContactError", supllier.taxId };
 
                 if (string.IsNullOrEmpty(supllier.taxId))
                 {
@@ -150,13 +149,14 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 else
                                     translatedMessage1 = message1;
 
-                                CreateProcessRFQError(supllier.Name, translatedMessage1, errorNodelist1);
+                                // A missing Name node is reported on its SupplierParty, since
+                                // FindXPath throws on null.
+                                CreateProcessRFQError(supllier.Name ?? supllier.Node.ParentNode.ParentNode, translatedMessage1, errorNodelist1);
                             }
 
-                            // This length check and the assignments below read
-                            // supllier.Name.InnerText even when the name was reported as missing,
-                            // so a missing Name node throws here rather than being skipped.
-                            if (supllier.Name.InnerText.Length > 150)
+                            // This length check and the assignments below skip a missing Name
+                            // node, which was reported above.
+                            if (supllier.Name != null && supllier.Name.InnerText.Length > 150)
                             {
                                 var message1 = "O nome da entidade fornecedora não pode ser superior a 150 caracteres e o nome do contacto do fornecedor não pode ser superior a 150 caracteres.";
                                 var translatedMessage1 = "";
@@ -173,8 +173,8 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 CreateProcessRFQError(supllier.Name, translatedMessage1, errorNodelist1);
                             }
 
-                            company.CommercialName = supllier.Name.InnerText;
-                            company.Name = supllier.Name.InnerText;
+                            company.CommercialName = supllier.Name != null ? supllier.Name.InnerText : null;
+                            company.Name = supllier.Name != null ? supllier.Name.InnerText : null;
                             company.CompanyTypeId = GetInvitedCompanyTypeId();
 
                             // The street line is required by the code below: AddressLine.InnerText
@@ -211,21 +211,22 @@ namespace AlneDex.Services.PririTia.ECAPI
                             // missing-channel error only fires when no channel was given at all.
                             bool apanhada = false;
 
+                            if (supllier.Contact != null)
                             foreach (XmlNode communicationNode in supllier.Contact.ChildNodes)
                             {
 
                                 if (communicationNode.LocalName.Equals("Communication"))
                                 {
                                     XmlNode innerNode = Helper.getChildNodeByEndName(communicationNode, "ChannelCode");
+                                    if (innerNode == null) continue;
+                                    errorNodelist2 = new List<string> { "SupplierPartyContactError", supllier.taxId };
                                     // Channel codes are compared case-sensitively: "telephone",
                                     // "fax" and "E-Mail" must match exactly, and other codes are
                                     // ignored.
                                     if (innerNode.InnerText.Equals("telephone"))
                                     {
-                                        // Channel names are inserted at index 2, after the newest
-                                        // tax id, and also accumulate across communication nodes
-                                        // and suppliers; the path passed to CreateProcessRFQError
-                                        // carries every earlier entry.
+                                        // Channel names are inserted at index 2, after the tax id,
+                                        // in a path rebuilt for each communication node.
                                         errorNodelist2.Insert(2, "telephone");
                                         XmlNode telephoneNode = Helper.getChildNodeByEndName(communicationNode, "DialNumber");
 
@@ -377,7 +378,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                     translatedErrorMessage = message1;
 
 
-                                CreateProcessRFQError(supllier.Contact, translatedErrorMessage, errorNodelist1);
+                                CreateProcessRFQError(supllier.Contact ?? supllier.Node.ParentNode.ParentNode, translatedErrorMessage, errorNodelist1);
                             }
 
                             // failedMessage is a member flag, not reset per supplier, so once any
@@ -438,8 +439,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                         invitedParties.RemovedBy = null;
                         counter++;
 
-                        // InvitedParties was set to null at the start of this method, so this Add
-                        // relies on the list having been replaced before reaching here.
+                        // InvitedParties was replaced by an empty list at the start of this method.
                         this.request.Invitation.InvitedParties.Add(invitedParties);
                     }
 
@@ -581,11 +581,9 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 else
                                 {
                                     
-                                    // Type and id are inserted after the marker, and repeat
-                                    // insertions shift earlier entries right since the list is
-                                    // shared by all contacts.
-                                    error.Insert(1, contact.Attributes["type"].Value);
-                                    error.Insert(2, id.InnerText);
+                                    // The path is rebuilt for each error as the marker followed
+                                    // by this contact's type and id.
+                                    error = new List<string> { "CustomerPartyContactError", contact.Attributes["type"].Value, id.InnerText };
 
                                     var message = "O utilizador do guid fornecido nao é membro da companhia";
                                     var translatedErrorMessage = "";
@@ -609,9 +607,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                         else
                         {
 
-                            error.Insert(1, contact.Attributes["type"].Value);
-
-                            error.Insert(2, id.InnerText);
+                            error = new List<string> { "CustomerPartyContactError", contact.Attributes["type"].Value, id.InnerText };
 
                             var message = "O guid do utilizador não pode exceder os 38 caracteres.";
                             var translatedErrorMessage = "";
