@@ -208,7 +208,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 string errorMessage = "A referência do Procedimento não está preenchido. Este campo é obrigatório.";
                                 var emptyProcedureReferenceTraduction = string.IsNullOrEmpty(returnLanguage)
                                                                              ? errorMessage
-                                                                             : TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InformationAlreadySent", returnLanguage, SentenceTypeDataContract.Mail, null, errorMessage);
+                                                                             : TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.EmptyProcedureReference", returnLanguage, SentenceTypeDataContract.Mail, null, errorMessage);
                                 CreateProcessRFQError(ID, emptyProcedureReferenceTraduction);
                             }
                             else if (ID.InnerText.Length > 50)
@@ -430,31 +430,36 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                     }
 
                                                     // This mapping runs even after a validation error
-                                                    // above. The upper-case labels CCES, CCESEX and
-                                                    // NOAPLICABLE match only when sent exactly in upper
-                                                    // case.
-                                                    if (legalFramework.InnerText.Equals("0") || legalFramework.InnerText.Equals("Contratação Excluída do DL 18/2008"))
-                                                        dossier.LegalFrameworkCode = "EXCLUIDA";
-                                                    else if (legalFramework.InnerText.Equals("5") || legalFramework.InnerText.ToLower().Equals("código dos contratos públicos"))
-                                                        dossier.LegalFrameworkCode = "CCPT";
-                                                    else if (legalFramework.InnerText.Equals("10"))
-                                                        dossier.LegalFrameworkCode = "CCPTA";
-                                                    else if (legalFramework.InnerText.Equals("15"))
-                                                        dossier.LegalFrameworkCode = "CCPTM";
-                                                    else if (legalFramework.InnerText.Equals("CCES"))
-                                                        dossier.LegalFrameworkCode = "CCES";
-                                                    else if (legalFramework.InnerText.Equals("CCESEX"))
-                                                        dossier.LegalFrameworkCode = "CCESEX";
-                                                    else if (legalFramework.InnerText.Equals("NOAPLICABLE"))
-                                                        dossier.LegalFrameworkCode = "NOAPLICABLE";
+                                                    // above, when the element is present. The labels
+                                                    // CCES, CCESEX and NOAPLICABLE match in any case.
+                                                    if (Helper.IsValid(legalFramework))
+                                                    {
+                                                        if (legalFramework.InnerText.Equals("0") || legalFramework.InnerText.Equals("Contratação Excluída do DL 18/2008"))
+                                                            dossier.LegalFrameworkCode = "EXCLUIDA";
+                                                        else if (legalFramework.InnerText.Equals("5") || legalFramework.InnerText.ToLower().Equals("código dos contratos públicos"))
+                                                            dossier.LegalFrameworkCode = "CCPT";
+                                                        else if (legalFramework.InnerText.Equals("10"))
+                                                            dossier.LegalFrameworkCode = "CCPTA";
+                                                        else if (legalFramework.InnerText.Equals("15"))
+                                                            dossier.LegalFrameworkCode = "CCPTM";
+                                                        else if (legalFramework.InnerText.ToUpper().Equals("CCES"))
+                                                            dossier.LegalFrameworkCode = "CCES";
+                                                        else if (legalFramework.InnerText.ToUpper().Equals("CCESEX"))
+                                                            dossier.LegalFrameworkCode = "CCESEX";
+                                                        else if (legalFramework.InnerText.ToUpper().Equals("NOAPLICABLE"))
+                                                            dossier.LegalFrameworkCode = "NOAPLICABLE";
+                                                    }
 
                                                     // The country code, norm and version of the
                                                     // procedure all come from the legal framework item
                                                     // resolved from LegalFrameworkCode.
-                                                    LegalFrameworkItemDataContract legalFrameworkItem = SupportDataService.GetLegalFrameworkItemByUniqueIdentifier(bt, dossier.LegalFrameworkCode);
-                                                    dossier.ProcedureCountryCode = legalFrameworkItem.CountryCode;
-                                                    dossier.ProcedureCountryNorm = legalFrameworkItem.CountryNorm;
-                                                    dossier.ProcedureCountryVersion = legalFrameworkItem.CountryVersion;
+                                                    LegalFrameworkItemDataContract legalFrameworkItem = string.IsNullOrEmpty(dossier.LegalFrameworkCode) ? null : SupportDataService.GetLegalFrameworkItemByUniqueIdentifier(bt, dossier.LegalFrameworkCode);
+                                                    if (legalFrameworkItem != null)
+                                                    {
+                                                        dossier.ProcedureCountryCode = legalFrameworkItem.CountryCode;
+                                                        dossier.ProcedureCountryNorm = legalFrameworkItem.CountryNorm;
+                                                        dossier.ProcedureCountryVersion = legalFrameworkItem.CountryVersion;
+                                                    }
 
                                                     #endregion
 
@@ -1111,7 +1116,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                     // The message reference is appended to the template text of
                     // ResponseExpression.
-                    eCAPI_respExpress.InnerText += ID.InnerText;
+                    eCAPI_respExpress.InnerText += ID?.InnerText;
 
                     return errorDoc.OuterXml;
                 }
