@@ -224,7 +224,7 @@ namespace AlneDex.Services.PririTia.ECAPI
             // are marked unpaid.
             XmlNode PrecoPecasDocumentaisTmp = Helper.getChildNodeByEndName(RFQHeader, "PrecoPecasDocumentais");
 
-            string[] splitString = PrecoPecasDocumentaisTmp.InnerText.Split('.');
+            string[] splitString = PrecoPecasDocumentaisTmp?.InnerText.Split('.');
 
             if (Helper.IsValid(PrecoPecasDocumentaisTmp))
             {
