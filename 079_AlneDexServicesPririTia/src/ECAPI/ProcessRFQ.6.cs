@@ -73,7 +73,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                     // Inserted at position 1 so that it follows the error code. Each line inserts
                     // again and none are removed, so the list grows with every line. Later inserts
                     // at position 0 shift earlier entries to the right.
-                    generic_error_parameters.Insert(1, lineNumberNode.InnerText);
+                    generic_error_parameters.Insert(1, Helper.IsValid(lineNumberNode) ? lineNumberNode.InnerText : string.Empty);
                     XmlNode itemNode = Helper.getChildNodeByEndName(node, "Item");
                     XmlNode itemIDNode = Helper.getChildNodeByEndName(itemNode, "ItemID");
 
@@ -175,8 +175,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 string formatedMessage = !string.IsNullOrEmpty(returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidSizeParameter", returnLanguage, SentenceTypeDataContract.MessageDialog, null, errorMessage) : errorMessage;
                                 CreateProcessRFQError(quantityNode, formatedMessage, lineError_generic_parameters);
                             }
-                            else if (!decimal.TryParse(quantityNode.InnerText, out decimal quantityResult)
-                                && quantityNode.InnerText.Length <= 16)
+                            else if (!decimal.TryParse(quantityNode.InnerText, out decimal quantityResult))
                             {
                                 string errorMessage = "O campo Quantidade tem que ser numérico. Existe pelo menos um artigo que tem a quantidade com um valor não numérico.";
                                 string formatedMessage = !string.IsNullOrEmpty(returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidQuantityType", returnLanguage, SentenceTypeDataContract.MessageDialog, null, errorMessage) : errorMessage;
@@ -200,8 +199,8 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 string[] amount_partsTempDecimals = amountPriceNode.InnerText.Split('.');
 
                                 // This check uses the current culture. The stored value below is
-                                // parsed with the invariant culture, so a separator accepted here
-                                // may still yield 0 there.
+                                // parsed with the invariant culture first and falls back to the
+                                // current culture.
                                 if (!decimal.TryParse(amountPriceNode.InnerText, out decimal simpleAux))
                                 {
                                     string errorMessage = "Existe pelo menos um artigo em que o preço tem um valor não numérico. Verifique e altere para um valor numérico.";
@@ -306,9 +305,9 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 else
                                         if (blv.Key.Equals("Unit") && Helper.IsValid(quantityNode))
                                 {
-                                    // This indexer is assumed to exist: if the Quantity node has
-                                    // no unitCode attribute, accessing Value throws.
-                                    if (!string.IsNullOrEmpty(quantityNode.Attributes["unitCode"].Value))
+                                    // A Quantity node without a unitCode attribute is treated
+                                    // like one with an empty unitCode.
+                                    if (!string.IsNullOrEmpty(quantityNode.Attributes["unitCode"]?.Value))
                                     {
                                         // The unit is matched against each unit's trimmed
                                         // ExternalReference, ignoring case. The first match is
@@ -332,9 +331,12 @@ namespace AlneDex.Services.PririTia.ECAPI
                                       if (blv.Key.Equals("CeilingPrice") && Helper.IsValid(amountPriceNode) && Helper.IsValid(unitPriceNode))
                                 {
                                     blv.Value = amountPriceNode.InnerText;
-                                    // The ceiling price is stored as raw text and parsed the same
-                                    // way as the quantity.
-                                    decimal.TryParse(amountPriceNode.InnerText, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out ceilingPriceDecimal);
+                                    // The ceiling price is stored as raw text and parsed like the
+                                    // quantity, falling back to the culture used by the price check.
+                                    if (!decimal.TryParse(amountPriceNode.InnerText, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out ceilingPriceDecimal))
+                                    {
+                                        decimal.TryParse(amountPriceNode.InnerText, out ceilingPriceDecimal);
+                                    }
                                 }
                                 else
                                        if (blv.Key.Equals("CeilingPriceTotal") && Helper.IsValid(extendedAmountNode))
