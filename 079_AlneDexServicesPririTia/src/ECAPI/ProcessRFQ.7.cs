@@ -61,7 +61,9 @@ namespace AlneDex.Services.PririTia.ECAPI
                     // going through the translator. The same pattern applies to every message in
                     // this file.
                     var translatedMessage = !string.IsNullOrEmpty(returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidFormatOfCriteriaDescriptionOrType", returnLanguage, SentenceTypeDataContract.PlainText, null, descriptionDefaultValue) : descriptionDefaultValue;
-                    CreateProcessRFQError(itemDescription, translatedMessage, parametersErro);
+                    // The error path reads the node's LocalName, so a missing Description is
+                    // reported through a detached stand-in element of that name.
+                    CreateProcessRFQError(itemDescription ?? item.OwnerDocument.CreateElement("Description"), translatedMessage, parametersErro);
                 }
                 else if (itemDescription.InnerText.Length > 400)
                 {
@@ -127,7 +129,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                     }
                 }
 
-                requirement.Description = itemDescription.InnerText;
+                requirement.Description = itemDescription != null ? itemDescription.InnerText : null;
 
                 // If DataType is missing or invalid, the requirement is treated as free text.
                 // Codes "0" and numeric words map to Measurement. Codes "1" and "2" and alphabetic
@@ -291,8 +293,8 @@ namespace AlneDex.Services.PririTia.ECAPI
                     {
                         // A node with no Quantity, an empty LineNumber and a non-empty
                         // Item/Description is treated as a continuation of the previous node. Its
-                        // text is appended to the previous node's Item/Description in the XML
-                        // itself. For example, "Steel pipe " followed by "50 mm" gives "Steel pipe
+                        // text is appended to the Item/Description of the nearest earlier node that
+                        // is not itself a continuation, in the XML itself. For example, "Steel pipe " followed by "50 mm" gives "Steel pipe
                         // 50 mm". The node itself is then skipped. If the previous node has no
                         // Item/Description, the text is dropped.
                         if (lineNumberValue == null || string.IsNullOrWhiteSpace(lineNumberValue.InnerText))
@@ -303,7 +305,12 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 // in range.
                                 if (i > 0)
                                 {
-                                    System.Xml.XmlNode lastNode = nodes[i - 1];
+                                    int lastIndex = i - 1;
+                                    while (lastIndex > 0 && IsContinuationNode(nodes[lastIndex]))
+                                    {
+                                        lastIndex--;
+                                    }
+                                    System.Xml.XmlNode lastNode = nodes[lastIndex];
                                     if (lastNode == null)
                                     {
                                         continue;
@@ -382,6 +389,16 @@ namespace AlneDex.Services.PririTia.ECAPI
                 }
             }
             return returnedSection;
+        }
+
+        private bool IsContinuationNode(System.Xml.XmlNode node)
+        {
+            var lineNumber = Helper.getChildNodeByEndName(node, "LineNumber");
+            var item = Helper.getChildNodeByEndName(node, "Item");
+            var itemDescription = item != null ? Helper.getChildNodeByEndName(item, "Description") : null;
+            return Helper.getChildNodeByEndName(node, "Quantity") == null && Helper.getChildNodeByEndName(node, "RFQSubLine") != null
+                && (lineNumber == null || string.IsNullOrWhiteSpace(lineNumber.InnerText))
+                && itemDescription != null && !string.IsNullOrWhiteSpace(itemDescription.InnerText);
         }
 
         /// <summary>
