@@ -92,9 +92,16 @@ namespace AlneDex.Services.PririTia.ECAPI
                         }
                     }
 
-                    // The embedded data is not checked here; it is only read below, inside the
+                    // The embedded data must be present here; it is decoded below, inside the
                     // failedMessage guard.
                     var embeddedData = Helper.getChildNodeByEndName(attachment, "EmbeddedData");
+                    if (!Helper.IsValid(embeddedData))
+                    {
+                        String message = "O campo Conteúdo do Documento de anexo não está preenchido. Este campo é obrigatório.";
+                        // A missing EmbeddedData is reported on its Attachment, since FindXPath
+                        // throws on null.
+                        CreateProcessRFQError(embeddedData ?? attachment, message, null);
+                    }
 
                     XmlNode fileSizeQuantity = Helper.getChildNodeByEndName(typeNode, "FileSizeQuantity");
                     if (!Helper.IsValid(fileSizeQuantity))
@@ -129,9 +136,19 @@ namespace AlneDex.Services.PririTia.ECAPI
                         // The file id joins the content hash and the name hash, so the same bytes
                         // under another name give another id. The name hash uses the title when
                         // FileName is empty.
-                        byte[] content = Convert.FromBase64String(embeddedData.InnerText);
+                        byte[] content;
+                        try
+                        {
+                            content = Convert.FromBase64String(embeddedData.InnerText);
+                        }
+                        catch (FormatException)
+                        {
+                            String message = "O conteúdo do Documento de anexo não é válido.";
+                            CreateProcessRFQError(embeddedData, message, null);
+                            continue;
+                        }
                         string fileHash = ClientArchive.ComputeHash(content);
-                        string nameHash = ClientArchive.ComputeHash(!string.IsNullOrEmpty(fileName.InnerText) ? fileName.InnerText : title.InnerText);
+                        string nameHash = ClientArchive.ComputeHash(fileName != null && !string.IsNullOrEmpty(fileName.InnerText) ? fileName.InnerText : title.InnerText);
 
                         string fileId = fileHash + nameHash;
 
@@ -141,8 +158,8 @@ namespace AlneDex.Services.PririTia.ECAPI
                         var file = new FileDataContract
                         {
                             Description = title.InnerText,
-                            Name = !string.IsNullOrEmpty(fileName.InnerText) ? fileName.InnerText : title.InnerText + "." + fileType.InnerText,
-                            Hash = DocHelper.ComputeSorthHash(content.ToString()),
+                            Name = fileName != null && !string.IsNullOrEmpty(fileName.InnerText) ? fileName.InnerText : title.InnerText + "." + fileType.InnerText,
+                            Hash = DocHelper.ComputeSorthHash(content),
                             HashSha1 = DocHelper.ComputeSorthHashSha1(content),
                             Storage = "File",
                             FileId = fileId,
@@ -155,7 +172,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                             File = file,
                             KeyLocation = "File",
                             FileId = fileId,
-                            Name = !string.IsNullOrEmpty(fileName.InnerText) ? fileName.InnerText : title.InnerText,
+                            Name = fileName != null && !string.IsNullOrEmpty(fileName.InnerText) ? fileName.InnerText : title.InnerText,
                             Size = content.LongLength,
                             UploadedDateTime = DateTime.UtcNow,
                             State = DocumentStateDataContract.Active
@@ -195,9 +212,10 @@ namespace AlneDex.Services.PririTia.ECAPI
                             string dir = ConfigurationManager.AppSettings["MagicBucket"];
                             // The file is written under the configured folder using fileId as its
                             // name, so the same content under the same name maps to the same path.
-                            FileStream fs = File.Create(dir + fileId);
-                            fs.Write(content, 0, content.Length);
-                            fs.Close();
+                            using (FileStream fs = File.Create(dir + fileId))
+                            {
+                                fs.Write(content, 0, content.Length);
+                            }
 
                             ClientArchive clientArchive = new ClientArchive();
                             clientArchive.StoreFileFromByteArr(documentCreateData.Name, content);
