@@ -72,6 +72,7 @@ namespace AlneDex.Services.PririTia.ECAPI
             "DRARINIX-02-Licitacion_Publica;BusinessTrust;Law1150of2007",
             "DRARINIX-02-Licitacion_Publica;Insurance;Law1150of2007",
             "DRARINIX-02-Licitacion_Publica;FinancialServices;Law1150of2007",
+            "DRARINIX-02-Licitacion_Publica;Otro;Law1150of2007",
             "DRARINIX-02-Licitacion_Publica;Otro;Law1150of2008",
             "DRARINIX-03-Concurso_Meritos_Con_Lista_Corta;Consultancy;Law1150of2007",
             "DRARINIX-03-Concurso_Meritos_Con_Lista_Corta;Supervision;Law1150of2007",
