@@ -58,7 +58,7 @@ namespace AlneDex.Services.PririTia.ECAPI
         private void CreateEvaluationModel(XmlNode RFQHeader)
         {
             int order = 1;
-            int sumWeights = 0;
+            decimal sumWeights = 0;
             
             evalInstance = request.Evaluation;
 
@@ -161,7 +161,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                     eCriterion.WeightPercentage = Convert.ToDecimal(weightValue.InnerText);
                     eCriterion.UniqueIdentifier = Counter.NextValue(CounterName.EvaluationConfigCriterion);
                     eItem.Criteria.Add(eCriterion);
-                    sumWeights += Convert.ToInt32(weightValue.InnerText);
+                    sumWeights += Convert.ToDecimal(weightValue.InnerText);
 
                     order++;
                 }
@@ -222,7 +222,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                         eCriterion.WeightPercentage = Convert.ToDecimal(nextWeightValue.InnerText);
                         eCriterion.UniqueIdentifier = Counter.NextValue(CounterName.EvaluationConfigCriterion);
                         eItem.Criteria.Add(eCriterion);
-                        sumWeights += Convert.ToInt32(nextWeightValue.InnerText);
+                        sumWeights += Convert.ToDecimal(nextWeightValue.InnerText);
                         order++;
                     }
                 }
