@@ -210,7 +210,7 @@ namespace AlneDex.Services.PririTia
             //NOTE: the chaCompanyFK should always be the same for all entries, so let's use the first one
             var companyFK = Input_tblVCNmaterial[0].chaCompanyFK;
             var _company = GetCompany(companyFK);
-            string clientCompanyExternalId = _company.Code;
+            string clientCompanyExternalId = _company != null ? _company.Code : null;
 
             StringBuilder inputMessage = new StringBuilder();
             inputMessage.Append(Input_tblVCNmaterial.SerializeToXml(Encoding.UTF8));
@@ -282,9 +282,13 @@ namespace AlneDex.Services.PririTia
                                 {
                                     using (var tscope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
                                     {
-                                        mdo.OutputMsg = "Success";
-                                        mdo.OutputError.ErrorCode = 0;
-                                        mdo.OutputError.ErrorMsg = "";
+                                        var unitMissing = false;
+                                        if (mdo.OutputError.ErrorCode == 0)
+                                        {
+                                            mdo.OutputMsg = "Success";
+                                            mdo.OutputError.ErrorCode = 0;
+                                            mdo.OutputError.ErrorMsg = "";
+                                        }
                                         foreach (var pair in materialsDict[key])
                                         {
                                             var us = GetUniqueIdentifierOfUnitOfMeasurementBySymbol(pair.Key.chaUoMFK, _comp.Code);
@@ -339,10 +343,12 @@ namespace AlneDex.Services.PririTia
                                                 mdo.OutputMsg = "Error";
                                                 mdo.OutputError.ErrorCode = 1;
                                                 mdo.OutputError.ErrorMsg = "The unit does not exist.";
+                                                unitMissing = true;
                                                 break;
                                             }
                                         }
-                                        tscope.Complete();
+                                        if (!unitMissing)
+                                            tscope.Complete();
                                     }
                                 }
                                 break;
@@ -368,7 +374,11 @@ namespace AlneDex.Services.PririTia
                             if (mdoResponseOld.OutputMsg == "Error")
                                 return convert(mdoResponseOld);
                             else
+                            {
                                 mdo = convert(mdoResponseOld);
+                                if (mdo.OutputError == null)
+                                    mdo.OutputError = new MasterDataOutput_Error();
+                            }
                         }
                     }
                     else
@@ -485,7 +495,7 @@ namespace AlneDex.Services.PririTia
                                     materialOutput = new MaterialOutput();
                                     materialOutput.MaterialDescription = new MasterDataMaterial_tblVCNmaterialDescription();
                                     materialOutput.OutputError = new MasterDataOutput_Error();
-                                    materialOutput.OutputError.ErrorCode = 0;
+                                    materialOutput.OutputError.ErrorCode = 1;
                                     materialOutput.OutputError.ErrorMsg = "The requested material " + arrMaterial[i].chaMaterialFK + " does not exist for the specified entity and language";
                                     materialOutput.UoMDescription = new MasterDataUom_tblVCNuomDescription();
                                     hasErrors = true;
@@ -499,7 +509,7 @@ namespace AlneDex.Services.PririTia
                         materialOutput = new MaterialOutput();
                         materialOutput.MaterialDescription = new MasterDataMaterial_tblVCNmaterialDescription();
                         materialOutput.OutputError = new MasterDataOutput_Error();
-                        materialOutput.OutputError.ErrorCode = 0;
+                        materialOutput.OutputError.ErrorCode = 1;
                         materialOutput.OutputError.ErrorMsg = "Missing Platform Configuration.";
                         materialOutput.UoMDescription = new MasterDataUom_tblVCNuomDescription();
                         materialOutputs[i] = materialOutput;
@@ -517,7 +527,7 @@ namespace AlneDex.Services.PririTia
                     materialOutput = new MaterialOutput();
                     materialOutput.MaterialDescription = new MasterDataMaterial_tblVCNmaterialDescription();
                     materialOutput.OutputError = new MasterDataOutput_Error();
-                    materialOutput.OutputError.ErrorCode = 0;
+                    materialOutput.OutputError.ErrorCode = 1;
                     materialOutput.OutputError.ErrorMsg = "The entity does not exist.";
                     materialOutput.UoMDescription = new MasterDataUom_tblVCNuomDescription();
                     materialOutputs[i] = materialOutput;
@@ -691,6 +701,7 @@ namespace AlneDex.Services.PririTia
                         uomOutput.OutputError.ErrorCode = 1;
                         uomOutput.OutputError.ErrorMsg = "Missing Platform Configuration.";
                         uomOutputs[i] = uomOutput;
+                        hasErrors = true;
                     }
                 }
                 else
@@ -711,7 +722,7 @@ namespace AlneDex.Services.PririTia
                     hasErrors = true;
                 }
 
-                if (!hasErrors)
+                if (uomOutputs[i] == null)
                 {
                     using (CreateBusinessTransaction(CommonSettings.SystemCompanyCode))
                     {
@@ -828,7 +839,7 @@ namespace AlneDex.Services.PririTia
                     hasErrors = true;
                 }
 
-                if (!hasErrors)
+                if (outputs[i] == null)
                 {
                     using (var bt = CreateBusinessTransaction(CommonSettings.SystemCompanyCode))
                     {
@@ -1872,7 +1883,7 @@ namespace AlneDex.Services.PririTia
                 #region "Other cases"
                 case "AF":
                 case "a":
-                    culture = "af-AZ";
+                    culture = "af-ZA";
                     break;
                 case "CA":
                 case "c":
@@ -2079,7 +2090,7 @@ namespace AlneDex.Services.PririTia
                 inItem = PETLoggingHelper.CreateInboxItem(CounterBasedECAPIUniqueIdentifierCreator.INSTANCE,
                     System.Environment.MachineName,
                     operationName, company, null, serializedInputMessage);
-                using (CreateBusinessTransaction(company.Code))
+                using (CreateBusinessTransaction(company != null ? company.Code : null))
                 {
                     inItem.Persist();
                 }
