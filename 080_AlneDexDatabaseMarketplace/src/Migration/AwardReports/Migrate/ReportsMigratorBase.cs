@@ -74,7 +74,7 @@ namespace AlneDex.Database.Marketplace.Migration.AwardReports.Migrate
         private static ConsoleColor defaultColor;
 
         /// <summary>
-        /// Reads awards in one id window starting at 1. With chunkSize 500, ids 1 and 501 go to the
+        /// Reads awards in successive id windows starting at 1. With chunkSize 500, ids 1 and 501 go to the
         /// search as its bounds. The two report dictionaries are not read here.
         /// </summary>
         public static void MigrateAwardReports(Dictionary<String, PreliminaryReportData> preliminaryReportsData, Dictionary<String, FinalReportData> finalReportsData, int chunkSize)
@@ -91,6 +91,7 @@ namespace AlneDex.Database.Marketplace.Migration.AwardReports.Migrate
             awards.HasMoreEntities = true;
             int preliminaryReportNumber = 0;
             int finalReportNumber = 0;
+            while (awards.HasMoreEntities)
             {
 
                 counterForFirst = counter;
@@ -111,16 +112,16 @@ namespace AlneDex.Database.Marketplace.Migration.AwardReports.Migrate
                     if (award.PreliminarReportFinalDocumentId != null)
                     {
                         // This returns true only when the award had no reports yet, so the count
-                        // below also includes awards that already had one.
+                        // below includes only awards that had none.
                         preliminaryReportCreated = CreatePreliminaryReport(award);
-                        preliminaryReportNumber++;
+                        if (preliminaryReportCreated) preliminaryReportNumber++;
                     }
 
                     // FinalReport
                     if (award.FinalReportDocumentId != null)
                     {
                         finalReportCreated = CreateFinalReport(award);
-                        finalReportNumber++;
+                        if (finalReportCreated) finalReportNumber++;
                     }
                     #endregion
 
@@ -132,7 +133,7 @@ namespace AlneDex.Database.Marketplace.Migration.AwardReports.Migrate
                         // and a plain note otherwise. Items with empty notes are skipped.
                         foreach (AwardQualificationItem aqItem in award.QualificationItems)
                         {
-                            if (!String.IsNullOrEmpty(aqItem.Notes))
+                            if (!String.IsNullOrEmpty(aqItem.Notes) && !aqItem.AwardNotes.Any(n => n.Content == aqItem.Notes) && !aqItem.AwardNonCompliances.Any(n => n.Notes == aqItem.Notes))
                             {
                                 if (aqItem.Result != null && aqItem.Result == AwardItemResultEnum.NON_COMPLIANT)
                                 {
