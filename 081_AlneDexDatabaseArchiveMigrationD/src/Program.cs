@@ -326,7 +326,7 @@ namespace AlneDex.Database.Archive.Migration.Documents.Import
                                         if (!String.IsNullOrEmpty(reader.Value))
                                         {
                                             DateTime date = DateTime.MinValue;
-                                            if (DateTime.TryParse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AssumeUniversal, out date))
+                                            if (DateTime.TryParse(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out date))
                                             {
                                                 afrm.DateCreated = date;
                                             }
@@ -373,11 +373,12 @@ namespace AlneDex.Database.Archive.Migration.Documents.Import
                                         toSave.Clear();
 
                                         toSave = new EntityList<ArchiveFileResourceMap>();
-                                        // The resume point is the number of File elements seen so
-                                        // far. It is written only after a successful save, so if
+                                        // The resume point is the number of File elements before
+                                        // the current one, whose record is not saved yet. It is
+                                        // written only after a successful save, so if
                                         // every record in a chunk already exists, the state file
                                         // is left as it was.
-                                        processStatus[fi.Name] = count;
+                                        processStatus[fi.Name] = count - 1;
 
                                         // The state file is rewritten after every saved chunk, so
                                         // an interruption loses at most the unsaved chunk.
@@ -675,9 +676,9 @@ namespace AlneDex.Database.Archive.Migration.Documents.Import
         {
             // The bar has maxDivs cells. Example with totalFiles 1000 and count 137: 137*40/1000 =
             // 5, the remainder is 480, and chunckSize/2 = 12, so 480 > 12 gives 6 cells.
-            int idx = (count * maxDivs / totalFiles);
+            int idx = totalFiles > 0 ? (count * maxDivs / totalFiles) : maxDivs;
             int chunckSize = totalFiles / maxDivs;
-            if ((count * maxDivs) % totalFiles > (chunckSize / 2))
+            if (totalFiles > 0 && (count * maxDivs) % totalFiles > (chunckSize / 2))
                 idx += 1;
 
             // The bar is redrawn only when the cell count changes, which keeps console writes low
