@@ -112,7 +112,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
                 var buyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier.Repository.GetById(Input.BuyerDossierId);
                 // If the tender file no longer exists, the supplier-side cleanup is skipped, but
                 // the scope still completes.
-                if (buyerDossier != null)
+                if (buyerDossier != null && app != null)
                 {
                     using (var community = new AlneDex.Services.Community.Contracts.App.AppServiceClient())
                     {
@@ -126,7 +126,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
                         // A missing supplier-side plan aborts the whole step. Success becomes
                         // false, the local deletions roll back, and the flag update below never
                         // runs.
-                        if (responseMessage == null || responseMessage.QueryResult == null || responseMessage.QueryResult.Items == null)
+                        if (responseMessage == null || responseMessage.QueryResult == null || responseMessage.QueryResult.Items == null || responseMessage.QueryResult.Items.Count == 0)
                         {
                             Output.Success = false;
                             Output.ErrorMessage = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(
@@ -165,6 +165,11 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 
             // Atualiza a flag existenteAcquisicaoPAA quando as aquisições forem deletadas.
             var buyerDossierToUpdate = AlneDex.Entities.Marketplace.Tendering.BuyerDossier.Repository.GetById(Input.BuyerDossierId);
+            if (buyerDossierToUpdate == null)
+            {
+                Output.Success = true;
+                return;
+            }
             var currentAcquisition = this.ActCurrentPlanedAcquisition(buyerDossierToUpdate.Id);
 
             // A count above zero means other planned acquisitions are still linked to this file,
@@ -197,7 +202,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
 
                 community.UpdateContractNoticeAcquisitionFromAPP(req);
             }
-            // Success is set only when every step has run, including both community calls.
+            // Success is set only when every step that applies has run, including both community calls.
             Output.Success = true;
         }
 
