@@ -430,7 +430,7 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
                 var result = client.GetPortalByCode(request);
 
                 //there's a possibility that already exists a default country code
-                if (result != null && result.QueryResult != null && result.QueryResult.Items != null)
+                if (result != null && result.QueryResult != null && result.QueryResult.Items != null && result.QueryResult.Items.Any())
                 {
                     // Only the first portal item is read. The default country is set only when the
                     // portal flags one and the code is not empty. Otherwise CountryRootCode is
