@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Transactions;
 using AlneDex.BLTemplate.Entities.App.BusinessTransactions;
 using AlneDex.BLTemplate.Entities.App;
@@ -200,9 +201,8 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
                 AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeRequestMessage reqmsg = new AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeRequestMessage(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                 reqmsg.PortalCode = Fenlalio.CommonLibrary.Common.CommonSettings.PortalCode;
                 AlneDex.Services.Community.Contracts.Administration.GetPortalByCodeResponseMessage resmsg = client.GetPortalByCode(reqmsg);
-                // Only Items is checked for null; an empty Items list would still fail on the
-                // index below.
-                if (resmsg != null && resmsg.QueryResult != null && resmsg.QueryResult.Items != null)
+                // Items must be non-null and non-empty before the first element is read below.
+                if (resmsg != null && resmsg.QueryResult != null && resmsg.QueryResult.Items != null && resmsg.QueryResult.Items.Any())
                 {
                     // The first returned portal is taken as the portal for
                     // CommonSettings.PortalCode.
