@@ -96,6 +96,8 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
         {
             base.ExecuteInternal();
 
+            ValidateTransactionInput();
+
             try
             {
                 ExportPriceListToExcel();
@@ -164,7 +166,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
                         {
                             ErrorList = PriceListQuestion.ToExcelBySheet(excelStream, PriceListQuestions, DataSheetQuestionsModeEnum.PriceList,  BusinessItemLibraryProperties.DocumentsType.PriceListQuestion, Input.ProcedureRequestUniqueIdentifier, string.Empty, Input.ExportSaveFormat);
 
-                            if (!this.Output.ErrorsDuringExport)
+                            if (!this.ErrorsOnExport)
                             {
                                 excelStream.Position = 0;
                                 this.ExportedFile = excelStream.ToArray();
@@ -188,7 +190,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
                     {
                         ErrorList = new CustomList<string>();
                     }
-                    ErrorList.Add(this.Output.ErrorMessage);
+                    ErrorList.Add(ErrorMessage);
                 }
             }
         }
@@ -206,19 +208,19 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
         }
 
         /// <summary>
-        /// Copies the results into Output. ErrorsDuringExport is taken from ErrorsOnExport, which
-        /// depends only on ErrorList.
+        /// Copies the results into Output. ErrorsDuringExport stays true when the archive handler
+        /// set it, and is otherwise taken from ErrorsOnExport, which depends only on ErrorList.
         /// </summary>
         protected void ProcessTransactionOutput()
         {
             ContractNoticeExportPriceListToExcelBusinessTransactionOuput output = this.Output;
 
-            output.ErrorsDuringExport = this.ErrorsOnExport;
+            output.ErrorsDuringExport = output.ErrorsDuringExport || this.ErrorsOnExport;
 
             output.ExportedFileId = this.ExportedFileId;
             output.ExportedFileUri = this.ExportedFileUri;
 
-            output.ErrorMessage = this.ErrorMessage;
+            output.ErrorMessage = this.ErrorMessage ?? output.ErrorMessage;
         }
     }
 }
