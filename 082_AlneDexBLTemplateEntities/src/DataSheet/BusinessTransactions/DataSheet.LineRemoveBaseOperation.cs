@@ -207,8 +207,14 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 					TransactionOutput.RemovedLines = new CustomList<string>(LinesContainerManager.Results.RemovedLinesIdentifiers);
 				}
 
-				if (Input.SheetType.Value == DataSheetTypeEnum.BindingTerms)
+				if (Input.SheetType.Value != DataSheetTypeEnum.BindingTerms)
 				{
+					// Lines marked removed, plus the neighbours the manager changed when it deleted new lines.
+					if (ItemLinesToRefresh != null && LinesContainerManager.Results.ChangedLines != null)
+					{
+						ItemLinesToRefresh.AddRange(LinesContainerManager.Results.ChangedLines.Values.Where(line => !ItemLinesToRefresh.Contains(line)).ToList());
+					}
+
 					if (ItemLinesToRefresh != null && ItemLinesToRefresh.Count > 0)
 					{
 						TransactionOutput.ItemLinesToRefresh = ItemLinesToRefresh;
