@@ -794,7 +794,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
                                                 answerValue = TimeZoneInfo.ConvertTimeToUtc(DateTime.SpecifyKind(answerValue, DateTimeKind.Unspecified), tzi);
                                                 model.AnswerValue = answerValue.ToString(System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat);
                                           }
-                                          else if (answerValue != DateTime.MinValue)
+                                          else if (!localDateTimeResult)
                                           {
                                                 model.AnswerValue = "";
                                           }
@@ -1580,8 +1580,8 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
             }
 
             /// <summary>
-            /// Loaded once per transaction and cached. Each question is converted on the buyer
-            /// side, while saving converts back on the supplier side.
+            /// Loaded once per transaction and cached. Each question is converted on the supplier
+            /// side, matching the side used when saving.
             /// </summary>
             private void RetrieveBidValueQuestions()
             {
@@ -1595,7 +1595,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
                               {
                                     foreach (var outlineItem in divisionBidValueQuestions)
                                     {
-                                          outlineItem.Question = BidValueQuestion.BuyerRepository.ConvertFromBusinessItem(outlineItem.BusinessItem) as IQuestion;
+                                          outlineItem.Question = BidValueQuestion.SupplierRepository.ConvertFromBusinessItem(outlineItem.BusinessItem) as IQuestion;
                                           _sheetBidValueQuestions.Add(outlineItem);
                                     }
                               }
@@ -1742,9 +1742,9 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 
                         foreach (var outlineItem in _sheetBidValueByBidderQuestions)
                         {
-                              // Converted afresh from the stored item, so this instance is not the
-                              // one held in _sheetBidValueByBidderQuestions.
-                              var bidValueByBidderQuestion = BidValueByBidderQuestion.SupplierRepository.ConvertFromBusinessItem(outlineItem.BusinessItem);
+                              // Uses the cached instance held in _sheetBidValueByBidderQuestions,
+                              // which is the one saved later.
+                              var bidValueByBidderQuestion = outlineItem.Question as BidValueByBidderQuestion;
                               Boolean hasChanges = false;
 
                               if (String.IsNullOrEmpty(outlineItem.LotCode) && String.IsNullOrEmpty(questionLotCoode))
