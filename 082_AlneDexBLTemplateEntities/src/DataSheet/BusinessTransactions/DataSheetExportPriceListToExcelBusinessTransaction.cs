@@ -201,10 +201,10 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
                     // "R1" with reference "REF-7" gives "REF-7.WorkSheet" by default.
                     if(string.IsNullOrEmpty(procedureReplyUI))
                     {
-                        // With neither reference nor identifier present the base name is empty,
-                        // giving a name like ".WorkSheet"; the initial "PriceListQuestions" value
-                        // is always overwritten.
-                        fileBaseName = string.IsNullOrEmpty(procedureRequestReference) ? procedureRequestUI : procedureRequestReference;
+                        // With neither reference nor identifier present the initial
+                        // "PriceListQuestions" value is kept, giving "PriceListQuestions.WorkSheet"
+                        // by default.
+                        fileBaseName = !string.IsNullOrEmpty(procedureRequestReference) ? procedureRequestReference : (string.IsNullOrEmpty(procedureRequestUI) ? fileBaseName : procedureRequestUI);
                     }
                     else
                     {
