@@ -323,9 +323,12 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
             }
             else if (CurrentVersion == SheetRuntimeVersion.Version_2)
             {
-                // Assumes the engine always returns a question and an outline, even on errors. A
-                // null Question throws here.
-                importResult.Question.Lines = null;
+                // The engine may return no question when the import fails, so the lines are
+                // cleared only when a question exists.
+                if (importResult.Question != null)
+                {
+                    importResult.Question.Lines = null;
+                }
                 TransactionOutput.QuestionUpdates = importResult.QuestionOutline;
 
                 if (!importResult.HasErrors)
