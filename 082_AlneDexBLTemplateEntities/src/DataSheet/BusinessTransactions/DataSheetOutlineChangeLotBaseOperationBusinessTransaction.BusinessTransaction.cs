@@ -175,9 +175,10 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
             {
                 var child = childQuestionsIterator.CurrentLine;
 
-                // Unlike the question path, an empty lot code is written as is, not turned into
-                // null.
-                child.LotCode = TransactionInput.NewLotCode;
+                // As on the question path, an empty lot code is stored as null.
+                child.LotCode = string.IsNullOrEmpty(TransactionInput.NewLotCode)
+                    ? null
+                    : TransactionInput.NewLotCode;
                 OutlinesToSave.Add(child);
                 // Every child must have a Type here; a line with none throws.
                 if (child.Type.Value == OutlineTypeEnum.Question)
