@@ -57,7 +57,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
                 alternativeOffer = this.PriceListLine.ItemReference + "(A)";
             }
 
-            alternativeLine[AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLineValuePropertyTypeEnum.ItemReference].Value = alternativeOffer;
+            alternativeLine[AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemLineValuePropertyTypeEnum.Description].Value = alternativeOffer;
 
             FillAlternativeLineValues(alternativeLine, PriceListLine);
 
