@@ -160,9 +160,9 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 		{
 			base.PostSaveDataProcess();
 
-			// Only Version_1 queues the new line for recalculation, after save, when the line has
-			// an Id.
-			if (CurrentVersion == SheetRuntimeVersion.Version_1)
+			// Only Version_1 queues the new line for recalculation, after save, when a duplicate
+			// was created.
+			if (CurrentVersion == SheetRuntimeVersion.Version_1 && ValidLineToDuplicate && DuplicatedLine != null)
 			{
 				AddPriceListLineToRecalculate(this.PriceList.Id, DuplicatedLine.Id);
 			}
