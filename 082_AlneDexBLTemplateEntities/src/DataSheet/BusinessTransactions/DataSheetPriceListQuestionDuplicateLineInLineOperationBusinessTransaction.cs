@@ -186,7 +186,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
             {
                 // Only lines with a CountsToTotal setting affect totals, so only those are queued
                 // for recalculation.
-                if (DuplicatedPriceListLine.CountsToTotal.HasValue)
+                if (DuplicatedPriceListLine != null && DuplicatedPriceListLine.CountsToTotal.HasValue)
                 {
                     AddPriceListLineToRecalculate(PriceList.Id, DuplicatedPriceListLine.Id);
                 }
@@ -213,7 +213,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 
             if (CurrentVersion == SheetRuntimeVersion.Version_1)
             {
-                if (Input.SheetType.Value == DataSheetTypeEnum.PriceListDetailed)
+                if (Input.SheetType.Value == DataSheetTypeEnum.PriceListDetailed && DuplicatedPriceListLine != null)
                 {
                     var requestAmendmentNewLine = new RequestAmendmentDetail
                     {
