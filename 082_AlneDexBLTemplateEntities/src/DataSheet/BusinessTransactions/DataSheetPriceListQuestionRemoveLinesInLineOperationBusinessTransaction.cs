@@ -145,9 +145,8 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
         }
 
         /// <summary>
-        /// For Contract, Framework and ContractAmendment sheets, the lines-to-refresh set by the
-        /// first branch still falls through to the second check. Those types are not Question, so
-        /// PriceListManager.RemoveLines also runs for them.
+        /// For Contract, Framework and ContractAmendment sheets, only the contract removal runs,
+        /// and the amendment-mode and PriceListManager.RemoveLines removals are skipped for them.
         /// </summary>
         public void RemovePriceListLines()
         {
@@ -158,8 +157,8 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 
             
             // A Question sheet uses amendment-mode removal when the outline has no amendment state
-            // or is in AmendmentActions. Every other case goes to the plain manager removal.
-            if (Input.SheetType.Value == DataSheetTypeEnum.Question && (this.PriceListOutline.AmendmentState == null || this.PriceListOutline.AmendmentState.Value == AmendmentLineChangesEnum.AmendmentActions))
+            // or is in AmendmentActions. Every other non-contract case goes to the plain manager removal.
+            else if (Input.SheetType.Value == DataSheetTypeEnum.Question && (this.PriceListOutline.AmendmentState == null || this.PriceListOutline.AmendmentState.Value == AmendmentLineChangesEnum.AmendmentActions))
             {
                 
                 this.PriceListLinesToRefresh = RemovePriceListLinesInAmendmentMode(TransactionInput.LinesToRemove);
