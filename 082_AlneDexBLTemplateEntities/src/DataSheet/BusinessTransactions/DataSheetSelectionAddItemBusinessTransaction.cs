@@ -186,14 +186,23 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 
         /// <summary>
         /// Walks every outline line beneath the section. Questions found there also shed their item
-        /// selections; other lines are removed directly. The section's own selection is never
-        /// removed here.
+        /// selections; other lines are removed directly. A section with no child lines has only
+        /// its own selection removed.
         /// </summary>
         protected void RemoveSection(DataSheetSelectionItem sectionItem)
         {
             BusinessItemOutline curr = BusinessItemOutlineGenerated.Repository.GetById(sectionItem.OutlineId.Value);
             BusinessItemOutlineContainer container = curr.BusinessItemOutlineContainerOutlines;
-            // A section with no child lines has nothing to walk, so no iterator is built.
+            // A section with no child lines has nothing to walk, so no iterator is built and only
+            // its own selection is removed.
+            if (curr.ChildLineCount == 0)
+            {
+                DataSheetSelectionItem ownItem = CurrentSelection.GetOutlineSelection(curr.Id);
+                if (ownItem != null)
+                {
+                    SelectionItemsToSave.RemovedIds.Add(ownItem.Id);
+                }
+            }
             if (curr.ChildLineCount > 0)
             {
                 var iterator = new DataLineContainerIterator<BusinessItemOutline>(container);
@@ -285,9 +294,9 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
             base.ProcessTransactionOutput();
 
             DataSheetSelectionAddItemBusinessTransactionOuput myoutput = Output as DataSheetSelectionAddItemBusinessTransactionOuput;
-            // Type.Value throws when Type has no value. CreatedSelectionItem is filled only for
-            // non-Include items and stays null otherwise.
-            if (Item.Type.Value != SelectionTypeEnum.Include)
+            // CreatedSelectionItem is filled only when the item was actually added and stays null
+            // otherwise.
+            if (ShouldAddItem)
             {
                 myoutput.CreatedSelectionItem = this.Item;
             }
