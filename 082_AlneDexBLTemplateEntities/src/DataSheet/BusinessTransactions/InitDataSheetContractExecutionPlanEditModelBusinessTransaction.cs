@@ -182,9 +182,9 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 
             if (Input.PlanId != null)
             {
-                // This replaces the empty placeholder plan; the dates and notes below are read
-                // from the result, so a missing plan would fail on the next line.
-                Output.CurrentPlan = ContractExecutionPlan.Repository.GetById(Input.PlanId.Value);
+                // This replaces the empty placeholder plan when one is found; the dates and notes
+                // below are read from the result, and a missing plan keeps the placeholder.
+                Output.CurrentPlan = ContractExecutionPlan.Repository.GetById(Input.PlanId.Value) ?? Output.CurrentPlan;
                 Output.ExpectedDeliveryDate = Output.CurrentPlan.ExpectedDeliveryDate;
                 Output.RealDeliveryDate = Output.CurrentPlan.RealDeliveryDate;
                 // The plan's delivery observations are shown to the user as the screen's
