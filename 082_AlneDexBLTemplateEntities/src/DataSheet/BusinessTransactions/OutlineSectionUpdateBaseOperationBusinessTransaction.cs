@@ -226,7 +226,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
                 else
                 {
                     //Set the request state of the target object
-                    SectionOutline.AmendmentState = AlneDex.Entities.Marketplace.DataSheet.AmendmentLineChangesEnum.Unchanged;
+                    SectionOutline.AmendmentState = AlneDex.Entities.Marketplace.DataSheet.AmendmentLineChangesEnum.BidChanges;
 
                     //We create a new instance of the data candy that represents the outline change
                     amendInfo = RequestAmendmentDetail.Factory(SectionOutline, RequestAmendmentDetailChangeTypeEnum.Update, AmendmentData);
