@@ -111,7 +111,12 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                                 // The executed action has to be set on the step before the commit,
                                 // because the commit reads the step as its input.
                                 OnDocumentExecutedAction(ProcurementProcedureDocuments.MetaModel.ActionTypeName.Cancel2, step);
-                                CommitDocumentInstance(step, eAuctionRequest);
+                                string commitError = CommitDocumentInstance(step, eAuctionRequest);
+                                if (!string.IsNullOrEmpty(commitError))
+                                {
+                                    SetEventResult(Fenlalio.CommonLibrary.Entities.Logging.BTResultEnum.ExpectedError);
+                                    return;
+                                }
 
                                 // Disables publish schedules that have not run yet, so a cancelled
                                 // auction is never published later.
@@ -230,9 +235,9 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
         /// </summary>
         protected override void RaiseEvent()
         {
-            // Throws if no auction was found, because eAuctionRequest is then null. Test auctions
+            // Nothing is raised if no auction was found. Test auctions
             // notify no one.
-            if (eAuctionRequest.TestAuction)
+            if (eAuctionRequest == null || eAuctionRequest.TestAuction)
             {
                 return;
             }
