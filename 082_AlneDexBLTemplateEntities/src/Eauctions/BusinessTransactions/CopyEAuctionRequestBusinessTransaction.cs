@@ -99,9 +99,9 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                             // Validate if exists
                             if (originalEAuctionRequest == null)
                             {
-                                // A missing request counts as success with nothing copied, so
-                                // callers cannot tell it apart from a real copy by Success alone.
-                                Output.Success = true;
+                                // A missing request leaves Success false with nothing copied, so
+                                // callers can tell it apart from a real copy.
+                                Output.Success = false;
                                 return;
                             }
 
