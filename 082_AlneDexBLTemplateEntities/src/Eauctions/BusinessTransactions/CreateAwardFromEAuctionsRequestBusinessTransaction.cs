@@ -142,9 +142,12 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
             // The next state to set
             var awardDocument = ppi.Catalog.MetaModel.Documents.Find(o => o.UniqueName == awardDocUniqueName);
 
-            // A profile without a document of this name gives a null reference exception here.
-            award.State = awardDocument.StartState;
-            award.BaseState = ProcedureProfileHelper.GetBaseState<AwardStateEnum>(award.ProfileDocUniqueName, award.State, ppi);
+            // A profile without a document of this name leaves the state unset here.
+            if (awardDocument != null)
+            {
+                award.State = awardDocument.StartState;
+                award.BaseState = ProcedureProfileHelper.GetBaseState<AwardStateEnum>(award.ProfileDocUniqueName, award.State, ppi);
+            }
 
             AlneDex.ProcurementProcedureProfile.MetaModel.Award awardPPCDoc = (AlneDex.ProcurementProcedureProfile.MetaModel.Award)ppi.Catalog.MetaModel.Documents.FirstOrDefault(o => o.UniqueName == award.ProfileDocUniqueName);
 
@@ -186,9 +189,12 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                 if (award.PreliminaryReports != null && award.PreliminaryReports.Any())
                 {
                     ProcedureProfileHelper.ChangeDocumentAccordingToAction(ppi, award, ActionNameEnum.PreliminaryReportRegistration);
-                    // The cast assumes the copied objections due date is set. The source award was
-                    // chosen only for a non-null submission date, so a null due date throws here.
-                    ProcedureProfileHelper.CreateActionSchedule(ppi, award, BusinessTransaction.CurrentContext, ActionNameEnum.CreateAwardObjectionsDatesResolution, true, (DateTime)award.PreliminarReportObjectionsDueDate, DateTypeEnum.RealEnd.ToString(), true, false, null);
+                    // The schedule is created only when the copied objections due date is set. The
+                    // source award was chosen only for a non-null submission date.
+                    if (award.PreliminarReportObjectionsDueDate != null)
+                    {
+                        ProcedureProfileHelper.CreateActionSchedule(ppi, award, BusinessTransaction.CurrentContext, ActionNameEnum.CreateAwardObjectionsDatesResolution, true, (DateTime)award.PreliminarReportObjectionsDueDate, DateTypeEnum.RealEnd.ToString(), true, false, null);
+                    }
                 }
 
                 scope.Complete();
