@@ -526,9 +526,8 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                 i++;
 
                 // On this path the identifier given to the questionnaire upload is the
-                // RequestUniqueName parameter of the Clone action, not the procedure request
-                // identifier.
-                PrepareQuestionnaireForSubmit(replyName, contractNotice, returnReply, updatedBusinessItems);
+                // procedure request identifier, as on the counter-proposal path.
+                PrepareQuestionnaireForSubmit(procedureRequest.UniqueIdentifier, contractNotice, returnReply, updatedBusinessItems);
                 returnReply = ProcedureReply.Repository.GetByUniqueIdentifier(returnReply.UniqueIdentifier, false, true);
                 string replyAnalysis = SubmitProcedureReplyHelper.SubmitReply(returnReply, this);
 
@@ -1384,10 +1383,15 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 
                 // BitConverter gives upper-case hex pairs joined by dashes. Removing the dashes
                 // leaves 32 characters for the 16-byte MD5.
-                string md5FileHash = BitConverter.ToString(MD5.Create().ComputeHash(pdfByteArr)).Replace("-", "");
-                SHA1 sha = SHA1.Create();
-                // The 20-byte SHA1 digest is stored as 28 Base64 characters.
-                string sha1BinFileHash = Convert.ToBase64String(sha.ComputeHash(pdfByteArr));
+                string md5FileHash;
+                string sha1BinFileHash;
+                using (MD5 md5 = MD5.Create())
+                using (SHA1 sha = SHA1.Create())
+                {
+                    md5FileHash = BitConverter.ToString(md5.ComputeHash(pdfByteArr)).Replace("-", "");
+                    // The 20-byte SHA1 digest is stored as 28 Base64 characters.
+                    sha1BinFileHash = Convert.ToBase64String(sha.ComputeHash(pdfByteArr));
+                }
                 
                 #endregion
 
