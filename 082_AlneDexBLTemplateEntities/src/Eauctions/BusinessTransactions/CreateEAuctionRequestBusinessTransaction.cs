@@ -237,6 +237,8 @@ using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
                                 // BaseState from the resulting State. The base state must be
                                 // computed after the action, or it would describe the state from
                                 // before the change.
+                                if (Input.CurrentStep == null)
+                                {
                                 Entities.ProcedureProfileHelper.ChangeDocumentAccordingToAction(ppi, buyerDossier, ActionNameEnum.Start);
                                 buyerDossier.BaseState = Entities.ProcedureProfileHelper.GetBaseState<BuyerDossierStateEnum>(buyerDossier.ProfileDocUniqueName, buyerDossier.State, ppi);
                                 if (buyerDossier.IsDirty)
@@ -244,7 +246,7 @@ using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
                                     buyerDossier.Persist();
                                 }
 
-                                // Commits the buyer dossier change using the caller's CurrentStep.
+                                // Commits the buyer dossier change when no CurrentStep is supplied.
                                 // Its DorviFen is stored only provisionally, because it is
                                 // replaced later in this method.
                                 using (var updateBuyerDossierBt = new ProcedureProfile.BusinessTransactions.CommitDocumentInstanceChangeBusinessTransaction(CurrentContext))
@@ -257,8 +259,9 @@ using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
 
                                     Output.DorviFen = updateBuyerDossierBt.Output.DorviFen;
                                 }
-                            // The auction is persisted only after the questionnaire import and the
-                            // dossier workflow have run. SetDataSheetSelection below relies on
+                                }
+                            // The auction is persisted only after the questionnaire import has run.
+                            // SetDataSheetSelection below relies on
                             // EAuctionData being filled by then.
                             eRequest.Persist();
 
@@ -281,7 +284,7 @@ using RequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.RequestTypeEnum;
                             if (Input.CurrentStep != null)
                             {
                                 // When Input.CurrentStep is set, the Start action and
-                                // CommitDocumentInstanceChange run a second time on the same buyer
+                                // CommitDocumentInstanceChange run here, once, on the buyer
                                 // dossier. The result it produces for Output.DorviFen is
                                 // overwritten further down as well.
                                 Entities.ProcedureProfileHelper.ChangeDocumentAccordingToAction(ppi, buyerDossier, ActionNameEnum.Start);
