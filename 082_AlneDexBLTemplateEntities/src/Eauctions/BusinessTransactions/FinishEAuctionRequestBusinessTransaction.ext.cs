@@ -94,7 +94,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                             // The action name must be set on the step before the commit, since the
                             // commit reads the step as it stands.
                             OnDocumentExecutedAction(ActionTypeName.FinishOnlineAuction, currentStep);
-                            CommitDocumentInstance(currentStep, auction);
+                            Output.ErrorMessage = CommitDocumentInstance(currentStep, auction);
                         }
                         else Output.ErrorMessage = "Step Meta Data was not found!";
                     }
@@ -120,7 +120,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 
         /// <summary>
         /// Commits the step change with the current UTC time and returns the inner error message;
-        /// the caller here discards it.
+        /// the caller here keeps it as its own error message.
         /// </summary>
         protected string CommitDocumentInstance(StepMetaData CurrentStep, EAuctionRequest Auction)
         {
