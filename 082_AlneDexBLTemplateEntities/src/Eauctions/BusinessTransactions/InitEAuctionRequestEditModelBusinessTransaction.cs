@@ -305,11 +305,14 @@ using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
 
             // The screen configuration names come from the auction document, so they are set only
             // when ProfileDocUniqueName resolves to an EAuction document.
-            Output.MinimumBidPerPercentageScreenConfigName = 
-                ((EAuctionMinimumBidScreenConfigurationType)docEAuction.MinimumBidScreenConfiguration).PerPercentage;
-            
-            Output.MinimumBidPerValueScreenConfigName = 
-                ((EAuctionMinimumBidScreenConfigurationType)docEAuction.MinimumBidScreenConfiguration).PerValue;
+            if (docEAuction != null)
+            {
+                Output.MinimumBidPerPercentageScreenConfigName = 
+                    ((EAuctionMinimumBidScreenConfigurationType)docEAuction.MinimumBidScreenConfiguration).PerPercentage;
+                
+                Output.MinimumBidPerValueScreenConfigName = 
+                    ((EAuctionMinimumBidScreenConfigurationType)docEAuction.MinimumBidScreenConfiguration).PerValue;
+            }
         }
 
         /// <summary>
