@@ -41,6 +41,9 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
             {
                 // The creation runs under the bidder's company code so the new dossier belongs to
                 // the bidder, not the buyer.
+                var originalCompanyCode = CurrentContext.SessionInfo.LoggedCompanyCode;
+                try
+                {
                 using (var context = CreateContext(Input.CompanyCode, typeof(CreateOpportunityDossierBusinessTransaction)))
                 {
                     using (var createOpportunityBT = new CreateOpportunityDossierBusinessTransaction(context))
@@ -61,6 +64,11 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
 
                         eauctionInvitation.OpportunityDossierUniqueIdentifier = createOpportunityBT.Output.OpportunityDossierUniqueidentifier;
                     }
+                }
+                }
+                finally
+                {
+                    CurrentContext.SessionInfo.LoggedCompanyCode = originalCompanyCode;
                 }
             }
             else
@@ -104,7 +112,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
         {
             var session = CurrentContext.SessionInfo;
             // This changes the current session object itself, so after this call the caller's
-            // logged company code is the bidder's.
+            // logged company code is the bidder's until the caller restores it.
             session.LoggedCompanyCode = companyCode;
 
             return new BusinessTransaction(type.Name, CurrentContext.ApplicationInfo, session, CurrentContext.ProcessInfo, false);
