@@ -100,13 +100,13 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                                 this.SetEventResult(Fenlalio.CommonLibrary.Entities.Logging.BTResultEnum.Success);
                             }
 
-                            // These lines overwrite the generic publish error message above with
-                            // the inner ErrorMessage, which may be null even when publication
-                            // failed. Callers should check the event result, not only
+                            // These lines forward the inner output. The inner ErrorMessage replaces
+                            // the generic publish error message above only when it carries text.
+                            // Callers should check the event result, not only
                             // ErrorMessage.
                             this.Output.NeedsRedirectToDorviFen = publishRequest.Output.NeedsRedirectToDorviFen;
                             this.Output.DorviFen = publishRequest.Output.DorviFen;
-                            this.Output.ErrorMessage = publishRequest.Output.ErrorMessage;
+                            this.Output.ErrorMessage = String.IsNullOrEmpty(publishRequest.Output.ErrorMessage) ? this.Output.ErrorMessage : publishRequest.Output.ErrorMessage;
                         }
                     }
 
