@@ -50,9 +50,9 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                 try
                 {
                     Output.ParticipantsList = ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetParticipantsListEAuctionRequest(Input.EAuctionRequest);
-                    // Without an invitation, or with an empty one, no parties are added or
-                    // changed, even if participants were selected.
-                    if (Input.EAuctionRequest.Invitation != null && Input.EAuctionRequest.Invitation.InvitedParties.Count > 0)
+                    // Without an invitation, no parties are added or changed, even if
+                    // participants were selected.
+                    if (Input.EAuctionRequest.Invitation != null && Input.EAuctionRequest.Invitation.InvitedParties != null)
                     {
                         List<string> companyCodes = new List<string>();
                         foreach (var invitedParty in Input.EAuctionRequest.Invitation.InvitedParties)
