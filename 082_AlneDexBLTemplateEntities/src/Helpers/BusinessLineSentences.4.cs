@@ -112,7 +112,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             /// be doubled if it were ever used as a format string.
             /// </summary>
             public static string EmailFooter_DefaultValue = "<div style='width:620px; margin-right:auto;margin-left:auto;position:relative;color:#333333;'>"
-                                                            + "<span style='position:absolute;margin-top:5px;'><a style='text-decoration:none;color:#333333;' href='www.fenlalio.biz' title='Fenlalio'>www.fenlalio.biz</a></span>"
+                                                            + "<span style='position:absolute;margin-top:5px;'><a style='text-decoration:none;color:#333333;' href='http://www.fenlalio.biz' title='Fenlalio'>www.fenlalio.biz</a></span>"
                                                             + "<div style='font-family:Arial,Helvetica,sans-serif; font-size:9px;position:absolute;margin-top:20px;'>"
                                                             + "<p style='padding:3px 0 0 0;margin:0;'>Change the settings to subscribe for events on the platform.</p>"
                                                             + "<p style='padding:3px 0 0 0;margin:0;'>This is a purely informative e-mail, does not preclude consultation information on the platform.</p>"
