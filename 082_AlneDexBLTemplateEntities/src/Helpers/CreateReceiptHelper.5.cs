@@ -24,9 +24,11 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 var procedureRequest = ProcedureRequestGenerated.Repository.GetByUniqueIdentifier(award.RequestUniqueIdentifier);
                 ClientArchive client = new ClientArchive();
                 // Only the first report document is hashed, so the receipt's hash covers that one
-                // file; an empty list fails here, before the later null and count checks are
-                // reached.
-                br.Input.Hash = client.GetFileHash(reportDocuments[0].FileId, AlneDex.Services.Archive.SignatureHelperHashType.SHA1);
+                // file; a null or empty list leaves the hash unset.
+                if (reportDocuments != null && reportDocuments.Count > 0)
+                {
+                    br.Input.Hash = client.GetFileHash(reportDocuments[0].FileId, AlneDex.Services.Archive.SignatureHelperHashType.SHA1);
+                }
                 br.Input.Market = GetContractNoticeMarket(procedureRequest.UniqueIdentifier);
                 br.Input.CompanyCode = BusinessTransaction.CurrentContext.GetCompanyCode();
                 br.Input.CompanyLegalNameThatExecute = GetCompanyName(br.Input.CompanyCode);
