@@ -238,7 +238,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 						// only if every send made so far succeeded. Suppliers with no linked
 						// workspace add no entry and never turn the result false, but if none of
 						// them has a workspace the result stays false.
-						result = !list.Exists((bool x) => !x);
+						result = list.Count > 0 && !list.Exists((bool x) => !x);
 					}
 				}
 			}
