@@ -14,16 +14,18 @@ namespace AlneDex.BLTemplate.Entities.Helpers
     public static class DataSheetToIntegrateHelper
     {
         /// <summary>
-        /// Static state shared by every caller of this helper. It is set only by the contract path,
-        /// and only when a matching screen configuration exists. Otherwise it keeps whatever an
-        /// earlier call left in it, and that value also filters the lines built by the tender
-        /// questionnaire path.
+        /// Per-thread state, cleared at the start of each export. It is set only by the contract path,
+        /// and only when a matching screen configuration exists. Otherwise it stays null, so the
+        /// tender questionnaire path shows every column.
         /// </summary>
-        private static List<ColumnDisplayType> listColumns { get; set; }
+        [ThreadStatic]
+        private static List<ColumnDisplayType> _listColumns;
+        private static List<ColumnDisplayType> listColumns { get { return _listColumns; } set { _listColumns = value; } }
 
         public static void CreateExternalIntegrationQuestionnaireContract(DataSheetQuestionnaireToIntegrate newQuestionnaire, BusinessItemOutlineContainer questionnaireContainer, ProcurementContract pc, string screenConfigurationName)
         {
             int? lotNumber;
+            listColumns = null;
 
             foreach (BusinessItemOutline bio in questionnaireContainer.Outlines)
             {
@@ -52,6 +54,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         public static void CreateExternalIntegrationQuestionnaire(DataSheetQuestionnaireToIntegrate newQuestionnaire, BusinessItemOutlineContainer questionnaireContainer, ProcedureRequest pr, string raUI)
         {
             int? lotNumber;
+            listColumns = null;
             BusinessItemOutline bioBuyerSide;
             foreach (BusinessItemOutline bio in questionnaireContainer.Outlines)
             {
@@ -85,13 +88,12 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                         case BusinessItemPimTypeEnum.PriceList:
                             bioBuyerSide = null;
                             // When a buyer-side outline with the same identifier cannot be found,
-                            // the whole method returns. The outlines after this one in the
-                            // container are then never added to newQuestionnaire.
+                            // this question is skipped and the loop moves on to the next outline.
                             if (pr != null)
                             {
                                 bioBuyerSide = getRequestOutLineQuestionById(bio.Identifier, pr);
                                 if (bioBuyerSide == null)
-                                    return;
+                                    break;
                             }
                             CreateQuestionnairePriceListQuestion(newQuestionnaire, bio, bioBuyerSide, lotNumber);
                             break;
@@ -117,8 +119,8 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         }
 
         /// <summary>
-        /// Builds the contract version of a question. Whatever the outline's type, its question is
-        /// read as a PriceListQuestion, and lines are taken from the contract itself with no
+        /// Builds the contract version of a question. Open, number and attachment questions go to
+        /// their own builders; a price-list question is read as a PriceListQuestion, and lines are taken from the contract itself with no
         /// buyer-side fallback. The type switch drops any type other than the four listed without
         /// adding anything.
         /// </summary>
@@ -132,8 +134,14 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             switch (bio.Question.QuestionType)
             {
                 case BusinessItemPimTypeEnum.Open:
+                    CreateQuestionnaireOpenQuestion(newQuestionnaire, bio, lotNumber);
+                    return;
                 case BusinessItemPimTypeEnum.Number:
+                    CreateQuestionnaireNumberQuestion(newQuestionnaire, bio, lotNumber);
+                    return;
                 case BusinessItemPimTypeEnum.Attachment:
+                    CreateQuestionnaireAttachmentQuestion(newQuestionnaire, bio, lotNumber);
+                    return;
                 case BusinessItemPimTypeEnum.PriceList:
                     break;
                 default:
@@ -237,6 +245,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 if (iterator.Current.HasChildrens())
                 {
                     newLine.LineType = LineTypesEnum.chapterLine;
+                    FillChapterBILVWithData(iterator.Current, newLine, bioBuyerSide);
                     AddChildLines(newLine, iterator, bioBuyerSide);
                 }
                 else
@@ -258,6 +267,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         private static void AddChildLines(DataSheetLineToIntegrate parentLine, DataLineIterator<BusinessItemLine> iterator, PriceListQuestion bioBuyerSide)
         {
             iterator.MoveNext();
+            BusinessItemLine currentLine = iterator.Current;
             DataSheetLineToIntegrate newLine = new DataSheetLineToIntegrate();
             parentLine.Lines.Add(newLine);
 
@@ -273,9 +283,9 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 FillBILVWithData(iterator.Current, newLine, bioBuyerSide);
             }
 
-            // The sibling check runs on iterator.Current after any deeper recursion. At that point
-            // Current is the last line reached in this line's subtree.
-            if (iterator.Current.SiblingLine != null)
+            // The sibling check runs on this line, taken before any deeper recursion, while the
+            // iterator is left at the last line reached in this line's subtree.
+            if (currentLine.SiblingLine != null)
                 AddChildLines(parentLine, iterator, bioBuyerSide);
         }
 
@@ -374,7 +384,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 newLine.ReplyInternalReference = getBILVValue(tempBILV);
 
             tempBILV = bilSupplierSide.Values.FirstOrDefault(obj => obj.PropertyType == BusinessItemLineValuePropertyTypeEnum.Reference);
-            if (tempBILV != null && ValidToShow(BusinessItemLineValuePropertyTypeEnum.UnitValue.ToString()))
+            if (tempBILV != null && ValidToShow(BusinessItemLineValuePropertyTypeEnum.Reference.ToString()))
                 newLine.Reference = tempBILV.Value;
 
             tempBILV = bilSupplierSide.Values.FirstOrDefault(obj => obj.PropertyType == BusinessItemLineValuePropertyTypeEnum.Description);
