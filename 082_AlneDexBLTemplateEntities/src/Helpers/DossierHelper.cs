@@ -274,8 +274,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 
                         wf.HookType = item.Value.HookType;
 
-                        WorkflowHookSkeleton skltItem = item.Value.SkeletonList.Find(delegate(WorkflowHookSkeleton s) 
-                            { return s.Default; });
+                        WorkflowHookSkeleton skltItem = item.Value.SkeletonList != null
+                            ? item.Value.SkeletonList.Find(delegate(WorkflowHookSkeleton s) 
+                            { return s.Default; })
+                            : null;
 
                         wf.TaksGroups = new EntityList<ApprovalWorkflowTaskGroup>();
 
