@@ -132,8 +132,15 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 
                     // UpdateLovRepository only adds names that are absent, so the entry is removed
                     // first to make sure this lov instance is the one stored afterwards.
-                    lovRepository.Remove(lov.Name);
-                    UpdateLovRepository(lov);
+                    lock (typeof(LovHelper))
+                    {
+                        if (lovRepository != null)
+                        {
+                            lovRepository.Remove(lov.Name);
+                        }
+
+                        UpdateLovRepository(lov);
+                    }
                 }
             }
 
@@ -149,7 +156,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         {
             // Every later lookup reloads its lov from master data or the enumeration. Items added
             // or removed only in the cache are lost.
-            lovRepository = null;
+            lock (typeof(LovHelper))
+            {
+                lovRepository = null;
+            }
         }
 
         /// <summary>
@@ -211,7 +221,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             }
             else
             {
-                lov = lovRepository[name];
+                lov = GetLoadedLov(name) ?? GetLovByName(name);
             }
 
             return lov;
@@ -287,7 +297,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             {
                 // A cached lov is returned as first built, so sortItems has no effect once the
                 // name is loaded. The first caller decides the order.
-                lov = lovRepository[name];
+                lov = GetLoadedLov(name) ?? GetLovByType(enumType, sortItems);
             }
 
             return lov;
@@ -427,7 +437,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
             // matches key "3".
             LovItem lovItem = lov.Items.Find(l => l.Key.Equals(Convert.ToInt32(value).ToString()));
 
-            return lovItem.Description;
+            return lovItem != null ? lovItem.Description : string.Empty;
         }
 
         /// <summary>
@@ -453,7 +463,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 
             LovItem lovItem = lov.Items.Find(l => l.Key.Equals(Convert.ToInt32(value).ToString()));
 
-            return lovItem.Key;
+            return lovItem != null ? lovItem.Key : string.Empty;
         }
 
         /// <summary>
@@ -479,7 +489,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 
             LovItem lovItem = lov.Items.Find(l => l.Key.Equals(itemKey));
 
-            return lovItem.Description;
+            return lovItem != null ? lovItem.Description : string.Empty;
         }
 
         /// <summary>
@@ -572,8 +582,15 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 {
                     lov.Items.Remove(lovItem);
                     // The entry is removed so UpdateLovRepository stores the changed lov again.
-                    lovRepository.Remove(lov.Name);
-                    UpdateLovRepository(lov);
+                    lock (typeof(LovHelper))
+                    {
+                        if (lovRepository != null)
+                        {
+                            lovRepository.Remove(lov.Name);
+                        }
+
+                        UpdateLovRepository(lov);
+                    }
                 }
             }
         }
@@ -640,7 +657,19 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         {
             // Returns false while the cache is unset, for example after CleanLovs. This makes
             // callers reload.
-            return (lovRepository != null && lovRepository.ContainsKey(name));
+            lock (typeof(LovHelper))
+            {
+                return (lovRepository != null && lovRepository.ContainsKey(name));
+            }
+        }
+
+        private static Lov GetLoadedLov(string name)
+        {
+            lock (typeof(LovHelper))
+            {
+                Lov lov;
+                return lovRepository != null && lovRepository.TryGetValue(name, out lov) ? lov : null;
+            }
         }
 
         /// <summary>
@@ -649,30 +678,21 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         /// <param name="lov">The lov.</param>
         private static void UpdateLovRepository(Lov lov)
         {
-            // inicializa a lista de lov
-            if (lovRepository == null)
+            lock (typeof(LovHelper))
             {
-                // Double-checked locking, so concurrent first callers create a single dictionary.
-                lock (typeof(LovHelper))
+                // inicializa a lista de lov
+                // Created under the lock, so concurrent first callers share a single dictionary.
+                if (lovRepository == null)
                 {
-                    if (lovRepository == null)
-                    {
-                        lovRepository = new Dictionary<string, Lov>();
-                    }
+                    lovRepository = new Dictionary<string, Lov>();
                 }
-            }
 
-            // só adiciona se não estiver disponível 
-            if (!lovRepository.ContainsKey(lov.Name))
-            {
-                // Checked again under the lock so two threads adding the same name do not make
+                // só adiciona se não estiver disponível 
+                // Checked under the lock so two threads adding the same name do not make
                 // Dictionary.Add throw on a duplicate key.
-                lock (typeof(LovHelper))
+                if (!lovRepository.ContainsKey(lov.Name))
                 {
-                    if (!lovRepository.ContainsKey(lov.Name))
-                    {
-                        lovRepository.Add(lov.Name, lov);
-                    }
+                    lovRepository.Add(lov.Name, lov);
                 }
             }
         }
