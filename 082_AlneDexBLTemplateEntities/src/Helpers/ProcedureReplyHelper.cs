@@ -371,9 +371,9 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 BusinessItemOutlineContainer clonedContainer = container.Clone(true);
 
                 // Hide outlines
-                if (container.Outlines != null && container.Outlines.Count > 0)
+                if (clonedContainer.Outlines != null && clonedContainer.Outlines.Count > 0)
                 {
-                    foreach (BusinessItemOutline item in container.Outlines)
+                    foreach (BusinessItemOutline item in clonedContainer.Outlines)
                     {
                         item.IsVisible = null;
                         item.IsEditable = null;
