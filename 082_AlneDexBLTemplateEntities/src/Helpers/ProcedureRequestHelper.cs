@@ -127,9 +127,9 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 currentRetry++;
             }
 
-            // A null check result, or one whose taken flag has no value, counts as a free
-            // reference, and the last candidate is returned.
-            if (checkInbox == null || (checkInbox != null && !checkInbox.ReferenceIsTaken.HasValue))
+            // A null check result, or one whose taken flag has no value or is false, counts as a
+            // free reference, and the last candidate is returned.
+            if (checkInbox == null || (checkInbox != null && (!checkInbox.ReferenceIsTaken.HasValue || !checkInbox.ReferenceIsTaken.Value)))
             {
                 return finalReference;
             }
