@@ -373,11 +373,10 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                             if (parentLine != null)
                             {
 
-                                // The child count is bumped on the parent looked up through the
-                                // answer line's ParentLine, while the LastChildLine check uses the
-                                // parent of the original line in the new questionnaire; both
-                                // lookups go through the question iterator.
-                                BusinessItemLine newParentLine = questionIterator.GetLine(curLine.ParentLine);
+                                // The child count and the LastChildLine check both use the
+                                // parent of the original line in the new questionnaire, looked up
+                                // through the question iterator.
+                                BusinessItemLine newParentLine = parentLine;
                                 newParentLine.ChildLineCount = newParentLine.ChildLineCount + 1;
                                 // Only when the alternative was appended after the parent's
                                 // current last child does it become the new last child; an
