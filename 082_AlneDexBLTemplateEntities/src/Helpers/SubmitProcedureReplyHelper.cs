@@ -571,10 +571,9 @@ namespace AlneDex.BLTemplate.Entities.Helpers
                 }
             }
 
-            // reply.Lots is not checked for null here, so a null lot list throws. An empty list
-            // gives ".NoLots". When every lot was replied to, the list of lots is replaced by
-            // ".AllLots".
-            if (consideredValuesCount == reply.Lots.Count)
+            // A null or empty lot list gives ".NoLots". When every lot was replied to, the list
+            // of lots is replaced by ".AllLots".
+            if (consideredValuesCount == (reply.Lots != null ? reply.Lots.Count : 0))
             {
                 sb.Clear();
                 if (consideredValuesCount > 0)
