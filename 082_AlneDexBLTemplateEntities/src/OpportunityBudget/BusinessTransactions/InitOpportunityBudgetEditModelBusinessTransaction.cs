@@ -78,13 +78,13 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
             // The configured default currency applies unless the latest contract notice's
             // procedure currency replaces it below.
             this.Output.CurrentCurrency = CurrencyRefDataCache.Instance.Get(Fenlalio.CommonLibrary.Common.GeneralConfigurationsSettings.DEFAULT_CURRENCY);
-            if (this.Output.CurrentOpportunityDossier.ContractNotices != null)
+            if (this.Output.CurrentOpportunityDossier.ContractNotices != null && this.Output.CurrentOpportunityDossier.ContractNotices.Any())
             {
                 ContractNoticeDataContract contractNoticeDataContract = null;
                 using (TenderingServiceClient client = new TenderingServiceClient())
                 {
-                    // Only the last contract notice is used; an empty but non-null ContractNotices
-                    // list makes Last() throw.
+                    // Only the last contract notice is used; an empty ContractNotices list is
+                    // skipped by the check above.
                     GetContractByRequestUniqueIdentifierResponseMessage getContractByRequestUniqueIdentifierResponseMessage = client.GetContractByRequestUniqueIdentifier(new GetContractByRequestUniqueIdentifierRequestMessage(BusinessTransaction.CurrentContext) { RequestUniqueIdentifier = this.Output.CurrentOpportunityDossier.ContractNotices.Last().RequestUniqueIdentifier });
                     contractNoticeDataContract = getContractByRequestUniqueIdentifierResponseMessage.QueryResult;
                 }
@@ -171,6 +171,22 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
             if (response.QueryResult != null && response.QueryResult.Items != null)
             {
                 this.Output.AvailableRides = new CustomList<GetRidesByPublicOperationCodeQueryResultSetDataContract>();
+                // All pages of reply analyses are gathered so the existence check sees every one.
+                var existingReplyAnalyses = this.Output.MyRides.ToList();
+                int replyAnalysisPageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
+                var pageQuery = new GetReplyAnalysisByPublicOperationQueryParameters();
+                pageQuery.PublicOperationCode = query.PublicOperationCode;
+                pageQuery.CompanyCode = query.CompanyCode;
+                pageQuery.OrderParam = query.OrderParam;
+                int lastPageCount = existingReplyAnalyses.Count;
+                for (int pageIndex = 1; replyAnalysisPageSize > 0 && lastPageCount == replyAnalysisPageSize; pageIndex++)
+                {
+                    pageQuery.StartIdx = ((long)pageIndex * replyAnalysisPageSize) + 1L;
+                    pageQuery.EndIdx = (pageIndex + 1) * replyAnalysisPageSize;
+                    var page = ReplyAnalysis.Repository.GetReplyAnalysisByPublicOperation(pageQuery);
+                    lastPageCount = page.Count();
+                    existingReplyAnalyses.AddRange(page);
+                }
                 bool foundMyRide = false;
                 foreach (var ride in response.QueryResult.Items)
                 {
@@ -181,7 +197,7 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
                     {
                         // Skipping consultations that already have a reply analysis stops a second
                         // analysis being created for the same consultation on each load.
-                        if (!this.Output.MyRides.Exists(r => r.RideUniqueIdentifier == ride.RideUniqueIdentifier))
+                        if (!existingReplyAnalyses.Exists(r => r.RideUniqueIdentifier == ride.RideUniqueIdentifier))
                         {
                             // Each answered consultation runs its own nested transaction with the
                             // current context, one at a time.
