@@ -117,15 +117,15 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
                         if (Input.NewState.Value == ProcedureProfileCatalogStateEnum.Active )
                         {
                             // Passing null for both version and state loads every version with
-                            // this name, not only Active ones, so activation sets all other
-                            // versions to Inactive, whatever their state was, Draft and Archived
-                            // included.
+                            // this name, not only Active ones, so only the versions currently
+                            // Active are set to Inactive; Draft and Archived versions keep their
+                            // state.
                             var procedureTypeValidationCatalogVersionActives = ProcedureTypeValidationCatalog.Repository.GetProcedureTypeValidationCatalogByName(Input.UniqueName, null, null);
                             foreach (var procedureTypeValidationCatalogVersionActive in procedureTypeValidationCatalogVersionActives)
                             {
                                 // Comparison is by Id, so the target version is left out even if
                                 // the repository returned a separate instance of it.
-                                if (procedureTypeValidationCatalogVersionActive != null && procedureTypeValidationCatalogVersionActive.Id != procedureTypeValidationCatalogVersion.Id)
+                                if (procedureTypeValidationCatalogVersionActive != null && procedureTypeValidationCatalogVersionActive.Id != procedureTypeValidationCatalogVersion.Id && procedureTypeValidationCatalogVersionActive.State == ProcedureProfileCatalogStateEnum.Active)
                                 {
                                     procedureTypeValidationCatalogVersionActive.State = ProcedureProfileCatalogStateEnum.Inactive;
                                     procedureProfileCatalogVersions.Add(procedureTypeValidationCatalogVersionActive);
@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
                         procedureTypeValidationCatalogVersion.State = Input.NewState.Value;
                         procedureProfileCatalogVersions.Add(procedureTypeValidationCatalogVersion);
                         // All demoted versions and the target are saved in one call; with three
-                        // other versions, four entities are saved.
+                        // demoted versions, four entities are saved.
                         ProcedureTypeValidationCatalog.Repository.Save(procedureProfileCatalogVersions);
                         //Cache Management
                         AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureTypeValidationCatalogCacheManager.ClearCache();
