@@ -28,11 +28,11 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
 		/// <summary>
 		/// OriginSide
 		/// </summary>	
-		[DataMember(IsRequired=false, Name="OriginSide", Order=1)]
-		[DataContractParameter(Field="OriginSide")]
+		[DataMember(IsRequired=false, Name="OriginSides", Order=1)]
+		[DataContractParameter(Field="OriginSides")]
 		public CustomList<ProcedureOriginSideEnum> OriginSides
 		{
-			// Holds the list of origin sides under the same contract name as the single OriginSide
+			// Holds the list of origin sides, alongside the single OriginSide
 			// string below it.
 			get;
 			set;
