@@ -101,10 +101,12 @@ public GetProcedureProfileInstanceDetailsBusinessTransactionGenerated(
             {
                 var ppiById =
                     ProcedureProfileInstanceGenerated.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Input.PPIUniqueIdentifier);
-                // The instance found by identifier is used without a null check, so an unknown
-                // identifier throws here.
-                Output.OriginatorDossierUniqueIdentifier = ppiById.OriginatorDossierUniqueIdentifier;
-                Output.OwnerSide = GetOwnerSide(ppiById.OriginSide);  
+                // An identifier that matches no instance leaves the output at its defaults.
+                if (ppiById != null)
+                {
+                    Output.OriginatorDossierUniqueIdentifier = ppiById.OriginatorDossierUniqueIdentifier;
+                    Output.OwnerSide = GetOwnerSide(ppiById.OriginSide);  
+                }
             }
 
 		}
