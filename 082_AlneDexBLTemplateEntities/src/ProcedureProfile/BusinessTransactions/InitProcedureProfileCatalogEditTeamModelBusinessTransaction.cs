@@ -172,8 +172,8 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
                     Output.AvaiableDocuments.Add(docTmp);
                 }
 
-                if (doc is AlneDex.ProcurementProcedureProfile.MetaModel.BuyerDossier)
-                    Output.HaveAllUsersAccessDownloadAll = (doc.BelongsTo == AlneDex.ProcurementProcedureProfile.MetaModel.DocBelongsTo.Buyer && ((BuyerDossier)doc).ExportAllDocuments) || (doc.BelongsTo == AlneDex.ProcurementProcedureProfile.MetaModel.DocBelongsTo.Supplier && ((OpportunityDossier)(object)doc).ExportAllDocuments);
+                if (doc is AlneDex.ProcurementProcedureProfile.MetaModel.BuyerDossier || (object)doc is OpportunityDossier)
+                    Output.HaveAllUsersAccessDownloadAll = (doc.BelongsTo == AlneDex.ProcurementProcedureProfile.MetaModel.DocBelongsTo.Buyer && doc is BuyerDossier && ((BuyerDossier)doc).ExportAllDocuments) || (doc.BelongsTo == AlneDex.ProcurementProcedureProfile.MetaModel.DocBelongsTo.Supplier && (object)doc is OpportunityDossier && ((OpportunityDossier)(object)doc).ExportAllDocuments);
 
             }
 
@@ -253,7 +253,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
                         ProcedureWorkflowHook hk = Output.CurrentTeam.ApprovalWorkflowHooks.FirstOrDefault(existingHook => existingHook.ProcedureHookName.Equals(hook.Name));
 
                         hk.IsEditable = true;
-                        if (hk.RedefinedWorkflow != null)
+                        if (hk.RedefinedWorkflow == null)
                         {
                             hk.RedefinedWorkflow = hk.Workflow;
                         }
