@@ -75,7 +75,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			if (listOfReplies == null) throw new Exception("Replies for negotiation not found!");
 
 			// The earliest received reply from the supplier that sent the partial reply serves as
-			// the full reply the partial answers are merged into.
+			// the full reply the partial answers are merged into, unless a later reply from that
+			// supplier exists, in which case the latest one is used.
 			var replyFromLeadSupplier = listOfReplies.Where(rep => rep.PartyId == partialReply.OriginatorPartyId).OrderBy(item => item.ReceivingOrder).FirstOrDefault();
 
 			if (replyFromLeadSupplier != null)
@@ -93,7 +94,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 			if (replyFromLeadSupplier.ReplyAnalysisUniqueIdentifier != replyFromLeadSupplierPrevious.ReplyAnalysisUniqueIdentifier)
 			{
-				var previousMergedReply = ReplyAnalysis.Repository.GetByUniqueIdentifier(replyFromLeadSupplierPrevious.ReplyAnalysisUniqueIdentifier);
+				fullReply = ReplyAnalysis.Repository.GetByUniqueIdentifier(replyFromLeadSupplierPrevious.ReplyAnalysisUniqueIdentifier);
 			}
 
 
