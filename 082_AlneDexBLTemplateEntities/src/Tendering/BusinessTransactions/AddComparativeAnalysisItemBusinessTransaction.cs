@@ -39,9 +39,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                var line = BusinessItemLineGenerated.Repository.GetById(Input.LineId.Value);
 
-                // The line total is added to the awarded price before any of the selection records
-                // below are examined.
-                AddLineTotalValue2AwardedPrice(line);
+                // The line total is added to the awarded price only where the line newly counts
+                // as selected below.
 
 
                // Limits the search to this supplier's records, matched by source, supplier code
@@ -61,6 +60,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     if (comparativeAnalysisItem != null)
                     {
                         ComparativeAnalysisItemGenerated.Repository.Delete(comparativeAnalysisItem);
+                        AddLineTotalValue2AwardedPrice(line);
                     }
                 }
                 else if (businessItemSearchApiResult.Find(o => o.Type == ComparativeAnalysisItemTypeEnum.SECONDARY_SELECTED_ITEM) != null)
@@ -69,6 +69,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     if (comparativeAnalysisItem != null)
                     {
                         ComparativeAnalysisItemGenerated.Repository.Delete(comparativeAnalysisItem);
+                        AddLineTotalValue2AwardedPrice(line);
                     }
                 }
                 else if (businessItemSearchApiResult.Find(o => o.Type == ComparativeAnalysisItemTypeEnum.SELECTED_ITEM && o.LineIdentifier == line.Identifier)== null)
@@ -83,6 +84,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         ComparativeAnalysisSelectedItemsId = Input.ComparativeAnalysisId
                     };
                     item.Persist();
+                    AddLineTotalValue2AwardedPrice(line);
                 }
 
 
@@ -125,7 +127,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     if (businessItemSearchApiResult.Find(obj => obj.Type == ComparativeAnalysisItemTypeEnum.SELECTED_ITEM && obj.LineIdentifier == norlaRen.Identifier) == null &&
                         (businessItemSearchApiResult.Find(o => o.Type == ComparativeAnalysisItemTypeEnum.NORLAREN) == null || businessItemSearchApiResult.Find(obj => obj.Type == ComparativeAnalysisItemTypeEnum.DESELECTED_ITEM && obj.LineIdentifier == norlaRen.Identifier) != null))
                     {
-                        if (!isCanceled)
+                        if (!isCanceled && supplierLine != null)
                         {
                           AddLineTotalValue2AwardedPrice(supplierLine);
                         }
