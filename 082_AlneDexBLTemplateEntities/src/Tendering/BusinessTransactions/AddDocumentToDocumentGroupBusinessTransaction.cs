@@ -109,14 +109,17 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
             doc.Owners.Clear();
-            // Codes and types pair up by position after empty entries are removed; "A,,B" gives
-            // two codes. Both strings must be non-null.
-            String[] codes = Input.CustomOwnerCodes.Split(SEPARATOR, StringSplitOptions.RemoveEmptyEntries);
-            String[] types = Input.CustomOwnerTypes.Split(SEPARATOR, StringSplitOptions.RemoveEmptyEntries);
-            // The count of types drives the loop, so more types than codes throws
-            // IndexOutOfRangeException, and extra codes are ignored.
-            for (int i = 0; i < types.Length; i++)
+            // Codes and types pair up by their position in the input; a pair with an empty
+            // entry on either side is skipped. Both strings must be non-null.
+            String[] codes = Input.CustomOwnerCodes.Split(SEPARATOR);
+            String[] types = Input.CustomOwnerTypes.Split(SEPARATOR);
+            // The shorter list drives the loop, so entries without a partner are ignored.
+            for (int i = 0; i < Math.Min(codes.Length, types.Length); i++)
             {
+                if (string.IsNullOrEmpty(codes[i]) || string.IsNullOrEmpty(types[i]))
+                {
+                    continue;
+                }
                 Owner owner = new Owner();
                 owner.Code = codes[i];
                 owner.OwnerType = types[i];
