@@ -183,7 +183,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                         // When the owner and type lists differ in length, no owners are added at
                         // all.
-                        if (addOwners && (ownerCodes != null && ownerTypes != null && ownerCodes.Length == ownerTypes.Length))
+                        if (addOwners && envelopeDocument.OriginalDocument != null && (ownerCodes != null && ownerTypes != null && ownerCodes.Length == ownerTypes.Length))
                         {
                             for (int i = 0; i < ownerCodes.Length; i++)
                             {
