@@ -50,8 +50,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             this.Output = new AddEventToPotBusinessTransactionOuput();
             Dictionary<string, object> param = new Dictionary<string, object>();
-            param.Add("CompanyCode", BusinessTransaction.CurrentContext.ResponsibleUser);
-            param.Add("UserCode", BusinessTransaction.CurrentContext.LoginCompanyCode);
+            param.Add("CompanyCode", BusinessTransaction.CurrentContext.LoginCompanyCode);
+            param.Add("UserCode", BusinessTransaction.CurrentContext.ResponsibleUser);
             
             // SetDocumentIdentifier runs only for a non-empty DocUID. An empty or null value
             // leaves the event without a document link rather than failing.
