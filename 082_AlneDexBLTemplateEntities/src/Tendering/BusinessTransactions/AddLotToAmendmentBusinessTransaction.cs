@@ -98,8 +98,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (evaluationConfig != null)
                 {
                     // Once a lot is added the award is always made by lot, and this flag is saved
-                    // with the config by the Persist call below.
+                    // with the config here when evaluation is not defined, else by the Persist call below.
                     evaluationConfig.AwardWillBeMadeByLot = true;
+                    if (evaluationConfig.DefineEvaluation == null || !evaluationConfig.DefineEvaluation.Value)
+                    {
+                        evaluationConfig.Persist();
+                    }
                 }
                 // if we have an evaluation config, try adding the lot to the evaluation config
                 if (evaluationConfig != null
