@@ -238,6 +238,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             }
                         }
                     }
+                    else
+                    {
+                        evaluationConfig.Persist();
+                    }
                 }
 
                 // Read last, so the version number returned reflects every change made above.
