@@ -44,9 +44,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 var buyerCatalog = BuyerCatalog.Repository.GetById(Input.BuyerCatalogId);
                 var request = ProcedureRequest.Repository.GetById(Input.RequestId);
-                // Only the catalog is null-checked; the request is dereferenced below without a
-                // check.
-                if (buyerCatalog != null)
+                // Both the catalog and the request must exist before anything is changed.
+                if (buyerCatalog != null && request != null)
                 {
                     // The lot is matched by Identifier, not Id; the first match wins if the
                     // catalog holds duplicates.
@@ -194,9 +193,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 {
                                     if (lastBimOfDataSheet != null)
                                     {
-                                        // lastBimOfDataSheet is never moved forward inside the
-                                        // loop, so when several such lines are added, each one
-                                        // links back to the same original tail.
+                                        // lastBimOfDataSheet is moved forward after each new
+                                        // line, so several such lines form one chain.
                                         lastBimOfDataSheet.SiblingLine = newOutline.Identifier;
                                         dataSheet.LastChildLine = newOutline.Identifier;
                                         newOutline.SiblingLine = null;
@@ -211,6 +209,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                         newOutline.SiblingLine = null;
                                         newOutline.PreviousLine = null;
                                     }
+                                    lastBimOfDataSheet = newOutline;
 
                                     if (newOutline.TotalValues == null)
                                     {
