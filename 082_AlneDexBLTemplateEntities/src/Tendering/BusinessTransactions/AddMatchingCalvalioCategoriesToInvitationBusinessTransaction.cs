@@ -46,12 +46,22 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     if ((mainCategory != null && !string.IsNullOrEmpty(mainCategory.CategoryRefDataCode) && !string.IsNullOrEmpty(mainCategory.CategoryRefDataNorm))
                         || !additionalCategories.IsNullOrEmpty())
                     {
-                        // This fallback reads mainCategory even when only additional categories
-                        // passed the check above, so a null main category with additional ones
-                        // present fails here.
+                        // This fallback takes the main category's norm, or the first usable
+                        // additional category's norm when there is no usable main category.
                         if (string.IsNullOrEmpty(Input.CategorizationSystemUniqueName))
                         {
-                            Input.CategorizationSystemUniqueName = mainCategory.CategoryRefDataNorm;
+                            if (mainCategory != null && !string.IsNullOrEmpty(mainCategory.CategoryRefDataNorm))
+                            {
+                                Input.CategorizationSystemUniqueName = mainCategory.CategoryRefDataNorm;
+                            }
+                            else
+                            {
+                                CategorizationItem firstAdditional = additionalCategories.Find(c => c != null && !string.IsNullOrEmpty(c.CategoryRefDataCode) && !string.IsNullOrEmpty(c.CategoryRefDataNorm) && c.CategoryRefDataNorm != "CPVSUP");
+                                if (firstAdditional != null)
+                                {
+                                    Input.CategorizationSystemUniqueName = firstAdditional.CategoryRefDataNorm;
+                                }
+                            }
                         }
 
                         // Entries copied from a dossier on an earlier run are removed first, so
