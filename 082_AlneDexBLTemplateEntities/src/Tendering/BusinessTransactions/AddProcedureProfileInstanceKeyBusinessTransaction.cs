@@ -43,11 +43,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output.ErrorMessage = "";
             var keysSuccessfullyRemoved = false;
             ProcedureProfileInstance procedureProfileInstance = ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(this.Input.ProcedureProfileInstanceUId);
+            if (procedureProfileInstance == null)
+            {
+                Output.ErrorMessage = "Procedure profile instance not found.";
+                return;
+            }
 
             // Step Zero -> Remove associated keys.
             var keysList = new CustomList<long>();
-            // Throws if no profile instance matches the unique identifier, since the result is
-            // used without a null check.
+            // The profile instance is known to exist at this point.
             keysList.AddRange(procedureProfileInstance.Keys.Select(e => e.Id));
 
             if (keysList != null && keysList.Count > 0)
@@ -62,16 +66,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     ProcedureProfileInstanceKey.Repository.Save(procedureProfileKeysList);
 
                     ts.Complete();
-                    // Adding keys is gated on this flag, so an instance that starts with no keys
-                    // is never given any and both messages report failure.
+                    // Adding keys is gated on this flag.
                     keysSuccessfullyRemoved = true;
                 }
             }
             else
             {
-                // This message is overwritten by "No keys added." because the add step is skipped
-                // whenever nothing was removed.
+                // Nothing to remove, so the add step can proceed.
                 Output.ErrorMessage = "No keys to delete.";
+                keysSuccessfullyRemoved = true;
             }
 
             // Step One -> Add keys.
