@@ -164,6 +164,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // TargetWarrantyDocument is read after the save.
                     Input.FinancialSettings.Persist();
 
+                    if (procurementContractModification.Details == null)
+                    {
+                        procurementContractModification.Details = new EntityList<ProcurementContractModificationDetail>();
+                    }
+
                     foreach (WarrantyDocument wDoc in Input.WarrantyDocumentsToAdd)
                     {
                         ProcurementContractModificationDetail contractDetail = null;
