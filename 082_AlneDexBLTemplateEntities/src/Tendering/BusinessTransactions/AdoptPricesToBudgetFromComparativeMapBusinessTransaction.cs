@@ -76,9 +76,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             if (!String.IsNullOrEmpty(Input.BudgetUniqueIdentifier) && Input.BudgetUniqueIdentifier != null)
             {
-                // The identifier lookup result is used without a null check, so an unknown
-                // identifier fails at the first BudgetData access below.
+                // An unknown identifier is reported through the error message.
                 Budget targetBudget = Budget.Repository.GetByUniqueIdentifier(Input.BudgetUniqueIdentifier);
+                if (targetBudget == null)
+                {
+                    Output.NeedsRedirectToDorviFen = false;
+                    Output.ErrorMessage = "Budget not found!!";
+                    return;
+                }
 
                 // Get All the Business Item Lines from the Project Map of the Budget
                 EntityList<BusinessItemLine> allBudgetBusinessItems = new EntityList<BusinessItemLine>();
