@@ -179,8 +179,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     StepMetaData StepMetaDataObjectUnsuspendReq = ProcedureProfileHelper.GetStepMetaData(procedureRequest, ppi, CurrentContext, false, null, null, false);
                     // Find returns null when the step metadata offers no
-                    // Unsuspend_Procedure_Request action, and the next line would then throw.
+                    // Unsuspend_Procedure_Request action, and the request then cannot be unsuspended.
                     StepMetaDataAction StepMetaDataActionUnsuspendReq = StepMetaDataObjectUnsuspendReq.Actions.Find(o => o.Name == ActionNameEnum.Unsuspend_Procedure_Request.ToString());
+                    if (StepMetaDataActionUnsuspendReq == null)
+                    {
+                        this.Output.ErrorMessage = TenderingMessages.ApplyRequestAmendmentUnsuspendingError_DefaultValue;
+                        this.Output.ErrorMessageCode = TenderingMessages.ApplyRequestAmendmentUnsuspendingError;
+                        return false;
+                    }
                     StepMetaDataObjectUnsuspendReq.ExecutedActionName = StepMetaDataActionUnsuspendReq.Name;
 
                     unsuspendProcedureRequestBusinessTransaction.Input = new UnsuspendProcedureRequestBusinessTransactionInput();
