@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     ProcedureRequestEnvelope procedureRequestEnvelope = procedureRequest.EnvelopesConfiguration.SingleOrDefault(item => item.InternalName.Equals(envelopesConfiguration.Reference));
 
-                    if (envelopesConfiguration.Items != null && envelopesConfiguration.Items.ExistingEntities.Count > 0)
+                    if (envelopesConfiguration.Items != null && envelopesConfiguration.Items.ExistingEntities != null && envelopesConfiguration.Items.ExistingEntities.Count > 0)
                     {
                         var outlineContainers = procedureRequestEnvelope.Content.FindAll(item => item.Type == ProcedureRequestEnvelopeContentTypeEnum.BusinessOwnerProterty);
 
