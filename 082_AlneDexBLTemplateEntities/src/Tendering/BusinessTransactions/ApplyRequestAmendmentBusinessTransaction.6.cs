@@ -292,7 +292,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 							RequestDate requestDate = requestDates.Find(o => o.OpeningEnvelopeIndex.Value.Equals(amendmentDate.OpeningEnvelopeIndex.Value));
 
 							//Save the changed phases
-							if (!PhasesToSave.Contains(openingPhases[requestDate.OpeningEnvelopeIndex.Value]))
+							if (requestDate != null && !PhasesToSave.Contains(openingPhases[requestDate.OpeningEnvelopeIndex.Value]))
 							{
 								PhasesToSave.Add(openingPhases[requestDate.OpeningEnvelopeIndex.Value]);
 							}
@@ -449,9 +449,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			if (amendment.Schedule != null && amendment.Schedule.Count > 0)
 			{
 				RequestScheduleRegion scheduleRegion = (RequestScheduleRegion)requestDoc.Regions.Find(o => o.Name == RegionNameEnum.Request_Schedule);
-				// A notice without an existing date list gets an empty one, so the lookups below
-				// return null instead of failing.
-				if (contractNotice.Schedule == null || contractNotice.Schedule.ExistingEntities == null || contractNotice.Schedule.ExistingEntities.Items == null)
+				// A notice without an existing date list gets an empty one, and a notice without a
+				// schedule is not looked up, so the lookups below return null instead of failing.
+				if (contractNotice.Schedule != null && (contractNotice.Schedule.ExistingEntities == null || contractNotice.Schedule.ExistingEntities.Items == null))
 				{
 					contractNotice.Schedule.ExistingEntities = new CustomListDataContract<ContractNoticeDateUpdateDataContract>();
 					contractNotice.Schedule.ExistingEntities.Items = new CustomList<ContractNoticeDateUpdateDataContract>();
@@ -463,7 +463,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					{
 						requestDate.SelectedDateTime = cndate.SelectedDateTime;
 					}
-					ContractNoticeDateUpdateDataContract uRequestDso = RequestDate.GetDate(contractNotice.Schedule.ExistingEntities.Items, cndate.Type, cndate.OpeningEnvelopeIndex, cndate.RequestUniqueName);
+					ContractNoticeDateUpdateDataContract uRequestDso = contractNotice.Schedule == null ? null : RequestDate.GetDate(contractNotice.Schedule.ExistingEntities.Items, cndate.Type, cndate.OpeningEnvelopeIndex, cndate.RequestUniqueName);
 					if (uRequestDso != null)
 					{
 						uRequestDso.SelectedDateTime = cndate.SelectedDateTime;
