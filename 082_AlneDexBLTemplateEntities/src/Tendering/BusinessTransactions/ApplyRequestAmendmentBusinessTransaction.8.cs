@@ -684,7 +684,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     createQuestionnaireDoc.HideWarrantyNumberAndWarrantyValidUntil = true;
 
                                     envItem.Documents.NewEntities.Add(createQuestionnaireDoc);
-                                    contractEnveope.Items.ExistingEntities.Add(envItem);
+                                    if (!contractEnveope.Items.ExistingEntities.Items.Contains(envItem))
+                                        contractEnveope.Items.ExistingEntities.Add(envItem);
                                 }
                             }
                         }
@@ -787,7 +788,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     createQuestionnaireDoc.HideWarrantyNumberAndWarrantyValidUntil = false;
 
                                     envItem.Documents.NewEntities.Add(createQuestionnaireDoc);
-                                    contractEnveope.Items.ExistingEntities.Add(envItem);
+                                    if (!contractEnveope.Items.ExistingEntities.Items.Contains(envItem))
+                                        contractEnveope.Items.ExistingEntities.Add(envItem);
                                 }
                             }
                         }
