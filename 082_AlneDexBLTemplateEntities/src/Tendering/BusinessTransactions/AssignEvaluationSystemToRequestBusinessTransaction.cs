@@ -181,9 +181,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /*<ai>*/
         private static void ApplyModel(string ppcDefaultLanguage, EvaluationSystem system, bool changeWeightingModelOnly, WeightingModel weightingModel, EvaluationConfig config, EvaluationConfigItem item)
         {
-            // The item's rules, variables and criteria are emptied first so that applying the
-            // template replaces them rather than adding to them. Scales are emptied later, and
-            // only on a full apply.
+            // The item's rules and criteria, and on a full apply its variables, are emptied first
+            // so that applying the template replaces them rather than adding to them. Scales are
+            // emptied later, and only on a full apply.
             if (item.TieBreakingRules == null)
             {
                 item.TieBreakingRules = new EntityList<TieBreakingRule>();
@@ -197,7 +197,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 item.Variables = new EntityList<MathFunctionVariable>();
             }
-            else
+            else if (!changeWeightingModelOnly)
             {
                 item.Variables.Clear();
             }
@@ -500,7 +500,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // matching criterion. Its description is copied only when that criterion
                         // is found.
                         tieBreakingRule.Criteria = null;
-                        tieBreakingRule.Criterion = instance.Criteria.Find(o => o.Id == criteriaIds[oldId]);
+                        tieBreakingRule.Criterion = criteriaIds.ContainsKey(oldId) ? instance.Criteria.Find(o => o.Id == criteriaIds[oldId]) : null;
                         if (tieBreakingRule.Criterion != null)
                         {
                             tieBreakingRule.CriteriaDescription = tieBreakingRule.Criterion.Descriptor;
@@ -585,6 +585,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 foreach (WeightingItem templateSubItem in templateItem.SubItems)
                 {
                     EvaluationConfigCriterion subItem = new EvaluationConfigCriterion();
+                    subItem.Id = BaseEntity.GenerateRandomId();
                     // Sub criteria take their descriptor from the weighting sub item, not from the
                     // template criterion.
                     subItem.Descriptor = templateSubItem.Descriptor;
