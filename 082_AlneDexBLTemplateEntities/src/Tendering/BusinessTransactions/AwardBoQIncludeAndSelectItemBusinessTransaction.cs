@@ -239,7 +239,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 
             // Runs after every branch, even when nothing was selected; the total is only written
-            // when an add or remove amount is positive.
+            // when an add or remove amount is non-zero.
             this.UpdateSupplierTotal();
 
         }
@@ -270,9 +270,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             {
 
-                // Zero or negative line values never trigger a write, so a net change built only
+                // Zero or unset line values never trigger a write, so a net change built only
                 // from such values leaves the stored total as it was.
-                if ((itemTotalValueToAdd > 0) || (itemTotalValueToRemove > 0))
+                if ((itemTotalValueToAdd.GetValueOrDefault() != 0) || (itemTotalValueToRemove.GetValueOrDefault() != 0))
 
                 {
 
