@@ -65,8 +65,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
 				foreach (var itemId in Input.Ids)
 				{
-					// An id that matches no award is not checked here before its state is set.
+					// An id that matches no award is skipped.
 					var item = Award.Repository.GetById(itemId);
+					if (item == null)
+						continue;
 
 					// Both the text state and the enum state are set, so they stay consistent when
 					// persisted.
