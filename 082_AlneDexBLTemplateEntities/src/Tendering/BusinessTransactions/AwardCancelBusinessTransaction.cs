@@ -161,11 +161,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                         var replyAnalysis = ReplyAnalysis.Repository.GetByUniqueIdentifier(item.ReplyAnalysisUniqueIdentifier);
 
                                         // FirstOrDefault may give null when no related instance
-                                        // belongs to the reply's originator, and procPPI.PPI is
-                                        // then dereferenced without a check.
+                                        // belongs to the reply's originator; such parties are
+                                        // skipped without an event.
                                         var procPPI = procInstance.RelatedPPIs.FirstOrDefault(p => p.OwnerCompanyCode == replyAnalysis.OriginatorParty.CompanyCode);
 
-                                        ProcedureProfileHelper.RaiseRetroCompatibilityChangeStateEventForOpportunityFromBuyerAwardCanceled(procInstance.CatalogName, award.ProfileDocUniqueName, CurrentContext.LoginCompanyCode, replyAnalysis.OriginatorParty.CompanyCode, procPPI.PPI, CurrentContext);
+                                        if (procPPI != null)
+                                            ProcedureProfileHelper.RaiseRetroCompatibilityChangeStateEventForOpportunityFromBuyerAwardCanceled(procInstance.CatalogName, award.ProfileDocUniqueName, CurrentContext.LoginCompanyCode, replyAnalysis.OriginatorParty.CompanyCode, procPPI.PPI, CurrentContext);
                                     }
                                 }
                             }
@@ -247,7 +248,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             }
 
                             // If no portal configuration was found, serviceAddress is still null
-                            // here and the client is built with a null endpoint address.
+                            // here and the supplier is counted as unsuccessful.
+                            if (serviceAddress == null) continue;
+
                             using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient client = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient(new System.ServiceModel.EndpointAddress(serviceAddress)))
                             {
                                 SalesContractCancelByAwardUniqueIdentifierResponseMessage response = client.SalesContractCancelByAwardUniqueIdentifier(new SalesContractCancelByAwardUniqueIdentifierRequestMessage(CurrentContext)
