@@ -129,8 +129,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					//LOAD THE CORRESPONDING SUPPLIER LINES
 					var supplierLines = BusinessItemLineGenerated.Repository.GetOrderedSupplierLinesForComparativeAnalysis(supplierLinesParameters);
 
-					// When the supplier has no lines in this window, nothing is written to Output,
-					// not even the buyer lines.
+					// When the supplier has no lines in this window, the buyer lines are still
+					// written to Output, each with no supplier line.
 					if (supplierLines != null && supplierLines.Count > 0)
 					{
 						BusinessItemLineGenerated.LoadEntitiesToDataContract(supplierLines);
@@ -138,6 +138,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // The selection flags are set on the supplier lines before they are
                         // paired, so every line returned carries them.
                         ComparativeAnalysisItem.SetIsSelectedProperty(Input.ComparativeAnalysisId, Input.OwnerCode, Input.SourceIdentifier, supplierLines);
+					}
 
                         CustomList<AwardItemLine> awardItems = new CustomList<AwardItemLine>();
 						// Buyer and supplier lines are paired by line identifier; the list keeps
@@ -154,6 +155,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 							awardItemMappings.Add(item.Identifier, awardItem);
 						}
 
+						if(supplierLines != null)
 						foreach(var item in supplierLines)
 						{
 							// Supplier lines with no matching norlaren on this page are dropped,
@@ -213,7 +215,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						// The sibling of the last norlaren is the cursor for the next page
 						// request.
 						Output.NextLineIdentifier = norlaRens.Last().SiblingLine;
-					}
 				}
 			}
 		}
