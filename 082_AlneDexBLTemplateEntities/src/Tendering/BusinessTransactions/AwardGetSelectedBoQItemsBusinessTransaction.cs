@@ -144,9 +144,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			{
 				Predicate<ComparativeAnalysisItem> bad = (x => x.Type == ComparativeAnalysisItemTypeEnum.RequiredTechnicalQualification && x.SupplierCode == Input.OwnerCode && x.SourceIdentifier == Input.SourceIdentifier);
 
-				// CountsToTotal.Value throws when the flag is null. Only lines that count toward
+				// A null CountsToTotal flag is treated as false. Only lines that count toward
 				// the total can be returned.
-				if (item.CountsToTotal.Value && fullItems.Exists(bad))
+				if (item.CountsToTotal.GetValueOrDefault() && fullItems.Exists(bad))
 				{
 					Predicate<ComparativeAnalysisItem> predicate = (x => x.Type == ComparativeAnalysisItemTypeEnum.SelectionItem && x.LineIdentifier == item.Identifier && x.SupplierCode == Input.OwnerCode && x.SourceIdentifier == Input.SourceIdentifier);
 
