@@ -72,6 +72,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (Input.AwardId != null)
                 {
                     award = Award.Repository.GetById(Input.AwardId.Value);
+                    if (award == null)
+                    {
+                        Output.Sucess = false;
+                        throw new ApplicationException("Award/Id");
+                    }
                 }
                 else
                 {
