@@ -100,6 +100,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
             var registerToReplyIsNotAvailableSentence = TranslatorManager.GetSentenceValue(BusinessLineSentences.TenderingMessages.RegisterToReplyIsNotAvailable, SentenceTypeDataContract.Message, BusinessLineSentences.TenderingMessages.RegisterToReplyIsNotAvailable_DefaultValue);
             // Exactly one moreInfo entry is added per supplier, in qr order, so the spreadsheet
             // writer can pair entries with suppliers by position.
+            if (qr != null)
             foreach (var bidder in qr) {
                 string firstViewedBy = null;
                 string firstViewedBydate = null;
