@@ -52,6 +52,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
             Output = new ProcedureReplyImportPriceListBusinessTransactionOuput();
             Output.Success = false;
             ProcedureReply reply = ProcedureReply.Repository.GetByUniqueIdentifier(Input.ReplyUniqueIdentifier);
+            if (reply == null) {
+                Output.ErrorMessage = "The reply could not be found";
+                return;
+            }
 
 
             // Only one import per reply may run at a time; a reply already in Importing state is
