@@ -99,9 +99,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				if (currentAmendment != null && Input.CurrentRequest != null && dynamicRequestDataModel.CreateScheduleAmendments)
 				{
 					// Compares the stored amendment's creation time, in UTC, with the reply
-					// deadline. A non-schedule amendment created before that deadline is rejected
-					// and no date checks follow.
-					if (currentAmendment.AuditFields.CreateDate.ToUniversalTime() < Input.CurrentRequest.DueDateForReceivingReplies.Value
+					// deadline. A non-schedule amendment created once that deadline is reached is
+					// rejected and no date checks follow.
+					if (currentAmendment.AuditFields.CreateDate.ToUniversalTime() >= Input.CurrentRequest.DueDateForReceivingReplies.Value
 								&& Input.CurrentAmendment.IsScheduleAmendment == false)
 					{
 						Output.IsValid = false;
