@@ -71,7 +71,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         data.SupplierReplyData.ConvertItemsToQuestions();
 
                         // Only the first data-sheet division is searched; a reply with no
-                        // divisions would fail on this index.
+                        // divisions is skipped.
+                        if (data.SupplierReplyData.DataSheetDivisions.Count == 0)
+                        {
+                            continue;
+                        }
                         EntityList<BusinessItemOutline> outlines = data.SupplierReplyData.DataSheetDivisions[0].Outlines;
 
                         // A match needs a price-list outline whose question is a PriceListQuestion
