@@ -126,7 +126,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         }
                         // The category is cloned separately with the same configuration, so the
                         // copy does not share the original's category entity.
-                        clonedBuyerDossier.Category = originalBuyerDossier.Category.Clone(cloneConfiguration);
+                        clonedBuyerDossier.Category = originalBuyerDossier.Category?.Clone(cloneConfiguration);
                         if (clonedBuyerDossier.Category != null && !String.IsNullOrEmpty(clonedBuyerDossier.Category.MetaModelUniqueName))
                         {
                             using (CategoriesServiceClient proxy = new CategoriesServiceClient())
@@ -317,6 +317,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     {
                                         string request = bc.Output.NewProcedureRequestUniqueIdentifier;
                                     }
+                                    else
+                                    {
+                                        return;
+                                    }
                                 }
                                 List<AlneDex.ProcurementProcedureProfile.MetaModel.StateName> copyStates = documentMetaModel.CopyConfiguration.State;
                                 // The state is taken from the copy configuration that matches the
@@ -384,7 +388,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 // Rules applied in list order. Any request is taken when nothing is picked yet.
                 // Created replaces only a Created pick with a later publishing date. Validated and
-                // Published replace a pick of another state whose date is later. UnderPublication,
+                // Published replace a Created, Validated or Published pick whose date is later. UnderPublication,
                 // Re_Published and UnderRectification replace any pick that is not Cancelled,
                 // UnderPublication or Re_Published, whatever its date. Cancelled replaces any pick
                 // except Cancelled or Re_Published. Within the same state, the earlier date wins.
@@ -408,7 +412,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         {
                             procedureRequestToCopy = procedureRequest;
                         }
-                        else if (procedureRequestToCopy != null && procedureRequestToCopy.BaseState != ProcedureRequestStateEnum.Validated)
+                        else if (procedureRequestToCopy != null && (procedureRequestToCopy.BaseState == ProcedureRequestStateEnum.Created || procedureRequestToCopy.BaseState == ProcedureRequestStateEnum.Validated || procedureRequestToCopy.BaseState == ProcedureRequestStateEnum.Published))
                         {
                             if (procedureRequest.RequestOnlinePublishingDate < procedureRequestToCopy.RequestOnlinePublishingDate)
                             {
@@ -421,7 +425,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         {
                             procedureRequestToCopy = procedureRequest;
                         }
-                        else if (procedureRequestToCopy != null && procedureRequestToCopy.BaseState != ProcedureRequestStateEnum.Published)
+                        else if (procedureRequestToCopy != null && (procedureRequestToCopy.BaseState == ProcedureRequestStateEnum.Created || procedureRequestToCopy.BaseState == ProcedureRequestStateEnum.Validated || procedureRequestToCopy.BaseState == ProcedureRequestStateEnum.Published))
                         {
                             if (procedureRequest.RequestOnlinePublishingDate < procedureRequestToCopy.RequestOnlinePublishingDate)
                             {
