@@ -112,6 +112,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
             foreach (string companyCode in this.Input.CompaniesRecipients) {
                 // The variable is reused for each recipient address. The sender address is no
                 // longer needed because messageBox already holds it.
+                if (ppi == null) {
+                    throw new Exception($"ProcedureProfileInstance {this.Input.BuyerPPI} not found!");
+                }
+
                 source = this.GetRecipientMessageBoxAddress(ppi, companyCode, pr.UniqueIdentifier);
 
                 recipient = new MessageRecipient {
