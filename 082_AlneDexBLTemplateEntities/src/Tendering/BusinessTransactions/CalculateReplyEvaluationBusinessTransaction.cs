@@ -136,6 +136,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             else
                             {
                                 NegotiationRequest negotiationRequest = NegotiationRequest.Repository.GetByUniqueIdentifier(replyAnalysis.RequestUniqueIdentifier);
+                                // A negotiation request holds no setup of its own; it is read
+                                // from the procedure request the negotiation belongs to.
+                                ProcedureRequest negotiationProcedureRequest = negotiationRequest != null ? ProcedureRequest.Repository.GetByUniqueIdentifier(negotiationRequest.ProcedureRequestUniqueIdentifier) : null;
+                                if (negotiationProcedureRequest != null)
+                                {
+                                    evaluationConfig = negotiationProcedureRequest.Evaluation;
+                                }
                             }
 
                             // evaluationConfig is declared outside the loop, so an item can be
