@@ -222,7 +222,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         {
                             // Lines not flagged to count, or with the flag null, add nothing to
                             // either total.
-                            if (supplierLine.CountsToTotal.GetValueOrDefault(false))
+                            if (supplierLine.CountsToTotal.GetValueOrDefault(false) && replyLineValue != null)
                             {
                                 // A missing numeric value counts as zero.
                                 this.totalSupplierReplyPrice += replyLineValue.NumericValue.GetValueOrDefault(0);
