@@ -135,9 +135,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             get
             {
-                 // Keyed on the inbox identifier, so Inbox must be non-null when this is first
-                 // read.
-                 if (_approvalWorkflowInstance == null)
+                 // Keyed on the inbox identifier, so it stays null when the procedure has no
+                 // inbox.
+                 if (_approvalWorkflowInstance == null && Inbox != null)
                  {
                     _approvalWorkflowInstance = ApprovalWorkflowInstance.Repository.GetApprovalWorkflowInstanceByDocumentAndPIIUniqueIdentifiers(
                         new GetApprovalWorkflowInstanceByDocumentAndPIIUniqueIdentifiersQueryParameters
@@ -335,14 +335,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     || doc.IsProcedureInbox
                     || doc.IsRequestAmendment)
                 {
-                    // The third parameter always takes the first document in the list, while the
-                    // fourth is the label of the blocking document, so the two can refer to
-                    // different documents.
+                    // The third parameter is the blocking document, and the fourth is its label.
                     var errorParameters = new List<string>()
                                     {
                                         Request.Reference,
                                         Request.Name,
-                                        cancelDocs[0].ProfileDocUniqueName,
+                                        doc.ProfileDocUniqueName,
                                         PPI.Catalog.MetaModel.Documents.Find(fio => fio.UniqueName == doc.ProfileDocUniqueName).GetLabelTranslatorKey(PPI.Catalog.MetaModel)
                                     };
                     // Tells the caller that the refusal comes from an ongoing workflow rather than
@@ -642,10 +640,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // Falls back to the reply due date when no delivery end date is set.
             sbAditionalInfo.Append(string.Format("<DeliveryExecutionDeadlineDate>{0}</DeliveryExecutionDeadlineDate>"
                                                                               , Request.DeliveryExecutionEndDate.HasValue ? Request.DeliveryExecutionEndDate : Request.DueDateForReceivingReplies));
-			// Checks RequestOnlinePublishingDate but prints RequestPlatformPublishingDate; the
-			// element is empty when the checked date is null.
+			// Prints RequestPlatformPublishingDate; the element is empty when that date is null.
 			sbAditionalInfo.Append(string.Format("<RequestPlatformPublishingDate>{0}</RequestPlatformPublishingDate>"
-																			, Request.RequestOnlinePublishingDate.HasValue ? Request.RequestPlatformPublishingDate.ToString() : ""));											
+																			, Request.RequestPlatformPublishingDate.HasValue ? Request.RequestPlatformPublishingDate.ToString() : ""));											
             sbAditionalInfo.Append(string.Format("<CategoryCacheKey>{0}</CategoryCacheKey>", categoryCacheKey));
             sbAditionalInfo.Append(string.Format("<CategoryDescription>{0}</CategoryDescription>", categoryRefData.Description.DefaultValue));
             sbAditionalInfo.Append(string.Format("<Market>{0}</Market>", Request.Market));
@@ -793,10 +790,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 var ppi = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(ppiUID);
                 foreach (var award in awards)
                 {
-                    // Only awards neither accepted nor rejected are canceled; a null base state
-                    // throws on .Value and rolls back the transaction.
+                    // Only awards neither accepted nor rejected are canceled; awards without a
+                    // base state are canceled too.
                     if (award.BaseState != AwardStateEnum.Accepted &&
-                        award.BaseState.Value != AwardStateEnum.Rejected)
+                        award.BaseState != AwardStateEnum.Rejected)
                     {
                         ProcedureProfileHelper.ChangeDocumentAccordingToAction(ppi, award, ActionNameEnum.Cancel);
                         award.BaseState = ProcedureProfileHelper.GetBaseState<AwardStateEnum>(award.ProfileDocUniqueName,
