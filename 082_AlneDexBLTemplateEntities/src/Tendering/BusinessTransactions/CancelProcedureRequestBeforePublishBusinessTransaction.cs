@@ -88,7 +88,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 					if (_procedureProfileInstance == null)
 					{
-						throw new Exception(string.Format("Could not load procedure profile instance with unique identifier '{0}'", Request.PPI));
+						throw new Exception(string.Format("Could not load procedure profile instance with unique identifier '{0}'", Input.CurrentStep.PPI));
 					}
 				}
 					
@@ -290,7 +290,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 			this.Request.ProcedureRequestCancelData = new AlneDex.Entities.Marketplace.Tendering.ProcedureRequestCancelData
 			{
-				AfterPublish = true,
+				AfterPublish = false,
 				CancelCompanyCode = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetCompanyCode(),
 				CancelDate =  DateTime.UtcNow,
 				CancelUserCode = Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetUserCode(),
@@ -341,7 +341,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					{
 						task = ste.UserTask;
 
-						if (task != null)
+						if (task != null && task.State != AlneDex.Entities.Marketplace.Tendering.UserTaskStateEnum.Completed)
 						{
 							// Open tasks are closed as completed and discarded, and their approval
 							// state is cleared.
