@@ -115,10 +115,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // receipt, commits only if ts.Complete is reached.
                     using (TransactionScope ts = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
                     {
-                        // Checks the recomputed base state, which is normally Canceled at this
-                        // point, so this branch runs unless the profile maps the new state to
-                        // Model or Approved.
-                        if (request.BaseState != ProcedureRequestStateEnum.Model && request.BaseState != ProcedureRequestStateEnum.Approved)
+                        // Checks the base state captured before the change, so requests that were
+                        // still in Model or Approved skip the contract notice and inbox.
+                        if (baseStateOld != ProcedureRequestStateEnum.Model && baseStateOld != ProcedureRequestStateEnum.Approved)
                         {
                             using (TenderingServiceClient proxy = new TenderingServiceClient())
                             {
@@ -167,7 +166,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         if (request.BaseState != ProcedureRequestStateEnum.Canceled)
                             throw new Exception("Error on procedure profile configuration: cancel request action should put request base state equals to 'Canceled'!");
 
-                        SendMessageToSuppliers(request, ppi, Input.CancelReason);
+                        if (baseStateOld != ProcedureRequestStateEnum.Model && baseStateOld != ProcedureRequestStateEnum.Approved)
+                            SendMessageToSuppliers(request, ppi, Input.CancelReason);
                         createReceiptHelper.CancelProcedureRequestReceipt(request, catalogName);
 
                         ts.Complete();
