@@ -182,7 +182,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             if (allInvoices != null && allInvoices.Count() > 0)
             {
                 // check if there are any new payments!
-                foreach (var item in modification.Details.Where(x => x.ChangeType.Equals(ProcurementContractModificationDetailChangeTypeEnum.NewItem) && !String.IsNullOrEmpty(x.TargetAmortizationPlan)).OrderBy(a => a.TargetAmortizationPlan))
+                foreach (var item in modification.Details.Where(x => x.ChangeType.Equals(ProcurementContractModificationDetailChangeTypeEnum.NewItem) && !String.IsNullOrEmpty(x.TargetAmortizationPlan)).OrderBy(a => { int n; return int.TryParse(a.TargetAmortizationPlan, out n) ? n : int.MaxValue; }))
                 {
                     int paymentId = 0;
                     if (int.TryParse(item.TargetAmortizationPlan, out paymentId))
