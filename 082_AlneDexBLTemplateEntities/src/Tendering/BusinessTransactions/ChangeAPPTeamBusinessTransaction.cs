@@ -76,13 +76,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 team = AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam.CreateAllUsersCompanyTeam(CurrentContext, ProcedureOriginSideEnum.Buyer, ppi);
             }
-            // Without a PPI nothing is saved, and in the no-team path team stays null when read
-            // below.
+            // Without a PPI nothing is saved, and in the no-team path team stays null, so no team
+            // id is returned.
             if (ppi != null)
             {
                 SaveNewTeam(ppi, app, team);
             }
-            this.Output.ProcedureTeamId = team.Id;
+            if (team != null)
+            {
+                this.Output.ProcedureTeamId = team.Id;
+            }
         }
 
         /// <summary>
