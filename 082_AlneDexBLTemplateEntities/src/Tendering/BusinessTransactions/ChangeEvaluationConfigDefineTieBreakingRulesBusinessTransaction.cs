@@ -60,9 +60,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             {
                                 RequestAmendmentId = Input.RequestAmendmentId.Value
                             });
-                            // At most one entry of this field type is looked up; a second change
-                            // of the same flag finds the first entry.
-                            var existingAmendment = amendmentDetails.Find(o => o.TargetFieldName.Value == AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetailFieldTypeEnum.RPG_DefineTieBreakingRule);
+                            // At most one entry of this field type per config item is looked up; a
+                            // second change of the same flag on that item finds its first entry.
+                            var existingAmendment = amendmentDetails.Find(o => o.TargetFieldName.Value == AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetailFieldTypeEnum.RPG_DefineTieBreakingRule
+                                && o.TargetOutlineId == configItem.Id.ToString());
 
                             // nao existe -> nao foi alterado -> inserir
                             if (existingAmendment == null)
