@@ -85,11 +85,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     if (this.Input.AssessmentState.HasValue)
                     {
-                        // Only the last envelope's verdict survives the loop, so the output flag
-                        // reflects the final envelope checked, not all of them.
-                        canChangeEnvelopeAssessment = this.ValidateCanChangeEnvelopeAssessment(inboxEnvelope, otherInboxEnvelopes);
+                        // The output flag stays false once any envelope checked was refused.
+                        bool canChangeCurrentEnvelope = this.ValidateCanChangeEnvelopeAssessment(inboxEnvelope, otherInboxEnvelopes);
+                        canChangeEnvelopeAssessment = canChangeEnvelopeAssessment && canChangeCurrentEnvelope;
 
-                        if (canChangeEnvelopeAssessment)
+                        if (canChangeCurrentEnvelope)
                         {
                             inboxEnvelope.AssessmentState = this.Input.AssessmentState.Value;
                         }
@@ -117,11 +117,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 foreach (var otherPhase in otherPhases)
                 {
                     long phaseId = otherPhase.Key;
+                    otherEnvelopesList = new CustomList<InboxEnvelope>();
                     var currentOtherEnvelopes = otherPhase.ToList();
                     foreach (var envelope in currentOtherEnvelopes)
                     {
-                        // The list is declared outside the phase loop, so each call also receives
-                        // envelopes from phases grouped earlier.
+                        // The list is renewed for each phase, so each call receives only that
+                        // phase's envelopes.
                         otherEnvelopesList.Add(envelope.Key);
                     }
 
