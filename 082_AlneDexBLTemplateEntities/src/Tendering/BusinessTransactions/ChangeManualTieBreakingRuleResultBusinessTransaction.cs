@@ -56,8 +56,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // become 1,1,1,2.
                 if (!ruleIsProvided)
                 {
-                    rule.RuleWinners.Clear();
-                    rule.SelectedWinner = selectedWinner;
+                    rule.RuleWinners?.Clear();
+                    rule.SelectedWinner = null;
                     List<AwardQualificationItem> awardsToUpgrade = ce.QualificationItems.FindAll(obj => obj.Rank == 2).ToList();
 
                     foreach (var award in awardsToUpgrade)
@@ -136,8 +136,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     }
                 }
 
-                // SelectedWinner is always set in the three branches above, so the else part is
-                // not reached from them.
+                // SelectedWinner is set in the two branches that choose a winner and cleared when
+                // the manual choice is cleared, which leads to the else part.
                 if (rule.SelectedWinner != null)
                 {
                     // RuleWinners ends up holding only the chosen winner. WinnerSelection holds
@@ -172,8 +172,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
                 else
                 {
-                    // This uses WinnerSelection without creating it first, and lists every rank-1
-                    // item as a tie candidate.
+                    // This rebuilds WinnerSelection and lists every rank-1 item as a tie
+                    // candidate.
+                    rule.WinnerSelection = new EntityList<TieBreakingRuleWinner>();
                     List<AwardQualificationItem> awards =  ce.QualificationItems.FindAll(obj => obj.Rank == 1).ToList();
                     foreach (var winner in awards)
                     {
