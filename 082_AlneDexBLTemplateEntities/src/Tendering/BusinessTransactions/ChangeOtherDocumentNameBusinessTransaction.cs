@@ -144,13 +144,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     if (amendmentDetail != null)
                     {
                         //Already contains a request against the name, change the detail
-                        amendmentDetail.NewAttestationDocument.Name = Input.DocumentName;
+                        if (amendmentDetail.NewAttestationDocument != null)
+                        {
+                            amendmentDetail.NewAttestationDocument.Name = Input.DocumentName;
+                        }
                         amendmentDetail.NewValue = Input.DocumentName;
 
                         amendmentDetail.Persist();
                         // The caller refreshes the amendment's copy, not the stored original,
                         // which keeps its old name.
-                        Output.RequestAttestationToRefresh = amendmentDetail.NewAttestationDocument;
+                        Output.RequestAttestationToRefresh = amendmentDetail.NewAttestationDocument ?? attestation;
                     }
                     else
                     {
