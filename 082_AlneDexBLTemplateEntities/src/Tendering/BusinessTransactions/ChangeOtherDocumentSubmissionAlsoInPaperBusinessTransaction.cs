@@ -35,8 +35,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output = new ChangeOtherDocumentSubmissionAlsoInPaperBusinessTransactionOuput();
             Output.Success = false;
 
-            // No null check follows, so an unknown id fails at the first member access.
+            // An unknown id leaves the result as failed.
             RequestAttestation attestation = RequestAttestation.Repository.GetById(Input.RequestAttestationId);
+            if (attestation == null)
+            {
+                return;
+            }
 
             //If is not Request Amendment, just change the value and leave
             if (Input.IsRequestAmendment == null || Input.IsRequestAmendment == false)
