@@ -247,8 +247,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     container.Outlines.Add(line);
                 }
                 // This closes the heading chain with the last heading found in the loop.
-                container.LastChildLine = lastLine.Identifier;
-                lastLine.SiblingLine = null;
+                if (lastLine != null)
+                {
+                    container.LastChildLine = lastLine.Identifier;
+                    lastLine.SiblingLine = null;
+                }
 
 
                 // The totals are rebuilt for the chosen lots. With LotList ["L1","L2"] the
@@ -275,7 +278,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // container replaces them.
                 BusinessItemOutlineContainer.Repository.PerformanceDelete(ids2);
                 this.request.Data.DataSheetDivisions = new Fenlalio.CommonLibrary.Entities.EntityList<BusinessItemOutlineContainer>();
-                this.request.Data.DataSheetDivisions.Add(container);
+                if (container != null)
+                {
+                    this.request.Data.DataSheetDivisions.Add(container);
+                }
 
                 // Import documents
                 if (buyerCatalog.DocumentList.Count > 0)
@@ -393,7 +399,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // The evaluation items are linked to questions only after the final persist,
                 // searching the outlines of every division including the main form. The evaluation
                 // is then persisted again.
-                if (this.request.Evaluation.Phases != null)
+                if (this.request.Evaluation != null && this.request.Evaluation.Phases != null)
                 {
                     // Associate the correct questions to the evaluation system
                     foreach (var phase in this.request.Evaluation.Phases)
