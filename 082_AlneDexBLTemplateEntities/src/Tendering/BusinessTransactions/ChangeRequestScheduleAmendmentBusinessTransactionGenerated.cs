@@ -174,10 +174,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			}
 
 			// The logged text is the number followed by the translated unit label, such as "30 "
-			// plus the label for the duration type; .Value assumes the unit is set on both
-			// amendment and request whenever they differ.
+			// plus the label for the duration type; .Value assumes the unit is set on the
+			// amendment whenever they differ, and a request without a unit logs no label.
 			string newValue = this.Amendment.BidMaintenanceTerm + " " + Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.Tendering.DurationTypeLov." + this.Amendment.BidMaintenanceTermType.Value.ToString(), Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label);
-			string oldValue = this.Request.BidMaintenanceTerm + " " + Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.Tendering.DurationTypeLov." + this.Request.BidMaintenanceTermType.Value.ToString(), Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label);
+			string oldValue = this.Request.BidMaintenanceTerm + " " + (this.Request.BidMaintenanceTermType.HasValue ? Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.Tendering.DurationTypeLov." + this.Request.BidMaintenanceTermType.Value.ToString(), Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Label) : string.Empty);
 			this.Amendment.CreateOrChangeFieldDetail(AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetailFieldTypeEnum.BidMaintenanceTerm, newValue, oldValue);
 		}
 
@@ -269,9 +269,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			}
 			else if (this.Amendment.LimitRepliesToSmallCompanies.HasValue)
 			{
-				// .Value on the request side assumes the original request has a value whenever the
-				// amendment's differs.
-				this.Amendment.CreateOrChangeFieldDetail(AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetailFieldTypeEnum.LimitProcedureToSmallCompanies, this.Amendment.LimitRepliesToSmallCompanies.Value.ToString(), this.Request.LimitRepliesToSmallCompanies.Value.ToString());
+				// An original request without a value is logged with an empty old value.
+				this.Amendment.CreateOrChangeFieldDetail(AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetailFieldTypeEnum.LimitProcedureToSmallCompanies, this.Amendment.LimitRepliesToSmallCompanies.Value.ToString(), this.Request.LimitRepliesToSmallCompanies.ToString());
 			}
 
 			// Limiting the whole procedure to small companies replaces any per-lot limit, so the
