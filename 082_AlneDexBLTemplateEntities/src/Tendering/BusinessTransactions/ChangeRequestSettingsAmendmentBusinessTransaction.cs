@@ -86,9 +86,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     foreach (var item in others.ToList())
                     {
-                        var lot = this.Request.Lots.SingleOrDefault(x => x.Identifier == item.Name);
+                        var lot = this.Request.Lots.SingleOrDefault(x => x.Identifier == item.Identifier);
 
-                        var amendmentLot = this.Amendment.Lots.SingleOrDefault(x => x.Identifier == item.Name);
+                        var amendmentLot = this.Amendment.Lots.SingleOrDefault(x => x.Identifier == item.Identifier);
 
                         if (!this.EqualsLots(lot, amendmentLot))
                         {
@@ -112,8 +112,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     foreach (var item in others.ToList())
                     {
-                        var lot = this.Request.Lots.SingleOrDefault(x => x.Identifier == item.Name);
-                        var amendmentLot = this.Amendment.Lots.SingleOrDefault(x => x.Identifier == item.Name);
+                        var lot = this.Request.Lots.SingleOrDefault(x => x.Identifier == item.Identifier);
+                        var amendmentLot = this.Amendment.Lots.SingleOrDefault(x => x.Identifier == item.Identifier);
 
                         // Comparing bool? values treats null as different from false, so going
                         // from unset to false is recorded as a change.
