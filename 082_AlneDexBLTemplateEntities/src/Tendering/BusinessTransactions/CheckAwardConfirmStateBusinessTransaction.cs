@@ -114,8 +114,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output = new CheckAwardConfirmStateBusinessTransactionOuput();
             // For an id of zero or less, every flag keeps its default of false.
             if (Input.AwardId <= 0) return;
-            // Any exception, including a null award or a failed catalog search, is swallowed.
-            // Callers then see only the values set before the failure.
+            // Any exception, including a null award or a failed catalog search, is passed on to
+            // the caller.
             try
             {
                 Award award = Award.Repository.GetById(Input.AwardId);
@@ -155,6 +155,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
