@@ -98,10 +98,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /// </summary>
         protected override void ExecuteInternal()
         {
-            // A setting that is not a number makes TryParse store 0 in the field, so any fault
-            // date then counts as expired at once.
-            if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["AwardCreationTimeout"]))
-                int.TryParse(ConfigurationManager.AppSettings["AwardCreationTimeout"], out AWARD_CREATION_TIMEOUT);
+            // A setting that is not a number leaves the current timeout in place.
+            int configuredTimeout;
+            if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["AwardCreationTimeout"]) &&
+                int.TryParse(ConfigurationManager.AppSettings["AwardCreationTimeout"], out configuredTimeout))
+                AWARD_CREATION_TIMEOUT = configuredTimeout;
 
             // Output always exists, and both flags default to false when the id is not positive.
             Output = new CheckAwardCreationStateBusinessTransactionOuput();
