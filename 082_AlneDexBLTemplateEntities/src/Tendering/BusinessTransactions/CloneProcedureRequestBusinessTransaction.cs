@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				currentStep = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetStepMetaData(originalRequest, PPI, bt, false, null, null, false);
 
 				//Setting the Action to be showed (original or copy specific action)
-				if (Input.IsCopyBuyerDossier.HasValue && Input.IsCopyBuyerDossier.Value)
+				if (!(Input.IsCopyBuyerDossier.HasValue && Input.IsCopyBuyerDossier.Value))
 				{
 					currentStep.ExecutedActionName = AlneDex.ProcurementProcedureDocuments.MetaModel.ActionTypeName.CopyWithoutDossier.ToString();
 				}
@@ -133,12 +133,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					Fenlalio.CommonLibrary.Entities.Common.DateTypeEnum.ResultsAnnouncementDate, Fenlalio.CommonLibrary.Entities.Common.DateTypeEnum.TentativeDate
 				};
 
-				// Only the first date of each of these types is removed, so with two dates of the
-				// same type one of them stays.
+				// Every date of each of these types is removed.
 				foreach (Fenlalio.CommonLibrary.Entities.Common.DateTypeEnum dateType in dateTypes)
 				{
-					AlneDex.Entities.Marketplace.Tendering.RequestDate rd = request.Schedule.FirstOrDefault(dt => dt.Type == dateType);
-					if (rd != null)
+					foreach (AlneDex.Entities.Marketplace.Tendering.RequestDate rd in request.Schedule.Where(dt => dt.Type == dateType).ToList())
 					{
 						request.Schedule.Remove(rd);
 					}
