@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 								// The origin row is marked AtOrigin and the target row Substitute.
 								// Each row points at the other before their link sets are merged.
-								RequestItemEquivalence altPrintEquivalence = allEquivalences.Find(o =>string.Compare(change.RelatedItemPimId, o.PimId) == 0 && string.Compare(change.RelatedLineIds.First(), o.LineId) == 0);
+								RequestItemEquivalence altPrintEquivalence = allEquivalences.Find(o =>string.Compare(change.RelatedItemPimId, o.PimId) == 0 && string.Compare(change.RelatedLineIds.FirstOrDefault(), o.LineId) == 0);
 								if (altPrintEquivalence == null)
 								{
 									altPrintEquivalence = CreateItemEquivalence(change.RelatedItemPimId, change.RelatedLineIds != null && change.RelatedLineIds.Count > 0 ? change.RelatedLineIds.First() : null, this.Input.RequestUniqueIdentifier);
@@ -228,18 +228,21 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 								substitutedIncludedValueEquivalence.Situation = RequestItemEquivalenceSituationEnum.Substitute;
 
 								RequestItemEquivalence substitutedIncludedValueEquivalenceOrigin = allEquivalences.Find(o =>string.Compare(change.RelatedItemPimId, o.PimId) == 0 && (change.RelatedLineIds.Count == 0 || (change.RelatedLineIds.Count > 0 && string.Compare(change.RelatedLineIds.First(), o.LineId) == 0)));
-								if (!string.IsNullOrEmpty(change.TargetLineId))
+								if (substitutedIncludedValueEquivalenceOrigin != null)
 								{
-									if (!substitutedIncludedValueEquivalenceOrigin.One2This.Contains(change.TargetLineId))
+									if (!string.IsNullOrEmpty(change.TargetLineId))
 									{
-										substitutedIncludedValueEquivalenceOrigin.One2This.Add(change.TargetLineId);
+										if (!substitutedIncludedValueEquivalenceOrigin.One2This.Contains(change.TargetLineId))
+										{
+											substitutedIncludedValueEquivalenceOrigin.One2This.Add(change.TargetLineId);
+										}
 									}
+									else if (!substitutedIncludedValueEquivalenceOrigin.One2This.Contains(change.TargetPimId))
+									{
+										substitutedIncludedValueEquivalenceOrigin.One2This.Add(change.TargetPimId);
+									}
+									MaintainTableCoherence(allEquivalences, substitutedIncludedValueEquivalence, substitutedIncludedValueEquivalenceOrigin);
 								}
-								else if (!substitutedIncludedValueEquivalenceOrigin.One2This.Contains(change.TargetPimId))
-								{
-									substitutedIncludedValueEquivalenceOrigin.One2This.Add(change.TargetPimId);
-								}
-								MaintainTableCoherence(allEquivalences, substitutedIncludedValueEquivalence, substitutedIncludedValueEquivalenceOrigin);
 
 								break;
 						}
@@ -268,7 +271,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		{
 			foreach (var eqPim in equivalenceRelated.One2This)
 			{
-				if (!equivalenceTarget.One2This.Contains(eqPim) && eqPim != equivalenceTarget.PimId)
+				if (!equivalenceTarget.One2This.Contains(eqPim) && eqPim != equivalenceTarget.PimId && eqPim != equivalenceTarget.LineId)
 				{
 					equivalenceTarget.One2This.Add(eqPim);
 
@@ -291,7 +294,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 			foreach (string eqPim in equivalenceTarget.One2This)
 			{
-				if (!equivalenceRelated.One2This.Contains(eqPim) && eqPim != equivalenceRelated.PimId)
+				if (!equivalenceRelated.One2This.Contains(eqPim) && eqPim != equivalenceRelated.PimId && eqPim != equivalenceRelated.LineId)
 				{
 					equivalenceRelated.One2This.Add(eqPim);
 
