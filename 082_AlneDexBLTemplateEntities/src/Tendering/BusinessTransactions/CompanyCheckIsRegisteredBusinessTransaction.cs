@@ -64,9 +64,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // The platform association lookup is scoped by the MarketplaceName app setting.
             EntityList<CompanyPlatformResource> platformAssociations = CompanyPlatformResource.Repository.GetByCompanyCode(companyCode, ConfigurationManager.AppSettings["MarketplaceName"], true);
 
-            // The check requires more than one association; a company with exactly one association
+            // The check requires at least one association; a company with no association
             // is reported as not registered.
-            Output.IsRegistered = platformAssociations != null && platformAssociations.Count > 1;
+            Output.IsRegistered = platformAssociations != null && platformAssociations.Count > 0;
         }
     }
 }
