@@ -82,7 +82,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     // The format keeps two decimals plus one optional decimal with
                                     // the session culture's separator, so 7.5 with a comma
                                     // separator shows as "7,50".
-                                    p.Value = string.Format("{0} ({1} pts)", o.EvaluationName, o.Score.ToString($"#{new System.Globalization.CultureInfo(CurrentContext.SessionInfo.CultureCode).NumberFormat.NumberDecimalSeparator}00#"));
+                                    p.Value = string.Format("{0} ({1} pts)", o.EvaluationName, o.Score.ToString("#.00#", new System.Globalization.CultureInfo(CurrentContext.SessionInfo.CultureCode)));
                                     h.PreviousEvaluations.Add(p);
                                 }
                             }
