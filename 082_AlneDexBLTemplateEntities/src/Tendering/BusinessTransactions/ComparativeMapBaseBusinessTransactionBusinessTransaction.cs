@@ -580,11 +580,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             if (supplierLines != null && supplierLines.Count > 0)
             {
                 BusinessItemLine norlaRen = GetNorlaRen(lineIdentifier);
-                // The norlaren is read once and shared by every call, so each supplier line's
-                // price is subtracted from the same in-memory award value in turn.
+                // The norlaren is read once and shared by every call, so each listed supplier
+                // line's price is subtracted from the same in-memory award value in turn.
                 foreach (var supplierLine in supplierLines)
                 {
-                    RemoveLineFromAwardValue(norlaRen, supplierLine);
+                    if (supplierOwnersIds != null && supplierLine.BusinessItemLineByOwnerLinesId.HasValue
+                        && supplierOwnersIds.Contains(supplierLine.BusinessItemLineByOwnerLinesId.Value))
+                    {
+                        RemoveLineFromAwardValue(norlaRen, supplierLine);
+                    }
                 }
             }
         }
