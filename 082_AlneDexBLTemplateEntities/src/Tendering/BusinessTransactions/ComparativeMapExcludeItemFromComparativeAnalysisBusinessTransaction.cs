@@ -196,10 +196,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         {
                             #region [ ALTERNATIVE PROPOSAL ]
 
-                            // CountsToTotal.Value throws when an alternative reply has no value
-                            // set; the loop only reaches this point after CountsToTotal was set to
-                            // false in the first pass.
-                            if (item.BusinessItemLineByOwnerLinesId != null && item.ItemType == ItemLineTypeEnum.Alternative && !item.CountsToTotal.Value)
+                            // Only alternative replies whose CountsToTotal is explicitly false are
+                            // considered; replies with no value set are skipped.
+                            if (item.BusinessItemLineByOwnerLinesId != null && item.ItemType == ItemLineTypeEnum.Alternative && item.CountsToTotal == false)
                             {
                                 // Replies that were already excluded before this transaction are
                                 // skipped, so only alternatives excluded just now bring back their
