@@ -89,7 +89,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                     // A DocumentID that parses as a long marks a legacy-platform quote. Such
                     // quotes skip all validation and persistence here and are only counted. Any
                     // other ID, including an empty one, goes through the checks below.
-                    if (!long.TryParse(documentId_Id.InnerText, out oldPlataformQuoteId))
+                    if (documentId_Id == null || !long.TryParse(documentId_Id.InnerText, out oldPlataformQuoteId))
                     {
                         
                         // validQuote becomes false only when the reply analysis lookup finds
@@ -101,7 +101,10 @@ namespace AlneDex.Services.PririTia.ECAPI
                         {
                             string englishMessage = "The quote ID was not specified and it is mandatory.";
                             string message = !string.IsNullOrEmpty(this.returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.EmptyQuoteId", returnLanguage, SentenceTypeDataContract.Label, null, englishMessage) : englishMessage;
-                            CreateProcessQuoteError(documentId_Id, message);
+                            // An absent ID is reported on its nearest present ancestor, since
+                            // FindXPath throws on null.
+                            CreateProcessQuoteError(documentId_Id ?? documentId ?? quoteHeader ?? childNode, message);
+                            if (documentId_Id == null) continue;
                         }
                         // URL of  the xml  -->  AlneDex.ProcurementProcedureDocuments.MetaModel\XmlDefinitions\ProcessQuote-Response.xml
                         //<xs:element name = "QuoteHeader" minOccurs="1" maxOccurs="1">
@@ -406,11 +409,10 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                         else if (custumItem.Key.Equals("Unit") && Helper.IsValid(quantity))
                                                         {
 
-                                                            // This indexer assumes the Quantity node carries a
-                                                            // unitCode attribute. An empty attribute value is
+                                                            // A missing or empty unitCode attribute is
                                                             // recorded as a rejection, and a symbol with no
                                                             // known unit leaves the stored unit unchanged.
-                                                            if (!String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
+                                                            if (quantity.Attributes["unitCode"] != null && !String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
                                                             {
                                                                 var measureUnit = GetUniqueIdentifierOfUnitOfMeasurementBySymbol(quantity.Attributes["unitCode"].Value, companyCode);
                                                                 if (!string.IsNullOrEmpty(measureUnit))
@@ -418,7 +420,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                                     custumItem.Value = measureUnit;
                                                                 }
                                                             }
-                                                            else if (String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
+                                                            else if (quantity.Attributes["unitCode"] == null || String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
                                                             {
                                                                 string englishMessage = "The item quantity or the unit of measurement was not specified and both are mandatory.";
                                                                 string message = !string.IsNullOrEmpty(this.returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.ItemQuantityOrUnitOfMeasurementAreMandatory", returnLanguage, SentenceTypeDataContract.Label, null, englishMessage) : englishMessage;
@@ -483,7 +485,7 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                                                         if (quantity != null && custumItem.Key.Equals("Unit") && Helper.IsValid(quantity))
                                                         {
-                                                            if (!String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
+                                                            if (quantity.Attributes["unitCode"] != null && !String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
                                                             {
                                                                 var measureUnit = GetUniqueIdentifierOfUnitOfMeasurementBySymbol(quantity.Attributes["unitCode"].Value, companyCode);
                                                                 if (!string.IsNullOrEmpty(measureUnit))
@@ -491,7 +493,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                                     custumItem.Value = measureUnit;
                                                                 }
                                                             }
-                                                            else if (String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
+                                                            else if (quantity.Attributes["unitCode"] == null || String.IsNullOrEmpty(quantity.Attributes["unitCode"].Value))
                                                             {
                                                                 string englishMessage = "The item quantity or the unit of measurement was not specified and both are mandatory.";
                                                                 string message = !string.IsNullOrEmpty(this.returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.ItemQuantityOrUnitOfMeasurementAreMandatory", returnLanguage, SentenceTypeDataContract.Label, null, englishMessage) : englishMessage;
