@@ -3,6 +3,7 @@ using AlneDex.Entities.Marketplace.Priritia;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
 using System.Linq;
 using System.Transactions;
 using System.Xml;
@@ -39,8 +40,8 @@ namespace AlneDex.Services.PririTia.ECAPI
         /// </summary>
         private List<string> globalSuppliers = new List<string>(); // Company code
         /// <summary>
-        /// Keys are company code and category code joined with no separator, so "AB"+"1" and
-        /// "A"+"B1" produce the same key.
+        /// Keys are the company code's length, company code and category code joined, so
+        /// distinct pairs never produce the same key.
         /// </summary>
         private List<string> suppliers = new List<string>(); // Company code + CategoryCode
         /// <summary>
@@ -144,8 +145,8 @@ namespace AlneDex.Services.PririTia.ECAPI
                 if (node.LocalName.ToLower().Equals("criteria"))
                 {
 
-                    string criteriaKeyData = node.Attributes["name"].Value;
-                    string criteriaKeyText = node.Attributes["namedesc"].Value;
+                    string criteriaKeyData = node.Attributes["name"] != null ? node.Attributes["name"].Value : null;
+                    string criteriaKeyText = node.Attributes["namedesc"] != null ? node.Attributes["namedesc"].Value : null;
 
                     if (criteriaKeyData != null && criteriaKeyText != null)
                     {
@@ -203,25 +204,6 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 evaluation.CompanyCode = comp.Code;
                                 evaluation.CompanyCodeEvaluated = supplierComp;
 
-                                // At this point CustomerCategoryCode and SupplierEvaluation have
-                                // not been read from the field yet, so this check runs on a fresh
-                                // Evaluation.
-                                if (evaluation.CustomerCategoryCode != null)
-                                {
-                                    var evaluations = AlneDex.Entities.Marketplace.Priritia.EvaluationGenerated.Repository.GetEvaluationByBuyerAndSupplierAndCategoryCode(comp.Code, supplierComp, evaluation.CustomerCategoryCode);
-
-                                    if (evaluations.Count > 0)
-                                    {
-                                        // An evaluation is treated as a duplicate only when the
-                                        // stored score equals the new one after both are truncated
-                                        // to an integer, for example 4.7 and 4.2 both become 4.
-                                        if (Convert.ToInt32(evaluations.FirstOrDefault().SupplierEvaluation).Equals(Convert.ToInt32(evaluation.SupplierEvaluation)))
-                                        {
-                                            duplicatedEvaluation = true;
-                                        }
-                                    }
-                                }
-
                                 if (Helper.IsValid(NameValue))
                                 {
                                     // A NameValue without a type attribute throws here instead of
@@ -252,11 +234,12 @@ namespace AlneDex.Services.PririTia.ECAPI
                                                 evaluation.CustomerCategoryCode = NameValue.Attributes["name"].Value;
                                             }
                                             // A "class" NameValue with an empty name leaves
-                                            // CustomerCategoryCode null, so the key is the company
-                                            // code alone.
-                                            if (!suppliers.Contains(supplierComp + evaluation.CustomerCategoryCode))
+                                            // CustomerCategoryCode null, so the key carries no
+                                            // category code.
+                                            string supplierKey = supplierComp.Length + ":" + supplierComp + evaluation.CustomerCategoryCode;
+                                            if (!suppliers.Contains(supplierKey))
                                             {
-                                                suppliers.Add(supplierComp + evaluation.CustomerCategoryCode);
+                                                suppliers.Add(supplierKey);
                                             }
                                             else
                                             {
@@ -269,10 +252,10 @@ namespace AlneDex.Services.PririTia.ECAPI
                                     }
                                     if (!string.IsNullOrEmpty(NameValue.InnerText))
                                     {
-                                        // Convert.ToDecimal uses the current culture and throws on
+                                        // Convert.ToDecimal uses the invariant culture and throws on
                                         // text it cannot parse; this is not turned into a field
                                         // error.
-                                        evaluation.SupplierEvaluation = Convert.ToDecimal(NameValue.InnerText);
+                                        evaluation.SupplierEvaluation = Convert.ToDecimal(NameValue.InnerText, CultureInfo.InvariantCulture);
                                     }
                                 }
 
@@ -339,6 +322,24 @@ namespace AlneDex.Services.PririTia.ECAPI
                                     }
                                 }
 
+                                // At this point CustomerCategoryCode and SupplierEvaluation have
+                                // been read from the field.
+                                if (evaluation.CustomerCategoryCode != null)
+                                {
+                                    var evaluations = AlneDex.Entities.Marketplace.Priritia.EvaluationGenerated.Repository.GetEvaluationByBuyerAndSupplierAndCategoryCode(comp.Code, supplierComp, evaluation.CustomerCategoryCode);
+
+                                    if (evaluations.Count > 0)
+                                    {
+                                        // An evaluation is treated as a duplicate only when the
+                                        // stored score equals the new one after both are truncated
+                                        // to an integer, for example 4.7 and 4.2 both become 4.
+                                        if (Convert.ToInt32(evaluations.FirstOrDefault().SupplierEvaluation).Equals(Convert.ToInt32(evaluation.SupplierEvaluation)))
+                                        {
+                                            duplicatedEvaluation = true;
+                                        }
+                                    }
+                                }
+
                                 // Evaluations with any error, or matching a stored score, are
                                 // dropped, while the other companies' evaluations are still saved.
                                 if (!failedMessage && !duplicatedEvaluation)
@@ -356,7 +357,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                             {
                                 string error = "Invalid Tax Number (-800501).";
                                 string errorTranslated = !string.IsNullOrEmpty(returnLanguage) ? TranslatorManager.GetSpecificSentenceValue("Marketplace.Common.ConnectMessages.InvalidTaxNumber", returnLanguage, SentenceTypeDataContract.W, null, error) : error;
-                                CreateSyncFieldError(TaxId, errorTranslated, null);
+                                CreateSyncFieldError(TaxId ?? field, errorTranslated, null);
                             }
                             else
                             {
@@ -544,7 +545,7 @@ namespace AlneDex.Services.PririTia.ECAPI
             // the duplicate branches need parametersErro to be non-null.
             if (description.Equals("Invalid Tax Number (-800501).") || description.Equals("Invalid Entity (-800501)."))
             {
-                ErrorID.InnerText = Helper.FindXPath(node) + "[TaxId='" + node.InnerText + "']";
+                ErrorID.InnerText = node.LocalName.ToLower().EndsWith("taxid") ? Helper.FindXPath(node) + "[TaxId='" + node.InnerText + "']" : Helper.FindXPath(node);
             }
             else if (description.Equals("Duplicated Evaluation (-800505)."))
             {
@@ -685,9 +686,9 @@ namespace AlneDex.Services.PririTia.ECAPI
 
                 foreach (XmlNode responseCriteriaItem in responseCriteria)
                 {
-                    // A plain substring test on the whole errorDoc XML is used for dedup, so text
-                    // that happens to appear anywhere in it counts as already present.
-                    if (!errorDoc.InnerXml.Contains(responseCriteriaItem.InnerText))
+                    // Dedup compares the text with each expression already in ResponseCriteria,
+                    // so only an identical expression counts as already present.
+                    if (!errorDocResponseCriteria.ChildNodes.Cast<XmlNode>().Any(n => n.InnerText == responseCriteriaItem.InnerText))
                     {
                         XmlNode importResponseCriteriaItem = errorDoc.ImportNode(responseCriteriaItem, true);
 
