@@ -285,7 +285,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                                             supplierCriterias.Add(namevalue.Attributes["name"].Value);
                                             EvaluationDetail evaluationDetail = new EvaluationDetail();
                                             evaluationDetail.Code = namevalue.Attributes["name"].Value;
-                                            evaluationDetail.SupplierEvaluation = Convert.ToDecimal(namevalue.InnerText);
+                                            evaluationDetail.SupplierEvaluation = Convert.ToDecimal(namevalue.InnerText, CultureInfo.InvariantCulture);
                                             if (criterias.ContainsKey(evaluationDetail.Code))
                                             {
                                                 evaluationDetail.Description = criterias[evaluationDetail.Code];
