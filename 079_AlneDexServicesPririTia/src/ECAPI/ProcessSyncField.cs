@@ -700,7 +700,8 @@ namespace AlneDex.Services.PririTia.ECAPI
                 {
 
                     description = Helper.getChildNodeByEndName(BODFailureMessageItem, "Description");
-                    if (description != null && !errorDoc.InnerXml.Contains(description.InnerText))
+                    // Dedup compares the description with each one already in BODFailureMessage.
+                    if (description != null && !errorDocBODFailureMessage.ChildNodes.Cast<XmlNode>().Select(n => Helper.getChildNodeByEndName(n, "Description")).Any(d => d != null && d.InnerText == description.InnerText))
                     {
                         XmlNode importBODFailureMessageListItem = errorDoc.ImportNode(BODFailureMessageItem, true);
 
