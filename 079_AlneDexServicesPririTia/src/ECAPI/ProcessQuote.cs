@@ -693,7 +693,7 @@ namespace AlneDex.Services.PririTia.ECAPI
                     // quotes are removed here, so the forwarded document holds the same set that
                     // the main loop counted in oldPlataformQuoteCounter.
                     long oldPlataformQuoteId;
-                    if (!long.TryParse(documentId_Id.InnerText, out oldPlataformQuoteId))
+                    if (documentId_Id == null || !long.TryParse(documentId_Id.InnerText, out oldPlataformQuoteId))
                     {
                         // Removing a child shifts the later siblings down by one. The decrement
                         // re-reads the same index, so the next quote is not skipped. For example,
