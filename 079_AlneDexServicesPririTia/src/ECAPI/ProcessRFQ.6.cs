@@ -298,9 +298,12 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 {
                                     blv.Value = quantityNode.InnerText;
                                     // priceDecimal receives the quantity. Parsing uses the
-                                    // invariant culture with only a decimal point allowed, so
-                                    // "1,5", "-2" or "1e3" leave it at 0.
-                                    decimal.TryParse(quantityNode.InnerText, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out priceDecimal);
+                                    // invariant culture with only a decimal point allowed and
+                                    // falls back to the culture used by the quantity check.
+                                    if (!decimal.TryParse(quantityNode.InnerText, NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out priceDecimal))
+                                    {
+                                        decimal.TryParse(quantityNode.InnerText, out priceDecimal);
+                                    }
                                 }
                                 else
                                         if (blv.Key.Equals("Unit") && Helper.IsValid(quantityNode))
