@@ -2115,7 +2115,7 @@ namespace AlneDex.Services.PririTia
                     inputLogEntryUniqueIdentifier,
                     returnMessage.SerializeToXml(Encoding.UTF8), Environment.MachineName,
                     operationName, company, null);
-                using (CreateBusinessTransaction(company.Code))
+                using (CreateBusinessTransaction(company != null ? company.Code : null))
                 {
                     outItem.Persist();
                 }
