@@ -1514,9 +1514,10 @@ namespace AlneDex.Services.PririTia.ECAPI
               string MagicBucket = ConfigurationManager.AppSettings["MagicBucket"];
               // The file name is the setting value followed directly by fileId, so the setting
               // must end with a path separator.
-              FileStream fl = File.Create($"{MagicBucket}{fileId}");
-              fl.Write(returnByte, 0, returnByte.Length);
-              fl.Close();
+              using (FileStream fl = File.Create($"{MagicBucket}{fileId}"))
+              {
+                fl.Write(returnByte, 0, returnByte.Length);
+              }
 
               // The document is reloaded after archiving so the line gets its stored state.
               var newDoc = DocumentsServiceAdapter.Transform(msg.CreatedEntities.First());
@@ -1717,9 +1718,10 @@ namespace AlneDex.Services.PririTia.ECAPI
                 }
 
                 string MagicBucket = ConfigurationManager.AppSettings["MagicBucket"];
-                FileStream fl = File.Create($"{MagicBucket}{fileId}");
-                fl.Write(returnByte, 0, returnByte.Length);
-                fl.Close();
+                using (FileStream fl = File.Create($"{MagicBucket}{fileId}"))
+                {
+                  fl.Write(returnByte, 0, returnByte.Length);
+                }
 
                 var newDoc = DocumentsServiceAdapter.Transform(msg.CreatedEntities.First());
                 ClientArchive ca = new ClientArchive();
