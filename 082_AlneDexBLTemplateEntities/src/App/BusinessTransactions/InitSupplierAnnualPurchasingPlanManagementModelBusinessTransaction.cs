@@ -121,10 +121,9 @@ namespace AlneDex.BLTemplate.Entities.App.BusinessTransactions
                 var obj = client.GetPortalByCode(req);
                 
                 // Obter o valor da propriedade HasDefaultCountryCode
-                if (obj != null && obj.QueryResult != null && obj.QueryResult.Items != null)
+                if (obj != null && obj.QueryResult != null && obj.QueryResult.Items != null && obj.QueryResult.Items.Count > 0)
                 {
-                    // Only the first portal item is read. If Items is non-null but empty, this
-                    // indexer throws, because the check above tests only for null.
+                    // Only the first portal item is read; an empty Items list is skipped above.
                     var hasDefaultCountryCode = obj.QueryResult.Items[0].HasDefaultCountryCode;
 
                     // Verificar se "HasDefaultCountryCode" tem valor nulo ou vazio
