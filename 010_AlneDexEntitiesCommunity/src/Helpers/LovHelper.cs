@@ -108,10 +108,16 @@ namespace AlneDex.Entities.Community.Helpers
                     lov.Items.Add(item);
                 }
 
-                // Clean lov
-                lovRepository.Remove(lov.Name);
-                // Force reload of Lov
-                UpdateLovRepository(lov);
+                lock (typeof(LovHelper))
+                {
+                    // Clean lov
+                    if (lovRepository != null)
+                    {
+                        lovRepository.Remove(lov.Name);
+                    }
+                    // Force reload of Lov
+                    UpdateLovRepository(lov);
+                }
             }
 
             return key;
@@ -122,7 +128,10 @@ namespace AlneDex.Entities.Community.Helpers
         /// </summary>
         public static void CleanLovs()
         {
-            lovRepository = null;
+            lock (typeof(LovHelper))
+            {
+                lovRepository = null;
+            }
         }
 
         /// <summary>
@@ -202,7 +211,7 @@ namespace AlneDex.Entities.Community.Helpers
             }
             else
             {
-                lov = lovRepository[name];
+                lov = GetLoadedLov(name) ?? GetLovByName(name);
             }
 
 
@@ -262,7 +271,7 @@ namespace AlneDex.Entities.Community.Helpers
             }
             else
             {
-                lov = lovRepository[enumName];
+                lov = GetLoadedLov(enumName) ?? GetLovByType(enumType, sortItems);
             }
 
 
@@ -339,10 +348,10 @@ namespace AlneDex.Entities.Community.Helpers
             var lov = GetLovByType(typeof(TEnum));
 
             // Matches on the enum's integer value as text, e.g. a member with value 3 matches key
-            // "3"; throws if no item has that key.
+            // "3"; an empty string if no item has that key.
             var item = lov.Items.Find(l => l.Key.Equals(Convert.ToInt32(value).ToString()));
 
-            return item.Description;
+            return item != null ? item.Description : string.Empty;
         }
 
         public static string GetLovItemKey<TEnum>(TEnum value)
@@ -356,7 +365,7 @@ namespace AlneDex.Entities.Community.Helpers
 
             var item = lov.Items.Find(l => l.Key.Equals(Convert.ToInt32(value).ToString()));
 
-            return item.Key;
+            return item != null ? item.Key : string.Empty;
         }
 
         public static string GetLovItemDescription<TEnum>(string itemKey)
@@ -370,7 +379,7 @@ namespace AlneDex.Entities.Community.Helpers
 
             var item = lov.Items.Find(l => l.Key.Equals(itemKey));
 
-            return item.Description;
+            return item != null ? item.Description : string.Empty;
         }
 
         public static List<KeyValuePair<string, string>> GetValuesAndDescription(Type enumType)
@@ -414,7 +423,19 @@ namespace AlneDex.Entities.Community.Helpers
         private static bool IsLovLoaded(string name)
         {
             // False both before the repository exists and after CleanLovs sets it to null.
-            return lovRepository != null && lovRepository.ContainsKey(name);
+            lock (typeof(LovHelper))
+            {
+                return lovRepository != null && lovRepository.ContainsKey(name);
+            }
+        }
+
+        private static Lov GetLoadedLov(string name)
+        {
+            lock (typeof(LovHelper))
+            {
+                Lov lov;
+                return lovRepository != null && lovRepository.TryGetValue(name, out lov) ? lov : null;
+            }
         }
 
         /// <summary>
@@ -440,10 +461,16 @@ namespace AlneDex.Entities.Community.Helpers
 
                 lov.Items.Remove(item);
 
-                // Clean lov
-                lovRepository.Remove(lov.Name);
-                // Force reload of Lov
-                UpdateLovRepository(lov);
+                lock (typeof(LovHelper))
+                {
+                    // Clean lov
+                    if (lovRepository != null)
+                    {
+                        lovRepository.Remove(lov.Name);
+                    }
+                    // Force reload of Lov
+                    UpdateLovRepository(lov);
+                }
             }
         }
 
@@ -453,29 +480,20 @@ namespace AlneDex.Entities.Community.Helpers
         /// <param name="lov"></param>
         private static void UpdateLovRepository(Lov lov)
         {
-            // The dictionary is created lazily under a lock so concurrent first loads create only
-            // one instance.
-            if (LovHelper.lovRepository == null)
+            lock (typeof(LovHelper))
             {
-                lock (typeof(LovHelper))
+                // The dictionary is created under the lock so concurrent first loads create only
+                // one instance.
+                if (LovHelper.lovRepository == null)
                 {
-                    if (LovHelper.lovRepository == null)
-                    {
-                        LovHelper.lovRepository = new Dictionary<string, Lov>();
-                    }
+                    LovHelper.lovRepository = new Dictionary<string, Lov>();
                 }
-            }
 
-            // The second check inside the lock stops two threads from both adding the same name,
-            // which Dictionary.Add would reject with an exception.
-            if (!LovHelper.lovRepository.ContainsKey(lov.Name))
-            {
-                lock (typeof(LovHelper))
+                // Checked under the lock so two threads adding the same name do not make
+                // Dictionary.Add throw on a duplicate key.
+                if (!LovHelper.lovRepository.ContainsKey(lov.Name))
                 {
-                    if (!LovHelper.lovRepository.ContainsKey(lov.Name))
-                    {
-                        LovHelper.lovRepository.Add(lov.Name, lov);
-                    }
+                    LovHelper.lovRepository.Add(lov.Name, lov);
                 }
             }
         }
