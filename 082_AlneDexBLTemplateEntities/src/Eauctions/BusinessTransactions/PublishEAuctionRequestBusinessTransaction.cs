@@ -71,7 +71,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
             {
 
                 // Only the first data sheet division is trimmed and used to pick open lots.
-                var businessItemOutlineContainer = eauctionRequest.EAuctionData.DataSheetDivisions.First();
+                var businessItemOutlineContainer = eauctionRequest.EAuctionData?.DataSheetDivisions?.FirstOrDefault();
 
                 var buyerDossierRepo = BuyerDossier.Repository.GetByUniqueIdentifier(eauctionRequest.BuyerDossierUniqueIdentifier);
 
@@ -85,7 +85,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                         // trimming works on the converted container.
                         eauctionRequest.EAuctionData.ConvertItemsToQuestions();
                         var dataSheetSelection = eauctionRequest.EAuctionData.DataSheetSelection;
-                        if (dataSheetSelection != null && dataSheetSelection.Items != null &&
+                        if (businessItemOutlineContainer != null && dataSheetSelection != null && dataSheetSelection.Items != null &&
                             dataSheetSelection.Items.Count > 0)
                         {
                             var selectionDict = new Dictionary<long, DataSheetSelectionItem>();
@@ -113,15 +113,15 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                     // In an e-auction procedure every outline in the trimmed container counts as
                     // open. Otherwise the include and exclude selection items filter them.
                     if (isEAuctionProcedure)
-                        openBusinessItem = businessItemOutlineContainer.Outlines;
+                        openBusinessItem = businessItemOutlineContainer?.Outlines ?? openBusinessItem;
                     else
                     {
-                        var included = eauctionRequest.EAuctionData
-                            .DataSheetSelection.Items.Where(x => x.Type == SelectionTypeEnum.Include);
-                        var excluded = eauctionRequest.EAuctionData
-                            .DataSheetSelection.Items.Where(x => x.Type == SelectionTypeEnum.Exclude);
+                        var included = eauctionRequest.EAuctionData?
+                            .DataSheetSelection?.Items?.Where(x => x.Type == SelectionTypeEnum.Include) ?? Enumerable.Empty<DataSheetSelectionItem>();
+                        var excluded = eauctionRequest.EAuctionData?
+                            .DataSheetSelection?.Items?.Where(x => x.Type == SelectionTypeEnum.Exclude) ?? Enumerable.Empty<DataSheetSelectionItem>();
 
-                        openBusinessItem = GetIncluded(businessItemOutlineContainer.Outlines, included, excluded);
+                        openBusinessItem = GetIncluded(businessItemOutlineContainer?.Outlines ?? openBusinessItem, included, excluded);
                     }
 
                     var procedureRequest = ProcedureRequest.Repository
@@ -204,7 +204,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
                 // The format arguments must stay in the same order as the template placeholders
                 // {0} to {6}. The bool is formatted as "True" or "False".
                 dispatcher.SendToEAuction(BusinessTransaction.CurrentContext.LoginCompanyCode, BusinessTransaction.CurrentContext.GetUserCode(),
-                   EAuctionOperationEnum.Publish, String.Format(AUCTION_TEMPLATE, Input.EAuctionRequestUniqueIdentifier, System.Security.SecurityElement.Escape(Input.UriProfile), Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "DocUniqueName"), Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "OpportunityDossierState"), isEAuctionProcedure.ToString(), defaultLanguageCode, eauctionRequest.TimeZoneRefDataCode));
+                   EAuctionOperationEnum.Publish, String.Format(AUCTION_TEMPLATE, Input.EAuctionRequestUniqueIdentifier, System.Security.SecurityElement.Escape(Input.UriProfile), System.Security.SecurityElement.Escape(Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "DocUniqueName")), System.Security.SecurityElement.Escape(Input.CurrentStep.GetActionParameterValue(ActionTypeName.StateTransitionAction, "OpportunityDossierState")), isEAuctionProcedure.ToString(), defaultLanguageCode, eauctionRequest.TimeZoneRefDataCode));
 
                 // The commit runs after the publish message has been sent. Its redirect, next step
                 // and error message are copied to this output.
@@ -291,6 +291,8 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions
             while (!string.IsNullOrEmpty(currentIterator.ParentLine))
             {
                 var parent = businessItemOutlines.FirstOrDefault(x => x.Identifier == businessItemOutline.ParentLine);
+                if (parent == null)
+                    break;
                 return AreAllCascadingParentsIncluded(parent,
                     businessItemOutlines, includedSelectionItems, excludedSelectionItems);
             }
