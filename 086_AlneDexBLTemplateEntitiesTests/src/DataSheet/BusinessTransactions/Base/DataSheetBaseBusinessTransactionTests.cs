@@ -662,5 +662,43 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions.Base
 
 
         #endregion
+
+
+        #region ProcessQuestionsBusinessItemValuesViewModel
+
+        /// <summary>
+        /// With no time zone in the context, a date answer that parses is saved as entered, not
+        /// blanked.
+        /// </summary>
+        [Test()]
+        public void ProcessQuestionsBusinessItemValuesViewModel_ValidDateWithoutTimeZone_AnswerKept()
+        {
+            // arrange
+            DataSheetBaseBusinessTransaction trans = CreateTransaction();
+            string answerText = new DateTime(2020, 5, 17, 10, 30, 0).ToString(System.Globalization.CultureInfo.CurrentCulture);
+            // The stored value equals the answer, so only the date handling runs, not validation.
+            BusinessItem answerItem = new BusinessItem() { SimpleValue = answerText };
+
+            Mock<BusinessItemRepository> businessItemRepositoryMock = new Mock<BusinessItemRepository>(MockBehavior.Loose, "FenlalioMarketplace");
+            businessItemRepositoryMock.Setup(r => r.GetById(It.IsAny<long>())).Returns(answerItem);
+            BusinessItemGenerated.Repository = businessItemRepositoryMock.Object;
+
+            trans.Input = new DataSheetBaseBusinessTransactionInput()
+            {
+                ItemValuesToUpdate = new Fenlalio.CommonLibrary.Collections.CustomList<DataSheetAnswerViewModel>()
+                {
+                    new DataSheetAnswerViewModel() { AnswerItemId = 1, AnswerValue = answerText, AnswerType = BusinessItemLineValueTypeEnum.Date }
+                }
+            };
+
+            // Act
+            trans.ProcessQuestionsBusinessItemValuesViewModel();
+
+            // Assert
+            Assert.AreEqual(answerText, answerItem.SimpleValue);
+        }
+
+
+        #endregion
     }
 }
