@@ -80,7 +80,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 								amendment.OpeningPhasesConfiguration[requestDate.OpeningEnvelopeIndex.Value].EstimatedOpeningDateTime = amendmentDateFromAmendmentDates.SelectedDateTime;
 
 								//ContractNotice date
-								ContractNoticeDateUpdateDataContract contractNoticeDataContractDate = contractNotice.Schedule.ExistingEntities.Items.Find(o =>
+								ContractNoticeDateUpdateDataContract contractNoticeDataContractDate = contractNotice.Schedule == null ? null : contractNotice.Schedule.ExistingEntities.Items.Find(o =>
 																												  (o.Type.Value == DateTypeDataContract.OpeningReplies) &&
 																													(o.OpeningEnvelopeIndex != null &&
 																													o.OpeningEnvelopeIndex.Value == requestDate.OpeningEnvelopeIndex.Value));
