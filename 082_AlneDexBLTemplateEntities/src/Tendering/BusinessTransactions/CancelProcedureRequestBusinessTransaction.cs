@@ -257,9 +257,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             additionalInfo.Append(String.Format("<BusinessOperationName>{0}</BusinessOperationName>", System.Security.SecurityElement.Escape(buyerDossier.Operation.Name)));
             // Falls back to the reply due date when no delivery end date is set.
             additionalInfo.Append(String.Format("<DeliveryExecutionDeadlineDate>{0}</DeliveryExecutionDeadlineDate>", procRequest.DeliveryExecutionEndDate.HasValue ? procRequest.DeliveryExecutionEndDate : procRequest.DueDateForReceivingReplies));
-            // The publishing date is written only when the online publishing date has a value;
-            // otherwise the element is empty.
-            additionalInfo.Append(String.Format("<RequestPlatformPublishingDate>{0}</RequestPlatformPublishingDate>", (procRequest.RequestOnlinePublishingDate.HasValue ? procRequest.RequestPlatformPublishingDate.ToString() : "")));
+            // The platform publishing date is written when it has a value; otherwise the element
+            // is empty.
+            additionalInfo.Append(String.Format("<RequestPlatformPublishingDate>{0}</RequestPlatformPublishingDate>", (procRequest.RequestPlatformPublishingDate.HasValue ? procRequest.RequestPlatformPublishingDate.ToString() : "")));
             additionalInfo.Append(String.Format("<CategoryCacheKey>{0}</CategoryCacheKey>", categoryKeyAux));
             additionalInfo.Append(String.Format("<CategoryDescription>{0}</CategoryDescription>", categoryData.Description.DefaultValue));
             additionalInfo.Append(String.Format("<Market>{0}</Market>", procRequest.Market));
