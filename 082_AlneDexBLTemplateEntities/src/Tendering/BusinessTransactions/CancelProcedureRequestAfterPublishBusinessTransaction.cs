@@ -105,12 +105,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 if (_procedureProfileInstance == null)
                 {
-                    // Loaded from the current step's PPI, while the error message reports
-                    // Request.PPI.
+                    // Loaded from the current step's PPI, which the error message reports.
                     _procedureProfileInstance = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(Input.CurrentStep.PPI);
                     if (_procedureProfileInstance == null)
                     {
-                        throw new Exception($"Could not load procedure profile instance with unique identifier '{Request.PPI}'");
+                        throw new Exception($"Could not load procedure profile instance with unique identifier '{Input.CurrentStep.PPI}'");
                     }
                 }
 
