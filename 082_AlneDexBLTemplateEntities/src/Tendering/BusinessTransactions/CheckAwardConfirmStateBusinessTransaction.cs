@@ -103,11 +103,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /// </summary>
         protected override void ExecuteInternal()
         {
-            // int.TryParse writes 0 to the field when the value cannot be parsed. A text setting
-            // that is not a number therefore gives a timeout of 0, and any recorded fault date
-            // counts as expired at once.
-            if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["AwardCreationTimeout"]))
-                int.TryParse(ConfigurationManager.AppSettings["AwardCreationTimeout"], out AWARD_CREATION_TIMEOUT);
+            // A setting that is not a number leaves the current timeout in place.
+            int configuredTimeout;
+            if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["AwardCreationTimeout"]) &&
+                int.TryParse(ConfigurationManager.AppSettings["AwardCreationTimeout"], out configuredTimeout))
+                AWARD_CREATION_TIMEOUT = configuredTimeout;
 
             // Output is created before any early return, so callers always get an object, even for
             // an invalid id or a failed lookup.
