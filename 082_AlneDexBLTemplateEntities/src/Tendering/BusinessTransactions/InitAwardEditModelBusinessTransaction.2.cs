@@ -63,13 +63,13 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
     {
         protected override void ExecuteInternal()
         {
-            // The timeout is read only when the setting is present. int.TryParse writes 0 into
-            // AWARD_CREATION_TIMEOUT when parsing fails, so a non-numeric value makes every dated
-            // creation fault count as expired at once.
-            if (!string.IsNullOrEmpty(System.Configuration.ConfigurationManager.AppSettings["AwardCreationTimeout"]))
+            // The timeout is read only when the setting is present. A value that is not a number
+            // leaves the current timeout in place.
+            int configuredTimeout;
+            if (!string.IsNullOrEmpty(System.Configuration.ConfigurationManager.AppSettings["AwardCreationTimeout"]) &&
+                int.TryParse(System.Configuration.ConfigurationManager.AppSettings["AwardCreationTimeout"], out configuredTimeout))
             {
-                int.TryParse(System.Configuration.ConfigurationManager.AppSettings["AwardCreationTimeout"],
-                    out AWARD_CREATION_TIMEOUT);
+                AWARD_CREATION_TIMEOUT = configuredTimeout;
             }
 
             Output = new InitAwardEditModelBusinessTransactionOuput();
