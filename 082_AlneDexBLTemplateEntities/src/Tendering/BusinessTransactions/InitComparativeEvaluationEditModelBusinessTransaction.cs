@@ -143,13 +143,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                         {
                                             KeyValuePair kv = new KeyValuePair();
                                             kv.Key = evaluationResult.EvaluationId.ToString();
-                                            // The "#{0}00#" format uses the session culture's
-                                            // decimal separator as a literal inside the pattern,
-                                            // so the score is rendered with that character between
-                                            // the integer part and two fixed digits; the same
-                                            // pattern is repeated for the edit path so both lists
-                                            // read alike.
-                                            kv.Value = string.Format("{0} ({1} pts)", evaluationResult.EvaluationName, evaluationResult.Score.ToString(string.Format("#{0}00#", new CultureInfo(CurrentContext.SessionInfo.CultureCode).NumberFormat.NumberDecimalSeparator)));
+                                            // The "#.00#" format is applied with the session
+                                            // culture, so the score is rendered with that culture's
+                                            // decimal separator between the integer part and two
+                                            // fixed digits; the same pattern is repeated for the
+                                            // edit path so both lists read alike.
+                                            kv.Value = string.Format("{0} ({1} pts)", evaluationResult.EvaluationName, evaluationResult.Score.ToString("#.00#", new CultureInfo(CurrentContext.SessionInfo.CultureCode)));
                                             item.PreviousEvaluations.Add(kv);
                                         }
                                     }
@@ -212,7 +211,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     KeyValuePair kv = new KeyValuePair();
                     kv.Key = itemp.Id.ToString();
-                    kv.Value = string.Format("{0} ({1} pts)", itemp.Name, itemp.Score.Value.ToString(string.Format("#{0}00#", new CultureInfo(CurrentContext.SessionInfo.CultureCode).NumberFormat.NumberDecimalSeparator)));
+                    kv.Value = string.Format("{0} ({1} pts)", itemp.Name, itemp.Score.Value.ToString("#.00#", new CultureInfo(CurrentContext.SessionInfo.CultureCode)));
                     item.PreviousEvaluations.Add(kv);
 
                     Output.SuppliersOptions.Add(item);
