@@ -106,7 +106,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // Output always exists, and both flags default to false when the id is not positive.
             Output = new CheckAwardCreationStateBusinessTransactionOuput();
-            // Unlike the confirm check, nothing here catches errors, so a failed lookup or a null
+            // As in the confirm check, a failed lookup or a null
             // award raises out of this transaction.
             if (Input.AwardId > 0)
             {
