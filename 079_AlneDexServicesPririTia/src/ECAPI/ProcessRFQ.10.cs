@@ -58,12 +58,13 @@ namespace AlneDex.Services.PririTia.ECAPI
 
             int counter = 1;
             
-            // Each pass rebuilds both error-path lists as the marker followed by this supplier's
-            // tax id.
+            // Each pass inserts the supplier's tax id at index 1 of both error-path lists without
+            // removing earlier ones, so by the third supplier errorNodelist1 holds the marker
+            // followed by the last three tax ids, newest first.
             foreach (var supllier in this.supllierList)
             {
-                errorNodelist1 = new List<string> { "SupplierPartyError", supllier.taxId };
-                errorNodelist2 = new List<string> { "SupplierPartyContactError", supllier.taxId };
+                errorNodelist1.Insert(1, supllier.taxId);
+                errorNodelist2.Insert(1, supllier.taxId);
 
                 if (string.IsNullOrEmpty(supllier.taxId))
                 {
@@ -219,14 +220,15 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 {
                                     XmlNode innerNode = Helper.getChildNodeByEndName(communicationNode, "ChannelCode");
                                     if (innerNode == null) continue;
-                                    errorNodelist2 = new List<string> { "SupplierPartyContactError", supllier.taxId };
                                     // Channel codes are compared case-sensitively: "telephone",
                                     // "fax" and "E-Mail" must match exactly, and other codes are
                                     // ignored.
                                     if (innerNode.InnerText.Equals("telephone"))
                                     {
-                                        // Channel names are inserted at index 2, after the tax id,
-                                        // in a path rebuilt for each communication node.
+                                        // Channel names are inserted at index 2, after the newest
+                                        // tax id, and also accumulate across communication nodes
+                                        // and suppliers; the path passed to CreateProcessRFQError
+                                        // carries every earlier entry.
                                         errorNodelist2.Insert(2, "telephone");
                                         XmlNode telephoneNode = Helper.getChildNodeByEndName(communicationNode, "DialNumber");
 
@@ -581,9 +583,11 @@ namespace AlneDex.Services.PririTia.ECAPI
                                 else
                                 {
                                     
-                                    // The path is rebuilt for each error as the marker followed
-                                    // by this contact's type and id.
-                                    error = new List<string> { "CustomerPartyContactError", contact.Attributes["type"].Value, id.InnerText };
+                                    // Type and id are inserted after the marker, and repeat
+                                    // insertions shift earlier entries right since the list is
+                                    // shared by all contacts.
+                                    error.Insert(1, contact.Attributes["type"].Value);
+                                    error.Insert(2, id.InnerText);
 
                                     var message = "O utilizador do guid fornecido nao é membro da companhia";
                                     var translatedErrorMessage = "";
@@ -607,7 +611,9 @@ namespace AlneDex.Services.PririTia.ECAPI
                         else
                         {
 
-                            error = new List<string> { "CustomerPartyContactError", contact.Attributes["type"].Value, id.InnerText };
+                            error.Insert(1, contact.Attributes["type"].Value);
+
+                            error.Insert(2, id.InnerText);
 
                             var message = "O guid do utilizador não pode exceder os 38 caracteres.";
                             var translatedErrorMessage = "";
