@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                                                                                  x.SourceIdentifier == supLine.BusinessItemLineByOwnerLines.SourceUniqueIdentifier &&
                                                                                                  x.SupplierCode == supLine.BusinessItemLineByOwnerLines.OwnerCode);
                             Boolean existCaiAutomatic = comparativeAnalysisItems.Exists(x => x.Type == ComparativeAnalysisItemTypeEnum.Automatic &&
-                                                                                             x.LineIdentifier == supLine.Identifier &&
+                                                                                             x.LineIdentifier == TransactionInput.LineIdentifier &&
                                                                                              x.SourceIdentifier == supLine.BusinessItemLineByOwnerLines.SourceUniqueIdentifier &&
                                                                                              x.SupplierCode == supLine.BusinessItemLineByOwnerLines.OwnerCode);
                             // An Automatic selection is created only when the supplier already has
@@ -166,8 +166,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             {
                                 ComparativeAnalysisItem comparativeAnalysisItem = new ComparativeAnalysisItem();
                                 // The new selection is stored against the norlaren identifier
-                                // from the input. The duplicate check above compares against the
-                                // supplier line identifier, so the two identifiers differ here.
+                                // from the input, which is the same identifier the duplicate
+                                // check above compares against.
                                 comparativeAnalysisItem.LineIdentifier = TransactionInput.LineIdentifier;
                                 comparativeAnalysisItem.LotIdentifier = supLine.LotCode;
                                 comparativeAnalysisItem.SupplierCode = supLine.BusinessItemLineByOwnerLines.OwnerCode;
@@ -200,7 +200,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                                                                                      x.SourceIdentifier == item.BusinessItemLineByOwnerLines.SourceUniqueIdentifier &&
                                                                                                      x.SupplierCode == item.BusinessItemLineByOwnerLines.OwnerCode);
                                 Boolean existCaiAutomatic = comparativeAnalysisItems.Exists(x => x.Type == ComparativeAnalysisItemTypeEnum.Automatic &&
-                                                                                                 x.LineIdentifier == item.Identifier &&
+                                                                                                 x.LineIdentifier == TransactionInput.LineIdentifier &&
                                                                                                  x.SourceIdentifier == item.BusinessItemLineByOwnerLines.SourceUniqueIdentifier &&
                                                                                                  x.SupplierCode == item.BusinessItemLineByOwnerLines.OwnerCode);
                                 if (existCaiManuallyAdded && !existCaiAutomatic)
@@ -273,7 +273,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                                                                                  x.SourceIdentifier == supLine.BusinessItemLineByOwnerLines.SourceUniqueIdentifier &&
                                                                                                  x.SupplierCode == supLine.BusinessItemLineByOwnerLines.OwnerCode);
                             Boolean existCaiAutomatic = comparativeAnalysisItems.Exists(x => x.Type == ComparativeAnalysisItemTypeEnum.Automatic &&
-                                                                                             x.LineIdentifier == supLine.Identifier &&
+                                                                                             x.LineIdentifier == TransactionInput.LineIdentifier &&
                                                                                              x.SourceIdentifier == supLine.BusinessItemLineByOwnerLines.SourceUniqueIdentifier &&
                                                                                              x.SupplierCode == supLine.BusinessItemLineByOwnerLines.OwnerCode);
 
