@@ -172,6 +172,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         }
                     }
                 }
+                else if (parentLine != null)//only child
+                {
+                    parentLine.FirstChildLine = null;
+                    parentLine.LastChildLine = null;
+                    foreach (var item in parentSupplierLines)
+                    {
+                        item.FirstChildLine = null;
+                        item.LastChildLine = null;
+                    }
+                }
 
                 //update parent stuff default data
                 if (parentLine != null)
@@ -228,8 +238,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             {
                                 // Only supplier lines that are principal, counted and owned by a
                                 // reply are matched to the parent's supplier line from the same
-                                // owner; a null CountsToTotal here would throw.
-                                if(supplierTemp.BusinessItemLineByOwnerLinesId != null && supplierTemp.ItemType == ItemLineTypeEnum.Principal && supplierTemp.CountsToTotal.Value)
+                                // owner; a null CountsToTotal is treated as not counted.
+                                if(supplierTemp.BusinessItemLineByOwnerLinesId != null && supplierTemp.ItemType == ItemLineTypeEnum.Principal && supplierTemp.CountsToTotal == true)
                                 {
                                     var supplierParentTemp = parentSuppliersTemp.FirstOrDefault(o => o.BusinessItemLineByOwnerLinesId != null && o.BusinessItemLineByOwnerLinesId.Value == supplierTemp.BusinessItemLineByOwnerLinesId.Value && !String.IsNullOrEmpty(supplierTemp.AlternativeToItemReference) && supplierTemp.AlternativeToItemReference.Equals(parentTemp.Identifier));
                                     if(supplierParentTemp != null)
