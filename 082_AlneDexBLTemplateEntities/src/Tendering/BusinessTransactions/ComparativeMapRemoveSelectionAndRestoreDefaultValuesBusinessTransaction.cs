@@ -30,9 +30,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             this.Output = new ComparativeMapRemoveSelectionAndRestoreDefaultValuesBusinessTransactionOuput();
 
-            // Nothing here guards a null award; an unknown identifier fails on the next line
-            // rather than producing empty output.
+            // An unknown award identifier leaves the output as a fresh, empty instance.
             Award award = Award.Repository.GetByUniqueIdentifier(this.Input.AwardUniqueIdentifier);
+            if (award == null)
+            {
+                return;
+            }
+
             ComparativeAnalysis analysis = null;
 
             // An award linked to a single analysis uses it directly; otherwise each lot has its
