@@ -154,7 +154,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // restores. For example, a quantity restored to 4 with a price of 2.5 gives a
                     // total of 10. If the line has no ReplyPriceTotal value, replyPriceTotal is
                     // null here.
-                    if (isQantityChanged || isReplyPriceChanged)
+                    if ((isQantityChanged || isReplyPriceChanged) && replyPriceTotal != null)
                     {
                         replyPriceTotal.NumericValue = replyPrice.NumericValue.Value * quantity.NumericValue.Value;
                         saveEntities.Add(replyPriceTotal);
@@ -264,7 +264,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 // The buyer total is reduced by the same reply total only when
                                 // this line's award value was updated. The two figures therefore
                                 // move together. If the buyer total did not parse, it stays null
-                                // and the .Value below throws.
+                                // and the buyer total value is not queued for update.
                                 buyerTotalPriceToChange = buyerTotalPriceToChange - supplierReplyPriceTotal.Value;
                             }
 
@@ -285,9 +285,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 LongValuePair valueToUpdateComparativeReplyPrice = new LongValuePair();
                 valueToUpdateComparativeReplyPrice.Key = buyerTotalPriceValue.Id;
-                valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.Value.ToString(CommonCultureHelper.Invariant);
+                valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.GetValueOrDefault().ToString(CommonCultureHelper.Invariant);
 
-                AddBulkValueToUpdate(valueToUpdateComparativeReplyPrice);
+                if (buyerTotalPriceToChange.HasValue)
+                {
+                    AddBulkValueToUpdate(valueToUpdateComparativeReplyPrice);
+                }
             }
         }
 
@@ -346,6 +349,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (selectionItem.Type == ComparativeAnalysisItemTypeEnum.ItemLine)
                 {
                     linesIdentifiers.Add(selectionItem.LineIdentifier);
+                    BusinessItemLineIdentifiers.AddIfNew(selectionItem.LineIdentifier);
                 }
 
                 AddSelectionItemToDelete(selectionItem);
