@@ -200,7 +200,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     // keeps its default content type.
                                     foreach (var businessItemOutline in pr.Data.DataSheetDivisions.First().Outlines)
                                     {
-                                       var questionType = businessItemOutline.BusinessItem.GetQuestionType();
+                                       var questionType = businessItemOutline.BusinessItem?.GetQuestionType();
 
                                        if (businessItemOutline.BusinessItem != null)
                                        {                                           
@@ -484,7 +484,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // rule as the qualified parties above.
                         if (Input.ListOfDesqualifiedLotteryPartiesIds != null && Input.ListOfDesqualifiedLotteryPartiesIds.Count > 0)
                         {
-                            awd.ExcludedLotteryParties.Clear();
+                            awd.ExcludedLotteryPartiesIds.Clear();
                             Input.ListOfDesqualifiedLotteryPartiesIds.ForEach(item => awd.ExcludedLotteryPartiesIds.Add(item));
                         }
                         else if (!(Input.ListOfDesqualifiedLotteryPartiesIds is null) && Input.ListOfDesqualifiedLotteryPartiesIds.Count == 0 && !(awd.ExcludedLotteryParties is null) && awd.ExcludedLotteryParties.Count > 0)
@@ -519,11 +519,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // This is set before CreateAwardDetail so the published acceptance date
                         // uses it. When it is null, the detail falls back to the current UTC time.
                         awd.ConfirmationDate = Input.AwardConfirmationDate;
-
-                        // The award detail is built before the transaction starts. Building it
-                        // copies report documents through the documents service when reports are
-                        // included.
-                        AwardDetailCreateDataContract awardDetail = CreateAwardDetail(awd, awardOnContractNoticeDisplayMode, isPublicAward);
 
                         // TransactionOptions is a struct, so this sets the one-hour timeout on a
                         // local copy and leaves Award.DefaultTransactionOptions unchanged.
@@ -581,6 +576,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             // SaveAward recomputes BaseState from the profile, so the Confirmed
                             // checks below see the state after this confirmation.
                             SaveAward(awd, ppi, currentStep);
+
+                            // The award detail is built after SaveAward, so new reports carry
+                            // their identifiers and ids. Building it copies report documents
+                            // through the documents service when reports are included.
+                            AwardDetailCreateDataContract awardDetail = CreateAwardDetail(awd, awardOnContractNoticeDisplayMode, isPublicAward);
 
                             ProcedureProfileHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, ProcedureOriginSideEnum.Buyer, awd);
 
@@ -685,6 +685,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                                         var replyAnalysis = ReplyAnalysis.Repository.GetByUniqueIdentifier(availablePartyForQualification.ReplyAnalysisUniqueIdentifier);
 
                                                         var relatedSupplier = ppi.RelatedPPIs.FirstOrDefault(item => item.OwnerCompanyCode == replyAnalysis.OriginatorParty.CompanyCode);
+                                                        if (relatedSupplier == null)
+                                                        {
+                                                            continue;
+                                                        }
 
                                                         // RETROCOMPATIBILITY - BEGIN
 
