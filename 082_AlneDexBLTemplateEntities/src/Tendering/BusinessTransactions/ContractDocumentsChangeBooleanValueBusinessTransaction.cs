@@ -44,7 +44,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             RequestAmendment amendment = null;
 
             // The amendment is loaded only when both the flag and its identifier are set; the
-            // amendment branches below read it without a null check.
+            // document amendment branches below read it without a null check.
             if (Input.IsAmendment == true && !String.IsNullOrEmpty(Input.RequestAmendmentUniqueIdentifier))
             {
                 amendment = RequestAmendment.Repository.GetByUniqueIdentifier(Input.RequestAmendmentUniqueIdentifier);
@@ -83,6 +83,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         }
                         else
                         {
+                            if (amendment == null)
+                            {
+                                break;
+                            }
+                            if (amendment.Details == null)
+                            {
+                                amendment.Details = new EntityList<RequestAmendmentDetail>();
+                            }
                             // SingleOrDefault assumes at most one list-paid detail per amendment;
                             // a second one would throw.
                             var detail = amendment.Details.SingleOrDefault(obj => obj.ChangeType == RequestAmendmentDetailChangeTypeEnum.ContractDocumentChange && obj.ContractDocumentChangeType == ContractDocumentBooleanChangeTypeEnum.DocumentListIsPaid);
