@@ -137,7 +137,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // more lines, so the save below persists the type-specific changes as well.
                 FixPointersAndChangeBusinessItemLineValues(previousLines, Input.Type, toSave);
 
-                // An empty toSave means no neighbouring pointer had to move, and then no line is
+                // An empty toSave means no line was found to convert, and then no line is
                 // saved here and no supplier selection is refreshed.
                 if (toSave.Count > 0)
                 {
@@ -285,6 +285,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     break;
             }
 
+            foreach (BusinessItemLine convertedLine in lines2Convert)
+            {
+                if (!toSave.Contains(convertedLine))
+                {
+                    toSave.Add(convertedLine);
+                }
+            }
+
             #endregion
         }
 
@@ -377,7 +385,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     foreach (BusinessItemLine originalLine in originalAlternativeLines)
                     {
                         BusinessItemLine newLine = lines2Convert.Find(obj => obj.ComparativeAnalysisBuyerItemsId == originalLine.ComparativeAnalysisBuyerItemsId && obj.BusinessItemLineByOwnerLinesId == originalLine.BusinessItemLineByOwnerLinesId);
-                        originalLine.SiblingLine = newLine.Identifier;
+                        if (newLine != null)
+                        {
+                            originalLine.SiblingLine = newLine.Identifier;
+                        }
                         if (toSave.Contains(originalLine))
                         {
                             toSave.Remove(originalLine);
