@@ -181,7 +181,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 										// recorded as winners and get a supplier contract created.
 										// Suppliers that already have a report are neither
 										// re-created nor marked as winner.
-										winnerReplyAnalysisByLot[firstItem.LotIdentifier].Add(replyAnaysisUID);
+										if (winnerReplyAnalysisByLot.ContainsKey(firstItem.LotIdentifier))
+											winnerReplyAnalysisByLot[firstItem.LotIdentifier].Add(replyAnaysisUID);
 									}
 									else if (winnerReplyAnalysisByLot.ContainsKey("LOT"))
 									{
@@ -382,7 +383,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 			if (awd.CreatedFromComparativeMap == true)
 			{
-				if (winnerReplyAnalysisByLot[lot].Find(o => o == replyAnalysisUID) != null)
+				List<string> winners;
+				if (winnerReplyAnalysisByLot.TryGetValue(lot, out winners) && winners.Find(o => o == replyAnalysisUID) != null)
 					return AwardItemResultEnum.Winner;
 			}
 
