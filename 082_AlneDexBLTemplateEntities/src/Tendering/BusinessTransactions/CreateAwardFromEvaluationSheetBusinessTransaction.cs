@@ -220,10 +220,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             {
                                 if (string.IsNullOrEmpty(result.LotUniqueIdentifier))
                                 {
-                                    // This indexes lotIds["LOT"] directly. If no lot-less sheet
-                                    // item had qualification results, the key is missing and a
-                                    // KeyNotFoundException is thrown here.
-                                    if (lotIds["LOT"].Find(o => o == result.ReplyAnalysisUniqueIdentifier) == null)
+                                    // If no lot-less sheet item had qualification results, the
+                                    // "LOT" key is missing and the reply is added as a remaining
+                                    // eligible reply.
+                                    if (!lotIds.ContainsKey("LOT") || lotIds["LOT"].Find(o => o == result.ReplyAnalysisUniqueIdentifier) == null)
                                     {
                                         award.QualificationItems.Add(createAwardQualificationItem(result, award));
                                     }
