@@ -101,6 +101,10 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
         {
             this.Output = new CreateAwardSupplierContractBusinessTransactionOuput();
             this.Output.RequestedCounterProposalCreation = false;
+            _warrantyNumber = null;
+            _warrantyValue = 0;
+            _warrantyDate = DateTime.UtcNow;
+            _warrantyDoc = null;
 
             //NEW CODE TO ACCEPT APROVE AND CANCEL AWARD
             Award award = Award.Repository.GetById(this.Input.AwardId);
@@ -507,8 +511,8 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
 
                 BusinessItemConfiguration businessItemConfigurationGeneralPriceListItemProperties = BusinessItemLibraryPropertiesCacheManager.Instance.Get("GeneralPriceListItemProperties");
 
-                // This requires a reply. A null replyAnalysis here throws on its UniqueIdentifier.
-                var GetPriceListConfigByReplyAnalysisQueryResult = ReplyAnalysis.Repository.GetPriceListConfigByReplyAnalysis(replyAnalysis.UniqueIdentifier).FirstOrDefault();
+                // Without a reply, no stored price-list config is read.
+                var GetPriceListConfigByReplyAnalysisQueryResult = replyAnalysis != null ? ReplyAnalysis.Repository.GetPriceListConfigByReplyAnalysis(replyAnalysis.UniqueIdentifier).FirstOrDefault() : null;
 
                 if (string.IsNullOrEmpty(priceListQuestionScreenConfiguration))
                 {
@@ -901,7 +905,7 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
                         if (inboxEnvelope != null && inboxEnvelope.Count > 0
                             && contract.FinancialSettings.ProofOfDeposit == true)
                         {
-                            Fenlalio.CommonLibrary.Entities.Documents.Document proofOfDeposit = CloneProofOfDepositDocument(inboxEnvelope);
+                            Fenlalio.CommonLibrary.Entities.Documents.Document proofOfDeposit = CloneProofOfDepositDocument(inboxEnvelope, false);
 
                             if (proofOfDeposit != null)
                             {
@@ -1189,7 +1193,7 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
                         && contract.FinancialSettings.ProofOfDeposit == true
                             && inboxEnvelope != null && inboxEnvelope.Count > 0)
                     {
-                        Fenlalio.CommonLibrary.Entities.Documents.Document proofOfDeposit = CloneProofOfDepositDocument(inboxEnvelope);
+                        Fenlalio.CommonLibrary.Entities.Documents.Document proofOfDeposit = CloneProofOfDepositDocument(inboxEnvelope, true);
 
                         if (proofOfDeposit != null)
                         {
@@ -1364,12 +1368,12 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
         /// </summary>
         /// <param name="inboxEnvelope"></param>
         /// <returns></returns>
-        private static Fenlalio.CommonLibrary.Entities.Documents.Document CloneProofOfDepositDocument(CustomList<InboxEnvelope> inboxEnvelope)
+        private static Fenlalio.CommonLibrary.Entities.Documents.Document CloneProofOfDepositDocument(CustomList<InboxEnvelope> inboxEnvelope, bool persist)
         {
             Fenlalio.CommonLibrary.Entities.Documents.Document proofOfDeposit = null;
 
             // Only the first envelope's documents are searched. The clone and its copied tags are
-            // persisted immediately.
+            // persisted immediately when persist is set.
             if (inboxEnvelope != null && inboxEnvelope.Count > 0
                 && inboxEnvelope.FirstOrDefault().OriginatorEnvelope != null
                 && inboxEnvelope.FirstOrDefault().OriginatorEnvelope.Documents != null && inboxEnvelope.FirstOrDefault().OriginatorEnvelope.Documents.Count > 0)
@@ -1387,7 +1391,10 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
                         proofOfDeposit.Tags.Add(clonedTag);
                     }
 
-                    proofOfDeposit.Persist();
+                    if (persist)
+                    {
+                        proofOfDeposit.Persist();
+                    }
                 }
             }
 
@@ -1395,11 +1402,15 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
         }
         /// <summary>
         /// These static fields carry values from FillWarrantyValues to the warranty build. They
-        /// hold whatever the last fill set.
+        /// are kept per thread and cleared at the start of each execution.
         /// </summary>
+        [ThreadStatic]
         private static string _warrantyNumber = null;
+        [ThreadStatic]
         private static decimal _warrantyValue = 0;
+        [ThreadStatic]
         private static DateTime _warrantyDate = DateTime.UtcNow;
+        [ThreadStatic]
         private static Fenlalio.CommonLibrary.Entities.Documents.Document _warrantyDoc = null;
         /// <summary>
         /// FillWarrantyValues
