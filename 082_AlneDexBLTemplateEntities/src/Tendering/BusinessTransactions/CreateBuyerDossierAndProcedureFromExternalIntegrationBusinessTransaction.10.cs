@@ -82,7 +82,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         }
 
         /// <summary>
-        /// Adds every CeilingPrice value of the total line to several totals. It always adds to the
+        /// Adds every TotalCeilingPriceWOVAT value of the total line to several totals. It always adds to the
         /// request-wide all-lots total. For a specific lot it also adds to that lot's request
         /// total. It adds to the container total and the question outline total for LotCode as
         /// well. For example, a ceiling price of 100 for lot L1 raises the all-lots total, the L1
@@ -94,7 +94,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             foreach (var item in question.TotalLine.Values)
             {
-                if (item.PropertyType.Value == BusinessItemLineValuePropertyTypeEnum.CeilingPrice)
+                if (item.PropertyType.Value == BusinessItemLineValuePropertyTypeEnum.TotalCeilingPriceWOVAT)
                 {
                     var allLotsTotal = data.TotalValues.FirstOrDefault(t => t.LotCode == IDataSheetHelper.AllLotsCode);
                     allLotsTotal.CeilingPriceTotal = allLotsTotal.CeilingPriceTotal + item.NumericValue;
