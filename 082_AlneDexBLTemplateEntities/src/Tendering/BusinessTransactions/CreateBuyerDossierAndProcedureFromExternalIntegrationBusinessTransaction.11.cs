@@ -104,11 +104,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 								question.NumberOfLines++;
 								if (newLine.ItemType == ItemLineTypeEnum.Chapter)
 								{
+										decimal? ceilingBefore = ceilingPriceTotal, costBefore = costPriceTotal, salesBefore = salesPriceTotal, replyBefore = replyPriceTotal, vatBefore = totalPriceVAT;
 										AddLinesToQuestion(question, newDataSheetLine.Lines, newLine, cfg, ref ceilingPriceTotal, ref costPriceTotal, ref salesPriceTotal, ref replyPriceTotal, ref totalPriceVAT);
-										// These are the running totals at this point, which
-										// include every line created so far and not just this
-										// chapter's children.
-										SetChapterTotalValues(newLine, ceilingPriceTotal, costPriceTotal, salesPriceTotal, replyPriceTotal, totalPriceVAT);
+										// The chapter totals are what its children added to the
+										// running totals.
+										SetChapterTotalValues(newLine, ceilingPriceTotal - (ceilingBefore ?? 0), costPriceTotal - (costBefore ?? 0), salesPriceTotal - (salesBefore ?? 0), replyPriceTotal - (replyBefore ?? 0), totalPriceVAT - (vatBefore ?? 0));
 										// This must run after the recursion, because sibling links
 										// exist only once all the children are added. For an empty
 										// chapter, neither marker is set.
