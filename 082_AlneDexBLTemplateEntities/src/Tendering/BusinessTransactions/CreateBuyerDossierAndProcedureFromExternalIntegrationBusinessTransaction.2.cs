@@ -341,9 +341,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     throw new ConnectException(ExternalIntegrationErrorCodes.ContractValueNotAllowed, "SubTypeOfContractCode", subTypeOfContractCode);
                 }
                
-                // The sub-type is looked up through the sub-procedure-type reference data, not the
-                // type-of-contract list it was matched against above.
-                var contractSubTypeItem = SupportDataService.GetSubProcedureTypeByUniqueIdentifier(BusinessTransaction.CurrentContext, subTypeOfContractCode);
+                // The sub-type is also looked up through the type-of-contract reference data, which
+                // must hold it as an enabled item.
+                var contractSubTypeItem = SupportDataService.GetTypeOfContractItemByUniqueIdentifier(BusinessTransaction.CurrentContext, subTypeOfContractCode);
 
                 if (contractSubTypeItem == null || contractSubTypeItem.Disabled)
                 {
