@@ -239,6 +239,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // below dereferences it, so the team is expected to carry a document for this
                 // profile.
                 var z = y.FirstOrDefault();
+                if (z == null)
+                {
+                    throw new ConnectException(ExternalIntegrationErrorCodes.GenericException, "User does not have enough permissions.");
+                }
                 List<ProcedureTeamMember> ptm = new List<ProcedureTeamMember>();
                 // Each member entry is matched against the current user by its KeyType: "1"
                 // business unit users, "2" the user code itself, "3" group members by group
