@@ -66,6 +66,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				var teamMemeberss = ProcedureTeamMember.Repository.GetAllProcedureTeamMembersByTeamAndDocument(pco.Team.Id, documentMM.UniqueName);
 			}
 
+			if (documentMM == null)
+			{
+				throw new ConnectException(ExternalIntegrationErrorCodes.FAILED_ACTION, "Cannot proceed with null procedure request document meta data");
+			}
+
 			var dorviFen = ProcedureProfileHelper.GetStepMetaData(documentMM.UniqueName, documentMM.StartState, documentMM.DocTypeName, pco, false, BusinessTransaction.CurrentContext, translate: true);
 
 			dorviFen.ExecutedActionName = ActionTypeName.TransitionToPrepareDocumentState.ToString();
