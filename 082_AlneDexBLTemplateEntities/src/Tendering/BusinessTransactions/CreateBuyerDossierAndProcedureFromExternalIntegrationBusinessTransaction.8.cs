@@ -222,15 +222,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         if (existingLines != null && existingLines.Count > 0) {
                             containerToAdd.Outlines.AddRange(existingLines);
                             containerToAdd.ChildLineCount += existingLines.Where(o => (o.Type ?? 0) == OutlineTypeEnum.Line).Count();
-                            var outlineWithoutPreviousLine = containerToAdd.Outlines.SingleOrDefault(o => o.PreviousLine == null);
+                            var outlineWithoutSiblingLine = containerToAdd.Outlines.SingleOrDefault(o => o.SiblingLine == null && !existingLines.Contains(o));
                             var lastOutline = existingLines.First(o => (o.Type ?? 0) == OutlineTypeEnum.Line);
 
-                            // This links the first saved Line to the outline that has no
-                            // predecessor, and makes that first saved Line the container's last
+                            // This links the first saved Line to the new outline that has no
+                            // successor, and makes that first saved Line the container's last
                             // child.
-                            lastOutline.PreviousLine = outlineWithoutPreviousLine.Identifier;
+                            lastOutline.PreviousLine = outlineWithoutSiblingLine.Identifier;
 
-                            outlineWithoutPreviousLine.SiblingLine = lastOutline.Identifier;
+                            outlineWithoutSiblingLine.SiblingLine = lastOutline.Identifier;
                             containerToAdd.LastChildLine = lastOutline.Identifier;
                         }
                         // The conversion runs once per container, after the new questions and the
