@@ -132,10 +132,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // This path is reached when a given code is not among the profile's legal frameworks,
             // or when no code is given and the profile lists none. The exception is built with the
-            // null result, not with the code that was passed in.
+            // code that was passed in.
             if (legalFrameworkCodeResult == null)
             {
-                throw new ConnectException(ExternalIntegrationErrorCodes.ObjectNotFound, ConnectTendersInputProps.LegalFrameworkCode, legalFrameworkCodeResult);
+                throw new ConnectException(ExternalIntegrationErrorCodes.ObjectNotFound, ConnectTendersInputProps.LegalFrameworkCode, generalLegalFrameworkCode);
             }
 
             return legalFrameworkCodeResult;
