@@ -176,10 +176,9 @@ using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossie
                 }
                 if (requiredProperty.RestrictListValues!=null && requiredProperty.RestrictListValues.Count>0)
                 {
-                    // Contains is a substring test on each allowed entry, so a code that is only
-                    // part of a listed value still passes, and an empty code would match anything;
-                    // the IsNullOrEmpty check above is what keeps empty codes out.
-                    var restrictedValue=requiredProperty.RestrictListValues.FirstOrDefault(obj =>obj.Contains(Input.BuyerDossier.JustificationTypeOfContractCode));
+                    // The code must equal one of the allowed entries exactly; the IsNullOrEmpty
+                    // check above keeps empty codes out.
+                    var restrictedValue=requiredProperty.RestrictListValues.FirstOrDefault(obj =>obj == Input.BuyerDossier.JustificationTypeOfContractCode);
                     if (restrictedValue==null)
                     {
                         throw new ConnectException(ExternalIntegrationErrorCodes.InvalidData, "This JustificationTypeOfContractCode does not exist for this procedure!", Input.BuyerDossier.JustificationTypeOfContractCode);
@@ -202,9 +201,9 @@ using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossie
                 }
                 if (requiredProperty.RestrictListValues != null && requiredProperty.RestrictListValues.Count > 0)
                 {
-                    // Same substring match as for the justification code: the input passes if any
-                    // allowed value contains it, not only if it equals one.
-                    var restrictedValue = requiredProperty.RestrictListValues.FirstOrDefault(obj => obj.Contains(Input.BuyerDossier.TypeOfContractCode));
+                    // Same exact match as for the justification code: the input passes only if it
+                    // equals one of the allowed values.
+                    var restrictedValue = requiredProperty.RestrictListValues.FirstOrDefault(obj => obj == Input.BuyerDossier.TypeOfContractCode);
                     if (restrictedValue == null)
                     {
                         throw new ConnectException(ExternalIntegrationErrorCodes.InvalidData, "This TypeOfContractCode does not exist for this procedure!", Input.BuyerDossier.TypeOfContractCode);
@@ -225,9 +224,9 @@ using BuyerDossierGenerated = AlneDex.Entities.Marketplace.Tendering.BuyerDossie
                 }
                 if (requiredProperty.RestrictListValues != null && requiredProperty.RestrictListValues.Count > 0)
                 {
-                    // Same substring match as the other two checks, applied to the sub-procedure
+                    // Same exact match as the other two checks, applied to the sub-procedure
                     // code.
-                    var restrictedValue = requiredProperty.RestrictListValues.FirstOrDefault(obj => obj.Contains(Input.BuyerDossier.SubProcedureTypeCode));
+                    var restrictedValue = requiredProperty.RestrictListValues.FirstOrDefault(obj => obj == Input.BuyerDossier.SubProcedureTypeCode);
                     if (restrictedValue == null)
                     {
                         throw new ConnectException(ExternalIntegrationErrorCodes.InvalidData, "This SubProcedureTypeCode does not exist for this procedure!", Input.BuyerDossier.SubProcedureTypeCode);
