@@ -129,9 +129,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             FiduciaryDocument = DocumentsServiceAdapter.Transform(this.Input.ProcurementContract.FinancialSettings.FiduciaryEntityAttachment)
                         };
                         SaveContractDetailResponseMessage saveContractDetailResponseMessage = communityClient.SaveContractDetail(requestMessage);
-                        // When the save fails or returns nothing, no reply envelope is written and
-                        // no warranties are copied, yet the scope still completes and the receipt
-                        // may still be issued.
+                        // When the save fails or returns nothing, no reply envelope is written, no
+                        // warranties are copied, the output reports failure and the scope is not
+                        // completed.
                         if ((saveContractDetailResponseMessage != null) && saveContractDetailResponseMessage.Success)
                         {
                             this.SaveReplyEnvelope(saveContractDetailResponseMessage.ContractDetailOut.Id, this.Input.ProcurementContract);
@@ -141,10 +141,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             {
                                 this.CloneWarranties(ref contractDetail);
                             }
+                            contractDetail = saveContractDetailResponseMessage.ContractDetailOut;
+                        }
+                        else
+                        {
+                            this.Output.Success = false;
+                            return;
                         }
                     }
-                    // This is the detail built in memory, not the saved copy returned by the
-                    // service, so its Id may not reflect what was stored.
+                    // This is the saved copy returned by the service, so its Id reflects what was
+                    // stored.
                     this.Output.CreatedContractDetail = contractDetail;
                     // A receipt is created only when the executed option is exactly "Approve"; the
                     // comparison is ordinal and case-sensitive.
