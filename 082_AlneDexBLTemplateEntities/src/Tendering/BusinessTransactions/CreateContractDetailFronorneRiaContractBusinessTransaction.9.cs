@@ -135,11 +135,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 }
                                 else
                                 {
-                                    // If cloning the previous version file yields nothing, the
-                                    // whole method returns at once. This modification and every
-                                    // later one are not added to the list, while earlier ones stay
-                                    // in it.
-                                    return;
+                                    // If cloning the previous version file yields nothing, this
+                                    // modification is not added to the list and the loop moves on
+                                    // to the next one.
+                                    continue;
                                 }
                             }
                         }
@@ -490,16 +489,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             else
                             {
                                 // As with the previous version file, a clone that yields no
-                                // documents ends the whole method, so this modification and all
-                                // later ones are dropped.
-                                return;
+                                // documents skips this modification and the loop moves on to the
+                                // next one.
+                                continue;
                             }
                         }
                     }
 
                     // A modification is only added after its details, rejection log and documents
-                    // are fully built, so an early return never leaves a half-built entry in the
-                    // list.
+                    // are fully built, so a skipped modification never leaves a half-built entry in
+                    // the list.
                     contractDetailModifications.Add(contractDetailModification);
                 }
             }
