@@ -124,6 +124,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 if (string.IsNullOrEmpty(Input.NewProcedureRequestReference) == false)
                 {
+                    CompanySessionResourceProvider referenceProvider = Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager.Instance.Get(CurrentContext.GetCompanyCode());
+                    var referenceProfileElement = referenceProvider.BuyerProcedureProfiles.Values.FirstOrDefault(elem => elem.Name == ppi.CatalogName);
+                    if (referenceProfileElement != null && referenceProfileElement.ProcedureCreationDisabled == true)
+                    {
+                        Output.Success = false;
+                        Output.ErrorMessage = TranslatorManager.GetSentenceValue(AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages.ProcedureIsNoLongerAvailable, SentenceTypeDataContract.SFor) ?? AlneDex.BLTemplate.Entities.Helpers.BusinessLineSentences.TenderingMessages.ProcedureIsNoLongerAvailable_DefaultValue;
+                        return;
+                    }
                     newProcedureRequest.Reference = Input.NewProcedureRequestReference;
                     // The name mirrors the reference, whether it is supplied or generated.
                     newProcedureRequest.Name = Input.NewProcedureRequestReference;
