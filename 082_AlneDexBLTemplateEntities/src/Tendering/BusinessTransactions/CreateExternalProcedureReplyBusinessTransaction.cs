@@ -91,7 +91,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 return;
             }
 
-            // From here on latestVersion is dereferenced without a null check.
+            if (latestVersion == null)
+            {
+                this.Output.Success = false;
+                this.Output.InternalErrorMessage = "ContractNoticeNotFound";
+                this.SetFailureReason(new Exception("ContractNoticeNotFound"));
+                this.SetEventResult(BTResultEnum.Failed);
+                return;
+            }
+
             procedureReply.ContractNoticeVersion = latestVersion.CurrentVersion;
             procedureReply.OwnerCompanyCode = this.Input.OriginatorCompany.Code;
 
