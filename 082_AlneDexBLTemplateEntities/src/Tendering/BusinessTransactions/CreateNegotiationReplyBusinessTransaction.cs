@@ -83,6 +83,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // party.
                         return;
                     }
+
+                    return;
                 }
 
                 instance = ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(opportunity.PPI);
@@ -362,7 +364,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     // QuestionnaireDivisionIdentifier. SingleOrDefault throws if
                                     // two loaded divisions share the identifier, and it yields
                                     // null when no questionnaire was loaded for this round.
-                                    var loadedDsd = reply.NegotiationData.DataSheetDivisions.SingleOrDefault(obj => obj.Identifier == fsd.QuestionnaireDivisionIdentifier);
+                                    var loadedDsd = reply.NegotiationData == null ? null : reply.NegotiationData.DataSheetDivisions.SingleOrDefault(obj => obj.Identifier == fsd.QuestionnaireDivisionIdentifier);
                                     if (loadedDsd != null)
                                     {
                                         // For each questionnaire document that matched a loaded
