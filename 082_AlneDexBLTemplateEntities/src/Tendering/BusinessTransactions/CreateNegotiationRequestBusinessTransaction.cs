@@ -101,8 +101,8 @@ using NegotiationRequestTypeEnum = AlneDex.Entities.Marketplace.Tendering.Negoti
                     // completes with nothing written.
                     bool isCreationAllowed = true;
 
-                    if (Input.NegotiationRequestType == NegotiationRequestTypeEnum.OnlineNegotiation && procedureRequest.AllowNegotiation != null && procedureRequest.OnlineNegotiation != null &&
-                            procedureRequest.AllowNegotiation == null && procedureRequest.AllowNegotiation.Value == true && procedureRequest.OnlineNegotiation != null && procedureRequest.OnlineNegotiation.Value == true)
+                    if (Input.NegotiationRequestType == NegotiationRequestTypeEnum.OnlineNegotiation && (procedureRequest.AllowNegotiation == null || procedureRequest.AllowNegotiation.Value == false ||
+                            procedureRequest.OnlineNegotiation == null || procedureRequest.OnlineNegotiation.Value == false))
                     {
                         isCreationAllowed = false;
                         this.Output.ErrorMessage = String.Format("Online negotiation is not allowed for Procedure Request {0}.", procedureRequest.UniqueIdentifier);
