@@ -236,9 +236,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         }
 
                         opp.ContractNotices.Add(contractNotice);
-                        // A failure to create message boxes or to persist is only logged to the
-                        // event log. The rest of this path still runs without that persist having
-                        // succeeded.
+                        // A failure to create message boxes or to persist is logged to the event
+                        // log and then rethrown.
                         try
                         {
                             AddMessageBoxes(opp.PPI, Input.RequestUniqueIdentifier, opp, friendlyName);
@@ -247,6 +246,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         catch (Exception ex)
                         {
                             EventLog.WriteEntry("Error create MessageBoxes to OpportunityDossier", ex.Message + "Trace" + ex.StackTrace, EventLogEntryType.Error, 121);
+                            throw;
                         }
                         
 
@@ -661,6 +661,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 }
                             }
                         }
+                        else
+                        {
+                            procTeamSupplier = ppi.Team;
+                        }
 
                         if (Input.InterestType != null) {
                             opp.InterestState = Input.InterestType;
@@ -731,6 +735,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             docGroup.Persist();
 
                             BusinessTransaction transactionContext = BusinessTransaction.CurrentContext;
+                            BusinessTransaction consorcioContext = null;
+                            string loggedCompanyCode = BusinessTransaction.CurrentContext.SessionInfo.LoggedCompanyCode;
 
                             // For a group company other than the logged one, and when not running
                             // as the system company, the first step is committed under a context
@@ -741,7 +747,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 {
                                     if (companyCode.IsGroup.Value)
                                     {
-                                        transactionContext = CreateConsorcioContext(companyCode.Code);
+                                        transactionContext = consorcioContext = CreateConsorcioContext(companyCode.Code);
                                     }
                                 }
                             }
@@ -764,6 +770,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 bt.Input.SupplierFeedbackMessage = Input.SupplierFeedbackMessage;
 
                                 bt.Execute();
+                            }
+
+                            if (consorcioContext != null)
+                            {
+                                consorcioContext.SessionInfo.LoggedCompanyCode = loggedCompanyCode;
                             }
 
                             // The AddContractNotice action runs here only for notices already in
