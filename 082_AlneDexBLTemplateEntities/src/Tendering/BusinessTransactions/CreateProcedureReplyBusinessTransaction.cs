@@ -171,8 +171,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     try
                     {
                         AdministrativeDossierTemplateCodeByCountryCodeRequestMessage administrativeDossierTemplateCodeByCountryCodeRequestMessage = new AdministrativeDossierTemplateCodeByCountryCodeRequestMessage(CurrentContext);
-                        // contractNoticeDataContract is dereferenced here without the null checks
-                        // used above, so a missing notice raises here.
+                        // A missing notice is reported as a failure here, before anything is saved.
+                        if (contractNoticeDataContract == null)
+                        {
+                            Output.Success = false;
+                            Output.InternalErrorMessage = "ContractNoticeNotFound";
+                            SetFailureReason(new Exception("ContractNoticeNotFound"));
+                            SetEventResult(BTResultEnum.Error);
+                            return;
+                        }
                         administrativeDossierTemplateCodeByCountryCodeRequestMessage.QueryParameters = new AdministrativeDossierTemplateCodeByCountryCodeQueryParametersDataContract
                         {
                             CountryCode = contractNoticeDataContract.ProcedureCountryCode
