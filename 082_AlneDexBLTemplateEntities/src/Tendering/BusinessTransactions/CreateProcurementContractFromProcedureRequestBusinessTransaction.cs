@@ -415,10 +415,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
             //Fill procurement contract lots
-            if (procedureRequest is not null && Input.HasLots == true)
+            if (procedureRequest is not null && Input.HasLots == true && Input.LotIdentifiers is not null)
             {
                 Lot newLot;
-                // HasLots being true is taken to mean LotIdentifiers is populated. Identifiers
+                // Lots are filled only when LotIdentifiers is present. Identifiers
                 // that match no lot on this request are skipped.
                 foreach(var lotIdentifier in Input.LotIdentifiers)
                 {
@@ -493,18 +493,21 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         private void FillSIIFIntegration(ProcedureRequest procedureRequest, ProcurementContract contractToSave)
         {
             contractToSave.SIIFIntegration = new SIIFIntegration();
-            // Assigning the clone replaces the empty instance created on the line above. The
-            // request's SIIF integration is dereferenced without a null check.
-            contractToSave.SIIFIntegration = procedureRequest.SIIFIntegration.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true }) as SIIFIntegration;
-
-            // The clone's items are replaced with a fresh list and each item is cloned separately,
-            // so that no item entity is shared with the request.
-            contractToSave.SIIFIntegration.Items = new EntityList<SIIFIntegrationItem>();
-            if (procedureRequest.SIIFIntegration.Items is not null)
+            // When the request has a SIIF integration, assigning the clone replaces the empty
+            // instance created on the line above.
+            if (procedureRequest.SIIFIntegration is not null)
             {
-                foreach (var item in procedureRequest.SIIFIntegration.Items)
+                contractToSave.SIIFIntegration = procedureRequest.SIIFIntegration.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true }) as SIIFIntegration;
+
+                // The clone's items are replaced with a fresh list and each item is cloned separately,
+                // so that no item entity is shared with the request.
+                contractToSave.SIIFIntegration.Items = new EntityList<SIIFIntegrationItem>();
+                if (procedureRequest.SIIFIntegration.Items is not null)
                 {
-                    contractToSave.SIIFIntegration.Items.Add(item.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true }) as SIIFIntegrationItem);
+                    foreach (var item in procedureRequest.SIIFIntegration.Items)
+                    {
+                        contractToSave.SIIFIntegration.Items.Add(item.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true }) as SIIFIntegrationItem);
+                    }
                 }
             }
 
