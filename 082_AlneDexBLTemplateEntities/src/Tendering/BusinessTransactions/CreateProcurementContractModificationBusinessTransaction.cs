@@ -129,9 +129,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					// Runs before the save so the copied history is stored with the draft.
 					CreateAttestationDocumentsHistory();
 					SaveAndRaiseEvents();
-					// Runs after the save, so a failed save still fills the output with the
-					// draft's identifier.
-					SetTransactionOutput();
+					// Runs after the save, and only when it succeeded, so a failed save leaves
+					// the output without the draft's identifier.
+					if (success)
+						SetTransactionOutput();
 
 					// Links the process to the source contract only when the caller has not
 					// already set a document.
