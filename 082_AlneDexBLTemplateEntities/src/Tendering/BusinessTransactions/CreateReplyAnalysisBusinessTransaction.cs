@@ -65,8 +65,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         #endregion
         /// <summary>
         /// Builds one reply-analysis record from Input and places it in Output.CreatedReply; it
-        /// never persists it. The only failure reported through Output is a missing
-        /// OriginatorParty, while a missing document choice is thrown as an exception.
+        /// never persists it. Failures reported through Output are a missing OriginatorParty
+        /// or an unresolved reply-analysis document, while a missing document choice is thrown
+        /// as an exception.
         /// </summary>
         protected override void ExecuteInternal()
         {
@@ -79,9 +80,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 IDataSheet sheet = null;
                 ReplyAnalysis replyAnalysis = new ReplyAnalysis();
 
-                // A null result is tolerated here, but steps further down still read
-                // analysisMetaModel and, when ProcedureInbox is set, ppi; those assume an instance
-                // was found.
+                // A null result is tolerated here; the reply-analysis document then stays
+                // unresolved and is reported through ErrorMessage further down.
                 ProcedureProfileInstance ppi = (ProcedureProfileInstance)ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Input.PPI);
 
                 AlneDex.ProcurementProcedureProfile.MetaModel.ReplyAnalysis analysisMetaModel = null; 
@@ -134,6 +134,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // below can override it, and counter-proposal is applied last, so it wins when
                 // both are set.
                 replyAnalysis.Type = Input.NegotiationRequest != null ? ReplyAnalysisTypeEnum.Negotiation : ReplyAnalysisTypeEnum.Normal;
+                if (analysisMetaModel == null)
+                {
+                    Output.ErrorMessage = "CreateReplyAnalysisBusinessTransaction : analysisMetaModel could not be resolved!";
+                    return;
+                }
                 replyAnalysis.ProfileDocUniqueName = analysisMetaModel.UniqueName;
 
                 if (Input.ProcedureInbox != null)
