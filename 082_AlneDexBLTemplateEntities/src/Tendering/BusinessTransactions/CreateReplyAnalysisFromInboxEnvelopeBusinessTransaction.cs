@@ -528,6 +528,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             System.Collections.Generic.List<string> fileOwnerTypes = new System.Collections.Generic.List<string>();
             fileOwnerCodes.Add(requestUniqueIdentifier);
             fileOwnerTypes.Add(requestUniqueIdentifierType);
+            if (envelope.OriginatorEnvelope == null)
+            {
+                return;
+            }
             foreach (Document document in envelope.OriginatorEnvelope.Documents)
             {
                 this.VerifyDocOwners(document, requestUniqueIdentifier, requestUniqueIdentifierType);
@@ -560,15 +564,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             newOutline.IsRemovable = false;
                             // Outlines are added only when their identifier is new, so reopening
                             // the same document does not duplicate them.
-                            outlineNeedsPersistence = (existingDiv.Outlines.Find(o => (o.Identifier == newOutline.Identifier)) == null);
-                            if (outlineNeedsPersistence)
+                            if (existingDiv.Outlines.Find(o => (o.Identifier == newOutline.Identifier)) == null)
                             {
                                 existingDiv.Outlines.Add(newOutline);
+                                outlineNeedsPersistence = true;
                             }
                         }
-                        // This reflects only the last outline of the loop, so configuration, main
-                        // form update and request values are applied only when that last one was
-                        // new.
+                        // This is set when any outline of the loop was new, so configuration, main
+                        // form update and request values are applied when at least one was
+                        // added.
                         if (outlineNeedsPersistence)
                         {
                             existingDiv.OriginConfiguration = resultDivision.OriginConfiguration;
@@ -592,6 +596,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /// </summary>
         private void CreateLotsRepliedTo(AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis analysis, Fenlalio.CommonLibrary.Entities.Vortalreceiver.Envelope envelope)
         {
+            if ((envelope == null))
+            {
+                return;
+            }
             string lotsRepliedTo = envelope.FenlalioPackageEnvelopes.LotsRepliedTo;
             if ((lotsRepliedTo == null))
             {
