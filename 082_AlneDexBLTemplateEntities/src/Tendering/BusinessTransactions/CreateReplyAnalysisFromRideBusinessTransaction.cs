@@ -136,7 +136,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 partyForCurrentCompany.Persist();
 
                 // Retrieves the ReplyAnalysis document information
-                var replyAnalysisDoc = (AlneDex.ProcurementProcedureProfile.MetaModel.ReplyAnalysis)newProcedureProfileInstance.Catalog.MetaModel.Documents.Find(o => o is AlneDex.ProcurementProcedureProfile.MetaModel.ReplyAnalysis && o.RideConfigurationDocument);
+                var replyAnalysisDoc = newProcedureProfileInstance != null ? (AlneDex.ProcurementProcedureProfile.MetaModel.ReplyAnalysis)newProcedureProfileInstance.Catalog.MetaModel.Documents.Find(o => o is AlneDex.ProcurementProcedureProfile.MetaModel.ReplyAnalysis && o.RideConfigurationDocument) : null;
                 foreach (var envelope in fenlalioPackage.Envelopes)
                 {
                     // A separate nested transaction creates the reply for each envelope, sharing
@@ -144,7 +144,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     using (var createReplyAnalysisBusinessTransaction = new CreateReplyAnalysisBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext))
                     {
                         createReplyAnalysisBusinessTransaction.Input = new CreateReplyAnalysisBusinessTransactionInput();
-                        createReplyAnalysisBusinessTransaction.Input.ReplyAnalysisDocUniqueName = replyAnalysisDoc.UniqueName;
+                        createReplyAnalysisBusinessTransaction.Input.ReplyAnalysisDocUniqueName = replyAnalysisDoc != null ? replyAnalysisDoc.UniqueName : null;
                         createReplyAnalysisBusinessTransaction.Input.OriginatorParty = partyForCurrentCompany;
                         if (!string.IsNullOrEmpty(this.Input.BudgetUniqueIdentifier))
                         {
@@ -167,6 +167,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // The reply built before the loop is replaced by the one the nested
                         // transaction created; its PPI is then passed on for decryption.
                         reply = createReplyAnalysisBusinessTransaction.Output.CreatedReply;
+                    }
+
+                    if (reply == null)
+                    {
+                        return;
                     }
 
                     // Documents are added before Lots is reset and before questions are converted,
