@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
             var document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(Input.DocumentId);
-            if(document.Owners.Exists(o => o.OwnerType.ToUpper() != "COMPANY")) 
+            if(document != null && document.Owners.Exists(o => o.OwnerType.ToUpper() != "COMPANY")) 
             {
                 Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.Delete(document);
             }
