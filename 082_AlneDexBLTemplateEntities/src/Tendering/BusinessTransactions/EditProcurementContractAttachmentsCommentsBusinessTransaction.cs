@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         else if (!string.IsNullOrWhiteSpace(updatedProcurementContract.InternalComments) && !string.IsNullOrWhiteSpace(this.Input.BuyerInternalComment))
                         {//If the new comment is not the same as the old one then the comment is registered    
                             bool isEqualSavedComments = updatedProcurementContract.InternalComments.Equals(this.Input.BuyerInternalComment, StringComparison.OrdinalIgnoreCase);
-                            bool isEqualSavedOwner = updatedProcurementContract.InternalCommentsOwner.Equals(this.Input.CommentUserCode);
+                            bool isEqualSavedOwner = string.Equals(updatedProcurementContract.InternalCommentsOwner, this.Input.CommentUserCode);
 
                             if (!isEqualSavedComments || !isEqualSavedOwner)
                             {
