@@ -195,6 +195,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             SessionInfo.ResponsibleUser, SessionInfo.LoggedCompanyCode, buyerPPI, supplierPPI,
                             replyUniqueIdentifier, replyClassName);
 
+                        Output.EncriptedEnvelopes = false;
                         foreach (var item in results)
                         {
                             // Any single file that returns a ciphered id is enough to report
