@@ -299,13 +299,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             EvaluationConfigItemByPhaseHelper phaseItm;
             EvaluationConfigItemByPhaseItemHelper item;
-            foreach (EvaluationConfigPhase itm in this.evalConfig.Phases)
+            foreach (EvaluationConfigPhase itm in this.evalConfig.Phases ?? new EntityList<EvaluationConfigPhase>())
             {
                 phaseItm = new EvaluationConfigItemByPhaseHelper();
                 phaseItm.Id = itm.Id;
                 phaseItm.PhaseOrder = itm.Order;
                 phaseItm.Items = new EntityList<EvaluationConfigItemByPhaseItemHelper>();
-                foreach (EvaluationConfigItem ph in itm.Items)
+                foreach (EvaluationConfigItem ph in itm.Items ?? new EntityList<EvaluationConfigItem>())
                 {
                     item = new EvaluationConfigItemByPhaseItemHelper();
                     item.Id = ph.Id;
@@ -323,7 +323,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             if( Input.RequestAmendmentId != null && Input.RequestAmendmentId > 0 )
             {
                 GetAmendmentDetails4EvaluationQueryParameters parms = new GetAmendmentDetails4EvaluationQueryParameters();
-                parms.RequestAmendmentId = Input.ProcedureRequestId.Value;
+                parms.RequestAmendmentId = Input.RequestAmendmentId.Value;
                 amendmentDetails = RequestAmendmentDetail.Repository.GetAmendmentDetails4Evaluation(parms);
 
                 if (changedDefineEvaluation)
@@ -358,13 +358,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // If the new type equals the value recorded before the amendment, the
                         // change has been reverted and the detail is removed. Otherwise only
                         // NewValue moves, and OldValue keeps the pre-amendment value.
-                        if (evalConfig.DefinitionType != null && itm.OldValue.Equals(evalConfig.DefinitionType.Value.ToString()))
+                        string newDefType = evalConfig.DefinitionType.HasValue ? evalConfig.DefinitionType.Value.ToString() : "";
+                        if (string.Equals(itm.OldValue ?? "", newDefType))
                         {
                             amendmentDetails.Remove(itm);
                         }
                         else
                         {
-                            itm.NewValue = evalConfig.DefinitionType.HasValue ? evalConfig.DefinitionType.Value.ToString() : "";
+                            itm.NewValue = newDefType;
                         }
                     }
                 }
@@ -496,7 +497,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     bt.Input.EvaluationConfig = this.evalConfig;
                     bt.Input.EvaluationConfigItem = item;
                     bt.Input.ChangeWeigthingModelOnly = false;
-                    bt.Input.RequestAmendmentId = Input.ProcedureRequestId;
+                    bt.Input.RequestAmendmentId = Input.RequestAmendmentId;
                     bt.Input.PPCDefaultLanguage = Input.PPCDefaultLanguage;
 
                     bt.Execute();
