@@ -111,6 +111,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     phase.QualificationItems = new EntityList<AwardQualificationItem>();
                 }
                 
+                if (selected.QualificationItems != null)
                 foreach(AwardQualificationItem item in selected.QualificationItems)
                 {
                     // The clone has all three owner ids nulled so it is saved as a new row owned
