@@ -440,10 +440,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
                         requestMessage.RequestUniqueIdentifier = this.Award.RequestUniqueIdentifier;
 
                         GetContractNoticeInfoResponseMessage response = proxy.GetContractNoticeInfo(requestMessage);
-                        // First() throws InvalidOperationException on an empty list, so the null
-                        // check below only catches a null first item. This property throws
+                        // FirstOrDefault() yields null on an empty list, so the null check below
+                        // catches both an empty list and a null first item. This property throws
                         // EventException, unlike the others, which throw ElmeLorException.
-                        this._contractNotice = response.ContractNotice.Items.First();
+                        this._contractNotice = response.ContractNotice.Items.FirstOrDefault();
                     }
 
                     if (this._contractNotice == null)
