@@ -213,9 +213,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
                     interestIdDictionary.Add(company.CompanyCode, company.Identifier);
                 }
             }
-            // string.Join over the dictionary formats each entry as a KeyValuePair, e.g. "[C1,
-            // 42];[C2, 77]", not just the identifiers.
-            return string.Join(";", interestIdDictionary);
+            // Only the identifiers are joined, e.g. "42;77".
+            return string.Join(";", interestIdDictionary.Values);
         }
     }
 
