@@ -144,9 +144,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
 
                     var c_seconds = p_dateTime.Value.Second;
 
-                    // Hour, minute and second are joined without zero padding, so 09:05:03 renders
-                    // as "9:5:3".
-                    return p_dateTime.Value.ToShortDateString() + " " + c_hour + ":" + c_miniutes + ":" + c_seconds;
+                    // Hour, minute and second are joined with two-digit zero padding, so 09:05:03
+                    // renders as "09:05:03".
+                    return p_dateTime.Value.ToShortDateString() + " " + c_hour.ToString("00") + ":" + c_miniutes.ToString("00") + ":" + c_seconds.ToString("00");
                 }
 
                 return null;
