@@ -122,10 +122,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions.Events
         }
 
         /// <summary>
-        /// Needs _pContract with Buyer and Owner set; throws NullReferenceException otherwise. An
-        /// empty string is returned when the company has no language.
+        /// Needs Buyer and Owner set on _pContract; throws NullReferenceException otherwise. An
+        /// empty string is returned when there is no contract or the company has no language.
         /// </summary>
         protected override string getLanguage() {
+            if (_pContract == null)
+            {
+                return string.Empty;
+            }
             using (CompaniesServiceClient client = new CompaniesServiceClient())
             {
                 string companyCode = _pContract.Buyer.Owner.Code;
