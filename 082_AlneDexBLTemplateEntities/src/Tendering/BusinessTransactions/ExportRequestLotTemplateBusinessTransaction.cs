@@ -76,10 +76,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 screenConfigurationName = reqQuestionnaireRegion.QuestionOptions.PriceListConfiguration.DefaultScreenConfiguration.ToString();
             }
 
-            ExportPriceListTemplateToExcel(req.UniqueIdentifier, screenConfigurationName, out fileName, out FileId, Input.ExportSaveFormat);
+            bool exported = ExportPriceListTemplateToExcel(req.UniqueIdentifier, screenConfigurationName, out FileId, out fileName, Input.ExportSaveFormat);
 
             Output.TemplateFileId = FileId;
-            Output.Success = true;
+            Output.Success = exported;
         }
 
         /// <summary>
