@@ -187,11 +187,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             if (partiesToAdd.Count > 0)
             {
                 AddInvitedParties(invitationConfig, partiesToAdd);
-                // These counts cover only the restored parties, and they overwrite the totals that
-                // AddInvitedParties just set. For example, restoring 3 parties of which 1 is
-                // direct gives 2 and 1.
-                Output.NumberInvitedCompanies = partiesToAdd.Where(p => !p.DirectInvitation).Count();
-                Output.NumberDirectInvitedCompanies = partiesToAdd.Where(p => p.DirectInvitation).Count();
             }
         }
 
@@ -231,7 +226,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 addInvitationBT.Input = new AddInvitationToRequestBusinessTransactionInput();
                 addInvitationBT.Input.PPI = invitationConfig.ProcedureRequestInvitation.PPI;
                 addInvitationBT.Input.RequestUniqueIdentifier = invitationConfig.RequestUniqueIdentifier;
-                addInvitationBT.Input.InvitationScope = Input.InvitationScope.Value;
+                addInvitationBT.Input.InvitationScope = Input.InvitationScope ?? invitationConfig.InvitationScope;
                 addInvitationBT.Input.InvitationConfigId = invitationConfig.Id;
                 // Marks the additions as made by filters rather than chosen by a user.
                 addInvitationBT.Input.AddedByFilters = true;
