@@ -247,9 +247,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 btLogic.Input = new AddInvitationToRequestBusinessTransactionInput();
                 btLogic.Input.PPI = invitationConfig.ProcedureRequestInvitation.PPI;
                 btLogic.Input.RequestUniqueIdentifier = invitationConfig.RequestUniqueIdentifier;
-                // Throws when InvitationScope is null, so callers that reach an add must supply a
-                // scope.
-                btLogic.Input.InvitationScope = Input.InvitationScope.Value;
+                // Falls back to the stored scope when the caller did not supply one.
+                btLogic.Input.InvitationScope = Input.InvitationScope ?? invitationConfig.InvitationScope;
                 btLogic.Input.InvitationConfigId = invitationConfig.Id;
                 btLogic.Input.AddedByFilters = true;
                 CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair> list = new CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair>();
