@@ -213,7 +213,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 addInvitationBT.Input = new AddInvitationToRequestBusinessTransactionInput();
                 addInvitationBT.Input.PPI = invitationConfig.ProcedureRequestInvitation.PPI;
                 addInvitationBT.Input.RequestUniqueIdentifier = invitationConfig.RequestUniqueIdentifier;
-                addInvitationBT.Input.InvitationScope = Input.InvitationScope.Value;
+                addInvitationBT.Input.InvitationScope = Input.InvitationScope ?? invitationConfig.InvitationScope;
                 addInvitationBT.Input.InvitationConfigId = invitationConfig.Id;
                 addInvitationBT.Input.AddedByFilters = true;
                 CustomList<KeyValuePair> selectedCompanies = new CustomList<KeyValuePair>();
