@@ -161,7 +161,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     try
                     {
-                        if(Phase.BaseState.Value == OpeningPhaseStateEnum.Fired)
+                        bool openedNow = Phase.BaseState.Value == OpeningPhaseStateEnum.Fired;
+                        if(openedNow)
                         {
                             // 1. create receipts
                             CreateReceiptHelper rFactory = new CreateReceiptHelper();
@@ -197,7 +198,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // Checked after UpdateBusinessStates has marked this phase Opened, so the
                         // phase just finished counts as done. The completion event fires once,
                         // when no phase is left pending.
-                        if(IsLastExecution())
+                        if(openedNow && IsLastExecution())
                         {
                             RaiseEvents();
                         }
@@ -270,9 +271,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // Get current step
             CurrentStep = ProcedureProfileHelper.GetStepMetaData(Inbox, PPI, CurrentContext, settings.FilterAccessByBO, keys);
 
-            // Find returns null if the current step has no UserOpeningInvitation action, and the
-            // next line would then throw.
+            // Find returns null if the current step has no UserOpeningInvitation action, and
+            // validation then fails.
             OpenPhaseAction = CurrentStep.Actions.Find(x => x.Name == OPEN_PHASE_ACTION_NAME);
+
+            if (OpenPhaseAction == null)
+            {
+                AddFailureMessage(CommonLibrarySentences.CommonMessages.ErrorPageErrorCodeGeneral, CommonLibrarySentences.CommonMessages.ErrorPageErrorCodeGeneral_DefaultValue, ValidationMessageTypeEnum.Error);
+                return false;
+            }
+
             CurrentStep.ExecutedActionName = OpenPhaseAction.Name;
 
             return true;
@@ -496,6 +504,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // 3. commit document change and move to next step if necessary
                 if(CommitDocumentChange(isLastExecution))
                     scope.Complete();
+                else
+                    throw new InvalidOperationException("Document change commit did not succeed.");
             }
         }
 
