@@ -323,14 +323,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         commitRequestdocumentChange.Execute();
 
                         // DorviFen and ErrorMessage are copied from the commit output. Success is
-                        // then set to true whatever the commit reported, so a commit error message
-                        // can appear alongside Success being true.
+                        // then set to true only when the commit reported no error message.
                         this.Output.DorviFen = commitRequestdocumentChange.Output.DorviFen;
                         this.Output.ErrorMessage = commitRequestdocumentChange.Output.ErrorMessage;
                     }
                     #endregion
 
-                    this.Output.Success = true;
+                    this.Output.Success = string.IsNullOrEmpty(this.Output.ErrorMessage);
                 }
                 else
                 {
