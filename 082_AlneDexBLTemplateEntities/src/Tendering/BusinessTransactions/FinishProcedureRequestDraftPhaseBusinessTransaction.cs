@@ -178,7 +178,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 															  (IRequestCaller)BusinessTransaction.CurrentContext);
 			if (!Output.Success)
 			{
-				Output.ErrorMessage = Output.ErrorMessage;
+				Output.ErrorMessage = TranslatorManager.GetSentenceValue(
+					Helpers.BusinessLineSentences.TenderingMessages.ProcedureRequestFinishDraftPhaseFailure,
+					SentenceTypeDataContract.MessagesAndPopups,
+					Helpers.BusinessLineSentences.TenderingMessages.ProcedureRequestFinishDraftPhaseFailure_DefaultValue
+				);
 				return;
 			}
             #endregion
@@ -216,6 +220,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			ProcedureProfileCatalog catalog = Helpers.ProcedureRequestHelper.GetCatalog(createInput);
 
 			string createdDossierUniqueId = Helpers.ProcedureRequestHelper.CreateBuyerDossierForRequest(createInput, output, createInput.BuyerDossierUniqueIdentifier, catalog);
+			if (!string.IsNullOrEmpty(output.ErrorMessage))
+				return false;
 			
 			// When no PPI or no dossier is available, nothing is created and request stays null.
 			// The previous request is still closed to replies below.
