@@ -51,7 +51,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 			if (!string.IsNullOrEmpty(Input.PimId))
 			{
-			    BusinessItem pim = BusinessItemGenerated.Repository.BusinessItemByPimId(new BusinessItemByPimIdQueryParameters() { PimId = Input.PimId, OnlyRequestChildren = true }).First();	
+			    BusinessItem pim = BusinessItemGenerated.Repository.BusinessItemByPimId(new BusinessItemByPimIdQueryParameters() { PimId = Input.PimId, OnlyRequestChildren = true }).FirstOrDefault();
+			    if (pim == null)
+			    {
+			        Output.BusinessItemConfiguration = null;
+			        return;
+			    }
 
 				AlneDex.Entities.Marketplace.TenderingSupport.IQuestion question = PimHelper.ConvertToQuestionBuyerSide(pim);
 				PriceListQuestion priceListQuestion = (PriceListQuestion)question;
