@@ -146,8 +146,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
 
                 // Only invitations visible to the buyer and not removed are returned and counted.
-                Output.AddedInvitations = addInvitationToRequestBtOutput.AddedInvitations.FindAll(iv => iv.IsVisibleToBuyer && !iv.IsRemoved());
-                Output.CountAddedInvitations = Output.AddedInvitations.Count;
+                if (addInvitationToRequestBtOutput != null)
+                {
+                    Output.AddedInvitations = addInvitationToRequestBtOutput.AddedInvitations.FindAll(iv => iv.IsVisibleToBuyer && !iv.IsRemoved());
+                    Output.CountAddedInvitations = Output.AddedInvitations.Count;
+                }
 
                 // When the regional-supplier filter runs, its counts replace the ones from the add
                 // step, but only where it returns a value; AddedInvitations is not refiltered.
