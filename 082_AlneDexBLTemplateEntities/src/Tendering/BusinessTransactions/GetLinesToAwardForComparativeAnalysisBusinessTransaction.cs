@@ -196,12 +196,17 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         /// <summary>
         /// Follows a chain of lots linked by SiblingLine, starting at alternativeLine. Returns true
         /// at the first lot that is not in alternativeLines2Award. Returns false when the chain
-        /// ends, breaks on a missing sibling, or the start is null or not a lot. There is no cycle
-        /// guard, so lots whose SiblingLine values form a loop recurse until the stack overflows.
+        /// ends, breaks on a missing sibling, or the start is null or not a lot. A lot reached a
+        /// second time in the same walk also ends it with false.
         /// </summary>
         private bool FindNextSiblingLine(ComparativeAnalysis analysis, BusinessItemLine alternativeLine, CustomList<BusinessItemLine> alternativeLines2Award)
         {
-            if (alternativeLine != null && alternativeLine.ItemType == ItemLineTypeEnum.Lot)
+            return FindNextSiblingLine(analysis, alternativeLine, alternativeLines2Award, new HashSet<BusinessItemLine>());
+        }
+
+        private bool FindNextSiblingLine(ComparativeAnalysis analysis, BusinessItemLine alternativeLine, CustomList<BusinessItemLine> alternativeLines2Award, HashSet<BusinessItemLine> visitedLines)
+        {
+            if (alternativeLine != null && alternativeLine.ItemType == ItemLineTypeEnum.Lot && visitedLines.Add(alternativeLine))
             {
                 if (alternativeLines2Award.Exists(o => o.Id == alternativeLine.Id))
                 {
@@ -210,7 +215,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     alternativeLine = analysis.BuyerItems.Find(obj => obj.Identifier == alternativeLine.SiblingLine);
                     if (alternativeLine != null)
                     {
-                        return FindNextSiblingLine(analysis, alternativeLine, alternativeLines2Award);
+                        return FindNextSiblingLine(analysis, alternativeLine, alternativeLines2Award, visitedLines);
                     }
                 }
                 else
