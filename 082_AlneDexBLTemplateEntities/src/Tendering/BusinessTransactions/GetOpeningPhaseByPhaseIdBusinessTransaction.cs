@@ -104,10 +104,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				// Lot states are only taken over for global phases; other phases leave their
 				// envelopes' lots as loaded. BaseState must have a value here, or reading Value
 				// throws.
-				if (openingPhase.BaseState.Value == OpeningPhaseStateEnum.Global)
+				if (openingPhase.BaseState.Value == OpeningPhaseStateEnum.Global && openingPhase.InboxEnvelopes != null)
 				{
-					// If InboxEnvelopes were null, this loop would throw, because the null check
-					// above covers only the sorting.
+					// The loop is skipped when InboxEnvelopes is null, since there are no
+					// envelopes to take lot states into.
 					foreach (InboxEnvelope inboxEnvelopesItem in openingPhase.InboxEnvelopes)
 					{
 
