@@ -83,11 +83,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // Only Input.ReplyData is used; RequestData and SupplierLots play no part in this
             // transaction.
             ReplyData replyData = ReplyData.Repository.GetById(Input.ReplyData);
-            // The conversion runs only when divisions exist, yet the lines below read the first
-            // division without that check.
+            // The conversion runs only when divisions exist, and the lines below read the first
+            // division only when there is one.
             if (replyData.DataSheetDivisions != null)
             {
                 replyData.ConvertItemsToQuestions();
+            }
+
+            if (replyData.DataSheetDivisions == null || !replyData.DataSheetDivisions.Any())
+            {
+                return;
             }
 
             // One outline is kept per LotKey, the first found in list order; for example, outlines
