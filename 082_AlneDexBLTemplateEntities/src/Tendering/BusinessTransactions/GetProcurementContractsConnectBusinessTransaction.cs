@@ -342,13 +342,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     {
                     };
                     // The selected location code is resolved through the reference data cache. The
-                    // line after uses the cached entry's code and description without a null
-                    // check.
-                    var auxLocation = AlneDex.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(contractLocationDataResponse.QueryResult.SelectedLocationCode);
+                    // location text is only set when a cached entry is found.
+                    var auxLocation = string.IsNullOrEmpty(contractLocationDataResponse.QueryResult.SelectedLocationCode) ? null : AlneDex.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(contractLocationDataResponse.QueryResult.SelectedLocationCode);
 
                     newConnectProcurementContract.LocationObjectConnect.ContractAddress = contractLocationDataResponse.QueryResult.StreetAddress;
                     newConnectProcurementContract.LocationObjectConnect.ContractZipCode = contractLocationDataResponse.QueryResult.ZipCode;
-                    newConnectProcurementContract.LocationObjectConnect.ContractLocation = auxLocation.Code + " " + auxLocation.Description.Value;
+                    if (auxLocation != null)
+                    {
+                        newConnectProcurementContract.LocationObjectConnect.ContractLocation = auxLocation.Code + " " + auxLocation.Description.Value;
+                    }
                     // This walks from the selected location up through its parents. Each level
                     // fills one field: 1 is the country, 2 the state or city, 3 the province. A
                     // location with no parent stops the walk after one step.
@@ -655,10 +657,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     auxList.Add(sliceResult.RequestAttestationName);
                     newProcContr.AttestationDocuments.Add(procDocExtInt);
                 }
+                else
+                {
+                    procDocExtInt = newProcContr.AttestationDocuments.First(d => d.Name == sliceResult.RequestAttestationName);
+                }
 
-                // procDocExtInt still points at the entry for this name only when the rows for a
-                // name come one after another. Rows for the same name that appear after a
-                // different name are added to the most recently created entry.
+                // procDocExtInt points at the entry for this name, even when rows for the name
+                // appear after rows of a different name.
                 if (sliceResult.DocumentUniqueIdentifier != null)
                 {
                     procDocExtInt.Documents.Add(new DocumentSimpleExternalIntegrationConnect
