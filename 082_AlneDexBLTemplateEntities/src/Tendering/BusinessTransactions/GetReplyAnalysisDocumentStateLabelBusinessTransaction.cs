@@ -73,10 +73,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             ProcedureReply procedureReply = ProcedureReply.Repository.GetByUniqueIdentifier(Input.ProcedureReplyUniqueIdentifier);
 
             // Document name and state are resolved separately. The reply analysis value wins when
-            // it is not empty, and otherwise the procedure reply value is used. The state test
-            // runs on BaseState.Value.ToString(), so BaseState must have a value before this line
-            // runs.
-            Output.DocumentStateLabel = ProcedureProfileHelper.GetDocumentStateLabel(!string.IsNullOrEmpty(replyAnalysisProfileDocUniqueName.ProfileDocUniqueName) ? replyAnalysisProfileDocUniqueName.ProfileDocUniqueName : procedureReply.ProfileDocUniqueName, !string.IsNullOrEmpty(replyAnalysisProfileDocUniqueName.BaseState.Value.ToString()) ? replyAnalysisProfileDocUniqueName.BaseState.Value.ToString() : procedureReply.State, procedureProfile);
+            // it is not empty, and otherwise the procedure reply value is used. A BaseState
+            // without a value counts as empty.
+            Output.DocumentStateLabel = ProcedureProfileHelper.GetDocumentStateLabel(!string.IsNullOrEmpty(replyAnalysisProfileDocUniqueName.ProfileDocUniqueName) ? replyAnalysisProfileDocUniqueName.ProfileDocUniqueName : procedureReply.ProfileDocUniqueName, !string.IsNullOrEmpty(replyAnalysisProfileDocUniqueName.BaseState?.ToString()) ? replyAnalysisProfileDocUniqueName.BaseState.Value.ToString() : procedureReply.State, procedureProfile);
         }
         #endregion
 
