@@ -90,8 +90,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             foreach (AlneDex.Entities.Marketplace.Tendering.InvitedParties invitedParties in items)
             {
-                // Duplicate company codes are sent once. With two parties sharing code "A", only
-                // the first one listed receives the card.
+                // Duplicate company codes are sent once. With two parties sharing code "A", both
+                // receive the card.
                 if (!dictIndex.ContainsKey(invitedParties.CompanyCode))
                 {
                     dictIndex.Add(invitedParties.CompanyCode, invitedParties);
@@ -128,7 +128,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // Cards whose company code is not in this page are ignored.
                         if (dictIndex.TryGetValue(businessCard.CompanyCode, out invitedParties))
                         {
-                            invitedParties.CompanyBusinessCard = businessCard;
+                            foreach (AlneDex.Entities.Marketplace.Tendering.InvitedParties party in items)
+                            {
+                                if (party.CompanyCode == businessCard.CompanyCode)
+                                {
+                                    party.CompanyBusinessCard = businessCard;
+                                }
+                            }
                         }
                     }
                 }
