@@ -1215,11 +1215,11 @@ using ReplyAnalysis = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysis;
                     Output.BudgetSettingsVisible = true;
                 }
             }
-            // The request profile is replaced by the last Request document in the catalog.
+            // The request profile is the Request document matching the current request.
             // AutomaticallyOpened is read from that document.
-            currentRequestProfile = (meta.Request)currentPPI.Catalog.MetaModel.Documents.FindLast(o => o is meta.Request);
+            currentRequestProfile = (meta.Request)currentPPI.Catalog.MetaModel.Documents.FindLast(o => o is meta.Request && o.UniqueName == Output.CurrentRequest.ProfileDocUniqueName);
 
-            this.Output.IsAutomaticallyOpen = currentRequestProfile.AutomaticallyOpened;
+            this.Output.IsAutomaticallyOpen = currentRequestProfile != null && currentRequestProfile.AutomaticallyOpened;
             this.Output.ShowDisqualifyButton = currentAwardProfile == null ? false : currentAwardProfile.ShowDisqualifyButton;
 
 						if (currentPPI != null)
