@@ -161,7 +161,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
 				if(replyAnal.BaseState == ReplyAnalysisStateEnum.Pendent)
                 {
-					if(replyEnvelopes.FindAll(o => !o.WithrawEnvelopeId.HasValue && o.OpeningPhaseInboxEnvelopes.BaseState == OpeningPhaseStateEnum.Opened && o.OpeningState == InboxEnvelopeOpeningStateEnum.MarkedForOpening) != null)
+					if(replyEnvelopes.FindAll(o => !o.WithrawEnvelopeId.HasValue && o.OpeningPhaseInboxEnvelopes.BaseState == OpeningPhaseStateEnum.Opened && o.OpeningState == InboxEnvelopeOpeningStateEnum.MarkedForOpening).Count > 0)
                     {
 						return true;
                     }
