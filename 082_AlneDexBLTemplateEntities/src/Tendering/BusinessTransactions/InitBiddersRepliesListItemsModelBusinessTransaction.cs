@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using AlneDex.Entities.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.BusinessTransactions;
@@ -54,7 +55,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					}
 				}
 
-				if(Output.BiddersRepliesList != null)
+				if(Output.BiddersRepliesList != null && Output.BiddersRepliesList.Any())
 				{
 					// The contract notice of the first reply decides the dossier check for the
 					// whole list.
