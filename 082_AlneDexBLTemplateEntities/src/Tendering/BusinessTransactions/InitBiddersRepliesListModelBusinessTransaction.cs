@@ -166,6 +166,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // saved only when an item or envelope changed.
                         if (repliesList.IsNew)
                         {
+                            if (request.BiddersRepliesList == null)
+                            {
+                                request.BiddersRepliesList = new EntityList<ProcedureBiddersRepliesListToPublish>();
+                            }
                             request.BiddersRepliesList.Add(repliesList);
                             repliesList.ProcedureRequestBiddersRepliesListId = request.Id;
                             repliesList.Persist();
