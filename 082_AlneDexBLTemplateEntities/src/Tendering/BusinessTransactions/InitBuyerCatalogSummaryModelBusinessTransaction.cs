@@ -127,7 +127,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				// SingleOrDefault throws if more than one item is marked main; at most one main
 				// item is expected.
 				CategorizationItem mainCategory=category.Items.SingleOrDefault(item => item.IsMain);
-				if (!string.IsNullOrEmpty(mainCategory.CategoryRefDataCode))
+				if (mainCategory != null && !string.IsNullOrEmpty(mainCategory.CategoryRefDataCode))
 				{
 					var categoryRefData = CategoryRefDataCache.Instance.Get(mainCategory.CategoryRefDataCode, mainCategory.CategoryRefDataVersion, mainCategory.CategoryRefDataNorm);
 					// The label joins description and norm, for example a description "Paper" with
