@@ -209,13 +209,14 @@ using BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier;
                 else if (this.Input.Id != null)
                     Output.CurrentDossier = BuyerDossier.Repository.GetById(this.Input.Id.Value);
 
-                // A deleted dossier is reported as not found. A missing dossier is not caught here
-                // and fails on the PPI access below.
+                // A deleted or missing dossier is reported as not found.
                 if (Output.CurrentDossier != null)
                 {
                     if (Output.CurrentDossier.BaseState == AlneDex.Entities.Marketplace.Tendering.BuyerDossierStateEnum.Deleted)
                         throw new ObjectNotFoundException(typeof(BuyerDossier), "UniqueIdentifier", Output.CurrentDossier.UniqueIdentifier);
                 }
+                else
+                    throw new ObjectNotFoundException(typeof(BuyerDossier), string.IsNullOrEmpty(this.Input.DocUniqueIdentifier) ? "Id" : "UniqueIdentifier", string.IsNullOrEmpty(this.Input.DocUniqueIdentifier) ? this.Input.Id.ToString() : this.Input.DocUniqueIdentifier);
 
                 ppInstance = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Output.CurrentDossier.PPI);
 
