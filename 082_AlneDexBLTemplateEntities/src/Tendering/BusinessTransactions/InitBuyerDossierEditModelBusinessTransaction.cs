@@ -109,9 +109,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
 
                 // The catalog is fetched again here so both the existing-instance and new-instance
-                // paths use the same catalog for the rest of the method, even when the instance
-                // above stored a different version.
-                p_catalog = ProcedureProfileCatalog.GetCatalog(Input.ProfileName, Input.ProfileVersion);
+                // paths use the catalog version stored on the instance for the rest of the method.
+                p_catalog = ProcedureProfileCatalog.GetCatalog(ppi.CatalogName, ppi.CatalogVersion);
                 ProcedureProfileHelper.FillBusinessTransactionProcessInfo(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext, AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.Of_Buyer, null, null, null);
                 
 
@@ -596,7 +595,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     Output.NextActionLabel = targetAction.GetLabel(p_catalog.MetaModel, metaModelBuyerDossier, targetAction.Label, Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                 }
             }
-            else
+            else if (targetAction != null)
             {
                 Output.NextActionLabel = targetAction.GetLabel(p_catalog.MetaModel, metaModelBuyerDossier, targetAction.Label, Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
             }
