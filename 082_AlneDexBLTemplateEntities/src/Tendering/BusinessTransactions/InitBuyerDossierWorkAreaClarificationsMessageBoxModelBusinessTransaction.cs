@@ -52,7 +52,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             #region translation
             Output.BuyerDossier = AlneDex.Entities.Marketplace.Tendering.BuyerDossier.Repository.GetByUniqueIdentifier(Input.DocUniqueIdentifier);
 
-            Output.ProcedureRequest = ProcedureProfileHelper.GetActiveRequestForClarification(((AlneDex.Entities.Marketplace.Tendering.BuyerDossier)(Output.BuyerDossier)).PPI);
+            if (Output.BuyerDossier != null)
+                Output.ProcedureRequest = ProcedureProfileHelper.GetActiveRequestForClarification(((AlneDex.Entities.Marketplace.Tendering.BuyerDossier)(Output.BuyerDossier)).PPI);
             // With no active clarification request there is nothing to query, so Clarifications is
             // set to an empty list and the loops below still run.
             if (Output.ProcedureRequest != null)
