@@ -47,8 +47,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		/// <summary>
 		/// Loads the dossier, its active clarification request and the recipient messages for that
-		/// request. If no request is active, the cast result is null and reading its identifier
-		/// throws.
+		/// request. If no request is active, no clarification messages are loaded.
 		/// </summary>
 		protected override void ExecuteInternal()
 		{
@@ -59,6 +58,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		this.Output.ProcedureRequest =  AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetActiveRequestForClarification(((AlneDex.Entities.Marketplace.Tendering.BuyerDossier)(this.Output.BuyerDossier)).PPI);
 		// Messages are read as recipient messages, from page 1 with a page size of 999, so at most
 		// 999 are returned.
+		if (this.Output.ProcedureRequest != null)
 		this.Output.Clarifications =  AlneDex.Entities.Marketplace.Tendering.ProcedureRequest.Repository.GetMessagesByBuyerDossierUniqueIdentifier(this.Input.DocUniqueIdentifier, Fenlalio.CommonLibrary.Entities.Messages.MessageTypeEnum.Recipient.ToString(), ((AlneDex.Entities.Marketplace.Tendering.ProcedureRequest)(this.Output.ProcedureRequest)).UniqueIdentifier, Fenlalio.CommonLibrary.Entities.Messages.MessageTypeEnum.Recipient, true, 1, 999);
 		this.Output.BuyerDossierUniqueIdentifier =  this.Input.DocUniqueIdentifier;
 		#endregion
