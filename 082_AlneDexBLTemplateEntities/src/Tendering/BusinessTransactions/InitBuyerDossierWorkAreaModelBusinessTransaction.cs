@@ -281,19 +281,21 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
 
                 Output.AmendmentsList = RequestAmendment.Repository.GetAmendmentsByPPI(Output.CurrentPPI.UniqueIdentifier, 1, 5);
-                // Dereferences activeRequest without a null check, so this line expects at least
-                // one request in an active state.
-                ProcedureRequest lastReq = ProcedureRequest.Repository.GetProcedureRequestByPPIAndUniqueName(Output.CurrentDossier.PPI, activeRequest.ProfileDocUniqueName).Last();
+                // The amendment logic runs only when at least one request is in an active state.
+                if (activeRequest != null)
+                {
+                    ProcedureRequest lastReq = ProcedureRequest.Repository.GetProcedureRequestByPPIAndUniqueName(Output.CurrentDossier.PPI, activeRequest.ProfileDocUniqueName).Last();
 
-                var lastReqAwardList = Award.Repository.GetAwardsByRequestUniqueIdentifierForWorkspaceDetail(activeRequest.UniqueIdentifier, Output.CurrentDossier.PPI);
-                var lastReqCompAnalysisList = ComparativeAnalysis.Repository.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetail(activeRequest.UniqueIdentifier, Output.CurrentDossier.PPI);
+                    var lastReqAwardList = Award.Repository.GetAwardsByRequestUniqueIdentifierForWorkspaceDetail(activeRequest.UniqueIdentifier, Output.CurrentDossier.PPI);
+                    var lastReqCompAnalysisList = ComparativeAnalysis.Repository.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetail(activeRequest.UniqueIdentifier, Output.CurrentDossier.PPI);
 
-                ProcedureInbox pi = ProcedureInbox.Repository.GetProcedureInboxByPPI(Output.CurrentDossier.PPI);
-                ProcedureProfileInstance ppp = ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Output.CurrentDossier.PPI);
-                Request requestMetadata = ppp.Catalog.MetaModel.Documents.Find(o => (o is Request)) as Request;
-                // miniAditamento is set as an out value here. It must be filled before the call
-                // below that decides whether a schedule amendment can be created.
-                ProcedureProfileHelper.AmendmentLogic(requestMetadata, false, ppp, lastReq, lastReqAwardList, lastReqCompAnalysisList, lastReq.UniqueIdentifier, false, pi.OpeningPhases, out miniAditamento);
+                    ProcedureInbox pi = ProcedureInbox.Repository.GetProcedureInboxByPPI(Output.CurrentDossier.PPI);
+                    ProcedureProfileInstance ppp = ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Output.CurrentDossier.PPI);
+                    Request requestMetadata = ppp.Catalog.MetaModel.Documents.Find(o => (o is Request)) as Request;
+                    // miniAditamento is set as an out value here. It must be filled before the call
+                    // below that decides whether a schedule amendment can be created.
+                    ProcedureProfileHelper.AmendmentLogic(requestMetadata, false, ppp, lastReq, lastReqAwardList, lastReqCompAnalysisList, lastReq.UniqueIdentifier, false, pi.OpeningPhases, out miniAditamento);
+                }
 
                 Output.ShouldCreateScheduleAmendment = true;
                 // The schedule amendment flag is set to true above, while action availability
@@ -542,12 +544,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     Output.ClarificationsDueDate = activeRules.DueDateForReceivingClarifications;
                 }
 
-                // Both operands test the same value, so this only checks that the input flag was
-                // supplied. Any supplied value marks reply creation as unfinished.
-                if (Input.ReplyIsExternalProposal != null && Input.ReplyIsExternalProposal != null)
+                // A supplied input flag is copied to the output; only a true value marks reply
+                // creation as unfinished.
+                if (Input.ReplyIsExternalProposal != null)
                 {
                     Output.IsExternalProposal = Input.ReplyIsExternalProposal;
-                    Output.HasReplyCreationFinished = false;
+                    if (Input.ReplyIsExternalProposal == true)
+                    {
+                        Output.HasReplyCreationFinished = false;
+                    }
                 }
 
                 Request catalogRequestMetadata = Output.CurrentPPI.Catalog.MetaModel.Documents.Find(o => o is ProcurementProcedureProfile.MetaModel.Request) as Request;
