@@ -76,8 +76,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				#region determine the legal framework of the PPI
 				LegalFrameworkEnumEnum procedureLegalFrameworkId = new LegalFrameworkEnumEnum();
 				// LegalFrameworkCode must parse as a LegalFrameworkEnumEnum name or number.
-				// Enum.Parse throws on an unknown value and on an empty or null code.
-				procedureLegalFrameworkId = (LegalFrameworkEnumEnum)Enum.Parse(typeof(LegalFrameworkEnumEnum), Output.CurrentDossier.LegalFrameworkCode.ToString());
+				// An empty or null code is not parsed; Enum.Parse throws on an unknown value.
+				if (!string.IsNullOrEmpty(Output.CurrentDossier.LegalFrameworkCode))
+					procedureLegalFrameworkId = (LegalFrameworkEnumEnum)Enum.Parse(typeof(LegalFrameworkEnumEnum), Output.CurrentDossier.LegalFrameworkCode.ToString());
 				#endregion
 
 				bool showHiddenFields = false;
@@ -128,7 +129,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						this.Output.BuyerDossierState = ProcedureProfileHelper.GetDocumentStateLabel(buyerDossier.ProfileDocUniqueName, buyerDossier.State, ppi);
 						this.Output.BusinessOperationNameAlt = buyerDossier.Operation.Name;
 						this.Output.BusinessOperationName = string.Format("{0}&nbsp;<font class=\"{1}\">{2}</font>", TranslatorManager.GetSentenceValue(BusinessLineSentences.TenderingMessages.BuyerDossierBusinessOperationLabel, SentenceTypeDataContract.Html, BusinessLineSentences.TenderingMessages.BuyerDossierBusinessOperationLabel_DefaultValue),
-																				"BoldBlue", buyerDossier.Operation.Name);
+																				"BoldBlue", System.Net.WebUtility.HtmlEncode(buyerDossier.Operation.Name));
 
 						this.Output.ProcedureProfileName = ppi.Catalog.MetaModel.GetLabel(CurrentContext);
 
@@ -150,7 +151,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 							// dossier's in both labels.
 							Output.BusinessOperationNameAlt = selectedRequest.Operation.Name;
 							Output.BusinessOperationName = string.Format("{0}&nbsp;<font class=\"{1}\">{2}</font>", TranslatorManager.GetSentenceValue(BusinessLineSentences.TenderingMessages.BuyerDossierBusinessOperationLabel, SentenceTypeDataContract.Html, BusinessLineSentences.TenderingMessages.BuyerDossierBusinessOperationLabel_DefaultValue),
-																					"BoldBlue", selectedRequest.Operation.Name);
+																					"BoldBlue", System.Net.WebUtility.HtmlEncode(selectedRequest.Operation.Name));
 							Output.RequestTotalDecimalPlaces = selectedRequest.TotalsDecimalPlaces;
 							Output.TimeZoneCode = selectedRequest.TimeZoneCode;
 							// The request currency takes precedence. The dossier currency is used
@@ -405,7 +406,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			Output.IsCreateAmendmentAvailable = false;
 			StepMetaDataRegion amendmentsRegion = stepMetaData.Regions.FirstOrDefault(obj => obj.Name.Equals(RegionTypeName.Amendments.ToString()));
 			StepMetaDataAction createAmendmentAction = stepMetaData.Actions.FirstOrDefault(obj => obj.Name.Equals(ActionTypeName.BuyerDossierCreateAmendment.ToString()));
-			if (amendmentsRegion != null && createAmendmentAction != null)
+			if (amendmentsRegion != null && createAmendmentAction != null && selectedProcedureRequest != null)
 			{
 				Output.IsCreateAmendmentAvailable = amendmentsRegion.Visible && createAmendmentAction.Enabled;
 
@@ -419,8 +420,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 					}
 				}
 
-				// This block dereferences selectedProcedureRequest. It runs only when the step
-				// offers both the amendments region and the create-amendment action.
+				// This block dereferences selectedProcedureRequest. It runs only when a request is
+				// selected and the step offers both the amendments region and the create-amendment action.
 				CustomList<GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSet> awards = 
 					Award.Repository.GetAwardsByRequestUniqueIdentifierForWorkspaceDetail(Output.SelectedRequestUniqueIdentifier, selectedProcedureRequest.PPI);
 
