@@ -112,7 +112,10 @@ using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
                     // Writes the resolved identifier back into Input, because later queries
                     // (envelopes, replies list) read Input.DocUniqueIdentifier rather than the
                     // dossier.
-                    this.Input.DocUniqueIdentifier = this.Output.CurrentDossier.UniqueIdentifier;
+                    if (this.Output.CurrentDossier != null)
+                    {
+                        this.Input.DocUniqueIdentifier = this.Output.CurrentDossier.UniqueIdentifier;
+                    }
                 }
 
                 // Both lookups end here. An unknown identifier or Id raises
@@ -232,9 +235,12 @@ using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
                 //**
                 var legalFrameworkCodeEnum = LegalFrameworkEnumEnum.DL18_2008;
 
-                // The initial value is overwritten right away. Enum.Parse throws when
-                // LegalFrameworkCode is empty or is not a member name of LegalFrameworkEnumEnum.
-                legalFrameworkCodeEnum = (LegalFrameworkEnumEnum)Enum.Parse(typeof(LegalFrameworkEnumEnum), this.Output.CurrentDossier.LegalFrameworkCode.ToString());
+                // The initial value is overwritten when LegalFrameworkCode is set. Enum.Parse throws
+                // when it is not a member name of LegalFrameworkEnumEnum.
+                if (!string.IsNullOrEmpty(this.Output.CurrentDossier.LegalFrameworkCode))
+                {
+                    legalFrameworkCodeEnum = (LegalFrameworkEnumEnum)Enum.Parse(typeof(LegalFrameworkEnumEnum), this.Output.CurrentDossier.LegalFrameworkCode.ToString());
+                }
 
 
                 // The procedure counts as private when its legal framework is the private one, or
@@ -580,7 +586,7 @@ using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
                         latestRequest.BiddersRepliesList != null && latestRequest.BiddersRepliesList.Count > 0)
                     {
                         var biddersList = latestRequest.BiddersRepliesList.Last();
-                        this.Output.BiddersListIsPublished = biddersList.BiddersListDetail.State == ListToPublishStateEnum.publish;
+                        this.Output.BiddersListIsPublished = biddersList.BiddersListDetail != null && biddersList.BiddersListDetail.State == ListToPublishStateEnum.publish;
                         this.Output.BiddersRepliesListIsPublished = biddersList.RepliesListDetail != null && biddersList.RepliesListDetail.State == ListToPublishStateEnum.publish;
                     }
                 }
@@ -992,6 +998,8 @@ using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
                 }
             }
 
+            if (this.Output.CurrentDossier != null)
+            {
                 //
                 // Costumer data, contact, contract widget
                 //
@@ -1005,7 +1013,8 @@ using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
                 //
                 // Check if is Fenlalio Connect
                 //
-                this.Output.IsFenlalioConnect = CompanySessionResourceCacheManager.Instance.Get(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetCompanyCode()).FenlalioConnectIsActive;
+                var connectCompany = CompanySessionResourceCacheManager.Instance.Get(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetCompanyCode());
+                this.Output.IsFenlalioConnect = connectCompany != null ? connectCompany.FenlalioConnectIsActive : false;
 
                 // The full timeline is available only when the current step has a timeline region.
                 // That region's Visible flag decides.
@@ -1109,6 +1118,7 @@ using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
                         request.StateLabel = ProcedureProfileHelper.GetDocumentStateLabel(request.ProfileDocUniqueName, request.State, this.Output.CurrentPPI);
                     }
                 }
+            }
 
             var contractNotice = ContractNoticeRef.Repository.
                 GetContractNoticeRefByRequestUniqueIdentifier(this.Output.SelectedRequestUniqueIdentifier);
