@@ -388,7 +388,7 @@ using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
                         // This narrows the lots to the one the stored analysis was built for. If
                         // LotIdentifier is null or unknown, the list is empty and no lot is
                         // selected.
-                        this.Output.LotsToCompare = procedureRequest.Lots.FindAll(obj => obj.Identifier == this.Output.CurrentAnalysis.LotIdentifier);
+                        this.Output.LotsToCompare = procedureRequest.Lots != null ? procedureRequest.Lots.FindAll(obj => obj.Identifier == this.Output.CurrentAnalysis.LotIdentifier) : null;
 
                         if ((this.Output.LotsToCompare != null) && (this.Output.LotsToCompare.Count != 0) && (this.Output.LotsToCompare.Count == 1))
                         {
@@ -485,13 +485,13 @@ using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
                 var duplicatesToRemove = Output.Options
                     .GroupBy(obj => obj.ReplyAnalysisUniqueIdentifier)
                     .Where(obj => obj.Count() > 1)
-                    .Select(obj => obj.Key);
+                    .Select(obj => obj.Key)
+                    .ToList();
                 // Only options whose ReplyAnalysisUniqueIdentifier appears more than once are
                 // removed, and only those not from a direct invitation. Example: three options
                 // share one reply analysis and one is a direct invitation; the two others go and
-                // the direct invitation stays. duplicatesToRemove is a deferred query, so it is
-                // re-evaluated for each element RemoveAll checks, while the list is still being
-                // changed.
+                // the direct invitation stays. duplicatesToRemove is materialised once, before
+                // RemoveAll starts changing the list.
                 this.Output.Options.RemoveAll(obj => duplicatesToRemove.Contains(obj.ReplyAnalysisUniqueIdentifier) && !obj.DirectInvitation);
 
                 // Remove current analysis from options
@@ -542,9 +542,6 @@ using ProcedureInbox = AlneDex.Entities.Marketplace.Tendering.ProcedureInbox;
                 if (this.Output.BudgetOptions.Count > 0)
                 {
                     this.Output.BudgetOptions.RemoveAll(o => o.UniqueIdentifier == this.Output.CurrentAnalysis.UniqueIdentifier);
-                    // This filters Options, not BudgetOptions. On the budget path Options is not
-                    // loaded above.
-                    this.Output.Options.RemoveAll(o => o.InvalidatedByAmendment);
                 }
 
                 this.Output.ComparativeAnalysisDecisionLevels = LovHelper.LoadLov<ComparativeAnalysisDecisionLevelEnum>();
