@@ -473,12 +473,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     procedureProfileCatalog = ProcedureProfileCatalogGenerated.Repository.GetProcedureProfileCatalogByNameWithNoLock(Output.CurrentNotice.ProcedureProfileName, Output.CurrentNotice.ProcedureProfileVersion).FirstOrDefault();
 
-                    // The catalog is dereferenced here before the null check on the next line, so
-                    // this assumes the name and version always resolve.
-                    Output.CanUnConfirmInterest = procedureProfileCatalog.MetaModel.AllowShowNotInterestAfterShowInterest;
                     //get metamodel request document
                     if (procedureProfileCatalog != null)
                     {
+                        Output.CanUnConfirmInterest = procedureProfileCatalog.MetaModel.AllowShowNotInterestAfterShowInterest;
                         requestMetaModel = procedureProfileCatalog.MetaModel.Documents.Find(o => o.UniqueName == Output.CurrentNotice.ProfileDocUniqueName);
 
                         if (requestMetaModel != null)
@@ -572,9 +570,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     foreach (var reply in repliesResult)
                     {
-                        // HasSubmittedReplies is set when at least one reply is in Draft state, as
-                        // the code stands.
-                        if (reply.BaseState == ReplyStateEnum.Draft)
+                        // HasSubmittedReplies is set when at least one reply is submitted.
+                        if (reply.BaseState == ReplyStateEnum.Submitted)
                         {
                             Output.HasSubmittedReplies = true;
                             break;
