@@ -389,7 +389,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 }
                 //fill the process info for the event generation
-                EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, notice != null ? notice.PPI : string.Empty, dossier.PPI, dossier, "External Proposal");
+                EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, notice != null ? notice.PPI : string.Empty, dossier != null ? dossier.PPI : string.Empty, dossier, "External Proposal");
             }
             Output.DisclaimerAgreement = false;
             // CanSubmit is true only when no listed proposal has a null SelectedAction;
@@ -585,7 +585,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // Each transformed reply overwrites these output fields, so they reflect the last
             // reply processed.
-            Output.ValidVersion2Submit = notice.CurrentVersion;
+            if (notice != null)
+            {
+                Output.ValidVersion2Submit = notice.CurrentVersion;
+            }
             delivery.ContractNoticeVersion = reply.ContractNoticeVersion;
             bool valid = false;
             bool checkTimestamp = true;
