@@ -205,12 +205,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 var reqDoc = ppi.Catalog.MetaModel.Documents.Find(o => o is Request) as Request;
 
-                // Because the condition already requires ASSIGN_TO_SYSTEM_CODE, only the first
-                // case of the switch below can run. The result is that CATALOG is removed from the
-                // definition types.
+                // The hidden guideline decides which definition type is removed: CATALOG for
+                // ASSIGN_TO_SYSTEM_CODE, EXTERNALLY_DEFINED for MANUAL_DEFINITION.
                 if (reqDoc != null && reqDoc.Evaluation != null
-                    && reqDoc.Evaluation.HideGuidelineSpecified 
-                    && reqDoc.Evaluation.HideGuideline == EvaluationGuidelineEnum.ASSIGN_TO_SYSTEM_CODE)
+                    && reqDoc.Evaluation.HideGuidelineSpecified)
                 {
                     switch (reqDoc.Evaluation.HideGuideline)
                     {
