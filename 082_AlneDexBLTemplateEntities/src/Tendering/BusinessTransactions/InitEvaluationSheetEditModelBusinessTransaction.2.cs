@@ -35,8 +35,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
         /// <summary>
         /// Fills the output in order: sheet, supplier name, request name, number format, currency,
-        /// then team. Later steps read CurrentSheet, so a blank DocUniqueIdentifier fails with a
-        /// null reference at the RequestId check rather than a not-found error.
+        /// then team. Later steps read CurrentSheet, so a blank DocUniqueIdentifier is reported
+        /// as ObjectNotFound before they run.
         /// </summary>
         private void InitCurentSheet()
         {
@@ -49,6 +49,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (Output.CurrentSheet == null)
                     throw new Fenlalio.CommonLibrary.Exceptions.ObjectNotFoundException("Current Sheet object not found", ExceptionCategories.Service);
             }
+            else
+                throw new Fenlalio.CommonLibrary.Exceptions.ObjectNotFoundException("Current Sheet object not found", ExceptionCategories.Service);
             
 
             if (!String.IsNullOrWhiteSpace(Input.PPI))
