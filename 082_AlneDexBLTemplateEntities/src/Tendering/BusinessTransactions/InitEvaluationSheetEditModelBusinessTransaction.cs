@@ -132,9 +132,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 foreach (EvaluationSheetItem item in Output.CurrentSheet.Items)
                 {
                     item.Phases = new EntityList<EvaluationSheetPhase>();
-                    // Each item gets one phase per evaluation phase, in the same order; this
-                    // dereferences objectType.Evaluation, which the lot check above allows to be
-                    // null.
+                    // Each item gets one phase per evaluation phase, in the same order; a request
+                    // with no evaluation, which the lot check above allows, gives no phases.
+                    if (objectType.Evaluation != null)
                     foreach (EvaluationConfigPhase configPhase in objectType.Evaluation.Phases)
                     {
                         EvaluationSheetPhase phase = new EvaluationSheetPhase();
