@@ -321,7 +321,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 Output.TypeOfOpportunity = GetTypeOfOpportunityByPPI(ppi);
                 Output.CheckTimestampBalance = ProcedureProfileHelper.CheckTimestampBalance(Output.CurrentNegotiationReply.PPI);
                 Output.Market = ppi.Catalog.MarketCode;
-                Output.AcceptAlternativeItems = qResultNotice.QueryResult.AcceptAlternativeItems;
+                if (qResultNotice != null && qResultNotice.QueryResult != null)
+                {
+                    Output.AcceptAlternativeItems = qResultNotice.QueryResult.AcceptAlternativeItems;
+                }
             }
 
 
@@ -339,11 +342,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
 
-            BusinessTransaction.CurrentContext.FillBusinessTransactionProcessInfo(
-                ppi.OriginSide,
-                Output.CurrentNegotiationReply,
-                negotiationRoundNotice?.PPI
-            );
+            if (ppi != null)
+            {
+                BusinessTransaction.CurrentContext.FillBusinessTransactionProcessInfo(
+                    ppi.OriginSide,
+                    Output.CurrentNegotiationReply,
+                    negotiationRoundNotice?.PPI
+                );
+            }
 
             if (Output.CurrentNegotiationReply != null && Output.CurrentNegotiationReply.NegotiationData != null
                 && Output.CurrentNegotiationReply.NegotiationData.DataSheetDivisions != null &&
