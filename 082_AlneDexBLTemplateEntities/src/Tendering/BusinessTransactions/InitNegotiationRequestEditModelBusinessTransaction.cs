@@ -225,7 +225,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // Marks as selected the fetched bids that match a reply chosen for this round. A
                 // selected reply that is missing from the fetched bids is ignored. Output.Bids is
                 // null when the service returned no result.
-                if (negotiationRequest.Invitations.SelectedReplies != null)
+                if (negotiationRequest.Invitations.SelectedReplies != null && Output.Bids != null)
                 {
                     foreach (NegotiationInvitationScopeItem item in negotiationRequest.Invitations.SelectedReplies)
                     {
