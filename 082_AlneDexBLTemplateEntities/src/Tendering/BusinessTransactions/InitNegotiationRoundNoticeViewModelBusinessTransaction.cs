@@ -54,6 +54,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                                    queryByUniqueIdentifierResult.QueryResult.InvitedParties.ExistingEntities != null) ? queryByUniqueIdentifierResult.QueryResult.InvitedParties.ExistingEntities.Count : 0;
                 }
 
+                if (Output.CurrentRoundNotice == null)
+                {
+                    Output.Auction = new AuctionDescriptionDataContract();
+                    return;
+                }
+
                 // Only the first reply for this request within the login company is used. That
                 // reply also supplies the procedure profile instance and the dossier identifier.
                 var negotiationReply =
@@ -127,7 +133,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     // NumberOfRounds is derived from the loaded rounds rather than any stored
                     // count. For example, three existing rounds give 3.
-                    Output.Auction.NumberOfRounds = Output.Auction.AuctionRound.ExistingEntities.Count;
+                    if (Output.Auction.AuctionRound != null)
+                    {
+                        Output.Auction.NumberOfRounds = Output.Auction.AuctionRound.ExistingEntities.Count;
+                    }
                 }
 
                 // Configured limits are used only when the procedure profile defines
