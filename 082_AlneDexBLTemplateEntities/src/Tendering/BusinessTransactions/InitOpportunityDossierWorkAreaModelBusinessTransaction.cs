@@ -182,9 +182,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 						dossierbt.Execute();
 					}
-					// The reload uses the current dossier's own Id, so it re-reads that dossier
-					// and not the one just created.
-					Output.CurrentDossier = OpportunityDossier.Repository.GetById(Output.CurrentDossier.Id, false, true);
+					// The reload looks up the login company's dossier for the buyer PPI, so it
+					// reads the one just created.
+					Output.CurrentDossier = OpportunityDossier.Repository.GetOpportunityDossierByBuyerPPI(contractNoticeRef.PPI, CurrentContext.LoginCompanyCode);
 				}
                 else
                 {
@@ -474,11 +474,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				}
 			}
 
-            // The budget filter uses Input.DocUniqueIdentifier, which is empty when the dossier
-            // was loaded by Id, and it may no longer match a dossier swapped in above.
+            // The budget filter uses the unique identifier of the dossier finally shown.
             Output.BudgetList = AlneDex.Entities.Marketplace.OpportunityBudget.Budget.Repository.BudgetSearch(new AlneDex.Entities.Marketplace.OpportunityBudget.BudgetSearchQueryParameters()
             {
-                OpportunityDossier = Input.DocUniqueIdentifier 
+                OpportunityDossier = Output.CurrentDossier.UniqueIdentifier 
             });
 
             Output.AwardContracts = SalesContract.Repository.GetContractsByRequestUniqueIdentifierAndSupplierCode(new GetContractsByRequestUniqueIdentifierAndSupplierCodeQueryParameters()
@@ -567,7 +566,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (Output.CurrentDossier.Team != null)
                 {
                     Output.CurrentDossier.Team = DossierHelper.InitiateTeamToRepeaters(Output.CurrentDossier.Team);
-                    Output.AvaiableTeams.Add(Output.CurrentDossier.Team);
+                    if (!Output.AvaiableTeams.Exists(t => t.Id == Output.CurrentDossier.Team.Id))
+                        Output.AvaiableTeams.Add(Output.CurrentDossier.Team);
                 }
 
                 if (Output.ContractNotice != null && Output.ContractNotice.AllowNegotiation)
@@ -599,7 +599,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				if (Output.CurrentDossier.Team != null)
 				{
 					Output.CurrentDossier.Team = DossierHelper.InitiateTeamToRepeaters(Output.CurrentDossier.Team);
-					Output.AvaiableTeams.Add(Output.CurrentDossier.Team);
+					if (!Output.AvaiableTeams.Exists(t => t.Id == Output.CurrentDossier.Team.Id))
+						Output.AvaiableTeams.Add(Output.CurrentDossier.Team);
 				}
 
 				if (Output.OriginatorCompany != null)
@@ -616,8 +617,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				Output.IsCreateClarificationAvailable = createClarificationAction != null && createClarificationAction.Enabled && Output.CurrentDossier.Team != null;
 
 				// ContractNotice is null when there are no notices or the service returned no
-				// result, so this read assumes one was loaded.
-				if ((bool)Output.IsCreateClarificationAvailable && Output.ContractNotice.ClosedForClarifications != null)
+				// result, so the closed flag is read only when one was loaded.
+				if ((bool)Output.IsCreateClarificationAvailable && Output.ContractNotice != null && Output.ContractNotice.ClosedForClarifications != null)
 					Output.IsCreateClarificationAvailable = !(bool)Output.ContractNotice.ClosedForClarifications;
 
 				#endregion
