@@ -502,7 +502,7 @@ using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment
                     this.Output.NumberOfMessages = MessageBoxHelper.GetNumberOfMessagesByOwnerCode(currentPPI.UniqueIdentifier, false);
 
                     // Get selected contract notice
-                    ContractNoticeRef selectedContractNotice = this.Output.ContractNoticeRefList.Where(m => m.RequestUniqueIdentifier == contractNoticeResult.RequestUniqueIdentifier).First();
+                    ContractNoticeRef selectedContractNotice = contractNoticeResult != null && this.Output.ContractNoticeRefList != null ? this.Output.ContractNoticeRefList.Where(m => m.RequestUniqueIdentifier == contractNoticeResult.RequestUniqueIdentifier).FirstOrDefault() : null;
 
                     CustomList<RequestAmendment> amendments = RequestAmendment.Repository.GetRequestAmendmentByRequestUniqueIdentifier(this.Output.SelectedRequestUniqueIdentifier, RequestAmendmentStateEnum.Published);
                     RequestAmendment currentRequestAmendment = new RequestAmendment();
@@ -535,7 +535,7 @@ using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment
                             // An unsubmitted reply built on an older notice version points the
                             // view at the latest amendment, unless replies have already opened, in
                             // which case that reply is skipped.
-                            if (selectedContractNotice.CurrentVersion > reply.ContractNoticeVersion)
+                            if (selectedContractNotice != null && selectedContractNotice.CurrentVersion > reply.ContractNoticeVersion)
                             {
                                 if (hasAmendments)
                                 {
@@ -670,7 +670,7 @@ using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment
                     if (this.Output.CurrentOpportunity.BaseStateOverride != null && this.Output.CurrentOpportunity.BaseStateOverride.Value == OpportunityDossierStateEnum.Dismissed && this.Output.CurrentOpportunity.ContractNotices.Count > 1)
                     {
                         // Get the last contract notice with the request that is not withdrawn
-                        contractNotice = this.Output.CurrentOpportunity.ContractNotices.Where(cn => cn.ContractNoticeState != null && cn.ContractNoticeState.Value != Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.Withdrawn).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).Last();
+                        contractNotice = this.Output.CurrentOpportunity.ContractNotices.Where(cn => cn.ContractNoticeState != null && cn.ContractNoticeState.Value != Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.Withdrawn).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).FirstOrDefault();
                     }
                     else if (this.Output.CurrentOpportunity.BaseStateOverride != null && this.Output.CurrentOpportunity.BaseStateOverride.Value != OpportunityDossierStateEnum.Dismissed && this.Output.CurrentOpportunity.ContractNotices.Count > 1)
                     {
@@ -689,7 +689,7 @@ using RequestAmendment = AlneDex.Entities.Marketplace.Tendering.RequestAmendment
                     if (this.Output.CurrentOpportunity.BaseState.Value == OpportunityDossierStateEnum.Dismissed && this.Output.CurrentOpportunity.ContractNotices.Count > 1)
                     {
                         // Get the last contract notice with the request that is not withdrawn
-                        contractNotice = this.Output.CurrentOpportunity.ContractNotices.Where(cn => cn.ContractNoticeState != null && cn.ContractNoticeState.Value != Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.Withdrawn).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).Last();
+                        contractNotice = this.Output.CurrentOpportunity.ContractNotices.Where(cn => cn.ContractNoticeState != null && cn.ContractNoticeState.Value != Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.Withdrawn).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).FirstOrDefault();
                     }
                     else if (this.Output.CurrentOpportunity.BaseState.Value != OpportunityDossierStateEnum.Dismissed && this.Output.CurrentOpportunity.ContractNotices.Count > 1)
                     {
