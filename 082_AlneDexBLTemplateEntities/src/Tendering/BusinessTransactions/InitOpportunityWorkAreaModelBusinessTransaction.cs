@@ -664,7 +664,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             if (horizontalTimeline != null)
             {
-                if (Output.NumberOfContractNotices > 1)
+                if (Output.NumberOfContractNotices > 1 && currentPhase != null)
                 {
                     var phaseIndex = Output.CurrentPPI.Catalog.MetaModel.Phases.IndexOf(currentPhase);
 
@@ -763,6 +763,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             if (Output.CurrentDossier.Team != null)
             {
                 // The dossier team is prepared for the repeaters before being offered.
+                Output.AvaiableTeams.Remove(Output.CurrentDossier.Team);
                 Output.CurrentDossier.Team = DossierHelper.InitiateTeamToRepeaters(Output.CurrentDossier.Team);
                 Output.AvaiableTeams.Add(Output.CurrentDossier.Team);
             }
@@ -834,7 +835,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // then taking Last() yields the earliest date. Notices with a null state are
                     // excluded as well.
                     if (Output.CurrentDossier.BaseStateOverride != null && Output.CurrentDossier.BaseStateOverride == OpportunityDossierStateEnum.Disqualified && Output.CurrentDossier.ContractNotices.Count > 1)
-                        contractNotice = Output.CurrentDossier.ContractNotices.Where(cn => cn.ContractNoticeState != null && !(cn.ContractNoticeState == ContractNoticeStateEnum.FinishedCancelled)).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).Last();
+                        contractNotice = Output.CurrentDossier.ContractNotices.Where(cn => cn.ContractNoticeState != null && !(cn.ContractNoticeState == ContractNoticeStateEnum.FinishedCancelled)).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).LastOrDefault();
 
                     else if (Output.CurrentDossier.BaseStateOverride != null && Output.CurrentDossier.BaseStateOverride != OpportunityDossierStateEnum.Disqualified && Output.CurrentDossier.ContractNotices.Count > 1)
                         contractNotice = Output.CurrentDossier.ContractNotices.OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).First();
@@ -846,7 +847,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // Same selection as the manual-override branch, but driven by the dossier's
                     // own BaseState instead of the override.
                     if (Output.CurrentDossier.BaseState == OpportunityDossierStateEnum.Disqualified && Output.CurrentDossier.ContractNotices.Count > 1)
-                        contractNotice = Output.CurrentDossier.ContractNotices.Where(cn => cn.ContractNoticeState != null && !(cn.ContractNoticeState == ContractNoticeStateEnum.FinishedCancelled)).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).Last();
+                        contractNotice = Output.CurrentDossier.ContractNotices.Where(cn => cn.ContractNoticeState != null && !(cn.ContractNoticeState == ContractNoticeStateEnum.FinishedCancelled)).OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).LastOrDefault();
                     else if (Output.CurrentDossier.BaseState != OpportunityDossierStateEnum.Disqualified && Output.CurrentDossier.ContractNotices.Count > 1)
                         contractNotice = Output.CurrentDossier.ContractNotices.OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).First();
                     else
@@ -1115,7 +1116,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // Fewer than five message boxes always ask for a new dossier.
                 if (last5Messages.Count < 5)
                     return true;
-                foreach (MessageBox item in dossier.MessageBoxes)
+                foreach (MessageBox item in last5Messages)
                 {
                     if (item.Address.Count() > 0)
                     {
