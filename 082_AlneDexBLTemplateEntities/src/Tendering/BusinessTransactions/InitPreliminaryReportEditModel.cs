@@ -104,9 +104,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
              // Assumes the lookup returns a document that has a name. A null result or null name
              // would throw at the check below.
              Output.CurrentDocument = Fenlalio.CommonLibrary.Entities.Documents.DocumentGenerated.Repository.GetById(Input.DocumentId.Value);
-            // Looks for ".pdf" anywhere in the lowercased name, not only at the end. So
-            // "a.pdf.docx" counts as a PDF, and "a.PDF" matches because of the lowercasing.
-            if (!Output.CurrentDocument.Name.ToLowerInvariant().Contains(".pdf"))
+            // Looks for ".pdf" at the end of the lowercased name. So "a.pdf.docx" does not
+            // count as a PDF, and "a.PDF" matches because of the lowercasing.
+            if (!Output.CurrentDocument.Name.ToLowerInvariant().EndsWith(".pdf", StringComparison.Ordinal))
             {
                 // Only a non-PDF file gets this flag. A PDF leaves it false.
                 Output.UploadedDocument = true;
