@@ -241,8 +241,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (Output.CurrentAssessment.OpeningPhaseFilled)
                 {
                     var result = Output.OpeningPhases.Find(o => o.Id == Output.CurrentAssessment.OpeningPhaseId);
-                    Output.OpeningPhases.Remove(result);
-                    Output.OpeningPhases.Insert(0, result);
+                    if (result != null)
+                    {
+                        Output.OpeningPhases.Remove(result);
+                        Output.OpeningPhases.Insert(0, result);
+                    }
                     Output.SelectedPhaseId = Output.CurrentAssessment.OpeningPhaseId;
                 }
 
