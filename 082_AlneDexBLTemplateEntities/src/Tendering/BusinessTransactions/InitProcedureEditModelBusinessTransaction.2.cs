@@ -46,6 +46,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // The buyer dossier model is the catalog document whose unique name matches the
             // current dossier's profile document. If no document matches, the plan is reported as
             // hidden.
+            if (ppi == null)
+                return false;
+
             BuyerDossier buyerDossierMetaModel = (BuyerDossier)ppi.Catalog.MetaModel.Documents.Find((Document o) => o.UniqueName == Output.CurrentDossier.ProfileDocUniqueName);
 
             if (buyerDossierMetaModel != null && ppi != null)
