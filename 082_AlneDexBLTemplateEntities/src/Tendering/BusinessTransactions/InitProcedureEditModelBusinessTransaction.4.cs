@@ -119,9 +119,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         if (Output.Auction != null)
                         {
                             createAuction = false;
-                            // Round is assumed non-null here. NumberOfRounds is recomputed from
-                            // the loaded rounds rather than trusted from storage.
-                            Output.Auction.NumberOfRounds = Output.Auction.Round.Count;
+                            // When rounds are loaded, NumberOfRounds is recomputed from them
+                            // rather than trusted from storage.
+                            if (Output.Auction.Round != null)
+                            {
+                                Output.Auction.NumberOfRounds = Output.Auction.Round.Count;
+                            }
                         }
                     }
                 }
