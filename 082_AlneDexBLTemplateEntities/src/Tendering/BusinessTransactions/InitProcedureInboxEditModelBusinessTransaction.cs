@@ -240,7 +240,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     this.Input.PhaseId = this.Output.OpeningPhases.FirstOrDefault().Id;
                 }
-                if (this.Input.PhaseId.HasValue)
+                if (this.Input.PhaseId.HasValue && this.Output.OpeningPhases.Find(o => o.Id == this.Input.PhaseId.Value) != null)
                 {
                     OpeningPhase selectedPhase = this.Output.OpeningPhases.Find(o => o.Id == this.Input.PhaseId.Value);
                     // SelectedNextPhaseId is the last opened phase of the active request, and
@@ -264,8 +264,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         && activeRequest.OpeningRepliesDate.Value != selectedPhase.EstimatedOpeningDateTime.Value)
                     {
                         selectedPhase.EstimatedOpeningDateTime = activeRequest.OpeningRepliesDate;
-                        this.Output.OpeningPhases.Find(o => o.Id == this.Input.PhaseId.Value).EstimatedOpeningDateTime = activeRequest.OpeningRepliesDate;
-                        this.Output.CurrentInbox.OpeningPhases.Find(o => o.Id == this.Input.PhaseId.Value).EstimatedOpeningDateTime = activeRequest.OpeningRepliesDate;
+                        this.Output.NextOpeningDateTime = selectedPhase.EstimatedOpeningDateTime;
+                        this.Output.OpeningPhases.FindAll(o => o.Id == selectedPhase.Id).ForEach(o => o.EstimatedOpeningDateTime = activeRequest.OpeningRepliesDate);
+                        this.Output.CurrentInbox.OpeningPhases.FindAll(o => o.Id == selectedPhase.Id).ForEach(o => o.EstimatedOpeningDateTime = activeRequest.OpeningRepliesDate);
                         selectedPhase.Persist();
                     }
                 }
@@ -388,14 +389,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     // The retry button goes to the first phase with an envelope whose opening
                     // failed. Later phases with errors are not marked.
-                    if (phase.InboxEnvelopes.FirstOrDefault(o => o.OpeningState.Value == InboxEnvelopeOpeningStateEnum.Error) != null)
+                    if (phase.InboxEnvelopes != null && phase.InboxEnvelopes.FirstOrDefault(o => o.OpeningState.Value == InboxEnvelopeOpeningStateEnum.Error) != null)
                     {
                         this.Output.DisplayRetryButtonPhaseId = phase.Id;
                         break;
                     }
                 }
 
-                var inboxMetamodel = (ProcedureInboxMetaModel)currentPpi.Catalog.MetaModel.Documents.Find(o => o is ProcedureInboxMetaModel);
+                var inboxMetamodel = (ProcedureInboxMetaModel)currentPpi.Catalog.MetaModel.Documents.Find(o => o.UniqueName == this.Output.CurrentInbox.ProfileDocUniqueName);
 
                 foreach (var state in inboxMetamodel.AvailableStates)
                 {
@@ -503,7 +504,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             if (replyAnalysisItem != null)
                             {
                                 InboxEnvelopesItem.ReplyAnalysisLots = new EntityList<Lot>();
-                                replyAnalysisItem.Lots.ForEach(item =>
+                                replyAnalysisItem.Lots?.ForEach(item =>
                                 {
                                     // The lots are cloned, so state changes made here for display
                                     // do not touch the reply analysis lots.
@@ -517,9 +518,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                         {
                                             var lotTemp = negotiationRequest.Lots.Find(o => o.Identifier == lot.Identifier);
                                             // In a negotiation, whether each lot was replied comes
-                                            // from the negotiation request. This assumes every
-                                            // analysis lot also exists in that request.
-                                            lot.LotReplied = lotTemp.LotReplied;
+                                            // from the negotiation request. An analysis lot
+                                            // missing from that request keeps its own value.
+                                            lot.LotReplied = lotTemp != null ? lotTemp.LotReplied : lot.LotReplied;
                                         }
                                     }
                                     foreach (AlneDex.Entities.Marketplace.Tendering.Lot replyAnalysisLotsItem in InboxEnvelopesItem.ReplyAnalysisLots)
