@@ -144,12 +144,13 @@ using MessageBoxHelper = AlneDex.Entities.Marketplace.Helpers.MessageBoxHelper;
                     if (!getProfileOptions)
                     {
                         // Takes the notice with the latest RequestOnlinePublishingDate; with no
-                        // notices this is null and the next call throws on UniqueIdentifier.
+                        // notices this is null and the service query is skipped.
                         var contractNoticeRef =
                             ContractNoticeRef.Repository.GetContractNoticeRefByPPI(
                                 _message.BuyerPPI).OrderBy(o => o.RequestOnlinePublishingDate).LastOrDefault();
 
                         GetContractNoticeForOpportunityDossierWorkAreaQueryResultSetDataContract queryResult = null;
+                        if (contractNoticeRef != null)
                         using (var serviceClient = new TenderingServiceClient())
                         {
                             // The service client is disposed at the end of the using block, so the
