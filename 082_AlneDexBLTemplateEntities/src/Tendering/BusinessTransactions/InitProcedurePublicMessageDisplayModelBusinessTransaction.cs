@@ -39,7 +39,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // counts as false.
             Output = new InitProcedurePublicMessageDisplayModelBusinessTransactionOuput();
             Output.AddQuestionsSelected = false;
-            if (_messageContract.AddQuestions.HasValue)
+            if (_messageContract != null && _messageContract.AddQuestions.HasValue)
             {
                 if (_messageContract.AddQuestions.HasValue)
                     Output.AddQuestionsSelected = _messageContract.AddQuestions.Value;
