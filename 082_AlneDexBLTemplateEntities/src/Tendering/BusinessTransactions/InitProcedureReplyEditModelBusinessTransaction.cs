@@ -167,8 +167,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             AlneDex.Services.Community.Contracts.Tendering.GetContractByRequestUniqueIdentifierResponseMessage contractResponse = null;
             // This branch runs only in create mode when no reply exists yet. It builds the reply
             // from the contract notice, saves it, and raises the Create event before the common
-            // loading below. Several later steps in this branch, such as the country code lookup
-            // and CreateEventOnly, read contractNotice without a null check.
+            // loading below. Later steps in this branch, such as the country code lookup
+            // and CreateEventOnly, also allow for a missing notice.
             if (Input.InCreateMode && Output.CurrentReply == null)
             {
                 using (var service = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
@@ -242,6 +242,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 var adminDossierTemplateCodeResponse = string.Empty;
 
+                if (contractNotice != null)
                 using (var administrativeDocumentsClient = new AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativedocumentsServiceClient())
                 {
                     var requestMessage = new AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDossierTemplateCodeByCountryCodeRequestMessage(this.CurrentContext);
@@ -292,7 +293,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     crpbt.Input = new CreateProcedureReplyBusinessTransactionInput();
                     crpbt.Input.CreateEventOnly = true;
                     crpbt.Input.ProcedureReply = newProcedureReply;
-                    crpbt.Input.ContractNoticePPI = contractNotice.PPI;
+                    crpbt.Input.ContractNoticePPI = contractNotice != null ? contractNotice.PPI : null;
                     crpbt.Execute();
                 }
 
@@ -304,11 +305,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 Output.CurrentLots = Output.CurrentReply.Lots;
                 // This applies only on the Update action while the questionnaire is not locked. A
                 // replied lot that is limited to small companies is un-replied when the logged-in
-                // company is not small. The check reads CurrentReply.Data before Data is tested
-                // for null.
+                // company is not small. Missing questionnaire data counts as not locked.
                 if (Output.CurrentLots != null && "Update".Equals(Input.ControllerInitActionName))
                 {
-                    if (Output.CurrentReply.Data.QuestionnaireLocked == null || !Output.CurrentReply.Data.QuestionnaireLocked.Value)
+                    if (Output.CurrentReply.Data == null || Output.CurrentReply.Data.QuestionnaireLocked == null || !Output.CurrentReply.Data.QuestionnaireLocked.Value)
                     {
                         foreach (var lot in Output.CurrentLots)
                         {
@@ -326,10 +326,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (Output.CurrentReply.Data != null && Output.CurrentReply.Data.DataSheetDivisions != null && Output.CurrentReply.Data.DataSheetDivisions.Count > 0)
                 {
                     // The first division that is visible, or whose visibility is not set, becomes
-                    // the current one. If every division is hidden the result is null and the
-                    // Identifier read below fails.
+                    // the current one. If every division is hidden the result is null and no
+                    // current identifier is set.
                     Output.CurrentReplyDivision = Output.CurrentReply.Data.DataSheetDivisions.FirstOrDefault(obj => obj.IsVisible == null || obj.IsVisible.Value == true);
-                    Output.CurrentDivisionIdentifier = Output.CurrentReplyDivision.Identifier;
+                    if (Output.CurrentReplyDivision != null)
+                        Output.CurrentDivisionIdentifier = Output.CurrentReplyDivision.Identifier;
 
                     Output.ReplyDivisions = BusinessItemOutlineContainer.CreateDivisionsList(Output.CurrentReply.Data.DataSheetDivisions);
                     // Lots are filtered for the reply document type before the division
@@ -399,9 +400,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         if (contractNoticeRef != null)
                         {
                             Output.CurrentContractNotice = contractNoticeRef;
+                            // The buyer code is read only from an existing reference record.
+                            Output.RequestBuyerCompanyCode = contractNoticeRef.ManagingAuthorityCompanyCode;
                         }
-                        // This line runs even when contractNoticeRef is null.
-                        Output.RequestBuyerCompanyCode = contractNoticeRef.ManagingAuthorityCompanyCode;
                     }
                 }
                 else
@@ -711,8 +712,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // dossier.
                 if ((Output.CurrentReply.IsExternalProposal != null && Output.CurrentReply.IsExternalProposal.Value) || (Output.CurrentReply.IsCounterProposal != null && Output.CurrentReply.IsCounterProposal.Value))
                 {
-                    Output.BuyerDossierUniqueIdentifier = contractNotice.BuyerDossierUniqueIdentifier;
-                    Output.DocumentGroupUniqueIdentifier = contractNotice.BuyerDossierUniqueIdentifier;
+                    if (contractNotice != null)
+                    {
+                        Output.BuyerDossierUniqueIdentifier = contractNotice.BuyerDossierUniqueIdentifier;
+                        Output.DocumentGroupUniqueIdentifier = contractNotice.BuyerDossierUniqueIdentifier;
+                    }
                 }
                 else
                 {
@@ -1156,7 +1160,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             Output.TelematicRegisterInfo = new AlneDex.Entities.Community.Common.ExternalIntegrationIdentifier();
             Output.ShowTelematicRegisterInfo = false;
             
-            if (replyRegionTelematicRegister != null && replyRegionTelematicRegister.IsVisible)
+            if (replyRegionTelematicRegister != null && replyRegionTelematicRegister.IsVisible && contractNotice != null)
             {
                 bool isBuyerCompanyConfigured = GetBuyerCompanyConfiguration(contractNotice.ManagingAuthorityCompanyCode, ppi.CatalogName);
                 if (isBuyerCompanyConfigured)
