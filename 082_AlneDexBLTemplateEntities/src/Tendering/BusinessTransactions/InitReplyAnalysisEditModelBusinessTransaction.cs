@@ -388,9 +388,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     if (negotiationRequest != null)
                         request = ProcedureRequest.Repository.GetByUniqueIdentifier(negotiationRequest.ProcedureRequestUniqueIdentifier);
 
-                    // negotiationRequest is dereferenced here even when the lookup above returned
-                    // null.
-                    if (negotiationRequest.Lots != null && negotiationRequest.Lots.Count > 0)
+                    // Lots are copied only when the lookup above found the negotiation request.
+                    if (negotiationRequest != null && negotiationRequest.Lots != null && negotiationRequest.Lots.Count > 0)
                     {
                         foreach (var lot in negotiationRequest.Lots)
                         {
@@ -470,7 +469,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                         Output.EvaluationConfigId = request.Evaluation.Id;
                                         Output.HasEvaluationConfig = request.Evaluation.DefineEvaluation != null ? request.Evaluation.DefineEvaluation : false;
                                     }
-                                    else if (Output.CurrentReply.Lots.Find(o => o.Identifier == evalItem.LotIdentifier) != null
+                                    else if (Output.CurrentReply.Lots != null && Output.CurrentReply.Lots.Find(o => o.Identifier == evalItem.LotIdentifier) != null
                                         && Output.CurrentReply.Lots.Find(o => o.Identifier == evalItem.LotIdentifier).LotReplied == true)
                                     {
                                         Output.EvaluationConfigId = request.Evaluation.Id;
@@ -667,9 +666,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 Output.TelematicRegisterInfo = new ExternalIntegrationIdentifier();
                 Output.ShowTelematicRegisterInfo = false;
                 // Registry info is shown only if the display region is visible, the buyer company
-                // has a register config, and an identifier object came back. The request is
-                // assumed non-null here.
-                if (replyDisplayCompanyRegion != null && replyDisplayCompanyRegion.IsVisible)
+                // has a register config, and an identifier object came back. Nothing is shown
+                // when the request is missing.
+                if (replyDisplayCompanyRegion != null && replyDisplayCompanyRegion.IsVisible && request != null)
                 {
                     // Check config to verify if procedure profile instance company has access to telemtic register action and validade identifiers 
 
