@@ -97,9 +97,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 if (this.Output.CurrentReplyAnalysis == null)
                 {
-                    // The exception names ProcedureRequest even though the lookup that failed was
-                    // for a ReplyAnalysis.
-                    throw new ObjectNotFoundException(typeof(ProcedureRequest), "UniqueIdentifier", this.Input.DocUniqueIdentifier);
+                    // The exception names ReplyAnalysis, the entity whose lookup failed.
+                    throw new ObjectNotFoundException(typeof(ReplyAnalysis), "UniqueIdentifier", this.Input.DocUniqueIdentifier);
                 }
 
                 // need to get the qualification given the request uid
