@@ -151,12 +151,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         if (phase.Items != null && phase.Items.Count > 0)
                         {
                             // An explicit item id wins; otherwise the first item for the first
-                            // replied lot is used, or the first item of the phase when no lot was
-                            // replied.
+                            // replied lot is used, then the first lot-less or other replied-lot
+                            // item, or the first item of the phase when no lot was replied.
                             if (Input.EvaluationConfigItemId != null)
                                 eci = phase.Items.SingleOrDefault(obj => obj.Id == (long)Input.EvaluationConfigItemId);
                             else
-                                eci = repliedLots.Count > 0 ? phase.Items.FirstOrDefault(obj => obj.LotIdentifier == repliedLots.FirstOrDefault()) : phase.Items.FirstOrDefault();
+                                eci = repliedLots.Count > 0 ? (phase.Items.FirstOrDefault(obj => obj.LotIdentifier == repliedLots.FirstOrDefault()) ?? phase.Items.FirstOrDefault(obj => String.IsNullOrEmpty(obj.LotIdentifier) || repliedLots.Contains(obj.LotIdentifier))) : phase.Items.FirstOrDefault();
                         }
 
                         if (eci != null)
