@@ -49,8 +49,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     Output.RequestAmendment = RequestAmendment.Repository.GetById(Input.Id.Value);
                 }
-                // The amendment must have been found here, since its PPI is read with no null
-                // check; the null check a few lines below comes too late to guard this.
+                // When no amendment is found, the output is returned without one.
+                if (Output.RequestAmendment == null)
+                {
+                    return;
+                }
                 var procedureProfileInstance = ProcedureProfile.ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Output.RequestAmendment.PPI);
                 var companySetings = CompanyRef.Repository.GetSettingsByCode(CurrentContext.GetCompanyCode());
                 var userKeys = ProcedureSecurityHelper.GetUserKeys(CurrentContext.GetUserCode(), procedureProfileInstance.UniqueIdentifier);
@@ -133,7 +136,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
             }
             // Both branches above can leave RequestAmendment null (no identifier, no id, or
-            // nothing returned from the archive), and this dereference then throws.
+            // nothing returned from the archive), and the output is then returned without one.
+            if (Output.RequestAmendment == null)
+            {
+                return;
+            }
             string currencyCode = Output.RequestAmendment.ProcedureRequest.ProcedureCurrencyCode;
             Output.CurrencyCode = currencyCode;
             // Builds a standard numeric format such as "N2"; when the request sets no totals
