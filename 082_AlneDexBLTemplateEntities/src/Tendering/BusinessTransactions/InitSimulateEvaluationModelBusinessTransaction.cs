@@ -55,9 +55,8 @@ using global::AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions;
             this.Output = new InitSimulateEvaluationModelBusinessTransactionOuput();
             this.Output.ReplyEvaluation = new global::AlneDex.Entities.Marketplace.TenderingSupport.ReplyEvaluation();
             this.Output.ReplyEvaluation.ReplyUniqueIdentifier = this.Input.ReplyUniqueIdentifier;
-            // The author is looked up by the login company code of the current context, not by a
-            // user code.
-            this.Output.ReplyEvaluation.Author = global::AlneDex.Entities.Marketplace.References.UserRefGenerated.Repository.GetUserRefByCode(global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.LoginCompanyCode);
+            // The author is looked up by the responsible user of the current context.
+            this.Output.ReplyEvaluation.Author = global::AlneDex.Entities.Marketplace.References.UserRefGenerated.Repository.GetUserRefByCode(global::Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ResponsibleUser);
 
             AlneDex.Entities.Marketplace.Tendering.ProcedureReply proposal = null;
             AlneDex.Entities.Marketplace.Tendering.NegotiationReply suggestion = null;
