@@ -34,8 +34,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // Owner and questionnaire to storage.
             if (!string.IsNullOrEmpty(Input.DocUniqueIdentifier))
             {
-                // If no questionnaire matches, the later access to its Data throws.
+                // If no questionnaire matches, a not-found error is thrown.
                 Output.CurrentSupplierEvaluationQuest = SupplierEvaluationQuest.Repository.GetByUniqueIdentifier(Input.DocUniqueIdentifier);
+                if (Output.CurrentSupplierEvaluationQuest == null)
+                {
+                    throw new Fenlalio.CommonLibrary.Exceptions.ObjectNotFoundException(typeof(SupplierEvaluationQuest), "UniqueIdentifier", Input.DocUniqueIdentifier);
+                }
             }
             else
             {
