@@ -77,12 +77,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // afterwards.
             if (!string.IsNullOrEmpty(Input.CompanyCode) && !string.IsNullOrEmpty(Input.PPI) && Input.RequestId > 0)
             {
-                // If no procedure matches the identifier, reading RelatedPPIs on the result fails
-                // before the lookup below.
+                // If no procedure matches the identifier, no related entry is found and the empty
+                // entry below is used.
                 var processProfileInstance = ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Input.PPI);
                 // Takes the first related entry owned by the requested company; any later entries
                 // for that company are ignored.
-                var relatedPPI = processProfileInstance.RelatedPPIs.FirstOrDefault(related => related.OwnerCompanyCode == Input.CompanyCode);
+                var relatedPPI = processProfileInstance?.RelatedPPIs.FirstOrDefault(related => related.OwnerCompanyCode == Input.CompanyCode);
                 if (relatedPPI != null)
                 {
                     Output.CurrentRelatedPPI = relatedPPI;
