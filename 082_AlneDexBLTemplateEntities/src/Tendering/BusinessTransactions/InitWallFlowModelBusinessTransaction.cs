@@ -114,6 +114,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     #region BuyerSide
 
                     this.Output.CurrentBuyerDossier = BuyerDossierRepository.Repository.GetByUniqueIdentifier(this.Input.DocUniqueIdentifier);
+                    if (this.Output.CurrentBuyerDossier == null)
+                    {
+                        throw new ObjectNotFoundException(typeof(BuyerDossier), "UniqueIdentifier", this.Input.DocUniqueIdentifier);
+                    }
                     ProcedureProfileInstance ppi = ProcedureProfileInstanceRepository.Repository.GetByUniqueIdentifier(this.Output.CurrentBuyerDossier.PPI);
 
                     var userKeys = ProcedureSecurityHelper.GetUserKeys(BusinessTransaction.CurrentContext.GetUserCode(), ppi.UniqueIdentifier);
@@ -166,6 +170,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     #region SellerSide
                     this.Output.CurrentOpportunityDossier = OpportunityDossierRepository.Repository.GetByUniqueIdentifier(this.Input.DocUniqueIdentifier);
+                    if (this.Output.CurrentOpportunityDossier == null)
+                    {
+                        throw new ObjectNotFoundException(typeof(BuyerDossier), "UniqueIdentifier", this.Input.DocUniqueIdentifier);
+                    }
                     ProcedureProfileInstance ppi = ProcedureProfileInstanceRepository.Repository.GetByUniqueIdentifier(this.Output.CurrentOpportunityDossier.PPI);
 
                     var userKeys = ProcedureSecurityHelper.GetUserKeys(BusinessTransaction.CurrentContext.GetUserCode(), ppi.UniqueIdentifier);
