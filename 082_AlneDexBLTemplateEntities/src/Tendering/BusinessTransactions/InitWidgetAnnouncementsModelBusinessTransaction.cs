@@ -93,6 +93,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             this.Output = new InitWidgetAnnouncementsModelBusinessTransactionOuput();
             this.Output.CurrentDossier = OpportunityDossier.Repository.GetOpportunityDossierByUniqueIdentifier(this.Input.DossierUniqueIdentifier);
             this.Output.CurrentContractNotice = this.Output.CurrentDossier.ContractNotices.Where(x => x.UniqueIdentifier == this.Input.ContractNoticeUniqueIdentifier).FirstOrDefault();
+            if (this.Output.CurrentContractNotice == null)
+            {
+                throw new ObjectNotFoundException(typeof(ContractNoticeRef), "ContractNoticeUniqueIdentifier", "Input.ContractNoticeUniqueIdentifier");
+            }
             string messageboxAddress = MessageBoxHelper.BuildMessageBoxAddress(System.Configuration.ConfigurationManager.AppSettings["MarketPlaceName"].ToUpper(), 
                 this.Input.PPIUniqueIdentifier, 
                 this.Input.RequestUniqueIdentifier, 
