@@ -61,9 +61,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			{
 				// T248369 - Only allow to create new ones if the selected is the last one created
 				ContractNoticeRef lastCN = Output.CurrentDossier.ContractNotices.OrderByDescending(p_contractNotice => p_contractNotice.RequestOnlinePublishingDate).First();
-				// Reached only with two or more notices; a null CurrentContractNotice here throws
-				// rather than returning false.
-				if (!lastCN.UniqueIdentifier.Equals(Output.CurrentContractNotice.UniqueIdentifier))
+				// Reached only with two or more notices; a null CurrentContractNotice here yields
+				// false.
+				if (Output.CurrentContractNotice == null || !lastCN.UniqueIdentifier.Equals(Output.CurrentContractNotice.UniqueIdentifier))
 					Output.IsCreateActionAvailable = false;
 				else
 					Output.IsCreateActionAvailable = (Output.CurrentDossier.InterestState.Value == AlneDex.Entities.Marketplace.ProcedureProfile.RelatedPPIStateEnum.SentToPublish && Output.CurrentDossier.BaseState != OpportunityDossierStateEnum.Sent ? true : false);
