@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -50,10 +51,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             //Input validation
             ShouldCreateLog = false;
-            // Only the PPI identifier is validated here.
+            // The PPI identifier and the side are validated here.
             if (Input.PPIUniqueIdentifier == null)
             {
                 throw new ObjectNotFoundException(typeof(OpportunityDossier), "OpportunityDossierUniqueIdentifier", "Input.OpportunityDossierUniqueIdentifier");
+            }
+            if (!Input.IsBuyerSide.HasValue)
+            {
+                throw new ArgumentNullException("Input.IsBuyerSide");
             }
 
             // Receipts starts as an empty list, so an empty search result still gives an empty
