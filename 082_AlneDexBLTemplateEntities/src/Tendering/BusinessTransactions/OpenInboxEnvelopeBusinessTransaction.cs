@@ -105,7 +105,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             base.ExecuteInternal();
 
-            if (this.ValidateTransactionInput() && this.ValidateBusinessInput()
+            bool lInputValid = this.ValidateTransactionInput();
+
+            if (lInputValid && this.ValidateBusinessInput()
                 && this.EnvelopeToOpen.OpeningState != InboxEnvelopeOpeningStateEnum.Opened)
             {
                 string lBuyerPPI = this.CreateReplyAnalysis();
@@ -115,7 +117,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 
                 this.EnsureDecryptionProcess();
             }
-            else if (this.EnvelopeToOpen != null && this.EnvelopeToOpen.OpeningState == InboxEnvelopeOpeningStateEnum.Opened)
+            else if (lInputValid && this.EnvelopeToOpen.OpeningState == InboxEnvelopeOpeningStateEnum.Opened)
             {
                 _failureMessages.Clear();
                 this.EnsureDecryptionProcess();
