@@ -279,8 +279,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 reqMessage.PPI = ppi;
                 ServCom::Tendering.GetContractNoticeByPPIContractNoticeResponseMessage response = client.GetContractNoticeByPPIContractNotice(reqMessage);
                 // CompareTo is culture-sensitive, and a notice whose RequestUniqueIdentifier is
-                // null throws here.
-                if (response != null && response.Notice != null && response.Notice.RequestUniqueIdentifier.CompareTo(requestUniqueIdentifier) == 0)
+                // null is treated as not matching.
+                if (response != null && response.Notice != null && response.Notice.RequestUniqueIdentifier != null && response.Notice.RequestUniqueIdentifier.CompareTo(requestUniqueIdentifier) == 0)
                     uid = response.Notice.UniqueIdentifier;
             }
 
