@@ -87,7 +87,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     // The tag is added only when no tag already starts with the UploadedByUserCode
                     // prefix, so repeated prints do not stack duplicate tags. A null Tags list
-                    // passes this check, yet Add on the next lines would then throw.
+                    // gets a new list for the tag.
                     if (document.PrintDocument.Tags == null || document.PrintDocument.Tags.Count == 0 || !document.PrintDocument.Tags.Exists(t => t.Name.StartsWith("UploadedByUserCode:")))
                     {
                         Tag uploadedByUserCode = new Tag();
@@ -95,6 +95,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // "UploadedByUserCode:U42".
                         uploadedByUserCode.Name = "UploadedByUserCode:" + BusinessTransaction.CurrentContext.GetUserCode();
 
+                        if (document.PrintDocument.Tags == null)
+                            document.PrintDocument.Tags = new Fenlalio.CommonLibrary.Entities.EntityList<Tag>();
                         document.PrintDocument.Tags.Add(uploadedByUserCode);
 
                         // The tag is persisted after it is added to the document's tag list.
