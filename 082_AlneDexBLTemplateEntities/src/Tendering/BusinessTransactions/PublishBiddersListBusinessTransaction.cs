@@ -91,13 +91,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             item.AcceptanceState = envelope.AcceptanceState;
                         }
 
-                        // This lookup reads envelope.Id even when the envelope lookup above
-                        // returned null, so every reply in the list is expected to have an
-                        // envelope for this phase.
-                        inboxEnvelopeNonCompliances =
-                            InboxEnvelopeNonComplianceGenerated
+                        // This lookup only runs when the envelope lookup above found an
+                        // envelope for this phase; otherwise there are no non-compliances.
+                        inboxEnvelopeNonCompliances = envelope != null
+                            ? InboxEnvelopeNonComplianceGenerated
                                 .Repository
-                                .GetInboxEnvelopeNonCompliancesByEnvelopeId(envelope.Id);
+                                .GetInboxEnvelopeNonCompliancesByEnvelopeId(envelope.Id)
+                            : null;
 
                         if (inboxEnvelopeNonCompliances != null)
                         {
@@ -146,13 +146,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     messageBidList.SendOptions = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetProcedureProfileInstanceMessagesSendOptionsByUniqueIdentifier(publicationNotice.PPI);
                     messageBidList.EnableAttachments = false;
                     messageBidList.From = sender;
-                    messageBidList.FromFriendlyname = messageBoxFrom.AddressFriendlyname;
+                    messageBidList.FromFriendlyname = messageBoxFrom?.AddressFriendlyname;
                     messageBidList.MessageDate = DateTime.UtcNow;
                     messageBidList.Market = publicationNotice.Market;
                     messageBidList.MessageState = MessageStateEnum.Sent;
                     messageBidList.Subject = 
                         string.Format(TranslatorManager.GetSentenceValue(BusinessLineSentences.TenderingMessages.PublishBiddersListSubject, SentenceTypeDataContract.UserInterface, BusinessLineSentences.TenderingMessages.PublishBiddersListSubject_DefaultValue),
-                        messageBoxFrom.AddressFriendlyname,
+                        messageBoxFrom?.AddressFriendlyname,
                         publicationNotice.RequestReference);
                     messageBidList.SentByUserCode = CurrentContext.GetUserCode();
                     messageBidList.SentByCompanyCode = CurrentContext.GetCompanyCode();
@@ -162,8 +162,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     messageBidList.BuyerPPI = publicationNotice.PPI;
                     messageBidList.MessageSide = MessageOriginSideEnum.Received;
 
-                    // Here messageBoxFrom can be null and the type is then left unset, but the
-                    // friendly name above has already been read from it.
+                    // Here messageBoxFrom can be null and the type is then left unset, as is the
+                    // friendly name above.
                     if(messageBoxFrom != null
                         && messageBidList != null)
                     {
@@ -217,11 +217,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         crHelper.CreateBiddersListReceipt(Input.BiddersList, catalogname, out FenlalioReceipt receipt);
 
                         var msg = new ClientDispatcher();
-                        // The announcement to related procedures is sent before the remote call.
-                        // If that call fails, whatever is sent here is not part of the stored data
-                        // that is rolled back.
-                        msg.SendAnnouncementMessageToRelatedPPIs(CurrentContext.GetCompanyCode(), publicationNotice.PPI,
-                             messageBidList, true);
+                        // The announcement to related procedures is sent only after the remote
+                        // call reports success, so a rejected publish announces nothing.
 
                         using (var tenderingService = new TenderingServiceClient())
                         {
@@ -245,7 +242,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // Completing the scope is the commit point. Without this check a remote
                         // rejection would still leave the list stored as public locally.
                         if (Output.Success)
+                        {
+                            msg.SendAnnouncementMessageToRelatedPPIs(CurrentContext.GetCompanyCode(), publicationNotice.PPI,
+                                 messageBidList, true);
                             scope.Complete();
+                        }
                     }
                     #endregion
                 }
