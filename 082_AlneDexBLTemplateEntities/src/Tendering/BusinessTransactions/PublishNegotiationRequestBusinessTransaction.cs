@@ -146,7 +146,7 @@ using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnaly
                             NumberOfInvitesKnown = nRequest.NumberOfInvitesKnown,
                             OtherBiddersKnown = nRequest.OtherBiddersKnown,
                             RankingBeforeNegotiationKnown = nRequest.RankingBeforeNegotiationKnown,
-                            ScoreBeforeNegotiationKnown = nRequest.ScoreAfterNegotiationKnown,
+                            ScoreBeforeNegotiationKnown = nRequest.ScoreBeforeNegotiationKnown,
                             RankingDuringNegotiationKnown = nRequest.RankingDuringNegotiationKnown,
                             ScoreAfterNegotiationKnown = nRequest.ScoreAfterNegotiationKnown
                         };
@@ -386,7 +386,7 @@ using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnaly
 
                                                 evidencesdocuments =
                                                     EvidenceHelper.CreateEvidencesDocuments(requestData.FindAll(o =>
-                                                                o.DivisionIdentifier == div.DivisionIdentifier));
+                                                                div != null && o.DivisionIdentifier == div.DivisionIdentifier));
                                             }
 
                                             newEnvelopeContract.Items.NewEntities.Add(itemCreateContract);
@@ -655,7 +655,7 @@ using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnaly
                                 //Raise Envent I21 for ReplyAnalysis State Change
                                 ReplyAnalysis replyAna = ReplyAnalysisGenerated.Repository.GetReplyAnalysisByReplyUniqueIdentifier(reply.ReplyUniqueIdentifier);
 
-                                RelatedPPI ana = ppi.RelatedPPIs.FirstOrDefault(o => o.OwnerCompanyCode == replyAna.OriginatorParty.CompanyCode);
+                                RelatedPPI ana = ppi.RelatedPPIs.FirstOrDefault(o => replyAna != null && o.OwnerCompanyCode == replyAna.OriginatorParty.CompanyCode);
                                 string relatedPPI = null;
                                 if (ana != null)
                                 {
@@ -706,7 +706,7 @@ using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnaly
 
             // The party's PPI is the related PPI owned by its company, or the buyer's PPI when
             // there is none.
-            RelatedPPI ppiOwner = ppi.RelatedPPIs.FirstOrDefault(obj => obj.OwnerCompanyCode == party.Owner.Code);
+            RelatedPPI ppiOwner = ppi.RelatedPPIs.FirstOrDefault(obj => party.Owner != null && obj.OwnerCompanyCode == party.Owner.Code);
 
             if (ppiOwner != null)
             {
@@ -717,8 +717,8 @@ using ReplyAnalysisGenerated = AlneDex.Entities.Marketplace.Tendering.ReplyAnaly
                 createContract.PartyPPI = ppi.UniqueIdentifier;
             }
 
-            // CompanyCode is set only when an owner is present. The related PPI lookup above reads
-            // Owner.Code first.
+            // CompanyCode is set only when an owner is present. The related PPI lookup above also
+            // reads Owner.Code only when an owner is present.
             if (party.Owner != null)
             {
                 createContract.CompanyCode = party.Owner.Code;
