@@ -441,9 +441,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             ClientArchive clientArchive = new ClientArchive();
             MemoryStream exportStream = new MemoryStream();
             exportList.SerializeToBinary(exportStream);
-            // GetBuffer returns the whole internal buffer, which can be longer than the serialized
-            // data, so the stored bytes may end with zero padding past exportStream.Length.
-            return clientArchive.StoreNIEData("PublishData." + newGuid.ToString(), exportStream.GetBuffer());
+            // ToArray copies only the serialized data, up to exportStream.Length.
+            return clientArchive.StoreNIEData("PublishData." + newGuid.ToString(), exportStream.ToArray());
         }
 
         private string StoreTempFileInArchive(string fileName, byte[] documentFileStreamBuffer, string usercode, string companyCode)
