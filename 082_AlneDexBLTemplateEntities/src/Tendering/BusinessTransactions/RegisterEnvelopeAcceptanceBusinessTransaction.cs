@@ -153,9 +153,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			switch (this.Input.AcceptanceAction)
 			{
 				case "REFUSE_ALL":
-					// The state named by the action is not the one written.
-					// ChangeEnvelopeAcceptanceState writes Input.AcceptanceState, so the action
-					// only chooses to run the sweep.
+					// The state named by the action is the one written.
+					// ChangeEnvelopeAcceptanceState writes Input.AcceptanceState, which the sweep
+					// sets to that state first.
 					return this.ChangeStateOfAllEnvelopesInWaitingState(AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeAcceptanceStateEnum.Rejected);
 				case "ACCEPT_ALL":
 					return this.ChangeStateOfAllEnvelopesInWaitingState(AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeAcceptanceStateEnum.Accepted);
@@ -170,6 +170,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		private bool ChangeStateOfAllEnvelopesInWaitingState(AlneDex.Entities.Marketplace.Tendering.InboxEnvelopeAcceptanceStateEnum envelopeAcceptanceState)
 		{
 			bool delayedAcceptance = false;
+			this.Input.AcceptanceState = envelopeAcceptanceState;
 			var phase = AlneDex.Entities.Marketplace.Tendering.OpeningPhase.Repository.GetById(Input.PhaseId.Value);
 			foreach (var inboxEnvelope in phase.InboxEnvelopes)
 			{
