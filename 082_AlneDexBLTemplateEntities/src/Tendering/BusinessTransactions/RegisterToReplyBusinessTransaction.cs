@@ -179,6 +179,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // changes roll back.
                         if (result != null && result.Success)
                             t.Complete();
+                        else
+                        {
+                            Output.NeedsRedirectToDorviFen = false;
+                            Output.ErrorMessage = TranslatorManager.GetSentenceValue(BusinessLineSentences.TenderingMessages.RegisterToReplyIsNotAvailable, SentenceTypeDataContract.ErrorMessage);
+
+                            if (Output.ErrorMessage == null)
+                                Output.ErrorMessage = BusinessLineSentences.TenderingMessages.RegisterToReplyIsNotAvailable_DefaultValue;
+                        }
                     }
                 }
             }
