@@ -107,7 +107,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         InterestGetByFiltersResponseMessage interestSearchResult = null;
                         // When every manual category is removed, no search is made and the else
                         // branch drops all suppliers that were invited only by category matching.
-                        if (categoriesIntroduced.Count > 0)
+                        if (categoriesIntroduced.Count > 0 && procedureRequest != null)
                         {
                             LocationRefData procedureLocationRefData = LocationRefDataCache.Instance.Get(procedureRequest.ProcedureLocationCode);
 
@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         }
 
                         // An empty or missing result is handled the same as having no categories
-                        // left.
+                        // left, unless no procedure request gave the search: the parties then stay.
                         if (interestSearchResult != null && interestSearchResult.QueryResult != null && interestSearchResult.QueryResult.Items != null && interestSearchResult.QueryResult.Items.Count > 0)
                         {
                             // These are invited companies that no longer match any remaining
@@ -185,7 +185,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             // buyer.
                             invitationConfig.NumberInvitedCompanies = invitationConfig.InvitedParties.Count(o => !o.IsRemoved() && o.IsVisibleToBuyer);
                         }
-                        else
+                        else if (procedureRequest != null || categoriesIntroduced.Count == 0)
                         {
                             invitationConfig.InvitedParties.RemoveAll(i => !i.DirectInvitation && i.ChosenByCategoryMatching);
                             invitationConfig.NumberInvitedCompanies = invitationConfig.InvitedParties.Count(o => !o.IsRemoved() && o.IsVisibleToBuyer);
@@ -219,9 +219,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     }
 
                     Output.Success = true;
-                    // Value is read without a check; a config with a null count reaches this line
-                    // when no categories were removed.
-                    Output.NumberOfInvitedCompanies = invitationConfig.NumberInvitedCompanies.Value;
+                    // A config with a null count reaches this line when no categories were removed;
+                    // the count is then reported as zero.
+                    Output.NumberOfInvitedCompanies = invitationConfig.NumberInvitedCompanies.GetValueOrDefault();
                 }
 
                 scope.Complete();
