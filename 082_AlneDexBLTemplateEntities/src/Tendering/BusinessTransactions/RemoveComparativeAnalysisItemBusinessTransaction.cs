@@ -57,9 +57,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // The line must exist and have an owner, because line and
                 // BusinessItemLineByOwnerLines are dereferenced without checks.
                 BusinessItemLine line = BusinessItemLine.Repository.GetById(Input.LineId.Value);
-                // The subtraction runs before any result check, so it happens even when no
-                // FinalResult or ManualResult exists.
-                SubtractLineTotalValue2AwardedPrice(line, line.ItemConfigurationUniqueName);
+                // The subtraction runs only when a FinalResult exists, the line has no
+                // AutomaticResult record yet and the line is not canceled.
                 ComparativeAnalysisItemSearchQueryParameters parameters = new ComparativeAnalysisItemSearchQueryParameters();
                 parameters.SourceIdentifier = line.BusinessItemLineByOwnerLines.SourceUniqueIdentifier;
                 parameters.SupplierCode = line.BusinessItemLineByOwnerLines.OwnerCode;
@@ -73,6 +72,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     ComparativeAnalysisItem automatic = comparativeAnalysisItems.Find(o => o.Type == ComparativeAnalysisItemTypeEnum.AutomaticResult && o.LineIdentifier == line.Identifier);
                     if (automatic == null)
                     {
+                        if (!(line.Canceled ?? false))
+                        {
+                            SubtractLineTotalValue2AwardedPrice(line, line.ItemConfigurationUniqueName);
+                        }
                         ComparativeAnalysisItem cai = new ComparativeAnalysisItem();
                         cai.LineIdentifier = line.Identifier;
                         cai.SourceIdentifier = line.BusinessItemLineByOwnerLines.SourceUniqueIdentifier;
