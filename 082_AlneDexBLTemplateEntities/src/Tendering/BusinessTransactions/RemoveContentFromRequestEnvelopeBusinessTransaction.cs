@@ -54,8 +54,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				// removals rather than the list read before the loop.
 				var requestEnvelope = AlneDex.Entities.Marketplace.Tendering.ProcedureRequestEnvelope.Repository.GetById(Input.EnvelopeId);
 
-				Output.Content = requestEnvelope.Content;
-				Output.Success = true;
+				if (requestEnvelope != null)
+				{
+					Output.Content = requestEnvelope.Content;
+					Output.Success = true;
+				}
 			}
 		}
 	}
