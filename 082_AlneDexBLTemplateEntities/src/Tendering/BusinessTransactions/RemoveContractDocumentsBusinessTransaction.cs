@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 // An id not on the request is looked up among documents this
                                 // amendment added; removing that Add detail undoes the addition
                                 // outright.
-                                var requestAmendmentDetail = requestAmendment.Details.SingleOrDefault(d => d.ChangeType == RequestAmendmentDetailChangeTypeEnum.Add && d.NewContractDocument != null && d.NewContractDocument.Id == contractDocumentId);
+                                var requestAmendmentDetail = requestAmendment.Details == null ? null : requestAmendment.Details.SingleOrDefault(d => d.ChangeType == RequestAmendmentDetailChangeTypeEnum.Add && d.NewContractDocument != null && d.NewContractDocument.Id == contractDocumentId);
 
                                 if (requestAmendmentDetail != null)
                                 {
