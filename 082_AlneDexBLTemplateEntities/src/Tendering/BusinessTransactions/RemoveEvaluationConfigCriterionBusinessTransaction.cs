@@ -254,9 +254,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     existingEvaluationConfigItem.Criteria.RemovedIds.Clear();
                 }
 
-                // The amendment log is saved only when it holds entries, and before the config is
-                // persisted.
-                if (existingRequestAmendmentDetail != null && existingRequestAmendmentDetail.Count > 0)
+                // The amendment log is saved whenever it was loaded, even when left empty, and
+                // before the config is persisted.
+                if (existingRequestAmendmentDetail != null)
                 {
                     RequestAmendmentDetail.Repository.Save(existingRequestAmendmentDetail);
                 }
