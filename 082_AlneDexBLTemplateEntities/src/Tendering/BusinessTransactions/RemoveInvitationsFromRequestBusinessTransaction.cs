@@ -90,7 +90,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // With Removed false, a not-removed invitation is deleted outright. Its
                         // copy in invCfg is then flagged removed so the counters below leave it
                         // out. Find returns null if invCfg does not hold that id.
-                        if (!Input.Removed && !invitation.IsRemoved())
+                        if (!keptByCategoryMatch && !Input.Removed && !invitation.IsRemoved())
                         {
                             invitation.Delete();
                             invCfg.InvitedParties.Find(inv => inv.Id == id).Removed = true;
@@ -100,6 +100,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             // Covers both paths that keep the row: a flagged removal and a
                             // category-matched supplier whose direct flag was cleared.
                             invitation.Persist();
+                            InvitedParties cfgCopy = invCfg.InvitedParties.Find(inv => inv.Id == id);
+                            if (cfgCopy != null)
+                            {
+                                cfgCopy.Removed = invitation.Removed;
+                                cfgCopy.RemovedBy = invitation.RemovedBy;
+                                cfgCopy.DirectInvitation = invitation.DirectInvitation;
+                            }
                         }
                     }
                 }
