@@ -106,14 +106,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 if (phase.Items != null)
                                 {
                                     phase.Items.RemoveAll(o => o.LotIdentifier == lot.Identifier);
-
-                                    // Overwritten on every phase, so it holds the result for the
-                                    // last phase with items checked.
-                                    phasesWithItems = phase.Items.Count > 0;
                                 }
                             }
                         }
 
+                        // True when any phase still holds items once every lot is removed.
+                        phasesWithItems = amendment.Evaluation.Phases.Any(p => p.Items != null && p.Items.Count > 0);
                         
                         // Adds one default rule to each phase; with no phases at all, nothing is
                         // added or assigned. The name falls back to "Evaluation Rules" when the
