@@ -236,9 +236,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             procedureRequest.Evaluation.Phases = new EntityList<EvaluationConfigPhase>();
                         }
                         
-                        // This flag ends up holding only the result for the last phase checked
-                        // that has non-null Items. For example, if phase A keeps 2 items and phase
-                        // B ends with 0, the flag is false and the reset below runs.
+                        // This flag ends up true when any phase still holds items after all the
+                        // removals below. For example, if phase A keeps 2 items and phase B ends
+                        // with 0, the flag is true and the reset below does not run.
                         var phasesNotEmpty = false;
                         
                         // Remove those that reference removed lot identifiers
@@ -259,6 +259,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 }
                             }
                         }
+
+                        phasesNotEmpty = procedureRequest.Evaluation.Phases.Any(p => p.Items != null && p.Items.Count > 0);
 
                         // If all are empty, reset everything
                         if (!phasesNotEmpty)
