@@ -102,9 +102,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						if (attDetails != null)
 						{
 							// se for false, vamos criar uma detail no aditamento marcando que a mesma esta sendo removida (mudar para o Change Type 3)
-							if (attDetails.ChangeType == ProcurementContractModificationDetailChangeTypeEnum.AddItem)
+							if (attDetails.ChangeType != ProcurementContractModificationDetailChangeTypeEnum.AddItem && attDetails.ChangeType != ProcurementContractModificationDetailChangeTypeEnum.RemoveItem)
 							{
-								// Here the existing AddItem detail stays in the list alongside the
+								// Here the existing detail stays in the list alongside the
 								// new RemoveItem detail.
 								AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail removeDetail = new AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail();
 								removeDetail.ChangeType = AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetailChangeTypeEnum.RemoveItem;
