@@ -87,7 +87,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						// vamos ver se existe uma detail para esse att no pedido do aditamento
 						EntityList<AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetail> attestationDetails = amendment.Details;
 						// Details are matched only by target name, and more than one match throws.
-						AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetail attDetails = attestationDetails.SingleOrDefault(d => d.TargetAttestationDocument == att.Name);
+						AlneDex.Entities.Marketplace.Tendering.RequestAmendmentDetail attDetails = attestationDetails?.SingleOrDefault(d => d.TargetAttestationDocument == att.Name);
 
 						// se encontrar uma detail, vamos ver se ela esta adicionando esse att novo no pedido! (change Type 2)
 						if (attDetails != null)
