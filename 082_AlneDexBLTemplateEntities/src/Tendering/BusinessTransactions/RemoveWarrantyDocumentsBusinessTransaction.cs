@@ -116,9 +116,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 {
                                     // An id not on the request may be a document added by this
                                     // amendment. Dropping its ADDED detail undoes the addition
-                                    // entirely. If ra.Details was never initialised, this line
-                                    // runs on null.
-                                    var detail = ra.Details.SingleOrDefault(d => d.ChangeType == RequestAmendmentDetailChangeTypeEnum.ADDED
+                                    // entirely. If ra.Details was never initialised, no detail
+                                    // is found.
+                                    var detail = ra.Details?.SingleOrDefault(d => d.ChangeType == RequestAmendmentDetailChangeTypeEnum.ADDED
                                             && d.NewWarrantyDocument != null && d.NewWarrantyDocument.Id == id);
                                     if (detail != null)
                                     {
@@ -149,7 +149,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // before the loop adds or removes details in pcm.Details.
                     var modDetails = new EntityList<ProcurementContractModificationDetail>(pcm.Details.Where(obj => !string.IsNullOrEmpty(obj.TargetWarrantyDocument)
                     && obj.ChangeType == ProcurementContractModificationDetailChangeTypeEnum.ADDED
-                    && obj.ModificationRoundId.HasValue && obj.ModificationRoundId.Value == modificationRound.Id));
+                    && modificationRound != null && obj.ModificationRoundId.HasValue && obj.ModificationRoundId.Value == modificationRound.Id));
 
                     foreach (long id in Input.DocumentIds)
                     {
@@ -178,8 +178,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 detail.TargetFieldName = ContractDetailModificationDetailFieldTypeEnum.ADMINISTRATIVE_DOCUMENTS;
                                 detail.OriginSide = ModificationDetailOriginSideEnum.SUPPLIER;
                                 // The null-conditional here leaves the round id null when no round
-                                // exists, but the filter above already dereferences
-                                // modificationRound.
+                                // exists.
                                 detail.ModificationRoundId = modificationRound?.Id;
                                 pcm.Details.Add(detail);
                             }
