@@ -35,7 +35,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		}
 
 		/// <summary>
-		/// Flips the document's accepted-confidentiality tag, syncs the review tags, tells the
+		/// Sets the document's accepted-confidentiality tag, syncs the review tags, tells the
 		/// tendering service when the document carries an assessment identifier, then logs an
 		/// envelope action. Any service failure ends in an exception, after the tags are already
 		/// persisted.
@@ -70,10 +70,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 			if (oldTagAcceptedConfidentiality != null)
 			{
-				// An existing tag is toggled whatever the input says, so "True" becomes "False"
-				// and any other value becomes "False" only when it is not exactly
-				// "AcceptedConfidentiality:False".
-				if (oldTagAcceptedConfidentiality.Name == "AcceptedConfidentiality:False")
+				// An existing tag is set from the input flag, the same way as a new one.
+				if (this.Input.IsConfidentialityAcceptedChanged)
 				{
 					oldTagAcceptedConfidentiality.Name = "AcceptedConfidentiality:True";
 				}
@@ -87,8 +85,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			else
 			{
 				oldTagAcceptedConfidentiality = new Tag();
-				// Without an existing tag the input flag decides the first value instead of a
-				// toggle.
+				// Without an existing tag the input flag decides the first value.
 				if (this.Input.IsConfidentialityAcceptedChanged)
 				{
 					oldTagAcceptedConfidentiality.Name = "AcceptedConfidentiality:True";
@@ -102,8 +99,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				oldTagAcceptedConfidentiality.Persist();
 			}
 
-			// The review tag follows the input flag, not the toggled tag value, so the two can
-			// disagree.
+			// The review tag follows the input flag, as the tag value does.
 			if (!this.Input.IsConfidentialityAcceptedChanged && replyAnalysisTag != null)
 			{
 				document.Tags.Remove(replyAnalysisTag);
