@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				}
 				// The old place is removed only for envelopes that are not tied to a sales or
 				// procurement contract.
-				if (this.Input.DocPlaceToRemove != null && replyEnvelope.SalesContractContractReplyEnvelopesId == null && replyEnvelope.ProcurementContractContractRequestEnvelopesId == null)
+				if (this.Input.DocPlaceToRemove != null && replyEnvelope != null && replyEnvelope.SalesContractContractReplyEnvelopesId == null && replyEnvelope.ProcurementContractContractRequestEnvelopesId == null)
 				{
 					RemoveDocumentGroupPlaceBusinessTransaction removeDocumentGroupPlaceBusinessTransaction = new RemoveDocumentGroupPlaceBusinessTransaction(this);
 					try
