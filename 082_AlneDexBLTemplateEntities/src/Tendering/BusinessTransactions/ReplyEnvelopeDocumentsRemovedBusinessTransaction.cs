@@ -50,6 +50,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			this.Output = new ReplyEnvelopeDocumentsRemovedBusinessTransactionOuput();
             CustomList<long> customList = new CustomList<long>();
             List<Tuple<string, string>> list = new List<Tuple<string, string>>();
+            List<Action> ownerSaves = new List<Action>();
 
             // Every listed document id must belong to this envelope; ids found on no item are
             // skipped silently.
@@ -79,10 +80,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             {
                                 if (owner.OwnerType == "ProcedureReply" || owner.OwnerType == "ProcedureRequest")
                                 {
-                                    owner.Delete();
+                                    ownerSaves.Add(owner.Delete);
                                 }
                             }
-                            replyEnvelopeItemDoc.OriginalDocument.Persist();
+                            var originalDocument = replyEnvelopeItemDoc.OriginalDocument;
+                            ownerSaves.Add(() => originalDocument.Persist());
                         }
 
                         // A document with no file attached is left untouched, so its place and
@@ -123,6 +125,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // or all roll back.
                 using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
                 {
+                    foreach (Action ownerSave in ownerSaves)
+                    {
+                        ownerSave();
+                    }
                     replyEnvelope.Persist();
                     RemoveDocumentGroupPlaceBusinessTransaction removeDocumentGroupPlaceBusinessTransaction = new RemoveDocumentGroupPlaceBusinessTransaction(this);
                     try
