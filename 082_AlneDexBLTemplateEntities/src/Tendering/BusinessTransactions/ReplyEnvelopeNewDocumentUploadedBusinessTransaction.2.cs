@@ -1,4 +1,5 @@
 using AlneDex.Entities.Marketplace.Tendering;
+using System.Linq;
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
@@ -57,10 +58,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         CustomOwnerTypes = this.Input.CustomOwnerTypes
                     };
                     bt.Execute();
-                    // Only the first created document is used for the place. This throws if the
-                    // list is null or empty.
-                    fileId = bt.Output.CreatedDocDetails[0].Id;
-                    sucess = bt.Output.Success;
+                    // Only the first created document is used for the place. A null or empty
+                    // list is treated as a failure.
+                    sucess = bt.Output.Success && bt.Output.CreatedDocDetails != null && bt.Output.CreatedDocDetails.Any();
+                    if (sucess)
+                        fileId = bt.Output.CreatedDocDetails[0].Id;
                 }
 
                 // When adding fails, Complete is never called, so the scope rolls back and Success
