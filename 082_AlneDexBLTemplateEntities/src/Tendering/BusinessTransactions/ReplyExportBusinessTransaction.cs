@@ -48,9 +48,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 stream = ExportImportManager.GetXmlXsdForRequirements(Input.Reply, false);
             }
 
+            if (Input.Reply == null)
+            {
+                Output.Success = false;
+                return;
+            }
+
             ClientArchive clientArchive = new ClientArchive();
             // The zip name carries the reply's unique identifier, for example ReplyExport_ABC.zip.
-            // Input.Reply is dereferenced here even when it is null.
+            // Input.Reply is known to be set here.
             var fileName = string.Format("ReplyExport_{0}.zip", Input.Reply.UniqueIdentifier);
 
             try
@@ -61,6 +67,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 Output.GeneratedFileUriParameters = clientArchive.RetrieveTempFileURIParameters(newFileStored, fileName, CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode);
                 Output.GeneratedFileId = newFileStored;
+                Output.Success = true;
             }
             catch (ArchiveClientException ex)
             {
@@ -69,7 +76,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 Output.GeneratedFileId = null;
                 Output.ErrorMessage = TranslatorManager.GetSentenceValue(
                     MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Normal, MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError_DefaultValue);
-                // Success is only ever set to false in this step.
+                // Success is set to false when storing the file fails.
                 Output.Success = false;
              }
         } 
