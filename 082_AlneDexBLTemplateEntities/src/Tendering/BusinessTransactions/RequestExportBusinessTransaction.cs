@@ -49,9 +49,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 stream = ExportImportManager.GetXmlXsdForRequirements(Input.Request, true);
             }
 
+            if (Input.Request == null)
+            {
+                Output.Success = false;
+                return;
+            }
+
             ClientArchive clientArchive = new ClientArchive();
-            // The zip name carries the request's unique identifier. Input.Request is dereferenced
-            // here even when it is null.
+            // The zip name carries the request's unique identifier. Input.Request is known to be
+            // set here.
             var fileName = string.Format("RequestExport_{0}.zip", Input.Request.UniqueIdentifier);
 
             try
