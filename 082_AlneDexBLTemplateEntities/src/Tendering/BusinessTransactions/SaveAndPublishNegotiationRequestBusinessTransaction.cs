@@ -88,8 +88,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             this.Output.NeedsRedirectToDorviFen = ptbt.Output.NeedsRedirectToDorviFen;
                             this.Output.DorviFen = ptbt.Output.DorviFen;
                             // The publish transaction's own error message replaces the generic
-                            // text set just above, including when it is null.
-                            this.Output.ErrorMessage = ptbt.Output.ErrorMessage;
+                            // text set just above, when it has one.
+                            if (!string.IsNullOrEmpty(ptbt.Output.ErrorMessage))
+                            {
+                                this.Output.ErrorMessage = ptbt.Output.ErrorMessage;
+                            }
 
                         }
 
