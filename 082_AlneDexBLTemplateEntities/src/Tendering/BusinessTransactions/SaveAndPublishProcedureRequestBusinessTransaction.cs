@@ -163,9 +163,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                                 this.Output.NeedsRedirectToDorviFen = ptbt.Output.NeedsRedirectToDorviFen;
                                 this.Output.DorviFen = ptbt.Output.DorviFen;
-                                // Publish's own error message overwrites any message set above,
-                                // including the PAA text.
-                                this.Output.ErrorMessage = ptbt.Output.ErrorMessage;
+                                // Publish's own error message is used only when publish succeeded;
+                                // after a failure the message set above is kept.
+                                this.Output.ErrorMessage = ptbt.Output.Success ? ptbt.Output.ErrorMessage : this.Output.ErrorMessage;
 
                             }
                         }
@@ -175,7 +175,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             // logged, then the exception is thrown again.
                             this.Output.SavedRequest = Entities.Helpers.ProcedureRequestHelper.RevertState(Input.Request.Id, CurrentLastState, currentLastBaseState, CurrentLastDossierState, CurrentLastDossierBaseState);
                             LogHelper.Instance.Error(string.Format("SaveAndPublishProcedureRequestBusinessTransaction {0} , {1}", this.Input.Request.UniqueIdentifier, ex.GetAllMessagesAndStackTrace()));
-                            throw ex;
+                            throw;
                         }
                     }
                 }
