@@ -332,9 +332,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 LongValuePair valueToUpdateComparativeReplyPrice = new LongValuePair();
                 valueToUpdateComparativeReplyPrice.Key = buyerTotalPriceValue.Id;
-                valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.Value.ToString(CommonCultureHelper.Invariant);
+                valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.GetValueOrDefault().ToString(CommonCultureHelper.Invariant);
 
-                AddBulkValueToUpdate(valueToUpdateComparativeReplyPrice);
+                if (buyerTotalPriceToChange.HasValue)
+                {
+                    AddBulkValueToUpdate(valueToUpdateComparativeReplyPrice);
+                }
             }
         }
 
