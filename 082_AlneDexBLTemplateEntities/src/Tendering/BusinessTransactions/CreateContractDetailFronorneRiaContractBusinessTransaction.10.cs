@@ -90,13 +90,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     if (cDoc.KeyLocation != "Public")
                                     {
                                         string messageResult;
-                                        // The source location is taken from documentDataContract,
-                                        // which after the loop holds the last document cloned, so
-                                        // every copy uses that document's key location rather than its
-                                        // own.
+                                        // The source location is the created document's own key
+                                        // location, carried over from the document it was cloned from.
                                         serviceResult = archiveService.CopyToLocation(out messageResult,
                                             cDoc.File.Id, cDoc.FileId,
-                                            documentDataContract.KeyLocation, "Public",
+                                            cDoc.KeyLocation, "Public",
                                             endpoint.Uri.AbsoluteUri, true);
                                     }
                                     // The first failed copy stops the loop: the transaction output is
