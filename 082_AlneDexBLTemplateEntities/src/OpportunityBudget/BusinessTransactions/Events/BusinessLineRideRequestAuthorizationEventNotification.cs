@@ -83,10 +83,9 @@ namespace AlneDex.BLTemplate.Entities.OpportunityBudget.BusinessTransactions.Eve
 
                         GetContractNoticeInfoResponseMessage tenderServiceResponse = serviceClient.GetContractNoticeInfo(tenderServiceRequest);
 
-                        // First() throws InvalidOperationException when Items is empty, before the
-                        // EventException below can run; the check below only fires when the first
-                        // item itself is null.
-                        _contractNotice = tenderServiceResponse.ContractNotice.Items.First();
+                        // FirstOrDefault() yields null when Items is empty, so the check below
+                        // fires for an empty list as well as for a null first item.
+                        _contractNotice = tenderServiceResponse.ContractNotice.Items.FirstOrDefault();
                     }
 
                     if (_contractNotice == null) throw new EventException(string.Format("Could not load contract notice with request unique identifier '{0}'", this.ProcedureReply.RequestUniqueIdentifier));
