@@ -55,6 +55,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			this.Output = new InitBuyerDossierWorkAreaClarificationsMessageBoxModelBusinessTransactionOuput();
 			#region translation
 		this.Output.BuyerDossier =  AlneDex.Entities.Marketplace.Tendering.BuyerDossier.Repository.GetByUniqueIdentifier(this.Input.DocUniqueIdentifier);
+		if (this.Output.BuyerDossier != null)
 		this.Output.ProcedureRequest =  AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetActiveRequestForClarification(((AlneDex.Entities.Marketplace.Tendering.BuyerDossier)(this.Output.BuyerDossier)).PPI);
 		// Messages are read as recipient messages, from page 1 with a page size of 999, so at most
 		// 999 are returned.
