@@ -759,7 +759,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             ProcedureProfileHelper.DocumentViewPersistInformation(Output.CurrentDossier.Id, GlobalViewObjectTypeEnum.BuyerDossier, Output.CurrentDossier.BuyerDossierVersionEvent, DateTime.UtcNow);
 
-            Output.IsFenlalioConnect = Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager.Instance.Get(BusinessTransaction.CurrentContext.GetCompanyCode()).FenlalioConnectIsActive;
+            Output.IsFenlalioConnect = Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager.Instance.Get(BusinessTransaction.CurrentContext.GetCompanyCode())?.FenlalioConnectIsActive == true;
 
             //flag that tells if deadline is lower than current date
             Output.DeadlineToMakeAmendmetsIsLowerThanToday = false;
