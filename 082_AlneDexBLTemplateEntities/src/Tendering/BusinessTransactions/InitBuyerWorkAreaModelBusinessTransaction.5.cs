@@ -164,7 +164,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // Auctions count as offered if the company's cached settings enable them or if the
                 // portal is configured as "Colombia". The "PortalCode" app setting must exist,
                 // because a missing key returns null and the Equals call would then throw.
-                bool hasEAuction = Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager.Instance.Get(BusinessTransaction.CurrentContext.GetCompanyCode()).eAuctionsIsActive
+                bool hasEAuction = Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager.Instance.Get(BusinessTransaction.CurrentContext.GetCompanyCode())?.eAuctionsIsActive == true
                     || System.Configuration.ConfigurationManager.AppSettings["PortalCode"].Equals("Colombia");
 
                 Output.SelectedRequest.StateLabel = ProcedureProfileHelper.GetDocumentStateLabel(Output.SelectedRequest.ProfileDocUniqueName, Output.SelectedRequest.State, Output.CurrentPPI);
