@@ -51,7 +51,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 					{
 						// Only invited parties whose code came back from the not-registered query
 						// get a notification; registered companies are passed over.
-						if (createdCompanies.FirstOrDefault(f => f == invitedParty.CompanyCode) != null)
+						if (invitedParty != null && createdCompanies.FirstOrDefault(f => f == invitedParty.CompanyCode) != null)
 						{
 							// A party is skipped only when Removed is true; a null or false value
 							// means the invitation still stands.
