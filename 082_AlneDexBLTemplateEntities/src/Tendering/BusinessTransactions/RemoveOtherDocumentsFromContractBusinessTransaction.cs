@@ -96,7 +96,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 						Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail> attestationDetails = contractModification.Details;
 						// SingleOrDefault throws if more than one detail targets the same document
 						// name.
-						AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail attDetails = attestationDetails.SingleOrDefault(d => d.TargetAttestationDocument == att.Name);
+						AlneDex.Entities.Marketplace.Tendering.ProcurementContractModificationDetail attDetails = attestationDetails?.SingleOrDefault(d => d.TargetAttestationDocument == att.Name);
 
 						// se encontrar uma detail, vamos ver se ela esta adicionando esse att novo no pedido! (change Type 2)
 						if (attDetails != null)
