@@ -68,6 +68,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 Output.GeneratedFileUriParameters = clientArchive.RetrieveTempFileURIParameters(newFileStored, fileName, CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode);
                 Output.GeneratedFileId = newFileStored;
+                Output.Success = true;
             }
             catch (ArchiveClientException ex)
             {
@@ -76,7 +77,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 Output.GeneratedFileId = null;
                 Output.ErrorMessage = TranslatorManager.GetSentenceValue(
                     MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Normal, MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError_DefaultValue);
-                // Success is only ever set to false in this step.
+                // Success is set to false when storing the file fails.
                 Output.Success = false;
             }
         }
