@@ -10,7 +10,8 @@ namespace AlneDex.Entities.Marketplace.Tendering
 
         public string Description { get; set; }
         public string RoleName { get; set; }
-        public int? Index { get; set; }
+        private int? _Index;
+        public virtual int? Index { get { return _Index; } set { SetValue(ref _Index, value); } }
         public DateTime? EffectiveDateTime { get; set; }
 
         private long? _UserId;

@@ -283,12 +283,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 AddBulkValueToUpdate(valueToUpdateFromAwardIncomparable);
 
 
-                LongValuePair valueToUpdateComparativeReplyPrice = new LongValuePair();
-                valueToUpdateComparativeReplyPrice.Key = buyerTotalPriceValue.Id;
-                valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.GetValueOrDefault().ToString(CommonCultureHelper.Invariant);
-
                 if (buyerTotalPriceToChange.HasValue)
                 {
+                    LongValuePair valueToUpdateComparativeReplyPrice = new LongValuePair();
+                    valueToUpdateComparativeReplyPrice.Key = buyerTotalPriceValue.Id;
+                    valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.Value.ToString(CommonCultureHelper.Invariant);
+
                     AddBulkValueToUpdate(valueToUpdateComparativeReplyPrice);
                 }
             }
@@ -330,12 +330,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 AddBulkValueToUpdate(valueToUpdateFromAwardIncomparable);
 
 
-                LongValuePair valueToUpdateComparativeReplyPrice = new LongValuePair();
-                valueToUpdateComparativeReplyPrice.Key = buyerTotalPriceValue.Id;
-                valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.GetValueOrDefault().ToString(CommonCultureHelper.Invariant);
-
                 if (buyerTotalPriceToChange.HasValue)
                 {
+                    LongValuePair valueToUpdateComparativeReplyPrice = new LongValuePair();
+                    valueToUpdateComparativeReplyPrice.Key = buyerTotalPriceValue.Id;
+                    valueToUpdateComparativeReplyPrice.Value = buyerTotalPriceToChange.Value.ToString(CommonCultureHelper.Invariant);
+
                     AddBulkValueToUpdate(valueToUpdateComparativeReplyPrice);
                 }
             }

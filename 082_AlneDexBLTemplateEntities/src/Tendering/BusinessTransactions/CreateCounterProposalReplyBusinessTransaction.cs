@@ -226,13 +226,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     bt.Input = new UploadQuestionnaireBusinessTransactionInput() { ReplyId = counterProposalReply.Id, RequestIdentifier = counterProposalReply.RequestUniqueIdentifier };
                                     bt.Execute();
 
-                                    if (!bt.Output.Success)
-                                    {
-                                        Output.ErrorMessage = BusinessLineSentences.TenderingMessages.CreateCounterProposalError;
-                                        Output.DefaultErrorMessage = BusinessLineSentences.TenderingMessages.CreateCounterProposalError_DefaultValue;
-                                        return;
-                                    }
-
                                     if (bt.Output.Success)
                                     {
                                         // These values are set after the persist call and are not
@@ -258,6 +251,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                                 }
                                             }
                                         }
+                                    }
+                                    else
+                                    {
+                                        Output.ErrorMessage = BusinessLineSentences.TenderingMessages.CreateCounterProposalError;
+                                        Output.DefaultErrorMessage = BusinessLineSentences.TenderingMessages.CreateCounterProposalError_DefaultValue;
+                                        return;
                                     }
                                 }
                             }

@@ -64,8 +64,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // Index is set after Persist so the new action is already counted: with three
                     // actions in the log, it gets index 2.
                     action.Index = action.InboxEnvelopeActionsLog.ActionsLog.Count - 1;
-                    // Index is not change-tracked, so the action is marked dirty for this save to write it.
-                    action.IsDirty = true;
                     action.Persist();
 
                     Output.AddedAction = action;
