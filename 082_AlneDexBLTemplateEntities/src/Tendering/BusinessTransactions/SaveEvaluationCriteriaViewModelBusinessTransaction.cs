@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     if (Input.RequestAmendmentId != null)
                         if (Input.RequestAmendmentId > 0)
-                            if (crit.EvaluationConfigItemCriteriaId != null)
+                            if (crit != null && crit.EvaluationConfigItemCriteriaId != null)
                             {
                                 if (!string.IsNullOrEmpty(oldCritVal) || !string.IsNullOrEmpty(oldCritDescr))
                                 {
@@ -158,7 +158,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     if (Input.RequestAmendmentId != null)
                         if (Input.RequestAmendmentId > 0)
-                            if (crit.EvaluationConfigItemCriteriaId != null)
+                            if (crit != null && crit.EvaluationConfigItemCriteriaId != null)
                             {
                                 if (!string.IsNullOrEmpty(oldCritVal) || !string.IsNullOrEmpty(oldCritDescr))
                                 {
