@@ -79,7 +79,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         switch (variable.DataType)
                         {
                             case AlneDex.Entities.Marketplace.TenderingSupport.VariableDataTypeEnum.Date:
-                                prevValue = Convert.ToString(variable.GivenValueDate);
+                                prevValue = Convert.ToString(variable.GivenValueDate, CommonCultureHelper.Invariant);
                                 if (!string.IsNullOrEmpty(val.Value))
                                 {
                                     // Parsing uses the invariant culture, so the client must send
@@ -101,10 +101,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 {
                                     // Whole numbers are shown with no decimals and others with
                                     // two; for example, 15 gives "15" and 12.5 gives "12.50".
-                                    // Because no provider is passed, the current culture sets the
-                                    // decimal separator here, while the input is parsed
-                                    // invariantly.
-                                    prevValue = string.Format(System.Math.Round(variable.GivenValue.Value) == variable.GivenValue.Value ? "{0:0}" : "{0:0.00}", variable.GivenValue.Value);
+                                    // The invariant culture sets the decimal separator here,
+                                    // matching how the input is parsed.
+                                    prevValue = string.Format(CommonCultureHelper.Invariant, System.Math.Round(variable.GivenValue.Value) == variable.GivenValue.Value ? "{0:0}" : "{0:0.00}", variable.GivenValue.Value);
                                 }
                                 else
                                 {
@@ -165,7 +164,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     amendment.ResponsibleUser = AlneDex.Entities.Marketplace.References.UserRef.Repository.GetUserRefByCode(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetUserCode());
                                     amendments.Add(amendment);
                                 }
-                                else if (amendment.OldValue.Equals(newValue))
+                                else if (string.Equals(amendment.OldValue, newValue))
                                 {
                                     amendments.Remove(amendment);
                                 }
