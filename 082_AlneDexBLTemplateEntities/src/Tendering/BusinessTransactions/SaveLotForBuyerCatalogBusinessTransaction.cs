@@ -56,14 +56,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             //if is insert we need to calculate a lot number that will be sequential and unique per round
             if (isInsert)
             {
-                // Requires BuyerCatalogLotsId to have a value on insert; numbering is count plus
-                // one, so a catalog holding 3 lots gives the new lot number 4.
+                // Requires BuyerCatalogLotsId to have a value on insert; numbering is highest
+                // existing number plus one, so a catalog whose highest lot is 3 gives the new lot number 4.
                 var existingLots = AlneDex.Entities.Marketplace.Tendering.LotGenerated.Repository
                                                                             .ByBuyerCatalogLots(Input.LotToPersist.BuyerCatalogLotsId.Value);
 
-                // Numbers come from a count rather than a maximum, so after a lot is deleted the
-                // next lot can repeat an existing number.
-                Input.LotToPersist.LotNumber = existingLots.Count + 1;
+                // Numbers come from a maximum rather than a count, so after a lot is deleted the
+                // next lot does not repeat an existing number.
+                Input.LotToPersist.LotNumber = existingLots.Select(l => Convert.ToInt32(l.LotNumber)).DefaultIfEmpty(0).Max() + 1;
             }
 
             // The lot is saved before any outline work, so its Identifier is available as the
