@@ -99,6 +99,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             return;
                         }
                     }
+                }
 
                     if(Input.Request != null && !string.IsNullOrEmpty(Input.Request.Reference))
                     {
@@ -118,6 +119,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         }
                     }
 
+                if (Input.Dossier != null)
+                {
                     // An explicit Input.IsNew takes precedence over the flag carried by the
                     // dossier. SaveBuyerDossier repeats the same rule, so the two must stay in
                     // step.
@@ -159,6 +162,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         // This is reached whenever no earlier check returned, including when the
                         // company team information came back null.
                         SaveBuyerDossier();
+                        if (Output.ErrorMessageCode == BusinessLineSentences.TenderingMessages.ProcedureProfileInstanceAlreadyExists)
+                        {
+                            failureReason = Output.ErrorMessage;
+                            detailedFailureReason = failureReason;
+                            return;
+                        }
                         success = true;
                 }
                 // The request is handled after the dossier, sharing the same success flag. An
@@ -272,7 +281,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             bool isNew = Input.IsNew ?? Input.Dossier.IsNew;
 
             ProcedureProfileInstance ppi = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Input.Dossier.PPI);
-            if (!string.IsNullOrEmpty(Input.NewProcedureProfileDoc))
+            if (ppi != null && !string.IsNullOrEmpty(Input.NewProcedureProfileDoc))
             {
                 ppi.CatalogName = this.Input.NewProcedureProfileDoc;
                 AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog newCatalog = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileCatalog.GetCatalog(ppi.CatalogName);
@@ -1211,7 +1220,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         {
                             Output.ErrorMessage = "There was an error publishing the auction request!";
                         }
-                        Output.ErrorMessage = eauctionRequestTx.Output.ErrorMessage;
+                        else
+                        {
+                            Output.ErrorMessage = eauctionRequestTx.Output.ErrorMessage;
+                        }
                     }
                 }
                 else
