@@ -174,8 +174,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     }
 
 
-                    // A null response falls into the else branch, where response.ErrorMessage is
-                    // read.
+                    // A null response falls into the else branch, where the error is reported.
                     if (response != null && response.Success)
                     {
                         ProcedureProfileHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, ProcedureOriginSideEnum.LocalDocument, this.Input.CurrentInterestedListToPublish.Request);
@@ -211,6 +210,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             // supplier community service has already received the list.
                             if (!createUniqueName)
                             {
+                                RevertInterestedListToPublishPersist(publishOperationDate, publishByUserCode, previousState);
                                 this.Output.Sucess = false;
                                 this.Output.ErrorMessage = "Execute Finish Procedure Draft Phase";
                                 this.SetEventResult(BTResultEnum.Error);
@@ -239,8 +239,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     }
                     else
                     {
+                        RevertInterestedListToPublishPersist(publishOperationDate, publishByUserCode, previousState);
                         this.Output.Sucess = false;
-                        this.Output.ErrorMessage = response.ErrorMessage;
+                        this.Output.ErrorMessage = response != null ? response.ErrorMessage : "Send Published Procedure Interested List To Contract Notice";
                         this.SetEventResult(BTResultEnum.Error);
                         return;
                     }
