@@ -73,6 +73,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             // Checks that the current user may write this document, using the user keys and team roles of the procedure
             // If this is not the case an exception is thrown immediately
+            if (Input.Request == null)
+            {
+                Output = new SaveProcedureRequestBusinessTransactionOuput();
+                if (!string.IsNullOrEmpty(Input.PCICode))
+                {
+                    UpdateCompanyPCICode();
+                }
+                return;
+            }
             ProcedureProfileInstance procedureProfileInstance = ((IProcedureProfileInstanceRepository)ProcedureProfileInstance.Repository).GetProcedureProfileInstanceByUniqueIdentifier(Input.Request.PPI);
                         
             CompanyRefSettings ownerCompanySettings = ((ICompanyRefRepository)CompanyRef.Repository).GetSettingsByCode(BusinessTransaction.CurrentContext.GetCompanyCode());
