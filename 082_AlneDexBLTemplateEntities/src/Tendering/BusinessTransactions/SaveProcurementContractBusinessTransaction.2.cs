@@ -40,8 +40,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
         /// <summary>
         /// Saves the contract and its side data in one TransactionScope. Work that reads input,
         /// fetches documents or writes the questionnaire runs before the scope opens, so it is not
-        /// rolled back if the scope fails. The receipt in the finally block is created even when an
-        /// exception was thrown.
+        /// rolled back if the scope fails. The receipt in the finally block is created only when the
+        /// contract was saved.
         /// </summary>
         protected override void ExecuteInternal() {
           
@@ -50,14 +50,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                     CompanyRef supplierCompanyCodeRef = null;
                     EntityList<LocationInstance> locsToSave = new EntityList<LocationInstance>();
                     string paymentModeOptionExternalID = null;
+                    bool contractSaved = false;
                     try
                     {
                         // Output is created before the null check, so a call without a contract
                         // returns an empty output instead of a null one.
                         Output = new SaveProcurementContractBusinessTransactionOuput();
 
-                        // The early return still runs the finally block, which reads
-                        // Input.CurrentStep, so the receipt logic runs even without a contract.
+                        // The early return still runs the finally block, which creates no
+                        // receipt because no contract was saved.
                         if (Input.Contract == null) return;
                         AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance procedureProfileInstance =
                             AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier<AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance>(
@@ -265,15 +266,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                             if (Input.CurrentStep != null && ActionNameEnum.MOD_RedirectToCompleteContractFormalizationEPStep.ToString().Equals(Input.CurrentStep.ExecutedActionName))
                             {
                                 Input.Contract.ReceivedByBuyerFromSupplierDate = DateTime.UtcNow;
-                            }
-
-                            //Cleanup unused files of File Explorer
-                            if (Input.UnusedFileIds != null && Input.UnusedFileIds.Count > 0)
-                            {
-                                // Files are marked as unused in the archive before the
-                                // transaction, and this call is not inside the scope. A rollback
-                                // does not undo it.
-                                CommonClientDispatcher.MarkFilesAsUnusedInArchive(BusinessTransaction.CurrentContext.GetCompanyCode(), Input.UnusedFileIds.ToList(), "SaveProcurementContract " + Input.Contract.Id);
                             }
 
                             //Save procurement contract associated contract
@@ -780,6 +772,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                                 ts.Complete();
                             }
 
+                            contractSaved = true;
+
+                            //Cleanup unused files of File Explorer
+                            if (Input.UnusedFileIds != null && Input.UnusedFileIds.Count > 0)
+                            {
+                                // Files are marked as unused in the archive only after the
+                                // transaction has committed.
+                                CommonClientDispatcher.MarkFilesAsUnusedInArchive(BusinessTransaction.CurrentContext.GetCompanyCode(), Input.UnusedFileIds.ToList(), "SaveProcurementContract " + Input.Contract.Id);
+                            }
+
                             Output.SavedContract = Input.Contract;
                             Output.SavedDossier = Input.FinancialDossier;
                         }
@@ -795,9 +797,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                     finally
                     {
                         // Runs on success, on failure and on the early return. A receipt is
-                        // created for "Approve" or the relations summary action, even when the
-                        // save threw.
-                        if (Input.CurrentStep != null)
+                        // created for "Approve" or the relations summary action, only when the
+                        // contract was saved.
+                        if (contractSaved && Input.CurrentStep != null)
                         {
                             //Create COMPLETE_CONTRACT_FORMALIZATION_EP_STEP Receipt
                             if ((!string.IsNullOrEmpty(Input.CurrentStep.ExecutedOptionName) && Input.CurrentStep.ExecutedOptionName.Equals("Approve")) ||
