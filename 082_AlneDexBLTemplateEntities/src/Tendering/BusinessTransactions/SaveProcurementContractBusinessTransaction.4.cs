@@ -136,7 +136,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     requestCUDList.EntitiesToDelete.Items.AddRange(AwardContractDetailsToDelete);
                     CUDAwardContractDetailResponseMessage response = tenderingClient.CUDAwardContractDetail(requestCUDList);
                     if(response != null && response.CreatedEntities != null &&
-                       response.CreatedEntities.Items != null && response.CreatedEntities.Items[0] != null)
+                       response.CreatedEntities.Items != null && response.CreatedEntities.Items.Count > 0 && response.CreatedEntities.Items[0] != null)
                     {
                         // The created row's id is needed below to link the copied documents to it.
                         contractPartId = response.CreatedEntities.Items.FirstOrDefault().Id;
@@ -154,10 +154,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     request.EntitiesToCreate.Items.Add(awardDetail);
                     CUDAwardDetailResponseMessage response = tenderingClient.CUDAwardDetail(request);
                     if (response != null && response.CreatedEntities != null &&
-                       response.CreatedEntities.Items != null && response.CreatedEntities.Items[0] != null &&
+                       response.CreatedEntities.Items != null && response.CreatedEntities.Items.Count > 0 && response.CreatedEntities.Items[0] != null &&
                        response.CreatedEntities.Items[0].AwardContractDetail != null &&
                        response.CreatedEntities.Items[0].AwardContractDetail.ExistingEntities != null &&
-                       response.CreatedEntities.Items[0].AwardContractDetail.ExistingEntities.Items != null &&
+                       response.CreatedEntities.Items[0].AwardContractDetail.ExistingEntities.Items != null && response.CreatedEntities.Items[0].AwardContractDetail.ExistingEntities.Items.Count > 0 &&
                        response.CreatedEntities.Items[0].AwardContractDetail.ExistingEntities.Items[0] != null
                        )
                     {
