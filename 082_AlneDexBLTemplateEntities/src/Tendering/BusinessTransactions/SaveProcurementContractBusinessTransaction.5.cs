@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     actionsToHandle.Remove(assignedActionFromPPI);
 
                     // Find action in this state
-                    if (action.isProcessDatesEnabled == true)
+                    if (action.isProcessDatesEnabled == true && action.Name == ActionNameEnum._150)
                         actionsToHandle.Add(action);
                 }
 
