@@ -267,12 +267,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                                         var newState =
                                                             action.ChangeOpportunityDossierState.OpportunityStateOnLost
                                                                 .ChangeDocState;
-                                                        // This guards on the winner's supplierPPI, not
-                                                        // lostSupplierPPI. So an empty PPI on the winner
-                                                        // stops the Lost dossier change for every losing
+                                                        // This guards on the losing bidder's own
+                                                        // lostSupplierPPI. So an empty PPI on a loser
+                                                        // stops the Lost dossier change for that losing
                                                         // bidder.
                                                         if (String.IsNullOrEmpty(newState) ||
-                                                            String.IsNullOrEmpty(supplierPPI))
+                                                            String.IsNullOrEmpty(lostSupplierPPI))
                                                             break;
 
                                                         // The losing supplier is addressed by its reply's
