@@ -144,7 +144,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 var newReplyEnvelope = Input.ContractModification.ContractRequestEnvelopes.SingleOrDefault(r => r.Key == "MC" && r.Title == "DOC" && r.Encoding == null);
 
-                var newReplyEnvelopeItem = newReplyEnvelope.Items.SingleOrDefault(i => i.DataSheetKey == "Req1" && i.TemplateCode == null && i.OriginalData == null && !i.IsDeleted);
+                var newReplyEnvelopeItem = newReplyEnvelope?.Items.SingleOrDefault(i => i.DataSheetKey == "Req1" && i.TemplateCode == null && i.OriginalData == null && !i.IsDeleted);
+
+                // Without both envelope items there is nothing to compare, so no details are produced.
+                if (oldReplyEnvelopeItem == null || newReplyEnvelopeItem == null)
+                {
+                    return;
+                }
 
                 foreach (var docPCM in newReplyEnvelopeItem.Documents)
                 {
@@ -185,6 +191,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
             catch
             {
+                throw;
             }
         }
 
