@@ -75,6 +75,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             else if (Input.ContractModification.AssociatedContracts != null && Input.ContractModification.AssociatedContracts.Count > 0)
             {
                 unchangedContracts.AddRange(Input.ContractModification.AssociatedContracts.ToList());
+                foreach (var oldContract in Input.ContractModification.AssociatedContracts)
+                {
+                    ProcurementContractModificationDetail detail = new ProcurementContractModificationDetail();
+                    detail.ChangeType = ProcurementContractModificationDetailChangeTypeEnum.REMOVAL;
+                    detail.TargetFieldName = Fenlalio.CommonLibrary.Entities.Common.ContractDetailModificationDetailFieldTypeEnum.CONNECTIONSAVED_FIELD_NAME;
+                    detail.NewValue = oldContract.Reference;
+                    detail.OriginSide = ModificationDetailOriginSideEnum.CUSTOMER;
+                    detail.ModificationRoundId = modificationRound?.Id;
+                    Input.ContractModification.Details.Add(detail);
+                }
                 Input.ContractModification.AssociatedContracts.Clear();
             }
         }
@@ -118,7 +128,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // no longer appears in the modified plan.
             foreach (AmortizationPlan amortizationPlanItem in procurementContract.FinancialSettings.AmortizationPlan)
             {
-                if (!Input.ContractModification.FinancialSettings.AmortizationPlan.Exists(item => item.OriginalPaymentId == amortizationPlanItem.OriginalPaymentId))
+                if (!Input.ContractModification.FinancialSettings.AmortizationPlan.Exists(item => amortizationPlanItem.OriginalPaymentId != null
+                    && item.OriginalPaymentId != null
+                    && item.OriginalPaymentId == amortizationPlanItem.OriginalPaymentId))
                 {
                     amortizationPlanRecordsToRemove.Add(amortizationPlanItem);
                 }
