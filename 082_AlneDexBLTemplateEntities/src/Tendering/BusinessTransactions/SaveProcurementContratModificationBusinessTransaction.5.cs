@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                 // Except works on distinct values, so duplicates are merged. For example, original
                 // [A, A, B] and modification [A, B, B] have equal counts and no missing values, so
                 // they count as equal and nothing is recorded.
-                var listsAreEqual = originalBPINList.Count == modificationBPINList.Count && !originalBPINList.Except(modificationBPINList).Any();
+                var listsAreEqual = originalBPINList.Count == modificationBPINList.Count && !originalBPINList.Except(modificationBPINList).Any() && !modificationBPINList.Except(originalBPINList).Any();
                 if (!listsAreEqual) {
                     // Items in the original but not in the modification are recorded as New. For
                     // example, original (X, 2023) against modification (X, 2024) gives one New for
