@@ -52,7 +52,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // A supplier party already set is never overwritten. The lookup runs only when
                     // it is missing and an analysis identifier is given.
                     var replyAnalysis = ReplyAnalysis.Repository.GetReplyAnalysisByUniqueIdentifier(Input.ReplyEvaluation.ReplyAnalysisUniqueIdentifier);
-                    Input.ReplyEvaluation.SupplierParty = replyAnalysis.OriginatorParty;
+                    Input.ReplyEvaluation.SupplierParty = replyAnalysis?.OriginatorParty;
 
 					//get supplier related procedure
                     if (!string.IsNullOrWhiteSpace(Input.ReplyEvaluation.ReplyUniqueIdentifier) && Input.ReplyEvaluation.IsNew && replyAnalysis != null)
