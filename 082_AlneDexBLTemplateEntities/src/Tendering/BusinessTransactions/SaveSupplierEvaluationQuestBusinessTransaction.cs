@@ -42,7 +42,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 this.Output.QuestSaved = false;
 
-                if (this.Input.SupplierEvaluationQuest.IsNew)
+                if (this.Input.SupplierEvaluationQuest.IsNew && this.QuestExists())
                 {
 
                     Owner owner = new Owner();
