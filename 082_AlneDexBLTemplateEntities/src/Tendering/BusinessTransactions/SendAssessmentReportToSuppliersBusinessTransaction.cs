@@ -123,8 +123,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             var replyAnalyses = AlneDex.Entities.Marketplace.Tendering.ReplyAnalysisGenerated.Repository.GetReplyAnalysisByRequestUniqueIdentifier(procedureRequest.UniqueIdentifier);
 
 
-            // Only qualified replies produce recipients, and one recipient is added per qualified
-            // reply, so two qualified replies from the same company add that mailbox twice.
+            // Only qualified replies produce recipients, and each supplier PPI is added as a
+            // recipient at most once.
             foreach (var ra in replyAnalyses)
             {
                 if (ra.BaseState == ReplyAnalysisStateEnum.Qualified)
@@ -137,7 +137,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                     // A qualified bidder with no related PPI is skipped silently and gets no
                     // message.
-                    if (rppi != null)
+                    if (rppi != null && !relatedSupppliersPPI.Contains(rppi.PPI))
                     {
                         var uniqueIdentifier = MessageBoxHelper.BuildMessageBoxAddress(rppi.OwnerMarketplaceCode,
                     rppi.PPI, assessment.RequestUniqueIdentifier, rppi.DossierUniqueIdentifier, MessageTypeEnum.Ancillary.ToString());
