@@ -220,15 +220,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             message.ProcedureDescrition = procedureRequest.Description;
 
             ArrayList arrayList = new ArrayList();
-            profileInstance.RelatedPPIs.FindAll(obj => obj.State == RelatedPPIStateEnum.New || obj.State == RelatedPPIStateEnum.Accepted);
+            var activeRelatedPPIs = profileInstance.RelatedPPIs.FindAll(obj => obj.State == RelatedPPIStateEnum.New || obj.State == RelatedPPIStateEnum.Accepted);
 
             // Each participant is mapped to the related PPI of the company that owns it.
-            // Participants whose company has no related PPI get no message.
+            // Participants whose company has no new or accepted related PPI get no message.
             foreach (PartyReference item in awd.Participants)
             {
                 Party party = PartyGenerated.Repository.GetPartyByPPIAndCompanyCode(awd.PPI, item.PartyUniqueIdentifier);
 
-                RelatedPPI otherPPIInfo = profileInstance.RelatedPPIs.Find(obj => obj.OwnerCompanyCode == party.Owner.Code);
+                RelatedPPI otherPPIInfo = activeRelatedPPIs.Find(obj => obj.OwnerCompanyCode == party.Owner.Code);
 
                 // Deduplicating by PPI means several participants owned by the same company
                 // receive a single message. The collected PPIs are also handed to the send-reports
@@ -371,10 +371,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
                     {   
                         var request = new UpdateAwardDetailFinalReportSentDateRequestMessage(BusinessTransaction.CurrentContext);
-                        // The newest final report is chosen by submission date. This runs before
-                        // the current report's date is overwritten below, so the dates it compares
-                        // are the ones stored before this send.
-                        request.ReportUniqueIdentifier = awd.FinalReports.OrderByDescending(o => o.ReportSubmissionDate).FirstOrDefault().UniqueIdentifier;
+                        // The sent date is recorded against the final report being sent now.
+                        request.ReportUniqueIdentifier = finalReport.UniqueIdentifier;
                         // The sent date shown to contractors equals the message date, not the
                         // later persistence time.
                         request.NewDate = message.MessageDate.Value;
