@@ -81,8 +81,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // These accumulators are declared outside the package loop, so they keep growing
             // across packages. Envelopes and parties saved for one package are saved again for
-            // each later package, and reply analysis for a later package is dispatched with the
-            // ids of every earlier envelope too.
+            // each later package. Reply analysis for each package is dispatched only with the
+            // envelopes that package added.
             List<long> involvedOpeningPhasesIds = new List<long>();
             EntityList<ProcedureInboxParty> procedureInboxPartyList = new EntityList<ProcedureInboxParty>();
             EntityList<InboxEnvelope> inboxEnvelopeList = new EntityList<InboxEnvelope>();
@@ -108,6 +108,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 foreach (FenlalioPackage package in Input.Packages)
                 {
+                    int firstPackageEnvelopeIndex = inboxEnvelopeList.Count;
                     package.Receipt.UserThatExecuteName = UserRef.Repository.GetUserRefByCode(package.Receipt.UserThatExecute).DisplayName;
 
                     package.Receipt.ReceiptSide = MessageOriginSideEnum.FromExternalSystem;
@@ -121,10 +122,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     EntityList<Lot> lots = null;
                     NegotiationRequest negotiation = null;
 
-                    // The request, amendment data, originator company, party and involved party
-                    // are resolved once from the first package and reused for the rest. A batch is
-                    // therefore assumed to target one request and come from one sender company.
-                    request = request ?? ProcedureRequest.Repository.GetProcedureRequestByUniqueIdentifier(package.DeliverTo.ProcedureDocumentId);
+                    // The request is resolved for each package. The amendment data, originator
+                    // company, party and involved party are resolved once from the first package
+                    // and reused for the rest. A batch is therefore assumed to target one request
+                    // and come from one sender company.
+                    request = ProcedureRequest.Repository.GetProcedureRequestByUniqueIdentifier(package.DeliverTo.ProcedureDocumentId);
 
                     // A package addressed directly to a procedure request takes this branch.
                     // Otherwise the delivery id is tried as a negotiation request.
@@ -208,9 +210,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     else
                     {
                         procedureInboxPartyList.Add(involvedParty);
-                        // An already known party has its first delivery time overwritten by each
-                        // new package.
-                        involvedParty.FirstDeliveryDateTime = package.SubmissionDateTime.Value;
+                        // An already known party keeps its earliest delivery time.
+                        if (!(involvedParty.FirstDeliveryDateTime <= package.SubmissionDateTime.Value))
+                            involvedParty.FirstDeliveryDateTime = package.SubmissionDateTime.Value;
                     }
 
                     OpeningPhase openingPhase = null;
@@ -278,7 +280,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 // A reply identifier that was filed before and then withdrawn is
                                 // being resubmitted. Both earlier receipts are kept in history
                                 // before the withdraw link is cleared.
-                                if (inboxEnvelope != null && inboxEnvelope.OriginatorEnvelope != null)
+                                if (inboxEnvelope != null && inboxEnvelope.OriginatorEnvelope != null && inboxEnvelope.WithrawEnvelope != null)
                                 {
                                     inboxEnvelope.PreviousReceipts.Add(inboxEnvelope.OriginatorEnvelope.FenlalioPackageEnvelopes.Receipt);
                                     inboxEnvelope.PreviousReceipts.Add(inboxEnvelope.WithrawEnvelope.FenlalioPackageEnvelopes.Receipt);
@@ -404,11 +406,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                                         // create a rejection non conformity for expired propostas
                                         inboxEnvelope.NonCompliances = new EntityList<InboxEnvelopeNonCompliance>();
-                                        // The late non-compliance record is built but never added
-                                        // to NonCompliances, so the list is only reset to empty.
+                                        // The late non-compliance record replaces any earlier
+                                        // ones in NonCompliances.
                                         InboxEnvelopeNonCompliance inboxEnvelopeLateNonCompliance = new InboxEnvelopeNonCompliance();
                                         inboxEnvelopeLateNonCompliance.NonComplianceType = InboxEnvelopeNonComplianceTypeEnum.Late;
                                         inboxEnvelopeLateNonCompliance.User = null; //the supplier
+                                        inboxEnvelope.NonCompliances.Add(inboxEnvelopeLateNonCompliance);
 
                                     }
 
@@ -478,10 +481,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             ProcedureProfileHelper.RaiseTotalFeedbackInfoStateChangeEvent(package.SupplierPPI, package.PackageReference, null, null, null, BuyerStateEnum.DeadlineWithdrawn, Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext);
                         }
                         //find the inboxEnvelope to withdraw
+                        bool withdrawFound = false;
+                        bool withdrawMissing = false;
                         foreach (OpeningPhase op in procedureInbox.OpeningPhases)
                         {
-                            // Phases with no envelopes are skipped. A phase with envelopes but no
-                            // match for this reference throws and rolls back the batch.
+                            // Phases with no envelopes are skipped. When phases hold envelopes but
+                            // none matches this reference, the batch throws and rolls back.
                             if (op.InboxEnvelopes != null && op.InboxEnvelopes.Count > 0)
                             {
                                 EntityList<InboxEnvelope> inboxEnvelopes = op.InboxEnvelopes;
@@ -490,6 +495,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 if (qualifiedInboxEnvelopes != null &&
                                     qualifiedInboxEnvelopes.Count > 0)
                                 {
+                                    withdrawFound = true;
                                     foreach (InboxEnvelope ie in qualifiedInboxEnvelopes)
                                     {
                                         ie.AcceptanceState = InboxEnvelopeAcceptanceStateEnum.WithDrawn;
@@ -521,9 +527,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     }
                                 }
                                 else
-                                    throw new Exception("There is no InboxEnvelope to withdraw with this PackageReference: " + package.PackageReference);
+                                    withdrawMissing = true;
                             }
                         }
+                        if (withdrawMissing && !withdrawFound)
+                            throw new Exception("There is no InboxEnvelope to withdraw with this PackageReference: " + package.PackageReference);
                     }
 
                     if (inboxEnvelopeList.Count > 0)
@@ -558,10 +566,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     OpeningPhase opnnPhase = procedureInbox.GetOpeningPhase(package.DeliverTo.ProcedureDocumentId);
 
                     // Because && binds before ||, analysis starts either when the request is
-                    // opened and envelopes exist, or for an external proposal in a phase ready for
+                    // opened and this package added envelopes, or for an external proposal in a phase ready for
                     // adjudication. The second case dereferences request, which must have been
                     // resolved.
-                    if (isRequestOpened && inboxEnvelopeList.Count > 0 ||
+                    if (isRequestOpened && inboxEnvelopeList.Count > firstPackageEnvelopeIndex ||
                         (package != null && package.IsExternalProposal.HasValue && opnnPhase != null
                         && opnnPhase.BaseState.HasValue && package.IsExternalProposal.Value
                         && opnnPhase.BaseState.Value == OpeningPhaseStateEnum.ReadyForAdjudication))
@@ -572,7 +580,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                         // Envelope ids are sent as one comma-separated string. For example, ids 10
                         // and 12 become "10,12".
-                        dispatcher.CreateReplyAnalysisFromInboxEnvelopeAsync(String.Join(",", inboxEnvelopeList.Select(env => env.Id.ToString()).ToArray()),
+                        dispatcher.CreateReplyAnalysisFromInboxEnvelopeAsync(String.Join(",", inboxEnvelopeList.Skip(firstPackageEnvelopeIndex).Select(env => env.Id.ToString()).ToArray()),
                         procedureProfileInstance.UniqueIdentifier, request.UniqueIdentifier, isRequestOpened, request.OriginatorParty.Owner.Code, isExternalProposal);
                     }
                 }
