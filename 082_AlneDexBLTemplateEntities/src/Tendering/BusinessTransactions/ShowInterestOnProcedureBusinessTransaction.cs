@@ -128,6 +128,13 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     return;
                 }
 
+                if (null == contractNotice)
+                {
+                    this.Output.Success = false;
+                    this.Output.ErrorMessage = TranslatorManager.GetSentenceValue(TenderingMessages.ShowInterestError, SentenceTypeDataContract.Message, TenderingMessages.ShowInterestError_DefaultValue);
+                    return;
+                }
+
                 //validate access to draft on servicesPlatform
                 bool isDraftAccessible;
                 // isDraftAccessible is filled here but not read later. Only hasAccessToCN decides
