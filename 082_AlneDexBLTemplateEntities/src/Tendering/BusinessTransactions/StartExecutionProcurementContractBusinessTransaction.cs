@@ -67,11 +67,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         protected override void ExecuteInternal()
         {
 
-            ProcurementContract currentContract = ProcurementContract.Repository.GetByUniqueIdentifier(Input.Contract.UniqueIdentifier);
-            DateTime? oldStartDate = currentContract.ContractStartDate;
-            DateTime? oldEndDate = currentContract.ContractEndDate;
+            ProcurementContract currentContract = Input.Contract == null ? null : ProcurementContract.Repository.GetByUniqueIdentifier(Input.Contract.UniqueIdentifier);
+            DateTime? oldStartDate = currentContract != null ? currentContract.ContractStartDate : null;
+            DateTime? oldEndDate = currentContract != null ? currentContract.ContractEndDate : null;
 
-            GetPPI();
+            if (Input.Contract != null)
+            {
+                GetPPI();
+            }
             ContractDetailDataContract contract = null;
             try
             {
@@ -271,7 +274,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 Output.ErrorMessage = ex.GetAllMessagesAndStackTrace();
 
                 //BTlog
-                if (!Output.Success)
+                if (!Output.Success && currentContract != null)
                 {
                     if (currentContract == null)
                     {
