@@ -546,11 +546,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             }
                         }
                     }
-                    // The result is the looked-up dossier Id only when oppId was still null and
-                    // this reply names a dossier. In every other case oppId becomes -1, including
-                    // when an earlier proposal already set it. The counter updates in
-                    // ExecuteInternal skip the value -1.
-                    oppId = (oppId == null && !string.IsNullOrEmpty(oneReply.OpportunityDossierUniqueIdentifier) ? OpportunityDossier.Repository.GetOpportunityDossierByUniqueIdentifier(oneReply.OpportunityDossierUniqueIdentifier).Id : -1);
+                    // When oppId is still null, it becomes the looked-up dossier Id if this reply
+                    // names a dossier, or -1 otherwise. A value already set is kept. The counter
+                    // updates in ExecuteInternal skip the value -1.
+                    oppId = oppId ?? (!string.IsNullOrEmpty(oneReply.OpportunityDossierUniqueIdentifier) ? OpportunityDossier.Repository.GetOpportunityDossierByUniqueIdentifier(oneReply.OpportunityDossierUniqueIdentifier).Id : -1);
                     UserRef userRef = UserRef.Repository.GetUserRefByCode(oneReply.AuditFields.VersionAuthor);
                     CompanyRef company = CompanyRef.Repository.GetCompanyRefByCode(oneReply.OwnerCompanyCode);
                     if (this.Input.ProposalType == ProposalTypeEnum.Negotiation)
@@ -565,14 +564,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // WithdrawProcedureReply look the company up by UniqueIdentifier instead,
                     // because they receive different instances loaded from replyOpp.
                     replyCompRef.Add(oneReply, company);
-                    // The key is the display name of the reply's last version author, so two
-                    // replies last edited by the same user collide on Add. SubmitProcedureReply
-                    // searches this map by value to recover the name.
-                    userRefDisplayNameyReplyUniqueIdentifier.Add(userRef.DisplayName, oneReply.UniqueIdentifier);
-                    // Dictionary.Add throws on a duplicate key. Here the key is the dossier id or
-                    // -1, so a second proposal producing the same key ends the run with an
-                    // exception.
-                    replyOpp.Add(oppId.Value, oneReply);
+                    // The key is the reply's unique identifier and the value is the display name
+                    // of its last version author. SubmitProcedureReply looks the reply up here to
+                    // recover the name.
+                    userRefDisplayNameyReplyUniqueIdentifier.Add(oneReply.UniqueIdentifier, userRef.DisplayName);
+                    // The key is the reply Id, so each proposal gets its own entry.
+                    replyOpp.Add(oneReply.Id, oneReply);
                 }
             }
             // The responsible user is resolved once for the whole run. It becomes the
@@ -650,9 +647,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 //SE O REPLY FOR DIFERENTE DO QUE DEVIA TER SIDO SUBMETIDO MANDAR UMA MENSAGEM                
                 if (reply.VersionNumber != proposal.ReplyVersion)
                 {
-                    // The display name is found by searching the map's values for this reply. When
+                    // The display name is found by looking this reply up in the map. When
                     // no entry matches, an empty name is reported.
-                    var procDossier = userRefDisplayNameyReplyUniqueIdentifier.Where(x => x.Value == reply.UniqueIdentifier).Select(y => y.Key).FirstOrDefault();
+                    var procDossier = userRefDisplayNameyReplyUniqueIdentifier.Where(x => x.Key == reply.UniqueIdentifier).Select(y => y.Value).FirstOrDefault();
                     this.ErrorReplyVersionChangedUserDisplayName = (procDossier != null) ? procDossier : string.Empty;
                     this.ErrorReplyVersionChangedDateTime = reply.AuditFields.VersionDate;
                     this.ErrorMessageSubmitProcedureReply = "DeliveryPanelSubmissionReplyVersionChanged";
@@ -1389,7 +1386,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
             //Check "All Lot Replied was selected"
-            if (auxCount == reply.Lots.Count)
+            if (auxCount == (reply.Lots != null ? reply.Lots.Count : 0))
             {
                 lotsRepliedTo.Clear();
                 if (auxCount > 0)
