@@ -242,7 +242,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         private void GetAllRecipients(Message message)
         {
             var ppiInstance = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(Input.ObjectionDecision.AwardObjectionDecisions.PPI);
-            ppiInstance.RelatedPPIs.FindAll(obj => (obj.State == RelatedPPIStateEnum.New || obj.State == RelatedPPIStateEnum.Draft));
+            var activeRelatedPPIs = ppiInstance.RelatedPPIs.FindAll(obj => (obj.State == RelatedPPIStateEnum.New || obj.State == RelatedPPIStateEnum.Draft));
             
             foreach(PartyReference partyReference in Input.ObjectionDecision.AwardObjectionDecisions.Participants)
             {
@@ -251,7 +251,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 //check if is not sender
                 if(message.Recipients.FirstOrDefault(m => m.CompanyCode == party.Owner.Code) == null)
                 {
-                    var relatedPPI = ppiInstance.RelatedPPIs.Find(obj => obj.OwnerCompanyCode == party.Owner.Code);
+                    var relatedPPI = activeRelatedPPIs.Find(obj => obj.OwnerCompanyCode == party.Owner.Code);
                     if(relatedPPI != null)
                     {
                         var messageBoxAddress = Fenlalio.CommonLibrary.EntitiesBase.Helpers.MessageBoxHelper.BuildMessageBoxAddress(relatedPPI.OwnerMarketplaceCode, relatedPPI.PPI, Input.ObjectionDecision.AwardObjectionDecisions.RequestUniqueIdentifier, new string[] { relatedPPI.DossierUniqueIdentifier, MessageTypeEnum.Clarification.ToString() });
