@@ -110,7 +110,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
             catch (Exception exc)
             {
-
+                return;
             }
 
 
