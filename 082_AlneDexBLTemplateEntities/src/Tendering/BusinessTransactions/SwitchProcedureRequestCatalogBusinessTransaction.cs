@@ -292,9 +292,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
 							bt.Input.BuyerCatalogId = Input.Request.OriginBuyerCatalogId.Value;
 							bt.Execute();
 
-							// This reads this transaction's own Output, not the
-							// framework-agreement transaction's output.
-							if (!String.IsNullOrEmpty(Output.ErrorMessage))
+							// This reads the framework-agreement transaction's output.
+							if (!bt.Output.Success)
 							{
 								throw new ApplicationException("Error in processing Buyer Catalog");
 							}
@@ -412,15 +411,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                     }
 
                     EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer> newDataSheetDivisions = new EntityList<AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer>();
-                    // New containers are built by walking the existing divisions, so an empty list
-                    // adds nothing, and each pair with different names adds a container. For
-                    // example, 2 existing divisions and 3 profile divisions with no shared names
-                    // give 6 new containers.
-                    foreach (var nBIOC in request.Data.DataSheetDivisions)
-                    {
+                    // A new container is built for each profile division whose name is not yet
+                    // among the existing divisions.
                         foreach (var div in content.Items)
                         {
-                            if (nBIOC.Name != div.UniqueName)
+                            if (!request.Data.DataSheetDivisions.Exists(nBIOC => nBIOC.Name == div.UniqueName))
                             {
                                 var container = new AlneDex.Entities.Marketplace.TenderingSupport.BusinessItemOutlineContainer();
                                 newDataSheetDivisions.Add(container);
@@ -434,7 +429,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions {
                                 }
                             }
                         }
-                    }
 
                     // Added after the loop because the list being walked cannot change during
                     // enumeration.
