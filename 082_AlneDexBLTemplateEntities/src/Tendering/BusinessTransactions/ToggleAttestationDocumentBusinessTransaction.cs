@@ -204,7 +204,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             // Details are keyed by attestation code; SingleOrDefault throws if two
                             // details target the same code.
                             var requestAmendmentDetail = requestAmendment.Details
-                            .SingleOrDefault(d => d.TargetAttestationDocument == Input.RequestAttestation.Code);
+                            ?.SingleOrDefault(d => d.TargetAttestationDocument == Input.RequestAttestation.Code);
 
                             if (requestAmendmentDetail != null)
                             {
@@ -262,8 +262,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 newRequestAmendmentDetail.AttestationType = Input.AttestationType;
 
                                 newRequestAmendmentDetail.NewValue = Input.RequestAttestation.Name;
-                                // Details is created on demand only here; other branches read it
-                                // without a null check.
+                                // Details is created on demand only here; the branch for
+                                // attestations not on the request reads it without a null check.
                                 if (requestAmendment.Details == null)
                                 {
                                     requestAmendment.Details = new Fenlalio.CommonLibrary.Entities.EntityList<RequestAmendmentDetail>();
