@@ -178,6 +178,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                             }
                         }
                     }
+
+                    scope.Complete();
                 }
             }
         }
