@@ -364,7 +364,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     }
 
                     AlneDex.BusinessItemLibraryProperties.BusinessItemConfiguration priceListConfiguration = BusinessItemLibraryPropertiesCacheManager.Instance.Get("GeneralPriceListItemProperties");
-                    GetPriceListConfigByReplyAnalysisQueryResultSet replyAnalysisPriceListConfig = ReplyAnalysis.Repository.GetPriceListConfigByReplyAnalysis(replyAnalysis.UniqueIdentifier).FirstOrDefault();
+                    GetPriceListConfigByReplyAnalysisQueryResultSet replyAnalysisPriceListConfig = replyAnalysis != null ? ReplyAnalysis.Repository.GetPriceListConfigByReplyAnalysis(replyAnalysis.UniqueIdentifier).FirstOrDefault() : null;
                     // Fallback order for the screen configuration: the one taken from the reply's
                     // iterators, then the price-list config stored for the reply analysis, then
                     // the first configuration of the general properties.
