@@ -77,9 +77,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 {
                     List<string> uids = new List<string>();
                     uids.Add(contractNoticeUID);
-                    // First() requires the repository to return at least one ref for a UID the
-                    // service has just reported; an empty result throws here.
-                    contract = ContractNoticeRefGenerated.Repository.GetContractNoticeRefsByCode(uids).First();
+                    // FirstOrDefault() leaves contract null when the repository has no ref yet for
+                    // a UID the service has just reported, so the update below is skipped.
+                    contract = ContractNoticeRefGenerated.Repository.GetContractNoticeRefsByCode(uids).FirstOrDefault();
                 }
             }
             
