@@ -78,12 +78,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // data tied to the amendment before the totals are recalculated, so totals reflect
                 // the amended values.
                 request = ProcedureRequest.Repository.GetById(Input.RequestId.Value);
+                if (request == null)
+                    return;
                 amendment = RequestAmendment.Repository.GetById(Input.AmendmentId.Value);
                 requestData = RequestData.Repository.ByRequestAmendmentData(Input.AmendmentId.Value);
                 request.Data = requestData;
             }
 
-            // The early return only covers both being null; with ids given but one lookup
+            // The early return only covers both being null; with ids given but the amendment lookup
             // returning nothing, execution continues to UpdateTotalValues with that null.
             if (request == null && amendment == null)
                 return;
