@@ -73,6 +73,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
             }
 
+            if (negotiationReply == null)
+                return;
+
             // SET TOTAL VALUE IN NEGOTIATION REPLY (IF EXISTS)
             var questionnaireOutliners = negotiationReply.NegotiationData.DataSheetDivisions.SingleOrDefault(d => d.Type == BusinessItemOutlineContainerTypeEnum.QUESTION_DIVISION);
             if (questionnaireOutliners != null)
@@ -359,8 +362,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 var serv_enc = new ClientArchive();
 
                 var cipherFileId = serv_enc.EncryptFile(
-                    itemDoc.OriginalDocument.FileId,
-                    itemDoc.OriginalDocument.Name,
+                    doc.FileId,
+                    doc.Name,
                     negotiationReply.NegotiationRequestUniqueIdentifier,
                     SessionInfo.ResponsibleUser,
                     SessionInfo.LoggedCompanyCode,
