@@ -92,7 +92,11 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 try
                 {
                     ValidatePDFDocuments();
-                    ProcessEnvelopes(); //Serialize all divisions and create ReplyEnvelopeItemDocuments for the serialized divisions.
+                    if (!ProcessEnvelopes()) //Serialize all divisions and create ReplyEnvelopeItemDocuments for the serialized divisions.
+                    {
+                        Output.Success = false;
+                        return;
+                    }
                 }
                 catch (LockQuestionnaireEmptyFileIdException ex)
                 {
@@ -398,9 +402,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
             // MD5 is stored as uppercase hex without dashes (32 characters). SHA1 is stored as
             // Base64 (28 characters).
-            hash = BitConverter.ToString(MD5.Create().ComputeHash(xmlSerialized)).Replace("-", "");
-            SHA1 hashAlgorithm = SHA1.Create();
-            hashsha1 = Convert.ToBase64String(hashAlgorithm.ComputeHash(xmlSerialized));
+            using (MD5 md5 = MD5.Create())
+                hash = BitConverter.ToString(md5.ComputeHash(xmlSerialized)).Replace("-", "");
+            using (SHA1 hashAlgorithm = SHA1.Create())
+                hashsha1 = Convert.ToBase64String(hashAlgorithm.ComputeHash(xmlSerialized));
 
             //--------------------------------------------------
             //Document BL
@@ -458,7 +463,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             if (item.HideOnPrepareToSubmit && env.IsEncrypted)
             {
                 ClientArchive archive = new ClientArchive();
-                string cipheredFileId = archive.EncryptFile(itemDoc.OriginalDocument.FileId, itemDoc.OriginalDocument.Name, _reply.RequestUniqueIdentifier, SessionInfo.ResponsibleUser, SessionInfo.LoggedCompanyCode, Input.BuyerPPI, _reply.PPI, _reply.UniqueIdentifier, _reply.ClassName);
+                string cipheredFileId = archive.EncryptFile(xmlFileDoc.FileId, xmlFileDoc.Name, _reply.RequestUniqueIdentifier, SessionInfo.ResponsibleUser, SessionInfo.LoggedCompanyCode, Input.BuyerPPI, _reply.PPI, _reply.UniqueIdentifier, _reply.ClassName);
 
                 if (!String.IsNullOrEmpty(cipheredFileId))
                 {
