@@ -48,7 +48,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             var procedureRequest = ProcedureRequest.Repository.GetByUniqueIdentifier(Input.RequestId);
             var requestData = procedureRequest.Data;
 
-            if (requestData != null && requestData.DataSheetDivisions != null) { 
+            if (requestData != null && requestData.DataSheetDivisions != null && requestData.DataSheetDivisions.Any()) { 
                 
                 // Only the first data sheet division is inspected. Any others are not validated.
                 var businessItemOutlineContainer = requestData.DataSheetDivisions.FirstOrDefault();
