@@ -284,9 +284,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             CustomList<BusinessItemOutline> outlines;
             foreach (BusinessItemOutlineContainer container in data.DataSheetDivisions)
             {
-                // Hidden or deleted outlines are not filtered out here, so any bid-value question
-                // still counts towards its lot.
-                outlines = container.Outlines.FindAll(o => o.BusinessItem != null && o.BusinessItem.GetQuestionType() == BusinessItemPimTypeEnum.BidValueQuestion);
+                // Hidden outlines are not filtered out here, so any bid-value question that is not
+                // deleted still counts towards its lot.
+                outlines = container.Outlines.FindAll(o => o.AmendmentState != AmendmentLineChangesEnum.Deleted && o.BusinessItem != null && o.BusinessItem.GetQuestionType() == BusinessItemPimTypeEnum.BidValueQuestion);
 
                 foreach (BusinessItemOutline outline in outlines)
                 {
@@ -300,10 +300,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             }
 
 
-            // The per-lot messages are built only when the number of distinct codes differs from
-            // the number of lots. A code that matches no lot can even out a lot with no question,
-            // and then nothing is reported.
-            if (lotsInSections.Count != lots.Count)
+            // Every lot is checked against the collected codes, and each lot with no question is
+            // reported.
+            if (lots.Count > 0)
             {
                 string error = null;
 
