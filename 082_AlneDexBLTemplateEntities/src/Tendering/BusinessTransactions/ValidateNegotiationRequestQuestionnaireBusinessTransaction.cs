@@ -135,14 +135,15 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             NegotiationRequestData negotiationRequestData = request.NegotiationData;
             bool hasPriceListQuestion = false;
 
-            // The foreach below reads Lots directly, so null Lots throws there even though hasLots
-            // allows for null.
+            // hasLots allows for null Lots, and the foreach below only reads Lots when there are
+            // lots.
             bool hasLots = negotiationRequest.Lots != null && negotiationRequest.Lots.Count > 0;
 
             string currentLot = null;
 
             Dictionary<string, bool> lotsPriceListDictionary = new Dictionary<string, bool>();
 
+            if (hasLots)
             foreach (var lot in negotiationRequest.Lots)
             {
                 // Dictionary.Add throws if two lots share an Identifier.
