@@ -146,6 +146,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                 if (lots!=null && lots.Count>0 && CurrenEval.AwardWillBeMadeByLot!=null && CurrenEval.AwardWillBeMadeByLot.Value && phase.EvaluateLotsSeparately)
                                 {
                                     List<EvaluationConfigItem> itemLots = new List<EvaluationConfigItem>();
+                                    int errorCountBeforeLots = errors.Count;
                                     foreach(Lot lot in lots)
                                     {
                                         // Find returns the first item for the lot. A second item
@@ -173,7 +174,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     // Reported only if every lot already had an item. With 3 lots
                                     // matched and 4 items in the phase, the extra item triggers
                                     // this message.
-                                    if (errors.Count==0 && phase.Items.Count!=itemLots.Count)
+                                    if (errors.Count==errorCountBeforeLots && phase.Items.Count!=itemLots.Count)
                                     {
                                         string errorMessage = TranslatorManager.GetSentenceValue(
                                         "BusinessLine.Tendering.TenderingMessages.OneEvaluationItemPerLotOnly",
@@ -274,7 +275,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 errorMessage = String.Format(errorMessage,
                      (string.IsNullOrEmpty(item.LotIdentifier) ? "" : 
                                     String.Format(lotNumberText,
-                        lot.Name)));
+                        lot != null ? lot.Name : item.LotIdentifier)));
 
                 errorMessage = stepName + " - " + errorMessage;
                 errors.Add(new ValidationMessage { Text = errorMessage, MessageType = MessageType.Error });
@@ -574,7 +575,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // Drops the trailing comma that the loop leaves after the last entry.
                 errorMessage = String.Format(errorMessage,
                         criterionOnSum.ToString().Substring(0, criterionOnSum.ToString().LastIndexOf(",")),
-                        sum.Value.ToString(".##"));
+                        sum.Value.ToString("0.##"));
                 errorMessage = stepName + " - " + errorMessage;
                 errors.Add(new ValidationMessage { Text = errorMessage, MessageType = MessageType.Error });
             }
