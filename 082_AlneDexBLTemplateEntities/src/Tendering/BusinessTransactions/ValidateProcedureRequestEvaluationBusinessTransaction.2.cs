@@ -40,9 +40,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         usedScales.Add(criterion.Scale);
                     }
 
-                    //Adicionar a escala à lista
-                    usedScales.Add(criterion.Scale);
-
                     //Percorrer os intervalos, caso existam
                     if ((criterion.Scale.Intervals != null) && (criterion.Scale.Intervals.Count > 0))
                     {
