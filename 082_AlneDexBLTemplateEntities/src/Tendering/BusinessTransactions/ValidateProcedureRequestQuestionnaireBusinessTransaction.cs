@@ -370,10 +370,9 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 				}
 			}
 
-			// The lot check runs only when the number of distinct lot codes holding a bid value
-			// question differs from the number of lots. A code not matching any lot still counts,
-			// so a set of wrong codes whose count equals the lot count skips the check.
-			if (bidValueLotQuestions.Count != lots.Count)
+			// The lot check runs when at least one lot identifier is missing from the distinct
+			// lot codes holding a bid value question. Codes not matching any lot are ignored.
+			if (lots.Any(l => !bidValueLotQuestions.Contains(l.Identifier)))
 			{
 				foreach (var lot in lots)
 				{
@@ -432,7 +431,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 				// For an amendment, the lots come from the amendment rather than the request,
 				// matching the keys seeded at line 396.
-				bool hasLots = isAmendment.HasValue && isAmendment.Value ? amendment.Lots != null && amendment.Lots.Count > 0 : req.Lots != null && req.Lots.Count > 0;
+				bool hasLots = !isRequest ? amendment.Lots != null && amendment.Lots.Count > 0 : req.Lots != null && req.Lots.Count > 0;
 				string lot = null;
 				bool hasPriceListQuestion = false;
 				Dictionary<string, bool> lotsQuestion = new Dictionary<string, bool>();
