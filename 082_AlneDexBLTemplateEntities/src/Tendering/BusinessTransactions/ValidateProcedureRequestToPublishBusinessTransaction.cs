@@ -517,13 +517,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         {
                             // The invitee exception is considered only when
                             // ExceptWhen.InvitationsToPartipate is configured. In that case the
-                            // count has to be read below, and that read uses request.Invitation
-                            // without a null check.
+                            // count is read below when the request has an invitation.
                             validateInvitedCount = currentValidateState != null && mandatoryWorkflowValidateWhenDocument.ExceptWhen != null && mandatoryWorkflowValidateWhenDocument.ExceptWhen.InvitationsToPartipate != null;
 
                             if (validateInvitedCount)
                             {
-                                if (numberOfInvitees == null)
+                                if (numberOfInvitees == null && request.Invitation != null)
                                     numberOfInvitees = InvitationConfig.Repository.GetNumberOfInvitees(request.Invitation.Id).NumberOfInvitees;
 
                                 // If the count is at or below the CountLessThanOrEqual threshold,
@@ -1016,8 +1015,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 if (string.IsNullOrEmpty(errorMessage))
                     errorMessage = "The sum of criteria {0} is {1}% and should be 100%";
                 // Removes the trailing comma from the list of levels. The total is shown with up
-                // to two decimals, for example 99.5 shows as "99.5" and 0 as an empty string.
-                errorMessage = evaluationStepName + " - " + string.Format(errorMessage, sb.ToString().Substring(0, sb.ToString().LastIndexOf(",")), totalWeight.ToString(".##"));
+                // to two decimals, for example 99.5 shows as "99.5" and 0 as "0".
+                errorMessage = evaluationStepName + " - " + string.Format(errorMessage, sb.ToString().Substring(0, sb.ToString().LastIndexOf(",")), totalWeight.ToString("0.##"));
                 errors.Add(new ValidationMessage { Text = errorMessage, MessageType = MessageType.Error });
             }
         }
