@@ -320,11 +320,16 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			};
 			bt.Input = contextConfig;
 
-			// Dispose is called only after Execute returns and Output has been read.
-			bt.Execute();
-			var ctxConfigResult = bt.Output;
-
-			bt.Dispose();
+			// Dispose is called once Execute returns or throws, after Output has been read.
+			try
+			{
+				bt.Execute();
+				var ctxConfigResult = bt.Output;
+			}
+			finally
+			{
+				bt.Dispose();
+			}
 		}
 	}
 
