@@ -108,12 +108,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         BusinessItemLine line = suppLines.Find(obj => obj.BusinessItemLineByOwnerLinesId == owner.Id && obj.Identifier == awardedLine.Identifier);
                         if (line != null)
                         {
-                            linesAwardedToRefresh.Add(awardedLine);
+                            linesAwardedToRefresh.Add(line);
                         }
                     }
                 }
-                // These additions are appended to the lines already awarded, so SetSelection below
-                // can receive one line more than once, once per matching supplier.
+                // The matching supplier lines are appended to the lines already awarded, so
+                // SetSelection below receives them grouped by their owner.
                 awardedLines.AddRange(linesAwardedToRefresh);
 
                 if (awardedLines.Count > 0)
