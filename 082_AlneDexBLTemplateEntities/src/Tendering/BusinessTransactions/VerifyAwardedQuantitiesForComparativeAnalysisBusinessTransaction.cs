@@ -142,7 +142,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     // A Supplier-type item with no LineIdentifier selects every line of that
                     // supplier, so it counts for each awarded line. A Line-type item counts only
                     // for its own line.
-                    var itemsSupplier = map.Where(obj => (obj.LineIdentifier == awardedLine.Identifier && obj.Type == AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisItemTypeEnum.Line) || (obj.LineIdentifier == null && obj.Type == AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisItemTypeEnum.Supplier));
+                    var itemsSupplier = map.Where(obj => (obj.LineIdentifier == awardedLine.Identifier && obj.Type == AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisItemTypeEnum.Line) || (obj.LineIdentifier == null && obj.Type == AlneDex.Entities.Marketplace.Tendering.ComparativeAnalysisItemTypeEnum.Supplier)).GroupBy(obj => obj.SupplierCode).Select(g => g.First());
 
                     foreach (var item in itemsSupplier)
                     {
