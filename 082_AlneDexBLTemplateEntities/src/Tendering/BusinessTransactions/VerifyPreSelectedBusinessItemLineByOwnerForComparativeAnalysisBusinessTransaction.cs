@@ -66,6 +66,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 throw new ArgumentException("Comparative analysis unique identifier must be passed as a parameter.");
             }
             ComparativeAnalysis comparativeAnalysis = ComparativeAnalysis.Repository.GetByUniqueIdentifier(this.Input.ComparativeAnalysisUID);
+            if (comparativeAnalysis == null)
+            {
+                throw new ArgumentException("Comparative analysis not found for the given unique identifier.");
+            }
             // Annotation rows are left out, so an analysis holding only annotations yields an
             // empty result.
             var items = comparativeAnalysis.SelectedItems.FindAll(o => o.Type != ComparativeAnalysisItemTypeEnum.Annotation);
