@@ -52,12 +52,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             this.Output = new WarrantyExpireScheduleBusinessTransactionOuput();
 
-            // There is no return here, so execution goes on and a later error message may
-            // overwrite this one.
+            // A missing document stops the run before any commit takes place.
             if (Input.CurrentDocument == null)
             {
                 Output.Success = false;
                 Output.ErrorMessage = "Document is mandatory";
+                return;
             }
 
             // A missing step stops the run before any commit takes place.
