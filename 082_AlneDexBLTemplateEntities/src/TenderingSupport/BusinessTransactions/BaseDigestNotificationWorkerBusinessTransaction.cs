@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -134,10 +135,9 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
             {
                 var req = new AlertConfigurationGetAllRequestMessage(CurrentContext);
                 var r = tc.AlertConfigurationGetAll(req);
-                if (r != null && r.QueryResult != null && r.QueryResult.Items != null)
+                if (r != null && r.QueryResult != null && r.QueryResult.Items != null && r.QueryResult.Items.Any())
                 {
-                    // Only the first configuration returned is used; an empty Items list throws
-                    // here.
+                    // Only the first configuration returned is used.
                     this.alertConfiguration = r.QueryResult.Items[0];
                 }
             }
@@ -149,8 +149,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
             if (validInput)
             {
                 DigestNotificationWorkerExecuteInternal();
-                // ReescheduleDigestNotificationTasks runs here and again inside SetOutput, so an
-                // override runs twice per execution.
+                // ReescheduleDigestNotificationTasks runs here once per execution.
                 ReescheduleDigestNotificationTasks();
                 SetOutput();
             }
@@ -159,7 +158,6 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 
         protected virtual void SetOutput()
         {
-            ReescheduleDigestNotificationTasks();
             Output.Sucess = true;
         }
 
@@ -261,12 +259,11 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 
                         #region Fill content structure
 
-                        // Values are concatenated without XML escaping, so characters such as "<"
-                        // or "&" in codes or mappings make the content invalid XML.
+                        // Text values are XML escaped before being concatenated.
                         string xmlFieldValues = "<DataFields>";
-                        xmlFieldValues += "<CompanyCode>" + companyCode + "</CompanyCode>";
-                        xmlFieldValues += "<Recipients>" + companyRecipients + "</Recipients>";
-                        xmlFieldValues += "<Interests>" + companiesRecipients[companyRecipients] + "</Interests>";
+                        xmlFieldValues += "<CompanyCode>" + System.Security.SecurityElement.Escape(companyCode) + "</CompanyCode>";
+                        xmlFieldValues += "<Recipients>" + System.Security.SecurityElement.Escape(companyRecipients) + "</Recipients>";
+                        xmlFieldValues += "<Interests>" + System.Security.SecurityElement.Escape(companiesRecipients[companyRecipients]) + "</Interests>";
                         // For example, with 120 notices counted, the fragment is
                         // "<TotalOpportunities>120</TotalOpportunities>"; isGlobal prints as
                         // "True" or "False".
