@@ -69,8 +69,6 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
 
         protected override void DigestNotificationWorkerExecuteInternal()
         {
-            base.DigestNotificationWorkerExecuteInternal();
-
             // Collects the company codes of daily alert subscribers into companyCodesList. The
             // base processing call after this block then runs with that list set.
             using (GetCompanyCodesByAlertGroupBusinessTransaction bt = new GetCompanyCodesByAlertGroupBusinessTransaction(CurrentContext))
