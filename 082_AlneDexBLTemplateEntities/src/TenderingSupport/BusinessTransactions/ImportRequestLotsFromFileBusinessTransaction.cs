@@ -76,9 +76,9 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
             
             DivisionMainForm mainForm = null;
             CategorizationEnum catEnum = ppi.Catalog.MetaModel.Categorization;
-            DivisionsCollection divisions = (DivisionsCollection)questionnaireregion.QuestionaireConfigurarions.QuestionnaireContent.Item;
-            // divisions is cast before this type check, so the check only guards finding the main
-            // form. A content item of another type already fails at the cast above.
+            DivisionsCollection divisions = questionnaireregion.QuestionaireConfigurarions.QuestionnaireContent.Item as DivisionsCollection;
+            // divisions is null when the content item is of another type, and the main form is
+            // then left null.
             if (questionnaireregion.QuestionaireConfigurarions.QuestionnaireContent.Item is DivisionsCollection)
             {
                 mainForm = (DivisionMainForm)((DivisionsCollection)divisions).Items.Find(o => o is DivisionMainForm);
