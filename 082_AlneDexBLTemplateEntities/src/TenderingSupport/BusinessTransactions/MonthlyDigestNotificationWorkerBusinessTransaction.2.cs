@@ -114,15 +114,15 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
             // otherwise the month-ahead date is kept as is.
             if (alertConfiguration.MonthlyNotificationDay != (MonthDaysDataContract)Output.NextScheduledRun.Day)
             {
-                var nextRun = Output.NextScheduledRun;
-                // Walks forward one day at a time inside the same month until the configured day
-                // is reached; it never moves backwards to an earlier day of that month.
+                var nextRun = Output.NextScheduledRun.AddDays(-Output.NextScheduledRun.Day);
+                // Walks forward one day at a time from the start of that month until the
+                // configured day is reached.
                 while (true)
                 {
                     nextRun = nextRun.AddDays(1);
                     // Stepping past month end means the configured day does not exist in this
-                    // month or was already passed, so the run falls back to the last day of the
-                    // month; e.g. day 31 searched from June 15 ends on June 30.
+                    // month, so the run falls back to the last day of the
+                    // month; e.g. day 31 searched in June ends on June 30.
                     if (nextRun.Month != Output.NextScheduledRun.Month)
                     {
                         nextRun = nextRun.AddDays(-1);
