@@ -107,7 +107,7 @@ namespace AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions
 
                 AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.FillBusinessTransactionProcessInfo(CurrentContext, ProcedureOriginSideEnum.PROCUREMENT, procedureDocument, null, "WorkflowInstance.State: " + workflowInstance.State);
 
-                Output.WorkflowEnded = workflowInstance.State != WorkflowStateEnum.TERMINATED;
+                Output.WorkflowEnded = workflowInstance.State != WorkflowStateEnum.Pending;
 
                 if (Output.WorkflowEnded && workflowInstance.State == WorkflowStateEnum.EXPIRED)
                 {
