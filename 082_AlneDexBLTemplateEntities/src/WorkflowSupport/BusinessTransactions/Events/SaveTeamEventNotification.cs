@@ -62,9 +62,8 @@ namespace AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions.Event
                     }
                     if (_ownerCompany == null)
                     {
-                        // The message shows BT.GetCompanyCode(), while the lookup used
-                        // UserTask.OwnerCompanyCode.
-                        throw new ElmeLorException(string.Format("Could not load company with code '{0}'", BT.GetCompanyCode()), "1006");
+                        // The message shows UserTask.OwnerCompanyCode, the code the lookup used.
+                        throw new ElmeLorException(string.Format("Could not load company with code '{0}'", UserTask.OwnerCompanyCode), "1006");
                     }
                 }
 
