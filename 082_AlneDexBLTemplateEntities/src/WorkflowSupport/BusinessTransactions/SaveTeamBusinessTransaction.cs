@@ -130,9 +130,9 @@ namespace AlneDex.BLTemplate.Entities.WorkflowSupport.BusinessTransactions
 				{
 					foreach (AlneDex.Entities.Marketplace.Tendering.UserTask OpenUserTask in OpenTasksFromTemplate)
 					{
-						// Only tasks in the Completed or Discarded approval state are handed over;
-						// tasks in any other state are skipped.
-						if (OpenUserTask.ApprovalState != AlneDex.Entities.Marketplace.Tendering.ApprovalStateEnum.Completed && OpenUserTask.ApprovalState != AlneDex.Entities.Marketplace.Tendering.ApprovalStateEnum.Discarded)
+						// Tasks in the Completed or Discarded approval state are skipped;
+						// tasks in any other state are handed over.
+						if (OpenUserTask.ApprovalState == AlneDex.Entities.Marketplace.Tendering.ApprovalStateEnum.Completed || OpenUserTask.ApprovalState == AlneDex.Entities.Marketplace.Tendering.ApprovalStateEnum.Discarded)
 							continue;
 
 						// The clone keeps the task's state before reassignment, so the first event
