@@ -267,6 +267,8 @@ namespace AlneDex.Database.Common.Migration.Documents.Extract
 
             XmlWriter xmlWrite = null;
 
+            try
+            {
             foreach (ArchiveFileData file in extractedFiles.Values)
             {
                 if(xmlWrite == null)
@@ -332,6 +334,14 @@ namespace AlneDex.Database.Common.Migration.Documents.Extract
                 xmlWrite.WriteEndDocument();
                 xmlWrite.Flush();
                 xmlWrite.Close();                
+            }
+            }
+            finally
+            {
+                if (xmlWrite != null)
+                {
+                    xmlWrite.Close();
+                }
             }
 
         }
