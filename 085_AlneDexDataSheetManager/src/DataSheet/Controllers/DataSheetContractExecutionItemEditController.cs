@@ -397,7 +397,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 
                     if (resp != null && resp.QueryResult != null)
                     {
-                        plannedQuantity = Model.SelectedBusinessItemLineProcurementContract.Value.BusinessItemLineQuantity.HasValue ? Model.SelectedBusinessItemLineProcurementContract.Value.BusinessItemLineQuantity.Value : 0;
+                        plannedQuantity = isSales
+                            ? (Model.SelectedBusinessItemLineSalesContract.Value.BusinessItemLineQuantity.HasValue ? Model.SelectedBusinessItemLineSalesContract.Value.BusinessItemLineQuantity.Value : 0)
+                            : (Model.SelectedBusinessItemLineProcurementContract.Value.BusinessItemLineQuantity.HasValue ? Model.SelectedBusinessItemLineProcurementContract.Value.BusinessItemLineQuantity.Value : 0);
 
                         receivedQuantity = resp.QueryResult.ReceivedQuanity ?? 0;
                         
