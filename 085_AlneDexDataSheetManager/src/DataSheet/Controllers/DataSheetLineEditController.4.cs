@@ -16,6 +16,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         /// <summary>Calls the server to perform the requested internal action</summary>
         protected override ActionResult AddExtraItemInternal(FormCollection frmData)
         {
+            this.UpdateComments();
+            this.ConvertDateTimeValues();
+
             DataSheetPriceListQuestionAddLineAtLastInFormOperationResponseMessage result;
             using (var serviceClient = new DataSheetServiceClient())
             {
