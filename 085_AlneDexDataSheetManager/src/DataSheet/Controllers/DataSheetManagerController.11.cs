@@ -266,12 +266,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                             break;
                         case DataSheetTypeDataContract.CatalogDataSheetReply:
                             // The reply total is pushed to the client-side UpdateTotalPriceList
-                            // function. The decimal is concatenated with the server's current
-                            // culture, so a comma decimal separator would change the script's
-                            // arguments.
+                            // function. The decimal is written with the invariant culture, so the
+                            // script always receives a single numeric argument.
                             using (var w = CreateHtmlTextWriter())
                             {
-                                w.Write("<script language=\"javascript\">UpdateTotalPriceList(" + totalReplyPriceToRemove + ");</script>");
+                                w.Write("<script language=\"javascript\">UpdateTotalPriceList(" + totalReplyPriceToRemove.ToString(System.Globalization.CultureInfo.InvariantCulture) + ");</script>");
                             }
                             break;
                     }
