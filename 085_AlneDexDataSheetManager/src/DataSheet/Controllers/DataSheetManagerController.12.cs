@@ -238,7 +238,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                         // archive check. "UploadWaitTime" from appSettings is inserted directly as
                         // the setTimeout delay, so it must be a plain number of milliseconds, for
                         // example 2000.
-                        hw.Write("<script language=\"javascript\">BlockMessageWithImage('" + Msg.DataSheetMessages.Importing.Value + "', true);" +
+                        hw.Write("<script language=\"javascript\">BlockMessageWithImage('" + System.Web.HttpUtility.JavaScriptStringEncode(Msg.DataSheetMessages.Importing.Value) + "', true);" +
                             "setTimeout('WaitForFileInArchive(\"" + _hdnCallCheckImportFile.ClientId + "\")', " + ConfigurationManager.AppSettings["UploadWaitTime"] + ");" +
                             "</script>");
                     }
