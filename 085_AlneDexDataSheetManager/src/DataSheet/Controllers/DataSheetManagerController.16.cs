@@ -211,9 +211,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             {
                 var currentRow = this.DataSheetTreeData.GetRowData(modelUpdates);
 
-                // Unlike the outline overload, currentRow is not checked for null here, so an
-                // update for a line missing from the tree throws.
-                if (currentRow.RowCreator != null && currentRow.RowCreator is DataSheetLineBaseRowCreator)
+                // As in the outline overload, an update for a line missing from the tree is
+                // skipped.
+                if (currentRow != null && currentRow.RowCreator != null && currentRow.RowCreator is DataSheetLineBaseRowCreator)
                 {
                     DataSheetLineBaseRowCreator dataRowCreator = currentRow.RowCreator as DataSheetLineBaseRowCreator;
 
@@ -247,9 +247,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             {
                 var currentRow = this.DataSheetTreeData.GetRowData(outlineIdentifier);
 
-                // currentRow is not null-checked here either. The row found must hold a price-list
+                // A missing row is skipped. The row found must hold a price-list
                 // question creator, or nothing happens.
-                if (currentRow.RowCreator != null && currentRow.RowCreator is DataSheetPriceListQuestionBaseRowCreator)
+                if (currentRow != null && currentRow.RowCreator != null && currentRow.RowCreator is DataSheetPriceListQuestionBaseRowCreator)
                 {
                     DataSheetPriceListQuestionBaseRowCreator priceListOutlineRowCreator =
                         currentRow.RowCreator as DataSheetPriceListQuestionBaseRowCreator;
