@@ -142,8 +142,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 		[Obsolete("Method to be refactored.")]
 		private void ChangeDataSheetDivision()
 		{
-			// Everything below dereferences response without a null check; only the division
-			// assignment is guarded.
+			// Nothing below runs when the service returns no response.
 			var response = CallChangeDivision();
 
 			if (response != null)
@@ -151,6 +150,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 				//Set the clicked divison data
 				this.Model.CurrentDivision.Value = TenderingSupportModelsAdapter.Transform(null, response.DataDivision);
 				this.Model.CurrentDivisionIdentifier.Value = response.DataDivision.Identifier;
+			}
+
+			if (response == null)
+			{
+				return;
 			}
 
 			var rootOutlines = response.RootOutlines;
