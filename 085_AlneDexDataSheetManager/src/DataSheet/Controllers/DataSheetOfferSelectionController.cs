@@ -143,10 +143,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                 }
 
 
-                // The grid is re-rendered only when the transform produced an offers value.
+                // The grid element is rebuilt only when the transform produced an offers value.
+                // Rendering is left to the caller.
                 if(Model.Offers.HasValue)
                 { 
-                    RefreshOffersGridValues();
+                    InitializeOffersFilterElement();
                 }
             }
         }
