@@ -41,10 +41,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				IncludedScreenCodes.AddIfNew(@"CommonLibrary.Common.PlanState");
 
 				// The localization key is built from the state's enum name, for example a state of
-				// Executed gives "CommonLibrary.Common.PlanState.Executed". This line reads
-				// CurrentPlan.Value.PlanState.Value directly, so it runs before, and without, the
-				// HasValue checks applied to Text below.
-				_lblPlanStateValue = new MVCViewLabel(string.Concat("CommonLibrary.Common.PlanState.", Model.CurrentPlan.Value.PlanState.Value.ToString()))
+				// Executed gives "CommonLibrary.Common.PlanState.Executed". With no current plan
+				// or no state, the key is left empty, matching the HasValue checks applied to
+				// Text below.
+				_lblPlanStateValue = new MVCViewLabel((Model.CurrentPlan.HasValue && Model.CurrentPlan.Value.PlanState.HasValue) ? string.Concat("CommonLibrary.Common.PlanState.", Model.CurrentPlan.Value.PlanState.Value.ToString()) : string.Empty)
 				{
 					Controller = this, 
 					Id = "lblPlanStateValue", 
