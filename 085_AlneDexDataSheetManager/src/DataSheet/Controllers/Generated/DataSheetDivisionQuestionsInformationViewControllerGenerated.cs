@@ -628,7 +628,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                         {
                             // This casts to the generated model type to reach LotsInformation. The
                             // count is taken only after HasValue passes.
-                            return ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation.HasValue&&Model.QuestionsInformation.Value.LotsInformation.Value.Count()>1;
+                            return Model.QuestionsInformation.HasValue&&((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation.HasValue&&Model.QuestionsInformation.Value.LotsInformation.Value.Count()>1;
                         }
                     ),
                     ParentElement = _frmMainFormTblContainerTable,
@@ -1008,9 +1008,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     return RepeaterLotInformationItemElement;
                 };
                 // The element creator is bound to the LotsInformation node as it exists at this
-                // point. This cast reads QuestionsInformation.Value without the HasValue check
-                // that guards the node id below.
-                _tblLotsInformationRptLotInformationItem.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<DataSheetDivisionLotInformationModelValueNode, DataSheetDivisionLotInformationModel>(((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation, RepeaterElementsCreator);
+                // point. It is set only when QuestionsInformation and its lot list are present.
+                if (Model.QuestionsInformation.HasValue && ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation != null)
+                {
+                    _tblLotsInformationRptLotInformationItem.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<DataSheetDivisionLotInformationModelValueNode, DataSheetDivisionLotInformationModel>(((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation, RepeaterElementsCreator);
+                }
                 // A node identifier is attached only when the lot list exists and is enabled. This
                 // ties the node to the repeater's Id.
                 if (Model.QuestionsInformation.HasValue && ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation != null && ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation.IsEnabled)
@@ -1396,6 +1398,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             _spnFinishedP3Gen = null;
             _tblLotsInformationTrLotsInformationHeaderTdCell5 = null;
             _spnIncomplete1P3Gen = null;
+            _tblLotsInformationRptLotInformationItem = null;
         }
         #endregion
 
