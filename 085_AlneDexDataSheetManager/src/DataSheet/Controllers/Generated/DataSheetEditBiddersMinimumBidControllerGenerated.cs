@@ -670,6 +670,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1 = null;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1 = null;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1FdsMainFS = null;
+            _grdSuppliers = null;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow3 = null;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow3TdCell1 = null;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow3TdCell1DivButtons = null;
