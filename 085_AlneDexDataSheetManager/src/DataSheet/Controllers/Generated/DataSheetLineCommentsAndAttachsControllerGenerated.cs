@@ -675,8 +675,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 
         /// <summary>
         /// Clears the cached elements so the next InitializeElements builds them again. The
-        /// repeater field _divFilesRptRequestFiles is not cleared here, so it keeps its first
-        /// instance and its ElementCreator bound to the earlier Model.Attachments.
+        /// repeater field _divFilesRptRequestFiles is cleared as well, so it is built again
+        /// with its ElementCreator bound to the current Model.Attachments.
         /// </summary>
         protected virtual void CleanElements()
         {
@@ -686,6 +686,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             _divRenderElementLblCommentsLabel2 = null;
             _txaCommentsGen = null;
             _divFiles = null;
+            _divFilesRptRequestFiles = null;
             _btnAttachFileGen = null;
         }
 
