@@ -86,6 +86,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 // Saving the key makes the next call reload this child instead of creating
                 // another.
                 this.ParentModel.SingleUrlQuestionBuyerModelKey.Value = includeElement.IncludedController.Model.ModelKey.Value;
+
+                this.InitIncludeModel(includeElement);
             }
 
             // This runs on every call, so the child always follows the page's current enabled
