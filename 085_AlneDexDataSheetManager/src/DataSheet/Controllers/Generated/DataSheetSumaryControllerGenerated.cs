@@ -343,6 +343,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
 		protected virtual void CleanElements() {
 			_frmMainForm = null;
 			_tblSummaryTable = null;
+			_tblSummaryTableRptDivisionsInformations = null;
 		}
         #endregion
         #region Set Model Default Values -----------
