@@ -73,12 +73,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 						foreach(var child in validationContext.Nodes)
 						{
 							bool childValid = child.Validate(null);
-							// A child that fails with a null message list does not mark the save
-							// invalid. Only failures that carry messages block the save.
-							if(childValid == false && child.ValidationMessages != null)
+							// Any child that fails marks the save invalid. Its messages are added
+							// only when it has a message list.
+							if(childValid == false)
 							{
 								invalid = true;
-								this.Model.AddValidationMessages(child.ValidationMessages);
+								if(child.ValidationMessages != null)
+									this.Model.AddValidationMessages(child.ValidationMessages);
 							}
 						}
 						// Every child is validated before this assignment, so all of their
