@@ -275,10 +275,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                         {
                             DataSheetTemplateManagementModel ViewModel = _controlInstance.ViewModel;
                             // The closing ")" pairs with the "(" at the end of the advanced
-                            // heading but is gated on NumberOfItemsFound, not on IsAdvancedSearch.
-                            // A quick search that has a count therefore shows ")" with no opening
-                            // bracket, and an advanced search with no count shows "(" left open.
-                            Boolean? ReturnValue2 = ViewModel.SearchTransformResult.NumberOfItemsFound.HasValue;
+                            // heading and is gated on IsAdvancedSearch, as that heading is.
+                            Boolean? ReturnValue2 = ViewModel.SearchTransformResult.IsAdvancedSearch;
                             return ReturnValue2;
                         }
                         )
