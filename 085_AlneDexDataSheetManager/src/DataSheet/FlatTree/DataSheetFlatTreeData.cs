@@ -234,16 +234,16 @@ namespace AlneDex.DataSheetManager.DataSheet.FlatTree
         /// <param name="dataSheetRow">The data sheet row.</param>
         private void StoreDataSheetQuestionInfoRowCreator(IDataSheetQuestionInfoRowCreator dataSheetRow)
         {
-            // Unlike the other indexes, question info rows are added without a ContainsKey check.
-            // Storing a second creator with the same question id throws ArgumentException, and
-            // RefreshDataSheetRowCreatorsModels stores every row of the tree again on each call.
+            // Question info rows are stored through the indexer, so a second creator with the same
+            // question id replaces the earlier one. RefreshDataSheetRowCreatorsModels stores every
+            // row of the tree again on each call.
             if (QuestionsInfoRowCreators == null)
             {
                 QuestionsInfoRowCreators = new Dictionary<long, IDataSheetFlatTreeRowCreator>();
             }
 
-            //QuestionInfo is only added, never updated
-            QuestionsInfoRowCreators.Add(dataSheetRow.QuestionInfoTag.QuestionId.Value.Value, dataSheetRow);
+            //QuestionInfo is added, or updated if it already exists
+            QuestionsInfoRowCreators[dataSheetRow.QuestionInfoTag.QuestionId.Value.Value] = dataSheetRow;
         }
 
         /// <summary>
