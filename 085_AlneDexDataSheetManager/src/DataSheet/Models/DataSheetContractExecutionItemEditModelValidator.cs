@@ -40,19 +40,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
                 else
                 {
                     // This flag keeps a quantity from being checked against more than one limit.
-                    // It also keeps a zero quantity from collecting a second, outstanding-quantity
+                    // It also keeps a rejected quantity from collecting a second, outstanding-quantity
                     // error.
                     var skipRemainingChecks = false;
                     if (node.QuantityToReceive.HasValue)
                     {
                         var quantityToReceive = node.QuantityToReceive.Value;
-                        // Only an exact zero is rejected here. Any other value goes on to the
-                        // outstanding-quantity check.
-                        if (quantityToReceive == 0 && quantityToReceive.HasValue)
+                        // Zero and negative values are rejected here. Any positive value goes on
+                        // to the outstanding-quantity check.
+                        if (quantityToReceive <= 0 && quantityToReceive.HasValue)
                         {
                             Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationHelper.AddValidationErrorMessage(node.QuantityToReceive, global::Fenlalio.CommonLibrary.MvcBase.Helpers.ValidationMessagesTypeEnum.GreaterThan, "node.QuantityToReceive", AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.QuantityToReceiveGreaterThanZero.HasValue ? AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.QuantityToReceiveGreaterThanZero.Value : AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.QuantityToReceiveGreaterThanZero.DefaultValue.Value);
                             ret = false;
-                            // A zero quantity already failed, so comparing it with the outstanding
+                            // A rejected quantity already failed, so comparing it with the outstanding
                             // quantity would add nothing.
                             skipRemainingChecks = true;
                         }
@@ -100,7 +100,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
                         }
                     }
                     // The procurement contract line is the limit whenever the sales contract path
-                    // did not apply and the quantity was not zero. All four values must be present
+                    // did not apply and the quantity was positive. All four values must be present
                     // for the comparison to run.
                     if (!skipRemainingChecks && node.QuantityToReceive.HasValue && node.SelectedBusinessItemLineProcurementContract.HasValue && node.SelectedBusinessItemLineProcurementContract.Value.ReceivedQuantity.HasValue && node.SelectedBusinessItemLineProcurementContract.Value.BusinessItemLineQuantity.HasValue)
                     {
