@@ -199,7 +199,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             {
                 if (CurrentPerspective == DataSheetManagerPerspectiveEnum.Edit)
                 {
-                    if (CurrentDivision.Value.IsEditable.HasValue)
+                    if (CurrentDivision.HasValue && CurrentDivision.Value.IsEditable.HasValue)
                     {
 
                         bool? isEditableTimeline = CurrentDivision.Value.IsEditable.Value;
@@ -253,7 +253,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             {
                 if (CurrentPerspective == DataSheetManagerPerspectiveEnum.Edit)
                 {
-                    if (CurrentDivision.Value.IsEditable.HasValue)
+                    if (CurrentDivision.HasValue && CurrentDivision.Value.IsEditable.HasValue)
                     {
                         bool? isEditableTimeline = CurrentDivision.Value.IsEditable.Value;
                         if (isEditableTimeline.HasValue && !CurrentDivision.Value.IsEditable.Value.Value)
