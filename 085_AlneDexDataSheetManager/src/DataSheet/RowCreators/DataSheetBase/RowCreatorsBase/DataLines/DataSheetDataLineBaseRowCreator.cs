@@ -107,7 +107,12 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 }
                 else
                 {
-                    AddReadOnlyContentToLotColumn(lotColumn);
+                    var parent = ParentRow.GetTag() as IDataSheetDataLineFlatTreeRowModel;
+                    lotColumn.ChildElements.Add(new MVCViewSpan(null)
+                    {
+                        Controller = lotColumn.Controller,
+                        Text = CreateLotColumnText(parent.LineLot, Model.Lots.Value)
+                    });
                 }
             }
         }
@@ -209,8 +214,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             bool renderBudgetGroupColumnEnabled = !RenderBudgetGroupColumnEnabled();
             if (renderBudgetGroupColumnEnabled)
             {
-                // When the line has no budget group node, the code falls through and still adds a
-                // picker, even on a disabled model.
+                // When the line has no budget group node, the cell stays empty.
                 if (Tag.LineBudgetGroup != null)
                 {
                     budgetGroupColumn.ChildElements.Add(new MVCViewSpan(null)
@@ -218,8 +222,8 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                         Controller = budgetGroupColumn.Controller,
                         Text = CreateBudgetGroupColumnText(Tag.LineBudgetGroup, Model.BudgetGroups.Value)
                     });
-                    return;
                 }
+                return;
             }
 
             bool addBudgetGroupSelect = true;
