@@ -441,10 +441,10 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 
         public MVCViewButton CreateEditMinimumBidButton(MVCControllerBase ctrl)
         {
-            // The Id prefix is the same as the one used by CreateLineDetailButton.
+            // The Id prefix differs from the one used by CreateLineDetailButton.
             MVCViewButton elem = new MVCViewButton
                                      {
-                                         Id = string.Format("Details_{0}", Tag.GetClientSideIdentifier()),
+                                         Id = string.Format("DiffValues_{0}", Tag.GetClientSideIdentifier()),
                                          Controller = ctrl,
                                          CssClass = "PriceListDifferentiatedValues",
                                          Title = new TranslatorValueWrapper
