@@ -50,11 +50,10 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 		/// </summary>
 		protected override MVCViewElement CreateIncludeElement(MVCControllerBase controller)
 		{
-			// This check reads UntypedModel without testing it for null, so a controller with no
-			// model throws here rather than taking the plain layout. The buyer-side container is
+			// A controller with no model takes the plain layout. The buyer-side container is
 			// used only for an exact, case-sensitive match on the procedure edit controller's full
 			// name.
-			if (controller.UntypedModel.ParentModel != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
+			if (controller.UntypedModel != null && controller.UntypedModel.ParentModel != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
 			{
 				// The branches differ only in RenderElementId. Any new property must be set in
 				// both branches.
