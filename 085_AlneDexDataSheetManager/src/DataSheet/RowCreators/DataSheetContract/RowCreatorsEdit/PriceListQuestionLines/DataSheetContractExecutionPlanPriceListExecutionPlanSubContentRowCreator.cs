@@ -117,9 +117,9 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
             var stateCell = new MVCViewTableCell();
             stateCell.Id = string.Format("plan_state_cell_{0}", Id);
             stateCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
-            // The state cell and the span inside it are given the same id pattern, so the span and
-            // its cell share an id.
-            CreateSpan(stateCell, "plan_state_cell_{0}", stateWidth, Plan.PlanState);
+            // The state cell and the span inside it use distinct id patterns, so each keeps its
+            // own id.
+            CreateSpan(stateCell, "plan_state_{0}", stateWidth, Plan.PlanState);
             row.Cells.Add(stateCell);
             #endregion
             #region options
@@ -152,7 +152,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
                                     SeparatorPipe(optionsCell, pipeWith);
                                     // Confirm needs both the ad hoc confirm/cancel flag and the
                                     // global flag, while Cancel below is gated by the creation
-                                    // flag instead, so the two links can differ in enabled state.
+                                    // flag, as the header's cancel plan button is.
                                     CreateConfirmPlanLink(optionsCell, isAdhocConfirmCancelActionsAvailable && IsEnabledAllActions);
                                     SeparatorPipe(optionsCell, pipeWith);
                                     CreateCancelPlanLink(optionsCell, isCreationPlanActionAvailable && IsEnabledAllActions);
