@@ -214,9 +214,9 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
             MVCViewTableCell itemPlannedQuantity = new MVCViewTableCell(null);
             itemPlannedQuantity.Id = string.Format("item_planned_quantity_cell_{0}", Tag.Model.Id);
             itemPlannedQuantity.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-            // This reuses the received-quantity prefix, so the planned and received boxes get the
-            // same element id and the same wrapper id.
-            this.CreateReadOnlyNumberBox(itemPlannedQuantity, "item_received_quantity_", rowCol, plannedQuanity, alignRight);
+            // This uses its own planned-quantity prefix, so the planned and received boxes get
+            // different element ids and different wrapper ids.
+            this.CreateReadOnlyNumberBox(itemPlannedQuantity, "item_planned_quantity_", rowCol, plannedQuanity, alignRight);
             row.Cells.Add(itemPlannedQuantity);
 
             MVCViewTableCell itemReceivedQuantity = new MVCViewTableCell(null);
