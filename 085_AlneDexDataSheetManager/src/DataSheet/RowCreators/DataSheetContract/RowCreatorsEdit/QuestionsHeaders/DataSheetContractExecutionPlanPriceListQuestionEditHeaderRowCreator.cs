@@ -133,13 +133,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetContract.RowCr
                            DataSheetMessages.UnitColumn.HasValue ? DataSheetMessages.UnitColumn.Value : DataSheetMessages.UnitColumn.DefaultValue.Value);
             row.Cells.Add(itemUnitHeaderCell);
 
-            // This cell reuses the unit cell's ids, so the page holds two elements with
-            // "item_unit_cell_header" and two with "wrapper_item_unit_header".
+            // This cell has its own ids, distinct from the unit cell's
+            // "item_unit_cell_header" and "wrapper_item_unit_header".
             MVCViewTableCell itemAwardedQuantityHeaderCell = new MVCViewTableCell();
-            itemAwardedQuantityHeaderCell.Id = string.Format("item_unit_cell_header");
+            itemAwardedQuantityHeaderCell.Id = string.Format("item_awarded_quantity_cell_header");
             itemAwardedQuantityHeaderCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
             CreateTextCell(itemAwardedQuantityHeaderCell,
-                           "item_unit_header",
+                           "item_awarded_quantity_header",
                            awardedQuantityHeaderWidth,
                            DataSheetMessages.AwardedQuantityColumn.HasValue ? DataSheetMessages.AwardedQuantityColumn.Value : DataSheetMessages.AwardedQuantityColumn.DefaultValue.Value,
                            alignRight);
