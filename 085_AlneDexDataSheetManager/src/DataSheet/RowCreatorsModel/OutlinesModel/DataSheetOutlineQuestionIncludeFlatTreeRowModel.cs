@@ -52,7 +52,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.OutlinesModel
             }
             else
             {
-                return QuestionPimId.Value.Replace(".", "");
+                return QuestionPimId.Value.Replace(".", "").Replace("\"", "").Replace(" ", "");
             }
         }
     }
