@@ -167,7 +167,7 @@ using Fenlalio.CommonLibrary.Collections;
                  // value is true; an unset flag or false hides the default-choice column. The
                  // lambda runs each time visibility is read, so toggling the flag changes
                  // visibility without rebuilding the header.
-                 return ((base.Model.QuestionInEdition.Value.DefineDefaultValue.HasValue && (!object.ReferenceEquals(base.Model.QuestionInEdition.Value.DefineDefaultValue, null))) && (base.Model.QuestionInEdition.Value.DefineDefaultValue.Value.Value == true));
+                 return (((!object.ReferenceEquals(base.Model.QuestionInEdition.Value.DefineDefaultValue, null)) && base.Model.QuestionInEdition.Value.DefineDefaultValue.HasValue) && (base.Model.QuestionInEdition.Value.DefineDefaultValue.Value.Value == true));
             })),
             DisplayOrderBy = false,
             Width = new System.Web.UI.WebControls.Unit("10%")
@@ -205,7 +205,7 @@ using Fenlalio.CommonLibrary.Collections;
                        // radio-button cells stay hidden in step with the "Is default selected
                        // choice?" header; changing one test without the other would misalign cells
                        // and headers.
-                       return ((base.Model.QuestionInEdition.Value.DefineDefaultValue.HasValue && (!object.ReferenceEquals(base.Model.QuestionInEdition.Value.DefineDefaultValue, null))) && (base.Model.QuestionInEdition.Value.DefineDefaultValue.Value.Value == true));
+                       return (((!object.ReferenceEquals(base.Model.QuestionInEdition.Value.DefineDefaultValue, null)) && base.Model.QuestionInEdition.Value.DefineDefaultValue.HasValue) && (base.Model.QuestionInEdition.Value.DefineDefaultValue.Value.Value == true));
                   }))
               };
               choicesGrid_choicesRow.Columns.Add(choicesGridtd_thDefaultValue);
