@@ -546,7 +546,6 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers
                 // page, and the company grid is redrawn with the selection cleared.
                 base.Model.SelectedDocs.Value.ClearChildNodes();
                 this.SearchDocumentGroupInternal();
-                this.RefreshCompanyDocsGrid(false);
                 this.RefreshCompanyDocsGrid();
             }
 
