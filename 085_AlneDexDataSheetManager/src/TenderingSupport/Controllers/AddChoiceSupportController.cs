@@ -27,7 +27,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
 				if (UpdateChoiceId != null && UpdateChoiceId.HasValue)
                 {
 					choice = base.Model.MultipleChoiceQuestionInEdition.Value.Choices.Value.Where((s) => s.Value.Id.Value == UpdateChoiceId.Value).FirstOrDefault();
-					if(choice.HasValue)
+					if(choice != null && choice.HasValue)
                     {
 						base.Model.ChoiceInEdition.Value = choice.Value;
 					}
