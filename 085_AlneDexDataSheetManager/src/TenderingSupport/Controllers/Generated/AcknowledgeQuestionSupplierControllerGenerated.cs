@@ -234,6 +234,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					ValueNode = delegate(){ return Model.QuestionInEdition.Value.Answer; },
 					IsEnabled = Model.CurrentPerspective == AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum.Update || (Model.QuestionInEdition.Value.IsEditable.HasValue && Model.QuestionInEdition.Value.IsEditable.Value == true) ? Model.QuestionInEdition.IsEnabled : false,
 					AvoidValueBinding = BooleanValueWrapper.TRUE,
+					ParentElement = _tblQuestionInnerContainerTrAnswerTdCell1,
 					HelpText = emptyValue,
 					Title = emptyValue
 				};
