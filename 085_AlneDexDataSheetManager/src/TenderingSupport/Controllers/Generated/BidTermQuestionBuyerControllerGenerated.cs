@@ -1575,9 +1575,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(ModelStorageEnabled)
 			{
 				BeforeModelInstanciation();
-				// Unlike Create and Update, CreateAlternative falls back to the Default
-				// perspective, not to its own. Its page id is then 10003112 rather than 10003149.
-				Model = new BidTermQuestionBuyerModel(BidTermQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? (BidTermQuestionBuyerPerspectiveEnum)_currentPerspective.Value : BidTermQuestionBuyerPerspectiveEnum.Default);
+				// CreateAlternative falls back to the CreateAlternative perspective when no
+				// perspective has been set.
+				Model = new BidTermQuestionBuyerModel(BidTermQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? (BidTermQuestionBuyerPerspectiveEnum)_currentPerspective.Value : BidTermQuestionBuyerPerspectiveEnum.CreateAlternative);
 				AfterModelInstanciation();
 				
 				InitializeModelAttributes();
