@@ -961,6 +961,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             this._spnPercentageOfParticipationGen = null;
             this._tblQuestionInnerContainerTrAnswerTdCell1TblDivisionTableTrRowHeaderTdCellHeader3 = null;
             this._spnValueGen = null;
+            this._tblQuestionInnerContainerTrAnswerTdCell1TblDivisionTableRptPercentage = null;
         }
         #endregion Methods
         protected override void SetModelDefaultValues()
