@@ -1191,9 +1191,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
         public System.Web.Mvc.ActionResult CreateAlternative() {
             if (this.ModelStorageEnabled) {
                 this.BeforeModelInstanciation();
-                // CreateAlternative falls back to the Default perspective, unlike Create and
-                // Update.
-                this.Model = new AlneDex.DataSheetManager.TenderingSupport.Models.BidValueQuestionBuyerModel(AlneDex.DataSheetManager.TenderingSupport.Models.BidValueQuestionBuyerInitActionEnum.CreateAlternative, (this._currentPerspective.HasValue ? this._currentPerspective.Value : AlneDex.DataSheetManager.TenderingSupport.Models.BidValueQuestionBuyerPerspectiveEnum.Default));this.AfterModelInstanciation();
+                // CreateAlternative defaults to the CreateAlternative perspective unless one was
+                // already chosen.
+                this.Model = new AlneDex.DataSheetManager.TenderingSupport.Models.BidValueQuestionBuyerModel(AlneDex.DataSheetManager.TenderingSupport.Models.BidValueQuestionBuyerInitActionEnum.CreateAlternative, (this._currentPerspective.HasValue ? this._currentPerspective.Value : AlneDex.DataSheetManager.TenderingSupport.Models.BidValueQuestionBuyerPerspectiveEnum.CreateAlternative));this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.SetModelDefaultValues();
             }
