@@ -549,6 +549,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             this._tblQuestionInnerContainerTrAnswerTdCell1 = null;
             this._tblQuestionInnerContainerTrAnswerTdCell1CtzSingleBidder = null;
             this._tblQuestionInnerContainerTrAnswerTdCell1DivMultipleBiddersDiv = null;
+            this._tblQuestionInnerContainerTrAnswerTdCell1DivMultipleBiddersDivRptMultipleBidders = null;
         }
 
         /// <summary>
