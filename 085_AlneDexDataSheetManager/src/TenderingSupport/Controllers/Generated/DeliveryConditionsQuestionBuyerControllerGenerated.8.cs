@@ -246,10 +246,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (ModelStorageEnabled)
 			{
 				BeforeModelInstanciation();
-				// Unlike Create and Update, CreateAlternative falls back to the Default
-				// perspective, not CreateAlternative, so the page and package ids follow the
-				// Default branch unless a perspective is passed.
-				Model = new DeliveryConditionsQuestionBuyerModel(DeliveryConditionsQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? _currentPerspective.Value : DeliveryConditionsQuestionBuyerPerspectiveEnum.Default);
+				// Like Create and Update, CreateAlternative falls back to its own perspective,
+				// so the page and package ids follow the CreateAlternative branch unless a
+				// perspective is passed.
+				Model = new DeliveryConditionsQuestionBuyerModel(DeliveryConditionsQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? _currentPerspective.Value : DeliveryConditionsQuestionBuyerPerspectiveEnum.CreateAlternative);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				SetModelDefaultValues();
