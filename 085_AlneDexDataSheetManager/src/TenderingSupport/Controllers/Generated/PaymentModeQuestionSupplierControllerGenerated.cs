@@ -1460,7 +1460,7 @@ if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.
 				BeforeModelInstanciation();
                 // The Create action has a default perspective. A perspective already held in
                 // _currentPerspective wins; otherwise Create is used. Update defaults to Update in
-                // the same way, and View defaults to Default rather than View.
+                // the same way, and View defaults to View.
                 Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.Create  , (PaymentModeQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.Create));
 				AfterModelInstanciation();
                 // The order of these steps matters. Attributes must exist before the bound
@@ -1664,9 +1664,9 @@ if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.
             if (ModelStorageEnabled)
             {
 				BeforeModelInstanciation();
-                // View falls back to the Default perspective, not View. Under Default the answer
-                // select stays editable, and GetPageId returns the Default page id.
-                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.View  , (PaymentModeQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.Default));
+                // View falls back to the View perspective. Under View the answer select is
+                // disabled, and GetPageId returns the View page id.
+                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.View  , (PaymentModeQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.View));
 				AfterModelInstanciation();
                 InitializeModelAttributes();
 				ProcessViewBoundArguments();
