@@ -403,6 +403,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					this._trRowExtraSpecsTdCell1 = null;
 					this._trRowExtraSpecsTdCell1DivMandatoryRequirementsContainer = null;
 					this._tblMandatoryRequirements = null;
+					this._tblMandatoryRequirementsRptMandatoryRequirements = null;
 					this._tblMandatoryRequirementsTrHeader = null;
 					this._tblMandatoryRequirementsTrHeaderTdCell1 = null;
 					this._spnMandatorySpecificationsGen = null;
@@ -410,6 +411,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					this._trRowExtraSpecsTdCell1Brkbr = null;
 					this._trRowExtraSpecsTdCell1DivOptionalRequirementsContainer = null;
 					this._tblOptionalRequirements = null;
+					this._tblOptionalRequirementsRptOptionalRequirements = null;
 					this._tblOptionalRequirementsTrHeader = null;
 					this._tblOptionalRequirementsTrHeaderTdCell1 = null;
 					this._spnOptionalSpecificationsGen = null;
@@ -425,6 +427,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					this._tblRenderElementTrRowIsCategoryInheritedTdCell3 = null;
 					this._trRowCategorization = null;
 					this._trRowCategorizationTdCell1 = null;
+					this._trRowCategorizationTdCell1IncQuestionCategorization = null;
 		}
 		#endregion
 
