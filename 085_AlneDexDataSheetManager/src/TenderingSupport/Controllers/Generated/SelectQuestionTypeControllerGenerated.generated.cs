@@ -770,6 +770,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1 = null;
             _fdsDetailsP2Gen = null;
             _fdsDetailsP2GenTblTable1 = null;
+            _fdsDetailsP2GenTblTable1RptRepeater1 = null;
             _frmMainFormTblContainerTrRow3 = null;
             _frmMainFormTblContainerTrRow3TdCell1 = null;
             _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolder = null;
