@@ -1509,6 +1509,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			// Posted values must be applied before validation. Reversing the order would validate
 			// the previous state of the answer.
 			UpdateValueNodes(frmData);
+			FillModelWithMainFormFormData(frmData);
 
 			MainFormUpdateReferenceDataVersionNorm();
 
