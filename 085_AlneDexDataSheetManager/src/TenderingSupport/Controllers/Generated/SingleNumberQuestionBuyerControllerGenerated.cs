@@ -1443,8 +1443,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 				// Create falls back to the CreateSingleNumberQuestion perspective when none is
-				// preset; Update falls back to UpdateSingleNumberQuestion, but CreateAlternative
-				// falls back to Default, which has no title placeholder.
+				// preset; Update falls back to UpdateSingleNumberQuestion, and CreateAlternative
+				// falls back to the CreateAlternative perspective.
 				this.Model = new global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerModel(global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerInitActionEnum.Create, _currentPerspective ?? global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerPerspectiveEnum.CreateSingleNumberQuestion);
 				AfterModelInstanciation();
 				// Order matters: the question model must be replaced with a fresh instance before
@@ -1652,7 +1652,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (ModelStorageEnabled)
 			{
 				BeforeModelInstanciation();
-				this.Model = new global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerModel(global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective ?? global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerPerspectiveEnum.Default);
+				this.Model = new global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerModel(global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective ?? global::AlneDex.DataSheetManager.TenderingSupport.Models.SingleNumberQuestionBuyerPerspectiveEnum.CreateAlternative);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessCreateAlternativeBoundArguments();
