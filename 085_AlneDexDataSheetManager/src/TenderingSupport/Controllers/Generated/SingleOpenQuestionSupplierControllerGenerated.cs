@@ -1063,10 +1063,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 if (CurrentUserContext != null && CreditManagement.Credits.IsCreditUsageControlled(ScreenCode + ".SingleOpenQuestionSupplier.Create")) { CreditManagement.Credits.QueryMessage(CurrentUserContext.SessionData); }
 
                 BeforeModelInstanciation();
-                // The Create action falls back to the Default perspective when no perspective was
-                // bound. Default has no case in the placeholder switches, so the page title stays
-                // null in that case. Update and View fall back to their own perspectives instead.
-                Model = new AlneDex.DataSheetManager.TenderingSupport.Models.SingleOpenQuestionSupplierModel(SingleOpenQuestionSupplierInitActionEnum.Create, ((_currentPerspective != null)) ? _currentPerspective.Value : SingleOpenQuestionSupplierPerspectiveEnum.Default);
+                // The Create action falls back to the CreateSingleOpenQuestion perspective when no
+                // perspective was bound, in the same way that Update and View fall back to their
+                // own perspectives.
+                Model = new AlneDex.DataSheetManager.TenderingSupport.Models.SingleOpenQuestionSupplierModel(SingleOpenQuestionSupplierInitActionEnum.Create, ((_currentPerspective != null)) ? _currentPerspective.Value : SingleOpenQuestionSupplierPerspectiveEnum.CreateSingleOpenQuestion);
                 AfterModelInstanciation();
 
                 // Initialize the node structure of the model
