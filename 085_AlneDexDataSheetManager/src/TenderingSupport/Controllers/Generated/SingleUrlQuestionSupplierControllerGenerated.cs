@@ -1050,12 +1050,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             _txtSingleUrlQuestionAnswerBuyerSide.Value = Model.SingleUrlQuestionInEdition.Value.Answer;
             _txtSingleUrlQuestionAnswerBuyerSide.MaxLength = 2000;
             // The buyer-side box is built after the supplier box and points at the same Answer
-            // node. When both run, this assignment overwrites the NodeId, so the node ends up
-            // named after the buyer-side box.
+            // node. When both run, this assignment overwrites the NodeId, and the node stays
+            // named after the supplier answer box.
             if (Model.SingleUrlQuestionInEdition.HasValue && Model.SingleUrlQuestionInEdition.Value.Answer != null && Model.SingleUrlQuestionInEdition.Value.Answer.IsEnabled)
             {
                 MVCViewElementNodeIdentifier _nodeIdentifier_Answer = new MVCViewElementNodeIdentifier(Model.SingleUrlQuestionInEdition.Value.Answer);
-                _nodeIdentifier_Answer.Name = @"txtSingleUrlQuestionAnswerBuyerSide";
+                _nodeIdentifier_Answer.Name = @"txtSingleUrlQuestionAnswer";
                 Model.SingleUrlQuestionInEdition.Value.Answer.NodeId = _nodeIdentifier_Answer;
             }
         }
