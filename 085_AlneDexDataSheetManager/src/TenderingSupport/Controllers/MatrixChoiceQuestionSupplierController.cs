@@ -73,7 +73,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
             // value are all present. Any missing level leaves it unticked.
             el.IsChecked = valueNode != null && valueNode.HasValue && valueNode.IsSelected != null && valueNode.IsSelected.Value.HasValue ? valueNode.IsSelected.Value.Value : false;
 
-            if (this.Model.SaveToViewModel.Value.Value)
+            if (this.Model.SaveToViewModel.Value.Value && valueNode != null)
             {
                 // The key here uses the business item id of this one choice's IsSelected value. So
                 // each checkbox records under its own key, for example "Q1@B9", unlike the
