@@ -96,7 +96,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
                 }
                 else
                 {
-                    var value = Model.QuestionInEdition.Value.HiddenValues.Value.First(o => o.Value.Equals(HideOptionChangedIdentifier));
+                    var value = Model.QuestionInEdition.Value.HiddenValues.Value.FirstOrDefault(o => o.Value.Equals(HideOptionChangedIdentifier));
                     if (value != null)
                     {
                         Model.QuestionInEdition.Value.HiddenValues.Value.RemoveChildNode(value);
