@@ -139,7 +139,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
                             // limit; the display then uses the user's culture, falling back to the
                             // current MVC culture, with two decimals and no grouping, e.g. 1234.5
                             // shows as "1234.50" or "1234,50".
-                            decimal num = decimal.Parse(item.Value.RestrictionMaxValue.Value.Value.ToString(), CommonCultureHelper.Invariant);
+                            decimal num = decimal.Parse(item.Value.RestrictionMaxValue.Value.Value.ToString(CommonCultureHelper.Invariant), CommonCultureHelper.Invariant);
 
                             mVCViewSpan.Text =
                                 new
@@ -179,7 +179,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
                             (item.Value.RequirementType.Value.Value == PriceListRequirementTypeDataContract.Number ||
                              item.Value.RequirementType.Value.Value == PriceListRequirementTypeDataContract.Numerical))
                         {
-                            decimal num = decimal.Parse(item.Value.RestrictionMinValue.Value.Value.ToString(), CommonCultureHelper.Invariant);
+                            decimal num = decimal.Parse(item.Value.RestrictionMinValue.Value.Value.ToString(CommonCultureHelper.Invariant), CommonCultureHelper.Invariant);
 
                             mVCViewSpan.Text =
                                 new
@@ -220,7 +220,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
                             (item.Value.RequirementType.Value.Value == PriceListRequirementTypeDataContract.Number ||
                              item.Value.RequirementType.Value.Value == PriceListRequirementTypeDataContract.Numerical))
                         {
-                            decimal num = decimal.Parse(item.Value.RestrictionMaxValue.Value.Value.ToString(), CommonCultureHelper.Invariant);
+                            decimal num = decimal.Parse(item.Value.RestrictionMaxValue.Value.Value.ToString(CommonCultureHelper.Invariant), CommonCultureHelper.Invariant);
 
                             mVCViewSpan.Text =
                                 new
@@ -261,7 +261,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers
                             (item.Value.RequirementType.Value.Value == PriceListRequirementTypeDataContract.Number ||
                              item.Value.RequirementType.Value.Value == PriceListRequirementTypeDataContract.Numerical))
                         {
-                            decimal num = decimal.Parse(item.Value.RestrictionMinValue.Value.Value.ToString(), CommonCultureHelper.Invariant);
+                            decimal num = decimal.Parse(item.Value.RestrictionMinValue.Value.Value.ToString(CommonCultureHelper.Invariant), CommonCultureHelper.Invariant);
 
                             mVCViewSpan.Text =
                                 new
