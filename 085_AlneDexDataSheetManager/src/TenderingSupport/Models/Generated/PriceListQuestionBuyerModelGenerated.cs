@@ -471,11 +471,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
 				}
 						if(RequirementInEdition.HasValue)
 				{
-					RequirementInEdition.Value.RestrictionMinValue.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => (RequirementInEdition.Value.HasRestrictions.HasValue && RequirementInEdition.Value.HasRestrictions.Value == true && RequirementInEdition.Value.RestrictionType.HasValue && (RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.MAX_VALUE || RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.RANGE)));
+					RequirementInEdition.Value.RestrictionMinValue.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => (RequirementInEdition.Value.HasRestrictions.HasValue && RequirementInEdition.Value.HasRestrictions.Value == true && RequirementInEdition.Value.RestrictionType.HasValue && (RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.MIN_VALUE || RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.RANGE)));
 				}
 						if(RequirementInEdition.HasValue)
 				{
-					RequirementInEdition.Value.RestrictionMaxValue.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => (RequirementInEdition.Value.HasRestrictions.HasValue && RequirementInEdition.Value.HasRestrictions.Value == true && RequirementInEdition.Value.RestrictionType.HasValue && (RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.MIN_VALUE || RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.RANGE)));
+					RequirementInEdition.Value.RestrictionMaxValue.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => (RequirementInEdition.Value.HasRestrictions.HasValue && RequirementInEdition.Value.HasRestrictions.Value == true && RequirementInEdition.Value.RestrictionType.HasValue && (RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.MAX_VALUE || RequirementInEdition.Value.RestrictionType.Value == PriceListRequirementRestrictionTypeDataContract.RANGE)));
 				}
 		}
 	}
