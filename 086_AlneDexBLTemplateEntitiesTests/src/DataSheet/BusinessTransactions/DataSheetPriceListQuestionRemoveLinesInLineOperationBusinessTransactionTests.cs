@@ -105,6 +105,7 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions
         [Test]
         public void ProcessRemovedLinesToRecalculate_PriceListNotInPriceListsToRecalculate_Sucess() {
             Transaction.PriceList = new PriceListQuestion() { Id = 3 };
+            Transaction.PriceListsToRecalculate = new Dictionary<long, HashSet<long>>();
             Assert.DoesNotThrow(() => Transaction.ProcessRemovedLinesToRecalculate());
             Assert.IsNotNull(Transaction.PriceListsToRecalculate);
             Assert.IsTrue(Transaction.PriceListsToRecalculate.ContainsKey(3));
