@@ -112,8 +112,8 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions.Lots
         {
             /* Setup trans mock (BusinessTransaction) */
             var transaction = CreateTransaction();
-            // The protected GetRequest setup goes on this mock, but the test executes the plain
-            // transaction, which reads its request some other way.
+            // The protected GetRequest setup goes on this mock, and the test executes the mock's
+            // object so the mocked request data is read.
             Moq.Mock<AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions.DataSheetOnLotsRemoveOperationBusinessTransaction> transMock = CreateTransactionMock();
             
             /* Setup OnLotsRemoveOperationBusinessTransaction.GetRequest method mock */
@@ -189,7 +189,7 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions.Lots
             AlneDex.Entities.Marketplace.Tendering.ProcedureRequestGenerated.Repository = repositoryMock.Object;
             
             /* Execute*/
-            transaction.RemoveLotsDataSheet(1, "ALL_LOTS");
+            transMock.Object.RemoveLotsDataSheet(1, "ALL_LOTS");
         }
     }
 }
