@@ -169,7 +169,7 @@ namespace AlneDex.BLTemplate.Entities.Tests.Tendering.BusinessTransactions
                 // Item lines use the same head, tail and sibling linking as the lot outlines.
                 if ( itemIdx == 0 )
                     totalLine.FirstChildLine = itemLine.Identifier;
-                else if ( itemIdx == items - 1 )
+                if ( itemIdx == items - 1 )
                     totalLine.LastChildLine = itemLine.Identifier;
 
                 if ( previousLine != null )
