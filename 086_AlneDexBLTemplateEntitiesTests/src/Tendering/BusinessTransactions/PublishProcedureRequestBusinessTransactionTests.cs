@@ -33,17 +33,18 @@ namespace AlneDex.BLTemplate.Entities.Tests.Tendering.BusinessTransactions
                 routingInfo.CompanyCode = "testcompany";
                 routingInfo.ApplicationName = ApplicationNamesEnum.Marketplace;
 
-                // The client is built with its default endpoint configuration; nothing here closes
-                // or disposes it.
-                var client = new EauctionsServiceClient();
-
-                var msg = new CreateAuctionRequestMessage(routingInfo)
+                // The client is built with its default endpoint configuration and is disposed
+                // once the call completes or fails.
+                using (var client = new EauctionsServiceClient())
                 {
-                    InternalObjectId = "teste",
-                    InternalObjectType = "RequestUniqueIdentifier"
-                };
+                    var msg = new CreateAuctionRequestMessage(routingInfo)
+                    {
+                        InternalObjectId = "teste",
+                        InternalObjectType = "RequestUniqueIdentifier"
+                    };
 
-                client.CreateAuction(msg);
+                    client.CreateAuction(msg);
+                }
             }
             catch
             {
