@@ -79,13 +79,13 @@ namespace AlneDex.Directory.Mvc
                 }
                 // The colspan of 2 fills the Error column, so a successful row has as many columns
                 // as a failed one.
-                writer.WriteLine ("<td id=Community.IHelpService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>"); 
+                writer.WriteLine ("<td id=Community.IHelpService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>"); 
             } 
             catch (Exception e)
             { 
                 // On failure the row gets two separate cells, Fail and the error text, in place of
                 // the single spanning Success cell.
-                writer.WriteLine ("<td id=Community.IHelpService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine ("<td id=Community.IHelpService.Result style=\"background-color:black;color:red\">Fail</td>");
                 // The error cell holds every message in the exception chain together with the
                 // stack trace, as GetAllMessagesAndStackTrace returns it.
                 writer.WriteLine ("<td>{0}</td>",e.GetAllMessagesAndStackTrace ()); 
@@ -104,11 +104,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -126,11 +126,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -144,11 +144,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping (); 
                 }
-                writer.WriteLine ("<td id=Community.IUsersService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>"); 
+                writer.WriteLine ("<td id=Community.IUsersService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>"); 
             } 
             catch (Exception e)
             { 
-                writer.WriteLine ("<td id=Community.IUsersService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine ("<td id=Community.IUsersService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine ("<td>{0}</td>",e.GetAllMessagesAndStackTrace ()); 
             }
             writer.WriteLine("</tr>");
@@ -162,11 +162,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping (); 
                 }
-                writer.WriteLine ("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>"); 
+                writer.WriteLine ("<td id=Community.ICompaniesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>"); 
             } 
             catch (Exception e)
             { 
-                writer.WriteLine ("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine ("<td id=Community.ICompaniesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine ("<td>{0}</td>",e.GetAllMessagesAndStackTrace ()); 
             }
             writer.WriteLine("</tr>");
@@ -182,11 +182,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping (); 
                 }
-                writer.WriteLine ("<td id=Community.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>"); 
+                writer.WriteLine ("<td id=Community.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>"); 
             } 
             catch (Exception e)
             { 
-                writer.WriteLine ("<td id=Community.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine ("<td id=Community.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine ("<td>{0}</td>",e.GetAllMessagesAndStackTrace ()); 
             }
             writer.WriteLine("</tr>");
@@ -200,11 +200,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping (); 
                 }
-                writer.WriteLine ("<td id=Community.IDirectoryService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>"); 
+                writer.WriteLine ("<td id=Community.IDirectoryService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>"); 
             } 
             catch (Exception e)
             { 
-                writer.WriteLine ("<td id=Community.IDirectoryService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine ("<td id=Community.IDirectoryService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine ("<td>{0}</td>",e.GetAllMessagesAndStackTrace ()); 
             }
             writer.WriteLine("</tr>");
@@ -220,11 +220,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping (); 
                 }
-                writer.WriteLine ("<td id=Community.IOperationsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>"); 
+                writer.WriteLine ("<td id=Community.IOperationsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>"); 
             } 
             catch (Exception e)
             { 
-                writer.WriteLine ("<td id=Community.IOperationsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine ("<td id=Community.IOperationsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine ("<td>{0}</td>",e.GetAllMessagesAndStackTrace ()); 
             }
             writer.WriteLine("</tr>");
@@ -240,11 +240,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=Directory.ICompanyProfilesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Directory.ICompanyProfilesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=Directory.ICompanyProfilesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Directory.ICompanyProfilesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -261,11 +261,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=Directory.IOperationsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Directory.IOperationsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=Directory.IOperationsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Directory.IOperationsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -281,11 +281,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -299,11 +299,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -319,11 +319,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -345,11 +345,11 @@ namespace AlneDex.Directory.Mvc
                         throw;
                     }
                 }
-                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -363,11 +363,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -383,11 +383,11 @@ namespace AlneDex.Directory.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
