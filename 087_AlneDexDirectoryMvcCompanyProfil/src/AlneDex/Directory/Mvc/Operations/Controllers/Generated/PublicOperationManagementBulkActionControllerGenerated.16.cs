@@ -449,14 +449,12 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
         /// <returns>The <see cref="ActionResult"/>.</returns>
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // Null stays null here rather than flipping to true, so DisplayAdvancedParams must
-            // already hold a value before a toggle, or the .Value.Value read below throws
-            // InvalidOperationException.
-            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? null : !Model.DisplayAdvancedParams.Value;
+            // Null becomes true here, so the panel opens on the first toggle and the .Value.Value
+            // read below always finds a value.
+            Model.DisplayAdvancedParams.Value = Model.DisplayAdvancedParams.Value == null ? true : !Model.DisplayAdvancedParams.Value;
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 
-            // This reads the non-nullable flag just computed above, so it shares the same
-            // precondition: a null DisplayAdvancedParams stops the toggle at this line.
+            // This reads the flag just computed above, which is never null at this point.
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             // The perspective pins the State filter and locks it from editing. Activate shows only
             // Inactive tenders and Deactivate only Active ones, so the grid lists only rows the
