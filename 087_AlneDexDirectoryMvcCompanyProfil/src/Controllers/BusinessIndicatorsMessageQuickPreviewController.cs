@@ -47,10 +47,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                                 messageSentence = "the entity submitted its most recent proposal in the last 3 months";
                                 break;
                             case LatestTimePeriodDataContract.L6:
-                                messageSentence = "the entity submitted submitted its most recent proposal in the last 6 months";
+                                messageSentence = "the entity submitted its most recent proposal in the last 6 months";
                                 break;
                             case LatestTimePeriodDataContract.L12:
-                                messageSentence = "the entity submitted submitted its most recent proposal in the last 12 months";
+                                messageSentence = "the entity submitted its most recent proposal in the last 12 months";
                                 break;
                         }
                         break;
