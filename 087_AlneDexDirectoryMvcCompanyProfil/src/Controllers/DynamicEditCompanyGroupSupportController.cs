@@ -34,12 +34,22 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
     protected override ActionResult EditGroupInternal()
     {
       // EditingMembers is rebuilt on each edit so that unsaved changes from an earlier popup never
-      // carry over. The same node objects as CompaniesInGroup are added, not copies.
+      // carry over. Copies of the CompaniesInGroup nodes are added, so edits stay apart from them.
       Model.EditingMembers.Value = new NodeBase<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>();
       if (Model.CompaniesInGroup.HasValue && Model.CompaniesInGroup.Value.ChildNodesCount > 0)
       {
         foreach (GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode childNode in Model.CompaniesInGroup.Value.ChildNodes)
-          Model.EditingMembers.Value.AddChildNode(childNode);
+        {
+          GetCompaniesFromCompanyGroupByIdQueryResultSetModel copy = new GetCompaniesFromCompanyGroupByIdQueryResultSetModel();
+          copy.CompanyId.Value = childNode.Value.CompanyId.Value;
+          copy.CompanyCode.Value = childNode.Value.CompanyCode.Value;
+          copy.CompanyName.Value = childNode.Value.CompanyName.Value;
+          copy.Country.Value = childNode.Value.Country.Value;
+          copy.GroupQuota.Value = childNode.Value.GroupQuota.Value;
+          copy.VAT.Value = childNode.Value.VAT.Value;
+          copy.IsLeader.Value = childNode.Value.IsLeader.Value;
+          Model.EditingMembers.Value.AddChildNode(new GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode(copy));
+        }
       }
       return base.EditGroupInternal();
     }
@@ -96,10 +106,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
           cellElements.IsLeader.Value = new bool?(false);
           if (!Model.EditingMembers.HasValue)
             Model.EditingMembers.Value = new NodeBase<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>();
-          // Nothing stops the same code from being added twice. A duplicate counts twice toward
-          // the 100% total and the two-member minimum.
-          Model.EditingMembers.Value.AddChildNode(new GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode(cellElements));
-          this.InitializeAndRenderMembersGrid();
+          // A code that is already a member is not added again.
+          if (!Model.EditingMembers.Value.ChildNodes.Any<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>(o => o.Value.CompanyCode.Value == Value))
+          {
+            Model.EditingMembers.Value.AddChildNode(new GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode(cellElements));
+            this.InitializeAndRenderMembersGrid();
+          }
         }
       }
       return (ActionResult) new EmptyResult();
@@ -144,7 +156,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
               // same code, SingleOrDefault throws.
               GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode QueryResult = Model.CompaniesInGroup.Value.ChildNodes.SingleOrDefault<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>((Func<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode, bool>) (o => o.Value.CompanyCode.Value == childNode.Value.CompanyCode.Value));
               if (QueryResult != null)
-                QueryResult.Value = childNode.Value;
+              {
+                QueryResult.Value.GroupQuota.Value = childNode.Value.GroupQuota.Value;
+                QueryResult.Value.IsLeader.Value = childNode.Value.IsLeader.Value;
+              }
               else
                 Model.CompaniesInGroup.Value.AddChildNode(childNode);
             }
