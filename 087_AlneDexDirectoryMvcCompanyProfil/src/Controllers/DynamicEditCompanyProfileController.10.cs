@@ -26,7 +26,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             MVCViewTextArea field = base.InitializeCustomTextAreaElement(parent, fieldsRepeaterItem
                 , rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 
-            if (field.IsVisible.HasValue && field.IsVisible.Value == true && fieldsRepeaterItem.Value.KnownFieldType == null)
+            if (field.IsVisible.HasValue && field.IsVisible.Value == true && fieldsRepeaterItem.Value.KnownFieldType != null)
                 {
                 if (!fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue 
                     && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null && fieldsRepeaterItem.Value.DataType != null)
