@@ -111,9 +111,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 				// The count check above only proves the list is not empty; it does not prove the
 				// posted id is in it, so this lookup can still return null.
 				var finance = this.Model.CurrentCompany.Value.FinancialRecords.Value.FirstOrDefault(o => o.Value.Id.Value.Value == this.RemoveFinancialRecordFinancialRecordId.Value);
-				this.Model.CurrentCompany.Value.FinancialRecords.Value.RemoveChildNode(finance);
+				if (finance != null)
+					{
+					this.Model.CurrentCompany.Value.FinancialRecords.Value.RemoveChildNode(finance);
 
-				this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, DirectorySentences.CompanyProfiles.FinancialRecordRemoved.Value);
+					this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, DirectorySentences.CompanyProfiles.FinancialRecordRemoved.Value);
+					}
 				// The whole field group section is re-rendered rather than just the grid, so the
 				// success message and the updated section are produced by the same request.
 				this.RefreshFinancialInformation(this.RemoveFinancialRecordFieldId.Value, this.RemoveFinancialRecordFieldIdx.Value, this.RemoveFinancialRecordFieldGroupId.Value, this.RemoveFinancialRecordFieldGroupIdx.Value);
