@@ -161,6 +161,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
                 // Update the model
 
+                // The country is checked before anything is written to the model
+                for (var chk = refDat; chk != null; chk = chk.ParentLocation.Value)
+                    if (chk.Level.Value == 1 && !chk.Code.Value.Equals(this.Model.CurrentCompany.Value.Contact.Value.CountryCode.Value))
+                        throw new Exception("It is not allowed to select locations outside your country");
+
                 this.Model.CurrentCompany.Value.Contact.Value.SelectedLocationCode.Value = refDat.Code.Value;
                 // Code, norm and version together pick the reference entry, so all three are
                 // stored together.
@@ -195,8 +200,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                         // Check the country code is the same as the pass in ...
                         if (!refDat.Code.Value.Equals(this.Model.CurrentCompany.Value.Contact.Value.CountryCode.Value))
                         {
-                            // By the time this is thrown, the location and any city or province
-                            // from lower levels have already been written to the model.
+                            // The country was already checked before the model was changed.
                             throw new Exception("It is not allowed to select locations outside your country");
                         }
                     }
