@@ -31,7 +31,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                 if (Model.CurrentCompany.Value.ExtraAttributes == null || Model.CurrentCompany.Value.ExtraAttributes.Value == null)
                     Model.CurrentCompany.Value.ExtraAttributes.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<CompanyAttributeModelValueNode>();
 
-                if (fieldsRepeaterItem.Value.KnownFieldType == null && !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
+                if ((fieldsRepeaterItem.Value.KnownFieldType == null || !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue) && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
                 {
                     CompanyAttributeModelValueNode companyAttribute = GetCompanyAttribute(fieldsRepeaterItem);
                     if (companyAttribute != null)
@@ -67,7 +67,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                 if (Model.CurrentCompany.Value.ExtraAttributes == null || Model.CurrentCompany.Value.ExtraAttributes.Value == null)
                     Model.CurrentCompany.Value.ExtraAttributes.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<CompanyAttributeModelValueNode>();
 
-                if (fieldsRepeaterItem.Value.KnownFieldType == null && !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
+                if ((fieldsRepeaterItem.Value.KnownFieldType == null || !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue) && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
                 {
                     CompanyAttributeModelValueNode companyAttribute = GetCompanyAttribute(fieldsRepeaterItem);
                     if (companyAttribute != null)
@@ -99,7 +99,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         {
             var customRadioButtonGroupElement = base.InitializeCustomTrueOrFalseElement(parent, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 
-            if (customRadioButtonGroupElement.IsVisible.HasValue && customRadioButtonGroupElement.IsVisible.Value.GetValueOrDefault(false) && fieldsRepeaterItem.Value.KnownFieldType == null && !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
+            if (customRadioButtonGroupElement.IsVisible.HasValue && customRadioButtonGroupElement.IsVisible.Value.GetValueOrDefault(false) && (fieldsRepeaterItem.Value.KnownFieldType == null || !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue) && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
             {
                 CompanyAttributeModelValueNode companyAttribute = GetCompanyAttribute(fieldsRepeaterItem);
                 if (companyAttribute != null)
