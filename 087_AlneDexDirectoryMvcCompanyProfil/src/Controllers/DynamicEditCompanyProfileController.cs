@@ -70,7 +70,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             // the model, so the redirect discards that result.
             if (!Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) && !Equals(Model.CurrentCompany.Value.Code.Value, UserContext.CurrentUserContext.CurrentCompanyCode))
             {
-                return RedirectToAction("", "Profile", Model.CurrentCompany.Value.Code.Value);
+                return RedirectToAction("", "Profile", new { code = Model.CurrentCompany.Value.Code.Value });
             }
             return retVal;
         }
