@@ -118,7 +118,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             
             
             //clear tree
-            Model.SelectedMainSubjectOfActivity.Value = new NodeBase<MainSubjectOfActivityValuesValueNode>();
+            Model.SupportSelectedMainSubjectOfActivity.Value = new NodeBase<MainSubjectOfActivityValuesValueNode>();
 
             // The field and group indexes read in IndexInternal are passed back so the opener
             // refreshes the right grid on the profile page.
