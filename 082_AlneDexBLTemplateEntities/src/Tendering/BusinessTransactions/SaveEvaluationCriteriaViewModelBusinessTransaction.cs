@@ -115,7 +115,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     }
                                     else
                                     {
-                                        if (amendment.OldValue.Equals(oldCritVal))
+                                        if (string.Equals(amendment.OldValue, oldCritVal))
                                             amendmentDetails.Remove(amendment);
                                         else
                                         {
@@ -199,7 +199,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                     }
                                     else
                                     {
-                                        if (amendment.OldValue.Equals(oldCritVal))
+                                        if (string.Equals(amendment.OldValue, oldCritVal))
                                             amendmentDetails.Remove(amendment);
                                         else
                                         {
