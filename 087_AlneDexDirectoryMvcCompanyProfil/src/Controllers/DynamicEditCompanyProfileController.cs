@@ -162,7 +162,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             newMember.VAT.Value = result.QueryResult.VAT;
             newMember.Country.Value = result.QueryResult.CountryOriginCode;
             var newMemberNode = new AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode(newMember);
-            this.Model.Members.Value.AddChildNode(newMemberNode);
+            // A code that is already a member is not added again.
+            if (!this.Model.Members.Value.ChildNodes.Any(o => o.Value.CompanyCode.Value == newMember.CompanyCode.Value))
+                this.Model.Members.Value.AddChildNode(newMemberNode);
             RefreshGrid();
             return new System.Web.Mvc.EmptyResult();
         }
