@@ -30,8 +30,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                 Controller = this,
             };
             // The gauge compares questions ready to submit against all questions in the division.
-            progressCirclecWidget.TotalValue = Model.QuestionsInformation.Value.TotalQuestions;
-            progressCirclecWidget.CurrentValue = Model.QuestionsInformation.Value.TotalReadyToSubmitQuestions;
+            if (Model.QuestionsInformation.HasValue)
+            {
+                progressCirclecWidget.TotalValue = Model.QuestionsInformation.Value.TotalQuestions;
+                progressCirclecWidget.CurrentValue = Model.QuestionsInformation.Value.TotalReadyToSubmitQuestions;
+            }
 
             _tdIconCell.ChildElements.Add(progressCirclecWidget);
         }
