@@ -72,5 +72,21 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"txtPostalZoneAnswerField\"", html);
             }
         }
+
+        [Test]
+        public void SignedInDivisionQuestionsInformationView_RendersItsLotsTableWithTheCreditsMessage()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("044_AlneDexContractsManagementWeb"))
+            {
+                site.SignIn();
+                // 044's DataSheet route reaches 085's division questions information screen; unpaid, it builds its
+                // elements with no questions information loaded, and renders its lots table with the credits message.
+                HttpResponseMessage page = site.Get("/DataSheet/DataSheetDivisionQuestionsInformationView/Index");
+                string html = page.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, page.StatusCode, html);
+                StringAssert.Contains("There are not enough credits to perform this action.", html);
+                StringAssert.Contains("id=\"tblLotsInformation\"", html);
+            }
+        }
     }
 }
