@@ -51,11 +51,11 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 		/// </summary>
 		protected override MVCViewElement CreateIncludeElement(MVCControllerBase controller)
 		{
-			// UntypedModel is read without a null check, so a controller with no model throws
-			// here. The buyer-side container is chosen only for an exact, case-sensitive match on
+			// A controller with no model takes the plain container. The buyer-side container is
+			// chosen only for an exact, case-sensitive match on
 			// the procedure edit controller's full name, and a null parent gives the plain
 			// container.
-			if (controller.UntypedModel.ParentModel != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
+			if (controller.UntypedModel != null && controller.UntypedModel.ParentModel != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
 			{
 				// The branches differ only in RenderElementId, so new properties must be set in
 				// both.
