@@ -29,9 +29,9 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         protected override MVCViewElement CreateIncludeElement(MVCControllerBase controller)
         {
             // Takes the buyer-side branch only when the parent model exists and its current
-            // controller name matches the procedure edit controller exactly. A null parent, or any
-            // other controller, falls through to the supplier-side container.
-            if (((MVCInstanceControllerBase)controller).UntypedModel.ParentModel != null && ((MVCInstanceControllerBase)controller).UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
+            // controller name matches the procedure edit controller exactly. No model, a null parent,
+            // or any other controller, falls through to the supplier-side container.
+            if (controller.UntypedModel != null && ((MVCInstanceControllerBase)controller).UntypedModel.ParentModel != null && ((MVCInstanceControllerBase)controller).UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController")
             {
                 // Buyer-side container. The model creator's LoadModel checks RenderElementId, so
                 // this value decides which initializer runs.
