@@ -52,10 +52,10 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 		protected override MVCViewElement CreateIncludeElement(MVCControllerBase controller)
 		{
 			// The null check on CurrentControllerName changes nothing, because the equality test
-			// is already false for null. UntypedModel is not tested for null, so a controller with
-			// no model throws here. Only an exact, case-sensitive match on the procedure edit
+			// is already false for null. A controller with no model takes the plain container.
+			// Only an exact, case-sensitive match on the procedure edit
 			// controller's full name selects the buyer-side container.
-			if (controller.UntypedModel.ParentModel != null && (controller.UntypedModel.ParentModel.CurrentControllerName != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController"))
+			if (controller.UntypedModel != null && controller.UntypedModel.ParentModel != null && (controller.UntypedModel.ParentModel.CurrentControllerName != null && controller.UntypedModel.ParentModel.CurrentControllerName == "AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditController"))
 			{
 				// The branches differ only in RenderElementId, so new properties must be set in
 				// both.
