@@ -254,10 +254,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (ModelStorageEnabled)
             {
                 this.BeforeModelInstanciation();
-                // Without an explicit perspective, CreateAlternative falls back to Default, not to a
-                // CreateAlternative perspective, so its page id will be the Default one unless a
-                // perspective is passed.
-                Model = new PaymentTermQuestionBuyerModel(PaymentTermQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue?_currentPerspective.Value:PaymentTermQuestionBuyerPerspectiveEnum.Default);
+                // Without an explicit perspective, CreateAlternative falls back to its own
+                // CreateAlternative perspective.
+                Model = new PaymentTermQuestionBuyerModel(PaymentTermQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue?_currentPerspective.Value:PaymentTermQuestionBuyerPerspectiveEnum.CreateAlternative);
                 this.AfterModelInstanciation();
                 InitializeModelAttributes();
 
