@@ -1188,7 +1188,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 this.BeforeModelInstanciation();
                 // When no perspective was supplied, Create uses the Create perspective, Update
-                // uses Update, and CreateAlternative uses Default.
+                // uses Update, and CreateAlternative uses CreateAlternative.
                 base.Model = new global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerModel(global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerInitActionEnum.Create, this._currentPerspective.HasValue ? this._currentPerspective.Value : global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerPerspectiveEnum.Create);
                 this.AfterModelInstanciation();
                 // This replaces QuestionInEdition with an empty question model. InitModel later
@@ -1353,9 +1353,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (this.ModelStorageEnabled)
             {
                 this.BeforeModelInstanciation();
-                // CreateAlternative has no perspective of its own to default to, so it falls back
-                // to Default.
-                base.Model = new global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerModel(global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerInitActionEnum.CreateAlternative, this._currentPerspective.HasValue ? this._currentPerspective.Value : global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerPerspectiveEnum.Default);
+                // CreateAlternative falls back to its own perspective.
+                base.Model = new global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerModel(global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerInitActionEnum.CreateAlternative, this._currentPerspective.HasValue ? this._currentPerspective.Value : global::AlneDex.DataSheetManager.TenderingSupport.Models.BidValueByBidderQuestionBuyerPerspectiveEnum.CreateAlternative);
                 this.AfterModelInstanciation();
                 InitializeModelAttributes();
                 SetModelDefaultValues();
