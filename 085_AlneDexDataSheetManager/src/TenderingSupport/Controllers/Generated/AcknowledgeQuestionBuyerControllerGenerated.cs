@@ -1799,9 +1799,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (ModelStorageEnabled)
 			{
 				BeforeModelInstanciation();
-				// Unlike Create and Update, CreateAlternative falls back to the Default
-				// perspective and not to its own perspective.
-				Model = new AcknowledgeQuestionBuyerModel(AcknowledgeQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? _currentPerspective.Value : AcknowledgeQuestionBuyerPerspectiveEnum.Default);
+				// Like Create and Update, CreateAlternative falls back to its own perspective.
+				Model = new AcknowledgeQuestionBuyerModel(AcknowledgeQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? _currentPerspective.Value : AcknowledgeQuestionBuyerPerspectiveEnum.CreateAlternative);
 				AfterModelInstanciation();
 				this.InitializeModelAttributes();
 				this.SetModelDefaultValues();
