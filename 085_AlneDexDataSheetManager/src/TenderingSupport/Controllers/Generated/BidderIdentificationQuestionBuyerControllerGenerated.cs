@@ -997,8 +997,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {  
                 this.BeforeModelInstanciation();
                 // Create falls back to the Create perspective when none was supplied; Update uses
-                // Update and CreateAlternative uses Default, so the perspective can differ from
-                // the init action.
+                // Update and CreateAlternative uses CreateAlternative.
                 this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.Create, (BidderIdentificationQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.Create));
                 this.AfterModelInstanciation();
 
@@ -1196,7 +1195,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (ModelStorageEnabled)
             {  
                 this.BeforeModelInstanciation();
-                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.CreateAlternative, (BidderIdentificationQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.Default));
+                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.CreateAlternative, (BidderIdentificationQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.CreateAlternative));
                 this.AfterModelInstanciation();
 
                 this.InitializeModelAttributes();
