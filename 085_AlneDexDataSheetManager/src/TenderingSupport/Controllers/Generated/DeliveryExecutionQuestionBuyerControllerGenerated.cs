@@ -1273,8 +1273,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 				// An explicitly set perspective takes precedence. Otherwise Create falls back to
-				// the Create perspective, while CreateAlternative further down falls back to
-				// Default, not to a CreateAlternative perspective.
+				// the Create perspective, and CreateAlternative further down to its own.
 				base.Model = new DeliveryExecutionQuestionBuyerModel(DeliveryExecutionQuestionBuyerInitActionEnum.Create, this._currentPerspective.HasValue ? this._currentPerspective.Value : DeliveryExecutionQuestionBuyerPerspectiveEnum.Create);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
@@ -1426,10 +1425,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (ModelStorageEnabled)
 			{
 				BeforeModelInstanciation();
-				// With no perspective given, this falls back to Default. GetPageId then returns
-				// the Default page id for CreateAlternative unless a perspective is passed
-				// explicitly.
-				base.Model = new DeliveryExecutionQuestionBuyerModel(DeliveryExecutionQuestionBuyerInitActionEnum.CreateAlternative, this._currentPerspective.HasValue ? this._currentPerspective.Value : DeliveryExecutionQuestionBuyerPerspectiveEnum.Default);
+				// With no perspective given, this falls back to the CreateAlternative
+				// perspective, and GetPageId returns its page id.
+				base.Model = new DeliveryExecutionQuestionBuyerModel(DeliveryExecutionQuestionBuyerInitActionEnum.CreateAlternative, this._currentPerspective.HasValue ? this._currentPerspective.Value : DeliveryExecutionQuestionBuyerPerspectiveEnum.CreateAlternative);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				SetModelDefaultValues();
