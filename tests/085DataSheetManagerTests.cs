@@ -88,5 +88,15 @@ namespace AlneDex.Tests
                 StringAssert.Contains("id=\"tblLotsInformation\"", html);
             }
         }
+
+        [Test]
+        public void ContractExecutionItemEditValidator_RejectsANegativeQuantityToReceive()
+        {
+            // A receipt of -5 on a chosen line, in the default (not Extra) perspective, fails like a zero one.
+            var model = new AlneDex.DataSheetManager.DataSheet.Models.DataSheetContractExecutionItemEditModel(null, null);
+            model.SelectedBusinessItemLineId.Value = 7;
+            model.QuantityToReceive.Value = -5m;
+            Assert.IsFalse(new AlneDex.DataSheetManager.DataSheet.Models.DataSheetContractExecutionItemEditModelValidator().Validate(model));
+        }
     }
 }
