@@ -1343,7 +1343,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				BeforeModelInstanciation();
 
 				// With no perspective set, this falls back to the enum value 1. Update uses 2 and
-				// View uses 0.
+				// View uses 3.
 				Model = new PaymentTermQuestionSupplierModel(PaymentTermQuestionSupplierInitActionEnum.Create, (PaymentTermQuestionSupplierPerspectiveEnum)(_currentPerspective.HasValue ? (int) _currentPerspective.Value : 1));
 
 				AfterModelInstanciation();
@@ -1554,7 +1554,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 
-				Model = new PaymentTermQuestionSupplierModel(PaymentTermQuestionSupplierInitActionEnum.View, (PaymentTermQuestionSupplierPerspectiveEnum)(_currentPerspective.HasValue ? (int) _currentPerspective.Value : 0));
+				Model = new PaymentTermQuestionSupplierModel(PaymentTermQuestionSupplierInitActionEnum.View, (PaymentTermQuestionSupplierPerspectiveEnum)(_currentPerspective.HasValue ? (int) _currentPerspective.Value : 3));
 
 				AfterModelInstanciation();
 
