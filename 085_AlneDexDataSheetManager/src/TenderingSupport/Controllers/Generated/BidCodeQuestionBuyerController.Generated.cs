@@ -864,7 +864,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 this.BeforeModelInstanciation();
                 // If no perspective has been set, the perspective falls back to enum value 1 for
-                // Create. Update uses 2 and CreateAlternative uses 0, so each entry action has its
+                // Create. Update uses 2 and CreateAlternative uses 3, so each entry action has its
                 // own default perspective.
                 this.Model = new BidCodeQuestionBuyerModel(BidCodeQuestionBuyerInitActionEnum.Create, ((BidCodeQuestionBuyerPerspectiveEnum)(this._currentPerspective.HasValue ? ((int)(_currentPerspective.Value)) : 1)));
                 this.AfterModelInstanciation();
@@ -1021,8 +1021,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (this.ModelStorageEnabled)
             {
                 this.BeforeModelInstanciation();
-                // The perspective falls back to enum value 0 when none is set.
-                this.Model = new BidCodeQuestionBuyerModel(BidCodeQuestionBuyerInitActionEnum.CreateAlternative, ((BidCodeQuestionBuyerPerspectiveEnum)(this._currentPerspective.HasValue ? ((int)(_currentPerspective.Value)) : 0)));
+                // The perspective falls back to enum value 3 (CreateAlternative) when none is set.
+                this.Model = new BidCodeQuestionBuyerModel(BidCodeQuestionBuyerInitActionEnum.CreateAlternative, ((BidCodeQuestionBuyerPerspectiveEnum)(this._currentPerspective.HasValue ? ((int)(_currentPerspective.Value)) : 3)));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.SetModelDefaultValues();
