@@ -34,7 +34,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if(this.ModelStorageEnabled)
             {
                 BeforeModelInstanciation();
-                Model = new MatrixChoiceQuestionBuyerModel(MatrixChoiceQuestionBuyerInitActionEnum.Create, _currentPerspective != null ? (MatrixChoiceQuestionBuyerPerspectiveEnum)_currentPerspective : MatrixChoiceQuestionBuyerPerspectiveEnum.Default);
+                Model = new MatrixChoiceQuestionBuyerModel(MatrixChoiceQuestionBuyerInitActionEnum.Create, _currentPerspective != null ? (MatrixChoiceQuestionBuyerPerspectiveEnum)_currentPerspective : MatrixChoiceQuestionBuyerPerspectiveEnum.CreateMatrixChoiceQuestion);
                 AfterModelInstanciation();
                 InitializeModelAttributes();  
                 // Defaults are set last, after attributes are initialized, so they are not

@@ -1528,9 +1528,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (this.ModelStorageEnabled)
 			{
 				this.BeforeModelInstanciation();
-				// With no explicit perspective the Create action opens in Default. Update falls
+				// With no explicit perspective the Create action opens in Create. Update falls
 				// back to Update and View falls back to View.
-				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.Create, (((_currentPerspective.HasValue == true) ? (SingleTimeDurationQuestionSupplierPerspectiveEnum)_currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.Default)));
+				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.Create, (((_currentPerspective.HasValue == true) ? (SingleTimeDurationQuestionSupplierPerspectiveEnum)_currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.Create)));
 				this.AfterModelInstanciation();
 
 				// Order matters. A fresh question model comes first, then the query-string flag is
