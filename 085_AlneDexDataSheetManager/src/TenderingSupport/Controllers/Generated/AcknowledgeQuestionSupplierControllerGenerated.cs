@@ -357,11 +357,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
       
 
       // Same stamping as the supplier group. Because this runs second, it overwrites the NodeId
-      // set there whenever the answer is enabled.
+      // set there whenever the answer is enabled, so it keeps the supplier group's name.
       if (Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.Answer != null && Model.QuestionInEdition.Value.Answer.IsEnabled)
       {
         MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.Answer);
-        nodeIdentifier.Name = "rdbgAnswerBuyerSide";
+        nodeIdentifier.Name = "rdbgAnswer";
         Model.QuestionInEdition.Value.Answer.NodeId = nodeIdentifier;
       }
 

@@ -331,11 +331,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 this._txtAnswerBuyerSide.MaxLength = new System.Nullable<Int32>(4000);
                 // This overwrites the NodeId set by InitializeAnswerElement, because the
                 // buyer-side table is initialized after the supplier one in
-                // InitializeMainFormElement.
+                // InitializeMainFormElement, so it keeps the supplier box's name.
                 if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.Answer != null && this.Model.QuestionInEdition.Value.Answer.IsEnabled)
                 {
                     var identifier4TxtAnswerBuyerSide = new MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.Answer);
-                    identifier4TxtAnswerBuyerSide.Name = "txtAnswerBuyerSide";
+                    identifier4TxtAnswerBuyerSide.Name = "txtAnswer";
                     this.Model.QuestionInEdition.Value.Answer.NodeId = identifier4TxtAnswerBuyerSide;
                 }
             }

@@ -187,7 +187,7 @@ _selAnswerTimeUnitBuyerSide.ItemCreator = new MVCViewOptionPrimitiveValueNodeCol
 				// time unit node and that node is enabled. Otherwise the select keeps no link back
 				// to a model node.
 				if(Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.AnswerTimeUnit != null && Model.QuestionInEdition.Value.AnswerTimeUnit.IsEnabled){
-				 var typeAnswerTimeUnitBuyerSideNode = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.AnswerTimeUnit) {Name = "selAnswerTimeUnitBuyerSide"};  Model.QuestionInEdition.Value.AnswerTimeUnit.NodeId = typeAnswerTimeUnitBuyerSideNode; } ;}
+				 var typeAnswerTimeUnitBuyerSideNode = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.AnswerTimeUnit) {Name = "selAnswerTimeUnit"};  Model.QuestionInEdition.Value.AnswerTimeUnit.NodeId = typeAnswerTimeUnitBuyerSideNode; } ;}
 		}
     } 
 }

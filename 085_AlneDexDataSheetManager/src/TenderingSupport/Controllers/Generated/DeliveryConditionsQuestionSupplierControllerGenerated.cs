@@ -840,10 +840,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				);
 				// This overwrites the NodeId that InitializeChoicesElement set on the same Answer
 				// node. Because the buyer-side container is built after the supplier one, the node
-				// ends up pointing to "selChoicesBuyerSide".
+				// keeps pointing to "selChoices".
 				if (Model.QuestionInEdition.HasValue  && Model.QuestionInEdition.Value.Answer != null && Model.QuestionInEdition.Value.Answer.IsEnabled)
 				{
-					var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.Answer) { Name = "selChoicesBuyerSide" };
+					var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.Answer) { Name = "selChoices" };
 					Model.QuestionInEdition.Value.Answer.NodeId = nodeIdentifier;
 				}
 			}
@@ -1066,10 +1066,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					_spnSupplierNotesBuyerSide.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_labelvalue);
 				}
 				// This replaces the NodeId set by InitializeSupplierNotesElement on
-				// NotesWhenReplying. The buyer-side span is built last, so its name wins.
+				// NotesWhenReplying. The buyer-side span is built last, so it keeps the text area's name.
 				if(Model.QuestionInEdition.HasValue  && Model.QuestionInEdition.Value.NotesWhenReplying != null && Model.QuestionInEdition.Value.NotesWhenReplying.IsEnabled)
 				{
-					var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.NotesWhenReplying) { Name = "spnSupplierNotesBuyerSide" };
+					var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.NotesWhenReplying) { Name = "txaSupplierNotes" };
 					Model.QuestionInEdition.Value.NotesWhenReplying.NodeId = nodeIdentifier;
 				}
 			}

@@ -64,7 +64,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 if( Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.NotesWhenReplying != null && Model.QuestionInEdition.Value.NotesWhenReplying.IsEnabled)
                 {
                     var nodeId = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.NotesWhenReplying);
-                    nodeId.Name = "spnSupplierNotesBuyerSide";
+                    nodeId.Name = "txaSupplierNotes";
                     Model.QuestionInEdition.Value.NotesWhenReplying.NodeId = nodeId;
                 }
             }

@@ -953,11 +953,11 @@ var locTitle = new StringValueWrapper("");
 #region Initiailze text attribute
 
 // This overwrites the NodeId set by the supplier-side select on the same Answer node, since both
-// bind to QuestionInEdition.Answer.
+// bind to QuestionInEdition.Answer, so it keeps the select's name.
 if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.Answer != null && this.Model.QuestionInEdition.Value.Answer.IsEnabled)
 {
     MVCViewElementNodeIdentifier idSelChoicesBuyerSide = new MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.Answer);
-	idSelChoicesBuyerSide.Name = "selChoicesBuyerSide";
+	idSelChoicesBuyerSide.Name = "selChoices";
     this.Model.QuestionInEdition.Value.Answer.NodeId = idSelChoicesBuyerSide;
 }
 #endregion Initialize text attribute
@@ -1222,11 +1222,11 @@ if (_spnSupplierNotesBuyerSide.Text is StringFormatValueWrapper)
 		.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelParsingFormatArgs);
 }
 // The read-only span shares the NotesWhenReplying node with the supplier text area, and its
-// identifier is assigned last, replacing the text area's.
+// identifier is assigned last, keeping the text area's name.
 if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.NotesWhenReplying != null && this.Model.QuestionInEdition.Value.NotesWhenReplying.IsEnabled)
 {
     MVCViewElementNodeIdentifier idSpnSupplierNotesBuyerSide = new MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.NotesWhenReplying);
-	idSpnSupplierNotesBuyerSide.Name = "spnSupplierNotesBuyerSide";
+	idSpnSupplierNotesBuyerSide.Name = "txaSupplierNotes";
     this.Model.QuestionInEdition.Value.NotesWhenReplying.NodeId = idSpnSupplierNotesBuyerSide;
 }
 #endregion Initialize text attribute

@@ -833,11 +833,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// Same option rule as the supplier-side list, so both show the same selection.
 				_selChoicesBuyerSide.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<PaymentTermOptionModelValueNode, PaymentTermOptionModel>(Model.AnswerChoices, new MVCViewOptionValueNodeCreator<PaymentTermOptionModelValueNode, PaymentTermOptionModel>((item) => { return new MVCViewOption() { Text = item.Value.Description, Value = item.Value.UniqueIdentifier, Selected = (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).Answer.HasValue && (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).Answer.Value.Equals(item.Value.UniqueIdentifier.Value) }; }));
 				// Runs after the supplier-side select for the same Answer node. This assignment
-				// replaces the NodeId set there.
+				// replaces the NodeId set there with one of the same name.
 				if (Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.Answer != null && Model.QuestionInEdition.Value.Answer.IsEnabled)
 				{
 					MVCViewElementNodeIdentifier nid = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.Answer);
-					nid.Name = "selChoicesBuyerSide";
+					nid.Name = "selChoices";
 					Model.QuestionInEdition.Value.Answer.NodeId = nid;
 				}
 			}
@@ -1049,11 +1049,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					_spnSupplierNotesBuyerSide.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
 				}
 				// Last NodeId assignment for NotesWhenReplying in a full build, because the
-				// buyer-side table is initialised after the supplier-side one.
+				// buyer-side table is initialised after the supplier-side one; it keeps the text area's name.
 				if (Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.NotesWhenReplying != null && Model.QuestionInEdition.Value.NotesWhenReplying.IsEnabled)
 				{
 					MVCViewElementNodeIdentifier nid = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.NotesWhenReplying);
-					nid.Name = "spnSupplierNotesBuyerSide";
+					nid.Name = "txaSupplierNotes";
 					Model.QuestionInEdition.Value.NotesWhenReplying.NodeId = nid;
 				}
 			}

@@ -1035,11 +1035,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_rdbgSingleLogicalQuestionAnswerBuyerSide.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgSingleLogicalQuestionAnswerBuyerSide, Model.SingleLogicalQuestionInEdition.Value.Answer, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.TenderingSupport.SingleLogicalQuestionSupplier.rdbgSingleLogicalQuestionAnswerBuyerSideTrueText", "BusinessLine.TenderingSupport.SingleLogicalQuestionSupplier.rdbgSingleLogicalQuestionAnswerBuyerSideFalseText");
 				// This also assigns Answer.NodeId, overwriting the identifier set by the
 				// supplier-side group. Because the buyer-side group is initialised after the
-				// supplier group, its name is the one left on the node.
+				// supplier group, it keeps the supplier group's name on the node.
 				if(Model.SingleLogicalQuestionInEdition.HasValue && Model.SingleLogicalQuestionInEdition.Value.Answer != null && Model.SingleLogicalQuestionInEdition.Value.Answer.IsEnabled)
 				{
 					var nodeIdentifier = new MVCViewElementNodeIdentifier(Model.SingleLogicalQuestionInEdition.Value.Answer);
-					nodeIdentifier.Name = "rdbgSingleLogicalQuestionAnswerBuyerSide";
+					nodeIdentifier.Name = "rdbgSingleLogicalQuestionAnswer";
 					Model.SingleLogicalQuestionInEdition.Value.Answer.NodeId = nodeIdentifier;
 				}
 			}

@@ -1215,7 +1215,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 if (Model.SingleNumberQuestionInEdition.HasValue && Model.SingleNumberQuestionInEdition.Value.Answer != null && Model.SingleNumberQuestionInEdition.Value.Answer.IsEnabled)
                 {
                     MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(Model.SingleNumberQuestionInEdition.Value.Answer);
-                    nodeId.Name = "spnSingleNumberQuestionAnswerBuyerSide";
+                    nodeId.Name = "nbxSingleNumberQuestionAnswer";
                     Model.SingleNumberQuestionInEdition.Value.Answer.NodeId = nodeId;
                 }
             }
