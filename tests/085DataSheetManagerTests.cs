@@ -98,5 +98,27 @@ namespace AlneDex.Tests
             model.QuantityToReceive.Value = -5m;
             Assert.IsFalse(new AlneDex.DataSheetManager.DataSheet.Models.DataSheetContractExecutionItemEditModelValidator().Validate(model));
         }
+
+        [Test]
+        public void PaymentModeQuestionBuyer_UncheckingAnOptionThatIsNotHidden_LeavesTheHiddenListAsItIs()
+        {
+            // A buyer unchecks a hide box whose option is not in the hidden list (e.g. it was removed
+            // when the option became the default): nothing is to be removed, and no error comes.
+            var controller = new HideOptionProbe();
+            controller.Model = new AlneDex.DataSheetManager.TenderingSupport.Models.PaymentModeQuestionBuyerModel(AlneDex.DataSheetManager.TenderingSupport.Models.PaymentModeQuestionBuyerInitActionEnum.Update, null);
+            controller.Model.QuestionInEdition.Value = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.PaymentModeQuestionModel();
+            controller.HideOptionChangedIdentifier = "CASH";
+            controller.HideOptionChangedValue = string.Empty;
+            Assert.DoesNotThrow(() => controller.RunHideOptionChanged());
+            Assert.AreEqual(0, controller.Model.QuestionInEdition.Value.HiddenValues.Value.ChildNodesCount);
+        }
+
+        private class HideOptionProbe : AlneDex.DataSheetManager.TenderingSupport.Controllers.PaymentModeQuestionBuyerController
+        {
+            public void RunHideOptionChanged()
+            {
+                HideOptionChangedInternal();
+            }
+        }
     }
 }
