@@ -66,7 +66,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 							// Destinations are diffed by alert group identifier, so groups kept in
 							// the configuration are left untouched.
 							CustomList<string> previousDestinations = prevSub.SubscriptionDestinations.ConvertAll((AlertEventSubscriptionDestination o) => o.AlertGroupUniqueIdentifier);
-							CustomList<string> toAdd = ev.AssociatedAlertGroups != null ? ev.AssociatedAlertGroups.FindAll((string o) => !previousDestinations.Contains(o)) : previousDestinations.FindAll((string o) => false);
+							CustomList<string> toAdd = ev.AssociatedAlertGroups != null ? ev.AssociatedAlertGroups.FindAll((string o) => !previousDestinations.Contains(o)) : new CustomList<string>();
 							CustomList<string> toRemove = previousDestinations.FindAll((string o) => ev.AssociatedAlertGroups == null || !ev.AssociatedAlertGroups.Contains(o));
 							if (toAdd.Count > 0)
 							{

@@ -276,12 +276,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 //BTlog
                 if (!Output.Success && currentContract != null)
                 {
-                    if (currentContract == null)
-                    {
-                        // A throw here escapes the catch block and reaches the caller instead of
-                        // being turned into Output.
-                        throw new ArgumentException("Procurement Contract is required!");
-                    }
                     // On failure, an error entry is still written for each date the input would
                     // have changed. These entries are written after the transaction scope has been
                     // disposed.
