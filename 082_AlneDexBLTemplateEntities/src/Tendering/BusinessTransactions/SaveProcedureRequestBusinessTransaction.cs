@@ -71,8 +71,6 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
         protected override void ExecuteInternal()
         {
-            // Checks that the current user may write this document, using the user keys and team roles of the procedure
-            // If this is not the case an exception is thrown immediately
             if (Input.Request == null)
             {
                 Output = new SaveProcedureRequestBusinessTransactionOuput();
@@ -82,6 +80,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
                 return;
             }
+            // Checks that the current user may write this document, using the user keys and team roles of the procedure
+            // If this is not the case an exception is thrown immediately
             ProcedureProfileInstance procedureProfileInstance = ((IProcedureProfileInstanceRepository)ProcedureProfileInstance.Repository).GetProcedureProfileInstanceByUniqueIdentifier(Input.Request.PPI);
                         
             CompanyRefSettings ownerCompanySettings = ((ICompanyRefRepository)CompanyRef.Repository).GetSettingsByCode(BusinessTransaction.CurrentContext.GetCompanyCode());
