@@ -42,7 +42,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
             if (view.IsVisible.HasValue && view.IsVisible.Value == true)
             {
-                if (fieldsRepeaterItem.Value.KnownFieldType == null && !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
+                if ((fieldsRepeaterItem.Value.KnownFieldType == null || !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue) && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
                 {
                     // Looks up the company's stored attribute for this field. A null result means
                     // the company has no value for it yet.
@@ -81,7 +81,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
             if (view.IsVisible.HasValue && view.IsVisible.Value == true)
             {
-                if (fieldsRepeaterItem.Value.KnownFieldType == null && !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
+                if ((fieldsRepeaterItem.Value.KnownFieldType == null || !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue) && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
                 {
                     CompanyAttributeModelValueNode company = GetCompanyAttribute(fieldsRepeaterItem);
 
@@ -114,7 +114,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
             if (view.IsVisible.HasValue && view.IsVisible.Value == true)
             {
-                if (fieldsRepeaterItem.Value.KnownFieldType == null && !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
+                if ((fieldsRepeaterItem.Value.KnownFieldType == null || !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue) && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null)
                 {
                     CompanyAttributeModelValueNode company = GetCompanyAttribute(fieldsRepeaterItem);
 
@@ -154,7 +154,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
             if (view.IsVisible.HasValue && view.IsVisible.Value == true)
             {
-                if (fieldsRepeaterItem.Value.KnownFieldType == null && !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null && fieldsRepeaterItem.Value.DataType != null)
+                if ((fieldsRepeaterItem.Value.KnownFieldType == null || !fieldsRepeaterItem.Value.KnownFieldType.Value.HasValue) && fieldsRepeaterItem.Value.FieldName != null && fieldsRepeaterItem.Value.FieldName.Value != null && fieldsRepeaterItem.Value.DataType != null)
                 {
                     var dataType = fieldsRepeaterItem.Value.DataType.Value;
 
