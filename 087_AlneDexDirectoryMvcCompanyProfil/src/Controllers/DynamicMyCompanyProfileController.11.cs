@@ -38,7 +38,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldOptionModelValueNode optionAttribute = fieldsRepeaterItem.Value.Options.Value.Where(x => x.Value.Id.Value == companyAttribute.Value.SelectOptionId.Value.Value).FirstOrDefault();
 
             // The option label is read for the current user's language.
-            string optionText = optionAttribute.Value.Value.GetValueFromCulture(this.CurrentUserContext.CurrentLanguage, false);
+            string optionText = optionAttribute == null ? null : optionAttribute.Value.Value.GetValueFromCulture(this.CurrentUserContext.CurrentLanguage, false);
             // An empty label for this language leaves the base text in place rather than showing a
             // blank span.
             if (String.IsNullOrEmpty(optionText))
