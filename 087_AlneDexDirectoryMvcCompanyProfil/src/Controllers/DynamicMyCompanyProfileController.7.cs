@@ -76,7 +76,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                             // The owner code is compared with the template code when the item has
                             // one, otherwise with the item's unique identifier, so administrative
                             // and user-defined documents share this lookup.
-                            if (owner.Value.Code.Value.Equals(item.Value.AdministrativeDocumentTemplateCode != null && item.Value.AdministrativeDocumentTemplateCode.HasValue ? item.Value.AdministrativeDocumentTemplateCode.Value : item.Value.UniqueIdentifier.Value))
+                            if (owner.Value.Code.Value.Equals(item.Value.AdministrativeDocumentTemplateCode != null && !String.IsNullOrEmpty(item.Value.AdministrativeDocumentTemplateCode.Value) ? item.Value.AdministrativeDocumentTemplateCode.Value : item.Value.UniqueIdentifier.Value))
                             {
                                 // Template code wins whenever it is non-empty; a document whose
                                 // owner code equals only the unique identifier is skipped here and
