@@ -184,7 +184,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                 // Reached when a body arrived without a usable filename. The text from the first
                 // "<strong>" up to the first "</div>" becomes the exception message the user sees
                 // in the error dialog. If DownloadData itself failed with a non-web exception,
-                // value is still null and GetString throws here.
+                // value is still null and the original exception is rethrown.
+                if (value == null)
+                    throw;
+
                 string responseString = Encoding.UTF8.GetString(value);
 
                 responseString = SubstringByString(responseString, "<strong>");
@@ -200,8 +203,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
 
 
             // Storing happens only after a named file was received; archive client failures are
-            // logged and swallowed, so the caller records the attempt as successful and no
-            // redirect is written.
+            // logged and rethrown, so the caller records the attempt as failed.
             ClientArchive archive = new ClientArchive();
 
             try
@@ -238,6 +240,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             catch (AlneDex.Archive.Client.Exceptions.ArchiveClientException ex)
             {
                 LogHelper.Instance.Error(ex);
+                throw;
             }
         }
 
