@@ -240,6 +240,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         {
             // The flag is applied before writing, so the fragment shows the panel in its current
             // simple or advanced mode.
+            InitializeFieldsPartial();
             UpdateSearchWidget();
             WriteSearchWidget();
         }
