@@ -141,7 +141,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     ,ParentElement = _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow9TdCell2
                     ,HelpText = emptyString
                     ,Title = emptyString
-                    ,Value = Model.CompanyGroup.Value.Contact.Value.EmailAddressValidation
+                    ,Value = (Model.CompanyGroup.HasValue && Model.CompanyGroup.Value.Contact.HasValue) ? Model.CompanyGroup.Value.Contact.Value.EmailAddressValidation : null
                     ,MaxLength = 256
                 };
                 // Pasting is blocked so the confirmation address has to be typed; it is a
