@@ -168,7 +168,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             this._createfieldGroupIdx = fieldGroupIdx;
             this._createfieldIdx = fieldIdx;
             // The perspective and context URL are set only when model storage is on.
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 this.Model.CurrentPerspective_DynamicEditAdditionalContact = AlneDex.Directory.Mvc.CompanyProfiles.Models.DynamicEditCompanyProfileDynamicEditAdditionalContactPerspectiveEnum.Create;
                 this.ProcessCreateBoundArguments();
@@ -236,7 +236,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             this._updatefield = field;
             this._updatefieldGroupIdx = fieldGroupIdx;
             this._updatefieldIdx = fieldIdx;
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 // The Update perspective has to be set before the bound arguments are processed,
                 // so the hooks see the right mode.
