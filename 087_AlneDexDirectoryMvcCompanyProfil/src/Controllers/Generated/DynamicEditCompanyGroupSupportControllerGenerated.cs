@@ -893,7 +893,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// When model storage is enabled, the posted selection is written into SelectedMembers
 			// and the context URL is updated before the credit and before-action checks run.
 			// RemoveMembersInternal and any meta action then see the new selection.
-			if (this.ModelStorageEnabled) {
+			if (this.ModelStorageEnabled && base.Model != null) {
 				this.ProcessRemoveMembersSelectionArguments(grdMembersGridSelection);
 				this.UpdateCurrentContextUrl();
 			}
