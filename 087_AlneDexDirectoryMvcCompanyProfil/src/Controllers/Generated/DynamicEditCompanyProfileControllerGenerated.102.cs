@@ -80,12 +80,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			radiobuttongroupPhysicalDisability.HelpText = radiobuttongroup_StringValueWrapper_0;
 			radiobuttongroupPhysicalDisability.Title = radiobuttongroup_StringValueWrapper_0;
 			// The creator receives the Physical node itself, read once at this point, not the
-			// lambda used for ValueNode. It also reads Model.CurrentCompany.Value and
-			// Disabilities.Value before the HasValue checks further down, so those checks do not
-			// protect this line.
+			// lambda used for ValueNode. It reads Physical only when the company and its
+			// disabilities both hold values, and passes null otherwise.
 			var radiobuttongroup_MVCViewRadioButtonBooleanCreator_1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(
 				radiobuttongroupPhysicalDisability,
-				Model.CurrentCompany.Value.Disabilities.Value.Physical,
+				(Model.CurrentCompany.HasValue && Model.CurrentCompany.Value.Disabilities.HasValue) ? Model.CurrentCompany.Value.Disabilities.Value.Physical : null,
 				new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"),
 				new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"),
 				"Directory.CompanyProfiles.DynamicEditCompanyProfile.rdbgPhysicalDisability@@TrueText",
