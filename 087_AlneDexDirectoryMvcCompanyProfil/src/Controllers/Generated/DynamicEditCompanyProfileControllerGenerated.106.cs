@@ -203,9 +203,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
 
             // Each collection node gets a fresh empty tree so later code can add children without
-            // null checks. Members is the only one left without child initialisation.
+            // null checks. Members is initialised the same way.
             Model.SelectedMembers.Value =  new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();Model.SelectedMembers.Value.InitializeChildNodes();
-            Model.Members.Value =  new NodeBase<AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>();
+            Model.Members.Value =  new NodeBase<AlneDex.Mvc.Community.Companies.Models.GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>();Model.Members.Value.InitializeChildNodes();
             Model.SelectedAdditionalContacts.Value =  new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();Model.SelectedAdditionalContacts.Value.InitializeChildNodes();
             Model.SupportSelectedMainSubjectOfActivity.Value =  new NodeBase<AlneDex.Mvc.Community.Companies.Models.MainSubjectOfActivityValuesValueNode>();Model.SupportSelectedMainSubjectOfActivity.Value.InitializeChildNodes();
             Model.SupportMainSubjectOfActivity.Value =  new NodeBase<AlneDex.Mvc.Community.Companies.Models.MainSubjectOfActivityModelValueNode>();Model.SupportMainSubjectOfActivity.Value.InitializeChildNodes();
