@@ -128,7 +128,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 HelpText = descParamValue,
                 Title = descParamValue,
                 Value = new StringValueWrapper(
-                    base.Model.CurrentCompany.Value.Contact.Value.CountryCode.HasValue
+                    base.Model.CurrentCompany.HasValue && base.Model.CurrentCompany.Value.Contact.HasValue && base.Model.CurrentCompany.Value.Contact.Value.CountryCode.HasValue
                         ? LocationRefDataCache.Instance.Get(base.Model.CurrentCompany.Value.Contact.Value.CountryCode.Value).Description.Value
                         : string.Empty),
                 MaxLength = 100,
