@@ -232,7 +232,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Controller = this,
 
-                Id = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_spnItemLocationCode", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation),
+                Id = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_{2}_spnItemLocationCode", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation),
 
                 ValueNode = () => autoCompleteLocationItem.Value.Code,
 
@@ -272,7 +272,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
                 // Uses the same format as the span Id, so the model node and the rendered span
                 // share a name.
-                nodeIdentifier.Name = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_spnItemLocationCode", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation);
+                nodeIdentifier.Name = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_{2}_spnItemLocationCode", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation);
 
                 // Writes onto the model's code node, not onto the span, so the identifier stays
                 // with the data.
@@ -295,7 +295,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Controller = this,
 
-                Id = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_spnLocationSeparator", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation),
+                Id = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_{2}_spnLocationSeparator", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation),
 
                 ParentElement = parent,
             };
@@ -346,7 +346,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Controller = this,
 
-                Id = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_spnItemLocationName", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation),
+                Id = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_{2}_spnItemLocationName", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation),
 
                 ValueNode = () => autoCompleteLocationItem.Value.Description,
 
@@ -385,7 +385,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
                 // Uses the same format as this span's Id, so the description node and the span
                 // share a name.
-                nodeIdentifier.Name = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_spnItemLocationName", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation);
+                nodeIdentifier.Name = string.Format("lkpLocationElement1_{0}_{1}_acplAutoCompleteLocation_{2}_spnItemLocationName", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxAutoCompleteLocation);
 
                 autoCompleteLocationItem.Value.Description.NodeId = nodeIdentifier;
             }
