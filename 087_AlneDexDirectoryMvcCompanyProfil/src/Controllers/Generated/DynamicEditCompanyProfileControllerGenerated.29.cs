@@ -147,13 +147,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					ParentElement = parent,
 					HelpText = helpAndTitle,
 					Title = helpAndTitle,
-					Value = ((ValueNodeBase<ContactModel, INode>)((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).Value.Contact).Value.FaxNumber,
+					Value = ((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).HasValue && ((ValueNodeBase<ContactModel, INode>)((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).Value.Contact).HasValue ? ((ValueNodeBase<ContactModel, INode>)((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).Value.Contact).Value.FaxNumber : null,
 					MaxLength = 20,
 				};
 			// Only when the responsible user, their contact and the fax value all exist and the
 			// fax node is enabled is it tagged with this box's id and the field's label; otherwise
-			// the node keeps whatever NodeId it had, and no earlier guard means the null-safe
-			// check here comes after the initializer has already dereferenced the same chain.
+			// the node keeps whatever NodeId it had; the initializer above guards the same chain
+			// before reading the fax value.
 			if(((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).HasValue && ((ValueNodeBase<ContactModel, INode>)((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).Value.Contact).HasValue && ((ValueNodeBase<ContactModel, INode>)((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).Value.Contact).Value.FaxNumber != null && ((INode)((ValueNodeBase<ContactModel, INode>)((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).Value.Contact).Value.FaxNumber).IsEnabled)
 			{
 				var valueBaseNode = new MVCViewElementNodeIdentifier(((ValueNodeBase<ContactModel, INode>)((ValueNodeBase<UserModel, INode>)this.Model.ResponsibleUser).Value.Contact).Value.FaxNumber);
