@@ -64,11 +64,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                             // enabled; a disabled or missing node gets no name on the form.
                             if (Model.CurrentCompany.HasValue && !ReferenceEquals(Model.CurrentCompany.Value.ParentCompanyId, null) && Model.CurrentCompany.Value.ParentCompanyId.IsEnabled) 
                             {
-                                // The identifier is named after the text box, not the hidden
-                                // field, so anything keyed to the ParentCompanyId node is tied to
-                                // the visible txtParentCompanyText element of the same row.
+                                // The identifier is named after the hidden field, so anything
+                                // keyed to the ParentCompanyId node is tied to the
+                                // hdnParentCompanyHidden element of the same row.
                                 MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.ParentCompanyId);
-                                identifier.Name = string.Format("txtParentCompanyText_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
+                                identifier.Name = string.Format("hdnParentCompanyHidden_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
                                 Model.CurrentCompany.Value.ParentCompanyId.NodeId = identifier;
                             }
                             
