@@ -62,7 +62,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                         {
                             Text = new StringValueWrapper(itemValueDescription.Value.ToString()),
                             Value = new StringValueWrapper(itemValueDescription.Value.ToString()),
-                            Selected = ((mainSubjectsOfActivityGridItem.Value.Value.Value != null) && mainSubjectsOfActivityGridItem.Value.Value.Value.Equals(itemValueDescription.Value)),
+                            Selected = ((mainSubjectsOfActivityGridItem.Value.Value != null) && (mainSubjectsOfActivityGridItem.Value.Value.Value != null) && mainSubjectsOfActivityGridItem.Value.Value.Value.Equals(itemValueDescription.Value)),
                         }));
             // The screen code prefix used for the option keys above is registered once. AddIfNew
             // stops repeated rows from adding duplicates.
