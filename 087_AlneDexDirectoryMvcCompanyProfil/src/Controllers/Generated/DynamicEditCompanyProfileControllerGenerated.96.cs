@@ -67,9 +67,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             datalabel1.HelpText = UILabelHelpText;
             datalabel1.Title = UILabelTitle;
             datalabel1.Text = UILabelTitle;
-            // AssociatedElementId uses the unindexed sentence-style name, not the per-row id
+            // AssociatedElementId uses the per-row id
             // "selNARP_g_f" set on the select.
-            datalabel1.AssociatedElementId = @"selNARP@@";
+            datalabel1.AssociatedElementId = $"selNARP_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}";
             
             MVCViewLabel element = datalabel1;    
 
