@@ -325,8 +325,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         }
         
         /// <summary>
-        /// Nulling the fields forces the lazy initializers to rebuild. The grid field is not reset
-        /// here, so an existing grid instance survives a clean.
+        /// Nulling the fields forces the lazy initializers to rebuild. The grid field is reset
+        /// too, so no grid instance survives a clean.
         /// </summary>
         protected virtual void CleanElements()
         {
