@@ -77,8 +77,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         }
 
         /// <summary>
-        /// Unlike the base version, the initialization hooks and table setup run only when the
-        /// model is first built; a reused model only has its search reset.
+        /// As in the base version, the initialization hooks and table setup run on every load;
+        /// a reused model also has its search reset.
         /// </summary>
         public override void LoadModel(MVCViewInclude<BusinessIndicatorsController, BusinessIndicatorsModel, DynamicMyCompanyProfileModel> includeElement)
         {
@@ -113,8 +113,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             }
             else
             {
-                // The table is already loaded from an earlier request, so its search is reset
-                // instead of rebuilding the table element.
+                // The table model is already loaded from an earlier request; the new controller's
+                // table element is set up and its search is reset.
+                includeElement.IncludedController.OnAfterModelBinds();
+                includeElement.IncludedController.OnBeforeInitializeElements();
+                includeElement.IncludedController.InitializeMainTableElement();
+                includeElement.IncludedController.OnAfterInitializeElements();
                 includeElement.IncludedController.ResetSearchAjax();
             }
         }
