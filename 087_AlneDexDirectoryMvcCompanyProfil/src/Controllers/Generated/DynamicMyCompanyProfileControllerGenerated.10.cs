@@ -29,7 +29,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divViewProfilePerspective_tblProfileDetails_trIsGroupContentRow_tdTitleCell_rptIsGroupRepeater_rpteIsGroupConditionalElements_spnIsGroupConditionalPercentage_{0}", rowIdxIsGroupRepeater), 
-                CssClass = ".MyCompanyProfileDetailsGroupText", 
+                CssClass = "MyCompanyProfileDetailsGroupText", 
                 ParentElement = parent};
             // The quota text comes from FormatQuota; only when that returns a
             // StringFormatValueWrapper are its parts exported for the client below.
