@@ -92,7 +92,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Community.Companies.CompanySizeType");
             // The resource key is the size-type prefix plus the size value's string form, so every
             // size value needs a matching key under that prefix.
-            global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan CompanySizeElement = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("Community.Companies.CompanySizeType." + Model.CurrentCompany.Value.CompanySize.Value.ToString()));
+            global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan CompanySizeElement = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan((Model.CurrentCompany.HasValue && Model.CurrentCompany.Value.CompanySize != null && Model.CurrentCompany.Value.CompanySize.HasValue ? "Community.Companies.CompanySizeType." + Model.CurrentCompany.Value.CompanySize.Value.ToString() : null));
             CompanySizeElement.Controller = this;
             CompanySizeElement.Id = string.Format("spnCompanySize_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
             // The value node is read through a delegate, so it resolves against whatever
