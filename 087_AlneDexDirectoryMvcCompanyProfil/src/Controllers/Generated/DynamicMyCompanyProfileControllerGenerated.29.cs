@@ -145,10 +145,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			IncludedScreenCodes.AddIfNew(@"Community.Users.Titles");
 			
 			
-			// The resource key is built from Title.Value before any HasValue check, so this line
-			// needs ResponsibleUser and its Title to hold values; the guards on the following
-			// lines come too late to protect it.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan mvcViewElementsMVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(@"Community.Users.Titles." + Model.ResponsibleUser.Value.Title.Value.ToString())
+			// The resource key is built from Title.Value only when ResponsibleUser and its Title
+			// hold values; otherwise the span has no resource key.
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan mvcViewElementsMVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(Model.ResponsibleUser.HasValue && Model.ResponsibleUser.Value.Title.HasValue ? @"Community.Users.Titles." + Model.ResponsibleUser.Value.Title.Value.ToString() : null)
 			{
 				Controller = this,
 				Id = $@"spnCompanyResponsibleTitle_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
