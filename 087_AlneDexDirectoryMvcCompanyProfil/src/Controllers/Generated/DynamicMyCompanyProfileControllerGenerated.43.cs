@@ -28,7 +28,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // The resource key is "Community.Companies.BankAccountType." followed by the account
             // type value, so each account type gets its own translatable entry. The screen code
             // added above puts that resource family on the page.
-            MVCViewSpan spnBankAccountType = new MVCViewSpan("Community.Companies.BankAccountType." + ((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType.Value.ToString())
+            MVCViewSpan spnBankAccountType = new MVCViewSpan("Community.Companies.BankAccountType." + (this.Model.CurrentCompany.HasValue && ((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType.HasValue ? ((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType.Value.ToString() : String.Empty))
             {
                 Controller = this,
                 Id = "spnBankAccountType_" + rowIdxFieldGroupsRepeater + "_" + rowIdxFieldsRepeater,
