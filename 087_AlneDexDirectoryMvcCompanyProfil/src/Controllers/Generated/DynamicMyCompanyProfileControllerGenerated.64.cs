@@ -86,7 +86,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Community.Companies.MainSubjectOfActivityValues");
             // The translation key is the included screen code plus the item's value as text. A
             // value of 7 gives "Community.Companies.MainSubjectOfActivityValues.7".
-            MVCViewSpan spnMainSubjectOfActivityValueDescription = new MVCViewSpan("Community.Companies.MainSubjectOfActivityValues." + mainSubjectsOfActivityGridItem.Value.Value.Value.ToString());
+            MVCViewSpan spnMainSubjectOfActivityValueDescription = new MVCViewSpan("Community.Companies.MainSubjectOfActivityValues." + ((mainSubjectsOfActivityGridItem.HasValue && !object.ReferenceEquals(mainSubjectsOfActivityGridItem.Value.Value, null) && mainSubjectsOfActivityGridItem.Value.Value.HasValue) ? mainSubjectsOfActivityGridItem.Value.Value.Value.ToString() : string.Empty));
             spnMainSubjectOfActivityValueDescription.Controller = this;
             // Unlike the grid and column ids, the span id also carries the grid row index, so
             // group 2, field 5, row 0 gives "spnMainSubjectOfActivityValueDescription_2_5_0".
