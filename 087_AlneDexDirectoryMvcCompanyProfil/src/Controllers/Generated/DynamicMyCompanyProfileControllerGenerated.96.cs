@@ -87,10 +87,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						
 						return documentsGridRow;
 					};
-				// The row creator reads Documents directly from CompanyRegistryConfig.Value here,
-				// before the HasValue check below, so it relies on the config already holding a
-				// value.
-				this._grdDocumentsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanyRegistryFieldDocModelValueNode, CompanyRegistryFieldDocModel>(this.Model.CompanyRegistryConfig.Value.Documents, documentsGridRowGen);
+				// The row creator reads Documents from CompanyRegistryConfig.Value here, so it is
+				// only set when the config holds a value.
+				if (this.Model.CompanyRegistryConfig.HasValue)
+				{
+					this._grdDocumentsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanyRegistryFieldDocModelValueNode, CompanyRegistryFieldDocModel>(this.Model.CompanyRegistryConfig.Value.Documents, documentsGridRowGen);
+				}
 			
 				// Only a grid whose Documents node exists and is enabled gets a node identifier
 				// named "grdDocumentsGrid"; a disabled or null node keeps whatever NodeId it
