@@ -358,9 +358,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetViewElement_selFindBySelectAction_Items_TreeOptions()
         {
-            // The select's items are built from the FindByFilter node, the same node whose value
+            // The select's items are built from the FindByList node, while the FindByFilter value
             // marks which option is selected.
-            return this.Model.FindByFilter;
+            return this.Model.FindByList;
         }
         
         private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption GetViewElement_selFindBySelectAction_Items_Template(AlneDex.Mvc.Community.Directory.Models.DirectorySearchOptionsValueNode itemFindBySelect)
@@ -383,7 +383,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         
         private System.Nullable<bool> GetViewElement_divAddNewAction_IsVisible()
         {
-            return new System.Nullable<bool>(object.Equals(this.Model.FindByFilter.Value.Value, 2));
+            return new System.Nullable<bool>(object.Equals(this.Model.FindByFilter.Value, 2));
         }
         
         private static bool GetViewElement_divAddNewAction_IsDisabled_ByExpressionBuilder()
