@@ -39,7 +39,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     ParentElement = this._divPartnerCompanyInformationDivFdsPartnerCompanyInformationFieldSetTblPartnerCompanyInformationTableTrRow6TdCell2,
                     HelpText = emptyStringWrapper,
                     Title = emptyStringWrapper,
-                    Value = this.Model.PartnerCompany.Value.Contact.Value.FaxNumber,
+                    Value = (this.Model.PartnerCompany.HasValue && this.Model.PartnerCompany.Value.Contact.HasValue) ? this.Model.PartnerCompany.Value.Contact.Value.FaxNumber : null,
                     MaxLength = 20,
                 };
                 // The label must already be initialized, since a null field here leaves the box
