@@ -150,8 +150,8 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers {
                 {
                     CompanyCode = CurrentUserContext.CurrentCompanyCode,
                     UserCode = CurrentUserContext.UserCode,
-                    StartIdx = (long?)((Model.PageNumber.Value * 6) + 1),
-                    EndIdx = (long?)((Model.PageNumber.Value * 6) + 5)
+                    StartIdx = (long?)((Model.PageNumber.Value * 5) + 1),
+                    EndIdx = (long?)((Model.PageNumber.Value * 5) + 5)
                 };
 
                 GetLastUpdatesResponseMessage getLastUpdatesResponse = client.GetLastUpdates(getLastUpdatesRequest);
