@@ -87,7 +87,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                         if (String.IsNullOrEmpty(response.ErrorMessage))
                         {
                             //Just close and call the parent view
-                            CloseAndCallOpenerCallBackAction();
+                            return CloseAndCallOpenerCallBackAction();
                         }
                         else
                         {
