@@ -75,7 +75,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models
                         {
                             // Mandatory fields with a known field type are skipped because they
                             // are validated elsewhere. Only custom fields reach the lookup below.
-                            if (field.Value.IsMandatory.Value.Value)
+                            if (field != null && field.Value != null &&
+                                field.Value.IsMandatory.HasValue &&
+                                field.Value.IsMandatory.Value.HasValue &&
+                                field.Value.IsMandatory.Value.Value)
                             {
                                 //Known fields are not validated here
                                 if (field != null && field.Value != null &&
