@@ -195,13 +195,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models {
             get {
                 if (this.CurrentCompany.HasValue && this.CurrentCompany.Value.CompanyBranchCode.HasValue) {
 
-                    // The list is fetched by the branch code itself, then filtered again by the
-                    // same code; the first match supplies the description. If no item matches,
-                    // FirstOrDefault yields the default and reading its Value fails.
-                    var dataContract = (CustomListDataContract<CompanyBranchItemDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanyBranch, this.CurrentCompany.Value.CompanyBranchCode.Value);
+                    // The list is fetched by the company's own code, then filtered by the
+                    // branch code; the first match supplies the description. If no item matches,
+                    // an empty name is shown.
+                    var dataContract = (CustomListDataContract<CompanyBranchItemDataContract>) SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanyBranch, this.CurrentCompany.Value.Code.Value);
                     var node = SupportDataModelsAdapter.Transform(null, dataContract);
                     var ls = node.Where(x => x.Value.UniqueIdentifier.Value == this.CurrentCompany.Value.CompanyBranchCode.Value);
                     var companyObject = ls.FirstOrDefault();
+                    if (companyObject == null) {
+                        return new StringValueNode("");
+                    }
                     return new StringValueNode(companyObject.Value.Description.Value);
                 }
                 return new StringValueNode("");
@@ -218,7 +221,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models {
             get {
                 if (this.CurrentCompany.HasValue && this.CurrentCompany.Value.CompanySectorCode.HasValue) {
 
-                    // Unlike the branch lookup, the sector list is fetched by the company's own
+                    // As with the branch lookup, the sector list is fetched by the company's own
                     // code and only then filtered by the sector code, so the cache key and the
                     // filter key differ.
                     var dataContract = (CustomListDataContract<CompanySectorItemDataContract>)SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.CompanySector, this.CurrentCompany.Value.Code.Value);
