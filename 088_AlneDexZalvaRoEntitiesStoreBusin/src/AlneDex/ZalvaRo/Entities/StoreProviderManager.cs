@@ -14,9 +14,14 @@ namespace AlneDex.ZalvaRo.Entities
         {
             StoreProvider storeProvider = null;
 
-            // The first lookup runs outside the lock. The provider is built before the lock is
+            // The first lookup runs under a brief lock. The provider is built before the lock is
             // taken, so file reading does not block other callers.
-            if (!_storeProviders.TryGetValue(storeProviderCompanyCode, out storeProvider))
+            bool found;
+            lock (_storeProviders)
+            {
+                found = _storeProviders.TryGetValue(storeProviderCompanyCode, out storeProvider);
+            }
+            if (!found)
             {
                 var newStoreProvider = new StoreProvider(storeProviderCompanyCode);
                 lock (_storeProviders)
