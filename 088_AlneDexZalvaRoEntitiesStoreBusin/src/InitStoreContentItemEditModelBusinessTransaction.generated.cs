@@ -76,6 +76,8 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
                 // item is prepared for creation.
                 if (!string.IsNullOrEmpty(Input.Code) && !string.IsNullOrEmpty(Input.Name)) {
                     Output.ContentItemtoSave = AlneDex.Entities.Marketplace.Common.MarketplaceContentItemGenerated.Repository.GetMarketplaceContentItemByCodeByName(Input.Code, Input.Name);
+                }
+                if (Output.ContentItemtoSave != null) {
                     // The flags follow the loaded lists: an item with at least one market is
                     // marked ByMarket, and with one offer or more, ByOffer.
                     Output.ContentItemtoSave.ByMarket = (Output.ContentItemtoSave.Market != null && Output.ContentItemtoSave.Market.Count > 0) ? true : false;
