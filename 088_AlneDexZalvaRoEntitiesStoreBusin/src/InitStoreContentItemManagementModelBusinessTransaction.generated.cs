@@ -47,6 +47,7 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
                     Output.SelectedFolder.Label  = "All";
                     Output.SelectedFolder.FolderCode  = "All";
                 }
+                Output.SearchCriteria = Input.InitialSearchParameters;
                 Output.MatchingResult = AlneDex.Entities.Marketplace.Common.MarketplaceContentItemGenerated.Repository.MarketplaceContentItemSearch(Input.InitialSearchParameters);
                 // Folders come from the login company in the current context and this screen's
                 // code, so each screen has its own list per user.
