@@ -45,7 +45,9 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
             // generated version that requires both.
             if ((string.IsNullOrEmpty(Input.Code) == false)) {
                 output.ContentItemtoView = AlneDex.Entities.Marketplace.Common.MarketplaceContentItem.Repository.GetMarketplaceContentItemByCodeByName(Input.Code, Input.Name);
-                // Assumes the lookup found an item; a null result would fail on the Target access.
+            }
+            // A code that matches no item falls through to the blank branch below.
+            if ((output.ContentItemtoView != null)) {
                 // ByTarget is true for any target other than General.
                 output.ByTarget = (output.ContentItemtoView.Target != CatalogTargetTypeEnum.General);
                 // ByMarket and ByOffer are true only for non-null, non-empty lists; an empty list
