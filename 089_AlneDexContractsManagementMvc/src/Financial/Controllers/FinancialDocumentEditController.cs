@@ -169,10 +169,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
             {
                 Model.CurrentDocument.Value.FinancialDossierFinancialDocumentsId.Value = null;
                 Model.CurrentDocument.Value.RequestUniqueIdentifier.Value = null;
-                // The company ids are reset to 0, while the dossier link and request identifier
-                // are set to null.
-                Model.CurrentDocument.Value.SupplierCompanyId.Value = 0;
-                Model.CurrentDocument.Value.BuyerCompanyId.Value = 0;
+                // The company ids are cleared along with the dossier link and request identifier.
+                Model.CurrentDocument.Value.SupplierCompanyId.Value = null;
+                Model.CurrentDocument.Value.BuyerCompanyId.Value = null;
 
                 // Empty nested models keep the rendering and the nested property chains from
                 // meeting a null buyer or supplier.
