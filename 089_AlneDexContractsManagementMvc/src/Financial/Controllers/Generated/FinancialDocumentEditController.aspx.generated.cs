@@ -50,12 +50,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         public virtual MVCViewSpan InitializeSupplierCompanyNameTextItemCompanyNameElement(MVCViewElement parent, CompanyRefSearchQueryQueryResultSetModelValueNode item, int rowIdxSupplierCompanyNameText)
         {
             // This builds the company name span for one result row. rowIdxSupplierCompanyNameText
-            // is passed to String.Format, but the format string has no placeholder, so it does not
-            // change the Id.
+            // is placed in the Id, so each row gets its own Id.
             var supplierCompanyNameTextItemCompanyNameElement = new MVCViewSpan() 
             { 
                 Controller = this,
-                Id = String.Format("acplSupplierCompanyNameText_spnItemCompanyName", rowIdxSupplierCompanyNameText),
+                Id = String.Format("acplSupplierCompanyNameText_{0}_spnItemCompanyName", rowIdxSupplierCompanyNameText),
                 ValueNode = () => item.Value.Name,
                 ParentElement = parent,
             };
@@ -91,7 +90,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         // The node identifier uses the same string as the span's Id, so the value node and the
         // rendered span share one name.
         var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name);
-        nodeIdentifier.Name = String.Format("acplSupplierCompanyNameText_spnItemCompanyName", rowIdxSupplierCompanyNameText);
+        nodeIdentifier.Name = String.Format("acplSupplierCompanyNameText_{0}_spnItemCompanyName", rowIdxSupplierCompanyNameText);
         item.Value.Name.NodeId = nodeIdentifier;
     }
             return supplierCompanyNameTextItemCompanyNameElement;
