@@ -163,14 +163,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					ParentElement = _lkpBuyerCompany,
 					Value = this.Model.CurrentDocument.Value.BuyerCompanyId
                 };
-// Binds the hidden company id to the "txtBuyerCompanyText" node name, the same name used for
-// SearchBuyerName, so the id and the search text are identified under one name. HasValue is
+// Binds the hidden company id to the "hdnBuyerCompanyHidden" node name, the hidden field's own
+// name, so the id and the search text are identified under separate names. HasValue is
 // checked first because CurrentDocument.Value is read on that line.
 if (this.Model.CurrentDocument.HasValue && this.Model.CurrentDocument.Value.BuyerCompanyId != null && this.Model.CurrentDocument.Value.BuyerCompanyId.IsEnabled)
 				{
 			
 					var identifier = new MVCViewElementNodeIdentifier((INode)this.Model.CurrentDocument.Value.BuyerCompanyId);
-					identifier.Name = "txtBuyerCompanyText";
+					identifier.Name = "hdnBuyerCompanyHidden";
 					this.Model.CurrentDocument.Value.BuyerCompanyId.NodeId = identifier;
 				}
 }
