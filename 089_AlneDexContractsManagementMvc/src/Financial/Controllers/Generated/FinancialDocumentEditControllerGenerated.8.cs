@@ -28,7 +28,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
         = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null)
         {
             Controller = this,
-            Id = @"acplBuyerCompanyNameText_spnItemCompanyName".ToFormat(rowIdxBuyerCompanyNameText),
+            Id = @"acplBuyerCompanyNameText_{0}_spnItemCompanyName".ToFormat(rowIdxBuyerCompanyNameText),
             ValueNode = () => {
                    // This runs each time the element invokes ValueNode, not here, so it reads
                    // item.Value.Name as it is at that moment.
@@ -65,7 +65,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 		        MVCViewElementNodeIdentifier _tmpI_ = new MVCViewElementNodeIdentifier (item.Value.Name);
 					        // This must stay equal to the Id given to the span above, so that the
 					        // node identifier and the rendered element match.
-					        _tmpI_.Name = @"acplBuyerCompanyNameText_spnItemCompanyName".ToFormat(rowIdxBuyerCompanyNameText);
+					        _tmpI_.Name = @"acplBuyerCompanyNameText_{0}_spnItemCompanyName".ToFormat(rowIdxBuyerCompanyNameText);
 					        item.Value.Name.NodeId = _tmpI_;
     		}   
          }
