@@ -187,11 +187,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			_advancedSearchAjaxOrderParam = orderParam;
 			_advancedSearchAjaxSearchExecuted = searchExecuted;
 			_advancedSearchAjaxName = name;
-			// DateTime.TryParse uses the thread's current culture, not MvcCultureHelper.Current as
-			// the amounts do. The same text can therefore read differently for dates and amounts.
+			// Dates are parsed with MvcCultureHelper.Current, as the amounts are.
 			// Unparseable or empty input becomes null, and nothing checks that From is not after
 			// To.
-			if (DateTime.TryParse(issueDateFrom, out DateTime issueDateFromValue))
+			if (DateTime.TryParse(issueDateFrom, MvcCultureHelper.Current, DateTimeStyles.None, out DateTime issueDateFromValue))
 			{
 				_advancedSearchAjaxIssueDateFrom = issueDateFromValue;
 			}
@@ -200,7 +199,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				_advancedSearchAjaxIssueDateFrom = null;
 			}
 
-			if (DateTime.TryParse(issueDateTo, out DateTime issueDateToValue))
+			if (DateTime.TryParse(issueDateTo, MvcCultureHelper.Current, DateTimeStyles.None, out DateTime issueDateToValue))
 			{
 				_advancedSearchAjaxIssueDateTo = issueDateToValue;
 			}
@@ -235,7 +234,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			_advancedSearchAjaxType = type;
 			_advancedSearchAjaxFinancialDossierUniqueReference = financialDossierUniqueReference;
 			_advancedSearchAjaxState = state;
-			if (DateTime.TryParse(versionDateFrom, out DateTime versionDateFromValue))
+			if (DateTime.TryParse(versionDateFrom, MvcCultureHelper.Current, DateTimeStyles.None, out DateTime versionDateFromValue))
 			{
 				_advancedSearchAjaxVersionDateFrom = versionDateFromValue;
 			}
@@ -244,7 +243,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				_advancedSearchAjaxVersionDateFrom = null;
 			}
 
-			if (DateTime.TryParse(versionDateTo, out DateTime versionDateToValue))
+			if (DateTime.TryParse(versionDateTo, MvcCultureHelper.Current, DateTimeStyles.None, out DateTime versionDateToValue))
 			{
 				_advancedSearchAjaxVersionDateTo = versionDateToValue;
 			}
