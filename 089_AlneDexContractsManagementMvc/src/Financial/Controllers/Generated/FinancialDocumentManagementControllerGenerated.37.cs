@@ -236,10 +236,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
         }
 
         protected virtual ActionResult ToggleAdvancedSearchInternal() {
-            // A null DisplayAdvancedParams stays null rather than being treated as false, so the
-            // cast on the next use of .Value.Value throws InvalidOperationException when the flag
-            // was never set.
-            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value.HasValue == false) ? (null) : (bool?)(!(this.Model.DisplayAdvancedParams.Value.Value));
+            // A null DisplayAdvancedParams is treated as false, so toggling a never-set flag
+            // shows the advanced parameters.
+            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value.HasValue == false) ? (true) : (bool?)(!(this.Model.DisplayAdvancedParams.Value.Value));
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = (bool)this.Model.DisplayAdvancedParams.Value.Value;
             this.WriteSearchWidget();
