@@ -251,7 +251,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     Controller = this,
                     Id = "tblFinancialDossierInformationTable",
                     CssClass = "Form",
-					IsVisible = new DelegateValueWrapper<bool?>(()=>Model.RemoveMode.Value.Value == false),
+					IsVisible = new DelegateValueWrapper<bool?>(()=>Model.RemoveMode?.Value == false),
                     ParentElement = _fdsMoveOptionsP2Gen,
                 };
                 _tblFinancialDossierInformationTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
