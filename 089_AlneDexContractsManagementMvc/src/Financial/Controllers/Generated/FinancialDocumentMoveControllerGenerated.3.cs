@@ -316,7 +316,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             MVCViewSpan spnItemFinancialDossierUniqueIdentifier = new MVCViewSpan()
             {
                 Controller = this,
-                Id = string.Format(@"acplFinancialDossierUniqueIdentifierText_spnItemFinancialDossierUniqueIdentifier", rowIdxFinancialDossierUniqueIdentifierText),
+                Id = string.Format(@"acplFinancialDossierUniqueIdentifierText_spnItemFinancialDossierUniqueIdentifier_{0}", rowIdxFinancialDossierUniqueIdentifierText),
                 ValueNode = () => item.Value.UniqueIdentifier,
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.UniqueIdentifier.HasValue ? item.Value.UniqueIdentifier : null
@@ -344,7 +344,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 MVCViewElementNodeIdentifier nodeIdentifier;
                 nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.UniqueIdentifier);
-                nodeIdentifier.Name = string.Format(@"acplFinancialDossierUniqueIdentifierText_spnItemFinancialDossierUniqueIdentifier", rowIdxFinancialDossierUniqueIdentifierText);
+                nodeIdentifier.Name = string.Format(@"acplFinancialDossierUniqueIdentifierText_spnItemFinancialDossierUniqueIdentifier_{0}", rowIdxFinancialDossierUniqueIdentifierText);
                 item.Value.UniqueIdentifier.NodeId = nodeIdentifier;
             }
             return spnItemFinancialDossierUniqueIdentifier;
