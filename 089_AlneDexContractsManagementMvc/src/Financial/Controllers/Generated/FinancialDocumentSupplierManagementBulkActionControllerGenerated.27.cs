@@ -323,6 +323,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             RefreshMatchingResultsGrid(0);
             // Only the quick-search title is cleared here; the advanced title keeps its text.
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+            WriteFieldsPartial();
             return new EmptyResult();
         }
         
