@@ -156,14 +156,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
         protected virtual ActionResult ResultListGoToPageInternal()
         {
-            // The requested range is re-fetched unless results are loaded and the requested end
-            // lies beyond both the loaded node count and the current end index; in that case only
+            // The requested range is re-fetched when no results are loaded or when the requested end
+            // lies beyond both the loaded node count and the current end index; otherwise only
             // the grid is redrawn for the current page.
             Int64? endIdx = this.Model.SearchCriteria.Value.EndIdx.Value;
             // Without a stored end index the page size comes from the DefaultGridPageSize setting,
             // which must be present and hold an integer or Int32.Parse throws.
             Int32 endIndex = this.Model.EndIndex.HasValue ? this.Model.EndIndex.Value.Value : Int32.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-            if (this.Model.MatchingResult.Value == null || !(endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > endIndex))
+            if (this.Model.MatchingResult.Value == null || (endIdx > this.Model.MatchingResult.Value.ChildNodesCount && endIdx > endIndex))
             {
                 // The criteria indexes are zero-based while the model indexes are one-based, so
                 // both are shifted by one; a request for rows 0 to 9 becomes StartIndex 1 and
