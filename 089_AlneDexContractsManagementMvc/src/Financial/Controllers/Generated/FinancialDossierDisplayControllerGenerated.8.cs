@@ -109,10 +109,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // elements use it.
                 this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.BaseState");
                 // The resource key is built from ActivationState.Value.ToString(), so the key
-                // suffix follows that value's string form. The dossier cast and the .Value read
-                // run here without the HasValue checks used a few lines below, so an absent
-                // dossier or state fails here, not at the Text assignment.
-                _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2SpnActivationState = new MVCViewSpan("CommonLibrary.Common.BaseState." + ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState.Value.ToString())
+                // suffix follows that value's string form. When the dossier or its state has no
+                // value, the key suffix is empty.
+                _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2SpnActivationState = new MVCViewSpan("CommonLibrary.Common.BaseState." + (Model.CurrentDossier.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState.HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState.Value.ToString() : string.Empty))
                 {
                     Controller = this,
                     Id = "fdsContractIdentificationP2Gen_tblContractIdentificationTable_trRow6_tdCell2_spnActivationState",
