@@ -33,9 +33,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // An empty wrapper is shared by HelpText and Title, so the date box shows no
                 // tooltip.
                 var helpTextFormat = new StringValueWrapper("");
-                // Value reads CurrentDossier.Value.AuditFields.Value.CreateDate before the
-                // HasValue checks below run. The caller must therefore make sure the dossier and
-                // its audit fields are loaded before this method is called.
+                // Value is set only when the dossier and its audit fields are loaded, and is
+                // null otherwise.
                 _dtbDateP3Gen = new MVCViewDateBox("ContractsManagement.Financial.FinancialDossierDisplay.dtbDateP3Gen")
                 {
                     Controller = this,
@@ -46,7 +45,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     ParentElement = _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow2TdCell2,
                     HelpText = helpTextFormat,
                     Title = helpTextFormat,
-                    Value = Model.CurrentDossier.Value.AuditFields.Value.CreateDate,
+                    Value = Model.CurrentDossier.HasValue && Model.CurrentDossier.Value.AuditFields.HasValue ? Model.CurrentDossier.Value.AuditFields.Value.CreateDate : null,
                 };
                 // The date node gets a NodeId only when every link in the chain (dossier, audit
                 // fields, create date) is present and the node is enabled. A missing or disabled
