@@ -96,7 +96,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		/// <returns>Element that updated by a element state.</returns>
 		public virtual MVCViewLink InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListEditColEditElement(MVCViewElement editColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierSearchQueryResultSetModelValueNode item, int rowIdxResultList)
 		{
-			MVCViewLink editColElementInstance = new MVCViewLink("ContractsManagement.Financial.FinancialDossierManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEditCol_lnkEdit@" , new StringValueWrapper("Edit"))
+			MVCViewLink editColElementInstance = new MVCViewLink("ContractsManagement.Financial.FinancialDossierManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEditCol_lnkEdit@" , new StringValueWrapper("Edit"))
 			{
 				Controller = this,
 
