@@ -41,9 +41,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             bool isFirstParam = false;
             if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                // Values are written with their default string form. For example, AllWords2Search
-                // set to abc gives "&AllWords2Search=abc".
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.AllWords2Search),this.Model.SearchCriteria.Value.AllWords2Search);
+                // The text is written with its default string form, URL-encoded. For example,
+                // AllWords2Search set to abc gives "&AllWords2Search=abc".
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.AllWords2Search),HttpUtility.UrlEncode(string.Format("{0}", this.Model.SearchCriteria.Value.AllWords2Search)));
                 isFirstParam = false;
             }
             // Page number sits on the model itself, not in SearchCriteria, so it survives even
