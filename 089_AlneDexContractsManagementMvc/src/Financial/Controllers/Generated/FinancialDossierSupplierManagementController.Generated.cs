@@ -165,7 +165,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
                 // The mask is set after construction and before Value, so the value is assigned to
                 // a box that already carries its mask.
-                _nbxPaymentValueMin.MaskType = NumberDataMask.Percent;
+                _nbxPaymentValueMin.MaskType = NumberDataMask.Currency;
                 _nbxPaymentValueMin.Value = Model.SearchCriteria.Value.PaymentValueMin;
                 // Limits are copied only when the model node exists and carries a value. Otherwise
                 // the numeric box keeps its own defaults for MinValue, and likewise for MaxValue
