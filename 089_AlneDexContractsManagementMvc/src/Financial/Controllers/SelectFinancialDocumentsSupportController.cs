@@ -76,12 +76,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
             // picked twice.
             if (this.Model.FinancialDocuments.HasValue && this.Model.FinancialDocuments.Value.ChildNodesCount > 0)
             {
-                foreach (FinancialDocumentSearchQueryResultSetModelValueNode docNode in this.Model.FinancialDocumentSearchResults.Value)
+                foreach (FinancialDocumentSearchQueryResultSetModelValueNode docNode in this.Model.FinancialDocumentSearchResults.Value.Cast<FinancialDocumentSearchQueryResultSetModelValueNode>().ToList())
                 {
                     FinancialDocumentSearchQueryResultSetModelValueNode toRemove = this.Model.FinancialDocuments.Value.FirstOrDefault(doc => doc.Value.Id.Value.Equals(docNode.Value.Id.Value.Value));
                     if (toRemove != null)
                     {
-                        this.Model.FinancialDocumentSearchResults.Value.RemoveChildNode(toRemove);
+                        this.Model.FinancialDocumentSearchResults.Value.RemoveChildNode(docNode);
                     }
                 }
             }
