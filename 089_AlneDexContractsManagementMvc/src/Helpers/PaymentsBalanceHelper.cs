@@ -155,18 +155,18 @@ namespace AlneDex.ContractsManagement.MVC.Helpers
             procurementContract.Value.PaymentsBalance.Value.AmortizedAdvancedPercentage.Value = new decimal?(CalculatePercentage(procurementContract.Value.PaymentsBalance.Value.AmortizedValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.AdvancedPaymentValue.Value));
           }
           // Pending amortisation is the advance minus the amortised amount; for example, an
-          // advance of 15,000 with 6,000 amortised leaves 9,000 pending. The subtraction reads
-          // AdvancedPaymentValue.Value.Value and AmortizedValue.Value.Value directly. Without
+          // advance of 15,000 with 6,000 amortised leaves 9,000 pending. The subtraction treats an
+          // unset AdvancedPaymentValue or AmortizedValue as 0. Without
           // financial settings or a unique identifier, these keep whatever was already on the
           // model.
-          procurementContract.Value.PaymentsBalance.Value.PendingAmortizationValue.Value = new decimal?(Decimal.Subtract(procurementContract.Value.PaymentsBalance.Value.AdvancedPaymentValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.AmortizedValue.Value.Value));
+          procurementContract.Value.PaymentsBalance.Value.PendingAmortizationValue.Value = new decimal?(Decimal.Subtract(procurementContract.Value.PaymentsBalance.Value.AdvancedPaymentValue.Value.GetValueOrDefault(), procurementContract.Value.PaymentsBalance.Value.AmortizedValue.Value.GetValueOrDefault()));
           procurementContract.Value.PaymentsBalance.Value.PendingAmortizationContractPercentage.Value = new decimal?(CalculatePercentage(procurementContract.Value.PaymentsBalance.Value.PendingAmortizationValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.ContractValue.Value));
           procurementContract.Value.PaymentsBalance.Value.PendingAmortizationAdvancedPercentage.Value = new decimal?(CalculatePercentage(procurementContract.Value.PaymentsBalance.Value.PendingAmortizationValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.AdvancedPaymentValue.Value));
           // Pending payment is the contract value minus the amount paid. For example, 100,000 with
           // 40,000 paid leaves 60,000. It can go negative if payments exceed the contract.
-          procurementContract.Value.PaymentsBalance.Value.PendingPaymentValue.Value = new decimal?(Decimal.Subtract(procurementContract.Value.PaymentsBalance.Value.ContractValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.PaidValue.Value.Value));
+          procurementContract.Value.PaymentsBalance.Value.PendingPaymentValue.Value = new decimal?(Decimal.Subtract(procurementContract.Value.PaymentsBalance.Value.ContractValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.PaidValue.Value.GetValueOrDefault()));
           procurementContract.Value.PaymentsBalance.Value.PendingPaymentContractPercentage.Value = new decimal?(CalculatePercentage(procurementContract.Value.PaymentsBalance.Value.PendingPaymentValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.ContractValue.Value));
-          procurementContract.Value.PaymentsBalance.Value.PendingExecutionValue.Value = new decimal?(Decimal.Subtract(procurementContract.Value.PaymentsBalance.Value.ContractValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.DeliveredValue.Value.Value));
+          procurementContract.Value.PaymentsBalance.Value.PendingExecutionValue.Value = new decimal?(Decimal.Subtract(procurementContract.Value.PaymentsBalance.Value.ContractValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.DeliveredValue.Value.GetValueOrDefault()));
           procurementContract.Value.PaymentsBalance.Value.PendingExecutionContractPercentage.Value = new decimal?(CalculatePercentage(procurementContract.Value.PaymentsBalance.Value.PendingExecutionValue.Value.Value, procurementContract.Value.PaymentsBalance.Value.ContractValue.Value));
           // The balance is saved only after every field is computed, so the stored balance matches
           // what is returned. On success, the service's updated balance is copied back into the
