@@ -40,6 +40,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         protected override System.Web.Mvc.ActionResult SearchAccountsInternal()
         {
             // A new search replaces the held rows and shows the first page.
+            this.Model.AccountsSearchStartIndex.Value = null;
+            this.Model.AccountsSearchEndIndex.Value = null;
             PerformSearch(false);
             RefreshAccountsGrid(0);
 
