@@ -34,6 +34,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             if (adm != null)
             {
                 // Periodic Atts are generally required
+                var previousSelected = adm.Value.DocumentTemplateSelected.Value;
+                var previousDeliveredOnAward = adm.Value.DeliveredOnAward.Value;
+                var previousDefinedPeriodicity = adm.Value.AlreadyDefinedPeriodicity.Value;
                 if (popupModel.PeriodList.HasValue && popupModel.PeriodList.Value.Count() > 0)
                 {
                     adm.Value.DocumentTemplateSelected.Value = true;
@@ -87,8 +90,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }
 
                 // The service result is only mirrored when it reports success and returns the
-                // created document; otherwise the template keeps only the flags set before the
-                // call.
+                // created document; otherwise the template flags set before the call are
+                // restored to their earlier values.
                 if (retBool && response.CreatedAttestationDocument != null)
                 {
                     var attModel = MarketplaceModels.TenderingModelsAdapter.Transform(null, response.CreatedAttestationDocument);
@@ -165,6 +168,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     foundAttAdmDocTemplModel.Value = adm.Value;
                     foundAttAdmDocTemplModel.Value.DeliveredOnAward.Value = true;
+                }
+
+                if (!(retBool && response.CreatedAttestationDocument != null))
+                {
+                    adm.Value.DocumentTemplateSelected.Value = previousSelected;
+                    adm.Value.DeliveredOnAward.Value = previousDeliveredOnAward;
+                    adm.Value.AlreadyDefinedPeriodicity.Value = previousDefinedPeriodicity;
                 }
             }
 
