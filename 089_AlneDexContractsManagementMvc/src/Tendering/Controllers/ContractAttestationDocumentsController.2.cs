@@ -137,14 +137,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                 Model.Result.Value.RemoveChildNode(requestAttestation);
                                 Model.Result.Value.AddChildNode(detailNode.Value.NewAttestationDocument);
 
-                                // AdministrativeDocumentTemplateList.Value is used without a
-                                // HasValue check here, unlike in the loops above.
+                                // AdministrativeDocumentTemplateList.Value is only searched
+                                // when the list has a value.
                                 var administrativeDocumentTemplateModelValueNodes = Model.AdministrativeDocumentTemplateList.Value;
 
                                 Func<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode, bool> administrativeDocPredicate =
                                     doc => doc.Value.DocumentTemplateCode.Value == detailNode.Value.TargetAttestationDocument.Value;
 
-                                AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode adminDoc = administrativeDocumentTemplateModelValueNodes.FirstOrDefault(administrativeDocPredicate);
+                                AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode adminDoc = Model.AdministrativeDocumentTemplateList.HasValue ? administrativeDocumentTemplateModelValueNodes.FirstOrDefault(administrativeDocPredicate) : null;
                                 if (adminDoc != null)
                                 {
                                     adminDoc.Value.PeriodLabel.Value = CreatePeriodLabel(detailNode.Value.NewAttestationDocument.Value.Periods.Value);
