@@ -99,7 +99,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             // The filtered list is rebuilt from scratch on every family pick, so templates of the
             // previous family do not linger.
-            if (Model.AdministrativeDocumentTemplateListAux != null && Model.AdministrativeDocumentTemplateListAux.HasValue)
+            if (Model.AdministrativeDocumentTemplateListAux != null)
             {
                 Model.AdministrativeDocumentTemplateListAux.Value = new NodeBase<AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>();
             }
