@@ -62,12 +62,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 				Model.Result.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.RequestAttestationModelValueNode>();
 			}
 
-			// If no template matches RequestChangedId, checkedNode is null but is still added to
-			// the list. The loop then dereferences node.Value for that entry.
+			// If no template matches RequestChangedId, checkedNode is null and is not added to
+			// the list.
 			checkedNode = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(node => node.Value.Id == this.RequestChangedId);
 
 			// The clicked template goes first, so it is toggled before any related template.
-			requestAttestationAdministrativeDocuments.Add(checkedNode);
+			if (checkedNode != null)
+			{
+				requestAttestationAdministrativeDocuments.Add(checkedNode);
+			}
 
 			if (Model.CurrentStep.Value.ContractDocumentRelations.HasValue && Model.CurrentStep.Value.ContractDocumentRelations.Value.ChildNodesCount > 0)
 			{
@@ -83,7 +86,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						// an unlisted template adds nothing.
 						var auxCheckedNode = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(node => node.Value.Id == item.Value);
 
-						if (auxCheckedNode != null)
+						if (auxCheckedNode != null && auxCheckedNode != checkedNode)
 						{
 							requestAttestationAdministrativeDocuments.Add(auxCheckedNode);
 						}
@@ -211,10 +214,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                   }
                   else
                   {
-                    // This looks the node up by comparing against the attestation built in this
+                    // This looks the node up by the code of the attestation built in this
                     // request. If nothing matches, nodeToRemove is null and is passed to
                     // RemoveChildNode as is.
-                    var nodeToRemove = Model.Result.Value.FirstOrDefault(item => item.Value.Attestation == attestation);
+                    var nodeToRemove = Model.Result.Value.FirstOrDefault(item => item.Value.Code.Value == attestation.Code.Value);
 
                     Model.Result.Value.RemoveChildNode(nodeToRemove);
 
