@@ -17,9 +17,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             var retVal = base.InitializeOtherDocumentsContractPhaseCBElement(otherDocumentsContractPhaseColumn, item, rowIdxGridOtherDocuments);
 
-            // Contract-phase checkbox mirrors DeliveredOnAward directly. The double Value unwraps
-            // a nullable, so a row whose flag is unset throws here instead of rendering unchecked.
-            retVal.IsChecked = item.Value.DeliveredOnAward.Value.Value;
+            // Contract-phase checkbox mirrors DeliveredOnAward directly. The flag is a nullable,
+            // and a row whose flag is unset renders unchecked.
+            retVal.IsChecked = item.Value.DeliveredOnAward.Value.GetValueOrDefault();
 
             return retVal;
         }
@@ -31,7 +31,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // Attestation checkbox is the negation of the same DeliveredOnAward flag, so the two
             // boxes in a row are always opposite; there is no separate attestation value to keep
             // in sync.
-            retVal.IsChecked = !item.Value.DeliveredOnAward.Value.Value;
+            retVal.IsChecked = !item.Value.DeliveredOnAward.Value.GetValueOrDefault();
 
             return retVal;
         }
