@@ -197,6 +197,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
 
 
+                        if ((Model.CurrentPerspective == ContractExecutionPlanEditPerspectiveEnum.Confirm ||
+                            Model.CurrentPerspective == ContractExecutionPlanEditPerspectiveEnum.ReceiveAddHoc) &&
+                            (Model.RealDeliveryDate == null || !Model.RealDeliveryDate.HasValue))
+                        {
+                            AddMessageToPanel(MessageType.Error, CommonLibrarySentences.CommonMessages.ContractExecutionSubmissionItemsError.Value);
+                            return new EmptyResult();
+                        }
+
                         if (ValidForSubmission())
                         {
 
