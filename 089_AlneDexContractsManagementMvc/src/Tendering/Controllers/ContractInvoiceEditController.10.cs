@@ -102,12 +102,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         protected override ActionResult ValidateIBCInternal()
         {
             var baseContribuition = GetBaseContribuition();
-            // Only the first spreadsheet's IBC code is read. An empty or null list throws here,
-            // and a code that isn't numeric makes Convert.ToDecimal throw. A null code converts to
-            // zero, so it fails whenever the base contribution is positive.
-            var contribuition = Convert.ToDecimal((string)Model.CurrentInvoice.Value.Spreadsheets.Value[0].Value.IBCCode);
+            // Only the first spreadsheet's IBC code is read. An empty or null list, or a code
+            // that isn't numeric, fails the validation. A null code counts as zero, so it fails
+            // whenever the base contribution is positive.
+            var firstSpreadsheet = Model.CurrentInvoice.Value.Spreadsheets.Value?.FirstOrDefault();
+            var ibcCode = firstSpreadsheet != null ? (string)firstSpreadsheet.Value.IBCCode : null;
+            decimal contribuition = 0m;
+            var isParsed = firstSpreadsheet != null && (ibcCode == null || decimal.TryParse(ibcCode, out contribuition));
             // The comparison is inclusive: a base of 100 with a code of 100 still passes.
-            var isSuccess = contribuition >= baseContribuition;
+            var isSuccess = isParsed && contribuition >= baseContribuition;
             var isBuyerSide = Model.IsBuyerSide.HasValue && Model.IsBuyerSide.Value == true;
 
             if (isSuccess)
