@@ -126,7 +126,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             base.OnAfterRejectApprovalTask(approvalTask, workflowEnded);
 
-            if (approvalTask.PerformerComments.HasValue)
+            if (approvalTask != null && approvalTask.PerformerComments.HasValue)
             {
                 this.Model.CurrentInvoice.Value.RejectReason.Value = approvalTask.PerformerComments.Value;
             }
