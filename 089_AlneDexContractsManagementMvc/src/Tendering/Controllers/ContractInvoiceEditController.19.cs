@@ -40,7 +40,7 @@ public partial class ContractInvoiceEditController : AlneDex.ContractsManagement
         /// </summary>
         private bool HasInvalidSpreadsheet(List<SpreadsheetStateDataContract> invalidStatesList)
         {
-            if (Model.CurrentInvoice.Value.Spreadsheets.Value.Any(spreadsheet => invalidStatesList.Contains(spreadsheet.Value.State.Value.Value)))
+            if (Model.CurrentInvoice.Value.Spreadsheets.HasValue && Model.CurrentInvoice.Value.Spreadsheets.Value.Any(spreadsheet => invalidStatesList.Contains(spreadsheet.Value.State.Value.Value)))
                     return true;
 
             return false;
@@ -51,7 +51,7 @@ public partial class ContractInvoiceEditController : AlneDex.ContractsManagement
         /// </summary>
         private bool HasInvalidIBCState()
         {
-            if (Model.CurrentInvoice.Value.Spreadsheets.Value.Any(spreadsheet => 
+            if (Model.CurrentInvoice.Value.Spreadsheets.HasValue && Model.CurrentInvoice.Value.Spreadsheets.Value.Any(spreadsheet => 
                 spreadsheet.Value.IBCValidation.HasValue && spreadsheet.Value.IBCValidation.Value == IBCValidationStateDataContract.Error))
                 return true;
 
