@@ -74,7 +74,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // due date never fails it. Whether the due date is required is not checked here.
             if (this.Model.CurrentInvoice.Value.DueDate != null && this.Model.CurrentInvoice.Value.DueDate.HasValue)
             {
-                                                NodeValidationContext.Current.AddNode(this.Model.CurrentInvoice.Value.IssueDate, "greaterThanIssueDate");
+                                                NodeValidationContext.Current.AddNode(this.Model.CurrentInvoice.Value.DueDate, "greaterThanIssueDate");
                                             }
             if (this.Model.CurrentInvoice.Value.NetValue != null && !this.Model.CurrentInvoice.Value.NetValue.HasValue && this.Model.CurrentInvoice.Value.NetValue.IsRequiredAttribute != null && this.Model.CurrentInvoice.Value.NetValue.IsRequiredAttribute.Value)
             {
