@@ -53,7 +53,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }
 
                 // When either check fails, the action returns at once without sending events.
-                if ((!this.CheckSpreadsheet(spreadsheetToValidate.Value.Code.Value)) || (!this.CheckPaymentDeadline(spreadsheetToValidate.Value.PaymentDeadline.Value)))
+                if (spreadsheetToValidate == null || (!this.CheckSpreadsheet(spreadsheetToValidate.Value.Code.Value)) || (!this.CheckPaymentDeadline(spreadsheetToValidate.Value.PaymentDeadline.Value)))
                 {
                     return new EmptyResult();
                 }
