@@ -337,7 +337,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             ((ValueNodeBase<NodeBase<SIIFCommitmentPositionModelValueNode>, NodeBase<SIIFCommitmentPositionModelValueNode>>)((SIIFCommitmentIntegrationItemModelGenerated)((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).Value).CommitmentPositions).Value.ClearChildNodes();
             // The captured Ids go to RemovedIds so the removal of the old positions is kept when
             // the entry is saved, not just hidden on screen.
-            if (((MVCEntityModelValueNodeCollectionBase<SIIFCommitmentPositionModelValueNode, SIIFCommitmentPositionModel>)((SIIFCommitmentIntegrationItemModelGenerated)((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).Value).CommitmentPositions).RemovedIds == null || ((MVCEntityModelValueNodeCollectionBase<SIIFCommitmentPositionModelValueNode, SIIFCommitmentPositionModel>)((SIIFCommitmentIntegrationItemModelGenerated)((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).Value).CommitmentPositions).RemovedIds.Count == 0 && list.Count > 0)
+            if (list.Count > 0)
               ((MVCEntityModelValueNodeCollectionBase<SIIFCommitmentPositionModelValueNode, SIIFCommitmentPositionModel>)((SIIFCommitmentIntegrationItemModelGenerated)((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).Value).CommitmentPositions).RemovedIds.AddRange((IEnumerable<long>) list);
           }
           // The first-position pairs belong to the old code as well, so they are cleared together
