@@ -179,23 +179,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
 
             NodeBase<SIIFIntegrationItemModelValueNode> SIIFIntegrationItemModel = null;
+            object currentNode = null;
             if (modelContract != null && modelContract.SIIFIntegration.Value.Items != null && modelContract.SIIFIntegration.Value.Items.Value != null)
             {
                 var currentId = Model.CurrentSIIFIntegrationItem.Value.Id.Value;
-                // Saved items (Id > 0) are removed from the contract's own item collection, not
-                // from a copy, so the duplicate check below cannot match the item against itself;
-                // new items are checked against the whole list.
+                // The edited item is found in the contract's own item collection, by Id when saved
+                // (Id > 0) or else by unique identifier, and the duplicate check below skips it so
+                // it cannot match itself; new items are checked against the whole list.
                 if (currentId.Value > 0)
                 {
                     SIIFIntegrationItemModel = modelContract.SIIFIntegration.Value.Items.Value;
                     var existingItem = SIIFIntegrationItemModel.FirstOrDefault(o => Model.CurrentSIIFIntegrationItem.Value.Id.Value.Value == o.Value.Id.Value.Value);
                     if (existingItem != null) {
-                        SIIFIntegrationItemModel.RemoveChildNode(existingItem);
+                        currentNode = existingItem;
                     }
                 }
                 else
                 {
                     SIIFIntegrationItemModel = modelContract.SIIFIntegration.Value.Items.Value;
+                    currentNode = SIIFIntegrationItemModel.FirstOrDefault(o => Model.CurrentSIIFIntegrationItem.Value.UniqueIdentifier.Value != null && o.Value.UniqueIdentifier.Value == Model.CurrentSIIFIntegrationItem.Value.UniqueIdentifier.Value);
                 }
             }
 
@@ -203,7 +205,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 // A duplicate needs both the same code and the same item type, so one code may
                 // appear once under each type.
-                var duplicateItem = SIIFIntegrationItemModel.FirstOrDefault(o => o.Value.Code.Value == Model.CurrentSIIFIntegrationItem.Value.Code.Value && o.Value.ItemType.Value.Value == Model.CurrentSIIFIntegrationItem.Value.ItemType.Value.Value);
+                var duplicateItem = SIIFIntegrationItemModel.FirstOrDefault(o => !ReferenceEquals(o, currentNode) && o.Value.Code.Value == Model.CurrentSIIFIntegrationItem.Value.Code.Value && o.Value.ItemType.Value.Value == Model.CurrentSIIFIntegrationItem.Value.ItemType.Value.Value);
                 if (duplicateItem != null)
                 {
                     AddMessageToPanel(MessageType.Warning, TenderingMessages.SIIFIntegrationCodeWasAlreadyAdded.Value);
@@ -228,11 +230,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
 
             if(Model.CurrentSIIFIntegrationItem != null && Model.CurrentSIIFIntegrationItem.Value != null){
-                // The required error is raised only when the code is null and the field is
+                // The required error is raised only when the code is null or empty and the field is
                 // currently required.
-                if(Model.CurrentSIIFIntegrationItem.Value.PCICode == null || Model.CurrentSIIFIntegrationItem.Value.PCICode.Value == null)
+                if(Model.CurrentSIIFIntegrationItem.Value.PCICode == null || string.IsNullOrEmpty(Model.CurrentSIIFIntegrationItem.Value.PCICode.Value))
                 {
-                    if(Model.CurrentSIIFIntegrationItem.Value.PCICode.IsRequiredAttribute.Value)
+                    if(Model.CurrentSIIFIntegrationItem.Value.PCICode != null && Model.CurrentSIIFIntegrationItem.Value.PCICode.IsRequiredAttribute != null && Model.CurrentSIIFIntegrationItem.Value.PCICode.IsRequiredAttribute.Value)
                     {
                         ValidationHelper.AddValidationErrorMessage(Model.CurrentSIIFIntegrationItem.Value.PCICode, ValidationMessagesTypeEnum.RequiredErrorMessageId, TenderingMessages.SIIFPCICodeIsMandatory.Value, null, null, null, "Community.Tendering.TenderingMessages.SIIFInformationPCICodeMandatory", null);
 
