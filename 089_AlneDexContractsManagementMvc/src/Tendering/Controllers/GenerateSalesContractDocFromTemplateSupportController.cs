@@ -51,6 +51,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 								{
 									Model.CurrentContract.Value.FinalDocumentsIds.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
 								}
+
+								Model.CurrentContract.Value.FinalDocumentsIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(printResponse.ContractDocument.Id));
 							}
 						
 							// Success always closes the window and refreshes the opener's contract
