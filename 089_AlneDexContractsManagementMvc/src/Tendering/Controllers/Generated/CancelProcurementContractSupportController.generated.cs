@@ -894,6 +894,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             this.Model.FoundContracts.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractSearchQueryResultSetModelValueNode>();
             this.Model.FoundContracts.Value.InitializeChildNodes();
             this.Model.ContractExecutionDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetExecutionDocumentsByProcurementContractUniqueIdentifierQueryResultSetModelValueNode>();
+            this.Model.ContractExecutionDocuments.Value.InitializeChildNodes();
             this.Model.AssociatedContracts.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode>();
             this.Model.AssociatedContracts.Value.InitializeChildNodes();
             this.Model.AssociationPurposes.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.AssociationPurposeTypeValueNode>();
