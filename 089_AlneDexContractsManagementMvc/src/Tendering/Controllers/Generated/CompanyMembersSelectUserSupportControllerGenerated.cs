@@ -1710,16 +1710,16 @@ var btnAddGenOnClick = _btnAddGen.OnClick;
         [HttpPost]
         public ActionResult Add(string grdUsersSearchMatchingResultsSelection)
         {
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
-                // The selection is written into the model only when model storage is on, and this
-                // happens before the null check. With storage off, this step is skipped and
+                // The selection is written into the model only when model storage is on and a
+                // model is bound. With storage off, this step is skipped and
                 // AddInternal sees whatever SelectedUsersCodes already held.
                 ProcessAddSelectionArguments(grdUsersSearchMatchingResultsSelection);
                 UpdateCurrentContextUrl();
             }
-            // The null check comes after ProcessAddSelectionArguments. When storage is enabled,
-            // the selection step reads Model before this check.
+            // The null check comes after ProcessAddSelectionArguments, which only runs when a
+            // model is bound.
             if (Model == null) {
 				return CloseModal();
 			}
@@ -1779,10 +1779,6 @@ var btnAddGenOnClick = _btnAddGen.OnClick;
 		[HttpPost]
 		public ActionResult UsersSearchMatchingResultsGoToPage(int startIdx, int endIdx, int pageNumber, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditInitActionEnum? currentInitAction, string grdUsersSearchMatchingResultsSelection)
 		{
-			// The posted grid selection is applied before paging, so boxes ticked on the current
-			// page stay in SelectedUsersCodes and show as ticked again when the user returns to
-			// that page. This line reads Model, so a Model must already be bound when it runs.
-			Model.SelectedUsersCodes.SetValueFromSelectionList(ParseGridSelection(grdUsersSearchMatchingResultsSelection));
 			if (!ModelStorageEnabled && Model == null)
 			{
                 // This is set before InitializeModel so that rebuilding the model for a page
@@ -1790,6 +1786,10 @@ var btnAddGenOnClick = _btnAddGen.OnClick;
                 AvoidCallingInitTransaction = true;
                 InitializeModel();
             }
+			// The posted grid selection is applied before paging, so boxes ticked on the current
+			// page stay in SelectedUsersCodes and show as ticked again when the user returns to
+			// that page. This line reads Model, so a Model must already be bound when it runs.
+			Model.SelectedUsersCodes.SetValueFromSelectionList(ParseGridSelection(grdUsersSearchMatchingResultsSelection));
 			// Paging is left to the derived controller. It receives the start index, end index and
 			// page number that the paginator posts.
 			return UsersSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
