@@ -55,7 +55,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The resource key is built from the current plan state, so each state shows its
                 // own text from the "CommonLibrary.Common.PlanState" screen code. That code is
                 // registered just above so its texts are loaded with this screen.
-                _lblPlanStateValue = new MVCViewLabel("CommonLibrary.Common.PlanState." + Model.CurrentPlan.Value.PlanState.Value) { Controller = this, Id = "lblPlanStateValue", ValueNode = () => { return Model.CurrentPlan.Value.PlanState; }, ParentElement = _fdsCreatePlanFieldsetTblSectionTableTrRowStateTdCell2 };
+                _lblPlanStateValue = new MVCViewLabel("CommonLibrary.Common.PlanState." + ((Model.CurrentPlan.HasValue && Model.CurrentPlan.Value.PlanState.HasValue) ? (object)Model.CurrentPlan.Value.PlanState.Value : null)) { Controller = this, Id = "lblPlanStateValue", ValueNode = () => { return Model.CurrentPlan.HasValue ? Model.CurrentPlan.Value.PlanState : null; }, ParentElement = _fdsCreatePlanFieldsetTblSectionTableTrRowStateTdCell2 };
                 // The label text is the plan state only when both the plan and its state have a
                 // value. Otherwise it is null, and the sentence-value block below is skipped.
                 _lblPlanStateValue.Text = (Model.CurrentPlan.HasValue && Model.CurrentPlan.Value.PlanState.HasValue) ? Model.CurrentPlan.Value.PlanState : null;
