@@ -257,7 +257,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					Controller = this
 					,
 					Id = "fdsBuyerInformationFieldset_tblGenericContractInformation_trRejectionReasonRow",
-					IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentInvoice.Value.ApprovalState.IsVisible && Model.CurrentInvoice.Value.ApprovalState != null && Model.CurrentInvoice.Value.ApprovalState.Value.HasValue && Model.CurrentInvoice.Value.ApprovalState.Value == AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceApprovalStateDataContract.Rejected),
+					IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentInvoice.Value.ApprovalState != null && Model.CurrentInvoice.Value.ApprovalState.IsVisible && Model.CurrentInvoice.Value.ApprovalState.Value.HasValue && Model.CurrentInvoice.Value.ApprovalState.Value == AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceApprovalStateDataContract.Rejected),
 					ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformation
 				}
 				;
