@@ -361,7 +361,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     && Model.IsAssociatedToOtherContract.HasValue 
                                         && Model.IsAssociatedToOtherContract.Value.Value 
                                             && Model.CurrentInvoice.HasValue 
-                                                ? Model.CurrentInvoice.Value.IsPaid.Value.Value 
+                                                ? (Model.CurrentInvoice.Value.IsPaid.HasValue && Model.CurrentInvoice.Value.IsPaid.Value == true) 
                                                 : false)  
                              : false;
                 });
