@@ -150,10 +150,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						return _grdSupplierAttachmentstd;
 					};
 				// The row creator is bound to the attachments collection as it is at this moment,
-				// so this reads CurrentInvoice.Value before the HasValue check below; the grid is
+				// and only when an invoice exists; the grid is
 				// only ever built once, so a later change to the collection is seen only through
 				// the creator, not by calling this method again.
-				_grdSupplierAttachments.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel>(this.Model.CurrentInvoice.Value.SupplierAttachments, rowCreator);
+				if (Model.CurrentInvoice.HasValue)
+					_grdSupplierAttachments.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel>(this.Model.CurrentInvoice.Value.SupplierAttachments, rowCreator);
 				// The node identifier is attached only when an invoice exists, its attachments
 				// collection is present and enabled; otherwise the collection keeps whatever
 				// NodeId it had.
