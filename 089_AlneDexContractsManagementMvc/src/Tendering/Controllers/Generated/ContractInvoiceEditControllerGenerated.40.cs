@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			// caps the reason at 250 characters.
 			var bypassHelpText = new StringValueWrapper("");
 			_txtRejectionReasonValue = new MVCViewTextBox("ContractsManagement.Tendering.ContractInvoiceEdit.txtRejectionReasonValue") {
-				Controller = this, Id = "txtRejectionReasonValue", Name = "txtRejectionReasonValue", ValueNode = () => Model.CurrentInvoice.Value.RejectReason, ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrRejectionReasonRowTdCell2, HelpText = bypassHelpText, Title = bypassHelpText, Value = Model.CurrentInvoice.Value.RejectReason, MaxLength = 250
+				Controller = this, Id = "txtRejectionReasonValue", Name = "txtRejectionReasonValue", ValueNode = () => Model.CurrentInvoice.Value.RejectReason, ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrRejectionReasonRowTdCell2, HelpText = bypassHelpText, Title = bypassHelpText, Value = Model.CurrentInvoice.HasValue ? Model.CurrentInvoice.Value.RejectReason : null, MaxLength = 250
 			};
 			// A node identifier is attached only when an invoice is present and its RejectReason
 			// node exists and is enabled. Otherwise the node keeps no NodeId.
