@@ -526,6 +526,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			_tblHeaderTrRow2TdCell2 = null;
 			_lblTryAgain = null;
 			_tblContent = null;
+			_tblContentRptErrorsRepeater = null;
 			_divButtons = null;
 			_btnClose = null;
 		}
