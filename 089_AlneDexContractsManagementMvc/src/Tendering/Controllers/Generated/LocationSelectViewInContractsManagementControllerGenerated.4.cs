@@ -137,7 +137,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             var __column = new MVCViewGridColumn(__row)
                             {
                                 Id = "grdLocations_tdRdb",
-                                HeaderId = "grdLocations_thRdb",
+                                HeaderId = "grdLocations_thCheck",
                                 CssClass = "GridSelectionCell",
                             };
                             __row.Columns.Add(__column);
