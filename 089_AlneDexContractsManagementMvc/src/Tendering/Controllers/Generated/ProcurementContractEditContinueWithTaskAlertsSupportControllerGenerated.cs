@@ -552,6 +552,7 @@ this._fdsRegionP2Gen = null;
 this._fdsRegionP2GenTblMain = null;
 this._fdsRegionP2GenTblMainTrComparativeAnalysisTreeViewRow = null;
 this._fdsRegionP2GenTblMainTrComparativeAnalysisTreeViewRowTdTreeViewCell = null;
+this._incProcurementContractEditTreeView = null;
 this._fdsRegionP2GenTblMainTrRow2 = null;
 this._fdsRegionP2GenTblMainTrRow2TdCell1 = null;
 this._fdsRegionP2GenTblMainTrRow2TdCell1DivButtons = null;
