@@ -280,7 +280,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }, new MVCViewArgument()
             {
                 Name = "managedByBuyer",
-                Value = Model.FinancialSettings.Value.WarrantiesManagedbySupplier
+                Value = new BooleanValueWrapper(!Model.FinancialSettings.Value.WarrantiesManagedbySupplier.Value)
             });
             // After the dialog reports a change, this URL calls SupplierWarrantyUpdated on this
             // controller for the same model key so the grid can refresh.
