@@ -64,6 +64,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					((AlneDex.DataSheetManager.DataSheet.Controllers.Generated.DataSheetManagerControllerGenerated)includeElement.IncludedController).View();
 				}
+				InitIncludeModel(includeElement);
 				// The sheet model is registered as a child of the contract model so it is carried
 				// along with the parent's state.
 				ParentModel.AddChildModel(((MVCControllerBase)includeElement.IncludedController).Model);
