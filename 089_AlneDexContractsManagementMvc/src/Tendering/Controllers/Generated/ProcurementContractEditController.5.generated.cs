@@ -157,7 +157,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					Controller = this,
 					Id = (string.Format("spnDescriptionSpn2Gen_{0}", rowIdxProofOfDepositDocumentsGrid)),
-					ParentElement = descriptionColumn
+					ParentElement = descriptionColumn,
+					Text = item.Value.Description
 				}
 				;
 				// This block runs only when Text is a StringFormatValueWrapper. Each format value
