@@ -11,7 +11,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// lnkEditWarrantyAction_1.
 		/// </summary>
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeEditWarrantyActionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.SupplierWarrantiesModelValueNode item, int rowIdxWarrantiesList) {
-			Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper lnkEditWarrantyAction_Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Finish");
+			Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper lnkEditWarrantyAction_Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Edit");
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink lnkEditWarrantyAction = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink("ContractsManagement.Tendering.ProcurementContractEdit.lnkEditWarrantyAction@");
 			lnkEditWarrantyAction.Controller = this;
 			lnkEditWarrantyAction.Id = string.Format("lnkEditWarrantyAction_{0}", rowIdxWarrantiesList);
