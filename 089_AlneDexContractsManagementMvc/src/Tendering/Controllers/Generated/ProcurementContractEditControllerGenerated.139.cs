@@ -73,16 +73,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				newElement.Title = helpText;
 				_cbxGuarantingReservedValue = newElement;
 				//REGION StandardImplementationAfter
-				_cbxGuarantingReservedValue.Value = this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount;
+				if (this.Model.CurrentDossier.HasValue && this.Model.CurrentDossier.Value.Balance.HasValue)
+					_cbxGuarantingReservedValue.Value = this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount;
 				// The minimum is copied only when the entity carries one, so a box with no entity
 				// limit keeps its own default minimum instead of being set to null.
-				if (this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount!= null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MinValue != null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MinValue.HasValue)
+				if (this.Model.CurrentDossier.HasValue && this.Model.CurrentDossier.Value.Balance.HasValue && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount!= null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MinValue != null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MinValue.HasValue)
 				{
 					_cbxGuarantingReservedValue.MinValue = this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MinValue;
 				}
 				// As with the minimum, a missing entity maximum leaves the box's maximum
 				// untouched.
-				if (this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount!= null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MaxValue != null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MaxValue.HasValue)
+				if (this.Model.CurrentDossier.HasValue && this.Model.CurrentDossier.Value.Balance.HasValue && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount!= null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MaxValue != null && this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MaxValue.HasValue)
 				{
 					_cbxGuarantingReservedValue.MaxValue = this.Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.MaxValue;
 				}
