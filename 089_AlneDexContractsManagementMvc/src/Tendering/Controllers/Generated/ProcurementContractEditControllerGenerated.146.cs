@@ -133,9 +133,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				_lkpDossierLocationPC.ParentElement = _tblSameAddressOfOperationDetailsTablePCTrRow2TdCell2;
 				
 				_lkpDossierLocationPC.Value = Model.DossierLocationStreetAddress;
-                // Whatever the lookup's enabled state, the hidden value is always taken from the
-                // main location's Id.
-                _lkpDossierLocationPC.HiddenValue = Model.DossierMainLocation.Value.Id;
+                // Whatever the lookup's enabled state, the hidden value is taken from the main
+                // location's Id when a main location is set.
+                _lkpDossierLocationPC.HiddenValue = Model.DossierMainLocation.Value != null ? Model.DossierMainLocation.Value.Id : null;
 				
 				// Remove input text from lookup
 				_lkpDossierLocationPC.RemoveInputText = true;
@@ -298,10 +298,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 
 				// ValueNode is read lazily, so it picks up the main location's Id as it is when it
 				// is evaluated, not when this element is built.
-				_hdnDossierLocationPCHidden.ValueNode = () => { return Model.DossierMainLocation.Value.Id; };
+				_hdnDossierLocationPCHidden.ValueNode = () => { return Model.DossierMainLocation.Value != null ? Model.DossierMainLocation.Value.Id : null; };
 				
 				_hdnDossierLocationPCHidden.ParentElement = _lkpDossierLocationPC;
-                _hdnDossierLocationPCHidden.Value = Model.DossierMainLocation.Value.Id;
+                _hdnDossierLocationPCHidden.Value = Model.DossierMainLocation.Value != null ? Model.DossierMainLocation.Value.Id : null;
 
 
 				// View Element for node 'Model.DossierMainLocation.Id'
