@@ -34,7 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             var viewElement = new MVCViewSpan()
             {
                 Controller = this, 
-                Id = string.Format("lkpDossierLocationPC_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation), 
+                Id = string.Format("lkpDossierLocationPC_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation), 
                 ValueNode = () => item.Value.StreetAddress, 
                 ParentElement = parent
             }; 
@@ -75,7 +75,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.StreetAddress);
                     // The identifier name is the same string as the span Id, which keeps the
                     // element and its node under one key.
-                    nodeIdentifier.Name = string.Format("lkpDossierLocationPC_acplAutoCompleteLocation_spnItemStreetAddress", rowIdxAutoCompleteLocation);
+                    nodeIdentifier.Name = string.Format("lkpDossierLocationPC_acplAutoCompleteLocation_spnItemStreetAddress_{0}", rowIdxAutoCompleteLocation);
                     item.Value.StreetAddress.NodeId = nodeIdentifier;
                 }
                 return viewElement;
