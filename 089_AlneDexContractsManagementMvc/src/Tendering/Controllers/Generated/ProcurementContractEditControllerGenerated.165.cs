@@ -184,7 +184,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 _fdsBudgetSettings = new MVCViewFieldSet("ContractsManagement.Tendering.ProcurementContractEdit.fdsBudgetSettings") {
                     Controller = this,
                     Id = "fdsBudgetSettings",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => !(Model.BudgetSettingsVisible is null) && Model.BudgetSettingsVisible.Value.Value ? Model.BudgetSettingsVisible.Value.Value : false),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => !(Model.BudgetSettingsVisible is null) && Model.BudgetSettingsVisible.Value == true ? Model.BudgetSettingsVisible.Value.Value : false),
                     ParentElement = _stpBudgetInformationStep,
                     SentenceCode = "ContractsManagement.Tendering.ProcurementContractEdit.fdsBudgetSettings"
                 };
