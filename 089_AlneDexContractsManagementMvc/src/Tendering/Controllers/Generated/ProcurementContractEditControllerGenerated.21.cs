@@ -244,7 +244,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                         ParentElement = _stpModificationTblModificationPurposeTrRowModificationPurposeTextBoxTdCell1,
                         HelpText = wrpMVCTitle,
                         Title = wrpMVCTitle,
-                        Value = this.Model.CurrentProcurementContractModification.Value.ModificationPurpose,
+                        Value = (((this.Model.CurrentProcurementContractModification != null) 
+                                    && (this.Model.CurrentProcurementContractModification.Value != null)) ? this.Model.CurrentProcurementContractModification.Value.ModificationPurpose : null),
                         MaxLength = 1200,
                     };
                 // The node identifier is attached only when a modification is present, its purpose
