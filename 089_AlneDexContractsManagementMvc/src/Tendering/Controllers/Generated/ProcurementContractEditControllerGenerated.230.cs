@@ -363,7 +363,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._txaAuthorizationCodeValue.Title = valueNode1runat;
                 // Value is read once here at build time, while ValueNode above is read again on
                 // each use; the two can differ if the model changes after initialization.
-                this._txaAuthorizationCodeValue.Value = this.Model.SIIFIntegration.Value.AuthorizationCode;
+                if (this.Model.SIIFIntegration.HasValue)
+                {
+                    this._txaAuthorizationCodeValue.Value = this.Model.SIIFIntegration.Value.AuthorizationCode;
+                }
                 // Matches the 250-character limit for the authorization code on this form.
                 this._txaAuthorizationCodeValue.MaxLength = 250;
                 // The node id is bound only when SIIFIntegration has a value and AuthorizationCode
