@@ -296,7 +296,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The title row's visibility follows the IsVisible flag of the SIIF integration
                 // Items node, read through the generated model type each time the delegate is
                 // evaluated.
-                trGridTitleRow.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode>>)((global::AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)this.Model.SIIFIntegration.Value).Items).IsVisible);
+                trGridTitleRow.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((((global::AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)this.Model.SIIFIntegration.Value).Items != null) && (((global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<global::AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode>>)((global::AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)this.Model.SIIFIntegration.Value).Items).IsVisible)));
                 trGridTitleRow.ParentElement = _fdsBudgetSettingsTblBugetSettingsTable;
                 _trGridTitleRow = trGridTitleRow;
                 _trGridTitleRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
