@@ -244,6 +244,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 
         public virtual void ResetSearchWidget() 
         {
+            InitializeFieldsPartial();
             UpdateSearchWidget();
             WriteSearchWidget();
         }        
