@@ -105,10 +105,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             companyResponsiblePhoneElem.ParentElement = parent;
             companyResponsiblePhoneElem.HelpText = useCompanyDataTextHelpText;
             companyResponsiblePhoneElem.Title = useCompanyDataTextHelpText;
-            // This line reads ResponsibleUser.Value and Contact.Value without the HasValue checks
-            // used below, so a model with no responsible user or no contact reaches this member
-            // access before any guard.
-            companyResponsiblePhoneElem.Value = base.Model.ResponsibleUser.Value.Contact.Value.PhoneNumber;
+            // The phone is read only when the responsible user and their contact both hold
+            // values; otherwise the box starts empty.
+            companyResponsiblePhoneElem.Value = base.Model.ResponsibleUser.HasValue && base.Model.ResponsibleUser.Value.Contact.HasValue ? base.Model.ResponsibleUser.Value.Contact.Value.PhoneNumber : null;
             // Twenty characters is the longest value the box accepts; keep it in line with
             // whatever limit the contact phone field has.
             companyResponsiblePhoneElem.MaxLength = 20;
