@@ -223,5 +223,20 @@ namespace AlneDex.Tests
                 }
             }
         }
+
+        [Test]
+        public void SignedInBusinessIndicators_ResetSearchWidget_WritesTheSearchWidget()
+        {
+            using (StandInWebHost site = StandInWebHost.Start("087_AlneDexDirectoryMvcCompanyProfil"))
+            {
+                site.SignIn();
+                site.Get("/CompanyProfiles/BusinessIndicators/Index");
+                // The reset is a request of its own: the widget must be built before it is written.
+                HttpResponseMessage reset = site.Get("/CompanyProfiles/BusinessIndicators/ResetSearchWidget");
+                string html = reset.Content.ReadAsStringAsync().Result;
+                Assert.AreEqual(HttpStatusCode.OK, reset.StatusCode, html);
+                StringAssert.Contains("id=\"txtAllWords2Search\"", html);
+            }
+        }
     }
 }
