@@ -171,10 +171,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                         && Model.CurrentCompany.Value.MainCategoryCode.IsEnabled)
             {
                 MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.MainCategoryCode);
-                // The code node is named after the visible text box rather than the hidden field,
-                // so anything keyed on this identifier for the category code points at the text
-                // box.
-                nodeIdentifier.Name = string.Format("txtMainCategoryText_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
+                // The code node is named after the hidden field, so the posted code, not the
+                // text box's description, lands in it.
+                nodeIdentifier.Name = string.Format("hdnMainCategoryHidden_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
                 Model.CurrentCompany.Value.MainCategoryCode.NodeId = nodeIdentifier;
             }
             
