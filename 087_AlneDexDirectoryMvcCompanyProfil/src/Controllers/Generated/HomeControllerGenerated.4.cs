@@ -43,7 +43,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Shown only when the find-by filter's selected value is 2; this is re-evaluated
             // through the delegate each time visibility is read. Object.Equals compares boxed
             // values, so the wrapped value must be a boxed int 2, not a string "2" or a long.
-            return Object.Equals(Model.FindByFilter.Value.Value, 2);})),
+            return Object.Equals(Model.FindByFilter.Value, 2);})),
           ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnTblSearchTableTrSearchTableBottomRowTdSearchBoxBottomCellTblBottomTableTrBottomRowTdSelectCell,
           HelpText = sentenceWrapper_1,
           Title = sentenceWrapper_1,
