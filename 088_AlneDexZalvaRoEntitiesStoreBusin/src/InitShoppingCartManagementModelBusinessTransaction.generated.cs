@@ -64,6 +64,7 @@ namespace AlneDex.ZalvaRo.Entities.Store.BusinessTransactions
                         Output.SelectedFolder.FolderCode  = "All";
                     }
                 }
+                Output.SearchCriteria = Input.InitialSearchParameters;
                 using (var serviceClient = new AlneDex.Services.Marketplace.Contracts.Catalogs.CatalogsServiceClient()) {
                     AlneDex.Services.Marketplace.Contracts.Catalogs.ShoppingCartSearchRequestMessage request = new AlneDex.Services.Marketplace.Contracts.Catalogs.ShoppingCartSearchRequestMessage(this);
                     request.QueryParameters = Input.InitialSearchParameters;
