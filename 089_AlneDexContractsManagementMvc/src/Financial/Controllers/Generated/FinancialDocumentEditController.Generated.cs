@@ -96,11 +96,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				_hdnSupplierCompanyHidden.ValueNode = () => { return this.Model.CurrentDocument.Value.SupplierCompanyId; };
 				_hdnSupplierCompanyHidden.ParentElement = _lkpSupplierCompany;
 				_hdnSupplierCompanyHidden.Value = this.Model.CurrentDocument.Value.SupplierCompanyId;
-				// Maps the supplier id node to "txtSupplierCompanyText", not to this hidden field,
-				// so errors on the id appear beside the visible text box. The assignments above it
+				// Maps the supplier id node to this hidden field's name, so the posted id is read
+				// from the hidden field and not from the search text. The assignments above it
 				// read CurrentDocument.Value without the HasValue check made here.
 				if (this.Model.CurrentDocument.HasValue && this.Model.CurrentDocument.Value.SupplierCompanyId != null && this.Model.CurrentDocument.Value.SupplierCompanyId.IsEnabled) {
-					this.Model.CurrentDocument.Value.SupplierCompanyId.NodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentDocument.Value.SupplierCompanyId) { Name = "txtSupplierCompanyText" };
+					this.Model.CurrentDocument.Value.SupplierCompanyId.NodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentDocument.Value.SupplierCompanyId) { Name = "hdnSupplierCompanyHidden" };
 				}
 			}
 		}
