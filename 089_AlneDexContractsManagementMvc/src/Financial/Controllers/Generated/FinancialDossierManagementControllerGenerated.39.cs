@@ -296,13 +296,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         #region ToggleAdvancedSearchInternal
         protected virtual ActionResult ToggleAdvancedSearchInternal()
         {
-            // A null DisplayAdvancedParams stays null here, so the .Value.Value read two lines
-            // below throws InvalidOperationException; toggling assumes the flag was set by an
-            // earlier search or by initialization.
-            this.Model.DisplayAdvancedParams.Value =  this.Model.DisplayAdvancedParams.Value.HasValue ?  !this.Model.DisplayAdvancedParams.Value.Value : (Nullable<bool>)null;
+            // A null DisplayAdvancedParams is treated as false, so toggling a never-set flag
+            // shows the advanced parameters.
+            this.Model.DisplayAdvancedParams.Value =  this.Model.DisplayAdvancedParams.Value.HasValue ?  !this.Model.DisplayAdvancedParams.Value.Value : (Nullable<bool>)true;
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
-            // This assumes DisplayAdvancedParams has a value at this point; see the null case
-            // noted above.
+            // DisplayAdvancedParams always has a value at this point.
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
             this.WriteSearchWidget();
             return new EmptyResult();
