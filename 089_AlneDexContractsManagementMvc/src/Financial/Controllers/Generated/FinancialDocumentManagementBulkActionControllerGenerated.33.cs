@@ -121,6 +121,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		//Begin of action model update section for AdvancedSearchAjax.selectSearchResultElement
 	
 		this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
+		this.WriteFieldsPartial();
 	
 		//End of action model update section for AdvancedSearchAjax
 	
