@@ -278,8 +278,8 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             return new EmptyResult();
         }
         /// <summary>
-        /// Applies the same refetch rule as ResultListGoToPageInternal and reads the same matching
-        /// result and search criteria.
+        /// Applies the same refetch rule as ResultListGoToPageInternal to the custom query result,
+        /// using the same search criteria.
         /// </summary>
         protected virtual ActionResult CustomQueryResultGridGoToPageInternal() {
             var matchingResultSize = Model.SearchCriteria.Value.EndIdx.Value;
