@@ -202,6 +202,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void ResetSearchWidget()
         {
+            InitializeFieldsPartial();
             UpdateSearchWidget();
 
             WriteSearchWidget();
