@@ -181,6 +181,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void ResetSearchWidget()
         {
+            InitializeFieldsPartial();
             UpdateSearchWidget();
             WriteSearchWidget();
         }
