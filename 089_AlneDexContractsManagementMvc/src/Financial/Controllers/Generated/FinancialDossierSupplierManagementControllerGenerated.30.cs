@@ -70,6 +70,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
     	/// </summary>
     	public virtual void ResetSearchWidget()
     		{
+    		InitializeFieldsPartial();
     		UpdateSearchWidget();  
     		WriteSearchWidget();  
     		}
