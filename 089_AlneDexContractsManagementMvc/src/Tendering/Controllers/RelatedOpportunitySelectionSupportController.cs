@@ -30,6 +30,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             // A new search replaces the loaded rows rather than appending, and the grid returns to
             // page 0.
+            Model.OpportunitiesSearchStartIndex.Value = null;
+            Model.OpportunitiesSearchEndIndex.Value = null;
             PerformSearch(false);
 
             RefreshOpportunitiesGrid(0);
