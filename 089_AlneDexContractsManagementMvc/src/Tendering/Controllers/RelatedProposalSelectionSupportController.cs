@@ -23,8 +23,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
       }
 
       protected override ActionResult SearchProposalsInternal() {
-         // Passing false replaces earlier results, and the indexes cleared on open start the
+         // Passing false replaces earlier results, and the indexes cleared here start the
          // window again at its defaults.
+         Model.ProposalsSearchStartIndex.Value = null;
+         Model.ProposalsSearchEndIndex.Value = null;
          PerformSearch(false);
          // A new search always shows the first page.
          RefreshProposalsGrid(0);
