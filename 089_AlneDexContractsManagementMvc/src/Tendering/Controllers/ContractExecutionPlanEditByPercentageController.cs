@@ -180,10 +180,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
             else if (base.Model.CurrentPerspective == ContractExecutionPlanEditByPercentagePerspectiveEnum.Confirm || base.Model.CurrentPerspective == ContractExecutionPlanEditByPercentagePerspectiveEnum.ReceiveAddHoc)
             {
+                // Confirm and ReceiveAddHoc require the real delivery date to be set.
+                if (base.Model.RealDeliveryDate == null || !base.Model.RealDeliveryDate.HasValue)
+                {
+                    AddMessageToPanel(MessageType.InternalValidation, CommonLibrarySentences.CommonMessages.ContractExecutionSubmissionItemsError.Value);
+                    return false;
+                }
                 using (TenderingSupportServiceClient client = new TenderingSupportServiceClient())
                 {
-                    // Real delivery date is dereferenced without a null check, so Confirm and
-                    // ReceiveAddHoc require it to be set.
                     var request = new HasContractExecutionPlanByPercentageWithSameRealDeliveryDateRequestMessage(CurrentUserContext)
                     {
                         RealDeliveryDate = base.Model.RealDeliveryDate.Value.Value,
