@@ -414,21 +414,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
       if (!string.IsNullOrEmpty(((ValueNodeBase<string, INode>)this.Model.ContractModelKey).Value))
         procurementContractEditModel = this.GetModelInstance<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>(((ValueNodeBase<string, INode>)this.Model.ContractModelKey).Value);
       NodeBase<SIIFCommitmentIntegrationItemModelValueNode> valueNode = (NodeBase<SIIFCommitmentIntegrationItemModelValueNode>) null;
+      SIIFCommitmentIntegrationItemModelValueNode currentNode = (SIIFCommitmentIntegrationItemModelValueNode) null;
       // Access is gated on the SIIFIntegration items node, yet the list read is
       // SIIFCommitmentIntegration.Items; both must exist in the contract model for the duplicate
       // check to run.
       if (procurementContractEditModel != null && ((SIIFIntegrationModelGenerated) ((ValueNodeBase<SIIFIntegrationModel, INode>) procurementContractEditModel.SIIFIntegration).Value).Items != null && ((ValueNodeBase<NodeBase<SIIFIntegrationItemModelValueNode>, NodeBase<SIIFIntegrationItemModelValueNode>>) ((SIIFIntegrationModelGenerated) ((ValueNodeBase<SIIFIntegrationModel, INode>) procurementContractEditModel.SIIFIntegration).Value).Items).Value != null)
       {
         valueNode = ((ValueNodeBase<NodeBase<SIIFCommitmentIntegrationItemModelValueNode>, NodeBase<SIIFCommitmentIntegrationItemModelValueNode>>) ((SIIFCommitmentIntegrationModelGenerated) ((ValueNodeBase<SIIFCommitmentIntegrationModel, INode>) procurementContractEditModel.SIIFCommitmentIntegration).Value).Items).Value;
-        // A positive Id means the entry already exists in the contract list. It is taken out of
-        // that list first so the edited entry cannot be reported as a duplicate of itself. This
-        // removal changes the contract model's own list.
+        // A positive Id means the entry already exists in the contract list. It is found there and
+        // skipped by the duplicate check below, so the edited entry cannot be reported as a
+        // duplicate of itself and stays in the list when the save is rejected.
         if (((ValueNodeBase<System.Nullable<long>, INode>)((MVCEntityModelBase) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).Value).Id).Value.Value > 0L)
         {
           Func<SIIFCommitmentIntegrationItemModelValueNode, bool> predicate = o => ((ValueNodeBase<System.Nullable<long>, INode>) ((MVCEntityModelBase) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) this.Model.CurrentSIIFCommitmentIntegrationItem).Value).Id).Value.Value == ((ValueNodeBase<System.Nullable<long>, INode>) ((MVCEntityModelBase) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) o).Value).Id).Value.Value;
           SIIFCommitmentIntegrationItemModelValueNode integrationItemModelValueNode = Enumerable.FirstOrDefault<SIIFCommitmentIntegrationItemModelValueNode>((IEnumerable<SIIFCommitmentIntegrationItemModelValueNode>) valueNode, predicate);
-          if (integrationItemModelValueNode != null)
-            valueNode.RemoveChildNode(integrationItemModelValueNode);
+          currentNode = integrationItemModelValueNode;
         }
       }
       if (valueNode != null)
@@ -436,6 +436,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         NodeBase<SIIFCommitmentIntegrationItemModelValueNode> allItems = valueNode;
         Func<SIIFCommitmentIntegrationItemModelValueNode, bool> predicate = o =>
         {
+          if (o == currentNode)
+            return false;
           // A duplicate needs both the same code and the same commitment type. The same code under
           // a different type is accepted, for example "X1" as type 0 and "X1" as type 1.
           if (((ValueNodeBase<string, INode>) ((SIIFCommitmentIntegrationItemModelGenerated) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) o).Value).Code).Value != ((ValueNodeBase<string, INode>) ((SIIFCommitmentIntegrationItemModelGenerated) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) this.Model.CurrentSIIFCommitmentIntegrationItem).Value).Code).Value)
