@@ -808,8 +808,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		protected virtual void CleanElements()
 		{
-			// _grdMatchingResults is not reset here, so a grid built before survives a clean and
-			// keeps its paginator and row creator.
+			// _grdMatchingResults is reset here too, so a clean rebuilds the grid with a fresh
+			// paginator and row creator.
 			_frmMainForm = null;
 			_frmMainFormTblMainTable = null;
 			_frmMainFormTblMainTableTrTopRow = null;
