@@ -532,9 +532,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         [HttpPost]
         public ActionResult AssociatedProcurementContractsGoToPage(int startIdx, int endIdx, int pageNumber, AssociateProcurementContractPerspectiveEnum? currentPerspective, AssociateProcurementContractInitActionEnum? currentInitAction, String grdAssociatedProcurementContractsSelection)
         {
-            // The selection is copied into the model before paging, so rows checked on the current
-            // page are kept when another page is shown.
-            this.Model.SelectedContractsUniqueIdentifier.SetValueFromSelectionList(this.ParseGridSelection(grdAssociatedProcurementContractsSelection));
             // Without model storage the model is rebuilt from the posted perspective.
             // AvoidCallingInitTransaction prevents InitModelInternal from calling the tendering
             // service again just to change pages.
@@ -544,6 +541,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 AvoidCallingInitTransaction = true;
                 this.InitializeModel(false, null);
             }
+            // The selection is copied into the model before paging, so rows checked on the current
+            // page are kept when another page is shown.
+            this.Model.SelectedContractsUniqueIdentifier.SetValueFromSelectionList(this.ParseGridSelection(grdAssociatedProcurementContractsSelection));
         // startIdx, endIdx and pageNumber are passed through unchanged. Range checking, if any,
         // happens in the internal implementation.
         return AssociatedProcurementContractsGoToPageInternal(startIdx, endIdx, pageNumber);
