@@ -374,9 +374,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// </param>
         [AcceptVerbsAttribute(HttpVerbs.Post)]
         public ActionResult LocationsGoToPage(int startIdx, int endIdx, int pageNumber, LocationSelectViewInContractsManagementPerspectiveEnum? currentPerspective, LocationSelectViewInContractsManagementInitActionEnum? currentInitAction, String grdLocationsSelection) {
-            // The selection is applied to Model before the null check just below, so this line
-            // assumes a model already exists (restored from storage) whenever this action runs.
-            Model.SelectedLocation.SetValueFromSelectionList(ParseGridSelection(grdLocationsSelection));
             // A fresh model is built only when model storage is off and nothing was restored. The
             // perspective posted back by the grid is kept so the rebuilt model matches the screen
             // that sent the request.
@@ -387,6 +384,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 AvoidCallingInitTransaction = true;
                 InitializeModel(false, null, null, null);
             }
+            // The selection is applied to Model once a model exists, restored or rebuilt above.
+            Model.SelectedLocation.SetValueFromSelectionList(ParseGridSelection(grdLocationsSelection));
             return LocationsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
 
