@@ -395,6 +395,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             _fdsRegionP2GenTblMain = null;
             _fdsRegionP2GenTblMainTrComparativeAnalysisTreeViewRow = null;
             _fdsRegionP2GenTblMainTrComparativeAnalysisTreeViewRowTdTreeViewCell = null;
+            _incProcurementContractModificationEditTreeView = null;
             _fdsRegionP2GenTblMainTrRow2 = null;
             _fdsRegionP2GenTblMainTrRow2TdCell1 = null;
             _fdsRegionP2GenTblMainTrRow2TdCell1DivButtons = null;
