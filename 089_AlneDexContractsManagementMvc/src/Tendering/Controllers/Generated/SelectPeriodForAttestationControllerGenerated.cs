@@ -1140,6 +1140,7 @@ protected virtual void CleanElements()
     _txtDocumentTemplateName = null;
             
     _divRepeaterPeriodContainer = null;
+    _rptRepeaterAdhocPeriod = null;
                 
     
           
