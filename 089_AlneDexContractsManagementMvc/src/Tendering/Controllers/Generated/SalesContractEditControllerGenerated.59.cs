@@ -130,7 +130,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             var element = new MVCViewSpan {
                 Controller = this,
                 Id =  "spnDescriptionSpn2Gen_" + rowIdxProofOfDepositDocumentsGrid, 
-                ParentElement = descriptionColumn
+                ParentElement = descriptionColumn,
+                Text = item.Value.Description
         	};
             // A data-sentencevalues attribute is written only when the text is a format wrapper.
             // Plain text or a null Text skips this block.
