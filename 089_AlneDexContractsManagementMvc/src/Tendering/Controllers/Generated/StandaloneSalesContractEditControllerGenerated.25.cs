@@ -282,7 +282,7 @@ this._btnContractMainLocationButton.OnClick.Add(new MVCViewElementOpenPageInModa
 			// above, it is not cached.
 			MVCViewSpan elementContractMainLocationContractMainLocationAutoCompleteItemStreetAddress = new MVCViewSpan();
 			elementContractMainLocationContractMainLocationAutoCompleteItemStreetAddress.Controller = this;
-						elementContractMainLocationContractMainLocationAutoCompleteItemStreetAddress.Id = String.Format("lkpContractMainLocation_acplContractMainLocationAutoComplete_spnItemStreetAddress",rowIdxContractMainLocationAutoComplete);
+						elementContractMainLocationContractMainLocationAutoCompleteItemStreetAddress.Id = String.Format("lkpContractMainLocation_acplContractMainLocationAutoComplete_spnItemStreetAddress_{0}",rowIdxContractMainLocationAutoComplete);
 			// The span's ValueNode reads StreetAddress whenever it is evaluated, without checking
 			// item.HasValue.
 			elementContractMainLocationContractMainLocationAutoCompleteItemStreetAddress.ValueNode = () =>
@@ -310,7 +310,7 @@ if (elementContractMainLocationContractMainLocationAutoCompleteItemStreetAddress
 if (item.HasValue && ! object.ReferenceEquals(item.Value.StreetAddress, null) && item.Value.StreetAddress.IsEnabled)
 					{
 						MVCViewElementNodeIdentifier itemStreetAddressNodeId = new MVCViewElementNodeIdentifier(item.Value.StreetAddress);
-						itemStreetAddressNodeId.Name = String.Format("lkpContractMainLocation_acplContractMainLocationAutoComplete_spnItemStreetAddress",rowIdxContractMainLocationAutoComplete);
+						itemStreetAddressNodeId.Name = String.Format("lkpContractMainLocation_acplContractMainLocationAutoComplete_spnItemStreetAddress_{0}",rowIdxContractMainLocationAutoComplete);
 						item.Value.StreetAddress.NodeId = itemStreetAddressNodeId;
 											}
 			return elementContractMainLocationContractMainLocationAutoCompleteItemStreetAddress;
