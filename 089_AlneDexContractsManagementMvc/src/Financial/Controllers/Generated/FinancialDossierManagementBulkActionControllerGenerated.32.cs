@@ -192,7 +192,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				firstArg = false;
 			}
 
-			// The values are written with their default formatting as they are given.
+			// The values are written with their default formatting; the text and state values are URL encoded.
 			return queryStringBuilder.ToString();
 		}
 
