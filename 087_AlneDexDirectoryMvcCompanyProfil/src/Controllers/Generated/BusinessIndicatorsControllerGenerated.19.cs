@@ -58,7 +58,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // with no value are left out of the link entirely.
             if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue) {
                 returnValue.Append(appendParamSeparator ? '?' : '&');
-                // Each value is written through its own string form, without URL encoding.
+                // Each value is written through its own string form; free-text and date values are URL encoded.
                 returnValue.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 appendParamSeparator = false;
             }
