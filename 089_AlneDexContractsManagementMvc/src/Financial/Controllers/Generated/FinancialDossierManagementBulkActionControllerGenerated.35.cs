@@ -62,7 +62,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			// With model storage on, the request's values are written straight onto the stored
 			// model. Values bound to null overwrite the stored ones too, so an omitted argument
 			// clears its field.
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessQuickSearchAjaxBoundArguments();
 
@@ -271,7 +271,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             _advancedSearchAjaxState = state;
 			// This runs after all fields are captured, because the bound-argument method reads
 			// every one of them.
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
 				ProcessAdvancedSearchAjaxBoundArguments();
 
