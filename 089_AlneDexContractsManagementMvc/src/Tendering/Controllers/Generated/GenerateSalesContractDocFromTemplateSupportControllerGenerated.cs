@@ -1127,7 +1127,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Get)]
 		public ActionResult Create()
 		{
-			if (this.ModelStorageEnabled)
+			if (this.ModelStorageEnabled && this.Model != null)
 			{
 				Model.CurrentPerspective_GenerateSalesContractDocFromTemplate = StandaloneSalesContractEditGenerateSalesContractDocFromTemplatePerspectiveEnum.Create;
 			}
