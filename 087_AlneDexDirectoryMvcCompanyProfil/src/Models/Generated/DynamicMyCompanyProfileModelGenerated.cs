@@ -79,9 +79,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
         /// </returns>
         public override Dictionary<string, string> GetModelValuesToString()
         {
-            // The cast alone would not make the call non-virtual, since the method is virtual;
-            // the base implementation is therefore called directly below.
-            var baseModel = (AlneDex.Directory.Mvc.CompanyProfiles.Models.MyCompanyProfileModelBase)this;
             // Properties declared in this class add no entries; the dictionary holds only what the
             // base produces.
             Dictionary<string, string> dict = base.GetModelValuesToString();
