@@ -92,20 +92,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this._cbxCurrentBalanceBox = cbxCurrentBalanceBox;
 				
 			    // The value is copied into the box as well as exposed through ValueNode, so the
-			    // box holds the current balance even when it reads its value directly. Reaching
-			    // this line requires SIIFCommitmentIntegration to have a value.
-			    _cbxCurrentBalanceBox.Value = Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance;
+			    // box holds the current balance even when it reads its value directly. The copy
+			    // is made only when SIIFCommitmentIntegration has a value.
+			    if (Model.SIIFCommitmentIntegration.HasValue)
+			        _cbxCurrentBalanceBox.Value = Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance;
 			    
 				// A MinValue is copied only when the node, its MinValue wrapper and the wrapped
 				// value all exist. Otherwise the box keeps its own default lower bound.
-				if (Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MinValue != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MinValue.HasValue)
+				if (Model.SIIFCommitmentIntegration.HasValue && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MinValue != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MinValue.HasValue)
 				{
 					_cbxCurrentBalanceBox.MinValue = Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MinValue;
 				}
 				
 				// The MaxValue is handled the same way as MinValue, so an absent upper bound
 				// leaves the box's default in place.
-				if (Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MaxValue != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MaxValue.HasValue)
+				if (Model.SIIFCommitmentIntegration.HasValue && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MaxValue != null && Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MaxValue.HasValue)
 				{
 					_cbxCurrentBalanceBox.MaxValue = Model.SIIFCommitmentIntegration.Value.CommitedFundsBalance.MaxValue;
 				}
