@@ -45,7 +45,7 @@ public abstract partial class ProcurementContractEditControllerGenerated : AlneD
 				// Loads screen translations, required for the element to be created
 				IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ItemIntegrationStateEnum");
 				// Initializes control and it's state
-				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCommitmentSIIFIntegrationStateValue_LocalReference = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Common.ItemIntegrationStateEnum" + "." + Model.SIIFCommitmentIntegration.Value.IntegrationState.Value.ToString());
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnCommitmentSIIFIntegrationStateValue_LocalReference = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(Model.SIIFCommitmentIntegration.HasValue && Model.SIIFCommitmentIntegration.Value.IntegrationState.HasValue ? "CommonLibrary.Common.ItemIntegrationStateEnum" + "." + Model.SIIFCommitmentIntegration.Value.IntegrationState.Value.ToString() : null);
 					_spnCommitmentSIIFIntegrationStateValue_LocalReference.Controller = this;
 					_spnCommitmentSIIFIntegrationStateValue_LocalReference.Id = "spnCommitmentSIIFIntegrationStateValue";
 					_spnCommitmentSIIFIntegrationStateValue_LocalReference.ValueNode = () =>  Model.SIIFCommitmentIntegration.Value.IntegrationState;
@@ -270,9 +270,9 @@ _trCommitmentSIIFIntegrationDateRowTdCell2.ChildElements.Add(_dtmbCommitmentSIIF
 					_dtmbCommitmentSIIFIntegrationDatetimebox_LocalReference.ParentElement = _trCommitmentSIIFIntegrationDateRowTdCell2;
 					_dtmbCommitmentSIIFIntegrationDatetimebox_LocalReference.HelpText = emptyTextValueD125DC7CFD2947D2A0D6FE6DD07AFFE19;
 					_dtmbCommitmentSIIFIntegrationDatetimebox_LocalReference.Title = emptyTextValueD125DC7CFD2947D2A0D6FE6DD07AFFE19;
-					// This reads the integration's Value without a HasValue check, unlike the
+					// This reads the integration's Value only when it exists, like the
 					// Enabled region below.
-					_dtmbCommitmentSIIFIntegrationDatetimebox_LocalReference.Value = (Model.SIIFCommitmentIntegration.Value.IntegrationDate);
+					_dtmbCommitmentSIIFIntegrationDatetimebox_LocalReference.Value = (Model.SIIFCommitmentIntegration.HasValue ? Model.SIIFCommitmentIntegration.Value.IntegrationDate : null);
 					// Pattern Day limits the box to date precision.
 					_dtmbCommitmentSIIFIntegrationDatetimebox_LocalReference.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Day;
 					_dtmbCommitmentSIIFIntegrationDatetimebox = _dtmbCommitmentSIIFIntegrationDatetimebox_LocalReference;
