@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			spnUniqueIdentifierSpan.ParentElement = uniqueIdentifierColColumn;
 			// Text stays null when the row has no value or the identifier has no value, so an
 			// empty reference renders as an empty span.
-			spnUniqueIdentifierSpan.Text = item.HasValue && item.Value.UniqueIdentifier.HasValue ?  item.Value.UniqueIdentifier : null;
+			spnUniqueIdentifierSpan.Text = item.HasValue && item.Value.UniqueIdentifier != null && item.Value.UniqueIdentifier.HasValue ?  item.Value.UniqueIdentifier : null;
 			// A format wrapper is expanded into its parts so the client can rebuild the sentence.
 			// Plain wrappers skip this and carry no data attribute.
 			if (spnUniqueIdentifierSpan.Text is StringFormatValueWrapper) {
