@@ -156,7 +156,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			Controller = this,
 			Id = String.Format("spnModificationVersionNoFileLink_{0}", rowIdxContractVersionsGrid),
 			IsVisible = new DelegateValueWrapper<Boolean?>(() => (!Object.Equals(item.Value.BaseState.Value.Value,ProcurementContractModificationStateDataContract.SignedAndFormalized) 
-			|| item.Value.ContractPreviousVersionFileId == null || item.Value.ContractPreviousVersionFileId.Value < 0)
+			|| item.Value.ContractPreviousVersionFileId == null || !(item.Value.ContractPreviousVersionFileId.Value > 0))
 			),
 			ParentElement = modificationVersionFileColColumn,
 			HelpText = new StringValueWrapper("-") ,
