@@ -180,8 +180,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					
 					// Node-level checks run only when model-level validation passed, so node
 					// messages are added on top of a clean model. If Model.Validate fails,
-					// Model.IsValid is not set here, and the check further down reads whatever
-					// value it already holds.
+					// Model.IsValid is set to false and the node checks are skipped.
 					bool invalidValuesExist = !Model.Validate();
 
 					if (!invalidValuesExist)
@@ -199,6 +198,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// This is the only place the node results reach Model.IsValid. The branch
 						// below relies on it to choose between saving and showing the form again.
 						Model.IsValid = !invalidValuesExist;
+					}
+					else
+					{
+						Model.IsValid = false;
 					}
 
 				}
