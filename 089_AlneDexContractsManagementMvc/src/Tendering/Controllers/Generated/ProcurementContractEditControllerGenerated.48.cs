@@ -75,9 +75,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 dtmbBuyerApprovalDateTimeBox.HelpText = prefixDataHelpTextForThisElement;
                 dtmbBuyerApprovalDateTimeBox.Title = prefixDataHelpTextForThisElement;
                 // This line reads CurrentContractUserApproval.Value while the box is being built,
-                // so the approval must already hold a value. The ValueNode delegate above reads
+                // but only when the approval holds a value. The ValueNode delegate above reads
                 // the same path again each time it is invoked.
-                dtmbBuyerApprovalDateTimeBox.Value = this.Model.CurrentContractUserApproval.Value.BuyerApprovalDate;
+                if (this.Model.CurrentContractUserApproval.HasValue)
+                {
+                    dtmbBuyerApprovalDateTimeBox.Value = this.Model.CurrentContractUserApproval.Value.BuyerApprovalDate;
+                }
                 // The time zone comes from the model, so the same stored instant is displayed in
                 // the model's zone together with the date and time pattern set below.
                 dtmbBuyerApprovalDateTimeBox.TimeZoneCode = this.Model.TimeZoneCode;
