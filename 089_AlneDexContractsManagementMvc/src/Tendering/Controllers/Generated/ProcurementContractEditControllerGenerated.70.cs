@@ -172,7 +172,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tdSeriousnessValueFieldCell_tblSeriousnessValueTable",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.FinancialSettings.Value.SeriousnessValueCheck.HasValue && Model.FinancialSettings.Value.SeriousnessValueCheck != null && Model.FinancialSettings.Value.SeriousnessValueCheck.Value.Value),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.FinancialSettings.HasValue && Model.FinancialSettings.Value.SeriousnessValueCheck != null && Model.FinancialSettings.Value.SeriousnessValueCheck.HasValue && Model.FinancialSettings.Value.SeriousnessValueCheck.Value.Value),
                     ParentElement = _tdSeriousnessValueFieldCell
                 }
                 ;
