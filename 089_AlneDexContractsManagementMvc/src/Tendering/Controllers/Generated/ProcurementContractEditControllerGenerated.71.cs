@@ -35,7 +35,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					Controller = this,
 					Id = "trComplianceRow",
-					IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return Model.FinancialSettings.Value.Warranties.HasValue && Model.FinancialSettings.Value.Warranties != null && Model.FinancialSettings.Value.Warranties.Value.Value; }),
+					IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return Model.FinancialSettings.Value.Warranties != null && Model.FinancialSettings.Value.Warranties.HasValue && Model.FinancialSettings.Value.Warranties.Value.Value; }),
 					ParentElement = _tblFinancialSettingsWarrantiesTable
 				};
 				_trComplianceRow.Cells = new MVCViewTableCellCollection();
