@@ -69,7 +69,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 		var itemContractName = new MVCViewSpan (null){
 			Controller = this,
-			Id = string.Format("acplParentContractNameText_spnItemContractName", rowIdxParentContractNameText),
+			Id = string.Format("acplParentContractNameText_spnItemContractName_{0}", rowIdxParentContractNameText),
 			ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryResultSetModelGenerated)item.Value).Reference,
 			ParentElement = parent,
 			Text = item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryResultSetModelGenerated)item.Value).Reference.HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryResultSetModelGenerated)item.Value).Reference : null};
@@ -83,7 +83,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				if (item.HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryResultSetModelGenerated)item.Value).Reference != null) && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryResultSetModelGenerated)item.Value).Reference.IsEnabled)
 				{
 					var nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryResultSetModelGenerated)item.Value).Reference){
-						Name = string.Format("acplParentContractNameText_spnItemContractName", rowIdxParentContractNameText)};
+						Name = string.Format("acplParentContractNameText_spnItemContractName_{0}", rowIdxParentContractNameText)};
 					 ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryResultSetModelGenerated)item.Value).Reference.NodeId = nodeId;
 				}
 			}
