@@ -174,9 +174,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					MVCViewTableCell tdContractRefColTableCell_YWQC308 = new MVCViewTableCell();
 					tdContractRefColTableCell_YWQC308.Id = $"{ element.Id }_tdContractRefCol";
 					// Cell expressions are delegates and are evaluated at render time. This one
-					// reads the total number of results from the whole result set, not from the
-					// row's own node.
-					tdContractRefColTableCell_YWQC308.Expression = () => $"{ Model.MatchingResult.Value.TotalNumberOfResults }"; 
+					// reads the contract reference from the row's own node.
+					tdContractRefColTableCell_YWQC308.Expression = () => $"{ valueNode.Value.Reference }"; 
 					tdContractRefColTableCell_YWQC308.ValueNode = valueNode;
 					tdContractRefColTableCell_YWQC308.ParentElement = element;
 					tdContractRefColTableCell_YWQC308.IsSortable = false;
@@ -206,7 +205,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					
 					MVCViewTableCell tdContractValueColTableCell_XUHW637 = new MVCViewTableCell();
 					tdContractValueColTableCell_XUHW637.Id = $"{ element.Id }_tdContractValueCol";
-					tdContractValueColTableCell_XUHW637.Expression = () => $"{ valueNode.Value.StateDate }"; 
+					tdContractValueColTableCell_XUHW637.Expression = () => $"{ valueNode.Value.Value }"; 
 					tdContractValueColTableCell_XUHW637.ValueNode = valueNode;
 					tdContractValueColTableCell_XUHW637.ParentElement = element;
 					tdContractValueColTableCell_XUHW637.IsSortable = false;
@@ -264,8 +263,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					checkBoxcheckBoxControl_PQYK710.HelpText = helperElementTooltip_OFRZ783;
 					checkBoxcheckBoxControl_PQYK710.DisplayCssClass = "ThisCheckBoxClass";
 					checkBoxcheckBoxControl_PQYK710.ParentElement = checkContainer_YWKC325 as IMVCViewElement;
-					// The Id is built from the grid Id, not from the row element Id.
-					checkBoxcheckBoxControl_PQYK710.Id = $"{ _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Id }_cbCheckBoxControl";
+					// The Id is built from the row element Id, so each row's checkbox is unique.
+					checkBoxcheckBoxControl_PQYK710.Id = $"{ element.Id }_cbCheckBoxControl";
 					checkBoxcheckBoxControl_PQYK710.ValueNode = valueNode;
 					// The checkbox is added as a container cell, not as a table cell. It occupies
 					// the first position, which matches the checkbox header.
