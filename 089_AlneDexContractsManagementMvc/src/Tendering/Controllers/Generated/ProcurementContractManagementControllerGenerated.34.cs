@@ -216,6 +216,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual void ResetSearchWidget()
         {
+            InitializeFieldsPartial();
             UpdateSearchWidget();
             WriteSearchWidget();
         }
