@@ -35,6 +35,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		// storage enabled, the stored model is used as is.
 		if (!ModelStorageEnabled && Model == null)
 		    InitializeModel(false);
+		if (Model == null)
+		    return CloseModal();
         #line hidden
 			// Form values are written into the model before any check, so validation sees the
 			// submitted data.
@@ -206,7 +208,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // The perspective is switched to Update before the null check, and only when model
             // storage is enabled.
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
 			    this.Model.CurrentPerspective_ProcurementContractModificationEdit = ProcurementContractEditProcurementContractModificationEditPerspectiveEnum.Update;
 
             // Without a model there is nothing to edit, so the modal is closed and no credit check
@@ -271,7 +273,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // The perspective is switched to View before the null check, and only when model
             // storage is enabled.
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
 			    this.Model.CurrentPerspective_ProcurementContractModificationEdit = ProcurementContractEditProcurementContractModificationEditPerspectiveEnum.View;
 
             // A missing model closes the modal before any credit check.
