@@ -203,9 +203,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._dtmbDeliverStartDateValueP2Gen.ParentElement = this._trDeliverStartDateRowP2GenTdCell2;
                 this._dtmbDeliverStartDateValueP2Gen.HelpText = rawText;
                 this._dtmbDeliverStartDateValueP2Gen.Title = rawText;
-                // Unlike ValueNode, this is read at initialization time, so a current modification
-                // must already exist when this method first runs or the access throws.
-                this._dtmbDeliverStartDateValueP2Gen.Value = Model.CurrentProcurementContractModification.Value.DeliverStartDate;
+                // Unlike ValueNode, this is read at initialization time, so it is left null when
+                // no current modification exists when this method first runs.
+                this._dtmbDeliverStartDateValueP2Gen.Value = (Model.CurrentProcurementContractModification.HasValue ? Model.CurrentProcurementContractModification.Value.DeliverStartDate : null);
                 // Working-hours validation is decided once here from the model path string; the
                 // path must match the model member or the rule lookup will not find it.
                 this._dtmbDeliverStartDateValueP2Gen.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbDeliverStartDateValueP2Gen, "Model_CurrentProcurementContractModification_DeliverStartDate"));
