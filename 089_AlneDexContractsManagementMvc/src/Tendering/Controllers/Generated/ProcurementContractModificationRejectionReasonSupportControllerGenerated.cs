@@ -376,10 +376,10 @@ ParentElement = _divWarning2DivTblmodalContentTableReasonTrrow1TdCell2
 
                 _txaRejectionReasion.HelpText = rejectionReasionStringValueWrapper;
                 _txaRejectionReasion.Title = rejectionReasionStringValueWrapper;
-                // This reads Model.CurrentModificationLog.Value without checking HasValue. The
-                // HasValue guard appears only below, so a model must have a modification log
-                // before this element is initialised.
-                _txaRejectionReasion.Value = Model.CurrentModificationLog.Value.Reason;
+                // The reason is read only when the model has a modification log; otherwise the
+                // text area starts without a value.
+                if (Model.CurrentModificationLog.HasValue)
+                    _txaRejectionReasion.Value = Model.CurrentModificationLog.Value.Reason;
 
                 // 250 matches the length limit the screen enforces for the rejection reason.
                 _txaRejectionReasion.MaxLength = 250;
