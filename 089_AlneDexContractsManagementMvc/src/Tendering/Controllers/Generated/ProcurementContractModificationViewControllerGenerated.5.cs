@@ -135,18 +135,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // the type values are included with the screen. AddIfNew keeps it from being
                 // listed twice when several elements use the same code.
                 this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ProcurementContractModificationType");
-                // The resource key is built from Type.Value before the HasValue checks on the next
-                // lines run, so an absent modification or an unset type fails here rather than
-                // falling back to a null text.
-                this._spnTypeValue = new MVCViewSpan("Marketplace.Tendering.ProcurementContractModificationType." + this.Model.CurrentModification.Value.Type.Value.ToString())
+                // The resource key is built from Type.Value only when the modification and its type
+                // are present; otherwise no key is given and the text falls back to null.
+                this._spnTypeValue = new MVCViewSpan(this.Model.CurrentModification.HasValue && this.Model.CurrentModification.Value.Type.HasValue ? "Marketplace.Tendering.ProcurementContractModificationType." + this.Model.CurrentModification.Value.Type.Value.ToString() : null)
                 {
                     Controller = this,
                     Id = "spnTypeValue",
                     ValueNode = () => this.Model.CurrentModification.Value.Type,
                     ParentElement = this._trTypeRowTdCell2
                 };
-                // Text falls back to null when the modification or its type is absent; this guard
-                // comes after the key above has already read both values.
+                // Text falls back to null when the modification or its type is absent, using the
+                // same guard as the key above.
                 this._spnTypeValue.Text = this.Model.CurrentModification.HasValue && this.Model.CurrentModification.Value.Type.HasValue ? this.Model.CurrentModification.Value.Type : null;
                 // This branch runs only when the bound value turns out to be a format wrapper. Its
                 // placeholder values are then serialized so the page can rebuild the sentence, and
