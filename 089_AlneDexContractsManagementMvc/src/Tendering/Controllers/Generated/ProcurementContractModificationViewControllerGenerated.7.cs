@@ -57,8 +57,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // One wrapper holding an empty string serves as both help text and title, so this
                 // text area shows no tooltip.
                 StringValueWrapper _tooltipValueWrapper = new StringValueWrapper(string.Empty);
-                // The Value initializer dereferences CurrentModification.Value without a null
-                // check, so this element can only be built when a current modification is loaded;
+                // The Value initializer reads CurrentModification.Value only when a current
+                // modification is loaded;
                 // IsVisible re-checks the same condition lazily at render time.
                 this._txaModificationPurpose = new MVCViewTextArea("ContractsManagement.Tendering.ProcurementContractModificationView.txaModificationPurpose") {
                     Controller = this,
@@ -70,7 +70,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                     ParentElement = this._trPurposeRowTdCell2,
                     HelpText = _tooltipValueWrapper,
                     Title = _tooltipValueWrapper,
-                    Value = this.Model.CurrentModification.Value.ModificationPurpose,
+                    Value = (this.Model.CurrentModification != null && this.Model.CurrentModification.HasValue && this.Model.CurrentModification.Value != null) ? this.Model.CurrentModification.Value.ModificationPurpose : null,
                     MaxLength = 1200,
                 };
                 // The node id is attached only when the purpose node exists and is enabled; a
