@@ -243,10 +243,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // AddIfNew keeps IncludedScreenCodes free of duplicates when several elements ask
                 // for the same screen.
                 this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ProcurementContractModificationType");
-                // The translation key is the screen code followed by the modification type value.
+                // When a type value is present, the translation key is the screen code followed by
+                // the modification type value; otherwise there is no key.
                 // The screen registered just above has to be in IncludedScreenCodes for this key
                 // to be resolved.
-                _spnTypeValue = new MVCViewSpan("Marketplace.Tendering.ProcurementContractModificationType." + Model.CurrentContractModification.Value.Type.Value) { Controller = this, Id = @"spnTypeValue", ValueNode = () => Model.CurrentContractModification.Value.Type, ParentElement = _trTypeRowTdCell2 };
+                _spnTypeValue = new MVCViewSpan(Model.CurrentContractModification.HasValue && Model.CurrentContractModification.Value.Type.HasValue ? "Marketplace.Tendering.ProcurementContractModificationType." + Model.CurrentContractModification.Value.Type.Value : null) { Controller = this, Id = @"spnTypeValue", ValueNode = () => Model.CurrentContractModification.Value.Type, ParentElement = _trTypeRowTdCell2 };
                 
                 // Text is set only when there is a current modification and its Type has a value;
                 // otherwise it is null. ValueNode above is a lambda, so it reads the model when
