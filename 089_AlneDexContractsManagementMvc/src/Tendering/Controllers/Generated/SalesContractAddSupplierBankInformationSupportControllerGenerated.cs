@@ -691,6 +691,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             this.Model.SIIFIntegration.Value = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel();
             this.Model.SIIFCommitmentIntegration.Value = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFCommitmentIntegrationModel();
             this.Model.ContractExecutionDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSetModelValueNode>();
+            this.Model.ContractExecutionDocuments.Value.InitializeChildNodes();
             this.Model.CurrentContractUserApproval.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.ContractUserApprovalModel();
         }
         
