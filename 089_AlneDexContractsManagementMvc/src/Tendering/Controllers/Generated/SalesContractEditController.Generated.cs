@@ -236,9 +236,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 _txtContractReference1Gen.ParentElement = this._fdsContractInfoSectionTblGenericContractInformationTrContractReferenceRowTdContractReferenceCell;
                 _txtContractReference1Gen.HelpText = globalEmptyStringValueWrapper;
                 _txtContractReference1Gen.Title = globalEmptyStringValueWrapper;
-                // CurrentContract.Value is read without a HasValue check, so this method expects a
-                // current contract to exist when it runs.
-                _txtContractReference1Gen.Value = base.Model.CurrentContract.Value.Reference;
+                // Value stays null when there is no current contract, so the text box renders
+                // empty instead of throwing.
+                _txtContractReference1Gen.Value = (base.Model.CurrentContract.HasValue ? base.Model.CurrentContract.Value.Reference : null);
                 // The input accepts at most 200 characters. A longer value is not cut down here.
                 _txtContractReference1Gen.MaxLength = 200;
                 // Only an existing, enabled Reference node is tied to the text box. Otherwise
