@@ -162,7 +162,7 @@ public abstract partial class SalesContractEditControllerGenerated : AlneDex.Pro
         this._trCivilLiabilityRow = new MVCViewTableRow (null) {
            Controller = (MVCControllerBase)this // ASSIGN CONTROLLER
           ,Id="trCivilLiabilityRow"
-          ,IsVisible=new DelegateValueWrapper<bool?>(() => this.Model.CurrentContract.Value.FinancialSettings.Value.Warranties.HasValue && this.Model.CurrentContract.Value.FinancialSettings.Value.Warranties != null && this.Model.CurrentContract.Value.FinancialSettings.Value.Warranties.Value.Value == true)
+          ,IsVisible=new DelegateValueWrapper<bool?>(() => this.Model.CurrentContract.Value.FinancialSettings.Value.Warranties != null && this.Model.CurrentContract.Value.FinancialSettings.Value.Warranties.HasValue && this.Model.CurrentContract.Value.FinancialSettings.Value.Warranties.Value.Value == true)
           ,ParentElement=(MVCViewElement)_fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable // ASSIGN PARENT ELEMENT
         };
         // Cells are added in label, field, third-cell order, and that order is their order in the
