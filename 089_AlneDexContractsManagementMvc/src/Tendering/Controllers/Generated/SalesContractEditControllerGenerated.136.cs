@@ -154,9 +154,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       // for every row. AddIfNew keeps repeated rows from adding duplicates.
       this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.WarrantyType");
       // The resource key is built from item.Value.WarrantyType.Value before IsVisible is ever
-      // evaluated, so this line dereferences the warranty type even for rows where the visibility
-      // check below treats a null or empty WarrantyType as hidden.
-      MVCViewLabel element_lblWarrantyTypeLabel = new MVCViewLabel("Marketplace.Tendering.WarrantyType." + item.Value.WarrantyType.Value.ToString())
+      // evaluated, so rows with a null or empty WarrantyType get no resource key, matching the
+      // visibility check below that treats them as hidden.
+      MVCViewLabel element_lblWarrantyTypeLabel = new MVCViewLabel(item.Value.WarrantyType != null && item.Value.WarrantyType.HasValue ? "Marketplace.Tendering.WarrantyType." + item.Value.WarrantyType.Value.ToString() : null)
       {
         Controller = this,
         Id = string.Format("lblWarrantyTypeLabel_{0}", rowIdxSupplierWarrantiesList),
@@ -165,7 +165,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       };
       // When WarrantyType has a value, the label text is the raw warranty type wrapper, not the
       // localized resource key used for the label's constructor.
-      element_lblWarrantyTypeLabel.Text = (item.HasValue && item.Value.WarrantyType.HasValue ? item.Value.WarrantyType : null);
+      element_lblWarrantyTypeLabel.Text = (item.HasValue && item.Value.WarrantyType != null && item.Value.WarrantyType.HasValue ? item.Value.WarrantyType : null);
       if(element_lblWarrantyTypeLabel.Text is StringFormatValueWrapper)
       {
         List<object> parsedValues = new List<object>();
