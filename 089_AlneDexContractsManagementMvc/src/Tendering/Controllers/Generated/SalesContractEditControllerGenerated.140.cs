@@ -133,9 +133,9 @@ protected MVCViewButton _btnAddSupplierWarranty;
                     IsVisible = new DelegateValueWrapper<bool?>(
                      () => {
             // The lambda runs each time visibility is read, so the container follows the current
-            // contract state. Warranties.Value is read before the null checks on FinancialSettings
-            // in the next condition, so those checks never guard this read.
-            if (Model.CurrentContract.Value.FinancialSettings.Value.Warranties.HasValue) {
+            // contract state. FinancialSettings is checked for null before Warranties is read, so
+            // missing financial settings hide the container.
+            if (Model.CurrentContract.Value.FinancialSettings != null && Model.CurrentContract.Value.FinancialSettings.Value != null && Model.CurrentContract.Value.FinancialSettings.Value.Warranties.HasValue) {
             // The warranties flag must be set and true, and WarrantiesManagedbySupplier must be
             // present. Otherwise control falls through to the final false.
             if (Model.CurrentContract.Value.FinancialSettings.Value.Warranties.Value.Value && Model.CurrentContract.Value.FinancialSettings != null && Model.CurrentContract.Value.FinancialSettings.Value != null && Model.CurrentContract.Value.FinancialSettings.Value.WarrantiesManagedbySupplier != null) {
