@@ -152,7 +152,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					Controller = this,
 					Id = "fdsFinancialSettingsAdvancedPayments",					
 					ParentElement = _stpContractConditionsStep, 					
-					IsVisible = new DelegateValueWrapper<bool?> ( delegate() { return Model.FinancialSettingsAdvancedPaymentsVisible != null && Model.FinancialSettingsAdvancedPaymentsVisible != null && Model.FinancialSettingsAdvancedPaymentsVisible.Value.Value; } ), 			
+					IsVisible = new DelegateValueWrapper<bool?> ( delegate() { return Model.FinancialSettingsAdvancedPaymentsVisible != null && Model.FinancialSettingsAdvancedPaymentsVisible.HasValue && Model.FinancialSettingsAdvancedPaymentsVisible.Value.Value; } ), 			
 					IsDisabled = null,
 					SentenceCode = "ContractsManagement.Tendering.SalesContractEdit.fdsFinancialSettingsAdvancedPayments"
 				};
