@@ -117,7 +117,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
           Controller = this,
           Id = "trAdvancePaymentsValueRow",
-          IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayments != null && Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayments.Value.Value),
+          IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayments != null && Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayments.Value.Value),
           ParentElement = this._fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable ,
         };
         // Each cell must be initialized before it is added, because the Add calls read the fields
