@@ -216,7 +216,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        // description stays hidden instead of throwing. Note the whole chain still
 		        // dereferences CurrentContract.Value and FinancialSettings.Value without checking
 		        // them, so this delegate assumes both are present when it is evaluated.
-		        element.IsVisible = new DelegateValueWrapper<bool?>(()=> (this.Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayOtherCheck.HasValue && this.Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayOtherCheck != null && this.Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayOtherCheck.Value.Value));
+		        element.IsVisible = new DelegateValueWrapper<bool?>(()=> (this.Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayOtherCheck != null && this.Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayOtherCheck.HasValue && this.Model.CurrentContract.Value.FinancialSettings.Value.AdvancePayOtherCheck.Value.Value));
 		        element.ParentElement = _tdAdvancePayOtherFieldCell;
 		        element.HelpText = emptyText; 
 		        element.Title = emptyText;
