@@ -262,15 +262,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         	if (_lnkAdvancePayOtherDownloadDocumentLink == null) 
         	{
 				// This reads Model.AdvancePaymentsDocument.Value immediately, not through a
-				// delegate, so Model.AdvancePaymentsDocument and its Value must both be non-null
-				// whenever this runs. The row's IsVisible check only hides the row at render time
-				// and does not guard this call.
+				// delegate, so the description and file id are read only when
+				// Model.AdvancePaymentsDocument and its Value are both non-null. The row's IsVisible
+				// check only hides the row at render time and does not guard this call.
 				_lnkAdvancePayOtherDownloadDocumentLink = new MVCViewLink()
 				{ 
 					Controller = this, 
 					Id = "lnkAdvancePayOtherDownloadDocumentLink", 
 					ParentElement = _trAdvancePayOtherDocumentRowTdCell2TbltableAdvPayOtherLinkTrtableAdvPayOtherLinkRowTdtableAdvPayOtherLinkCell1, 
-					Text = Model.AdvancePaymentsDocument.Value.Description, 
+					Text = Model.AdvancePaymentsDocument != null && Model.AdvancePaymentsDocument.Value != null ? Model.AdvancePaymentsDocument.Value.Description : null, 
 					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false)
                 }; 
 
@@ -307,7 +307,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
              		// document changes later in the same controller instance, the click still
              		// sends the old id unless the link is rebuilt.
              		Name = "fileId", 
-             	    Value = Model.AdvancePaymentsDocument.Value.Id 
+             	    Value = Model.AdvancePaymentsDocument != null && Model.AdvancePaymentsDocument.Value != null ? (object)Model.AdvancePaymentsDocument.Value.Id : null 
              	}
              	}
              )
