@@ -100,10 +100,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         element_imgremoveOtherDocumentImage_OnClick.Method = HttpVerbs.Get;
                         // Model.AdvancePaymentsDocument.Value.Id is read once, when the trigger is
                         // built, so the fileId sent to RemoveOtherDocument stays whatever document
-                        // was attached at that moment. This line runs with no null check, so it
-                        // throws if AdvancePaymentsDocument or its Value is null at
-                        // initialization, even though IsVisible above guards the same chain.
-                        element_imgremoveOtherDocumentImage_OnClick.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{new MVCViewArgument(){Name="fileId", Value=Model.AdvancePaymentsDocument.Value.Id}});
+                        // was attached at that moment. If AdvancePaymentsDocument or its Value is
+                        // null at initialization, fileId is null, matching the IsVisible guard above.
+                        element_imgremoveOtherDocumentImage_OnClick.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{new MVCViewArgument(){Name="fileId", Value=(Model.AdvancePaymentsDocument != null && Model.AdvancePaymentsDocument.Value != null) ? (object)Model.AdvancePaymentsDocument.Value.Id : null}});
                         _imgremoveOtherDocumentImage.OnClick.Add(element_imgremoveOtherDocumentImage_OnClick);
                         // The service action configuration is looked up under the same controller
                         // and action names the click trigger calls, so both must change together.
