@@ -77,14 +77,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			
 			
 			// Reading rendering properties
-			_nbxGuaranteedCommissionField.Value = Model.GuarantingConditions.Value.GuarantedComission;
+			if (Model.GuarantingConditions.HasValue)
+				_nbxGuaranteedCommissionField.Value = Model.GuarantingConditions.Value.GuarantedComission;
 
 			// Reading validation properties
-			if(Model.GuarantingConditions.Value.GuarantedComission != null && Model.GuarantingConditions.Value.GuarantedComission.MinValue != null && Model.GuarantingConditions.Value.GuarantedComission.MinValue.HasValue)
+			if(Model.GuarantingConditions.HasValue && Model.GuarantingConditions.Value.GuarantedComission != null && Model.GuarantingConditions.Value.GuarantedComission.MinValue != null && Model.GuarantingConditions.Value.GuarantedComission.MinValue.HasValue)
 				_nbxGuaranteedCommissionField.MinValue = Model.GuarantingConditions.Value.GuarantedComission.MinValue;
 			// MinValue and MaxValue are copied only when the model supplies them. Otherwise the
 			// element keeps its own defaults, and the range is not forced to a value.
-			if(Model.GuarantingConditions.Value.GuarantedComission != null && Model.GuarantingConditions.Value.GuarantedComission.MaxValue != null && Model.GuarantingConditions.Value.GuarantedComission.MaxValue.HasValue)
+			if(Model.GuarantingConditions.HasValue && Model.GuarantingConditions.Value.GuarantedComission != null && Model.GuarantingConditions.Value.GuarantedComission.MaxValue != null && Model.GuarantingConditions.Value.GuarantedComission.MaxValue.HasValue)
 				_nbxGuaranteedCommissionField.MaxValue = Model.GuarantingConditions.Value.GuarantedComission.MaxValue;
 			
 			
