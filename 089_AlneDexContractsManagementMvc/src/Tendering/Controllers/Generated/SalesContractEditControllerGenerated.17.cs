@@ -193,11 +193,10 @@ using  AlneDex.ProcurementProcedureProfile.Engine.Mvc;
                 _lnkLiquidationMinuteLink.Id = @"lnkLiquidationMinuteLink";
                 _lnkLiquidationMinuteLink.ParentElement = this._trLiquidationMinuteRowTdCell2;
                 
-                // Reads LiquidationMinuteDocument.Value.Description with no null check, so this
-                // must run only when the document is loaded. The row's visibility delegate checks
-                // these values on each evaluation, but this line runs once when the link is first
-                // built.
-                _lnkLiquidationMinuteLink.Text = this.Model.LiquidationMinuteDocument.Value.Description;
+                // Reads LiquidationMinuteDocument.Value.Description only when the document is
+                // loaded. The row's visibility delegate checks these values on each evaluation,
+                // but this line runs once when the link is first built.
+                _lnkLiquidationMinuteLink.Text = (this.Model.LiquidationMinuteDocument != null && this.Model.LiquidationMinuteDocument.Value != null) ? this.Model.LiquidationMinuteDocument.Value.Description : null;
                 _lnkLiquidationMinuteLink.OpenInNewWindow = new DelegateValueWrapper<bool>(() => false);
                             
                 // The field is assigned before the OnClick trigger is added. Later steps use the
@@ -216,6 +215,7 @@ using  AlneDex.ProcurementProcedureProfile.Engine.Mvc;
                 // Posts a GET to SalesContractEdit.DownloadLiquidationMinute through Ajax and
                 // blocks the form while it runs. The file id is read once, here, so the link keeps
                 // pointing at the document loaded when the link was created.
+                if (this.Model.LiquidationMinuteDocument != null && this.Model.LiquidationMinuteDocument.Value != null)
                 this._lnkLiquidationMinuteLink.OnClick.Add(new MVCViewElementCallActionTrigger{ AreaName = AREA_NAME, ControllerName = "SalesContractEdit", ActionName="DownloadLiquidationMinute", UseAjax = true, BlockForm = true, Method = HttpVerbs.Get, 
                     Arguments = new MVCViewArgumentCollection(new[]
                     {
