@@ -38,10 +38,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     if (((item.Value.IsConfidentialityAccepted != null)
                                 && item.Value.IsConfidentialityAccepted.HasValue))
                     {
-                        // The link hides only when confidentiality is accepted, the row names a
-                        // supplier and that supplier's code differs from the page's; this is the
-                        // inverse of the "not allowed" span's condition, so each row shows exactly
-                        // one of the two when a document exists.
+                        // The link hides when confidentiality is accepted and the row names no
+                        // supplier or one whose code differs from the page's; this is the inverse
+                        // of the "not allowed" span's condition, so each row shows exactly one of
+                        // the two when a document exists.
                         if (item.Value.IsConfidentialityAccepted.Value.Value)
                         {
                                 {
@@ -165,10 +165,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Must stay the exact complement of the link's visibility for rows with a document; if
             // one condition changes without the other, a row can show both controls or neither.
             spnLabelDetailNotAllowed.IsVisible = (new DelegateValueWrapper<System.Nullable<bool>>(() => (item.Value.OriginalDocumentId.HasValue 
-                        && (item.Value.SupplierName.HasValue 
-                        && (!object.Equals(item.Value.SupplierCode.Value, this.Model.SupplierCode.Value) 
+                        && ((!item.Value.SupplierName.HasValue 
+                        || !object.Equals(item.Value.SupplierCode.Value, this.Model.SupplierCode.Value)) 
                         && (item.Value.IsConfidentialityAccepted.HasValue 
-                        && item.Value.IsConfidentialityAccepted.Value.Value))))));
+                        && item.Value.IsConfidentialityAccepted.Value.Value)))));
             // The explanation lives in Alt, while the visible text stays "(detail)" so the column
             // reads the same as for rows with the link.
             spnLabelDetailNotAllowed.Alt = new StringValueWrapper("Confidential Document. You don’t have permissions to see it.");
