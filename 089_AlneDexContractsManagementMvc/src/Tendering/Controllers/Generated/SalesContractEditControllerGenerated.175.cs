@@ -98,15 +98,14 @@ public abstract partial class SalesContractEditControllerGenerated : ProcedureDo
                 _fdsNoDocsField.Controller = this;
                 _fdsNoDocsField.Id = "fdsNoDocsField";
                 _fdsNoDocsField.IsVisible = new DelegateValueWrapper<Nullable<bool>>(() => {
-                            // Shown only when this is false: the attestation template list has a
+                            // Shown only when the attestation template list has no
                             // value and HasAuxFiles holds false. Any other state hides the notice.
                             // The comparison reads HasAuxFiles.Value.Value without checking
                             // HasValue, so the wrapper and its inner value must be set whenever
-                            // the template list has a value. Otherwise evaluating visibility
+                            // the template list has no value. Otherwise evaluating visibility
                             // fails.
-                            return new Nullable<bool>(((base.Model.AdministrativeDocumentAttestationTemplateList.HasValue 
-                                            && (base.Model.HasAuxFiles.Value.Value == false)) 
-                                            == false));
+                            return new Nullable<bool>(((!base.Model.AdministrativeDocumentAttestationTemplateList.HasValue 
+                                            && (base.Model.HasAuxFiles.Value.Value == false))));
                         });
                 // The parent step field must already be set. This method does not build it.
                 _fdsNoDocsField.ParentElement = _stpAttestationDocuments;
