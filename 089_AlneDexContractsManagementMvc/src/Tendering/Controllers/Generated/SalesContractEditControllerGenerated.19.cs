@@ -302,7 +302,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                    { 
                        Controller = this,
                        Id = "trEnvironmentObligationReasonRow",
-                       IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>( () => Model.CurrentContract.Value.EnvironmentObligation != null && Model.CurrentContract.Value.EnvironmentObligation.Value.HasValue && Model.CurrentContract.Value.EnvironmentObligation.Value.Value && Model.CurrentContract.Value.EnvironmentObligationReason.IsVisible && Model.CurrentContract.Value.EnvironmentObligationReason != null && Model.CurrentContract.Value.EnvironmentObligationReason.Value != null),
+                       IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>( () => Model.CurrentContract.Value.EnvironmentObligation != null && Model.CurrentContract.Value.EnvironmentObligation.Value.HasValue && Model.CurrentContract.Value.EnvironmentObligation.Value.Value && Model.CurrentContract.Value.EnvironmentObligationReason != null && Model.CurrentContract.Value.EnvironmentObligationReason.IsVisible && Model.CurrentContract.Value.EnvironmentObligationReason.Value != null),
                        ParentElement = _tblContractOptionsTable
                     };
                 _trEnvironmentObligationReasonRow.Cells = new MVCViewTableCellCollection();
