@@ -194,9 +194,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				viewElement.Title = titleExpression;
 				_rdbgFrameworkAgreementValue = viewElement;
 				// Unlike the visibility check, this reads SIIFIntegration.Value and
-				// FrameworkAgreement right away, not in a delegate, so the model must already
-				// carry SIIFIntegration when this element is first built.
-				_rdbgFrameworkAgreementValue.ItemCreator = (IMVCViewElementCreator<MVCViewRadioButton>)new MVCViewRadioButtonBooleanCreator(this._rdbgFrameworkAgreementValue, /*{SIIFIntegrationModelGenerated}*/Model.SIIFIntegration.Value.FrameworkAgreement,new StringValueWrapper(/*rdbgFrameworkAgreementValue.True.RadioButtonText*/"Yes"),new StringValueWrapper(/*rdbgFrameworkAgreementValue.False.RadioButtonText*/"No")
+				// FrameworkAgreement right away, not in a delegate, and passes null when
+				// SIIFIntegration is empty when this element is first built.
+				_rdbgFrameworkAgreementValue.ItemCreator = (IMVCViewElementCreator<MVCViewRadioButton>)new MVCViewRadioButtonBooleanCreator(this._rdbgFrameworkAgreementValue, /*{SIIFIntegrationModelGenerated}*/Model.SIIFIntegration.HasValue ? Model.SIIFIntegration.Value.FrameworkAgreement : null,new StringValueWrapper(/*rdbgFrameworkAgreementValue.True.RadioButtonText*/"Yes"),new StringValueWrapper(/*rdbgFrameworkAgreementValue.False.RadioButtonText*/"No")
 				, "ContractsManagement.Tendering.SalesContractEdit.rdbgFrameworkAgreementValueTrueText"
 				, "ContractsManagement.Tendering.SalesContractEdit.rdbgFrameworkAgreementValueFalseText");
 				// The cast to object makes the null test a plain reference comparison that skips
