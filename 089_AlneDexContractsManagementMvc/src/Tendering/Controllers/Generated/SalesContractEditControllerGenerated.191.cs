@@ -109,7 +109,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this, 
                     Id = "trFrameworkAgreementPointsRow", 
-                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => this.Model.SIIFIntegration.Value.AgreementPointCode.IsVisible && this.Model.SIIFIntegration != null && this.Model.SIIFIntegration.Value.AgreementPointCode.Value != null && !Object.Equals(this.Model.SIIFIntegration.Value.AgreementPointCode.Value, "Undefined")), 
+                    IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => this.Model.SIIFIntegration != null && this.Model.SIIFIntegration.HasValue && this.Model.SIIFIntegration.Value.AgreementPointCode != null && this.Model.SIIFIntegration.Value.AgreementPointCode.IsVisible && this.Model.SIIFIntegration.Value.AgreementPointCode.Value != null && !Object.Equals(this.Model.SIIFIntegration.Value.AgreementPointCode.Value, "Undefined")), 
                     ParentElement = this._fdsBudgetSettingsTblBugetSettingsTable, 
                 };
                 // The cell collection must exist before the Add calls below. Cells are added in
