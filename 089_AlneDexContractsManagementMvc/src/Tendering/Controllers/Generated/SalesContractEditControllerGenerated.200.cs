@@ -170,6 +170,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	// The item creator builds exactly two options from the boolean node: Yes for true and No for
 	// false, each with its own resource key. It is set after the element is built because it needs
 	// a reference to the group.
+	if (Model.SIIFIntegration.HasValue)
 	_rdbgBudgetOriginPFHCheckValue.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgBudgetOriginPFHCheckValue, Model.SIIFIntegration.Value.ParticipationForHealthCheck, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), "ContractsManagement.Tendering.SalesContractEdit.rdbgBudgetOriginPFHCheckValueTrueText", "ContractsManagement.Tendering.SalesContractEdit.rdbgBudgetOriginPFHCheckValueFalseText");
 				// The node id is attached only when SIIFIntegration has a value and the check node
 				// exists and is enabled. For a disabled or absent node no id is set, so that node
