@@ -95,7 +95,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "trEcoLabelingUsedRow",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentContract.Value.EnvironmentObligation != null && Model.CurrentContract.Value.EnvironmentObligation.Value != null && Model.CurrentContract.Value.EnvironmentObligation.Value.Value && Model.CurrentContract.Value.EnvironmentalSustainability != null && Model.CurrentContract.Value.EnvironmentalSustainability.Value != null && Model.CurrentContract.Value.EnvironmentalSustainability.Value.Value && Model.CurrentContract.Value.EcoLabelingUsed.IsVisible && Model.CurrentContract.Value.EcoLabelingUsed != null ? Model.CurrentContract.Value.EcoLabelingUsed.Value.HasValue : false),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentContract.Value.EnvironmentObligation != null && Model.CurrentContract.Value.EnvironmentObligation.Value != null && Model.CurrentContract.Value.EnvironmentObligation.Value.Value && Model.CurrentContract.Value.EnvironmentalSustainability != null && Model.CurrentContract.Value.EnvironmentalSustainability.Value != null && Model.CurrentContract.Value.EnvironmentalSustainability.Value.Value && Model.CurrentContract.Value.EcoLabelingUsed != null ? Model.CurrentContract.Value.EcoLabelingUsed.IsVisible : false),
                     ParentElement = _tblContractOptionsTable
                 };
                 // The row is stored in its field before its cells are built, because each cell's
