@@ -144,7 +144,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					}
 					_lblBudgetOriginTotalLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
 				}
-				_lblBudgetOriginTotalLabel.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("text-align:right%; width:100%");
+				_lblBudgetOriginTotalLabel.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("text-align:right; width:100%");
 				AddViewElementInstance("BudgetOriginTotalLabel", _lblBudgetOriginTotalLabel);
 			}
 		}
