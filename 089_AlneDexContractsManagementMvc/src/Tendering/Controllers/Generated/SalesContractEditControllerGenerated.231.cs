@@ -105,9 +105,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 var executor = this;
                 // Visibility is re-evaluated each time the delegate runs, not fixed at init;
-                // IsVisible is read before the null check on BPINItems, so a null BPINItems throws
-                // here rather than hiding the row.
-                this._trBPINsGridTitleRow = new MVCViewTableRow(null) { Controller = this, Id = "trBPINsGridTitleRow", IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.BPINItems.IsVisible && this.Model.BPINItems != null && this.Model.BPINItems.HasValue && this.Model.BPINItems.Value.ChildNodesCount > 0; }), ParentElement = this._fdsBudgetSettingsTblBugetSettingsTable };
+                // BPINItems is checked for null before IsVisible is read, so a null BPINItems
+                // hides the row.
+                this._trBPINsGridTitleRow = new MVCViewTableRow(null) { Controller = this, Id = "trBPINsGridTitleRow", IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.BPINItems != null && this.Model.BPINItems.IsVisible && this.Model.BPINItems.HasValue && this.Model.BPINItems.Value.ChildNodesCount > 0; }), ParentElement = this._fdsBudgetSettingsTblBugetSettingsTable };
                 this._trBPINsGridTitleRow.Cells = new MVCViewTableCellCollection();
                 // The cell is built before being added to Cells; the cell's ParentElement takes
                 // _trBPINsGridTitleRow, which is already assigned at this point.
@@ -178,7 +178,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Same visibility rule as the title row, so the grid and its title show or hide
                 // together: both need BPINItems visible, holding a value, and with at least one
                 // child node; zero nodes hides both rows.
-                this._trBPINItemsRow = new MVCViewTableRow(null) { Controller = this, Id = "trBPINItemsRow", IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.BPINItems.IsVisible && this.Model.BPINItems != null && this.Model.BPINItems.HasValue && this.Model.BPINItems.Value.ChildNodesCount > 0; }), ParentElement = this._fdsBudgetSettingsTblBugetSettingsTable };
+                this._trBPINItemsRow = new MVCViewTableRow(null) { Controller = this, Id = "trBPINItemsRow", IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.BPINItems != null && this.Model.BPINItems.IsVisible && this.Model.BPINItems.HasValue && this.Model.BPINItems.Value.ChildNodesCount > 0; }), ParentElement = this._fdsBudgetSettingsTblBugetSettingsTable };
                 this._trBPINItemsRow.Cells = new MVCViewTableCellCollection();
                 // Same order as the title row: the row exists first so the cell can take it as its
                 // parent.
