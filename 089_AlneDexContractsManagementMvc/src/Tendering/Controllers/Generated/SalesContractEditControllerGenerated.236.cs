@@ -134,9 +134,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
 
         /// <summary>
-        /// Builds the read-only project code box. Value is read straight from
-        /// Model.CurrentContract.Value, so CurrentContract must already have a value when this
-        /// runs.
+        /// Builds the read-only project code box. Value is read from
+        /// Model.CurrentContract.Value when CurrentContract has a value, and is null otherwise.
         /// </summary>
         public virtual void InitializeBPINCodeValueElement()
         {
@@ -153,7 +152,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     ParentElement = _trBPINSubRow1TdCell1,
                     HelpText = __unsaved,
                     Title = __unsaved,
-                    Value = Model.CurrentContract.Value.BPINCode,
+                    Value = Model.CurrentContract.HasValue ? Model.CurrentContract.Value.BPINCode : null,
                     MaxLength = 20
                 };
                 // The node identifier is attached only when the contract exists, the BPINCode node
