@@ -100,10 +100,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         tdPciCodeColHeaderColSIIFPciCodeColHeaderCol.Elements.Add(tdPciCodeColHeaderColSIIFPciCodeColValueSpan);
                         return trGridRowCDPVigenciasFuturasGrid;
                     });
-                // The row source reads Items directly, without the HasValue checks used on the
-                // next line, so this line already relies on the contract and its integration being
-                // present.
-                this._grdCDPVigenciasFuturasGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode, AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModel>(this.Model.CurrentContract.Value.SIIFIntegration.Value.Items, rowCreator);
+                // The row source reads Items directly, so it is set only when the contract and its
+                // integration are present.
+                if (this.Model.CurrentContract.HasValue && this.Model.CurrentContract.Value.SIIFIntegration.HasValue)
+                    this._grdCDPVigenciasFuturasGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModelValueNode, AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationItemModel>(this.Model.CurrentContract.Value.SIIFIntegration.Value.Items, rowCreator);
                 // The node identifier is attached only when the contract, its integration value
                 // and the item collection are all present and the collection is enabled; otherwise
                 // the grid is still registered below but its collection carries no node id.
