@@ -98,7 +98,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					Controller = this,
 					Id = "trPostConsumptionObligationReasonRow",
-					IsVisible = new DelegateValueWrapper<bool?>(() => {return (((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligation != null &&((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligation.Value != null &&((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligation.Value.Value) && ((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligationReason.IsVisible && ((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligationReason != null && ((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligationReason.Value != null;}),
+					IsVisible = new DelegateValueWrapper<bool?>(() => {return (((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligation != null &&((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligation.Value != null &&((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligation.Value.Value) && ((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligationReason != null && ((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligationReason.IsVisible && ((SalesContractModelGenerated) Model.CurrentContract.Value).PostConsumptionObligationReason.Value != null;}),
 					ParentElement = _tblContractOptionsTable,
 				};
 				// Cells are added in label, field, validation order, and that order is the column
