@@ -321,9 +321,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                 // Child elements...
                 this.InitializeSIIFIntegrationStateValueElement();
-                // The state span is built here. Its constructor reads IntegrationState.Value, so
-                // the model's SIIF integration data has to be loaded before this cell is
-                // initialized.
+                // The state span is built here. Its constructor reads IntegrationState.Value when
+                // the model's SIIF integration data and state are present, and gets no key
+                // otherwise.
                 this._trSIIFIntegrationStateRowTdCell2.ChildElements.Add(this._spnSIIFIntegrationStateValue);
 
 
@@ -343,7 +343,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Make sure the extension is added
 				this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ItemIntegrationStateEnum");
                 // Built the element
-                this._spnSIIFIntegrationStateValue = new MVCViewSpan("CommonLibrary.Common.ItemIntegrationStateEnum." + Model.SIIFIntegration.Value.IntegrationState.Value.ToString())
+                this._spnSIIFIntegrationStateValue = new MVCViewSpan(Model.SIIFIntegration.HasValue && Model.SIIFIntegration.Value.IntegrationState.HasValue ? "CommonLibrary.Common.ItemIntegrationStateEnum." + Model.SIIFIntegration.Value.IntegrationState.Value.ToString() : null)
                 {
                     Controller = this,
                     Id = "spnSIIFIntegrationStateValue", 
