@@ -47,11 +47,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // initialisation from adding duplicates.
                 this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.ItemIntegrationStateEnum");
                 // The span's key is built from the enum value, e.g. a state of Sent gives
-                // "CommonLibrary.Common.ItemIntegrationStateEnum.Sent". This dereferences
-                // SIIFCommitmentIntegration.Value and IntegrationState.Value with no HasValue
-                // check, so it throws when either is empty, even though the later steps test for
-                // that case.
-                var component = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(("CommonLibrary.Common.ItemIntegrationStateEnum." + this.Model.SIIFCommitmentIntegration.Value.IntegrationState.Value.ToString())) {
+                // "CommonLibrary.Common.ItemIntegrationStateEnum.Sent". When the integration or
+                // its state has no value, no key is passed.
+                var component = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(((this.Model.SIIFCommitmentIntegration.HasValue && this.Model.SIIFCommitmentIntegration.Value.IntegrationState.HasValue) ? ("CommonLibrary.Common.ItemIntegrationStateEnum." + this.Model.SIIFCommitmentIntegration.Value.IntegrationState.Value.ToString()) : null)) {
                     Controller = (MVCControllerBase)(this),
                     Id = "spnCommitmentSIIFIntegrationStateValue",
                     ValueNode = (() => {
@@ -64,8 +62,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 };
                 this._spnCommitmentSIIFIntegrationStateValue = component;
                 // Text falls back to null when either the integration or its state has no value.
-                // The constructor call above has already dereferenced both, so this guard only
-                // matters if that key is built some other way.
+                // The constructor call above uses the same guard when building its key.
                 this._spnCommitmentSIIFIntegrationStateValue.Text = ((this.Model.SIIFCommitmentIntegration.HasValue && this.Model.SIIFCommitmentIntegration.Value.IntegrationState.HasValue) ? this.Model.SIIFCommitmentIntegration.Value.IntegrationState : null);
                 // Only a format wrapper carries sentence parameters. A plain value or null skips
                 // this block, and the element gets no data-sentencevalues attribute.
