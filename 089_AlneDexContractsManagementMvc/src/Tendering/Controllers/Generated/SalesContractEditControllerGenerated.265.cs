@@ -76,6 +76,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 _imgremoveDocumentImage.Source =
                     new StringValueWrapper(
                         base.GenerateContentUrl(@"Images\Icons\cross_small_gray.png"));                
+                if (Model.FiduciaryDocument != null && Model.FiduciaryDocument.Value != null)
                 _imgremoveDocumentImage.OnClick.Add(
                     new MVCViewElementCallActionTrigger
                         {
