@@ -107,13 +107,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// initialized after this method the link stays null.
 				_rdbgRegistrationNeddedField.AssociatedLabel = _lblRegistrationNeddedLabel;
 				// The boolean creator builds exactly two items, "Yes" for true and "No" for false,
-				// each with its own sentence code; this line dereferences CurrentContract and
-				// FinancialSettings without the HasValue checks used below.
-				_rdbgRegistrationNeddedField.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgRegistrationNeddedField, Model.CurrentContract.Value.FinancialSettings.Value.RegistrationNedded, new StringValueWrapper(@"Yes"), new StringValueWrapper(@"No"), "ContractsManagement.Tendering.SalesContractEdit.rdbgRegistrationNeddedFieldTrueText", "ContractsManagement.Tendering.SalesContractEdit.rdbgRegistrationNeddedFieldFalseText");
+				// each with its own sentence code; it is set only when CurrentContract and
+				// FinancialSettings both have a value.
+				if (Model.CurrentContract.HasValue && Model.CurrentContract.Value.FinancialSettings.HasValue)
+				{
+					_rdbgRegistrationNeddedField.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgRegistrationNeddedField, Model.CurrentContract.Value.FinancialSettings.Value.RegistrationNedded, new StringValueWrapper(@"Yes"), new StringValueWrapper(@"No"), "ContractsManagement.Tendering.SalesContractEdit.rdbgRegistrationNeddedFieldTrueText", "ContractsManagement.Tendering.SalesContractEdit.rdbgRegistrationNeddedFieldFalseText");
+				}
 				// The node identifier is attached only when the contract, its financial settings
 				// and the RegistrationNedded node all exist and the node is enabled; otherwise the
-				// field renders without one and the earlier ItemCreator line has already read the
-				// node unguarded.
+				// field renders without one.
 				if (Model.CurrentContract.HasValue && Model.CurrentContract.Value.FinancialSettings.HasValue && !object.ReferenceEquals(Model.CurrentContract.Value.FinancialSettings.Value.RegistrationNedded, null) && Model.CurrentContract.Value.FinancialSettings.Value.RegistrationNedded.IsEnabled)
 				{
 					// Name, Label and SentenceCode repeat the field's Id and the label's text and
