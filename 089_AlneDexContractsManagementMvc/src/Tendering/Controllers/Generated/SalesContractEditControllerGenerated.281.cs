@@ -77,7 +77,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "btnCreateInvoiceButton",
-                    CssClass = "btn- btn-secondary btn-sm pull-right", 
+                    CssClass = "btn btn-secondary btn-sm pull-right", 
                     IsVisible = new DelegateValueWrapper<bool?>(delegate() {
                         // Visible only when the contract has financial settings, registration is
                         // explicitly false, and supplier invoice registration is explicitly true.
