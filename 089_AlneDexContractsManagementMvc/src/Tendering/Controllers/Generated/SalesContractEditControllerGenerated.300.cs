@@ -93,6 +93,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
             base.Model.ContractExecutionDocuments.Value = new NodeBase<GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSetModelValueNode>();
 
+            base.Model.ContractExecutionDocuments.Value.InitializeChildNodes();
+
             base.Model.CurrentContractUserApproval.Value = new ContractUserApprovalModel();
         }
 
