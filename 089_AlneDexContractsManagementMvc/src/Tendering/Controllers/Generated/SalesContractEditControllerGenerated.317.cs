@@ -15,11 +15,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	/// Edit controller for the [CabinetEntry] screen
 	/// ScreenSpace: [Marketplace] [Tendering] [EContracts] [SalesContractEdit]
 	/// </summary> 
-	public partial class SalesContractEditControllerGenerated : ControllerBase
+	public partial class SalesContractEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<SalesContractEditModel>
 	{
 		/// <summary>
 		/// Constructor for SalesContractEditController screen.
-		/// Invokes the base constructor from ProcessControllerBase.
+		/// Invokes the base constructor from ProcedureDocumentControllerBase.
 		/// </summary> 
 		public SalesContractEditControllerGenerated() : base() { }
 
