@@ -104,7 +104,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "trSeriousnessRow",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentContract.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentContract.Value.FinancialSettings.Value.Warranties != null && Model.CurrentContract.Value.FinancialSettings.Value.Warranties.Value.Value == true && Model.CurrentContract.Value.FinancialSettings.Value.Seriousness.IsVisible ),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentContract.Value.FinancialSettings.Value.Warranties != null && Model.CurrentContract.Value.FinancialSettings.Value.Warranties.HasValue && Model.CurrentContract.Value.FinancialSettings.Value.Warranties.Value.Value == true && Model.CurrentContract.Value.FinancialSettings.Value.Seriousness.IsVisible ),
                     ParentElement = _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable,
                 };
 
