@@ -182,7 +182,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         _tdSeriousnessValueFieldCellTblSeriousnessValueTable = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(null) {
           Controller = this,
           Id = "tdSeriousnessValueFieldCell_tblSeriousnessValueTable",
-          IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => this.Model.CurrentContract.Value.FinancialSettings.Value.SeriousnessValueCheck.HasValue && this.Model.CurrentContract.Value.FinancialSettings.Value.SeriousnessValueCheck != null && this.Model.CurrentContract.Value.FinancialSettings.Value.SeriousnessValueCheck.Value.Value),
+          IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => this.Model.CurrentContract.Value.FinancialSettings.Value.SeriousnessValueCheck != null && this.Model.CurrentContract.Value.FinancialSettings.Value.SeriousnessValueCheck.HasValue && this.Model.CurrentContract.Value.FinancialSettings.Value.SeriousnessValueCheck.Value.Value),
           ParentElement = _tdSeriousnessValueFieldCell
         };
         // The table holds a single row, and its visibility governs the whole value field.
