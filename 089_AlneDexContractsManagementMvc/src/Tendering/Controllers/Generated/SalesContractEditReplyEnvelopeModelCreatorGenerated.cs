@@ -67,6 +67,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     ((AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ReplyEnvelopeControllerGenerated)includeElement.IncludedController).Edit(this.ParentModel.ProcedureRequestUID.Value);
                 }
+                this.InitIncludeModel(includeElement);
+                this.OnAfterInitIncludeModel(includeElement);
                 // The new model is registered as a child of the parent and given this include's
                 // client id as its element prefix. This keeps its posted fields from colliding
                 // with the parent page's own fields.
@@ -104,6 +106,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             ((MVCControllerBase)includeElement.IncludedController).OnBeforeInitializeElements();
             ((AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ReplyEnvelopeControllerGenerated)includeElement.IncludedController).InitializeSummaryEnvelopeDetailsTableDocumentsHeaderElement();
             ((MVCControllerBase)includeElement.IncludedController).OnAfterInitializeElements();
+            this.OnAfterLoadModel(includeElement);
         }
         /// <summary>
         /// Optional hook for the hand-written partial. If no implementation exists, the compiler
@@ -111,8 +114,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         partial void OnAfterLoadModel(MVCViewInclude<ReplyEnvelopeController, ReplyEnvelopeModel, SalesContractEditModel> includeElement);
         /// <summary>
-        /// Empty by default, and LoadModel never calls it. Subclasses can override it to customize
-        /// the included model.
+        /// Empty by default. LoadModel calls it only when the model is first created, before it
+        /// is registered with the parent. Subclasses can override it to customize the included model.
         /// </summary>
         protected virtual void InitIncludeModel(MVCViewInclude<ReplyEnvelopeController, ReplyEnvelopeModel, SalesContractEditModel> includeElement)
         {
