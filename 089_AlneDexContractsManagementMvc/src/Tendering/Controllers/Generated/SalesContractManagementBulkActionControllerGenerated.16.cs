@@ -41,9 +41,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             matchingResultEndDateElement.Controller = this;
             matchingResultEndDateElement.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdContractEndDateCol_spnMatchingResultEndDate_{0}", rowIdxResultList);
             matchingResultEndDateElement.ParentElement = contractEndDateColColumn;
-            // EndDate.Value, like StartDate.Value above, is read without checking HasValue, so a
-            // missing end date fails here.
-            matchingResultEndDateElement.Text = Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToStringValueWrapper(item.Value.EndDate.Value);
+            // EndDate.Value is read only when HasValue is set; a missing end date leaves the Text
+            // null and the span is rendered empty.
+            matchingResultEndDateElement.Text = (item.Value.EndDate.HasValue ? Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToStringValueWrapper(item.Value.EndDate.Value) : null);
             if ((matchingResultEndDateElement.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
                 var sentenceValues = new System.Collections.Generic.List<object>();
                 foreach(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in  (matchingResultEndDateElement.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values) {
