@@ -356,9 +356,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             _approveState = state;
             _approveOpportunityDossierUniqueIdentifier = opportunityDossierUniqueIdentifier;
 
-            // When model storage is off, the model is not rebuilt here, and the captured query
-            // arguments are only kept in fields.
-            if (this.ModelStorageEnabled)
+            // When model storage is off and a model already exists, the model is not rebuilt here,
+            // and the captured query arguments are only kept in fields.
+            if (this.ModelStorageEnabled || Model == null)
             {
                 this.BeforeModelInstanciation();
                 // Rebuilds the model fresh with the Approve init action, so nothing from an
