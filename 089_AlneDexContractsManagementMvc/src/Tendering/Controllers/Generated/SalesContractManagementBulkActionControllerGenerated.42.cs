@@ -191,8 +191,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this.Model.StartIndex.Value = null;
 				this.Model.EndIndex.Value = null;
 				this.PerformSearch(false);
-				// The count passed to the grid refresh is always zero here; it does not come from
-				// the search just performed.
+				// RefreshMatchingResultsGrid takes a page number, not a count: the indexes were
+				// cleared above, so the new search starts at the first page, page 0.
 				int resultCount = 0;
 				this.RefreshMatchingResultsGrid(resultCount);
 				this.RefreshMessagePanel(MessageType.Info, successMsg);
