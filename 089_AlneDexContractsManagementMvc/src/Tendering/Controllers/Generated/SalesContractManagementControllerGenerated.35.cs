@@ -138,12 +138,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Stores the selected folders' advanced search parameters in model.
             SetSelectedFolderAdvancedSearchParameters();
 
-            // A missing selection or a custom folder resets all management state. A predefined
+            // A missing selection or a predefined folder resets all management state. A custom
             // folder resets only the custom folder state. Any other folder type resets nothing.
-            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomFolder) {
+            if (!this.Model.SelectedFolder.HasValue || this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.PredefinedFolder) {
                 ResetManagement(true);
             }
-            else if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.PredefinedFolder){
+            else if (this.Model.SelectedFolder.HasValue && this.Model.SelectedFolder.Value.FolderType.Value == FolderTypeDataContract.CustomFolder){
                 ResetCustomFolderManagement();
             }
 
