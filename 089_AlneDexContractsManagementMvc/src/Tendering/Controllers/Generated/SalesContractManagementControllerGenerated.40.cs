@@ -108,11 +108,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                     queryPrms.BaseState = AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractStateDataContract.Finished;
                     break;
                 case AlneDex.ContractsManagement.Mvc.Tendering.Models.SalesContractManagementPerspectiveEnum.History:
-                    // History search covers both Canceled and Active contracts through the two
+                    // History search covers both Canceled and Finished contracts through the two
                     // history state slots rather than BaseState.
                     queryPrms.HistorySearch = true;
                     queryPrms.HistoryBaseState1 = AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractStateDataContract.Canceled;
-                    queryPrms.HistoryBaseState2 = AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractStateDataContract.Active;
+                    queryPrms.HistoryBaseState2 = AlneDex.Services.Marketplace.Contracts.Tendering.SalesContractStateDataContract.Finished;
                     break;
             }
             if (this.Model.StartIndex.HasValue) {
@@ -174,6 +174,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// the model.
         /// </summary>
         public virtual void ResetSearchWidget() {
+            this.InitializeFieldsPartial();
             this.UpdateSearchWidget();
             this.WriteSearchWidget();
         }
