@@ -153,12 +153,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
            // The label's resource key is built from the warranty type value, under the screen code
            // registered just above. For example, a type value of 3 gives the key
            // "Marketplace.Tendering.WarrantyType.3".
-           var result = new MVCViewLabel("Marketplace.Tendering.WarrantyType." + ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType.Value.ToString()) 
+           var result = new MVCViewLabel("Marketplace.Tendering.WarrantyType." + ((item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType.HasValue) ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType.Value.ToString() : string.Empty)) 
            {
              Controller = this,
              Id = $"lblWarrantyTypeLabel_{rowIdxSupplierWarrantiesModificationList}",
             IsVisible = new  DelegateValueWrapper<bool?>(() => (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType != null) && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType).HasValue && !object.Equals((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).IsSeriousnessOfTheOffer).Value, true))),
-         ParentElement = warrantyTypeColColumn,         Text = (item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType.HasValue) ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType : null  };
+         ParentElement = warrantyTypeColColumn,         Text = (item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType.HasValue) ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).WarrantyType : null  };
         
            if (result.Text is StringFormatValueWrapper)
            {
