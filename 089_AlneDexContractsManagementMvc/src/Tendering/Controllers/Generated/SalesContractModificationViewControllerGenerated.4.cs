@@ -163,7 +163,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// The span key is built from the screen code plus the type value, so the shown
 				// text follows the modification type. This key is only resolvable because the
 				// screen code was registered just above.
-				this._spnTypeValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.Tendering.ProcurementContractModificationType." + this.Model.CurrentModification.Value.Type.Value.ToString()) { Controller = this, Id = "spnTypeValue"  
+				this._spnTypeValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.Tendering.ProcurementContractModificationType." + (this.Model.CurrentModification.HasValue && this.Model.CurrentModification.Value.Type.HasValue ? this.Model.CurrentModification.Value.Type.Value.ToString() : string.Empty)) { Controller = this, Id = "spnTypeValue"  
 					, ValueNode = () => {
 						return this.Model.CurrentModification.Value.Type;
 					}
@@ -171,9 +171,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				};
 				
                 // Text is set to the model's Type node only when CurrentModification has a value
-                // and Type has a value; otherwise it is null. This null guard runs after the
-                // constructor above, which already reads Type.Value without a guard, so an empty
-                // modification or type fails before reaching this line.
+                // and Type has a value; otherwise it is null. The constructor above applies the
+                // same guard and uses an empty type suffix when either is missing.
                 this._spnTypeValue.Text = this.Model.CurrentModification.HasValue && this.Model.CurrentModification.Value.Type.HasValue ? this.Model.CurrentModification.Value.Type : null;
 
 				// Text here is either the Type node or null, so this branch runs only if that node
