@@ -95,14 +95,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     ParentElement = _trModificationPurposeRowTdCell2,
                     HelpText = @__txaModificationPurposeValueTitle,
                     Title = @__txaModificationPurposeValueTitle,
-                    Value = Model.CurrentModification.Value.ModificationPurpose,
+                    Value = (((Model.CurrentModification != null) 
+                                    && (Model.CurrentModification.Value != null)) ? Model.CurrentModification.Value.ModificationPurpose : null),
                     MaxLength = 1200,
                 };
-                // The textarea reads Model.CurrentModification.Value during construction, so this
-                // element is only built when a current modification is already present; the
-                // visibility check alone does not guard that read, and a missing value would fail
-                // here.
-                if ((Model.CurrentModification.HasValue && (Model.CurrentModification.Value.ModificationPurpose != null)))
+                // The textarea reads Model.CurrentModification.Value during construction only when
+                // a current modification is present; otherwise it starts without a value and the
+                // visibility check hides it.
+                if (((Model.CurrentModification != null) && Model.CurrentModification.HasValue && (Model.CurrentModification.Value != null) && (Model.CurrentModification.Value.ModificationPurpose != null)))
                 {
                     // A NodeId is attached only when the purpose node is enabled, naming it
                     // "txaModificationPurposeValue" so it matches the textarea's Id and Name; a
