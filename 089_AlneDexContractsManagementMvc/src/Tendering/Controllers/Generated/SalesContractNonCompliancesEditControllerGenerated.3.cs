@@ -288,10 +288,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			    // duplicates.
 			    this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.ProcurementContractModificationType");
 
-                // The span's key is built from Type.Value before any HasValue check, so this line
-                // assumes CurrentContractModification and its Type both hold values when the
-                // element is first built; the guarded Text assignment below does not protect it.
-                this._spnTypeValue = new MVCViewSpan("Marketplace.Tendering.ProcurementContractModificationType." + Model.CurrentContractModification.Value.Type.Value.ToString())
+                // The span's key is built from Type.Value only when CurrentContractModification and
+                // its Type both hold values; otherwise no translation key is given and the span
+                // renders empty.
+                this._spnTypeValue = new MVCViewSpan(Model.CurrentContractModification.HasValue && Model.CurrentContractModification.Value.Type.HasValue ? "Marketplace.Tendering.ProcurementContractModificationType." + Model.CurrentContractModification.Value.Type.Value.ToString() : null)
                 	{
                 		Controller = this,
                 		Id = "spnTypeValue",
