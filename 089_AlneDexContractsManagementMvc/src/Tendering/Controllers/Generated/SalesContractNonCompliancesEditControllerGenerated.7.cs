@@ -108,7 +108,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 MVCViewGridHeaderColumn lHeaderDocumentDescriptionColumn = new MVCViewGridHeaderColumn("ContractsManagement.Tendering.SalesContractNonCompliancesEdit.tdDocumentDescription@")
                 {
                     Id = "grdDocumentsGrid_thDocumentDescription",
-                    Text = new StringValueWrapper("Document Name"),
+                    Text = new StringValueWrapper("Document Description"),
                     DisplayOrderBy = false,
                     Width = new Unit("45%")
                 };
