@@ -1318,6 +1318,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             _btnSearch = null;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow2 = null;
             _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow2TdCell1 = null;
+            _grdContracts = null;
         }
 
         #endregion
