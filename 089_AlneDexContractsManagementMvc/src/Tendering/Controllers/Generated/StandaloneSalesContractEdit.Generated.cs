@@ -24,7 +24,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             var instance = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null)
             {
                 Controller = this,
-                Id = string.Format("lkpRelatedProposal_acplRelatedProposalAutoComplete_spnRelatedProposalName", rowIdxRelatedProposalAutoComplete),
+                Id = string.Format("lkpRelatedProposal_acplRelatedProposalAutoComplete_spnRelatedProposalName_{0}", rowIdxRelatedProposalAutoComplete),
                 ValueNode = () => item.Value.Name,
                 
                 ParentElement = parent,
@@ -66,7 +66,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
                 {
                     var viewId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Name);
-                    viewId.Name = string.Format("lkpRelatedProposal_acplRelatedProposalAutoComplete_spnRelatedProposalName", rowIdxRelatedProposalAutoComplete);
+                    viewId.Name = string.Format("lkpRelatedProposal_acplRelatedProposalAutoComplete_spnRelatedProposalName_{0}", rowIdxRelatedProposalAutoComplete);
                     item.Value.Name.NodeId = viewId;
                 }
             return instance;
