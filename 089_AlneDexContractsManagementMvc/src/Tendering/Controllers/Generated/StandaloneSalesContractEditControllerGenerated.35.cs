@@ -36,7 +36,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 element = temp;
                 // Text stays null when the result row has no value or CompanyName holds no value,
                 // so the span renders empty rather than failing.
-                element.Text = item.HasValue && item.Value.CompanyName.HasValue ? item.Value.CompanyName : null;
+                element.Text = item.HasValue && item.Value.CompanyName != null && item.Value.CompanyName.HasValue ? item.Value.CompanyName : null;
                 // Only a format wrapper gets data-sentencevalues. Each of its values becomes an
                 // entry with an empty name, in the same order, and a value with nothing in it is
                 // sent as an empty string.
