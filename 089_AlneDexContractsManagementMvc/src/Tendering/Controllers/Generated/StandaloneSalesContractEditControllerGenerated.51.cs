@@ -51,7 +51,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					Controller = this,
 					Id = "btnCancelContract",
 					CssClass = "btn btn-secondary btn-sm",
-					IsVisible = new DelegateValueWrapper<bool?>(() => Equals(Model.CurrentContract.Value.BaseState.Value,SalesContractStateDataContract.Cancelled)),
+					IsVisible = new DelegateValueWrapper<bool?>(() => !Equals(Model.CurrentContract.Value.BaseState.Value,SalesContractStateDataContract.Cancelled)),
 					ParentElement = _tbContractToolbar,
 					HelpText = _CancelContractTextWrapper,
 					Title = _CancelContractTextWrapper,
