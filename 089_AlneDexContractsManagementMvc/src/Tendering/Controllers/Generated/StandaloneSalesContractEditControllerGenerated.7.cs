@@ -97,11 +97,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan span = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan((string)null);
             span.Controller = this;
-            // The format string holds no "{0}" placeholder, so
-            // rowIdxRelatedOpportunityAutoComplete has no effect here and every row of the
-            // autocomplete list gets the same id. Adding a placeholder would change the ids that
-            // client script and node lookups match against.
-            span.Id = string.Format("lkpRelatedOpportunity_acplRelatedOpportunityAutoComplete_spnRelatedOpportunityName", rowIdxRelatedOpportunityAutoComplete);
+            // The format string appends rowIdxRelatedOpportunityAutoComplete, so each row of the
+            // autocomplete list gets its own id that client script and node lookups match against.
+            span.Id = string.Format("lkpRelatedOpportunity_acplRelatedOpportunityAutoComplete_spnRelatedOpportunityName_{0}", rowIdxRelatedOpportunityAutoComplete);
             // ValueNode is a deferred lambda that reads item.Value.Name when it is invoked, not
             // now. Unlike the Text assignment below it has no HasValue guard, so it relies on item
             // holding a value by the time the framework calls it.
@@ -120,7 +118,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // The node id is set only when the row has a value and its Name is present and
             // enabled. Disabled or missing names keep whatever NodeId they already had, and the
             // name given here mirrors the span id above, so both must change together.
-            if (item.HasValue && ((item.Value.Name != null) && item.Value.Name.IsEnabled)) item.Value.Name.NodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Name) {Name = string.Format("lkpRelatedOpportunity_acplRelatedOpportunityAutoComplete_spnRelatedOpportunityName", rowIdxRelatedOpportunityAutoComplete)};
+            if (item.HasValue && ((item.Value.Name != null) && item.Value.Name.IsEnabled)) item.Value.Name.NodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Name) {Name = string.Format("lkpRelatedOpportunity_acplRelatedOpportunityAutoComplete_spnRelatedOpportunityName_{0}", rowIdxRelatedOpportunityAutoComplete)};
             return span;
         }
         
