@@ -25,7 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// has a CancelReason value.
 				this._trCancelationReasonRow.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() =>
 					{
-						return (System.Nullable<bool>)(this.Model.CurrentWarranty.Value.CancelReason.HasValue);
+						return (System.Nullable<bool>)(this.Model.CurrentWarranty.HasValue && this.Model.CurrentWarranty.Value.CancelReason.HasValue);
 					});
 				this._trCancelationReasonRow.ParentElement = this._fdsGeneralInformationFieldsetTblAuthorsTable;
 				this._trCancelationReasonRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
