@@ -46,6 +46,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
         protected override ActionResult SearchLocationsInternal()
         {
+            Model.LocationsStartIdx.Value = 1;
+            Model.LocationsEndIdx.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             PerformSearch(false);
             RefreshGrid(0);
             return new EmptyResult();
@@ -87,6 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
         public ActionResult RefreshLocationsGrid(string popupModelKey)
         {
+            Model.LocationsStartIdx.Value = 1;
             PerformSearch(false);
             RefreshGrid(Model.LocationsPageNumber.HasValue ? Model.LocationsPageNumber.Value.Value : 0);
             return new EmptyResult();
@@ -190,7 +193,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
             else
             {
+                Model.LocationsStartIdx.Value = 1;
                 PerformSearch(false);
+                RefreshGrid(Model.LocationsPageNumber.HasValue ? Model.LocationsPageNumber.Value.Value : 0);
                 return new EmptyResult();
             }
         }
