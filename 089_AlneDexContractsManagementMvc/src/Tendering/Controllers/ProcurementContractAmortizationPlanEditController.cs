@@ -16,9 +16,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
     public class ProcurementContractAmortizationPlanEditController : ProcurementContractAmortizationPlanEditControllerGenerated
     {
         private ProcurementContractEditModel parentModel;
-        private static Int64 AmortizationIDTemp;
-        private static decimal amortizationPlansTotal = 0;
-        private static decimal paymentPlansTotal = 0;
+        private Int64 AmortizationIDTemp;
+        private decimal amortizationPlansTotal = 0;
+        private decimal paymentPlansTotal = 0;
 
         /// <summary>
         /// Executed before initializing all screen elements
@@ -99,13 +99,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }
 
                 CheckRulesAmortizationPlan();
-
-                // Takes this instalment's stored share out of the running totals. ConfirmInternal
-                // then adds the edited value back instead of counting it twice. For example,
-                // totals of 60 with this instalment at 20 become 40, and an edit to 50 gives 90,
-                // which passes.
-                amortizationPlansTotal -= Model.CurrentAmortizationPlan.Value.AmortizationValue.Value.Value;
-                paymentPlansTotal -= Model.CurrentAmortizationPlan.Value.PaymentPlanValue.Value.Value;
             }
 
             return base.UpdatePlanInternal();
@@ -163,7 +156,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                         if (tempAmortization != null && tempAmortization.Value != null)
                         {
-                            amortizationPlansTotal = parentModel.FinancialSettings.Value.AmortizationPlan.Value.Sum(v => v.Value.AmortizationValue.Value.Value);
+                            amortizationPlansTotal = parentModel.FinancialSettings.Value.AmortizationPlan.Value.Sum(v => v.Value.AmortizationValue == null || !v.Value.AmortizationValue.HasValue ? 0 : v.Value.AmortizationValue.Value.Value);
 
                             // Instalments without a payment percentage count as 0 toward the
                             // payment total.
@@ -213,7 +206,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             // The parent model is reloaded here, because confirm can arrive in a request separate
             // from the one that opened the screen.
-            parentModel = GetModelInstance<ProcurementContractEditModel>(Model.ModelKey.Value);
+            // The totals are recalculated from it without this instalment's stored share, so the
+            // edited value is not counted twice. For example, totals of 60 with this instalment at
+            // 20 become 40, and an edit to 50 gives 90, which passes.
+            GetParentModel();
+            amortizationPlansTotal -= Model.CurrentAmortizationPlan.Value.AmortizationValue.HasValue ? Model.CurrentAmortizationPlan.Value.AmortizationValue.Value.Value : 0;
+            paymentPlansTotal -= Model.CurrentAmortizationPlan.Value.PaymentPlanValue.HasValue ? Model.CurrentAmortizationPlan.Value.PaymentPlanValue.Value.Value : 0;
 
             if (Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.HasValue && Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.Value != null)
             {
@@ -284,9 +282,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     }
                 }
 
-                // When the payment plan setting is hidden, only the amortization percentage is
-                // saved. The payment and date values are left untouched.
-                if (!parentModel.FinancialSettings.Value.DefinePaymentPlan.IsVisible)
+                // When the payment plan setting is hidden or not set, only the amortization
+                // percentage is saved. The payment and date values are left untouched.
+                if (!parentModel.FinancialSettings.Value.DefinePaymentPlan.IsVisible || parentModel.FinancialSettings.Value.DefinePaymentPlan.Value != true)
                 {
                     Model.CurrentAmortizationPlan.Value.AmortizationValue.Value = Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.Value;
                     return CloseModalAndCallOpenerCallBackAction();
