@@ -60,10 +60,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 			if (!_stpAddNonCompliancesStep.IsLocked)
 			{
 
+				if (_fdsAddNonCompliancesFieldset != null && _stpAddNonCompliancesStep.ChildElements.Contains(_fdsAddNonCompliancesFieldset)) _stpAddNonCompliancesStep.ChildElements.Remove(_fdsAddNonCompliancesFieldset);
 				InitializeAddNonCompliancesFieldsetElement();
-				// Unlike the versions step, this add has no removal or Contains guard, so each
-				// unlocked render appends the fieldset again.
-				_stpAddNonCompliancesStep.ChildElements.Add(_fdsAddNonCompliancesFieldset);
+				// As in the versions step, the previous fieldset is removed and the add is guarded,
+				// so repeated unlocked renders do not append the fieldset again.
+				if (!_stpAddNonCompliancesStep.ChildElements.Contains(_fdsAddNonCompliancesFieldset)) _stpAddNonCompliancesStep.ChildElements.Add(_fdsAddNonCompliancesFieldset);
 			}
 			if (!_stpAddNonCompliancesStep.IsLocked)
 			{
