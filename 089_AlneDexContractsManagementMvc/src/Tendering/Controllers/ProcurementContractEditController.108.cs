@@ -66,11 +66,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 Model.CurrentCurrencyCode.Value = Model.CurrentContract.Value.ProcurementContractCurrencyCode.Value;
             }
 
+            Model.CurrentSPGRIntegrationItem.Value = new SPGRIntegrationItemModel();
+
             if (Model.CurrentSIIFCommitmentIntegrationItem != null && Model.CurrentSIIFCommitmentIntegrationItem.HasValue &&
                 Model.SPGRIntegration != null && Model.SPGRIntegration.HasValue && Model.SPGRIntegration.Value.Items != null && Model.SPGRIntegration.Value.Items.HasValue && Model.SPGRIntegration.Value.Items.Value.ChildNodesCount > 0)
             {
-                // The SPGR item is resolved only by id, and unlike the SIIF item it is not reset,
-                // so without a match the previous value remains.
+                // The SPGR item is resolved only by id; like the SIIF item it is reset above,
+                // so without a match the empty model remains.
                 SPGRIntegrationItemModelValueNode currentSPGRBudget = null;
 
                 if (Model.CurrentSIIFCommitmentIntegrationItem.Value.RelatedSPGRBudgetItemId != null && Model.CurrentSIIFCommitmentIntegrationItem.Value.RelatedSPGRBudgetItemId.HasValue)
