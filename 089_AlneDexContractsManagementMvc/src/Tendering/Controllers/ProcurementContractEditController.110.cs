@@ -45,6 +45,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           // The invoice is looked up by the id posted with the cancel event; it is null when no
           // row in the model has that id.
           var role = Model.Invoices.Value.FirstOrDefault(o => o.Value.Id.Value == CancelInvoiceInvoiceId.Value);
+            if (role == null)
+            {
+                return new EmptyResult();
+            }
 
             using (var service = new TenderingServiceClient())
             {
