@@ -32,16 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (OnContractExecutionTypeChangedValue.Value == ContractExecutionTypeDataContract.ContractExecutionTypeOne)
                 {
                     Model.InItemView.Value = false;
-                    if (Model.InItemView.Value.Value)
-                    {
-                        Model.InItemView.Value = false;
-                        this.GetGridPlansValues();
-                    }
-                    else
-                    {
-                        Model.InItemView.Value = true;
-                        this.ResetExecutionQuestionnaire();
-                    }
+                    this.GetGridPlansValues();
                 }
                 else 
                 {
