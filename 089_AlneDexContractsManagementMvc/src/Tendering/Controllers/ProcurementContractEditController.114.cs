@@ -57,7 +57,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             // When the warranty has a parent, the parent's identifier is shown as its number;
             // otherwise its own identifier is shown.
-            StringValueNode warrantyNrNode = item.HasValue && item.Value.ParentUniqueIdentifier.HasValue ? item.Value.ParentUniqueIdentifier: item.Value.UniqueIdentifier;
+            StringValueNode warrantyNrNode = !item.HasValue ? null : item.Value.ParentUniqueIdentifier.HasValue ? item.Value.ParentUniqueIdentifier: item.Value.UniqueIdentifier;
             var returnValue = new MVCViewLabel(null)
             {
                 Controller = this,
@@ -82,7 +82,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (warranty != null && warranty.HasValue)
                 {
                     if (warranty.Value.BaseState.Value.Value != WarrantyStateDataContract.New
-                        || warranty.Value.BaseState.Value.Value != WarrantyStateDataContract.TemporaryValid)
+                        && warranty.Value.BaseState.Value.Value != WarrantyStateDataContract.TemporaryValid)
                     {
                         using (var client = new TenderingServiceClient())
                         {
