@@ -105,9 +105,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
 			if ((this.Model.SelectedAmortizationPlans != null) && (this.Model.SelectedAmortizationPlans.Value != null)) {
 				var valueNodeSelectedAmortizationPlans = this.Model.SelectedAmortizationPlans.Value;
-				// The stored id is compared as long against PaymentId narrowed to int, so ids
-				// outside the int range cannot match.
-				var valueNodeSelected = valueNodeSelectedAmortizationPlans.FirstOrDefault(o => (long) o.Value == (int) item.Value.PaymentId.Value);
+				// The stored id is compared as long against PaymentId, also read as long.
+				var valueNodeSelected = valueNodeSelectedAmortizationPlans.FirstOrDefault(o => (long) o.Value == (long) item.Value.PaymentId.Value);
 				if (valueNodeSelected != null)
 					e.IsChecked = true;
 			}
