@@ -82,15 +82,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     // The sentence-code attribute carries the translation key for the first
                     // selected purpose, built by appending its purpose type to the fixed prefix.
-                    result.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
-                    result.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType;
+                    result.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
+                    result.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType;
                 }
                 else if (countSelectedIsTrue > 1)
                 {
                     // With several purposes selected, the first selected one is still shown as the
                     // span text, and the tooltip icon signals the others.
-                    result.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
-                    result.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType;
+                    result.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
+                    result.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType;
                 }
             }
 
