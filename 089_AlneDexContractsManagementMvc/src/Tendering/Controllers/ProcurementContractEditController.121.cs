@@ -89,7 +89,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // description.
             if (state == null)
             {
-                state = new StringValueWrapper(Document.Value.Description.Value);
+                state = new StringValueWrapper(Document != null && Document.HasValue && Document.Value.Description != null && Document.Value.Description.HasValue
+                    ? Document.Value.Description.Value
+                    : null);
             }
 
             return state;
