@@ -16,6 +16,7 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
@@ -79,11 +80,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                 output = new StringValueWrapper(String.Format("{0} ({1})", Document.Value.Description.Value, translationForDocumentState.Value));
             }
-            // This fallback reads Document.Value.Description.Value directly, so it relies on the
-            // document and its description being present even when the check above failed.
+            // This fallback reads the plain description, or null when the document or its
+            // description is missing.
             if(output == null)
             {
-                output = new StringValueWrapper(Document.Value.Description.Value);
+                output = new StringValueWrapper(Document != null && Document.HasValue && Document.Value.Description != null && Document.Value.Description.HasValue ? Document.Value.Description.Value : null);
             }
             return output;
         }
@@ -195,7 +196,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 AddMessageToPanel(MessageType.Warning, ContractsManagementSentences.TenderingMessages.ContractProblemExecutionAction.Value);
                 // The log line carries the contract identifier, the user code, the full exception
                 // chain and the submitted form data.
-                LogHelper.Instance.Error(GetContractInfoToLog() + "  StackTrace:" + exception.GetAllMessagesAndStackTrace() + "  FormData: " + frmData); 
+                LogHelper.Instance.Error(GetContractInfoToLog() + "  StackTrace:" + exception.GetAllMessagesAndStackTrace() + "  FormData: " + (frmData == null ? String.Empty : String.Join("&", frmData.AllKeys.Select(key => key + "=" + frmData[key])))); 
             }
             
             return new EmptyResult();
