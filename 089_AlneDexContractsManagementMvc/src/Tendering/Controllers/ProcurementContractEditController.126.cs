@@ -150,7 +150,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         protected override ActionResult UpdateSelectedBPINItemsInternal()
         {
 
-            if (Model.SelectedBPINItems == null || Model.SelectedBPINItems.Value == null)
+            if (Model.SelectedBPINItems == null)
+            {
+                return new EmptyResult();
+            }
+
+            if (Model.SelectedBPINItems.Value == null)
             {
                 Model.SelectedBPINItems.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Int64ValueNode>();
             }
