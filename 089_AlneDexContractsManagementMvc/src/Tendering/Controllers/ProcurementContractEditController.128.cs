@@ -151,6 +151,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     BPINItemModelValueNode destinationBPINItem = new BPINItemModelValueNode();
                     destinationBPINItem.Value = new BPINItemModel();
+                    // The copy gets a temporary negative Id that no other row in the contract list has,
+                    // so inline edits can find this row.
+                    var newBPINItemId = -1L;
+                    while (Model.ContractBPINItems.Value.Any(item => item.Value.Id.Value == newBPINItemId))
+                        newBPINItemId--;
+                    destinationBPINItem.Value.Id.Value = newBPINItemId;
                     destinationBPINItem.Value.BPINCode.Value = sourceBPINItem.Value.BPINCode.Value;
                     destinationBPINItem.Value.Year.Value = sourceBPINItem.Value.Year.Value;
                     destinationBPINItem.Value.State.Value = sourceBPINItem.Value.State.Value;
