@@ -113,7 +113,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 throw new Exception(string
                     .Format(
                         "PPC Configuration Error: Could not find any option in step (unique name: '{0}') with NextDocStateName equals to '{1}'.",
-                        CurrentStep.StepUniqueName.Value, Model.ChangeDocStatePostbackArguments.Value));
+                        CurrentStep != null ? (object)CurrentStep.StepUniqueName.Value : null, Model.ChangeDocStatePostbackArguments.Value));
             }
 
             if (currentOption != null && currentOption.HasValue && currentOption.Value.WorkflowHook.HasValue &&
