@@ -70,10 +70,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 										request.CurrentStep = Model.CurrentStep.Value.Transform();
 										var response = financialSvcClient.CreateFinancialDossier(request);
 
-										// The saved contract is applied before the error check, so
-										// it is taken from the response even when the service
-										// reports an error.
-										Model.CurrentContract.Value = Model.CurrentContract.Value.Transform(response.SavedContract);
+										// The saved contract is applied before the error check: the
+										// service saves the contract before building the dossier and
+										// returns it even when it then reports an error. It is null
+										// only when the error came before that save.
+										if (response.SavedContract != null)
+											Model.CurrentContract.Value = Model.CurrentContract.Value.Transform(response.SavedContract);
 
 										if (string.IsNullOrEmpty(response.ErrorMessage))
 										{
