@@ -153,19 +153,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
         private void CalculateGuarantingValues()
         {
-            if (Model.CurrentDossier.Value.ContractEndDate.HasValue && Model.CurrentDossier.Value.ContractStartDate.HasValue)
+            if (Model.CurrentDossier.Value.ContractEndDate.HasValue && Model.CurrentDossier.Value.ContractStartDate.HasValue && GetDaysFromPaymentDeadLine().HasValue)
             {
                 // Only whole days of the span count; the partial day is dropped.
                 decimal ContractDurationDays = (decimal)(Model.CurrentDossier.Value.ContractEndDate.Value - Model.CurrentDossier.Value.ContractStartDate.Value).Value.Days;
                 // GetDaysFromPaymentDeadLine returns null when the contract has no payment term,
-                // and .Value then throws, so a payment term must be set before both dates are.
+                // so this branch is entered only when a payment term is set.
                 Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.Value = CalculateGuarantingReserve(Model.CurrentDossier.Value.ContractValue.Value.Value, Model.CurrentDossier.Value.ValueAddedTax.Value.Value, Model.CurrentDossier.Value.ReservedPlafondModifier.Value.Value, GetDaysFromPaymentDeadLine().Value, ContractDurationDays);
                 Model.PaymentValue.Value = CalculatePaymentValue(Model.CurrentDossier.Value.ContractValue.Value.Value, Model.CurrentDossier.Value.ValueAddedTax.Value.Value);
             }
             else
             {
-                // Without both dates neither value can be derived, so both are cleared instead of
-                // keeping stale numbers.
+                // Without both dates and a payment term neither value can be derived, so both are
+                // cleared instead of keeping stale numbers.
                 Model.CurrentDossier.Value.Balance.Value.ReservedPlafondAmount.Value = null;
                 Model.PaymentValue.Value = null;
             }
