@@ -21,12 +21,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             if (Model.CurrentProcurementContractModification.Value.SIIFIntegration != null && Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value != null)
             {
-                // A fresh SIIFIntegrationModel is assigned before any copying, so whatever the
-                // model held before is replaced even if the copy below stops partway.
+                // A fresh SIIFIntegrationModel is assigned before any copying. The earlier value
+                // is kept so it can be put back if the copy below stops partway.
+                var previousSIIFIntegration = Model.SIIFIntegration.Value;
                 Model.SIIFIntegration.Value = new SIIFIntegrationModel();
-                // Any NullReferenceException in this block ends the copy silently. Fields copied
-                // before the failing one keep their new values and the rest keep the defaults of
-                // the fresh model, so a partial copy is possible.
+                // Any NullReferenceException in this block ends the copy silently. The earlier
+                // value is then restored, so no partial copy is kept.
                 try
                 {
                     // Only these first six fields are checked for a null wrapper. From
@@ -142,6 +142,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }
                 catch(NullReferenceException)
                 {
+                    Model.SIIFIntegration.Value = previousSIIFIntegration;
                 }
             }
         }
