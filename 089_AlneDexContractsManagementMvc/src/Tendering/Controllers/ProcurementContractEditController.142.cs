@@ -22,7 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             if (this.Model.CurrentPerspective.Equals(AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditPerspectiveEnum.ProcurementContractModification))
             {
-                if (this.Model.CurrentProcurementContractModification.Value.SIIFCommitmentIntegration != null)
+                if (this.Model.CurrentProcurementContractModification.Value.SIIFCommitmentIntegration != null && this.Model.CurrentProcurementContractModification.Value.SIIFCommitmentIntegration.HasValue)
                 {
                     // The modification's integration is copied into a fresh model rather than
                     // assigned, so the per-item recalculation below changes only the copies and
