@@ -60,7 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
 			{
 				if (!Model.CurrentContract.Value.RequestUniqueIdentifier.HasValue)
                 {
-                    Model.StepManager.GetStep("stpAttestationDocuments").IsVisible = true;
+                    Model.StepManager.GetStep("stpAttestationDocuments").IsVisible = false;
                 }
 			}
 			
