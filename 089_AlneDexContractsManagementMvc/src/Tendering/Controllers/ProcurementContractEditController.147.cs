@@ -49,9 +49,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 if (!Model.PreviousSupervisorCode.HasValue || Model.CurrentContract.Value.SupervisorCode.Value != Model.PreviousSupervisorCode.Value)
                 {
-                    // This assignment replaces whatever the expenditure approver step set, so the
-                    // returned flag reflects the later steps.
-                    notified = UpdateAndNotifySupervisor(false);
+                    // This assignment keeps any success from the expenditure approver step, so the
+                    // returned flag reflects every step.
+                    notified = UpdateAndNotifySupervisor(false) || notified;
                 }
             }
             if (Model.CurrentContract.Value.ResponsiblesForPaymentAuthorization.HasValue)
