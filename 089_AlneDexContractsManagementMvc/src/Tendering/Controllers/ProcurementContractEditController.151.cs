@@ -92,7 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             this._spnContractTotalValueValidationDialogSpan.Text =
                 new StringValueWrapper($"{contractTotalValueText.Value} " +
                 $"{String.Format(System.Globalization.CultureInfo.GetCultureInfo(this.CurrentUserContext.CultureCode), "{0:N2}", contractTotalValue)} " +
-                $"{this.Model.CurrentContract.Value.ProcurementContractCurrencyCode.Value.ToString() + "." ?? "."}");
+                $"{(this.Model.CurrentContract.Value.ProcurementContractCurrencyCode.Value?.ToString() ?? "") + "."}");
 
             // Writes the total out in words in the user's language. If no current currency is set,
             // the currency name is left empty.
