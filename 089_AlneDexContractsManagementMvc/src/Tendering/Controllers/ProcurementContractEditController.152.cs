@@ -165,10 +165,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                     if (siifNode.Value.GeneralPurposeParticipationCheck.Value.HasValue && siifNode.Value.GeneralPurposeParticipationCheck.Value.Value)
                     {
-                        // The general-purpose amount is only checked against zero and is never
-                        // counted in numberRules. Only its four sub-categories take part in the
-                        // overall comparison.
-                        if (siifNode.Value.GeneralPurposeParticipation.Value.Value == 0)
+                        // The general-purpose amount is only checked for a missing or non-positive
+                        // value and is never counted in numberRules. Only its four sub-categories
+                        // take part in the overall comparison.
+                        if (siifNode.Value.GeneralPurposeParticipation.Value == null || siifNode.Value.GeneralPurposeParticipation.Value <= 0)
                             errors.Add("GeneralPurposeParticipationInvalidValue");
                         int numberRulesGeneralPurpose = 0;
 
@@ -263,9 +263,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                         
                     if (siifNode.Value.SpecialAllocationsCheck.Value.HasValue && siifNode.Value.SpecialAllocationsCheck.Value.Value)
                     {
-                        // As with general purpose, the special-allocations amount is checked
-                        // against zero and is not itself counted as a rule.
-                        if (siifNode.Value.SpecialAllocations.Value == 0)
+                        // As with general purpose, the special-allocations amount is checked for a
+                        // missing or non-positive value and is not itself counted as a rule.
+                        if (siifNode.Value.SpecialAllocations.Value == null || siifNode.Value.SpecialAllocations.Value <= 0)
                             errors.Add("SpecialAllocationsInvalidValue");
                         int specialAllocations = 0;
 
