@@ -87,6 +87,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // click on B, the ticks become A=false, B=true, C=false.
             if (findss == null)
             {
+                Model.SelectedSPGRIntegrationItems.Value = new NodeBase<StringValueNode>();
                 Model.SelectedSPGRIntegrationItems.Value.AddChildNode(new StringValueNode(UpdateSelectedSPGRIntegrationItemsItemUI));
 
                 foreach (SPGRIntegrationItemModelValueNode value in Model.SPGRIntegration.Value.Items.Value)
