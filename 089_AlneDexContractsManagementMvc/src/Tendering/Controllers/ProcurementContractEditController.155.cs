@@ -42,8 +42,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                     // Only the first item still marked as selected after the merge decides the
                     // message, even when several were checked. First throws if none is marked, and
-                    // a null IsSelected throws here too.
-                    var selectedItems = Model.SPGRIntegration.Value.Items.Value.First(i => i.IsSelected.Value.Value);
+                    // a null IsSelected counts as not marked.
+                    var selectedItems = Model.SPGRIntegration.Value.Items.Value.First(i => i.Value.IsSelected.Value == true);
                     if(selectedItems.Value.IntegrationState.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.SPGRIntegrationStateDataContract.Success)
                     {
                         AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Information, response.Message);
@@ -52,11 +52,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
                         // Arguments fill the placeholders in order: CDP code, BPIN code, VAT. Only
                         // the investment text takes a BPIN code.
-                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, string.Format( AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SPGRIntegrationNoMatchForInvestment.Value, selectedItems.Value.CDPCode, selectedItems.Value.BPINCode, Model.CompanyRefSettings.Value.VAT.Value ));
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, string.Format( AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SPGRIntegrationNoMatchForInvestment.Value, selectedItems.Value.CDPCode.Value, selectedItems.Value.BPINCode.Value, Model.CompanyRefSettings.Value.VAT.Value ));
                     }
                     else if (selectedItems.Value.IntegrationState.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.SPGRIntegrationStateDataContract.Error404 && Model.SIIFIntegration.Value.ExpenseType.Value == ExpenseTypeEnumDataContract.Operating)
                     {
-                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, string.Format(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SPGRIntegrationNoMatchForExpense.Value, selectedItems.Value.CDPCode, Model.CompanyRefSettings.Value.VAT.Value));
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, string.Format(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SPGRIntegrationNoMatchForExpense.Value, selectedItems.Value.CDPCode.Value, Model.CompanyRefSettings.Value.VAT.Value));
                     }
                     else if (selectedItems.Value.IntegrationState.Value == Fenlalio.CommonLibrary.Services.Contracts.Common.SPGRIntegrationStateDataContract.Error400)
                     {
