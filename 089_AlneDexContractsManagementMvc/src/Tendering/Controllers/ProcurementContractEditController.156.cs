@@ -107,16 +107,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             if (Model.CurrentProcurementContractModification == null || Model.CurrentProcurementContractModification.Value.Type != null
                       || !Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification))
             {
-                // Every case entering here yields false: null modification, null type or a listed
-                // type never equals SupplierSubstitution. SupplierSubstitution and any type not
-                // listed skip this block and return true whatever NewSupplierCompanyName holds.
+                // Null modification, null type or a listed type other than SupplierSubstitution
+                // yields false; SupplierSubstitution yields true only while NewSupplierCompanyName
+                // is null. Any type not listed skips this block and returns true.
                 if (Model.CurrentProcurementContractModification == null || Model.CurrentProcurementContractModification.Value.Type == null ||
                     Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.Extension) ||
                     Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.Price) ||
                     Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.Quantity) ||
                     Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.Suspension) ||
                     Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.Termination) ||
-                    Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.ContractModification))
+                    Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.ContractModification) ||
+                    Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.SupplierSubstitution))
                     return Model.CurrentProcurementContractModification != null && Model.CurrentProcurementContractModification.Value.Type != null &&
                        Equals(Model.CurrentProcurementContractModification.Value.Type.Value, ProcurementContractModificationTypeDataContract.SupplierSubstitution) &&
                        Model.NewSupplierCompanyName.Value == null;
