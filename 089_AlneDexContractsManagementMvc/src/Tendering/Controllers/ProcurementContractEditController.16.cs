@@ -118,7 +118,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // If service configuration disables or hides the step, it is marked as stepped
                 // over so the step manager moves past it.
                 if ((_stpAddNonCompliancesStep.DisableByResource ?? false) 
-        || _stpAddNonCompliancesStep.InvisibleByResource ?? false)
+        || (_stpAddNonCompliancesStep.InvisibleByResource ?? false))
                 {
                     Model.StepManager.GetStepById("stpAddNonCompliancesStep").StepOver = true;
                 }
