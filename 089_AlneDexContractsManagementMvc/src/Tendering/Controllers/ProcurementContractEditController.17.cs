@@ -159,9 +159,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                                                          rowIdxContractExecutionDocument);
 
             // Only the company that uploaded an execution document may select it; rows uploaded by
-            // other companies get a disabled checkbox. This comparison reads item.Value before the
-            // null checks below, so those checks do not cover this line.
-            if (item.Value.UploadedBy != CurrentUserContext.CurrentCompanyCode)
+            // other companies get a disabled checkbox. A missing item or value leaves the checkbox
+            // as the base set it.
+            if (item != null && item.Value != null && item.Value.UploadedBy != CurrentUserContext.CurrentCompanyCode)
             {
                 selectionCheckBoxGen.IsEnabled = false;
             }
