@@ -92,7 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             // The document's Signatures node is linked to this repeater only when the item has a
             // value and the node is enabled.
-            if (item.HasValue && firstSignature != null && firstSignature.IsEnabled)
+            if (item.HasValue && item.Value.Signatures != null && firstSignature != null && firstSignature.IsEnabled)
             {
                 var nodeIdentifier = new MVCViewElementNodeIdentifier(firstSignature)
                 {
