@@ -273,7 +273,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             var changeDocStateTrigger = button.OnClick.Find(o => o is MVCViewElementPostBackTrigger && ((MVCViewElementPostBackTrigger)o).ActionName == "ChangeDocState");
                             if (changeDocStateTrigger != null)
                             {
-                                ((MVCViewElementPostBackTrigger)button.OnClick[0]).Arguments = new MVCViewArgumentCollection(
+                                ((MVCViewElementPostBackTrigger)changeDocStateTrigger).Arguments = new MVCViewArgumentCollection(
                                     new MVCViewArgument()
                                     {
                                         Name = "viewModelsDataJSONStringBusinessItemValues",
@@ -294,7 +294,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                     );
 
 
-                                ((MVCViewElementPostBackTrigger)button.OnClick[0]).BlockForm = true;
+                                ((MVCViewElementPostBackTrigger)changeDocStateTrigger).BlockForm = true;
                             }
                         }
                     }
