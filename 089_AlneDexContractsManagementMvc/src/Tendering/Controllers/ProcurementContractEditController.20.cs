@@ -59,11 +59,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     })
                 };
 
-                // The URL is embedded in a single-quoted JavaScript string, so a quote inside the
-                // formatted value would end the literal early.
+                // The URL is embedded in a single-quoted JavaScript string, so it is encoded and a
+                // quote inside the formatted value cannot end the literal early.
                 viewElement.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptTrigger()
                 {
-                    Javascript = "$.popupWindow({windowURL: '" + url.Value + "', " +
+                    Javascript = "$.popupWindow({windowURL: '" + System.Web.HttpUtility.JavaScriptStringEncode(url.Value) + "', " +
                     "width: 750, height: 550, centerScreen: 1, scrollbars: 1, " +
                     "resizable: 1, windowName: 'FieldGroupEdit'});"
                 });
