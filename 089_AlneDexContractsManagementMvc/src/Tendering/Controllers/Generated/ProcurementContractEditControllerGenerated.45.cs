@@ -173,7 +173,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					ParentElement=_fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierApprovalCell,
                     HelpText = __attrHelpText,
 					Title = __attrHelpText,
-                    Value = this.Model.CurrentContractUserApproval.Value.SupplierApprovalDate,
+                    Value = this.Model.CurrentContractUserApproval.HasValue ? this.Model.CurrentContractUserApproval.Value.SupplierApprovalDate : null,
 					TimeZoneCode=this.Model.TimeZoneCode,
 					Pattern= MVCViewDateBox.DatePattern.NoSeconds
                     ,
