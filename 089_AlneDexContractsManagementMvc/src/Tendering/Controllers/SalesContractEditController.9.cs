@@ -147,11 +147,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     })
                 };
 
-                // The URL is placed inside a single-quoted JavaScript string. A quote in any
-                // formatted value would end that string early.
+                // The URL is placed inside a single-quoted JavaScript string, so it is encoded and
+                // a quote in any formatted value cannot end that string early.
                 result.OnClick.Add(new MVCViewElementJavascriptTrigger()
                 {
-                    Javascript = "$.popupWindow({windowURL: '" + url.Value + "', width: 750, height: 550, centerScreen: 1, scrollbars: 1, resizable: 1, windowName: 'FieldGroupEdit'});"
+                    Javascript = "$.popupWindow({windowURL: '" + System.Web.HttpUtility.JavaScriptStringEncode(url.Value) + "', width: 750, height: 550, centerScreen: 1, scrollbars: 1, resizable: 1, windowName: 'FieldGroupEdit'});"
                 });
             }
 
