@@ -72,15 +72,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
                         // Only the first selected purpose is shown; its type name is appended to
                         // the sentence code so the view can translate it.
-                        mvcViewSpanElement.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
-                        mvcViewSpanElement.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType;
+                        mvcViewSpanElement.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
+                        mvcViewSpanElement.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType;
                     }
                     else if (selectedPurposesCount > 1)
                     {
                         // With several purposes selected this branch does the same as the single
                         // case: the first selected purpose is the one displayed.
-                        mvcViewSpanElement.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
-                        mvcViewSpanElement.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType;
+                        mvcViewSpanElement.Attributes["data-sentencecode"] = "Marketplace.Tendering.WarrantyPurposeType." + item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType.Value.ToString();
+                        mvcViewSpanElement.Text = item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType;
                     }
                 }
             }
