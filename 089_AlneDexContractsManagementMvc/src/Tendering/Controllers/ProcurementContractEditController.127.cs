@@ -27,6 +27,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
             BPINItemModelValueNode bpinItemModelValueNode = new BPINItemModelValueNode();
             bpinItemModelValueNode.Value = new BPINItemModel();
+            // The new row gets a temporary negative Id that no other row in the contract list has,
+            // so inline edits can find this row.
+            var newBPINItemId = -1L;
+            while (Model.ContractBPINItems.Value.Any(item => item.Value.Id.Value == newBPINItemId))
+                newBPINItemId--;
+            bpinItemModelValueNode.Value.Id.Value = newBPINItemId;
             // The year comes from the server's local clock and is stored as text.
             bpinItemModelValueNode.Value.Year.Value = (DateTime.Now.Year).ToString();
             bpinItemModelValueNode.Value.State.Value = StateDataContract.New;
