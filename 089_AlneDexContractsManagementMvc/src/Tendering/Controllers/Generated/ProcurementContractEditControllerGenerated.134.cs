@@ -338,12 +338,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     Id = @"txtFinancialEntity1Gen",
                     Name = @"txtFinancialEntity1Gen",
                     ValueNode = () =>
-                    (Model.FinancialEntity.Value.Name),
+                    (Model.FinancialEntity.HasValue ? Model.FinancialEntity.Value.Name : null),
                     IsEnabled = false,
                     ParentElement = this._fdsGuarantingConditionsTblConditionsTable1TrRow1TdCell2,
                     HelpText = helpTextWrap0,
                     Title = helpTextWrap0,
-                }; this._txtFinancialEntity1Gen.Value = (Model.FinancialEntity.Value.Name); this._txtFinancialEntity1Gen.MaxLength = 150;
+                }; this._txtFinancialEntity1Gen.Value = (Model.FinancialEntity.HasValue ? Model.FinancialEntity.Value.Name : null); this._txtFinancialEntity1Gen.MaxLength = 150;
                 // NodeId is set only when the financial entity is present, its Name node is not
                 // null and that node is enabled. It ties the model node back to the control named
                 // txtFinancialEntity1Gen. When any of these conditions fails, the node keeps
