@@ -32,7 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			#region MVCViewSpan modificationTypeSpan
 			// The resource key is the registered screen code plus "." plus the type value, so each
 			// modification type resolves to its own caption.
-			MVCViewSpan modificationTypeSpan = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.ProcurementContractModificationType." + item.Value.Type.Value.ToString() : null)
+			MVCViewSpan modificationTypeSpan = new MVCViewSpan(item.HasValue && item.Value.Type.HasValue ? "Marketplace.Tendering.ProcurementContractModificationType." + item.Value.Type.Value.ToString() : null)
 			{
 				Controller = this,
 				Id = string.Format("spnModificationTypeSpan_{0}", rowIdxContractVersionsGrid),
