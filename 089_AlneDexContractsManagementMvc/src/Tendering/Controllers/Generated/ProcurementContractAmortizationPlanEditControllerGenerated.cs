@@ -923,7 +923,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "btnConfirm",
-                    CssClass = "btn- btn-main btn-sm pull-right",
+                    CssClass = "btn btn-main btn-sm pull-right",
                     ParentElement = _divActions,
                     HelpText = buttonText_btnConfirm,
                     Title = buttonText_btnConfirm,
