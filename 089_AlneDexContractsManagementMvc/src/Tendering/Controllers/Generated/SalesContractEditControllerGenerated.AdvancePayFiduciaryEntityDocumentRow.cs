@@ -48,7 +48,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         // a description and at least one of the fiduciary code, account number or NIT fields is
         // visible; if all three are hidden, the row hides even when a document exists.
         _trAdvancePayFiduciaryEntityDocumentRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null) { Controller = this, 
- Id = "trAdvancePayFiduciaryEntityDocumentRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => Model.FiduciaryDocument.Value.Description.HasValue && Model.FiduciaryDocument.Value.Description != null && (Model.CurrentContract.Value.FinancialSettings.Value.FiduciaryEntityCode.IsVisible || Model.CurrentContract.Value.FinancialSettings.Value.FiduciaryEntityAccountNumber.IsVisible || Model.CurrentContract.Value.FinancialSettings.Value.FiduciaryEntityNIT.IsVisible)), 
+ Id = "trAdvancePayFiduciaryEntityDocumentRow", IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() => Model.FiduciaryDocument.Value != null && Model.FiduciaryDocument.Value.Description.HasValue && Model.FiduciaryDocument.Value.Description != null && (Model.CurrentContract.Value.FinancialSettings.Value.FiduciaryEntityCode.IsVisible || Model.CurrentContract.Value.FinancialSettings.Value.FiduciaryEntityAccountNumber.IsVisible || Model.CurrentContract.Value.FinancialSettings.Value.FiduciaryEntityNIT.IsVisible)), 
  ParentElement = this._fdsIndependentPropertyFieldsetTblIndependentPropertyFieldsetTable};
 		// Cells are added in the order Cell1, Cell2, Cell3, and that order sets their position in
 		// the row.
@@ -145,7 +145,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         _lnkAdvancePayFiduciaryEntityDocumentLink = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink(null) { Controller = this, 
  Id = "lnkAdvancePayFiduciaryEntityDocumentLink", 
  ParentElement = this._trAdvancePayFiduciaryEntityDocumentRowTdCell2TbltableAdvPayLinkTrRowAdvPayLinkTdCellLink, 
- Text = (Model.FiduciaryDocument.Value.Description), 
+ Text = (Model.FiduciaryDocument.Value != null ? Model.FiduciaryDocument.Value.Description : null), 
  OpenInNewWindow = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => false) };
         // Only text built as a StringFormatValueWrapper gets this attribute. Plain text leaves the
         // link without it.
@@ -164,6 +164,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
 		// Clicking the link calls DownloadFile on the SalesContractEdit controller in this area
 		// with a GET over Ajax. BlockForm is set so the form is blocked while the request runs.
+		if (Model.FiduciaryDocument.Value != null)
 		_lnkAdvancePayFiduciaryEntityDocumentLink.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger() { 
  AreaName = AREA_NAME, 
  ControllerName = "SalesContractEdit", 
