@@ -2019,6 +2019,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Copies the raw query text into the model, where a null or empty query is stored as
             // it is. Without this step the search text would not survive into the model used by
             // the search.
+            if (Model == null)
+            {
+                return;
+            }
             Model.ProposalsSearchInputText.Value = this._searchProposalsProposalsSearchInputText;
         }
 
