@@ -1096,6 +1096,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         protected virtual void ProcessSearchOpportunitiesBoundArguments() {
             // This overwrites the model's search text with the request value. With MVC's default
             // binding, an empty box arrives as null.
+            if ((this.Model == null)) {
+                return;
+            }
             this.Model.OpportunitiesSearchInputText.Value = this._searchOpportunitiesOpportunitiesSearchInputText;
         }
         
