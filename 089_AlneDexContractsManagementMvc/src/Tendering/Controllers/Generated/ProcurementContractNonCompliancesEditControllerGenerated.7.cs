@@ -59,7 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 _grdDocumentsGrid.HeaderColumns.Add(grdDocumentsGrid_thDocumentName);
                 var grdDocumentsGrid_thDocumentDescription = new MVCViewGridHeaderColumn("ContractsManagement.Tendering.ProcurementContractNonCompliancesEdit.tdDocumentDescription@");
                 grdDocumentsGrid_thDocumentDescription.Id = "grdDocumentsGrid_thDocumentDescription";
-                grdDocumentsGrid_thDocumentDescription.Text = new StringValueWrapper("Document Name");
+                grdDocumentsGrid_thDocumentDescription.Text = new StringValueWrapper("Document Description");
                 grdDocumentsGrid_thDocumentDescription.DisplayOrderBy = false;
                 grdDocumentsGrid_thDocumentDescription.Width = new System.Web.UI.WebControls.Unit("45%");
                 _grdDocumentsGrid.HeaderColumns.Add(grdDocumentsGrid_thDocumentDescription);
