@@ -33,7 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         public override MVCViewLookup InitializeResponsibleForPaymentAuthorizationElement(MVCViewElement parent, ResponsibleForPaymentAuthorizationModelValueNode item, int rowIdxResponsiblesForPaymentAuthorizationRepeater)
         {
             // The field is overwritten on every call, so after the repeater runs it holds only the
-            // last row's lookup. The closures below capture the field, not the local instance.
+            // last row's lookup. The autocomplete row closure below captures a local copy, not the field.
             this.lkpResponsibleForPaymentAuthorization = new MVCViewLookup()
             {
                 Controller = this,
@@ -124,9 +124,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // Builds one suggestion row per company member. The key goes to the hidden value and
             // the display text to the text box, mirroring the HiddenValue/Value pair set on the
             // lookup.
+            var currentLookup = lkpResponsibleForPaymentAuthorization;
             var autoCompleteRowCreator = new MVCViewAutoCompleteRowCreator<StringValuePairModelValueNode>((rowIdxResponsibleForPaymentAuthorizationAutoComplete, responsibleForPaymentAuthorizationAutoCompleteItem) =>
             {
-                var row = new MVCViewAutoCompleteRow(lkpResponsibleForPaymentAuthorization.AutoComplete, rowIdxResponsibleForPaymentAuthorizationAutoComplete);
+                var row = new MVCViewAutoCompleteRow(currentLookup.AutoComplete, rowIdxResponsibleForPaymentAuthorizationAutoComplete);
 
                 // must define a column at least
                 var column = new MVCViewAutoCompleteColumn(row);
