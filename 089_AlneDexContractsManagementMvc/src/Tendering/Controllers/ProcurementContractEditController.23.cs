@@ -165,7 +165,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // Applies the service action configuration to the link before the link is added to
                 // the menu.
                 this.GetServiceActionConfiguration(new List<string>() {
-                    "ProcurementContractEdit.RemoveQuestionnaireDocument" },
+                    "ProcurementContractEdit.RemoveModificationDocument" },
                     removeModificationDocLink);
 
                 currentRow.Links.Add(removeModificationDocLink);
