@@ -252,9 +252,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (Model.CurrentContract.Value.SPGRIntegration != null)
                 {
                     Model.SPGRIntegration.Value = Model.CurrentContract.Value.SPGRIntegration.Value;
-                    // Unlike the amendment branch, this lookup is not null-checked. A missing
-                    // step, properties list or matching property throws here.
-                    OverrideProperty(CurrentStep.Properties.Value.FirstOrDefault(p => p.Value.Name.Value == "Model_SPGRIntegration_Items").Value);
+                    // As in the amendment branch, the override is skipped when the step, its
+                    // properties list or the matching property is missing.
+                    if (CurrentStep != null && CurrentStep.Properties != null && CurrentStep.Properties.Value != null)
+                    {
+                        StepMetaDataRegionPropertyModelValueNode property = CurrentStep.Properties.Value.FirstOrDefault(p => p.Value.Name.Value == "Model_SPGRIntegration_Items");
+                        if (property != null)
+                        {
+                            OverrideProperty(property.Value);
+                        }
+                    }
                 }
 
                 FillSIIFCommitmentIntegration();
