@@ -153,11 +153,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             {
                                 var LstPreviousResponsiblesForPaymentAuthorizationCodeValues = this.Model.PreviousResponsiblesForPaymentAuthorizationCode.Value;
 
-                                // Looks for a previous code equal to this row's current code.
-                                // Because the match is by equality, the branch at 142 cannot be
-                                // taken for a match found this way. A row with no matching
-                                // previous code is blanked at 135.
-                                var previousCodeValueSameOnNew = LstPreviousResponsiblesForPaymentAuthorizationCodeValues.FirstOrDefault(p => p != null && p.Value != null && p.Value.Value != null && p.Value.Value.Value == this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value.Code.Value);
+                                // Takes the previous code stored under this row's index (the
+                                // entry's key, as the notify step writes it). A row whose stored
+                                // code differs is reverted to it below; a row with no stored code
+                                // is blanked.
+                                var previousCodeValueSameOnNew = LstPreviousResponsiblesForPaymentAuthorizationCodeValues.FirstOrDefault(p => p != null && p.Value != null && p.Value.Key.Value == idx.ToString() && p.Value.Value != null);
 
                                 if (previousCodeValueSameOnNew == null || !previousCodeValueSameOnNew.HasValue || !previousCodeValueSameOnNew.Value.Value.HasValue)
                                 {
@@ -168,12 +168,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                 }
                                 else if (previousCodeValueSameOnNew != null && previousCodeValueSameOnNew.HasValue && previousCodeValueSameOnNew.Value.Value.HasValue && previousCodeValueSameOnNew.Value.Value.Value != this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value.Code.Value)
                                 {
-                                    _CurrentResponsiblesForPaymentAuthorizationValue.Add(new KeyValuePair<int, ResponsibleForPaymentAuthorizationModel>(idx, this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value));
+                                    var _editedRsp = new ResponsibleForPaymentAuthorizationModel();
+                                    _editedRsp.Code.Value = this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value.Code.Value;
+                                    _editedRsp.Name.Value = this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value.Name.Value;
+                                    _editedRsp.TypeOfDocument.Value = this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value.TypeOfDocument.Value;
+                                    _editedRsp.DocumentNumber.Value = this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value.DocumentNumber.Value;
+                                    _CurrentResponsiblesForPaymentAuthorizationValue.Add(new KeyValuePair<int, ResponsibleForPaymentAuthorizationModel>(idx, _editedRsp));
 
                                     // The looked-up code, name and document fields overwrite the
-                                    // row's existing model in place. That is the same instance
-                                    // stored in the list at 144, so the restore loop reads these
-                                    // looked-up values back, not the edited ones.
+                                    // row's existing model in place. The edited values were copied
+                                    // into the list first, so the restore loop reads them back.
                                     var _newRspRequest = new UserIdentificationInfoRequestMessage(this.CurrentUserContext) { UserCode = previousCodeValueSameOnNew.Value.Value.Value };
                                     var _newRspForPaymentAuthorization = IdentificationSvc.UserIdentificationInfo(_newRspRequest);
                                     this.Model.ResponsiblesForPaymentAuthorization.Value[idx].Value.Code.Value = _newRspRequest.UserCode;
