@@ -136,12 +136,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // With validation on, an empty responsible shows an info message and stops; with it
             // off, an empty responsible just returns false without a message.
             if (needToValidateIfIsFilled
-                && !currentResponsibleModel.Code.HasValue)
+                && (currentResponsibleModel == null || !currentResponsibleModel.Code.HasValue))
             {
                 AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Info, ContractsManagementSentences.TenderingMessages.UpdateAndNotifyWithoutUser.Value);
                 return false;
             }
-            if (currentResponsibleModel.Code.HasValue)
+            if (currentResponsibleModel != null && currentResponsibleModel.Code.HasValue)
             {
                 UserGetByCodeResponseMessage userGetByCodeResponseMessage = new UserGetByCodeResponseMessage();
                 using (UsersServiceClient usersServiceClient = new UsersServiceClient())
