@@ -92,7 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     // Tells the grid whether another page follows this one.
                     Model.AssignationHistory.Value.HasMoreChildNodes = result.QueryResult.HasMoreEntities;                    
                 }
-                else
+                else if (Model.AssignationHistory.HasValue)
                 {
                     Model.AssignationHistory.Value.ClearChildNodes();
                 }
