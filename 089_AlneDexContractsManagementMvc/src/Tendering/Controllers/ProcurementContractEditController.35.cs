@@ -129,8 +129,8 @@ this.AddMessageToPanel(MessageType.ERROR, AlneDex.ContractsManagement.Mvc.Helper
         if (docsArg != null)
         {
             // File ids are joined with commas, for example ids 12 and 15 give "12,15". An empty
-            // string is passed when there are no attachment ids.
-            docsArg.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.Model.AttachmentsIds.HasValue && this.Model.AttachmentsIds.Value.HasChildNodes ? string.Join(",",(this.Model.ContractAttachments.Value.ChildNodes.Select(item => item.Value.FileId.Value))) : string.Empty);
+            // string is passed when there are no contract attachments.
+            docsArg.Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.Model.ContractAttachments != null && this.Model.ContractAttachments.Value != null && this.Model.ContractAttachments.Value.HasChildNodes ? string.Join(",",(this.Model.ContractAttachments.Value.ChildNodes.Select(item => item.Value.FileId.Value))) : string.Empty);
         }
         else
         {
