@@ -105,8 +105,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     };
 
                     var response = client.CheckIfCompanyIsGrouped(request);
-                    // A missing response or result leaves SupplierIsGroupedCompany at its previous
-                    // value and turns on the grouped-company information instead.
+                    // A missing response or result clears SupplierIsGroupedCompany and turns on the
+                    // grouped-company information instead.
                     if (response != null && response.QueryResult != null)
                     {
                         Model.SupplierIsGroupedCompany.Value = response.QueryResult.IsGroup;
@@ -114,6 +114,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     }
                     else
                     {
+                        Model.SupplierIsGroupedCompany.Value = false;
                         Model.ShowGroupedCompanyInformation.Value = true;
                     }
                 }
