@@ -192,8 +192,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     request.Ids.Items = attachmentsToArchiveIds;
                     request.Parent = new KeyValuePairDataContract()
                     {
-                        Key = Model.CurrentContract.Value.UniqueIdentifier,
-                        Value = "ProcurementContract - ContractModification"
+                        Key = Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification)
+                            ? Model.CurrentProcurementContractModification.Value.UniqueIdentifier
+                            : Model.CurrentContract.Value.UniqueIdentifier,
+                        Value = Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification)
+                            ? "ProcurementContract - ContractModification"
+                            : "ProcurementContract - Contract"
                     };
 
                     var response = clientSender.DeleteDocuments(request);
