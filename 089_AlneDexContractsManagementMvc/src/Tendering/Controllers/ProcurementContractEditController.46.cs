@@ -95,6 +95,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // investment expenses when the project items grid is hidden and no code is set, in the
             // listed states or in a modification.
             if (!Model.BPINItems.IsVisible &&
+                Model.SIIFIntegration != null && Model.SIIFIntegration.Value != null &&
                 Model.SIIFIntegration.Value.ExpenseType.Value == AlneDex.Services.Marketplace.Contracts.ExternalIntegration.ExpenseTypeEnumDataContract.Investment &&
                 !Model.BPINCode.HasValue &&
                 (Equals(Model.CurrentContract.Value.State.Value, "InEdition") ||
@@ -180,7 +181,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                 if (contractModificationValue > maxContractValue)
                 {
-                    AddMessageToPanel(MessageType.Warning, String.Format(MarketplaceSentences.DataSheetMessages.ContractAddModificationValueExceded.Value, 50M));
+                    AddMessageToPanel(MessageType.Warning, String.Format(MarketplaceSentences.DataSheetMessages.ContractAddModificationValueExceded.Value, Model.ModificationMaxChangePercentage.Value * 100));
                     RefresPageElements();
                     return false;
                 }
