@@ -169,10 +169,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     return new EmptyResult();
                 }
                 
-                if (this.Model.CurrentProcurementContractModification.Value.FinancialSettings != null
-                    && this.Model.CurrentProcurementContractModification.Value.FinancialSettings.Value != null)
+                if (this.Model.CurrentContract.Value.FinancialSettings != null
+                    && this.Model.CurrentContract.Value.FinancialSettings.Value != null)
                 {
-                    this.Model.CurrentProcurementContractModification.Value.FinancialSettings.Value.AdvancePaymentsEditable.Value = false;
+                    this.Model.CurrentContract.Value.FinancialSettings.Value.AdvancePaymentsEditable.Value = false;
                 }
 
                 // Only manually created contracts have their questionnaire validated by the
@@ -266,7 +266,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // Reaching this point means there is no current step, the step has no options, or
                 // no target state was posted back. This is treated as a configuration error and
                 // the request fails instead of picking a state.
-                throw new Exception($"PPC Configuration Error: Could not find any option in step (unique name: '{CurrentStep.StepUniqueName.Value}') with NextDocStateName equals to '{Model.ChangeDocStatePostbackArguments.Value}'.");
+                throw new Exception($"PPC Configuration Error: Could not find any option in step (unique name: '{CurrentStep?.StepUniqueName.Value}') with NextDocStateName equals to '{Model.ChangeDocStatePostbackArguments.Value}'.");
             }
 
             //se existir workflow de aprovação, pede confirmação aquando abertura de tarefa
