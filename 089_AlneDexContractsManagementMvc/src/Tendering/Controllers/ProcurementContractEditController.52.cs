@@ -242,9 +242,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             }
 
                             // Completion files are deleted in one request keyed to the
-                            // modification's identifier. The response is stored but does not
-                            // change the flow: the message, action notification and save below run
-                            // either way.
+                            // modification's identifier. If the delete fails, a failure message is
+                            // shown and the action notification and save below are skipped.
+                            bool deleteSucceeded = true;
                             if (finalDocsToDelete != null && finalDocsToDelete.Any())
                             {
                                 DeleteDocumentsRequestMessage request2 = new DeleteDocumentsRequestMessage(CurrentUserContext);
@@ -257,6 +257,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                     Value = "ProcurementContractModification - ContractDocument"
                                 };
                                 DeleteDocumentsResponseMessage deleteResponse = documentService.DeleteDocuments(request2);
+                                deleteSucceeded = deleteResponse.Success;
                             }
 
                             if (finalDocsToUnarchive != null && finalDocsToUnarchive.Count > 0)
@@ -282,13 +283,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                 }
                             }
 
-                            AddMessageToPanel(MessageType.Info, Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentSuccess.Value);
+                            if (deleteSucceeded)
+                            {
+                                AddMessageToPanel(MessageType.Info, Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentSuccess.Value);
 
-                            // The action notification and the save run only on this path, after
-                            // both service calls.
-                            OnDocumentExecutedAction(ActionTypeName.DeleteContractDocument);
+                                // The action notification and the save run only on this path, after
+                                // both service calls.
+                                OnDocumentExecutedAction(ActionTypeName.DeleteContractDocument);
 
-                            SaveModification(false);
+                                SaveModification(false);
+                            }
+                            else
+                            {
+                                AddMessageToPanel(MessageType.Failure, Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentError.Value);
+                            }
                         }
                     }
                 }
