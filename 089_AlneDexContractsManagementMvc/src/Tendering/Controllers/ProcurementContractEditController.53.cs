@@ -107,7 +107,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 			// The incoming workflowEnded is discarded: whether the workflow ended is taken from
 			// SaveAndCommitTask, and only that result reaches the two-argument overload.
 			workflowEnded = SaveAndCommitTask(approvalTask, taskInstanceId, workflowInstanceId);
-			base.OnAfterAcceptApprovalTask(approvalTask, workflowEnded);
+			OnAfterAcceptApprovalTask(approvalTask, workflowEnded);
 		}
 
 		public override void OnAfterAcceptApprovalTask(UserTaskModel approvalTask, bool workflowEnded)
@@ -180,7 +180,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 							sendEvaluationCommitteePresentResultsForGroupMessageRequest.ContractUserApprovalId = this.Model.CurrentContractUserApproval.Value.Id.Value.Value;
 							// The approval time is sent as a UTC text in day/month/year order, for
 							// example 05/03/2024 14:07:09, not as a DateTime value.
-							sendEvaluationCommitteePresentResultsForGroupMessageRequest.ApprovalDateUserTask = DateTime.UtcNow.ToString("dd/MM/yyyy HH:mm:ss");
+							sendEvaluationCommitteePresentResultsForGroupMessageRequest.ApprovalDateUserTask = DateTime.UtcNow.ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 							sendEvaluationCommitteePresentResultsForGroupMessageRequest.BudgetSettingsHTMLPrinted = budgetSettingsHTMLFileName;
 							sendEvaluationCommitteePresentResultsForGroupMessageRequest.BudgetCommitmentSettingsPrinted = budgetCommitmentSettingsHTMLFileName;
 							sendEvaluationCommitteePresentResultsForGroupMessageRequest.ContractExecutionIsVisible = this.Model.ContractExecutionVisible.Value;
