@@ -126,6 +126,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         public ActionResult UpdateDossierMainLocation(string popupModelKey)
         {
             var popupModel = GetModelInstance<LocationSelectViewInContractsManagementModel>(popupModelKey);
+            if (null == popupModel)
+                return new EmptyResult();
 
             StringValueNodes selection = new StringValueNodes();
             if (popupModel.SelectedLocation.HasValue)
