@@ -40,12 +40,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     }
                     OnDocumentExecutedAction(AlneDex.ProcurementProcedureDocuments.MetaModel.ActionTypeName.RemovedImportant);
 
-                    // The save runs after rendering; the message below is added without checking
-                    // whether the save succeeded.
-                    this.SaveModification(true);
-                    // The name is read from the removed node, which stays referenced here after
-                    // leaving the list.
-                    AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Info, string.Format(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcurementContractModificationFieldDocumentsRemoved.Value, docToRemove.Value.Name.Value, AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcurementContractModificationDocuments.Value));
+                    // The save runs after rendering; the message below is added only when the
+                    // save succeeds.
+                    if (this.SaveModification(true))
+                    {
+                        // The name is read from the removed node, which stays referenced here after
+                        // leaving the list.
+                        AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Info, string.Format(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcurementContractModificationFieldDocumentsRemoved.Value, docToRemove.Value.Name.Value, AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcurementContractModificationDocuments.Value));
+                    }
                 }
             }
 
@@ -152,7 +154,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                 // An existing modification type on the model opens the
                                 // modification dialog; without one, the user is asked to confirm
                                 // creating the clicked type.
-                                if (this.Model.ModificationType.HasValue)
+                                if (this.Model.ModificationType != null && this.Model.ModificationType.HasValue)
                                 {
                                     this.OpenModalProcurementModification();
                                 }
@@ -178,7 +180,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             }
                             else
                             {
-                                if (this.Model.ModificationType.HasValue)
+                                if (this.Model.ModificationType != null && this.Model.ModificationType.HasValue)
                                 {
                                     this.OpenModalProcurementModification();
                                 }
@@ -191,7 +193,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                         break;
                     default:
-                        if (this.Model.ModificationType.HasValue)
+                        if (this.Model.ModificationType != null && this.Model.ModificationType.HasValue)
                         {
                             this.OpenModalProcurementModification();
                         }
