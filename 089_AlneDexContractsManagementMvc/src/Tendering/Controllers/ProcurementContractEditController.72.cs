@@ -49,13 +49,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 			//when in update perspective the start date is required when the liquidation is yes
 			if (object.Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.Update))
 			{
-				if (Model.CurrentContract.Value.Liquidation.Value == true)
-				{
-					// The requirement is decided once, from the Liquidation value at init, and the
-					// delegate always returns true, so it stays required even if Liquidation is
-					// changed afterwards on the screen.
-					Model.CurrentContract.Value.LiquidationStartDate.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
-				}
+				// The requirement is read through a delegate, so it follows the Liquidation
+				// value when it is changed afterwards on the screen.
+				Model.CurrentContract.Value.LiquidationStartDate.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => Model.CurrentContract.Value.Liquidation.Value == true);
 			}
 
 			//when in the Model perspective we should duplicate the behavior of the related bool node
@@ -88,11 +84,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 			//when in update perspective the end date is required when the liquidation is yes
 			if (object.Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.Update))
 			{
-				if (Model.CurrentContract.Value.Liquidation.Value == true)
-				{
-					// Same rule as the start date: fixed at init, only when Liquidation is true.
-					Model.CurrentContract.Value.LiquidationEndDate.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
-				}
+				// Same rule as the start date: required while Liquidation is true.
+				Model.CurrentContract.Value.LiquidationEndDate.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => Model.CurrentContract.Value.Liquidation.Value == true);
 			}
 
 			//when in the Model perspective we should duplicate the behavior of the related bool node
