@@ -94,11 +94,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     this._rdbgEnvironmentalSustainabilityValue.IsEnabled = false;
                 }
             }
-            // Runs in every perspective, not only modification, so the modification's
-            // sustainability field always takes its required flag from the contract's field; this
-            // dereferences CurrentProcurementContractModification even when that perspective is
-            // not active.
-            this.Model.CurrentProcurementContractModification.Value.EnvironmentalSustainability.IsRequiredAttribute = this.Model.CurrentContract.Value.EnvironmentalSustainability.IsRequiredAttribute;
+            // Runs in every perspective, so the modification's sustainability field takes its
+            // required flag from the contract's field whenever a current modification is present.
+            if (this.Model.CurrentProcurementContractModification.HasValue)
+            {
+                this.Model.CurrentProcurementContractModification.Value.EnvironmentalSustainability.IsRequiredAttribute = this.Model.CurrentContract.Value.EnvironmentalSustainability.IsRequiredAttribute;
+            }
         }
 
         public override void InitializeAcquireEnvironmentalRequirementsRowElement()
