@@ -59,9 +59,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
 				}
 			}
 
-			// Like attachments, final document ids are only merged in. FinalDocumentsIds is not
-			// created when null here, unlike the other id lists, so it must already exist when
-			// final documents are present.
+			if (Model.CurrentProcurementContractModification.Value.FinalDocumentsIds.Value == null) {
+				Model.CurrentProcurementContractModification.Value.FinalDocumentsIds.Value = new NodeBase<Int64ValueNode>();
+			}
+
+			// Like attachments, final document ids are only merged in. FinalDocumentsIds is
+			// created when null, like the other id lists.
 			if (Model.ContractFinalDocuments != null && Model.ContractFinalDocuments.HasValue && Model.ContractFinalDocuments.Value != null) {
 				foreach (var doc in Model.ContractFinalDocuments.Value) {
 					if (!Model.CurrentProcurementContractModification.Value.FinalDocumentsIds.Value.Exists(a => a.Value == doc.Value.Id.Value)) {
