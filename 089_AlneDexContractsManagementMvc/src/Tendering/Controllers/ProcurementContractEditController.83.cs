@@ -38,12 +38,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 && Model.CurrentProcurementContractModification.Value.SIIFCommitmentIntegration.Value.Items.HasValue
                 && Model.CurrentProcurementContractModification.Value.SIIFCommitmentIntegration.Value.Items.Value.ChildNodesCount > 0)
             {
+                int itemIndex = 0;
                 foreach (var item in savedContractModification.SIIFCommitmentIntegration.Items.ExistingEntities.Items)
                 {
-                    // The target is always the first screen item that has a value, whichever saved
-                    // item is being processed. With several saved items, each one overwrites the
-                    // same screen item, and the last saved item's date wins.
-                    var itemWithErrors = Model.CurrentProcurementContractModification.Value.SIIFCommitmentIntegration.Value.Items.Value.FirstOrDefault(x => x.HasValue);
+                    // The target is the screen item at the same position as the saved item being
+                    // processed, so each saved item updates its own screen item.
+                    var itemWithErrors = Model.CurrentProcurementContractModification.Value.SIIFCommitmentIntegration.Value.Items.Value.ElementAtOrDefault(itemIndex++);
                     if (itemWithErrors != null && itemWithErrors.HasValue)
                     {
                         // Commitment positions on the screen are cleared only when the saved item
