@@ -18,12 +18,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             if (!Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification) && Model.CurrentContract.HasValue && Model.CurrentContract.Value.SIIFIntegration.HasValue)
             {
-                Model.SumOfBugetOrigin.Value = Model.CurrentContract.Value.SIIFIntegration.Value.GeneralNationalBudget.Value
-                    + Model.CurrentContract.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value
-                    + Model.CurrentContract.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value
-                    + Model.CurrentContract.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value
-                    + Model.CurrentContract.Value.SIIFIntegration.Value.CreditResources.Value
-                    + Model.CurrentContract.Value.SIIFIntegration.Value.OwnResources.Value;
+                Model.SumOfBugetOrigin.Value = (Model.CurrentContract.Value.SIIFIntegration.Value.GeneralNationalBudget.Value ?? 0)
+                    + (Model.CurrentContract.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value ?? 0)
+                    + (Model.CurrentContract.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value ?? 0)
+                    + (Model.CurrentContract.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value ?? 0)
+                    + (Model.CurrentContract.Value.SIIFIntegration.Value.CreditResources.Value ?? 0)
+                    + (Model.CurrentContract.Value.SIIFIntegration.Value.OwnResources.Value ?? 0);
 
                 if (!Model.SumOfBugetOrigin.HasValue)
                 {
@@ -32,12 +32,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
             else if (Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification) && Model.CurrentProcurementContractModification.HasValue && Model.CurrentProcurementContractModification.Value.SIIFIntegration.HasValue)
             {
-                Model.SumOfBugetOrigin.Value = Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.GeneralNationalBudget.Value
-                    + Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value
-                    + Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value
-                    + Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value
-                    + Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.CreditResources.Value
-                    + Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.OwnResources.Value;
+                Model.SumOfBugetOrigin.Value = (Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.GeneralNationalBudget.Value ?? 0)
+                    + (Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.GeneralSystemOfParticipations.Value ?? 0)
+                    + (Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.GeneralRoyaltySystem.Value ?? 0)
+                    + (Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.OwnResourcesAGRI.Value ?? 0)
+                    + (Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.CreditResources.Value ?? 0)
+                    + (Model.CurrentProcurementContractModification.Value.SIIFIntegration.Value.OwnResources.Value ?? 0);
 
                 if (!Model.SumOfBugetOrigin.HasValue)
                 {
