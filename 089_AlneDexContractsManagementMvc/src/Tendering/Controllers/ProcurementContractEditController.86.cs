@@ -111,7 +111,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             if (Model.SIIFIntegration.Value.Items != null && Model.SIIFIntegration.Value.Items.Value != null)
             {
                 // When this condition holds, no item is looked up and only the warning is shown.
-                if (Model.CompanyRegisterInSIIF.HasValue && Model.CompanyRegisterInSIIF.Value.Value && (!Model.CompanyRegisterInSIIF.Value.Value || Model.PCICode == null || string.IsNullOrEmpty(Model.PCICode.Value)))
+                if ((!Model.CompanyRegisterInSIIF.HasValue || Model.CompanyRegisterInSIIF.Value.Value) && (Model.PCICode == null || string.IsNullOrEmpty(Model.PCICode.Value)))
                 {
                     AddMessageToPanel(MessageType.Warning, BusinessLineSentences.TenderingMessages.SIIFInformationNotValid.Value);
                 }
@@ -145,7 +145,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 response = svc.GetSIIFIntegrationInformation(new GetSIIFIntegrationInformationRequestMessage(CurrentUserContext)
                                                                                     {
                                                                                         SIIFIntegration = ExternalIntegrationModelsAdapter.Transform(Model.SIIFIntegration.Value),
-                                                                                        PCICode = Model.PCICode.Value,
+                                                                                        PCICode = Model.PCICode != null ? Model.PCICode.Value : null,
                                                                                         IsFromContract = true
                                                                                     });
             }
