@@ -220,8 +220,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
 
             // Switches every control changed above back to edit mode. The authorization and PCI
-            // rows keep whatever visibility was set during printing. The help-text span stays in
-            // PrintMode while its visibility is set back to true.
+            // rows keep whatever visibility was set during printing. The help-text span returns to
+            // EditMode and its visibility is set back to true.
             _fdsBudgetSettings.ViewMode = MVCViewElementViewMode.EditMode;
             _fdsBudgetSettingsTblSIIFIntegrationTable.ViewMode = MVCViewElementViewMode.EditMode;
 
@@ -236,7 +236,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             _trActionsRow.ViewMode = MVCViewElementViewMode.EditMode;
             _divActionsDiv.ViewMode = MVCViewElementViewMode.EditMode;
-            _spnInfoHelpTextSpan.ViewMode = MVCViewElementViewMode.PrintMode;
+            _spnInfoHelpTextSpan.ViewMode = MVCViewElementViewMode.EditMode;
 
             if (_trAuthorizationCodeRow != null)
             {
