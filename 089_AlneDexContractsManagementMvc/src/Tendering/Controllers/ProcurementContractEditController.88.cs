@@ -23,7 +23,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         {
             // While a modification is under way, lines may only be removed from the modification
             // perspective. Any other perspective gets a warning and no change.
-            if (Model.HasOnGoingContractModification.Value.Value && !Object.Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification))
+            if (Model.HasOnGoingContractModification.Value == true && !Object.Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification))
             {
                 base.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Warning, BusinessLineSentences.TenderingMessages.ProcurementContractModificationOngoingWarning.Value);
                 return new EmptyResult();
