@@ -36,10 +36,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
                     var _validateSIIFIntegrationInformationRequestMessage = new ValidateSIIFIntegrationInformationRequestMessage(this.CurrentUserContext);
 
                     _validateSIIFIntegrationInformationRequestMessage.SIIFIntegration = Model.SIIFIntegration.Value.Transform();
-                    // Model.PCICode is dereferenced here without a null check. This is reached
-                    // when the supplier is marked as not registered, even if PCICode itself is
-                    // null.
-                    _validateSIIFIntegrationInformationRequestMessage.PCICode = Model.PCICode.Value;
+                    // Model.PCICode may be null when the supplier is marked as not registered,
+                    // in which case no PCI code is sent.
+                    _validateSIIFIntegrationInformationRequestMessage.PCICode = Model.PCICode != null ? Model.PCICode.Value : null;
                     _validateSIIFIntegrationInformationRequestMessage.RequestBasePrice = Model.CurrentContract.Value.ContractValue != null ? Model.CurrentContract.Value.ContractValue.Value : default(decimal?);
 
                     var _validateSIIFIntegrationInformationResponseMessage =_service.ValidateSIIFIntegrationInformation(_validateSIIFIntegrationInformationRequestMessage);
