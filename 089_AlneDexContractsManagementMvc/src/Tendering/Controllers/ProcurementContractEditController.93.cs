@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                     var request = new ValidateSIIFCommitmentIntegrationInformationRequestMessage(this.CurrentUserContext);
                     request.SIIFCommitmentIntegration = ExternalIntegrationModelsAdapter.Transform(Model.SIIFCommitmentIntegration.Value);
-                    request.PCICode = Model.PCICode.Value;
+                    request.PCICode = Model.PCICode != null ? Model.PCICode.Value : null;
                     // A missing contract value is sent as null rather than zero.
                     request.ContractValue = this.Model.CurrentContract.Value.ContractValue == null || !this.Model.CurrentContract.Value.ContractValue.HasValue ? null : this.Model.CurrentContract.Value.ContractValue.Value;
 
