@@ -128,7 +128,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // section shows no lines checked.
                 foreach (var commitmentItem in Model.SIIFCommitmentIntegration.Value.Items.Value)
                 {
-                    commitmentItem.Value.IsSelected.Value = null;
+                    if (commitmentItem.Value.IsSelected != null) commitmentItem.Value.IsSelected.Value = null;
                 }
                 Model.SelectedSIIFCommitmentIntegrationItems.Value = new NodeBase<Int64ValueNode>();
                 // The settings element is rebuilt from the current model before rendering; if it
