@@ -28,12 +28,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
         protected override ActionResult CreateOrderFromContractInternal()
         {
-            // The result of CreateOfferContract is discarded, so this action never issues a
-            // RedirectToAction result; it only takes effect through the redirect written to the
-            // response on ajax calls.
-            CreateOfferContract(CreateOrderFromContractParentUniqueIdentifier);
-
-            return new EmptyResult();
+            // The result of CreateOfferContract is returned, so non-ajax calls get its
+            // RedirectToAction result; ajax calls take effect through the redirect written to the
+            // response.
+            return CreateOfferContract(CreateOrderFromContractParentUniqueIdentifier);
         }
 
         public override void UpdateCurrentContextUrl()
