@@ -113,8 +113,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 			/// </summary>
             protected override global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel CreateModel()
             {
-                // The perspective may be null here, as no default is applied.
-                return new global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel(global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementInitActionEnum.Index, _currentPerspective);
+                // When no perspective is set, the LastModified default is applied, as in Index.
+                return new global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementModel(global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementInitActionEnum.Index, _currentPerspective ?? global::AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractManagementPerspectiveEnum.LastModified);
             }
 			#region Index
 
