@@ -118,8 +118,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         /// </summary>
         protected override bool IsModificationWarningVisible()
         {
-            // The add-value check is guarded against a missing node and an unset value, but the
-            // extension check below reads the value with no guard.
+            // The add-value check is guarded against a missing node and an unset value, and the
+            // extension check below is guarded against an unset value.
             if(Model.SelectedContractModificationType != null)
             {
                 if (Model.SelectedContractModificationType.HasValue)
@@ -129,7 +129,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }  
             }
            
-            return Model.SelectedContractModificationType.Value.Value == AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationTypeDataContract.ContractExtension;
+            return Model.SelectedContractModificationType.HasValue && Model.SelectedContractModificationType.Value.Value == AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationTypeDataContract.ContractExtension;
         }
 
         /// <summary>
