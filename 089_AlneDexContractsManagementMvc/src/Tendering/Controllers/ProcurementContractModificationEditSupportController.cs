@@ -362,7 +362,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
         }
         /// <summary>
         /// Each selected id removes the matching document if one is found. Ids with no match are
-        /// ignored. The fieldset is rendered again after each selected id is handled.
+        /// ignored. The fieldset is rendered again once all selected ids are handled.
         /// </summary>
         protected override ActionResult RemoveMinuteDocumentInternal() {
             if (Model.SelectedModificationMinute != null && Model.SelectedModificationMinute.Value != null && Model.SelectedModificationMinute.Value.ChildNodesCount > 0) {
@@ -376,10 +376,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
                     if (documentNode != null) {
                         this.Model.ModificationMinute.Value.RemoveChildNode(documentNode);
                     }
-                    InitializeModificationMinuteElement();
-                    using (HtmlTextWriter writer = CreateHtmlTextWriter()) {
-                        _fdsModificationMinute.Render(writer);
-                    }
+                }
+                InitializeModificationMinuteElement();
+                using (HtmlTextWriter writer = CreateHtmlTextWriter()) {
+                    _fdsModificationMinute.Render(writer);
                 }
             }
             else {
