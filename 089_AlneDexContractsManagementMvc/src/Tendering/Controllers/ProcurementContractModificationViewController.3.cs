@@ -43,14 +43,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
                         // FirstOrDefault returns null when the stored identifier is not among the
                         // active items, for example an item deactivated since the change was
-                        // logged, and reading Description on it then throws. The same applies to
-                        // every list lookup in this method.
-                        item.Value.OldValue.Value = deliveryConditionList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value).Description.CurrentValue;
+                        // logged; the stored identifier is then kept. The other active-only list
+                        // lookups in this method do the same.
+                        item.Value.OldValue.Value = deliveryConditionList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value)?.Description.CurrentValue ?? item.Value.OldValue.Value;
                     }
 
                     if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                     {
-                        item.Value.NewValue.Value = deliveryConditionList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value).Description.CurrentValue;
+                        item.Value.NewValue.Value = deliveryConditionList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value)?.Description.CurrentValue ?? item.Value.NewValue.Value;
                     }
                 }
             }
@@ -61,12 +61,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     if (item.Value.OldValue != null && !string.IsNullOrEmpty(item.Value.OldValue.Value))
                     {
-                        item.Value.OldValue.Value = paymentTermsList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value).Description.CurrentValue;
+                        item.Value.OldValue.Value = paymentTermsList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value)?.Description.CurrentValue ?? item.Value.OldValue.Value;
                     }
 
                     if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                     {
-                        item.Value.NewValue.Value = paymentTermsList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value).Description.CurrentValue;
+                        item.Value.NewValue.Value = paymentTermsList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value)?.Description.CurrentValue ?? item.Value.NewValue.Value;
                     }
                 }
             }
@@ -77,12 +77,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     if (item.Value.OldValue != null && !string.IsNullOrEmpty(item.Value.OldValue.Value))
                     {
-                        item.Value.OldValue.Value = paymentModesList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value).Description.CurrentValue;
+                        item.Value.OldValue.Value = paymentModesList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value)?.Description.CurrentValue ?? item.Value.OldValue.Value;
                     }
 
                     if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                     {
-                        item.Value.NewValue.Value = paymentModesList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value).Description.CurrentValue;
+                        item.Value.NewValue.Value = paymentModesList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value)?.Description.CurrentValue ?? item.Value.NewValue.Value;
                     }
                 }
             }
@@ -139,12 +139,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     if (item.Value.OldValue != null && !string.IsNullOrEmpty(item.Value.OldValue.Value))
                     {
-                        item.Value.OldValue.Value = frameworkAgreementPointList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value).Description.CurrentValue;
+                        item.Value.OldValue.Value = frameworkAgreementPointList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value)?.Description.CurrentValue ?? item.Value.OldValue.Value;
                     }
 
                     if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                     {
-                        item.Value.NewValue.Value = frameworkAgreementPointList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value).Description.CurrentValue;
+                        item.Value.NewValue.Value = frameworkAgreementPointList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value)?.Description.CurrentValue ?? item.Value.NewValue.Value;
                     }
                 }
             }
@@ -155,12 +155,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     if (item.Value.OldValue != null && !string.IsNullOrEmpty(item.Value.OldValue.Value))
                     {
-                        item.Value.OldValue.Value = frameworkAgreementPillarList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value).Description.CurrentValue;
+                        item.Value.OldValue.Value = frameworkAgreementPillarList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.OldValue.Value)?.Description.CurrentValue ?? item.Value.OldValue.Value;
                     }
 
                     if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                     {
-                        item.Value.NewValue.Value = frameworkAgreementPillarList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value).Description.CurrentValue;
+                        item.Value.NewValue.Value = frameworkAgreementPillarList.Items.FirstOrDefault(itm => itm.UniqueIdentifier == item.Value.NewValue.Value)?.Description.CurrentValue ?? item.Value.NewValue.Value;
                     }
                 }
             }
@@ -208,11 +208,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     // Every amount is shown with two decimals, so 1234.5 becomes 1234.50 in the
                     // user's culture format.
                     int decimalPrecision = 2;
-                    // decimal.TryParse here uses the current thread culture, not the user's
-                    // culture. Under a culture whose decimal separator is a comma, "1234.5" may
-                    // not parse as 1234.5, so changing the request culture changes which amounts
-                    // get reformatted.
-                    if (decimal.TryParse(item.Value.OldValue, out oldValueDecimal))
+                    // decimal.TryParse here uses the invariant culture, matching the dot decimal
+                    // separator set above, so the request culture does not affect parsing.
+                    if (decimal.TryParse(item.Value.OldValue, NumberStyles.Number, CultureInfo.InvariantCulture, out oldValueDecimal))
                     {
                         // Formatting uses CurrentUserContext.CultureCode, so the same stored
                         // amount reads differently per user. GetCultureInfo throws if that code is
@@ -221,7 +219,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     }
 
                     decimal newValueDecimal;
-                    if (decimal.TryParse(item.Value.NewValue, out newValueDecimal))
+                    if (decimal.TryParse(item.Value.NewValue, NumberStyles.Number, CultureInfo.InvariantCulture, out newValueDecimal))
                     {
                         item.Value.NewValue.Value = CommonCultureHelper.FormatNumber(newValueDecimal, CultureInfo.GetCultureInfo(CurrentUserContext.CultureCode), true, true, decimalPrecision);
                     }
@@ -243,12 +241,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             }
             
             // Runs after every conversion above, so a field that only gained a value is shown with
-            // that value moved into the old slot and an empty new slot. This relies on OldValue
-            // being non-null whenever it is empty; a null OldValue with a non-empty NewValue
-            // reaches the assignment below on a null reference.
+            // that value moved into the old slot and an empty new slot. When OldValue is null,
+            // the values are left where they are.
             if (item.Value.OldValue == null || string.IsNullOrEmpty(item.Value.OldValue.Value))
             {
-                if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
+                if (item.Value.OldValue != null && item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                 {
                     item.Value.OldValue.Value = item.Value.NewValue.Value;
                     item.Value.NewValue.Value = string.Empty;
@@ -279,7 +276,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 // The first template is used only when both values exist. After the swap above, a
                 // field that only gained a value always falls to the second template, with the
-                // value in the first slot and an empty second slot.
+                // value in the first slot and an empty second slot when OldValue exists.
                 if (item.Value.OldValue != null && !string.IsNullOrEmpty(item.Value.OldValue.Value) && item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                 {
                     changedOtherFieldSpan.Text = new StringValueWrapper(string.Format(BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcurementContractModificationFieldChanged.Value, dataContractValue, item.Value.OldValue, item.Value.NewValue));
