@@ -32,7 +32,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         /// </summary>
         public override MVCViewSpan InitializeChangedBusinessItemGenElement(MVCViewElement parent, ProcurementContractModificationDetailModelValueNode item, int rowIdxModificationDetail)
         {
-            var span = base.InitializeAddedAddedBusinessItemGenElement(parent, item, rowIdxModificationDetail);
+            var span = base.InitializeChangedBusinessItemGenElement(parent, item, rowIdxModificationDetail);
             string newValue = item.Value.NewValue;
             decimal d = 0;
             // A unit-of-measure change stores an identifier; it is replaced by the unit's symbol
