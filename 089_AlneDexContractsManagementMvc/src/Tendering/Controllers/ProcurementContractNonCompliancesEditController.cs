@@ -175,8 +175,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 				if (selectCompanyDocumentsModel.SelectedDocs.Value.ChildNodesCount > 0)
 				{
 					// Set only when at least one company document was picked, so an empty pick
-					// falls into the single-document branch below with an empty list and adds the
-					// default null element.
+					// falls into the single-document branch below with an empty list and adds
+					// nothing.
 					useAlternateDocumentsCollection = true;
 					foreach (var node in selectCompanyDocumentsModel.SelectedDocs.Value.ChildNodes)
 					{
@@ -212,7 +212,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 				if (!useAlternateDocumentsCollection)
 				{
 					var doc = docs.FirstOrDefault();
-					Model.NonComplianceDocuments.Value.AddChildNode(doc);
+					if (doc != null)
+					{
+						Model.NonComplianceDocuments.Value.AddChildNode(doc);
+					}
 				}
 				else
 				{
