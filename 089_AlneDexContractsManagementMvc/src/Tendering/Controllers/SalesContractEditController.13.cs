@@ -94,11 +94,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 returnValue = new StringValueWrapper(string.Format("{0} ({1})", Document.Value.Description.Value, stateValueWrapper.Value));
             }
 
-            // This fallback reads Document.Value directly, so it relies on the document and its
-            // description being present.
+            // This fallback uses the plain description, or an empty value when the document or
+            // its description is missing.
             if (returnValue == null)
             {
-                returnValue = new StringValueWrapper(Document.Value.Description.Value);
+                returnValue = new StringValueWrapper(Document != null && Document.HasValue && Document.Value.Description != null ? Document.Value.Description.Value : null);
             }
 
             return returnValue;
@@ -130,7 +130,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             if (returnValue == null)
             {
-                returnValue = new StringValueWrapper(Document.Value.Description.Value);
+                returnValue = new StringValueWrapper(Document != null && Document.HasValue && Document.Value.Description != null ? Document.Value.Description.Value : null);
             }
 
             return returnValue;
