@@ -56,6 +56,7 @@ protected override System.Web.Mvc.ActionResult OnContractExecutionDocumentUpload
         Model.CurrentContract.Value.ExecutionDocumentsIds.Value = new NodeBase<Int64ValueNode>();
 
     var modelNewAddedDocs = new NodeBase<GetExecutionDocumentsBySalesContractUniqueIdentifierQueryResultSetModelValueNode>();
+    var existingIds = Model.CurrentContract.Value.ExecutionDocumentsIds.Value.ChildNodes.ToList();
 
     // Upload results come from one of two popup models. Anything that is not a
     // DocumentAlternateUploadModel is cast to DocumentUploaderModel, so any other model type
@@ -115,10 +116,12 @@ protected override System.Web.Mvc.ActionResult OnContractExecutionDocumentUpload
             else
             {
                 // If saving fails, the newly built document rows are taken off the execution
-                // documents grid so it shows only what was saved. Ids already added to
-                // ExecutionDocumentsIds are not taken off here.
+                // documents grid so it shows only what was saved. Ids added to
+                // ExecutionDocumentsIds by this upload are taken off as well.
                 var addedDocs = modelNewAddedDocs.ChildNodes.ToList();
                 addedDocs.ForEach(addedDoc => Model.ContractExecutionDocuments.Value.RemoveChildNode(addedDoc));
+                var addedIds = Model.CurrentContract.Value.ExecutionDocumentsIds.Value.ChildNodes.Except(existingIds).ToList();
+                addedIds.ForEach(addedId => Model.CurrentContract.Value.ExecutionDocumentsIds.Value.RemoveChildNode(addedId));
                 AddMessageToPanel(MessageType.Error,response.ErrorMessage);
             }
         }
