@@ -51,9 +51,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     }
                 }
 
-                // An item already consulted from an earlier request also skips the contract
-                // lookup, since only HasValue is checked here.
-                if (!Model.BPINItemConsulted.HasValue && Model.CurrentContract.Value.BPINItems.HasValue)
+                // The contract lookup runs whenever the screen's own items gave no match for
+                // this request.
+                if (bpinToConsult == null && Model.CurrentContract.Value.BPINItems.HasValue)
                 {
                     var bpins = Model.CurrentContract.Value.BPINItems.Value;
 
