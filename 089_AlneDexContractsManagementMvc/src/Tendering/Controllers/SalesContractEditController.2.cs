@@ -163,7 +163,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             base.InitializeElements();
 
-            if (!Model.SalesContractModificationToApply.HasValue && Model.SalesContractModificationToApply.Value != null && Model.SalesContractModificationToApply.Value.ChildNodesCount > 0)
+            if (Model.SalesContractModificationToApply.HasValue && Model.SalesContractModificationToApply.Value != null && Model.SalesContractModificationToApply.Value.ChildNodesCount > 0)
             {
                 this.AddMessageToPanel(MessageType.Warning, "TODO: There are unapplied modifications");
             }                                   
