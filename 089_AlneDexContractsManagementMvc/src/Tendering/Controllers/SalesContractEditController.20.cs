@@ -24,13 +24,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             //Check if is needed to warn the user with workflow
             StepMetaDataOptionModelValueNode stepition = null;
 
-            // The else branch also throws when CurrentStep is null, and building its message then
-            // dereferences CurrentStep itself. A step with no option matching the target state
-            // leaves stepition null rather than throwing.
+            // The else branch also throws when CurrentStep is null. A step with no option matching
+            // the target state leaves stepition null rather than throwing.
             if (CurrentStep != null && CurrentStep.Options.HasValue && !string.IsNullOrEmpty(Model.ChangeDocStatePostbackArguments.Value))
                 stepition = CurrentStep.Options.Value.FirstOrDefault(o => o.Value.NextDocStateName.Value == Model.ChangeDocStatePostbackArguments.Value);
             else
-                throw new System.Exception($"PPC Configuration Error: Could not find any option in step (unique name: '{CurrentStep.StepUniqueName.Value}') with NextDocStateName equals to '{Model.ChangeDocStatePostbackArguments.Value}'.");
+                throw new System.Exception($"PPC Configuration Error: Could not find any option in step (unique name: '{CurrentStep?.StepUniqueName.Value}') with NextDocStateName equals to '{Model.ChangeDocStatePostbackArguments.Value}'.");
 
             // The prompt needs an option with a workflow hook and a team with at least one
             // approval workflow hook. Otherwise the state change goes straight through.
