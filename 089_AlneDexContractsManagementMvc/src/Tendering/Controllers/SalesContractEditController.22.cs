@@ -28,7 +28,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // The rejection is recorded and saved with true before the e-mail and the event,
                 // so both go out only after the save call has returned.
                 OnDocumentExecutedAction(ActionTypeName.RejectAward);
-                SaveContract(true);
+                if (!SaveContract(true))
+                {
+                    return new EmptyResult();
+                }
 
                 using (Services.Contracts.Tendering.TenderingServiceClient salesContractClient = new Services.Contracts.Tendering.TenderingServiceClient())
                 {
