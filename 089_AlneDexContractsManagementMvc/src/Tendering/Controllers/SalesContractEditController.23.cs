@@ -71,7 +71,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						}
 					}
 
-					if (Model.ProofOfDepositDocument != null && Model.ProofOfDepositDocument.Value != null)
+					if (Model.ProofOfDepositDocument != null && Model.ProofOfDepositDocument.Value != null && Model.ProofOfDepositDocument.Value.Any())
 					{
 						// Only the first proof of deposit document is used.
 						long? docId = Model.ProofOfDepositDocument.Value.FirstOrDefault().Value.Id.Value;
