@@ -111,9 +111,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         Model.CurrentContract.Value.FinalDocumentsIds.RemovedIds = new CustomList<long>();
       }
 
-      // Deletion branch. The model is changed before the service call, so documents are dropped
-      // from ContractFinalDocuments and recorded in RemovedIds even if DeleteDocuments reports
-      // failure; SaveContract runs only on success.
+      // Deletion branch. The model is changed only after DeleteDocuments reports success, when
+      // documents are dropped from ContractFinalDocuments and recorded in RemovedIds;
+      // SaveContract runs only on success.
       if (Model.CurrentContract.Value.BaseState.Value == SalesContractStateDataContract.WaitingExecution ||
           Model.CurrentContract.Value.BaseState.Value == SalesContractStateDataContract.WaitingShipping ||
           Model.CurrentContract.Value.BaseState.Value == SalesContractStateDataContract.Created)
@@ -127,16 +127,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           foreach (Int64ValueNode node in Model.SelectedContractDocuments.Value)
           {
             req.Ids.Items.Add(node.Value.Value);
-
-            // SingleOrDefault throws if two documents in ContractFinalDocuments share the same id.
-            // A selected id with no matching document is still sent for deletion but changes
-            // nothing in the model.
-            DocumentModelValueNode document = Model.ContractFinalDocuments.Value.SingleOrDefault(item => item.Value.Id.Value == node.Value.Value);
-            if (document != null)
-            {
-              Model.ContractFinalDocuments.Value.RemoveChildNode(document);
-              Model.CurrentContract.Value.FinalDocumentsIds.RemovedIds.Add(document.Value.Id.Value.Value);
-            }
           }
           // The parent key ties the deletion to this contract's unique identifier and the
           // contract-document category string.
@@ -150,6 +140,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
           if (res.Success)
           {
+            foreach (Int64ValueNode node in Model.SelectedContractDocuments.Value)
+            {
+              // SingleOrDefault throws if two documents in ContractFinalDocuments share the same id.
+              // A selected id with no matching document is still sent for deletion but changes
+              // nothing in the model.
+              DocumentModelValueNode document = Model.ContractFinalDocuments.Value.SingleOrDefault(item => item.Value.Id.Value == node.Value.Value);
+              if (document != null)
+              {
+                Model.ContractFinalDocuments.Value.RemoveChildNode(document);
+                Model.CurrentContract.Value.FinalDocumentsIds.RemovedIds.Add(document.Value.Id.Value.Value);
+              }
+            }
             AddMessageToPanel(MessageType.Success, CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentSuccess.Value);
             OnDocumentExecutedAction(ActionTypeName.AddContractProcessualDocument);
             SaveContract(false);
