@@ -44,19 +44,24 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             if (otherDocumentUploadedModel is DocumentAlternateUploadModel)
             {
                 DocumentAlternateUploadModel alternateDocument = (DocumentAlternateUploadModel)otherDocumentUploadedModel;
-                // First() throws on an empty document list, whereas the other branch uses
-                // FirstOrDefault. In both branches only the first uploaded document is kept.
-                otherDocumentUploaded = alternateDocument.Documents.Value.First().Value;
+                // In both branches only the first uploaded document is kept; an empty document
+                // list keeps none.
+                var firstAlternateDocument = alternateDocument.Documents.Value.FirstOrDefault();
+                otherDocumentUploaded = firstAlternateDocument != null ? firstAlternateDocument.Value : null;
             }
             else
             {
                 DocumentUploaderModel plainDocuments = (DocumentUploaderModel)otherDocumentUploadedModel;
-                otherDocumentUploaded = plainDocuments.DocumentList.Value.FirstOrDefault().Value;
+                var firstPlainDocument = plainDocuments.DocumentList.Value.FirstOrDefault();
+                otherDocumentUploaded = firstPlainDocument != null ? firstPlainDocument.Value : null;
             }
-            Model.AdvancePaymentsDocument.Value = otherDocumentUploaded;
-            // The new document's id is copied into the contract's financial settings, so that the
-            // saved contract points to it and not only the screen model.
-            Model.CurrentContract.Value.FinancialSettings.Value.AdvancePaymentOtherDocumentId.Value = Model.AdvancePaymentsDocument.Value.Id.Value;
+            if (otherDocumentUploaded != null)
+            {
+                Model.AdvancePaymentsDocument.Value = otherDocumentUploaded;
+                // The new document's id is copied into the contract's financial settings, so that the
+                // saved contract points to it and not only the screen model.
+                Model.CurrentContract.Value.FinancialSettings.Value.AdvancePaymentOtherDocumentId.Value = Model.AdvancePaymentsDocument.Value.Id.Value;
+            }
 
             // The fieldset is rebuilt from the updated model before rendering; otherwise the
             // response would show the state from before the upload. Only this fragment is written,
@@ -163,8 +168,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         protected override ActionResult RemoveOtherDocumentInternal()
         {
             // An empty DocumentModel stands for "no document". The contract's
-            // AdvancePaymentOtherDocumentId is left as it is here.
+            // AdvancePaymentOtherDocumentId is cleared as well.
             Model.AdvancePaymentsDocument.Value = new DocumentModel();
+            Model.CurrentContract.Value.FinancialSettings.Value.AdvancePaymentOtherDocumentId.Value = null;
             InitializeFinancialSettingsAdvancedPaymentsElement();
             using (HtmlTextWriter writer = CreateHtmlTextWriter())
             {
