@@ -53,6 +53,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         protected override ActionResult SendInvoiceInternal()
         {
             var invoice = Model.Invoices.Value.FirstOrDefault(o => o.Value.Id.Value.Value == this.SendInvoiceInvoiceId.Value);
+            if (invoice == null)
+                return new EmptyResult();
 
             using (var client = new TenderingServiceClient())
             {
@@ -105,6 +107,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         protected override ActionResult EditInvoiceInternal()
         {
             var invoice = Model.Invoices.Value.FirstOrDefault(o => o.Value.Id.Value.Value == this.EditInvoiceInvoiceId.Value);
+            if (invoice == null)
+                return new EmptyResult();
 
             using (var client = new TenderingServiceClient())
             {
