@@ -75,10 +75,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						
 						if(updateFinalDocumentOwnerResponseMessage.Sucess)
 						{
-							// A successful update only requests the redirect; control still falls
-							// through to the redirect below, so the page is redirected the same
+							// A successful update requests the redirect and returns; otherwise control
+							// falls through to the redirect below, so the page is redirected the same
 							// way whether or not the service reports success.
 							RedirectToSalesContractPage();
+							return new EmptyResult();
 						}
 					}
 				}
