@@ -242,7 +242,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
         private void AddContractExecutionDocumentIdToRemove(DocumentModelValueNode doc)
         {
-            this.Model.CurrentContract.Value.ExecutionDocumentsIds.Value.AddChildNode(doc.Value.Id);
+            this.Model.CurrentContract.Value.ExecutionDocumentsIds.Value.RemoveChildNode(doc.Value.Id);
         }
 
         /// <summary>
