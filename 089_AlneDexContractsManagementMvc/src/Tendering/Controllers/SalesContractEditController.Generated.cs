@@ -74,7 +74,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 								// A row is removed only if its identifier matches a selected node
 								// that still has a value; selected nodes without a value are not
 								// matched.
-								var currentValueElementNode = Model.SelectedSupplierWarrantiesUniqueIdentifiers.Value.ChildNodes.FirstOrDefault(o => o.Value.Equals(node.Value.UniqueIdentifier.Value));
+								var currentValueElementNode = Model.SelectedSupplierWarrantiesUniqueIdentifiers.Value.ChildNodes.FirstOrDefault(o => o.HasValue && o.Value.Equals(node.Value.UniqueIdentifier.Value));
 								
 								if(currentValueElementNode != null && currentValueElementNode.HasValue)
 								{
