@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             else
             {
                 //Warn the User that none were selected
-                this.AddMessageToPanel(MessageType.Warning,ContractsManagementSentences.TenderingMessages.SalesContractManagementBulkActionSuspendSalesContractsSelectionValidation.Value);
+                this.AddMessageToPanel(MessageType.Warning,ContractsManagementSentences.TenderingMessages.SalesContractManagementBulkActionRejectSalesContractsSelectionValidation.Value);
             }
             return new EmptyResult();
         }
@@ -282,9 +282,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 												});
 
 							// Only the first search match is used for each reference. If a search
-							// returns no items, the indexer throws before any note is confirmed or
-							// any contract is activated.
-							notes.Add(searchResult.QueryResult.Items[0].Id);
+							// returns no items, that reference is skipped.
+							if (searchResult.QueryResult.Items.Any())
+							{
+								notes.Add(searchResult.QueryResult.Items[0].Id);
+							}
 						}
 
 
