@@ -88,16 +88,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 DocumentUploaderModel model = (DocumentUploaderModel)modelPop;
                 documentModel = model.DocumentList.Value.First().Value;
-                // Path.GetExtension returns an empty string for a name with no dot, and
-                // Substring(1) then throws, so a file without an extension fails here rather than
-                // reaching the extension check below.
-                extension = Path.GetExtension(model.SingleFilePath).Substring(1).ToLowerInvariant();
+                // Path.GetExtension returns an empty string for a name with no dot, so a file
+                // without an extension reaches the extension check below with an empty extension.
+                extension = Path.GetExtension(model.SingleFilePath).TrimStart('.').ToLowerInvariant();
             }
             else if (modelPop is DocumentAlternateUploadModel)
             {
                 DocumentAlternateUploadModel model = (DocumentAlternateUploadModel)modelPop;
                 documentModel = model.Documents.Value.First().Value;
-                extension = Path.GetExtension(documentModel.Name).Substring(1).ToLowerInvariant();
+                extension = Path.GetExtension(documentModel.Name).TrimStart('.').ToLowerInvariant();
             }
             // Only xls and xlsx reach the import service; anything else, including an upload model
             // of neither known type (extension left empty), ends in the extension error message.
