@@ -84,7 +84,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
                             // selected identifiers that carry a value. Rows without an identifier
                             // are never removed.
                             StringValueNode warrantyIdentifierToDelete = this.Model.SelectedSupplierWarrantiesModificationUniqueIdentifiers.Value.ChildNodes.
-                                FirstOrDefault(o => o.Value.Equals(node.Value.UniqueIdentifier.Value));
+                                FirstOrDefault(o => o.HasValue && o.Value.Equals(node.Value.UniqueIdentifier.Value));
                             if (((warrantyIdentifierToDelete != null) 
                                         && warrantyIdentifierToDelete.HasValue)) {
                                 this.Model.SupplierWarrantiesModificationList.Value.RemoveChildNode(node);
