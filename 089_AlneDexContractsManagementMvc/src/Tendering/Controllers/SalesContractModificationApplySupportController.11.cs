@@ -28,7 +28,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // The delete action shows only when at least one warranty modification is not an
                 // offer seriousness warranty and its base state is New or Rejected; a missing
                 // IsSeriousnessOfTheOffer counts as not seriousness.
-                _btnDeleteWarrantyModification.IsVisible = new BooleanValueWrapper(Model.SupplierWarrantiesList.HasValue &&
+                _btnDeleteWarrantyModification.IsVisible = new BooleanValueWrapper(Model.SupplierWarrantiesModificationList.HasValue &&
                                                             Model.SupplierWarrantiesModificationList.Value.ChildNodes
                                                                 .Any(warranty => (warranty.HasValue &&
                                                                                   !(warranty.Value.IsSeriousnessOfTheOffer.HasValue &&
@@ -75,9 +75,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     // default text.
                     purposeTxt.Text = new TranslatorValueWrapper()
                     {
-                        ScreenCode = ("Marketplace.Tendering.WarrantyPurposeType." + (item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType.Value).ToString()),
+                        ScreenCode = ("Marketplace.Tendering.WarrantyPurposeType." + (item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType.Value).ToString()),
                         ScopeCode = SentenceTypeDataContract.Enumerations,
-                        DefaultValue = item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType
+                        DefaultValue = item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType
                     };
                 }
                 else if (purposesCount > 1)
@@ -86,9 +86,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     // same way.
                     Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper trasnaltion = new TranslatorValueWrapper()
                     {
-                        ScreenCode = ("Marketplace.Tendering.WarrantyPurposeType." + (item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType.Value).ToString()),
+                        ScreenCode = ("Marketplace.Tendering.WarrantyPurposeType." + (item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType.Value).ToString()),
                         ScopeCode = SentenceTypeDataContract.Enumerations,
-                        DefaultValue = item.Value.Purposes.Value.ChildNodes.Where(o => o.Value.IsSelected.Value.Value).FirstOrDefault().Value.WarrantyPurposeType
+                        DefaultValue = item.Value.Purposes.Value.ChildNodes.Where(o => o.HasValue && o.Value.IsSelected.HasValue && o.Value.IsSelected.Value == true).FirstOrDefault().Value.WarrantyPurposeType
                     };
 
                     // The translated value is copied into a plain string wrapper, so the span
