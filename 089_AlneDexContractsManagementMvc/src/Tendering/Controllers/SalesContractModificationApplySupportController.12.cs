@@ -76,7 +76,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
             link.IsVisible = new MVCExpressions.BooleanValueWrapper(ProcedureProfileHelper.IsActionEnabledForState(item.Value, ProcurementProcedureDocuments.MetaModel.ActionTypeName.ModifyWarrantyAction) 
                     && (!item.Value.IsSeriousnessOfTheOffer.HasValue || item.Value.IsSeriousnessOfTheOffer.Value != true)
                     && base.Model.CurrentContract.Value.FinancialSettings.Value.WarrantiesManagedbySupplier.HasValue 
-                    && base.Model.SalesContractModificationApply.Value.FinancialSettings.Value.WarrantiesManagedbySupplier.Value == true 
+                    && base.Model.CurrentContract.Value.FinancialSettings.Value.WarrantiesManagedbySupplier.Value == true 
                     && item.Value.BaseState.Value.Value != WarrantyStateDataContract.Requested);
 
             link.IsEnabled = link.IsVisible.HasValue && link.IsVisible.Value != null? link.IsVisible.Value.Value : false;
