@@ -57,7 +57,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
             // Runs only when the checkbox is visible, so validated documents keep the enabled
             // state from the base initializer. A null Owners node or value also leaves IsEnabled
             // untouched.
-            if (item.Value.Owners != null && item.Value.Owners.Value != null && result.IsVisible.Value.Value) {
+            if (item != null && item.Value != null && item.Value.Owners != null && item.Value.Owners.Value != null && result.IsVisible.Value.Value) {
                 bool visible = false;
                 // The checkbox is enabled only if some owner code equals the supplier code of the
                 // model. An empty owner list leaves it disabled.
