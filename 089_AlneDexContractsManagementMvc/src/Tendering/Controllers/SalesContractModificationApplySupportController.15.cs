@@ -51,7 +51,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                 // With no such purposes the total is 0.
                                 scdc.TotalValue =
                                         scdc.Purposes.ExistingEntities.Items.Where(purpose =>
-                                            purpose.IsSelected
+                                            purpose != null
+                                            && purpose.IsSelected
                                             && purpose.Value.HasValue).Select(purpose =>
                                             purpose.Value.Value).Sum();
                             }
