@@ -20,7 +20,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             Model.ContractModificationFinalDocuments.Value = new NodeBase<DocumentModelValueNode>();
             // When the id list has no value, it is given an empty node so that later code finds an
             // empty list.
-            if (Model.SalesContractModificationApply.Value.FinalDocumentsIds == null ||
+            if (Model.SalesContractModificationApply.Value.FinalDocumentsIds != null &&
                 !Model.SalesContractModificationApply.Value.FinalDocumentsIds.HasValue)
                 Model.SalesContractModificationApply.Value.FinalDocumentsIds.Value = new NodeBase<Int64ValueNode>();
             // With no ids the document service is never called and the document list stays empty.
