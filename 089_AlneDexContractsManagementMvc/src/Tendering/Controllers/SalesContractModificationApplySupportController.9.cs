@@ -82,13 +82,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                                 newWarranty.Value.TotalValue.Value = totalAmount.Value;
                             }
 
-                            // The delivery date comes from the node that was sent, not from the
-                            // refreshed one. It is copied only when the contract, its financial
+                            // The delivery date comes from the refreshed warranty, not from the
+                            // node that was sent. It is copied only when the contract, its financial
                             // settings and that sent date all have a value.
                             if (Model.CurrentContract != null && Model.CurrentContract.HasValue && Model.CurrentContract.Value.FinancialSettings.HasValue 
-                              && sendedWarranty.HasValue && sendedWarranty.Value.SentDate.HasValue)
+                              && newWarranty.HasValue && newWarranty.Value.SentDate.HasValue)
                             {
-                                Model.CurrentContract.Value.FinancialSettings.Value.WarrantiesDeliveryDate.Value = sendedWarranty.Value.SentDate.Value;
+                                Model.CurrentContract.Value.FinancialSettings.Value.WarrantiesDeliveryDate.Value = newWarranty.Value.SentDate.Value;
                             }
                         }
 
