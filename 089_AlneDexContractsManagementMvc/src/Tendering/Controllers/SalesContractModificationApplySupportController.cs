@@ -186,9 +186,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // OnApplyModificationConfirmed so the contract page can update.
                 return CloseModalAndCallOpenerAction("Tendering", "SalesContractEdit", "OnApplyModificationConfirmed");
             }
-            // Reached on a null response or Success false. The service error text is shown as a
-            // warning and the modal stays open.
-            AddMessageToPanel(MessageType.Warning, responseMessage.ErrorMessage);
+            // Reached on a null response or Success false. The service error text, if any, is shown
+            // as a warning and the modal stays open.
+            AddMessageToPanel(MessageType.Warning, responseMessage != null ? responseMessage.ErrorMessage : string.Empty);
 
             return new EmptyResult();
         }
