@@ -200,7 +200,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                         var oldValueWrapper = item.Value.OldValue;
                         oldValueWrapper.Value =
                             biBasedPointsItems.Items.FirstOrDefault(
-                                itm => itm.UniqueIdentifier == item.Value.OldValue.Value).Description.CurrentValue;
+                                itm => itm.UniqueIdentifier == item.Value.OldValue.Value)?.Description.CurrentValue ?? oldValueWrapper.Value;
                     }
 
                     if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
@@ -208,7 +208,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                         var newValueWrapper = item.Value.NewValue;
                         newValueWrapper.Value =
                             biBasedPointsItems.Items.FirstOrDefault(
-                                itm => itm.UniqueIdentifier == item.Value.NewValue.Value).Description.CurrentValue;
+                                itm => itm.UniqueIdentifier == item.Value.NewValue.Value)?.Description.CurrentValue ?? newValueWrapper.Value;
                     }
                 }
             }
@@ -225,7 +225,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                         var oldValueWrapper = item.Value.OldValue;
                         oldValueWrapper.Value =
                             axesItems.Items.FirstOrDefault(
-                                itm => itm.UniqueIdentifier == item.Value.OldValue.Value).Description.CurrentValue;
+                                itm => itm.UniqueIdentifier == item.Value.OldValue.Value)?.Description.CurrentValue ?? oldValueWrapper.Value;
                     }
 
                     if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
@@ -233,7 +233,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                         var newValueWrapper = item.Value.NewValue;
                         newValueWrapper.Value =
                             axesItems.Items.FirstOrDefault(
-                                itm => itm.UniqueIdentifier == item.Value.NewValue.Value).Description.CurrentValue;
+                                itm => itm.UniqueIdentifier == item.Value.NewValue.Value)?.Description.CurrentValue ?? newValueWrapper.Value;
                     }
                 }
             }
@@ -273,7 +273,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                     // When the text does not parse as a decimal, it is left as the dot-normalized
                     // string rather than the original.
-                    if (decimal.TryParse(item.Value.OldValue, out oldValueTemp))
+                    if (decimal.TryParse(item.Value.OldValue.Value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out oldValueTemp))
                     {
                         object temp = oldValueTemp;
                         // The value is formatted with the current user's culture code. The
@@ -281,7 +281,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                         item.Value.OldValue.Value = CommonCultureHelper.FormatNumber(temp, System.Globalization.CultureInfo.GetCultureInfo(CurrentUserContext.CultureCode), true, true, maximumDecimalValue);
                     }
 
-                    if (decimal.TryParse(item.Value.NewValue, out newValueTemp))
+                    if (decimal.TryParse(item.Value.NewValue.Value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out newValueTemp))
                     {
                         object temp = newValueTemp;
                         item.Value.NewValue.Value = CommonCultureHelper.FormatNumber(temp, System.Globalization.CultureInfo.GetCultureInfo(CurrentUserContext.CultureCode), true, true, maximumDecimalValue);
@@ -316,7 +316,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // after all conversions so that the moved text is already readable.
             if (item.Value.OldValue == null || string.IsNullOrEmpty(item.Value.OldValue.Value))
             {
-                if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
+                if (item.Value.OldValue != null && item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                 {
                     item.Value.OldValue.Value = item.Value.NewValue;
                     item.Value.NewValue.Value = string.Empty;
