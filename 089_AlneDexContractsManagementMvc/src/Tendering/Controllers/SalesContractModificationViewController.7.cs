@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 var baseAppDir = "";
                 // The leading slash is stripped so the href built below, which already starts with
                 // "/", does not get a double slash; an application path of "/" becomes empty and
-                // gives "//Tendering/...".
+                // the href then starts with "/Tendering/...".
                 if (this.HttpContext.Request.ApplicationPath.IndexOf("/") == 0)
                     baseAppDir = this.HttpContext.Request.ApplicationPath.Substring(1);
                 else
@@ -125,7 +125,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // because it lands inside a JS string literal that sits inside a double-quoted
                 // onclick attribute; the link text is only HTML-encoded because it is element
                 // content.
-                var link = string.Format("<a id=\"lnkDownloadDocument_0\" onclick=\"javascript:getAction('/" + baseAppDir + "/Tendering/SalesContractModificationView/DownloadDocument'+ '?' +'documentId=' + '{0}',true);\"" +
+                var link = string.Format("<a id=\"lnkDownloadDocument_0\" onclick=\"javascript:getAction('" + (baseAppDir.Length > 0 ? "/" + baseAppDir : "") + "/Tendering/SalesContractModificationView/DownloadDocument'+ '?' +'documentId=' + '{0}',true);\"" +
                                        "name=\"lnkDownloadDocument_0\" " +
                                        "href=\"javascript:void(0);\">{1}</a>",
                                        HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(Convert.ToString(item.Value.TargetAttachment))),
