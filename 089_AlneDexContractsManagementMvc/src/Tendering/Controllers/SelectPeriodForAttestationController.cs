@@ -140,16 +140,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             Model.PeriodList.Value.AddChildNode(new RequestAttestationPeriodModelValueNode(newPeriod));
                         }
                     }
-                    // FilledYear and FilledYearFraction are cleared after the first valid entry.
-                    // Later entries in the same loop then read a null fraction, so with a
-                    // fraction-based measurement only the first entry can pass the check above.
-                    Model.FilledYear.Value = null;
-                    Model.FilledYearFraction.Value = null;
                 }
                 else
                 {
                     invalidPeriodCount++;
                 }
+            }
+
+            // FilledYear and FilledYearFraction are cleared once every entry has been read, if at
+            // least one entry was valid, so all entries in this pass share the same fraction.
+            if (invalidPeriodCount < filteredPeriods.Count)
+            {
+                Model.FilledYear.Value = null;
+                Model.FilledYearFraction.Value = null;
             }
 
             // The error message distinguishes one invalid entry from several; either way
