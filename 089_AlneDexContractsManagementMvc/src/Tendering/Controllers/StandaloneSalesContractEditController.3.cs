@@ -33,6 +33,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 // Update attachment model
                 DocumentModelValueNode finalDocumentNode = UpdateDocumentModel(popupModel);
+                if (finalDocumentNode == null)
+                {
+                    AddMessageToPanel(MessageType.Error, ContractsManagementSentences.TenderingMessages.StandaloneSalesContractEditOnContractDocumentSignedError.Value);
+                    return new EmptyResult();
+                }
 
                 // The request carries the refreshed final document and the contract as currently
                 // held in the model, both converted to service records.
