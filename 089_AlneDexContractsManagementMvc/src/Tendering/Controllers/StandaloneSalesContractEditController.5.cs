@@ -130,7 +130,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
 			using (TenderingServiceClient proxy = new TenderingServiceClient()) {
 				ProcedureReplySearchRequestMessage request = new ProcedureReplySearchRequestMessage(CurrentUserContext) {
 					QueryParameters = new ProcedureReplySearchQueryParametersDataContract() {
-						Name = String.IsNullOrEmpty(FilterRelatedOpportunitiesInputText)? (String)null : String.Format("%{0}%", FilterRelatedOpportunitiesInputText.Trim()),
+						Name = String.IsNullOrEmpty(FilterRelatedProposalsInputText)? (String)null : String.Format("%{0}%", FilterRelatedProposalsInputText.Trim()),
 						OpportunityDossierUniqueIdentifier = Model.CurrentContract.Value.OpportunityDossierUniqueIdentifier.Value
 					}
 				};
