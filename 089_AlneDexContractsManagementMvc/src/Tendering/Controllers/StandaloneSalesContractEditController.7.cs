@@ -47,6 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                     deleteRequest.Ids = new CustomListDataContract<long>();
                     deleteRequest.Ids.Items = new CustomList<long>();
+                    var removals = new List<Action>();
 
                     //Handles public contracts documents
                     if (Model.CurrentContract.Value.FinalDocumentsIds.Value == null)
@@ -82,7 +83,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                         // from the grid, but the id is still sent to the delete request.
                         if (docModel != null)
                         {
-                            Model.ContractFinalDocuments.Value.RemoveChildNode(docModel);
+                            removals.Add(() => Model.ContractFinalDocuments.Value.RemoveChildNode(docModel));
+                        }
+                        else
+                        {
+                            continue;
                         }
 
                         //Handles public contracts documents
@@ -95,7 +100,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             {
                                 // Only signature ids that belong to a document being deleted are
                                 // queued for removal from the contract's supplier signature list.
-                                if (Model.CurrentContract.Value.SupplierSignaturesIds.Value.Where(sig => sig == signature.Value.Id) != null)
+                                if (Model.CurrentContract.Value.SupplierSignaturesIds.Value.Any(sig => sig.Value.Value == signature.Value.Id.Value.Value))
                                 {
                                     Model.CurrentContract.Value.SupplierSignaturesIds.RemovedIds.Add(signature.Value.Id.Value.Value);
                                 }
@@ -113,13 +118,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
                         // The contract is persisted only when the service reports success, so
                         // RemovedIds reach storage only for documents the service deleted.
+                        removals.ForEach(removal => removal());
                         Model.CurrentContract.Value.Persist();
 
                         AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentSuccess.Value);
                     }
                     else
                     {
-                        // On failure the rows were already taken out of the bound grid model, and
+                        // On failure the rows stay in the bound grid model, and
                         // the grid below is re-rendered from that model.
                         AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error, CommonLibrarySentences.DocumentsMessages.DocumentDeleteDocumentError.Value);
                     }
@@ -260,7 +266,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     isDateRangeValid = false;
                     // The error text is a key that is compared below to choose the warning
                     // message.
-                    errorMessage = response.ErrorMsg;
+                    errorMessage = response != null ? response.ErrorMsg : "";
                 }
             }
             if (isDateRangeValid)
