@@ -165,6 +165,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 //Call initTransaction to fill model
                 CallInitTransactionToFillModel();
 
+                if (approvalTask.PerformerComments.HasValue)
+                {
+                    Model.CurrentWarranty.Value.RejectReason.Value = approvalTask.PerformerComments.Value;
+                }
+
                 //If the warranty is rejected we need to change the library warranty status
                 ExecuteContractAction();
             }
