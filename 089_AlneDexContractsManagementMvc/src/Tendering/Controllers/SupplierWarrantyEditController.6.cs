@@ -59,7 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                 if (isSeriousnessOfTheOffer.HasValue)
                 {
-                    if (Model.IsSeriousnessOfTheOffer.Value.Value)
+                    if (Model.IsSeriousnessOfTheOffer.Value.Value && Model.CurrentWarranty.HasValue)
                     {
                         // Removing covers every guarantee type, so it also runs when no bank rule
                         // was added.
