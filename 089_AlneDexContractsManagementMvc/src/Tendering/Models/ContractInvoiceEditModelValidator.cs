@@ -89,11 +89,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
                             }
 
                             // A code is flagged invalid when it is not exactly 96 characters long
-                            // and it matches the pattern of letters, digits, hyphens and
+                            // or it does not match the pattern of letters, digits, hyphens and
                             // parentheses, optionally in space-separated groups.
-                            if (node.CurrentInvoice.Value.CUFECode.HasValue && node.CurrentInvoice.Value.CUFECode.Value.Length != 96
-                                && new Regex(@"^[-a-zA-Z0-9-()]+(\s+[-a-zA-Z0-9-()]+)*$").IsMatch(
-                                    node.CurrentInvoice.Value.CUFECode.Value))
+                            if (node.CurrentInvoice.Value.CUFECode.HasValue && (node.CurrentInvoice.Value.CUFECode.Value.Length != 96
+                                || !new Regex(@"^[-a-zA-Z0-9-()]+(\s+[-a-zA-Z0-9-()]+)*$").IsMatch(
+                                    node.CurrentInvoice.Value.CUFECode.Value)))
                             {
                                 validateResult = false;
                                 ValidationHelper.AddValidationErrorMessage(
