@@ -165,6 +165,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
         /// <returns></returns>
         public bool BPINShouldBeVisible()
         {
+            if (!SIIFIntegration.HasValue)
+                return false;
+
             // First rule: for an Investimento expense type shown on screen, the group is shown
             // when only BudgetOrigin is visible and every funding source field is hidden.
             if (SIIFIntegration.Value.ExpenseType != null && SIIFIntegration.Value.ExpenseType.HasValue && SIIFIntegration.Value.ExpenseType.IsVisible
