@@ -65,9 +65,12 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers
             if (Model.InternalReferenceModel.Value != null)
             {
                 var announcementData = GetAnnouncementData(Model.InternalReferenceModel.Value);
-                Model.AnnouncementInEdition.Value.OBSALINUser.Value = announcementData.OBSALINUser;
-                Model.AnnouncementInEdition.Value.Description.Value = announcementData.Description;
-                Model.AnnouncementInEdition.Value.Type.Value = announcementData.Type;
+                if (announcementData != null)
+                {
+                    Model.AnnouncementInEdition.Value.OBSALINUser.Value = announcementData.OBSALINUser;
+                    Model.AnnouncementInEdition.Value.Description.Value = announcementData.Description;
+                    Model.AnnouncementInEdition.Value.Type.Value = announcementData.Type;
+                }
 
                 _txtOBSALINUser.IsEnabled = false;
                 _txtDescription.IsEnabled = false;
