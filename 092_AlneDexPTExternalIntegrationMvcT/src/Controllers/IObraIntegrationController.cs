@@ -36,16 +36,15 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers
                 response = ws.GetIObraInputFields( request );
             }
 
-            // Response values are concatenated into the markup as they are, so any quote in them
-            // ends the attribute early.
+            // Response values are attribute-encoded before being concatenated into the markup.
             _frmformIobra.Instructions.Add( new MVCViewLiteralElement()
             {
-                Content = "<form id=\"formIobra\" name=\"formIobra\" method=\"post\" target=\"iframeIobra\" action=\"" + response.actionURL + "\">" +
-                            " <input name=\"codigoUtilizador\" type=\"hidden\" value=\"" + response.codigoUtilizador + "\" />" +
-                            " <input name=\"codigoEmpresa\" type=\"hidden\" value=\"" + response.codigoEmpresa + "\" />" +
-                            " <input name=\"codigoProducto\" type=\"hidden\" value=\"" + response.codigoProducto + "\" /> " +
-                            " <input name=\"codigo\" type=\"hidden\" value=\"" + response.codigo + "\" />" +
-                            " <input name=\"locale\" type=\"hidden\" value=\"" + response.locale + "\" />" +
+                Content = "<form id=\"formIobra\" name=\"formIobra\" method=\"post\" target=\"iframeIobra\" action=\"" + HttpUtility.HtmlAttributeEncode( response.actionURL ) + "\">" +
+                            " <input name=\"codigoUtilizador\" type=\"hidden\" value=\"" + HttpUtility.HtmlAttributeEncode( response.codigoUtilizador ) + "\" />" +
+                            " <input name=\"codigoEmpresa\" type=\"hidden\" value=\"" + HttpUtility.HtmlAttributeEncode( response.codigoEmpresa ) + "\" />" +
+                            " <input name=\"codigoProducto\" type=\"hidden\" value=\"" + HttpUtility.HtmlAttributeEncode( response.codigoProducto ) + "\" /> " +
+                            " <input name=\"codigo\" type=\"hidden\" value=\"" + HttpUtility.HtmlAttributeEncode( response.codigo ) + "\" />" +
+                            " <input name=\"locale\" type=\"hidden\" value=\"" + HttpUtility.HtmlAttributeEncode( response.locale ) + "\" />" +
                             "</form>"
             } );
 
