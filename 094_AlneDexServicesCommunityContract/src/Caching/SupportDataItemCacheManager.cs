@@ -15,6 +15,7 @@ namespace AlneDex.Services.Community.Contracts.Caching
     public class SupportDataItemCacheManager : Cache<string, Object>
     {
         private static SupportDataItemCacheManager _instance = null;
+        private static readonly object _instanceLock = new object();
 
         /// <summary>
         /// The constructor is private, so this property is the only way to obtain the cache. The
@@ -26,7 +27,13 @@ namespace AlneDex.Services.Community.Contracts.Caching
             {
                 if (_instance == null)
                 {
-                    _instance = new SupportDataItemCacheManager();
+                    lock (_instanceLock)
+                    {
+                        if (_instance == null)
+                        {
+                            _instance = new SupportDataItemCacheManager();
+                        }
+                    }
                 }
                 return _instance;
             }
@@ -584,9 +591,10 @@ namespace AlneDex.Services.Community.Contracts.Caching
             ConcurrentDictionary<string, object> fullInfo = GetAll();
             foreach (string key in fullInfo.Keys)
             {
-                // A key that was cached with null has no type to report. The code reads the type
-                // from each value, so every value present must be non-null at this point.
-                infoList.TryAdd(key, string.Format("ClassName: {0}", fullInfo[key].GetType().FullName));
+                // A key that was cached with null has no type to report, so "null" is reported
+                // in its place.
+                object value = fullInfo[key];
+                infoList.TryAdd(key, string.Format("ClassName: {0}", value != null ? value.GetType().FullName : "null"));
             }
             return infoList;
         }
