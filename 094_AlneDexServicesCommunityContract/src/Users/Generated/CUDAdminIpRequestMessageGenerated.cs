@@ -12,7 +12,7 @@ namespace AlneDex.Services.Community.Contracts.Users.Generated
     /// Creates, updates and deletes admin IPs in one message. Each list is its own body member and
     /// may be null or empty when there is nothing to do.
     /// </summary>
-    [System.ServiceModel.MessageContractAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CUDAdminIpRequestMessage")]
     public class CUDAdminIpRequestMessageGenerated : Fenlalio.CommonLibrary.SOA.RequestMessageDataContract, System.Runtime.Serialization.IExtensibleDataObject {
         
         /// <summary>
