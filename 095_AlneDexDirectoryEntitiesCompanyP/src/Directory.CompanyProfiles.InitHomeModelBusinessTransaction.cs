@@ -209,9 +209,21 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
 						this.Output.DisplayCompaniesMayInterestYou = true;
 					}
 
-					// Here bt.Output and its QueryResult are read without a null check, unlike the
-					// test above.
-					for (int i = 0; i < 6 - bt.Output.QueryResult.Count; i++)
+					int found = (bt.Output != null && bt.Output.QueryResult != null) ? bt.Output.QueryResult.Count : 0;
+
+					for (int i = 0; i < found; i++)
+					{
+						this.Output.CompaniesMayInterestYouList.Add(bt.Output.QueryResult[i]);
+					}
+
+					if (found > 0)
+					{
+						this.Output.DisplayCompaniesMayInterestYou = true;
+					}
+
+					// With no output or no query result from the inner transaction, six blanks are
+					// added.
+					for (int i = 0; i < 6 - found; i++)
 					{
 						this.Output.CompaniesMayInterestYouList.Add(new GetCompaniesMayInterestYouQueryResultSet());
 					}
