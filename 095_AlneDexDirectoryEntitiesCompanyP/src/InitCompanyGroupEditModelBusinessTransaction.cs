@@ -135,7 +135,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
                        companyType.AllowedCountries.Count > 0 &&
 
                                                            companyType.AllowedCountries.Find(
-                                                               o => o.TypeCountryCode == currentCompany.CountryOriginCode) != null)
+                                                               o => currentCompany != null && o.TypeCountryCode == currentCompany.CountryOriginCode) != null)
                 {
 
                     Output.CompanyTypeList.Add(companyType);
@@ -143,7 +143,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
                 }
                 else if (companyType.NotAllowedCountries.Count > 0 &&
                                                              companyType.NotAllowedCountries.Find(
-                                                                 o => o.TypeCountryCode == currentCompany.CountryOriginCode) ==
+                                                                 o => currentCompany != null && o.TypeCountryCode == currentCompany.CountryOriginCode) ==
                                                              null)
                 {
 
