@@ -44,6 +44,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         public ActionResult AddAdditionalLocation(string popupModelKey)
         {
         	var popupModel = GetModelInstance<LocationSelectViewInContractsManagementModel>(popupModelKey);
+            if (null == popupModel)
+                return new EmptyResult();
             
             var selection = new StringValueNode();
             
