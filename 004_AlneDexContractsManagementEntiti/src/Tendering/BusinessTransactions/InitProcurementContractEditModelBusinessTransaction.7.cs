@@ -64,10 +64,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
             if (!onModificationView && Output.CurrentContract != null && Output.CurrentContract.SIIFIntegration != null)
             {
-                // The six budget-origin amounts are nullable, so one null component makes the
-                // whole sum null rather than skipping that term. For example, 100 + null + 50
-                // gives null, and the next check turns it into 0 instead of 150.
-                Output.SumOfBugetOrigin = Output.CurrentContract.SIIFIntegration.GeneralNationalBudget + Output.CurrentContract.SIIFIntegration.GeneralSystemOfParticipations + Output.CurrentContract.SIIFIntegration.GeneralRoyaltySystem + Output.CurrentContract.SIIFIntegration.OwnResourcesAGRI + Output.CurrentContract.SIIFIntegration.CreditResources + Output.CurrentContract.SIIFIntegration.OwnResources;
+                // The six budget-origin amounts are nullable; a null component counts as zero,
+                // so 100 + null + 50 gives 150.
+                Output.SumOfBugetOrigin = (Output.CurrentContract.SIIFIntegration.GeneralNationalBudget ?? 0) + (Output.CurrentContract.SIIFIntegration.GeneralSystemOfParticipations ?? 0) + (Output.CurrentContract.SIIFIntegration.GeneralRoyaltySystem ?? 0) + (Output.CurrentContract.SIIFIntegration.OwnResourcesAGRI ?? 0) + (Output.CurrentContract.SIIFIntegration.CreditResources ?? 0) + (Output.CurrentContract.SIIFIntegration.OwnResources ?? 0);
                 if (!Output.SumOfBugetOrigin.HasValue)
                 {
                     Output.SumOfBugetOrigin = 0;
@@ -79,9 +78,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             }
             else if (onModificationView && Output.CurrentProcurementContractModification != null && Output.CurrentProcurementContractModification.SIIFIntegration != null)
             {
-                // Same lifted-null addition as for the contract. One missing source on the
-                // amendment makes the total 0, not a partial sum.
-                Output.SumOfBugetOrigin = Output.CurrentProcurementContractModification.SIIFIntegration.GeneralNationalBudget + Output.CurrentProcurementContractModification.SIIFIntegration.GeneralSystemOfParticipations + Output.CurrentProcurementContractModification.SIIFIntegration.GeneralRoyaltySystem + Output.CurrentProcurementContractModification.SIIFIntegration.OwnResourcesAGRI + Output.CurrentProcurementContractModification.SIIFIntegration.CreditResources + Output.CurrentProcurementContractModification.SIIFIntegration.OwnResources;
+                // Same addition as for the contract: a missing source on the amendment counts as
+                // zero.
+                Output.SumOfBugetOrigin = (Output.CurrentProcurementContractModification.SIIFIntegration.GeneralNationalBudget ?? 0) + (Output.CurrentProcurementContractModification.SIIFIntegration.GeneralSystemOfParticipations ?? 0) + (Output.CurrentProcurementContractModification.SIIFIntegration.GeneralRoyaltySystem ?? 0) + (Output.CurrentProcurementContractModification.SIIFIntegration.OwnResourcesAGRI ?? 0) + (Output.CurrentProcurementContractModification.SIIFIntegration.CreditResources ?? 0) + (Output.CurrentProcurementContractModification.SIIFIntegration.OwnResources ?? 0);
                 if (!Output.SumOfBugetOrigin.HasValue)
                 {
                     Output.SumOfBugetOrigin = 0;
