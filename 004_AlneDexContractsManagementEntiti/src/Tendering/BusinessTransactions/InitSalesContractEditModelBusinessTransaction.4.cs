@@ -83,10 +83,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // The six budget-origin amounts are summed only when the contract has a
             // financial-system link; otherwise SumOfBugetOrigin keeps whatever value it already
             // held.
-            Output.SumOfBugetOrigin = Output.CurrentContract.SIIFIntegration.GeneralNationalBudget + Output.CurrentContract.SIIFIntegration.GeneralSystemOfParticipations + Output.CurrentContract.SIIFIntegration.GeneralRoyaltySystem + Output.CurrentContract.SIIFIntegration.OwnResourcesAGRI + Output.CurrentContract.SIIFIntegration.CreditResources + Output.CurrentContract.SIIFIntegration.OwnResources;
-            // Nullable decimal addition yields null if any one of the six budget fields is null,
-            // so a single unset source empties the whole sum; this line turns that null into zero.
-            // For example, 100 + null + 50 gives null, which then shows as 0, not 150.
+            Output.SumOfBugetOrigin = (Output.CurrentContract.SIIFIntegration.GeneralNationalBudget ?? 0) + (Output.CurrentContract.SIIFIntegration.GeneralSystemOfParticipations ?? 0) + (Output.CurrentContract.SIIFIntegration.GeneralRoyaltySystem ?? 0) + (Output.CurrentContract.SIIFIntegration.OwnResourcesAGRI ?? 0) + (Output.CurrentContract.SIIFIntegration.CreditResources ?? 0) + (Output.CurrentContract.SIIFIntegration.OwnResources ?? 0);
+            // A budget field that is null counts as zero, so 100 + null + 50 gives 150.
             if (!Output.SumOfBugetOrigin.HasValue) Output.SumOfBugetOrigin = new decimal(0);
         }
 
