@@ -26,7 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 		public override MVCViewSpan InitializeChangedBusinessItemGenElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationDetailModelValueNode item, int rowIdxModificationDetail)
 		{
 			// The base element is reused and only its Text is replaced.
-			MVCViewSpan modificationConfirmation = base.InitializeAddedAddedBusinessItemGenElement(parent, item, rowIdxModificationDetail);
+			MVCViewSpan modificationConfirmation = base.InitializeChangedBusinessItemGenElement(parent, item, rowIdxModificationDetail);
 
 			string visibleConfirmationValue = item.Value.NewValue;
 			decimal conv;
