@@ -217,7 +217,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         protected override SalesContractManagementModel CreateModel()
         {
-            return new SalesContractManagementModel(SalesContractManagementInitActionEnum.Index, _currentPerspective);
+            return new SalesContractManagementModel(SalesContractManagementInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : SalesContractManagementPerspectiveEnum.Active);
         }
 
         #region Actions
