@@ -74,9 +74,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             // The node id must carry the same "rptSignatures_{row}" name as the repeater's Id, so
             // values bound to the document's Signatures resolve to this repeater's element. It is
-            // only set when the document node has a value and the wrapper collection is enabled.
+            // only set when the document node has a value with a Signatures node and the wrapper
+            // collection is enabled.
             if (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel>)item).HasValue 
-                && firstSignature != null && firstSignature.IsEnabled)
+                && firstSignature != null && firstSignature.IsEnabled && item.Value.Signatures != null)
             {
                 var rptSignaturesIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(firstSignature)
                 {
@@ -256,7 +257,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     , new  Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                     {
                         Name = "uploadedByBuyerSide"
-                        , Value = !object.Equals(this.Model.BuyerCode.Value, item.Value.UploadedBy.Value) ? new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true) : new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false)
+                        , Value = object.Equals(this.Model.BuyerCode.Value, item.Value.UploadedBy.Value) ? new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true) : new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false)
                     }
                 }),
                 CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(this.Model.ModelKey.Value, "Tendering", "SalesContractEdit", "RefreshExecutionDocuments")
