@@ -109,9 +109,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 						{
 							// A warranty is dropped from the grid only when its identifier is
 							// among the selected identifiers; comparison is by exact string
-							// equality. Selected nodes without a value would make this lambda
-							// throw, since o.Value is read unchecked.
-							var nodeToDelete = Model.SelectedSupplierWarrantiesUniqueIdentifiers.Value.ChildNodes.FirstOrDefault(o => o.Value.Equals(warranty.Value.UniqueIdentifier.Value));
+							// equality. Selected nodes without a value are not matched.
+							var nodeToDelete = Model.SelectedSupplierWarrantiesUniqueIdentifiers.Value.ChildNodes.FirstOrDefault(o => o.HasValue && o.Value.Equals(warranty.Value.UniqueIdentifier.Value));
 							if (nodeToDelete != null && nodeToDelete.HasValue)
 							{
 								Model.WarrantiesList.Value.RemoveChildNode(warranty);
