@@ -39,21 +39,28 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 if (docGenerate is DocumentAlternateUploadModel)
                 {
-                    // Only the first uploaded document is kept as the proof of deposit;
-                    // FirstOrDefault returns null on an empty list, so the chained Value access
-                    // fails when nothing was uploaded.
-                    Model.CurrentContract.Value.FinancialSettings.Value.ProofOfDepositDocumentId.Value = ((DocumentAlternateUploadModel)docGenerate).Documents.Value.FirstOrDefault().Value.Id.Value;
-                    Model.ProofOfDepositDocument.Value.AddChildNode(((DocumentAlternateUploadModel)docGenerate).Documents.Value.FirstOrDefault());
-                    Model.HasProofOfDepositDocument.Value = true;
+                    // Only the first uploaded document is kept as the proof of deposit; nothing
+                    // is kept when nothing was uploaded.
+                    var uploadedDocument = ((DocumentAlternateUploadModel)docGenerate).Documents.Value.FirstOrDefault();
+                    if (uploadedDocument != null)
+                    {
+                        Model.CurrentContract.Value.FinancialSettings.Value.ProofOfDepositDocumentId.Value = uploadedDocument.Value.Id.Value;
+                        Model.ProofOfDepositDocument.Value.AddChildNode(uploadedDocument);
+                        Model.HasProofOfDepositDocument.Value = true;
+                    }
                 }
                 else
                 {
                     // Any model that is not a DocumentAlternateUploadModel is cast to
                     // DocumentUploaderModel, so a popup model of another type makes this cast
                     // throw.
-                    Model.CurrentContract.Value.FinancialSettings.Value.ProofOfDepositDocumentId.Value = ((DocumentUploaderModel)docGenerate).DocumentList.Value.FirstOrDefault().Value.Id.Value;
-                    Model.ProofOfDepositDocument.Value.AddChildNode(((DocumentUploaderModel)docGenerate).DocumentList.Value.FirstOrDefault());
-                    Model.HasProofOfDepositDocument.Value = true;
+                    var uploadedDocument = ((DocumentUploaderModel)docGenerate).DocumentList.Value.FirstOrDefault();
+                    if (uploadedDocument != null)
+                    {
+                        Model.CurrentContract.Value.FinancialSettings.Value.ProofOfDepositDocumentId.Value = uploadedDocument.Value.Id.Value;
+                        Model.ProofOfDepositDocument.Value.AddChildNode(uploadedDocument);
+                        Model.HasProofOfDepositDocument.Value = true;
+                    }
                 }
             }
 
