@@ -134,22 +134,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             DocumentModelValueNode fileResult = null;
             if (documentModel is DocumentAlternateUploadModel)
             {
-                // The alternate uploader path uses First, which throws when the upload produced no
-                // document.
-                fileResult = (documentModel as DocumentAlternateUploadModel).Documents.Value.First();
+                // An upload that produced no document leaves fileResult null.
+                fileResult = (documentModel as DocumentAlternateUploadModel).Documents.Value.FirstOrDefault();
             }
             else
             {
-                // With the standard uploader an empty list yields null here, and the dereference
-                // of its Id below then throws.
                 fileResult = (documentModel as DocumentUploaderModel).DocumentList.Value.FirstOrDefault();
             }
 
             // The document node and its id are added as a pair, keeping the displayed list and the
             // saved id list in step.
-            Model.ContractFinalDocuments.Value.AddChildNode(fileResult);
+            if (fileResult != null)
+            {
+                Model.ContractFinalDocuments.Value.AddChildNode(fileResult);
 
-            Model.CurrentContract.Value.FinalDocumentsIds.Value.AddChildNode(fileResult.Value.Id);
+                Model.CurrentContract.Value.FinalDocumentsIds.Value.AddChildNode(fileResult.Value.Id);
+            }
 
             // The contract is saved before the internal documents are refreshed, so the refresh
             // sees the new document.
