@@ -147,7 +147,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // because it sits inside a quoted JS literal within an onclick attribute; the link
                 // text is HTML-encoded separately.
                 downloadLink = string.Format("<a id=\"lnkDownloadDocument_0\" " +
-                "onclick=\"javascript:getAction('/" + IISApplicationName + "/Tendering/ProcurementContractModificationView/DownloadDocument'+ '?' +'documentId=' " +
+                "onclick=\"javascript:getAction('" + (IISApplicationName.Length > 0 ? "/" + IISApplicationName : "") + "/Tendering/ProcurementContractModificationView/DownloadDocument'+ '?' +'documentId=' " +
                 "+ '{0}',true);\"name=\"lnkDownloadDocument_0\" href=\"javascript:void(0);\">{1}</a>",
                 HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(Convert.ToString(item.Value.TargetAttachment))),
                 HttpUtility.HtmlEncode((string)item.Value.NewValue));
