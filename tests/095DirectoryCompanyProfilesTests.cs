@@ -296,5 +296,35 @@ namespace AlneDex.Tests
                 AlneDex.Entities.Community.Directory.CompanyProfile.Repository = null;
             }
         }
+
+        [Test]
+        public void HomeModel_FewerThanSixSuggestionsAreShownAndPaddedToSix()
+        {
+            var companies = new Moq.Mock<AlneDex.Entities.Community.Companies.CompanyRepository>("none");
+            companies.Setup(r => r.CompanyGetCompaniesByCodes(Moq.It.IsAny<StringListDataRecord>()))
+                .Returns(new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Companies.Company>(new[] { new AlneDex.Entities.Community.Companies.Company { Id = 7 } }));
+            var profiles = new Moq.Mock<AlneDex.Entities.Community.Directory.CompanyProfileRepository>("none");
+            profiles.Setup(r => r.GetByOwner(7)).Returns(new Fenlalio.CommonLibrary.Entities.EntityList<AlneDex.Entities.Community.Directory.CompanyProfile>(new[] { new AlneDex.Entities.Community.Directory.CompanyProfile { OwnerId = 7 } }));
+            profiles.Setup(r => r.GetLastUpdates(Moq.It.IsAny<string>(), Moq.It.IsAny<string>(), Moq.It.IsAny<long?>(), Moq.It.IsAny<long?>()))
+                .Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetLastUpdatesQueryResultSet>());
+            profiles.Setup(r => r.GetCompaniesMayInterestYou("C1")).Returns(new Fenlalio.CommonLibrary.Entities.PagedList<AlneDex.Entities.Community.Directory.GetCompaniesMayInterestYouQueryResultSet>(
+                new[] { "S1", "S2", "S3" }.Select(c => new AlneDex.Entities.Community.Directory.GetCompaniesMayInterestYouQueryResultSet { CompanyCode = c })));
+            AlneDex.Entities.Community.Companies.Company.Repository = companies.Object;
+            AlneDex.Entities.Community.Directory.CompanyProfile.Repository = profiles.Object;
+            try
+            {
+                var bt = new InitHomeModelBusinessTransaction(new ApplicationInfo(), new SessionInfo { LoggedCompanyCode = "C1" }, new ProcessInfo());
+                bt.Input = new InitHomeModelBusinessTransactionInput();
+                bt.Execute();
+
+                Assert.That(bt.Output.DisplayCompaniesMayInterestYou, Is.True);
+                Assert.That(bt.Output.CompaniesMayInterestYouList.Select(c => c.CompanyCode), Is.EqualTo(new[] { "S1", "S2", "S3", null, null, null }));
+            }
+            finally
+            {
+                AlneDex.Entities.Community.Companies.Company.Repository = null;
+                AlneDex.Entities.Community.Directory.CompanyProfile.Repository = null;
+            }
+        }
     }
 }
