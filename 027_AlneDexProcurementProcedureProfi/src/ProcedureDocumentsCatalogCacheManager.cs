@@ -14,6 +14,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
     {
 
         private static ProcedureDocumentsCatalogCacheManager _instance;
+        private static readonly object _instanceLock = new object();
 
         /// <summary>
         /// Singleton instance
@@ -22,11 +23,16 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         {
             get
             {
-                // Lazy creation without a lock; concurrent first calls may each build an instance,
-                // and the last one written is kept.
+                // Lazy creation under a lock, so concurrent first calls share one instance.
                 if(_instance == null)
                 {
-                    _instance = new ProcedureDocumentsCatalogCacheManager();
+                    lock (_instanceLock)
+                    {
+                        if (_instance == null)
+                        {
+                            _instance = new ProcedureDocumentsCatalogCacheManager();
+                        }
+                    }
                 }
                 return _instance;
             }
