@@ -41,19 +41,23 @@ protected override void ExecuteInternal()
 			// A null or empty id list returns an empty Output and saves nothing.
 			if (Input.FinancialDocumentIds != null && Input.FinancialDocumentIds.Count > 0)
 			{
-				EntityList<FinancialDocument> canceledFinancialDocuments = new EntityList<FinancialDocument>();
-				foreach (long financialDocumentId in Input.FinancialDocumentIds)
+				using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
 				{
-					// The result is not checked for null, so an unknown id fails inside
-					// CancelFinancialDocument.
-					FinancialDocument financialDocument = FinancialDocument.Repository.GetById(financialDocumentId);
-					CancelFinancialDocument(financialDocument);
-					canceledFinancialDocuments.Add(financialDocument);
+					EntityList<FinancialDocument> canceledFinancialDocuments = new EntityList<FinancialDocument>();
+					foreach (long financialDocumentId in Input.FinancialDocumentIds)
+					{
+						// The result is not checked for null, so an unknown id fails inside
+						// CancelFinancialDocument.
+						FinancialDocument financialDocument = FinancialDocument.Repository.GetById(financialDocumentId);
+						CancelFinancialDocument(financialDocument);
+						canceledFinancialDocuments.Add(financialDocument);
+					}
+					// Documents are saved in one batch only after every document is cancelled. A
+					// failure partway leaves none of them saved, and balance updates are rolled back
+					// with them.
+					FinancialDocument.Repository.Save(canceledFinancialDocuments);
+					scope.Complete();
 				}
-				// Documents are saved in one batch only after every document is cancelled. A
-				// failure partway leaves none of them saved, though balance updates may already be
-				// persisted.
-				FinancialDocument.Repository.Save(canceledFinancialDocuments);
 			}
 		}
 
