@@ -73,6 +73,10 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
                             FinancialDossier financialDossier = FinancialDossier.Repository.GetById(fd.FinancialDossierFinancialDocumentsId.Value);
                             if (BGCpointer == null || BGCpointer.OwnerId != fd.BuyerCompanyId.Value)
                             {
+                                if (BGCpointer != null)
+                                {
+                                    BGCpointer.Persist();
+                                }
                                 BGCpointer = BuyerGuarantingContract.Repository.GetByOwner(fd.BuyerCompanyId.Value).FirstOrDefault();
                             }
                             // Reverses the move: the dossier balance is released first, then the
@@ -93,7 +97,7 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
                 if (EL != null && EL.Count > 0)
                 {
                     FinancialDocument.Repository.Save(EL);
-                    // Only the last cached buyer contract is persisted here.
+                    // The last cached buyer contract is persisted here; earlier ones are persisted when the buyer changes.
                     if (BGCpointer != null)
                     {
                         BGCpointer.Persist();
