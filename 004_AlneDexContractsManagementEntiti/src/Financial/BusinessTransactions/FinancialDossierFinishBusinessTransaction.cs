@@ -30,7 +30,7 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
             FinancialDossierFinishEventNotification eventNotification;
             if (Input.FinancialDossierIds != null && Input.FinancialDossierIds.Count > 0)
             {
-                foreach (long id in Input.FinancialDossierIds)
+                foreach (long id in Output.FinishedFinancialDossierIds)
                 {
                     eventNotification = new FinancialDossierFinishEventNotification(id, ApplicationInfo, SessionInfo, ProcessInfo, this);
                     eventNotification.RaiseEvent();
