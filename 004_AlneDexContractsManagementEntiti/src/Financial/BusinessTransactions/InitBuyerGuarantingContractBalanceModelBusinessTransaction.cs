@@ -32,13 +32,17 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
             Fenlalio.CommonLibrary.Collections.StringListDataRecord codesList = new Fenlalio.CommonLibrary.Collections.StringListDataRecord();
             codesList.Add(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetCompanyCode());
 
-            long buyerId = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyRefIdByCode(new AlneDex.Entities.Marketplace.References.GetCompanyRefIdByCodeQueryParameters()
+            var buyerRef = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyRefIdByCode(new AlneDex.Entities.Marketplace.References.GetCompanyRefIdByCodeQueryParameters()
             {
                 Codes = codesList
-            }).FirstOrDefault().Id;
+            }).FirstOrDefault();
 
 
-            Output.BuyerGuarantingContract = AlneDex.Entities.Marketplace.Guaranting.BuyerGuarantingContract.Repository.GetByOwner(buyerId).FirstOrDefault();
+            if (buyerRef != null)
+            {
+                long buyerId = buyerRef.Id;
+                Output.BuyerGuarantingContract = AlneDex.Entities.Marketplace.Guaranting.BuyerGuarantingContract.Repository.GetByOwner(buyerId).FirstOrDefault();
+            }
             if (Output.BuyerGuarantingContract == null)
             {
                 Output.BuyerGuarantingContract = new AlneDex.Entities.Marketplace.Guaranting.BuyerGuarantingContract();
