@@ -234,11 +234,14 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions {
                     Codes = companyData
                 }).FirstOrDefault();
 
-                // Throws when no company reference matches the current company code, because
-                // FirstOrDefault then yields null.
-                var ownId = companyRef.Id;
-                Output.BuyerGuarantingContract =
-                    BuyerGuarantingContract.Repository.GetByOwner(ownId).FirstOrDefault();
+                // When no company reference matches the current company code, FirstOrDefault
+                // yields null and the placeholder below applies.
+                if (companyRef != null)
+                {
+                    var ownId = companyRef.Id;
+                    Output.BuyerGuarantingContract =
+                        BuyerGuarantingContract.Repository.GetByOwner(ownId).FirstOrDefault();
+                }
             }
 
             // Placeholder contract with an empty balance lets the screen bind without null checks;
