@@ -76,6 +76,10 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
         protected override void ExecuteInternal()
         {
             base.ExecuteInternal();
+            if(this.Output.CurrentDossier == null)
+            {
+                return;
+            }
             this.Output.Buyer = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyRefByCode(this.Output.CurrentDossier.Buyer.ReferencedParty.Owner.Code);
             this.Output.Supplier = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyRefByCode(this.Output.CurrentDossier.Supplier.ReferencedParty.Owner.Code);
             this.Output.CurrentCompanyIsTheBuyer = this.Output.Buyer.Code.Equals(CurrentContext.GetCompanyCode());
@@ -84,7 +88,10 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
             if(this.Output.DossierHasGuaranting.Value && this.Output.CurrentCompanyIsTheBuyer.Value)
             {
                 this.Output.BuyerGuarantingContract = AlneDex.Entities.Marketplace.Guaranting.BuyerGuarantingContract.Repository.GetByOwner(this.Output.Buyer.Id).FirstOrDefault();
-                this.Output.FinancialEntity = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetById(this.Output.BuyerGuarantingContract.FinancialEntityId);
+                if(this.Output.BuyerGuarantingContract != null)
+                {
+                    this.Output.FinancialEntity = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetById(this.Output.BuyerGuarantingContract.FinancialEntityId);
+                }
             }
             else
             {
