@@ -132,7 +132,7 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
                 {
                     // A match also requires the hit's Supplier text to equal the supplier company
                     // name. Hits with no supplier are ignored.
-                    var financialDocumentsFound = querryResult.FirstOrDefault(doc => doc.Supplier != null && doc.Supplier.Equals(Input.FinancialDocument.SupplierCompany.Name));
+                    var financialDocumentsFound = querryResult.FirstOrDefault(doc => doc.Id != Input.FinancialDocument.Id && doc.Supplier != null && doc.Supplier.Equals(Input.FinancialDocument.SupplierCompany.Name));
                     if (financialDocumentsFound != null)
                     {
                         result = true;
