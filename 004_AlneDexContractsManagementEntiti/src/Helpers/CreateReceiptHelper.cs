@@ -262,7 +262,11 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
                     {
                         bt.Input.BuyerPPI = opp.BuyerPPI;
                         bt.Input.BuyerEntity = opp.ContractingEntityCode;
-                        bt.Input.BuyerCompanyThatExecute = CompanyRef.Repository.GetCompanyRefByCode(opp.ContractingEntityCode).Name;
+                        var buyerCompanyRef = CompanyRef.Repository.GetCompanyRefByCode(opp.ContractingEntityCode);
+                        if (buyerCompanyRef != null)
+                        {
+                            bt.Input.BuyerCompanyThatExecute = buyerCompanyRef.Name;
+                        }
 
                     }
                     else
@@ -272,7 +276,7 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
                         if (salesContract.Account != null && !String.IsNullOrWhiteSpace(salesContract.Account.ClientCompanyCode))
                         {
                             bt.Input.BuyerEntity = salesContract.Account.ClientCompanyCode;
-                            bt.Input.BuyerCompanyThatExecute = CompanyRef.Repository.GetCompanyRefByCode(salesContract.Account.ClientCompanyCode).Name;
+                            bt.Input.BuyerCompanyThatExecute = CompanyRef.Repository.GetCompanyRefByCode(salesContract.Account.ClientCompanyCode)?.Name;
                         }
 
                     }
@@ -582,7 +586,7 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
             {
                 // This throws for a null, empty or whitespace identifier, so callers check the
                 // identifier before choosing this path.
-                throw new ArgumentException("Argument cannot be null or whitespace", requestUniqueIdentifier);
+                throw new ArgumentException("Argument cannot be null or whitespace", "requestUniqueIdentifier");
             }
 
             using (GetContractNoticeRefByProcedureRequestUniqueIdentifierBusinessTransaction bt = new GetContractNoticeRefByProcedureRequestUniqueIdentifierBusinessTransaction(BusinessTransaction.CurrentContext))
