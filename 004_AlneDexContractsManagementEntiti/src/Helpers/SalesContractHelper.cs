@@ -65,11 +65,12 @@ namespace AlneDex.ContractsManagement.Entities.Helpers
                                 if (finalDoc.Owners.FirstOrDefault(o => o.Code == (contract.SupplierCompany.Code)) != null)
                                 {
                                     finalDoc.SerializeToXml(xml);
+                                    continue;
                                 }
                             }
 
                             // The second check compares owner Code with the contract's
-                            // UniqueIdentifier. It runs independently of the supplier check above.
+                            // UniqueIdentifier. It runs only when the supplier check above wrote nothing.
                             if (finalDoc.Owners != null)
                             {
                                 if (finalDoc.Owners.FirstOrDefault(o => o.Code == (contract.UniqueIdentifier)) != null)
