@@ -216,9 +216,16 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // Other nodes are invalidated on a pool thread so the caller does not wait on them;
             // exceptions raised there are not observed by this transaction.
             ThreadPool.QueueUserWorkItem(_ => {
-                // invalidate all (except this node)
-                CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager, Fenlalio.CommonLibrary.EntitiesBase", contract.Account.ClientCompanyCode);
-                CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.MvcLib.Caching.CompanySessionResourceCacheManager, Fenlalio.CommonLibrary.MvcLib", contract.Account.ClientCompanyCode);
+                try
+                {
+                    // invalidate all (except this node)
+                    CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.Entities.Caching.CompanySessionResourceCacheManager, Fenlalio.CommonLibrary.EntitiesBase", contract.Account.ClientCompanyCode);
+                    CacheInvalidationManager.InvalidateAllCacheInstances("Fenlalio.CommonLibrary.MvcLib.Caching.CompanySessionResourceCacheManager, Fenlalio.CommonLibrary.MvcLib", contract.Account.ClientCompanyCode);
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.Instance.Error(ex);
+                }
             });
 
         }
