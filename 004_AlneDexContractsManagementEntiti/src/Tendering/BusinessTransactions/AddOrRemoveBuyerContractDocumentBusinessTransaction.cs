@@ -114,7 +114,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                             // DocumentTags holds the Id of the tagged document copy that is to be
                             // archived.
                             tagsExecutionDocumentToRemove.Add(tagDocument.DocumentTags);
-                            addNewDocumentTag.AddRange(tagsExecutionDocumentToRemove);
+                            addNewDocumentTag.Add(tagDocument.DocumentTags);
                         }
                     }
                 }
@@ -156,8 +156,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                         }
                     }
 
-                    tagsToEditDocumentTag.AddRange(tagsExecutionDocumentToUpdate);
                 }
+
+                tagsToEditDocumentTag.AddRange(tagsExecutionDocumentToUpdate);
             }
 
             // The child transaction runs under a fresh application identity with the current user
