@@ -48,11 +48,16 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             }
 
             var salesContract = SalesContract.Repository.GetByUniqueIdentifier(Input.SalesContractUniqueIdentifier);
+            if (salesContract == null)
+            {
+                throw new System.ArgumentException("Sales contract not found for the given uniqueIdentifier.");
+            }
 
             CustomList<Document> addedDocuments = new CustomList<Document>();
 
             // Each added document is cloned as a new entity with its parents cleared, so the copy
             // is persisted separately and the input document itself is left unchanged.
+            if (Input.AddDocuments != null)
             foreach (var document in Input.AddDocuments)
             {
                 var clonedDocument = document.Clone(new Fenlalio.CommonLibrary.Entities.EntityCloneConfiguration
