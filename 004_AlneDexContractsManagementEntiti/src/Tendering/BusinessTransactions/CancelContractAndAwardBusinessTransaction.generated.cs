@@ -144,8 +144,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     client.SendProcurementContractToSupplier(contract.Buyer.Owner.Code, contract.Supplier.Owner.Code, contract.SerializeProcurementContract(), contract.ClassName);
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    System.Diagnostics.Trace.TraceError("CancelContractAndAward partial cancellation failed for award {0}, contract {1}: {2}", Input.AwardUniqueIdentifier, Input.ContractUniqueIdentifier, ex);
                     Output.Success = false;
                 }
             }
@@ -178,8 +179,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     }
                     Output.Success = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    System.Diagnostics.Trace.TraceError("CancelContractAndAward award cancellation or contract dispatch failed for award {0}: {1}", Input.AwardUniqueIdentifier, ex);
                     Output.Success = false;
                 }
             }
