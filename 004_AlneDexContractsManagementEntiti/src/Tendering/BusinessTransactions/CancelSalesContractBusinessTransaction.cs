@@ -57,9 +57,8 @@ using System.Data;
                 if(contract.EndDate == null || contract.EndDate.Value.CompareTo(System.DateTime.UtcNow) > 0)
                 {
                     var serviceProvision = new ServiceProvisionItem();
-                    // A suspension cancels marketplace services, while a cancellation requests
-                    // EnableOptions; the two actions are chosen by SuspendOnly.
-                    serviceProvision.Action = Input.SuspendOnly ? ServiceActionEnum.CancelMarketplaceServices : ServiceActionEnum.EnableOptions;
+                    // Both a suspension and a cancellation cancel marketplace services.
+                    serviceProvision.Action = ServiceActionEnum.CancelMarketplaceServices;
                     serviceProvision.CompanyCode = contract.Account.ClientCompanyCode;
                     serviceProvision.UserCode = CommonSettings.SystemUserCode;
                     serviceProvision.ResponsibleCompanyCode = GetCompanyCode();
