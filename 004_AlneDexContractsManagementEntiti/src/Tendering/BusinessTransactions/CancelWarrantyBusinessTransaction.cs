@@ -126,8 +126,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             }
             else
             {
-                // Null-guarded here, but the output block below reads SupplierCompany.Name and
-                // Account.ClientCompanyCode with no guard.
+                // Null-guarded here and in the output block below, where SupplierCompany.Name and
+                // Account.ClientCompanyCode are read.
                 buyerCompanyCode = salesContract.SupplierCompany != null ? salesContract.SupplierCompany.Code : null;
                 supplierCompanyCode = salesContract.Account != null ? salesContract.Account.ClientCompanyCode : null;
                 // On the sales side the identifier sent is the linked procurement contract's, not
@@ -164,8 +164,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 Output.AwardUniqueIdentifier = salesContract.AwardUniqueIdentifier;
                 Output.ContractUniqueIdentifier = salesContract.ProcurementContractUniqueIdentifier;
                 Output.ContractReference = salesContract.Reference;
-                Output.CompanyCode = salesContract.Account.ClientCompanyCode;
-                Output.SupplierName = salesContract.SupplierCompany.Name;
+                Output.CompanyCode = salesContract.Account != null ? salesContract.Account.ClientCompanyCode : null;
+                Output.SupplierName = salesContract.SupplierCompany != null ? salesContract.SupplierCompany.Name : null;
             }
             // The request identifier comes from whichever contract was loaded; it is used only to
             // find the procedure reference.
