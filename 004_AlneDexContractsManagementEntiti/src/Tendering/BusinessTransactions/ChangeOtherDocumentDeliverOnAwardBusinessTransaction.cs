@@ -88,10 +88,13 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 					ProcurementContractModificationDetail attestationDetail = null;
 					if(contractModification.Details != null && contractModification.Details.Count > 0)
                     {
-						// The detail is matched on the document name, so calling twice for one
+						// The detail is matched on the document name, field and change type, so calling twice for one
 						// document toggles the same detail back instead of adding a second one.
-						// SingleOrDefault throws if two details target that name.
-						attestationDetail = contractModification.Details.SingleOrDefault(obj => obj.TargetAttestationDocument == attestation.Name);
+						// SingleOrDefault throws if two such details target that name.
+						attestationDetail = contractModification.Details.SingleOrDefault(obj => obj.TargetAttestationDocument == attestation.Name
+							&& obj.TargetFieldName == ContractDetailModificationDetailFieldTypeEnum.AttestationDocumentDeliverOnAward
+							&& obj.ChangeType == ProcurementContractModificationDetailChangeTypeEnum.Update
+							&& obj.NewAttestationDocument != null);
 					}
 
 					if(attestationDetail != null)
