@@ -190,7 +190,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                                                 {
                                                     if (contractDetailDataContract.ExecutionDocumentsIds == null || contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds == null)
                                                     {
-                                                        contractDetailDataContract.ExecutionDocumentsIds = new AggregationListDataContract();
+                                                        contractDetailDataContract.ExecutionDocumentsIds = contractDetailDataContract.ExecutionDocumentsIds ?? new AggregationListDataContract();
                                                         contractDetailDataContract.ExecutionDocumentsIds.NewAggregationIds = new CustomList<long>();
 
                                                         if (contractDetailDataContract.ExecutionDocumentsIds.ExistingAggregationIds == null)
