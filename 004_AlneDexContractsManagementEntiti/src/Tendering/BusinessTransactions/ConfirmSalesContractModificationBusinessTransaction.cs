@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
@@ -110,8 +111,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             HandleAttestationDocumentsSalesContractModification(contract, modificationRound?.Id);
 
 
-            // The flag is set only by the bank information handler, and only when both the input
-            // and the contract carry bank information.
+            // The flag is set only by the bank information handler, and only when an entry of the
+            // input's bank information differs from its original on the contract.
             if (modifyContractBySupplier)
                 EventEngine.RaiseEvent("ContractsManagement.Tendering.ConfirmSalesContractModification.ModifyContractSupplier", true, CommonSettings.ApplicationName.ToString(), this.GetType().Name, BusinessTransaction.CurrentContext.ResponsibleUser, BusinessTransaction.CurrentContext.LoginCompanyCode, null, null, true, this);
 
@@ -320,11 +321,13 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 return;
 
             ProcurementContractModificationDetail detail = null;
+            var anyBankInformationChanged = false;
             foreach (var contractSupplierBankInformation in Input.SalesContractModification.BankInformation)
             {
                 var originalBankInfoSupplier = salesContract.ContractSupplierBankInformation.FirstOrDefault(i => i.CompanyCode == contractSupplierBankInformation.CompanyCode);
                 if (originalBankInfoSupplier != null && IsChangedContractSupplierBankInformation(contractSupplierBankInformation, originalBankInfoSupplier))
                 {
+                    anyBankInformationChanged = true;
                     //verificar se existe nas alterações de dados gerais
                     if (Input.SalesContractModification.Details != null && Input.SalesContractModification.Details.Count > 0)
                         detail = Input.SalesContractModification.Details.SingleOrDefault(obj => obj.TargetBankInformation == contractSupplierBankInformation.CompanyCode && obj.OriginSide.Value.Equals(ModificationDetailOriginSideEnum.Supplier));
@@ -344,8 +347,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 }
             }
 
-            // Reached whenever both lists are present, whether or not any entry differed.
-            modifyContractBySupplier = true;
+            // Set only when at least one entry differed from its original on the contract.
+            modifyContractBySupplier = anyBankInformationChanged;
         }
 
         /// <summary>
@@ -507,9 +510,12 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 var originalDocumentsFromRcp = Input.SalesContractModification.ContractReplyEnvelopes.Items.SingleOrDefault(item => item.Type.Equals(ProcedureRequestEnvelopeContentTypeEnum.Rcp));
                 var rcpDocumentsFromContract = salesContract.ContractReplyEnvelopes.Items.SingleOrDefault(item => item.Type.Equals(ProcedureRequestEnvelopeContentTypeEnum.Rcp));
 
+                if (originalDocumentsFromRcp == null)
+                    return;
+
                 foreach (var itemDocModification in originalDocumentsFromRcp.Documents)
                 {
-                    var correspondingItemDoc = rcpDocumentsFromContract.Documents.FirstOrDefault(doc => doc.TemplateCode.Equals(itemDocModification.TemplateCode));
+                    var correspondingItemDoc = rcpDocumentsFromContract?.Documents.FirstOrDefault(doc => doc.TemplateCode.Equals(itemDocModification.TemplateCode));
 
                     // A template that already has an original document on the contract is not a
                     // supplier change, so it is skipped.
@@ -612,6 +618,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             using (var transactionScope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
             {
                 var success = true;
+                Exception persistException = null;
                 try
                 {
                     Input.SalesContractModification.Persist();
@@ -620,16 +627,20 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     // Complete, so disposing the scope rolls back.
                     transactionScope.Complete();
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // Exceptions are swallowed here; the failure is reported only through the
-                    // event's success flag.
+                    // The failure is reported through the event's success flag and the
+                    // exception is thrown again once the event has been raised.
                     success = false;
+                    persistException = ex;
                 }
 
                 // Raised after the try block on both paths, so listeners always receive an event
                 // carrying the outcome.
                 EventEngine.RaiseEvent("ContractsManagement.Tendering.ConfirmSalesContractModification.ApproveModification", success, CommonSettings.ApplicationName.ToString(), GetType().Name, BusinessTransaction.CurrentContext.ResponsibleUser, BusinessTransaction.CurrentContext.LoginCompanyCode, null, null, true, this);
+
+                if (persistException != null)
+                    ExceptionDispatchInfo.Capture(persistException).Throw();
 
             }
         }
