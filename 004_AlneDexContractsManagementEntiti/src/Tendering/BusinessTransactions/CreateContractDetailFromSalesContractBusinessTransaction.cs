@@ -70,6 +70,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             using (TenderingServiceClient tenderingService = new TenderingServiceClient())
             {
                 var requestMessage = new GetContractDetailByProcurementContractUniqueIdentifierRequestMessage(CurrentContext);
+                requestMessage.ProcurementContractUniqueIdentifier = Input.SalesContract.ProcurementContractUniqueIdentifier;
                 GetContractDetailByProcurementContractUniqueIdentifierResponseMessage response = tenderingService.GetContractDetailByProcurementContractUniqueIdentifier(requestMessage);
                 if (response != null && response.QueryResult != null)
                 {
