@@ -181,7 +181,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // becomes 1003. OriginalPaymentId is shifted only when it equalled PaymentId, so an
             // invoice that was already renumbered keeps its original. The later reorganization
             // then rebuilds a continuous sequence.
-            if (requiresInvoiceReorganization && existingInvoice != null)
+            if (requiresInvoiceReorganization && existingInvoice != null &&
+                (!Input.IsToPersist.HasValue || Input.IsToPersist.Value))
             {
                 if (existingInvoice.OriginalPaymentId != null && existingInvoice.PaymentId != null)
                 {
@@ -237,7 +238,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     doc.OriginatedOnProcurementContract = true;
 
                     var supplierInv = ContractInvoiceGenerated.Repository.GetContractInvoiceByPaymentIdAndContractUniqueIdentifier((newInvoicePaymentId), contractUniqueIdentifier, false);
-                    if (supplierInv != null && supplierInv.BaseState == InvoiceStateEnum.Invitation)
+                    if (supplierInv != null && supplierInv.BaseState == InvoiceStateEnum.Invitation &&
+                        (!Input.IsToPersist.HasValue || Input.IsToPersist.Value))
                     {
                         supplierInv.PaymentId = lastInvoicePaymentId.MaxPaymentId + 1;
                         ContractInvoiceGenerated.Repository.Save(supplierInv);
