@@ -148,9 +148,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 						t.TaskCode = Input.NewCompany.CommercialName;
 						t.Description = t.TaskCode;
 						t.Subject = subject;
-						// salesContractKey is never assigned after its initial string.Empty, so
-						// every task gets that same value here.
-						t.RelatedToObjectKey = salesContractKey;
+						// Each task is related to the unique identifier of this offer's sales
+						// contract.
+						t.RelatedToObjectKey = OfferKeyWithSalesContractKey[offerKey];
 						t.BeginningDate = DateTime.UtcNow;
 						// The approval deadline is seven days after creation, in UTC.
 						t.LimitDate = DateTime.UtcNow.AddDays(7);
