@@ -80,14 +80,13 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 exitentInvoice = CreateContractInvoiceBusinessTransaction(contract, ppi);
             }
 
-            // Attachments are handled before the transaction opens, and each clone is persisted on
-            // its own, so those writes do not roll back if the commit below fails.
-            HandleSupplierAttachments(exitentInvoice);
-
             // The invoice save and the document-state commit share one scope, so an error message
             // from the commit undoes the invoice save too.
             using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
             {
+                // Attachments are handled inside the transaction, so the cloned rows roll back
+                // with the invoice if the commit below fails.
+                HandleSupplierAttachments(exitentInvoice);
                 exitentInvoice.Persist();
                 // The step metadata comes from the invoice just persisted and is marked with the
                 // save-supplier-invoice action before it is committed.
@@ -265,9 +264,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 factor = ((decimal)contract.FinancialSettings.AdvancePaymentsPercentage) / 100;
             }
 
-            // ContractValue.Value throws when the contract has no value. Example: a 20% advance on
+            // A contract without a value gives an advance value of 0. Example: a 20% advance on
             // a contract of 1,000,000 gives an advance value of 200,000.
-            decimal advanceValue = factor * contract.ContractValue.Value;
+            decimal advanceValue = factor * contract.ContractValue.GetValueOrDefault();
 
             if (invoice.AmortizationPercentage != null && invoice.AmortizationPercentage != null)
             {
@@ -279,9 +278,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             if (invoice.AmortizationValue != null && invoice.TotalValue != null && invoice.AmortizationValue != null)
             {
                 // Example: a total of 50,000 less an amortization of 20,000 gives 30,000 to pay;
-                // Math.Abs keeps the result non-negative when the amortization is larger than the
+                // Math.Max keeps the result at zero when the amortization is larger than the
                 // total.
-                invoice.ValueToPay = Math.Abs((decimal)invoice.TotalValue - (decimal)invoice.AmortizationValue);
+                invoice.ValueToPay = Math.Max(0m, (decimal)invoice.TotalValue - (decimal)invoice.AmortizationValue);
             }
             else if (invoice.TotalValue != null)
             {
