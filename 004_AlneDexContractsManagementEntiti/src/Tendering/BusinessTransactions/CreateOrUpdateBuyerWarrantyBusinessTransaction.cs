@@ -98,7 +98,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     // Recomputed from the stored purposes before UpdateContractWarranty runs,
                     // because that method uses the flag to decide whether approval is reset and
                     // whether the warranty number is copied.
-                    warranty.IsSeriousnessOfTheOffer = warranty.Purposes.Any(purpose => purpose != null && purpose.WarrantyPurposeType.Value == WarrantyPurposeTypeEnum.InitialTenderWarranty);
+                    warranty.IsSeriousnessOfTheOffer = warranty.Purposes.Any(purpose => purpose != null && purpose.WarrantyPurposeType.HasValue && purpose.WarrantyPurposeType.Value == WarrantyPurposeTypeEnum.InitialTenderWarranty);
                 }
 
                 // Fields are updated before attachments are replaced; both act on the stored copy,
@@ -322,7 +322,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                 if (warranty != null && warranty.Purposes != null)
                 {
-                    warranty.IsSeriousnessOfTheOffer = warranty.Purposes.Any(purpose => purpose != null && purpose.WarrantyPurposeType.Value == WarrantyPurposeTypeEnum.InitialTenderWarranty);
+                    warranty.IsSeriousnessOfTheOffer = warranty.Purposes.Any(purpose => purpose != null && purpose.WarrantyPurposeType.HasValue && purpose.WarrantyPurposeType.Value == WarrantyPurposeTypeEnum.InitialTenderWarranty);
                 }
 
                 // Attachments are only set when the cloned list exists; a null list leaves the
