@@ -107,6 +107,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                     // When the buyer publishes the modification, its state is taken over and the
                     // supplier's invoices on this contract are excluded from validation.
+                    var invoicesToSave = new List<ContractInvoice>();
                     if (Input.ModificationPublishedByBuyer != null && Input.ModificationPublishedByBuyer.Value)
                     {
                         salesContractModification.State = Input.ProcurementContractModification.State;
@@ -114,6 +115,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                         var contractInvoices = ContractInvoice.Repository.GetContractInvoicesByContractUniqueIdentifierAndSide(contract.UniqueIdentifier, false);
                         foreach (ContractInvoice invoice in contractInvoices){
                             invoice.IncludeForValidation = false;
+                            invoicesToSave.Add(invoice);
                         }
                     }
 
@@ -161,6 +163,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     {
                         PersistModificationItems(ref salesContractModification, ref modificationRound, clonedAttachments, clonedRejectionLogs, clonedBankInformation, clonedContractAttachments, clonedLocations,
                             clonedFinalDocuments, clonedDocuments, clonedFinancialSettings, clonedLiquidationMinute, liquidationMinutePdf, createEnvelopesForEachModificationAttestationDoc ,contract);
+                        invoicesToSave.ForEach(invoice => invoice.Persist());
 
                         var ppi = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(contract.PPI);
                         var step = ProcedureProfileHelper.GetStepMetaData(contract, ppi, BusinessTransaction.CurrentContext);
@@ -599,6 +602,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 {
                     ProcurementContractModificationDetail.Repository.Delete(detail);
                 });
+                foreach (var detail in previousDetailsToDelete)
+                {
+                    salesContractModification.Details.Remove(detail);
+                }
 
                 var detailsFromTheProcurementContractModification = new EntityList<ProcurementContractModificationDetail>(
                     procurementContractModification.Details.Where(d => d.OriginSide == ModificationDetailOriginSideEnum.ProcurementContractSide));
@@ -964,9 +971,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                             }
 
                             // An entry is skipped if any existing entry has the same description
-                            // or the same template code, so a second period of the same
-                            // certificate code is not added through this check.
-                            if(!itm.Documents.Any(d => d.Description == itemDoc.Description || d.TemplateCode == itemDoc.TemplateCode))
+                            // or the same template code and period, so each period of the same
+                            // certificate code gets its own entry.
+                            if(!itm.Documents.Any(d => d.Description == itemDoc.Description || (d.TemplateCode == itemDoc.TemplateCode && d.PeriodicityYear == itemDoc.PeriodicityYear && d.PeriodicityYearFraction == itemDoc.PeriodicityYearFraction)))
                                 itm.Documents.Add(itemDoc);
                         }
                     }
