@@ -68,6 +68,12 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
             Output.UpdatedInvoiceAuthorizationCode = false;
             bool isFromAmortizationPlan = false;
+            ContractInvoice supplierInvoice;
+            ProcedureProfileInstance ppi;
+            // Renumbering, persisting, resequencing and the step commit succeed or fail together;
+            // an exception before Complete rolls all of them back.
+            using (var scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
+            {
             if (Input.IsFromAmortizationPlan != null && Input.IsFromAmortizationPlan.Value)
             {
                 // Looks up a supplier invoice already holding the buyer's payment id, so it can be
@@ -94,10 +100,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
             // Runs after the renumbering above, so a supplier invoice moved from id 5 to 1005 is
             // no longer found and a new copy is created for buyer payment 5.
-            ContractInvoice supplierInvoice = (ContractInvoice.Repository as AlneDex.Entities.Marketplace.Tendering.ContractInvoiceRepository).GetContractInvoiceByPaymentIdAndContractUniqueIdentifier(Input.BuyerInvoice.PaymentId.Value, contract.UniqueIdentifier, false);
+            supplierInvoice = (ContractInvoice.Repository as AlneDex.Entities.Marketplace.Tendering.ContractInvoiceRepository).GetContractInvoiceByPaymentIdAndContractUniqueIdentifier(Input.BuyerInvoice.PaymentId.Value, contract.UniqueIdentifier, false);
 
 
-            ProcedureProfileInstance ppi = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(contract.PPI);
+            ppi = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(contract.PPI);
 
             if (supplierInvoice != null)
             {
@@ -147,10 +153,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     Output.UpdatedInvoiceAuthorizationCode = true;
                 }
             }
-            // Persisting, resequencing and the step commit succeed or fail together; an exception
-            // before Complete rolls all of them back.
-            using (var scope = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
-            {
                 supplierInvoice.Persist();
                 if (isFromAmortizationPlan)
                 {
