@@ -151,7 +151,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             Output.ContractUniqueIdentifier = contract.UniqueIdentifier;
             Output.ContractReference = contract.Reference;
             Output.CompanyCode = contract.SupplierCompany.Code;
-            Output.Market = ppi.Catalog.MetaModel.MarketCode.ToString();
+            Output.Market = ppi != null ? ppi.Catalog.MetaModel.MarketCode.ToString() : null;
 
             if (requestReference != null)
             {
