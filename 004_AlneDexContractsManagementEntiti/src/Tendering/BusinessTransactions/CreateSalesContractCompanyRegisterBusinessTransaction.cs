@@ -203,7 +203,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
             // The total line is kept only on question.TotalLine and is not added to Lines.
             var totalLine = BusinessItemLine.Factory(ItemLineTypeEnum.QuestionBaseLine, itemConfiguration);
-            headerLine.CreatedOnDocument = AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum.DataSheet;
+            totalLine.CreatedOnDocument = AlneDex.Entities.Marketplace.DataSheet.DataSheetDocumentTypeEnum.DataSheet;
             totalLine.ItemCode = Input.OfferReference;
             question.TotalLine = totalLine;
 
