@@ -173,9 +173,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                 if (isUpdate && oldEnvelopeItem.Documents.Count() > 0)
                 {
-                    // Without periods there is no Contains check, so a code appearing twice can
-                    // pick the same old document both times; AddIfNew then keeps a single copy.
-                    var oldDoc = oldEnvelopeItem.Documents.FirstOrDefault(x => x.TemplateCode == (requestAttestation.Code == null ? getRequestAttestationNameHash(requestAttestation.Name) : requestAttestation.Code));
+                    // An old document already in the new list is skipped, so a code appearing
+                    // twice takes a different old document each time.
+                    var oldDoc = oldEnvelopeItem.Documents.FirstOrDefault(x => x.TemplateCode == (requestAttestation.Code == null ? getRequestAttestationNameHash(requestAttestation.Name) : requestAttestation.Code) && envelopeItem.Documents.Contains(x) == false);
 
                     if (oldDoc != null)
                     {
