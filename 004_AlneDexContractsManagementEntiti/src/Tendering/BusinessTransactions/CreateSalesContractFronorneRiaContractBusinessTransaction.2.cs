@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     entitiesToPersist.SupplierPPI = ProcedureProfileInstance.Repository.GetProcedureProfileInstanceByUniqueIdentifier(relatedPPIResultSet.SupplierPPIUniqueIdentifier);
 
                     // e ao contrato que ve o profile não existe, ou existe e é cessão de posição contratual
-                    if (entitiesToPersist.Contract == null || (entitiesToPersist.Contract == null && isCession)) 
+                    if (entitiesToPersist.Contract == null || (entitiesToPersist.Contract != null && isCession)) 
                     {
                         entitiesToPersist.Contract = CreateSalesContractInstance(entitiesToPersist, isNewSalesContract, isCession);
                     }
@@ -105,7 +105,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     }
                 }
                 //Se nao existe related ppi
-                else if (entitiesToPersist.Contract == null || (entitiesToPersist.Contract == null && isCession)) // e o contrato 
+                else if (entitiesToPersist.Contract == null || (entitiesToPersist.Contract != null && isCession)) // e o contrato 
                 {
                     //Na criacao manual ou com cessao de posição contratual, tem que criar um contrato antes do PPI pois 
                     // comeca no IDD do IPU e ele necessita do contrato para ter document groups
