@@ -85,9 +85,12 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 }
             }
 
-            // contractNoticeDataContract is still null here when the tendering service returned
-            // nothing, and its ManagingAuthority and Contact are read without checks, so a missing
-            // notice fails at this line rather than at the guards above.
+            // A missing notice stops the creation here; its ManagingAuthority and Contact are
+            // read without checks.
+            if (contractNoticeDataContract == null)
+            {
+                throw new ApplicationException("Contract notice is mandatory");
+            }
             Operation operationPersisted = Operation.Repository.OperationGetOperationByBuyerOperationUniqueIdAndCompanyRef(contractNoticeDataContract.OperationUniqueIdentifier, contractNoticeDataContract.ManagingAuthority.CompanyCode, supplierCompanyCode);
             // An existing sales operation for the same buyer operation, buyer company and supplier
             // is returned as is, so repeated updates reuse it and never refresh its fields from
@@ -235,10 +238,11 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
         private void UpdateContractData(SalesContract contract)
         {
             // The existing data is deleted even when the procurement contract has none, so a null
-            // source leaves the sales contract's Data reference pointing at a deleted entity.
+            // source leaves the sales contract without data.
             if (contract.Data != null)
             {
                 contract.Data.Delete();
+                contract.Data = null;
             }
             if (Input.ProcurementContract.Data != null)
             {
