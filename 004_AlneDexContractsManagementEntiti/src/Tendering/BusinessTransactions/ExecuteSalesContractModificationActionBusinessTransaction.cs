@@ -128,6 +128,11 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     Output.ErrorMessage = commitDocumentInstanceChangeOuputBT.ErrorMessage;
                     Output.SavedContract = Input.Contract;
 
+                    if (!string.IsNullOrEmpty(Output.ErrorMessage))
+                    {
+                        return;
+                    }
+
                     // Persists the approval or rejection log before the notice state call, so a
                     // failed notice call rolls that log back with the rest.
                     string modificationLogType = CreateModificationLogByType();
