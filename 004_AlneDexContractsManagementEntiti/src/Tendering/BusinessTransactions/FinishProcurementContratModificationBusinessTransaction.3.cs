@@ -272,16 +272,15 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 				}
 				EntityList<ContractInvoice> baseInvoices = salesInvoices;
 				// This inner loop covers all sales invoices for each procurement invoice.
-				// IncludeForValidation is overwritten each time, so after the loop every sales
-				// invoice carries the flag of the last procurement invoice. PaymentId, by
-				// contrast, is copied only where OriginalPaymentId matches. For example,
+				// IncludeForValidation and PaymentId are copied only where OriginalPaymentId
+				// matches. For example,
 				// procurement invoices with original ids 1 and 2 renumbered to 1 and 2 give the
 				// matching sales invoices the same ids.
 				baseInvoices.Each(si =>
 				{
-					si.IncludeForValidation = bi.IncludeForValidation;
 					if (si.OriginalPaymentId == bi.OriginalPaymentId)
 					{
+						si.IncludeForValidation = bi.IncludeForValidation;
 						si.PaymentId = bi.PaymentId;
 					}
 				});
@@ -515,7 +514,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 			ProcurementContractModification contractModificationOfTypeCand = null;
 			// Contracting needs the start state recorded by the last Contracting modification.
 			// That state is loaded here and applied after the save further down.
-			if (Equals(Input.ContractModification.Type.Value, ProcurementContractModificationTypeDataContract.Contracting))
+			if (Equals(Input.ContractModification.Type.Value, ProcurementContractModificationTypeEnum.Contracting))
 			{
 				contractModificationOfTypeCand = ProcurementContractModification.Repository.GetLastContractModificationByContractUniqueIdentifierAndModificationType(procurementContract.UniqueIdentifier, ProcurementContractModificationTypeEnum.Contracting);
 			}
@@ -789,7 +788,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 				Output.DorviFen = contractModificationBusinessTransactionOuput.DorviFen;
 				Output.Success = contractModificationBusinessTransactionOuput.Success;
 
-				if (Equals(Input.ContractModification.Type.Value, ProcurementContractModificationTypeDataContract.Contracting))
+				if (Equals(Input.ContractModification.Type.Value, ProcurementContractModificationTypeEnum.Contracting))
 				{
 					// This depends on an earlier Contracting modification existing; otherwise
 					// contractModificationOfTypeCand is null and this line throws.
