@@ -52,9 +52,12 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
         /// <returns>MD5 of the array of bytes</returns>
         private static string ComputeHash(byte[] value)
         {
-            // The provider is not disposed here.
-            MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
-            byte[] hash = md5.ComputeHash(value);
+            // The provider is disposed once the hash is computed.
+            byte[] hash;
+            using (MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider())
+            {
+                hash = md5.ComputeHash(value);
+            }
             // BitConverter emits dash-separated uppercase pairs; removing the dashes leaves plain
             // hex, for example 16 bytes give 32 characters.
             return BitConverter.ToString(hash).Replace("-", String.Empty);
