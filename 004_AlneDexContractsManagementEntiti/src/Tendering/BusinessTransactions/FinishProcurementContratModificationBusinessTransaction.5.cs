@@ -355,7 +355,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 if (contract.BPINItems == null)
                     contract.BPINItems = new EntityList<BPINItem>();
                 else if (contract.BPINItems.Count > 0)
+                {
                     contract.BPINItems.ForEach(bpin => BPINItemGenerated.Repository.Delete(bpin));
+                    contract.BPINItems.Clear();
+                }
 
                 foreach (BPINItem bpin in modification.BPINItems)
                 {
