@@ -253,9 +253,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
 			                if (item.OriginalDocument.IsConfidential != null && (bool) !item.OriginalDocument.IsConfidential)
 			                {
-			                    // This line calls Find on Tags before the null check below it. If
-			                    // Tags is null here, a NullReferenceException is thrown.
-			                    var tag = itemToPersist.OriginalDocument.Tags
+			                    // When Tags is null there is no tag to look up, so tag stays null.
+			                    var tag = itemToPersist.OriginalDocument.Tags == null ? null : itemToPersist.OriginalDocument.Tags
 			                        .Find(t => t.Name == "ConfidentialAttestationDocument");
 			                    if (itemToPersist.OriginalDocument.Tags != null && itemToPersist.OriginalDocument.Tags.Exists(t => t.Name == "ConfidentialAttestationDocument"))
 			                    {
