@@ -113,9 +113,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 ppiO = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance.Repository.GetByUniqueIdentifier(contract.PPI);
                 var requestUniqueIdentifier = contract.RequestUniqueIdentifier;
                 // The start state comes from the first issuer-owned Invoice document in the
-                // profile's meta model. If there is no such document, FirstOrDefault returns null
-                // and reading AuthorizationStartState throws.
-                invoiceProfileDocUniqueName = ppiO.Catalog.MetaModel.Documents.FirstOrDefault(o => o is AlneDex.ProcurementProcedureProfile.MetaModel.Invoice && o.BelongsTo == DocBelongsTo.Issuer).AuthorizationStartState;
+                // profile's meta model. If there is no such document, the start state stays null
+                // and the invoice keeps its incoming state.
+                invoiceProfileDocUniqueName = ppiO.Catalog.MetaModel.Documents.FirstOrDefault(o => o is AlneDex.ProcurementProcedureProfile.MetaModel.Invoice && o.BelongsTo == DocBelongsTo.Issuer)?.AuthorizationStartState;
                 buyerCode = contract.Buyer?.CompanyCode;
                 supplierCode = contract.Supplier?.CompanyCode;
             }
