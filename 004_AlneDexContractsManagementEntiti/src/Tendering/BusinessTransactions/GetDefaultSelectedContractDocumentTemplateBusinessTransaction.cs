@@ -73,8 +73,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     // matches, contractDocument is null and the next line throws.
                     AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementContract contractDocument = (AlneDex.ProcurementProcedureProfile.MetaModel.ProcurementContract)ppi.Catalog.MetaModel.Documents.Find(o => o.UniqueName == Input.Contract.ProfileDocUniqueName);
                     if(contractDocument.DocumentsTemplates != null){
-                        // HasLegalBinding is read with .Value, so a null flag throws here.
-                        if(Input.Contract != null && Input.Contract.HasLegalBinding.Value){
+                        // An unset HasLegalBinding flag is read as false.
+                        if(Input.Contract != null && Input.Contract.HasLegalBinding.GetValueOrDefault()){
                             if(contractDocument.DocumentsTemplates != null && contractDocument.DocumentsTemplates.ContractLegalTemplate != null && contractDocument.DocumentsTemplates.ContractLegalTemplate.Count > 0){
                                 var contractTemplateDocument = contractDocument.DocumentsTemplates.ContractLegalTemplate[0].name;
                                 if(!string.IsNullOrEmpty(contractTemplateDocument)){
@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                         }
                         // A contract without legal binding uses the first award notice template
                         // name instead.
-                        if(Input.Contract != null && !Input.Contract.HasLegalBinding.Value){
+                        if(Input.Contract != null && !Input.Contract.HasLegalBinding.GetValueOrDefault()){
                             if(contractDocument.DocumentsTemplates != null && contractDocument.DocumentsTemplates.AwardNoticeTemplate != null && contractDocument.DocumentsTemplates.AwardNoticeTemplate.Count > 0){
                                 var contractNoticeTemplateDocument = contractDocument.DocumentsTemplates.AwardNoticeTemplate[0].name;
                                 if(!string.IsNullOrEmpty(contractNoticeTemplateDocument)){
