@@ -64,21 +64,20 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                                     case BusinessItemPimTypeEnum.PriceListQuestion:
                                         var buyerRepository = (PriceListQuestionBuyerRepository) PriceListQuestion.BuyerRepository;
                                         plq = buyerRepository.ConvertFromBusinessItemWithoutLines(outline.BusinessItem);
-                                        // The price of the total line is added here. If
-                                        // CountToTotal is also true, GetQuestionTotalValue is
-                                        // added again below, so the same question can count twice.
+                                        // The price of the total line is added here unless
+                                        // CountToTotal is true, in which case GetQuestionTotalValue
+                                        // is added below instead, so each question counts once.
                                         var totalLineValue = plq.TotalLine.Values.FirstOrDefault(bilv => bilv.PropertyType == BusinessItemLineValuePropertyTypeEnum.Price);
-                                        if (totalLineValue != null) {
+                                        if (totalLineValue != null && !(plq.CountToTotal ?? false)) {
                                             if (totalLineValue.NumericValue.HasValue) {
                                                 totalValue += totalLineValue.NumericValue.Value;
                                             }
                                         }
                                         break;
                                     case BusinessItemPimTypeEnum.SimpleHtmlQuestion:
-                                        // This cast throws InvalidCastException when the converted
-                                        // question is not a PriceListQuestion. The catch below
-                                        // logs it and rethrows it.
-                                        plq = (PriceListQuestion) outline.BusinessItem.ConvertToQuestionBuyerSide();
+                                        // When the converted question is not a PriceListQuestion,
+                                        // plq stays null and the question adds nothing.
+                                        plq = outline.BusinessItem.ConvertToQuestionBuyerSide() as PriceListQuestion;
                                         break;
                                 }
                                 // Only questions whose CountToTotal is set and true add their
