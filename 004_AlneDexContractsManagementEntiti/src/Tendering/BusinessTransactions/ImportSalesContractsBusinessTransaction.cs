@@ -110,8 +110,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 Output.ErrorsDuringImport = containError;
                 Output.ImportErrors = customErrorList;
                 Output.ImportCorrectLines = importLines;
-            } catch {
+            } catch (Exception ex) {
                 // Any failure leaves ImportErrors unset, so callers must handle it being null.
+                this.SetEventDescription(string.Format("Unsuccessful batch import: {0}", ex.Message));
+                this.SetEventResult(BTResultEnum.Error);
                 Output.ErrorsDuringImport = true;
                 Output.ImportCorrectLines = 0;
             }
@@ -178,10 +180,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     default:
                         break;
                 }
-                // Slot 16 (key 17, the line count) is never treated as an error. Any other
+                // Slots 16 and 17 (keys 17 and 18, the line counts) are never treated as errors. Any other
                 // non-blank slot marks the import as failed. A blank slot gets a single space as
                 // its value.
-                if (!string.IsNullOrWhiteSpace(errorslistContent[i + 1]) && i != 16) {
+                if (!string.IsNullOrWhiteSpace(errorslistContent[i + 1]) && i != 16 && i != 17) {
                     error.ErrorValue = errorslistContent[i + 1];
                     containError = true;
                 }
