@@ -157,15 +157,14 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 this.Output.RegistrationNeeded = false;
                 this.Output.AdvancePayments = false;
                 this.Output.IsPaymentPlan = false;
-                // A true input wins; a false or null input falls back to the invoice's own side.
-                // This dereferences CurrentInvoice, so it expects an invoice to have been resolved
-                // above.
+                // A true input wins; a false or null input falls back to the invoice's own side,
+                // or to null when no invoice was resolved above.
                 this.Output.IsBuyerSide = (Input.IsBuyerSide != null && Input.IsBuyerSide.Value)
                                               ? Input.IsBuyerSide.Value
-                                              : Output.CurrentInvoice.IsBuyerSide;
+                                              : Output.CurrentInvoice?.IsBuyerSide;
 
                 // Starts as the side flag; the procurement path may later turn it off when the
-                // contract lets the supplier register invoices.
+                // contract lets the buyer register invoices (the buyer then fills the supplier fields).
                 this.Output.InvoicesManagededByBuyer = this.Output.IsBuyerSide;
                 this.Output.InteroperabilityIsEnabled = this.InteroperabilityIsEnabled();
                 this.Output.ApprovalStates = LovHelper.LoadLov<InvoiceApprovalStateEnum>();
@@ -377,7 +376,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                 // If state is draft, the invoice wasn't approved yet, so the issue date should
                 // be set and the due date, because the stakeholder don't select these informations.
-                if (this.Output.CurrentInvoice.BaseState.Value == InvoiceStateEnum.Draft)
+                if (this.Output.CurrentInvoice?.BaseState == InvoiceStateEnum.Draft)
                 {
                     // Only missing dates are filled, so values already entered on a draft survive
                     // reloading.
@@ -465,7 +464,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                 // If state is Approved, the payment estimated date should
                 // be calculated, because the stakeholder don't select this information.
-                if (this.Output.CurrentInvoice.BaseState.Value == InvoiceStateEnum.Approved
+                if (this.Output.CurrentInvoice?.BaseState == InvoiceStateEnum.Approved
                     && !string.IsNullOrEmpty(contract.PaymentTerm))
                 {
                     if (this.Output.CurrentInvoice.ApprovalDate != null
