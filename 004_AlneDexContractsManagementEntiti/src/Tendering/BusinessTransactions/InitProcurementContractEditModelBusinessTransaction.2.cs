@@ -387,7 +387,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             else if (this.Output.CurrentStep != null && this.Output.CurrentStep.StepUniqueName.Equals(STEP_IN_EDITION))
             {
                 this.Output.FromConfirmed = false;
-                this.Output.FromEdit = false;
+                this.Output.FromEdit = true;
             }
 
             this.Output.IsVisibleStartExecutionButton = false;
