@@ -146,7 +146,12 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             }
             else if (Output.FinancialSettings != null && Output.FinancialSettings.AmortizationPlan != null)
             {
-                Output.FinancialSettings.AmortizationPlan.OrderBy(a => a.PaymentId);
+                var sortedAmortizationPlans = Output.FinancialSettings.AmortizationPlan.OrderBy(a => a.PaymentId).ToList();
+                Output.FinancialSettings.AmortizationPlan = new EntityList<AmortizationPlan>();
+                foreach (var plan in sortedAmortizationPlans)
+                {
+                    Output.FinancialSettings.AmortizationPlan.Add(plan);
+                }
             }
 
             // This must run after Output.FinancialSettings is chosen. It overwrites the trustee
@@ -365,7 +370,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 if (meta.DocumentsTemplates != null)
                 {
                     if (Output.CurrentContract != null &&
-                        Output.CurrentContract.HasLegalBinding.Value &&
+                        Output.CurrentContract.HasLegalBinding.GetValueOrDefault() &&
                         meta.DocumentsTemplates != null &&
                         meta.DocumentsTemplates.ContractLegalTemplate != null &&
                         meta.DocumentsTemplates.ContractLegalTemplate.Count > 0
@@ -388,7 +393,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                         }
                     }
                     else if (Output.CurrentContract != null &&
-                            !Output.CurrentContract.HasLegalBinding.Value &&
+                            !Output.CurrentContract.HasLegalBinding.GetValueOrDefault() &&
                             meta.DocumentsTemplates != null &&
                             meta.DocumentsTemplates.AwardNoticeTemplate != null &&
                             meta.DocumentsTemplates.AwardNoticeTemplate.Count > 0
