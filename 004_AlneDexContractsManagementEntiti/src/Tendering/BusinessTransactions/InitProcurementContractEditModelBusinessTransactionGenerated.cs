@@ -90,6 +90,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
 		            metaObjectContext.MetaUserAttribute = new EntityList<MetaUserAttribute>();
 		            
 		            Output.ListMetaObjectContext.Add(metaObjectContext);
+		            pageIdentification = new PageIdentification();
+		            UserMetaAttributes = null;
             	}
 
             	if (pageIdentification.Id != item.PageIdentificationId)
@@ -102,10 +104,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
 		            metaObjectContext.PageIdentification.Add(pageIdentification);
             	}
 
-            	// A new attribute is looked up only when the row's definition differs from the
-            	// last one; since && binds before ||, both the name and the id must differ, so
-            	// consecutive rows sharing either keep the previous attribute.
-            	if (UserMetaAttributes == null || UserMetaAttributes.Name != item.Name && UserMetaAttributes.MetaUserAttributeId != item.Id)
+            	// A new attribute is looked up when a new context starts or the row's definition
+            	// differs from the last one in either name or id.
+            	if (UserMetaAttributes == null || UserMetaAttributes.Name != item.Name || UserMetaAttributes.MetaUserAttributeId != item.Id)
             	{
 				  UserMetaAttributes = this.Output.CurrentContract.ProcurementContractUserAttribute.Find(toFind => toFind.Name.Equals(item.Name) && toFind.MetaUserAttributeId == item.Id);   
 				  // Definitions marked deleted never create a value; an existing value for a
