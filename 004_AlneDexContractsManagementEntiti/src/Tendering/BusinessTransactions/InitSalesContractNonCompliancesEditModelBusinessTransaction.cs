@@ -30,9 +30,17 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // built for a new entry.
             if (Input.Id != null && Input.Id.HasValue)
             {
-                // GetById is assumed to find the record; the next line reads from it right away.
+                // GetById may not find the record; empty entities are used in that case.
                 Output.CurrentNonCompliance = SalesContractNonCompliance.Repository.GetById(Input.Id.Value);
-                Output.CurrentContractModification = ProcurementContractModification.Repository.GetByUniqueIdentifier(Output.CurrentNonCompliance.ModificationUniqueIdentifier);
+                if (Output.CurrentNonCompliance == null)
+                {
+                    Output.CurrentNonCompliance = new SalesContractNonCompliance();
+                    Output.CurrentContractModification = new ProcurementContractModification();
+                }
+                else
+                {
+                    Output.CurrentContractModification = ProcurementContractModification.Repository.GetByUniqueIdentifier(Output.CurrentNonCompliance.ModificationUniqueIdentifier);
+                }
             }
             else
             {
