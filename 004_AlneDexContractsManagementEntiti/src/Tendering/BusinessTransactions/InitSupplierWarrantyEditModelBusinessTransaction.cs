@@ -176,11 +176,11 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     // An approval note is shown only when an approver and an approval date are
                     // both recorded. ReleaseReussed counts as approved only when IsApproved is
                     // true.
-                    if (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.Approved
+                    if (Output.CurrentWarranty.BaseState != null && (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.Approved
                         || Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.Released
                         || Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.RenewRejected
                         || Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.WithdrawalSubmitted
-                        || (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.ReleaseReussed && Output.CurrentWarranty.IsApproved != null && Output.CurrentWarranty.IsApproved == true))
+                        || (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.ReleaseReussed && Output.CurrentWarranty.IsApproved != null && Output.CurrentWarranty.IsApproved == true)))
                         if (!(string.IsNullOrEmpty(Output.CurrentWarranty.ApprovalUserCode)) && Output.CurrentWarranty.ApprovalDate != null)
                             Output.ApprovalInformation = string.Format(TranslatorManager.GetSentenceValue(ContractsManagementSentences.TenderingMessages.WarrantyApproved, SentenceTypeDataContract.Message, ContractsManagementSentences.TenderingMessages.InvoiceApproved_DefaultValue), Output.CurrentWarranty.ApprovalUserCode, GetDateTimeOnTimeZone(Output.CurrentWarranty.ApprovalDate.Value, CurrentContext.TimeZoneCode));
 
@@ -194,10 +194,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                         // ReleaseReussed counts as rejected only when IsApproved is false; a null
                         // IsApproved shows neither note.
-                        if ((Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.RejectedBuyer)
+                        if (Output.CurrentWarranty.BaseState != null && ((Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.RejectedBuyer)
                             || (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.ReevaluationRequested)
                             || (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.RenewSubmitted)
-                            || (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.ReleaseReussed && Output.CurrentWarranty.IsApproved != null && Output.CurrentWarranty.IsApproved == false))
+                            || (Output.CurrentWarranty.BaseState.Value == WarrantyStateEnum.ReleaseReussed && Output.CurrentWarranty.IsApproved != null && Output.CurrentWarranty.IsApproved == false)))
                             if (!(string.IsNullOrEmpty(Output.CurrentWarranty.ApprovalUserCode)) && Output.CurrentWarranty.ApprovalDate != null)
                                 Output.ApprovalInformation = string.Format(TranslatorManager.GetSentenceValue(ContractsManagementSentences.TenderingMessages.WarrantyRejected, SentenceTypeDataContract.Message, ContractsManagementSentences.TenderingMessages.InvoiceRejected_DefaultValue), Output.CurrentWarranty.ApprovalUserCode, GetDateTimeOnTimeZone(Output.CurrentWarranty.ApprovalDate.Value, CurrentContext.TimeZoneCode));
                     }
