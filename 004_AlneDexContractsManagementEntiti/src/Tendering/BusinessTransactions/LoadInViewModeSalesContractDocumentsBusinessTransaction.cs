@@ -153,9 +153,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions{
                                     doc.OriginalDocumentAux = new Document();
                                 }
 
-                                // Set for every document, with or without an original, so it is
-                                // true whenever at least one item has at least one document.
-                                Output.HasAuxFiles = true;
+                                // Set only for a document with an original, so it is true
+                                // whenever at least one document has an original file.
+                                Output.HasAuxFiles = Output.HasAuxFiles || doc.OriginalDocument != null;
                             }
                         }
                     }
