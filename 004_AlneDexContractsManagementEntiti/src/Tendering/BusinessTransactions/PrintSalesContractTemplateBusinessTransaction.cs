@@ -85,7 +85,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     Input.ContractToPrint.Persist();
                     // Output is created only on success. Before that, and on any path other than
                     // the archive catch, it stays null.
-                    Output = new PrintSalesContractTemplateBusinessTransactionOuput() { PrintedContract = Input.ContractToPrint, ContractDocument = pDocPrintResult.PrintDocument };   
+                    Output = new PrintSalesContractTemplateBusinessTransactionOuput() { PrintedContract = Input.ContractToPrint, ContractDocument = pDocPrintResult.PrintDocument, Success = true };   
                 }
                 else
                 {
@@ -110,7 +110,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                                                 AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError,
                                                 SentenceTypeDataContract.Message,
                                                 AlneDex.Entities.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError_DefaultValue);                
-                // Success is set false explicitly; no path in this method ever sets it to true.
+                // Success is set false explicitly; only the successful print path sets it to true.
                 Output.Success = false;
             }
             
