@@ -77,8 +77,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // not change it.
             Output.Success = true;
 
-            // Only the attachment step is caught; everything after it runs whatever happened here,
-            // and its exceptions propagate.
+            // Only the attachment step is caught; a failure there ends the call with
+            // Output.Success false, so nothing after it runs. Later exceptions propagate.
             try
             {
                 //If there is a document
@@ -100,10 +100,12 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     //If there is no document clear the current one
                     UpdateDocument(null);
             }
-            catch
+            catch (System.Exception ex)
             {
-                // The exception is discarded; the event raised below carries this flag.
+                // The flag is set and the failure recorded; nothing is sent or saved after it.
                 Output.Success = false;
+                SetFailureReason(ex);
+                return;
             }
 
             // Serialized after the attachment step, so the data reflects any attachment change
@@ -153,7 +155,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 sendUpdateAndNotifyEmailBT.Input.Language = Input.Language;
                 sendUpdateAndNotifyEmailBT.Input.Subject = Input.Subject;
 
-                // Runs even when Output.Success is false.
                 sendUpdateAndNotifyEmailBT.Execute();
             }
             // The result is used below without a null check.
@@ -195,11 +196,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                 if (procedureProfileInstance != null)
                 {
-                    // Passes the sales contract's own PPI, which may be empty when targetPpi was
-                    // resolved through RelatedPPI.
+                    // Passes the resolved supplier PPI.
                     ProcedureProfileHelper.UpdateAndNotifyEvent(
                         procedureProfileInstance.Catalog.MetaModel,
-                        selectedSalesContract.PPI,
+                        targetPpi,
                         procurementContract.PPI,
                         Input.ContractReference,
                         CurrentContext.ClientApplicationDateTime,
@@ -210,8 +210,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             }
 
 
-            // Raised with Output.Success, so a failed attachment step still raises the event,
-            // carrying false.
+            // Raised with Output.Success.
             EventEngine.RaiseEvent("ContractsManagement.Tendering.SaveContractExecutionFiduciary.IndependentPropertiesUpdated",
                 Output.Success,
                 CommonSettings.ApplicationName.ToString(),
@@ -228,7 +227,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // Uses the same name as the event above.
             BTLog btLog = CreateBTLog("ContractsManagement.Tendering.SaveContractExecutionFiduciary.IndependentPropertiesUpdated", CommonSettings.ApplicationName.ToString(), Input.ContractReference, Input.FinancialSettings.ClassName);
             btLog.ProcessCodeBuyerSide = selectedSalesContract.PPI;
-            // Always logged as Success, even when Output.Success is false.
+            // Reached only when Output.Success is true.
             btLog.Result = BTResultEnum.Success;
             btLog.FailureReason = null;
             btLog.DetailedFailureReason = null;
