@@ -115,10 +115,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                             procurementContract = ProcurementContract.Repository.GetByUniqueIdentifier(Input.ContractInvoice.ContractUniqueIdentifer);
                             // Buyer and Supplier may be null; the dispatcher then gets a null
                             // company code instead of this method throwing.
-                            string buyerCompanyCode = procurementContract.Buyer != null ? procurementContract.Buyer.CompanyCode : null;
-                            string supplierCompanyCode = procurementContract.Supplier != null ? procurementContract.Supplier.CompanyCode : null;
+                            string buyerCompanyCode = procurementContract != null && procurementContract.Buyer != null ? procurementContract.Buyer.CompanyCode : null;
+                            string supplierCompanyCode = procurementContract != null && procurementContract.Supplier != null ? procurementContract.Supplier.CompanyCode : null;
 
-                            if (!Input.NotGenerateInbox)
+                            if (!Input.NotGenerateInbox && procurementContract != null)
                             {
                                 ClientDispatcher client = new ClientDispatcher();
                                 // With success set to true beforehand, skipping the send
@@ -195,6 +195,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                         if (procedureRequestObject != null)
                             procedureReference = procedureRequestObject.Reference;
 
+                        if (ppi != null)
                         foreach (var arTemplate in dateEventConfigurationsByDateTypeResponseMessage.QueryResult.Items)
                         {
                             ActionScheduleDateAdditionalInfo actionScheduleDateAdditionalInfo = new ActionScheduleDateAdditionalInfo();
@@ -205,8 +206,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                             actionScheduleDateAdditionalInfo.InvoiceUniqueIdentifier = Input.ContractInvoice.UniqueIdentifier;
                             actionScheduleDateAdditionalInfo.Market = market;
                             actionScheduleDateAdditionalInfo.AwardUniqueIdentifier = procurementContract.AwardUniqueIdentifier;
-                            // ppi is dereferenced without the null check used for market, so a
-                            // contract whose PPI cannot be resolved throws here.
+                            // ppi is resolved here; the loop is skipped when the contract's PPI
+                            // cannot be resolved.
                             actionScheduleDateAdditionalInfo.PPI = ppi.UniqueIdentifier;
                             actionScheduleDateAdditionalInfo.ProcedureReference = procedureReference;
                             actionScheduleDateAdditionalInfo.ContractReference = procurementContract.Reference;
@@ -336,7 +337,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
         /// <summary>
         /// Recalculates AmortizationValue and ValueToPay from the contract's advance percentage.
-        /// The contract value must be set, or .Value throws.
+        /// Without a contract value the amortization value is kept as it arrived.
         /// </summary>
         private void UpdateInvoiceValues(SalesContract contract)
         {
@@ -344,8 +345,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             if (contract.FinancialSettings.AdvancePaymentsPercentage != null && contract.FinancialSettings.AdvancePaymentsPercentage.Value > 0)
                 advancePercentage = (contract.FinancialSettings.AdvancePaymentsPercentage.Value / 100);
 
-            decimal advanceValue = advancePercentage * contract.ContractValue.Value;
-            if (Input.ContractInvoice.AmortizationPercentage != null)
+            decimal advanceValue = advancePercentage * contract.ContractValue.GetValueOrDefault();
+            if (Input.ContractInvoice.AmortizationPercentage != null && contract.ContractValue.HasValue)
             {
                 if (Input.ContractInvoice.AmortizationPercentage != null)
                 {
@@ -357,7 +358,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
             if (Input.ContractInvoice.AmortizationValue != null && Input.ContractInvoice.TotalValue != null && Input.ContractInvoice.AmortizationValue != null &&
                 Input.ContractInvoice.TotalValue != null)
-                Input.ContractInvoice.ValueToPay = Math.Abs(Input.ContractInvoice.TotalValue.Value - Input.ContractInvoice.AmortizationValue.Value);
+                Input.ContractInvoice.ValueToPay = Math.Max(0m, Input.ContractInvoice.TotalValue.Value - Input.ContractInvoice.AmortizationValue.Value);
             else if (Input.ContractInvoice.TotalValue != null && Input.ContractInvoice.TotalValue != null && Input.ContractInvoice.AmortizationValue == null)
                 Input.ContractInvoice.ValueToPay = Input.ContractInvoice.TotalValue.Value;
         }
