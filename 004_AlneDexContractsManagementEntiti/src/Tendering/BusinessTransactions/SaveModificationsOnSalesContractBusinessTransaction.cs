@@ -111,6 +111,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 {
                     contract.SPGRIntegration = this.Input.SPGRIntegration.Clone(new EntityCloneConfiguration { MarkAsNew = true, CleanParents = true });
                 }
+                else
+                {
+                    contract.SPGRIntegration = null;
+                }
 
                 SalesContractHelper.UpdateSiifCommitmentIntegrationRelatedBudgetIds(contract, Input.SIIFIntegration);
                 SalesContractHelper.UpdateSiifCommitmentIntegrationRelatedSPGRBudgetIds(contract, Input.SPGRIntegration);
