@@ -132,7 +132,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 // Contract locations missing from the input list are then dropped. The whole sync
                 // runs only when the list is non-empty, so an empty or null list leaves existing
                 // locations untouched.
-                foreach (LocationInstance loc in this.Input.SalesContract.AdditionalLocations)
+                foreach (LocationInstance loc in this.Input.SalesContract.AdditionalLocations.ToList())
                 {
                     if (!this.Input.AdditionalLocationsList.Exists(item => item.UniqueIdentifier == loc.LocationUniqueIdentifier))
                     {
