@@ -164,12 +164,14 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
                     this.HandleWarrantyExpireScheduling();
                     AlneDex.Entities.Marketplace.Tendering.ProcurementContract procurementContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContractGenerated.Repository.GetByUniqueIdentifier(this.Input.SupplierWarranty.ContractUniqueIdentifier);
                     //Send the message to the supplier 
-                    string buyerCompanyCode = ((procurementContract.Buyer != null) ? procurementContract.Buyer.CompanyCode : null);
-                    // Missing buyer or supplier parties give null company codes; the send is still
-                    // attempted.
-                    supplierCompanyCode = ((procurementContract.Supplier != null) ? procurementContract.Supplier.CompanyCode : null);
-                    ClientDispatcher clientDispatcher = new ClientDispatcher();
-                    clientDispatcher.SendWarrantyToSupplier(buyerCompanyCode, supplierCompanyCode, AlneDex.BLTemplate.Entities.Helpers.SupplierWarrantyHelper.SerializeSupplierWarranty(this.Input.SupplierWarranty, procurementContract.UniqueIdentifier), this.Input.SupplierWarranty.ClassName);
+                    if ((procurementContract != null)) {
+                        string buyerCompanyCode = ((procurementContract.Buyer != null) ? procurementContract.Buyer.CompanyCode : null);
+                        // Missing buyer or supplier parties give null company codes; the send is still
+                        // attempted.
+                        supplierCompanyCode = ((procurementContract.Supplier != null) ? procurementContract.Supplier.CompanyCode : null);
+                        ClientDispatcher clientDispatcher = new ClientDispatcher();
+                        clientDispatcher.SendWarrantyToSupplier(buyerCompanyCode, supplierCompanyCode, AlneDex.BLTemplate.Entities.Helpers.SupplierWarrantyHelper.SerializeSupplierWarranty(this.Input.SupplierWarranty, procurementContract.UniqueIdentifier), this.Input.SupplierWarranty.ClassName);
+                    }
                 }
             }
             // A supplier-side warranty is sent to the buyer only once it is Submitted. The payload
