@@ -83,24 +83,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
             stepMetaData.ExecutedActionName = AlneDex.ProcurementProcedureDocuments.MetaModel.ActionTypeName.CreateContractInvoice.ToString();
 
-            // With no sales contract the buyer is not notified, but the invoice is still
-            // committed; the request reference lookup further down then reads salesContract and
-            // needs it to be non-null.
-            if (salesContract != null)
-            {
-                // Null-conditional reads here let the dispatch go out with null company codes,
-                // while the scheduling and output code below dereference the same members
-                // directly.
-                string supplierCompanyCode = salesContract.SupplierCompany?.Code;
-                string buyerCompanyCode = salesContract.Account?.ClientCompanyCode;
-                string salesContractUniqueIdentifier = salesContract.ProcurementContractUniqueIdentifier;
-
-                Communication.Dispatcher.Client.ClientDispatcher clientDispatcher = new Communication.Dispatcher.Client.ClientDispatcher();
-
-                //notification to market
-                clientDispatcher.SendInvoiceToBuyer(supplierCompanyCode, buyerCompanyCode, ContractInvoiceHelper.SerializeContractInvoice(Input.ContractInvoice, salesContractUniqueIdentifier), Input.ContractInvoice.ClassName);
-            }
-
             // Edit Contract invoice
             using (CommitDocumentInstanceChangeBusinessTransaction btDocumentCommit = new CommitDocumentInstanceChangeBusinessTransaction(CurrentContext))
             {
@@ -124,17 +106,33 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 }
             }
 
+            // With no sales contract the buyer is not notified, but the invoice is still
+            // committed; the code further down then skips the contract-based lookups.
+            if (salesContract != null)
+            {
+                // Null-conditional reads here let the dispatch go out with null company codes;
+                // the scheduling and output code below read the same members the same way.
+                string supplierCompanyCode = salesContract.SupplierCompany?.Code;
+                string buyerCompanyCode = salesContract.Account?.ClientCompanyCode;
+                string salesContractUniqueIdentifier = salesContract.ProcurementContractUniqueIdentifier;
+
+                Communication.Dispatcher.Client.ClientDispatcher clientDispatcher = new Communication.Dispatcher.Client.ClientDispatcher();
+
+                //notification to market
+                clientDispatcher.SendInvoiceToBuyer(supplierCompanyCode, buyerCompanyCode, ContractInvoiceHelper.SerializeContractInvoice(Input.ContractInvoice, salesContractUniqueIdentifier), Input.ContractInvoice.ClassName);
+            }
+
             // Stays empty if neither the local contract notice lookup nor the tendering service
             // returns a reference; reminders and output then carry an empty procedure reference.
             string requestReference = string.Empty;
 
-            AlneDex.Entities.Marketplace.References.GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifierQueryResultSet contractNoticeById = AlneDex.Entities.Marketplace.References.ContractNoticeRef.Repository.GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifier(salesContract.RequestUniqueIdentifier);
+            AlneDex.Entities.Marketplace.References.GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifierQueryResultSet contractNoticeById = salesContract == null ? null : AlneDex.Entities.Marketplace.References.ContractNoticeRef.Repository.GetRequestReferenceOfContractNoticeRefByRequestUniqueIdentifier(salesContract.RequestUniqueIdentifier);
 
             if (contractNoticeById != null)
             {
                 requestReference = contractNoticeById.RequestReference;
             }
-            else if (contractNoticeById == null)
+            else if (salesContract != null)
             {
                 // Fallback to the remote tendering service only when no local contract notice
                 // record exists; a null response or result leaves the reference empty.
@@ -160,9 +158,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 string market = procedureProfileInstance.Catalog.MetaModel.MarketCode.ToString();
 
                 
-                // Reminders are only scheduled when the invoice has a due date; without one the
-                // transaction still fills the output.
-                if (Input.ContractInvoice.DueDate != null)
+                // Reminders are only scheduled when the invoice has a due date and a sales
+                // contract; without them the transaction still fills the output.
+                if (Input.ContractInvoice.DueDate != null && salesContract != null)
                 {
                     //Remove existing deadlines if we already have them configured, no need to create duplicates if the user overrides the invoice multiple times.
                     StringListDataRecord deadlinesToRemove = new StringListDataRecord();
@@ -191,9 +189,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     {
                         string buyerCompanyCode = string.Empty;
 
-                        string supplierCompanyCode = salesContract.SupplierCompany.Code;
+                        string supplierCompanyCode = salesContract.SupplierCompany?.Code;
 
-                        buyerCompanyCode = salesContract.Account.ClientCompanyCode;
+                        buyerCompanyCode = salesContract.Account?.ClientCompanyCode;
                         foreach(var dataContract in result.QueryResult.Items)
                         {
                             // The reminder details are serialized to UTF-8 XML and stored with the
@@ -246,14 +244,14 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
                 // Output echoes the contract and procedure data so callers get the same
                 // identifiers that were stored in the reminder XML.
-                Output.AwardUniqueIdentifier = salesContract.AwardUniqueIdentifier;
-                Output.BuyerCompanyCode = salesContract.Account.ClientCompanyCode;
-                Output.ContractReference = salesContract.Reference;
-                Output.ContractUniqueIdentifier = salesContract.ProcurementContractUniqueIdentifier;
+                Output.AwardUniqueIdentifier = salesContract?.AwardUniqueIdentifier;
+                Output.BuyerCompanyCode = salesContract?.Account?.ClientCompanyCode;
+                Output.ContractReference = salesContract?.Reference;
+                Output.ContractUniqueIdentifier = salesContract?.ProcurementContractUniqueIdentifier;
                 Output.Market = market;
                 Output.PPI = procedureProfileInstance.UniqueIdentifier;
                 Output.ProcedureReference = requestReference;
-                Output.SupplierName = salesContract.SupplierCompany.Name;
+                Output.SupplierName = salesContract?.SupplierCompany?.Name;
                 Output.UpdatedContractInvoice = Input.ContractInvoice;
             }
         }
