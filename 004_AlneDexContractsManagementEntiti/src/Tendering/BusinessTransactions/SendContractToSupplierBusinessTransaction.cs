@@ -118,9 +118,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 					}
 				}
 
-                // Attachments are copied into ContractAttachments only when that list already has
-                // entries; an empty list stays empty.
-                if (Input.Contract.Attachments != null && Input.Contract.Attachments.Count > 0 && Input.Contract.ContractAttachments != null && Input.Contract.ContractAttachments.Count() > 0)
+                // Attachments are copied into ContractAttachments only when that list is empty;
+                // a filled list is kept as it is.
+                if (Input.Contract.Attachments != null && Input.Contract.Attachments.Count > 0 && Input.Contract.ContractAttachments != null && Input.Contract.ContractAttachments.Count() == 0)
                 {
                     Input.Contract.Attachments.ForEach(d => Input.Contract.ContractAttachments.Add(d.Clone(true)));
                 }
@@ -386,7 +386,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 							saveBT.Execute();
 
 							// The output is rebuilt from the save result. This reads
-							// FinancialSettings from the saved contract and expects it to be
+							// FinancialSettings from the saved contract when it is
 							// present.
 							this.Output = new SendContractToSupplierBusinessTransactionOuput()
 							{
@@ -395,8 +395,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 								ErrorMessage = saveBT.Output.ErrorMessage,
 								SentContract = saveBT.Output.SavedContract,
 								SentDossier = saveBT.Output.SavedDossier,
-								WarrantyDeliverDueDate = saveBT.Output.SavedContract.FinancialSettings.DueDateToDeliverWarranties,
-								HasWarranties = saveBT.Output.SavedContract.FinancialSettings.Warranties,
+								WarrantyDeliverDueDate = saveBT.Output.SavedContract.FinancialSettings?.DueDateToDeliverWarranties,
+								HasWarranties = saveBT.Output.SavedContract.FinancialSettings?.Warranties,
 								Market = ppI.Catalog.MetaModel.MarketCode.ToString()
 							};
 						}
