@@ -90,12 +90,16 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 						AlneDex.Communication.Dispatcher.Client.ClientDispatcher client = new AlneDex.Communication.Dispatcher.Client.ClientDispatcher();
 						client.SendDocumentsToSupplier(Input.CompanyCode, Input.TargetCompanyCode, AlneDex.ContractsManagement.Entities.Helpers.ContractDocumentHelper.SerializeContractDocuments(new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document>(Input.AddDocumentList), new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document>(Input.RemoveDocumentList), false, Fenlalio.CommonLibrary.Services.Contracts.Common.ContractDocumentTypeDataContract.ProcurementContractDocumentType, Input.ContractUniqueIdentifier), "ContractDocument");
 						// Cloning runs after the dispatch call, so a failed send leaves the
-						// execution documents untouched.
-						CloneContractExecutionDocuments();
+						// execution documents untouched. When updates are present, cloning waits
+						// until the update message has been sent.
+						if (Input.UpdateDocumentList.Count == 0)
+						{
+							CloneContractExecutionDocuments();
+						}
 					}
 					
-					// Updates go in a separate message. When adds or removes are present as well,
-					// cloning runs twice, and each run reads all three lists again.
+					// Updates go in a separate message. Cloning then runs once and reads all three
+					// lists.
 					if (Input.UpdateDocumentList != null && Input.UpdateDocumentList.Count > 0)
 					{
 						Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document> updatedContractDocuments = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Documents.Document>(Input.UpdateDocumentList);
