@@ -228,12 +228,15 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 
         private void ApplyNewSupplierInformationInProcurementContractModification(ContractSupplierBankInformation info, ProcurementContract contract)
         {
-            // Replaces any bank information with the single record for the new supplier. When the
-            // company lookup returned no data, info is null and Persist throws, which rolls back
-            // the whole transaction.
-            Input.ContractModification.BankInformation.Clear();
-            info.Persist();
-            Input.ContractModification.BankInformation.Add(info);
+            // Replaces any bank information with the single record for the new supplier. When no
+            // lookup was made or it returned no data, info is null and the bank information is
+            // left as it is (the Article106 lookup has already cleared it).
+            if (info != null)
+            {
+                Input.ContractModification.BankInformation.Clear();
+                info.Persist();
+                Input.ContractModification.BankInformation.Add(info);
+            }
 
             if (Input.ContractModification.ContractRequestEnvelopes != null)
             {
