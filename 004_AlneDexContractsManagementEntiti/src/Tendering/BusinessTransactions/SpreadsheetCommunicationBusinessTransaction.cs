@@ -56,8 +56,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             outboxItem.ContentType = Fenlalio.CommonLibrary.Entities.Communications.ContentTypeEnum.XML;
             // Same text as EventDescription, repeated inside the XML payload.
             string itemMessage = Input.Success.GetValueOrDefault() ? string.Format("Success: {0}", Input.Message) : string.Format("Error: {0}", Input.Message);
-            // The payload is built by plain string concatenation, so Message and the codes are
-            // inserted into the XML as they are, without escaping.
+            // The payload is built by plain string concatenation; Message is escaped, while the codes
+            // are inserted into the XML as they are, without escaping.
             string contentData = "<?xml version=\"1.0\" encoding=\"UTF-8\"?>";
             contentData += "<DataFields>";
             contentData += string.Format("<CompanyCode>{0}</CompanyCode>", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.GetCompanyCode());
@@ -66,7 +66,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             contentData += "<ExternalId>InteropWellevik</ExternalId>";
             // A null EventType concatenates as an empty string, giving an empty EventType element.
             contentData += "<EventType>" + Input.EventType + "</EventType>";
-            contentData += "<Message>" + itemMessage + "</Message>";
+            contentData += "<Message>" + System.Security.SecurityElement.Escape(itemMessage) + "</Message>";
             contentData += "</DataFields>";
             outboxItem.ContentData = contentData;
 
