@@ -48,13 +48,13 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
                         Output.CreatedAttestationDocument = Input.RequestAttestation;
                     } else {
                         EntityList<RequestAttestation> list = new EntityList<RequestAttestation>();
-                        list.Remove(attestation);
+                        modification.AttestationDocs.Remove(attestation);
                         RequestAttestation.Repository.Save(list);
                     }
                 }
 
 
-                RequestAttestation existingDoc = contract.AttestationDocs.SingleOrDefault(att => att.Code == Input.RequestAttestation.Code);
+                RequestAttestation existingDoc = contract?.AttestationDocs.SingleOrDefault(att => att.Code == Input.RequestAttestation.Code);
                 ModificationRound previousRound = ModificationRound.Repository.GetModificationRoundByModificationUniqueIdentifier(modification.UniqueIdentifier);
                 long? modificationRoundId = previousRound?.Id;
                 if (existingDoc != null) {
@@ -127,7 +127,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions {
                 detailCrteated.ModificationRoundId = modificationRoundId;
                 detailCrteated.OriginSide = ModificationDetailOriginSideEnum.Buyer;
                 modification.Details.Add(detailCrteated);
-                modification.AttestationDocs.Add(Input.RequestAttestation);
+                if (!modification.AttestationDocs.Contains(Input.RequestAttestation)) modification.AttestationDocs.Add(Input.RequestAttestation);
                 modification.Persist();
                 Input.RequestAttestation.Persist();
                 Output.CreatedAttestationDocument = Input.RequestAttestation;
