@@ -113,17 +113,17 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 {
                     foreach (var contractModification in contractModifications)
                     {
+                        // Only the modification that is being canceled is processed; other approved
+                        // modifications are left untouched.
+                        if (contractModification.ProcurementContractModificationUniqueIdentifier != this.Input.ProcurementContractModification.UniqueIdentifier)
+                        {
+                            continue;
+                        }
+
                         // A cession moves the contract to a new supplier, so it needs extra checks
                         // before the contract reference is switched.
                         if (contractModification.Type.Value == ProcurementContractModificationTypeEnum.ProcurementContractCession)
                         {
-                            // Only the cession that is being canceled is processed; other approved
-                            // cessions are left untouched.
-                            if (contractModification.ProcurementContractModificationUniqueIdentifier != this.Input.ProcurementContractModification.UniqueIdentifier)
-                            {
-                                continue;
-                            }
-
                             // The switch is skipped when the modification has no previous version,
                             // or when that version is older than the procurement contract's
                             // current version.
@@ -141,7 +141,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                         // The first argument is the contract whose state is rolled back. The
                         // second is the contract produced by the cession, which is marked
                         // canceled.
-                        DoCancelSalesContract(contractBeforeCession, contract, contractModification);
+                        DoCancelSalesContract(contractBeforeCession ?? contract, contractBeforeCession != null ? contract : null, contractModification);
                     }
                 }
             }
@@ -659,22 +659,22 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     contract.FinalDocuments.Add(newDoc);
                 }
 
+                if (contract.BuyerSignatures != null && contract.BuyerSignatures.Count > 0)
+                {
+                    contract.BuyerSignatures.Clear();
+                }
+
+                if (contract.SupplierSignatures != null && contract.SupplierSignatures.Count > 0)
+                {
+                    contract.SupplierSignatures.Clear();
+                }
+
                 //we need to move signatures to buyers signatures
                 foreach (var doc in contract.FinalDocuments)
                 {
                     if (doc.Signatures != null && doc.Signatures.Count > 0)
                     {
                         contract.BuyerSignatures.AddRange(doc.Signatures);
-                    }
-
-                    if (contract.BuyerSignatures != null && contract.BuyerSignatures.Count > 0)
-                    {
-                        contract.BuyerSignatures.Clear();
-                    }
-
-                    if (contract.SupplierSignatures != null && contract.SupplierSignatures.Count > 0)
-                    {
-                        contract.SupplierSignatures.Clear();
                     }
                 }
             }
