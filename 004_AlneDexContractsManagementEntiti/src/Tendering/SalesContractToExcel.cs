@@ -154,7 +154,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering
                 currentColumnIndex++;
 
                 String optionalHeader = TranslatorManager.GetSentenceValue("ContractsManagement.Tendering.TenderingMessages.SalesContractHelpOptional", SentenceTypeDataContract.TenderingMessages, "Optional");
-                workbook.Styles["HeaderStyle"].ForegroundColor = System.Drawing.Color.FromArgb(243, 193, 27);
+                workbook.Styles["HeaderStyle"].ForegroundColor = System.Drawing.Color.FromArgb(255, 192, 0);
                 SDDFormTemplateHelpWorkSheet.Cells.Merge(4, 0, 4, 1);
                 CreateHeaderCell(4, 0, optionalHeader, SDDFormTemplateHelpWorkSheetCells, workbook.Styles["HeaderStyle"]);
                 currentColumnIndex++;
@@ -172,8 +172,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering
                 SDDFormTemplateHelpWorkSheet.Cells[0, 1].SetStyle(cellStyle);
                 var options = new AutoFitterOptions();
                 options.AutoFitMergedCells = true;
-                // Autofits row heights, with merged cells included, before the text is written.
-                SDDFormTemplateHelpWorkSheet.AutoFitRows(options);
                 workbook.Styles["HeaderStyle"].HorizontalAlignment = TextAlignmentType.Left;
                 workbook.Styles["HeaderStyle"].VerticalAlignment = TextAlignmentType.Bottom;
                 CreateHeaderCell(0, 1, mandatoryMessage, SDDFormTemplateHelpWorkSheetCells, workbook.Styles["HeaderStyle"]);
@@ -196,6 +194,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering
                 {
                     wdSheet.AutoFitColumns();
                 }
+                // Autofits help row heights, with merged cells included, after the text is written.
+                SDDFormTemplateHelpWorkSheet.AutoFitRows(options);
                 //Protect worksheets
                 SDDFormTemplateWorkSheet.Protect(ProtectionType.All, "SHEET_PROTECTION_PASSWORD", null);
                 SDDFormTemplateHelpWorkSheet.Protect(ProtectionType.All, "SHEET_PROTECTION_PASSWORD", null);
