@@ -111,10 +111,16 @@ namespace AlneDex.Database.Marketplace.Migration.Teams.Loading
                 case RunMode.Unattended:
                     // The indexes are safe here only because validateApplicationArguments returned
                     // Unattended for exactly four arguments.
-                    runInUnattededMode(args[1], args[2], args[3]);
-                    // Menu mode closes tw itself in its finally block. The invalid-argument path
-                    // never closes it.
-                    tw.Close();
+                    try
+                    {
+                        runInUnattededMode(args[1], args[2], args[3]);
+                    }
+                    finally
+                    {
+                        // Menu mode closes tw itself in its finally block. The invalid-argument path
+                        // never closes it.
+                        tw.Close();
+                    }
                     break;
                 case RunMode.Menu:
                     runInMenuMode();
@@ -357,8 +363,8 @@ namespace AlneDex.Database.Marketplace.Migration.Teams.Loading
                 {
                     Console.WriteLine(String.Format("{0} - {1}", (i + 1).ToString(), AvailableMarkets[i].MarketCode));
                 }
-                // A single key is read, so only the first nine markets can be picked.
-                string key = Console.ReadKey(true).KeyChar.ToString();
+                // A whole line is read, so any listed market can be picked.
+                string key = Console.ReadLine();
                 int keyInt = -1;
                 // A market with no catalogs is rejected the same way as an invalid key, silently
                 // and without the DONE prompt.
