@@ -154,8 +154,7 @@ namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
                 Input.VariableToApply.AssociatedFunction.RequiresInput = selectedFunction.RequiresInput;
                 Input.VariableToApply.AssociatedFunction.UsesMinAndOrMaxInFormula = selectedFunction.UsesMinAndOrMaxInFormula;
                 Input.VariableToApply.AssociatedFunction.Label = new MultiLanguageAttribute<String>();
-                Input.VariableToApply.AssociatedFunction.Label.Values = selectedFunction.Label.Values;
-                Input.VariableToApply.AssociatedFunction.Label = selectedFunction.Label;
+                Input.VariableToApply.AssociatedFunction.Label.Values = new System.Collections.Generic.Dictionary<System.Globalization.CultureInfo, String>(selectedFunction.Label.Values);
 
                 // The output returns the same object that was passed in, now holding the copied
                 // formula.
