@@ -70,9 +70,10 @@ namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
             }
 
             EvaluationSystem newEval = this.Input.EvalSystem.Clone(true);
-            // This assignment is overwritten a few lines below by Private. It also throws if
+            // This assignment is overwritten a few lines below by Private. It is skipped when
             // TemplateSharingType is null.
-            newEval.TemplateSharingType = (TemplateSharingTypeEnum)this.Input.TemplateSharingType.Value;
+            if (this.Input.TemplateSharingType.HasValue)
+                newEval.TemplateSharingType = (TemplateSharingTypeEnum)this.Input.TemplateSharingType.Value;
             // The name is rebuilt per culture. Only the cultures present in the original name are
             // filled in.
             newEval.TemplateName = new Fenlalio.CommonLibrary.Entities.MultiLanguageAttribute<string>(new System.Globalization.CultureInfo(this.Input.EvalSystem.DefaultLanguage));
@@ -142,8 +143,8 @@ namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
 
             }
 
-            // The guard tests Input.Criteria, but the loop walks EvalSystem.Criteria.
-            if (this.Input.Criteria != null)
+            // The guard tests the same EvalSystem.Criteria list that the loop walks.
+            if (this.Input.EvalSystem.Criteria != null)
             {
                 foreach (var oldCriteria in this.Input.EvalSystem.Criteria)
                 {
