@@ -18,7 +18,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
             Output = new TermsOfUseAcceptBusinessTransactionOuput();
             Output.Success = false;
             var item = TermsOfUseVersionGenerated.Repository.GetById(Input.VersionId);
-            if (Input.UserCode != null)
+            if (item != null && Input.UserCode != null)
             {
                 TermsOfUseLog newItem = new TermsOfUseLog()
                 {
