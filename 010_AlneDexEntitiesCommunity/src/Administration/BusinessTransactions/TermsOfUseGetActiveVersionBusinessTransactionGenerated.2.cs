@@ -11,7 +11,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
 	/// Runs the active-version query by parameters; the derived class adds the localized names
 	/// afterwards.
 	/// </summary>
-	public abstract class TermsOfUseGetActiveVersionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
+	public abstract partial class TermsOfUseGetActiveVersionBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
 	{
 		public TermsOfUseGetActiveVersionBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo,
 			Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
