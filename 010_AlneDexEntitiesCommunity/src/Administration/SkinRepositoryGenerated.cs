@@ -541,7 +541,7 @@ namespace AlneDex.Entities.Community.Administration
         /// </summary>
         public virtual PagedList<SkinSearchQueryResultSet> SkinSearch()
         {
-            return this.SkinSearch(null, false);
+            return this.SkinSearch(new SkinSearchQueryParameters(), false);
         }
 
         /// <summary>
