@@ -176,7 +176,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         /// 
         /// </summary>
         public virtual Fenlalio.CommonLibrary.Entities.PagedList<AdministrativeDossierTemplateByCodeQueryResultSet> AdministrativeDossierTemplateByCode() {
-            return this.AdministrativeDossierTemplateByCode(null, false);
+            return this.AdministrativeDossierTemplateByCode(new AdministrativeDossierTemplateByCodeQueryParameters(), false);
         }
         
         /// <summary>
@@ -206,7 +206,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         /// 
         /// </summary>
         public virtual Fenlalio.CommonLibrary.Entities.PagedList<AdministrativeDossierTemplateCodeByCountryCodeQueryResultSet> AdministrativeDossierTemplateCodeByCountryCode() {
-            return this.AdministrativeDossierTemplateCodeByCountryCode(null, false);
+            return this.AdministrativeDossierTemplateCodeByCountryCode(new AdministrativeDossierTemplateCodeByCountryCodeQueryParameters(), false);
         }
         
         /// <summary>
@@ -237,7 +237,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         /// 
         /// </summary>
         public virtual Fenlalio.CommonLibrary.Entities.PagedList<AdministrativeDossierTemplateSearchQueryQueryResultSet> AdministrativeDossierTemplateSearchQuery() {
-            return this.AdministrativeDossierTemplateSearchQuery(null, false);
+            return this.AdministrativeDossierTemplateSearchQuery(new AdministrativeDossierTemplateSearchQueryQueryParameters(), false);
         }
         
         private AdministrativeDossierTemplateSearchQueryOrderParamEnum? GetOrderParameterByLanguage(AdministrativeDossierTemplateSearchQueryOrderParamEnum? orderParameter) {
@@ -325,7 +325,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
         /// 
         /// </summary>
         public virtual Fenlalio.CommonLibrary.Entities.PagedList<AdministrativeDossierTemplateSearchQueryQueryResultSet> LastAdministrativeDossiersCreated() {
-            return this.LastAdministrativeDossiersCreated(null, false);
+            return this.LastAdministrativeDossiersCreated(new AdministrativeDossierTemplateSearchQueryQueryParameters(), false);
         }
         
         /// <summary>
