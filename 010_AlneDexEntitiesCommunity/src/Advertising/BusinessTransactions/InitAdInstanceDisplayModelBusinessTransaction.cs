@@ -72,10 +72,8 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 				// zone.
 				if (this.Output.CurrentInstance.ZoneId != null)
 				{
-					// The zone is looked up by list position as ZoneId minus 1, not by its Id. For
-					// example, ZoneId 3 reads GetAll()[2]. A ZoneId of 0 or one larger than the
-					// count throws.
-					List<AdType> aux = AdZone.Repository.GetAll()[(int)this.Output.CurrentInstance.ZoneId.Value - 1].AllowedTypesIds
+					// The zone is looked up by its Id. A ZoneId with no matching zone throws.
+					List<AdType> aux = AdZone.Repository.GetAll().First(zone => zone.Id == this.Output.CurrentInstance.ZoneId.Value).AllowedTypesIds
 						.Join(AdType.Repository.GetAll(), 
 							zontyp => zontyp, typ => typ.Id, (zontyp, typ) => typ
 						).ToList();
