@@ -81,10 +81,10 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 			{
 				if (this.Output.CurrentInstance.ZoneId != null)
 				{
-					// The zone types are taken from an unfiltered GetAll by position (ZoneId minus
-					// 1), not from the filtered ListOfZones. For example, ZoneId 3 reads index 2.
+					// The zone types are taken from the zone looked up by its id, not from the
+					// filtered ListOfZones.
 					// An inactive zone still resolves here.
-					List<AdType> aux = AdZone.Repository.GetAll()[(int)this.Output.CurrentInstance.ZoneId.Value - 1].AllowedTypesIds
+					List<AdType> aux = AdZone.Repository.GetById(this.Output.CurrentInstance.ZoneId.Value).AllowedTypesIds
 						.Join(AdType.Repository.GetAll(),
 							zontyp => zontyp, typ => typ.Id, (zontyp, typ) => typ
 						).ToList();
