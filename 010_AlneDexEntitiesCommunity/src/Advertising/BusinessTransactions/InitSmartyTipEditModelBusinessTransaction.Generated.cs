@@ -93,7 +93,7 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 				this.Output.Resources = new CustomList<AlneDex.CommonBusiness.Entities.Resources.Resource>();
 				foreach(var resource in resources)
 				{
-					if(this.Output.CurrentSmartyTip.TipResource.Exists(inList => inList.Title.Equals(resource.Name)))
+					if(this.Output.CurrentSmartyTip.TipResource != null && this.Output.CurrentSmartyTip.TipResource.Exists(inList => inList.Title.Equals(resource.Name)))
 					{
 						this.Output.Resources.Add(new AlneDex.CommonBusiness.Entities.Resources.Resource()
 						{
