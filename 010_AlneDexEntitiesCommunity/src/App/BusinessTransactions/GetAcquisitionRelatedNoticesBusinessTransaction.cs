@@ -83,12 +83,12 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions {
 	    CustomList<AlneDex.Entities.Community.Tendering.GetContractNoticesStateByPPIQueryResultSet> contractNoticesStateByPPIQueryResultSet = AlneDex.Entities.Community.Tendering.ContractNotice.Repository.GetContractNoticesStateByPPI(ppiUniqueIdentifier);
 	    if (contractNoticesStateByPPIQueryResultSet != null && contractNoticesStateByPPIQueryResultSet.Count > 0) {
 		bool hasCanceledNotice = false;
-		bool hasNotCanceledNotice = true;
+		bool hasNotCanceledNotice = false;
 		foreach (var noticeState in contractNoticesStateByPPIQueryResultSet) {
 		    if (noticeState.ContractNoticeState == Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.Canceled) {
 			hasCanceledNotice = true;
 		    } else if (noticeState.ContractNoticeState == Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.Pending || noticeState.ContractNoticeState == Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.UnderAnalysis || noticeState.ContractNoticeState == Fenlalio.CommonLibrary.Entities.Common.ContractNoticeStateEnum.Awarding) {
-			hasNotCanceledNotice = false;
+			hasNotCanceledNotice = true;
 		    }
 		}
 		// Returns true only when both flags end in these values after every state has been
