@@ -11,6 +11,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
 {
     using System;
     using System.Configuration;
+    using System.Linq;
     using AlneDex.Entities.Community.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
@@ -97,7 +98,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
 
                 // CountryRootCode is set only when the reply, its result and its items exist, the
                 // default-country flag is true and the code is non-empty. Otherwise it stays null.
-                if (getPortalByCodeResponseMessage != null && getPortalByCodeResponseMessage.QueryResult != null && getPortalByCodeResponseMessage.QueryResult.Items != null)
+                if (getPortalByCodeResponseMessage != null && getPortalByCodeResponseMessage.QueryResult != null && getPortalByCodeResponseMessage.QueryResult.Items != null && getPortalByCodeResponseMessage.QueryResult.Items.Any())
                 {
                     if ((getPortalByCodeResponseMessage.QueryResult.Items[0].HasDefaultCountryCode != null) && getPortalByCodeResponseMessage.QueryResult.Items[0].HasDefaultCountryCode.Value && (!string.IsNullOrEmpty(getPortalByCodeResponseMessage.QueryResult.Items[0].DefaultCountryCode)))
                     {
