@@ -206,7 +206,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
             }
             else
             {
-                throw new Exception(string.Format("Could not get NAChanges from RetrievePublicFileData. FileId: {0}", Input.NAChangesFileId));
+                throw new Exception(string.Format("Could not get RelatedAcquisitions from RetrievePublicFileData. FileId: {0}", Input.RelatedAcquisitionsFileId));
             }
         }
 
@@ -371,7 +371,7 @@ namespace AlneDex.Entities.Community.App.BusinessTransactions
                     listOfProcedures.TryGetValue(ppc, out ppcatalog);
                     publishAcq.PPCId = ppcatalog;
                     publishAcq.PPCUniqueName = ppc;
-                    publishAcq.PPCName = ppcatalog.Label;
+                    publishAcq.PPCName = ppcatalog != null ? ppcatalog.Label : null;
                 }
             }
 
