@@ -28,8 +28,8 @@ namespace AlneDex.Entities.Community.Applications
 		#region custom methods
 		
 		/// <summary>
-		/// Shared by every instance and filled at most once per process; nothing in this class
-		/// clears it, so later database changes are not seen.
+		/// Shared by every instance and filled on first use; it is reloaded only when a caller
+		/// asks to ignore caches, so later database changes are not otherwise seen.
 		/// </summary>
 		private static PagedList<GetAllApplicationBaseAddressesQueryResultSet> _getAllApplicationBaseAddresses = null;
 
@@ -78,6 +78,15 @@ namespace AlneDex.Entities.Community.Applications
 
 		public PagedList<GetAllApplicationBaseAddressesQueryResultSet> GetCachedAllApplicationBaseAddresses(bool ignoreCaches)
 		{
+			if (ignoreCaches)
+			{
+				var reloaded = GetAllApplicationBaseAddresses(ConfigurationManager.AppSettings["PortalCode"], true);
+				lock(typeof(ApplicationBaseAddressRepository))
+				{
+					_getAllApplicationBaseAddresses = reloaded;
+				}
+				return reloaded;
+			}
 			return CachedGetAllApplicationBaseAddresses;
 		}
 
