@@ -121,6 +121,8 @@ namespace AlneDex.Entities.Community.Catalogs.BusinessTransactions
 
                     Output.ResponseMessage = "NOK";
 
+                    EventHelper.FillBusinessTransactionEventDescription(CurrentContext, logMessage.ToString());
+
                     return;
                 }
 
