@@ -57,10 +57,10 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
 			// to that state.
 			if (Input.PerpectiveName == "Activate")
 				Input.InitialSearchParameters.State = BaseStateEnum.Edition;
-			// "Deactivate" and "Delete" both filter on Inactive. Any other perspective name, or
-			// null, leaves whatever State the caller passed in.
+			// "Deactivate" filters on Active and "Delete" filters on Inactive. Any other perspective
+			// name, or null, leaves whatever State the caller passed in.
 			if (Input.PerpectiveName == "Deactivate")
-				Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
+				Input.InitialSearchParameters.State = BaseStateEnum.Active;
 			if (Input.PerpectiveName == "Delete")
 				Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
 
