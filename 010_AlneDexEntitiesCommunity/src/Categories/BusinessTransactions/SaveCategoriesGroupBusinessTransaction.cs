@@ -147,13 +147,13 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
                 }
                 foreach (var itemInGroup in categoriesGroupToSave.Category.Items)
                 {
-                    // This dereferences itemToAdd, so an add list with no Reference item fails
-                    // here once the group holds a Reference item.
-                    if (itemInGroup.Type == CategorizationItemTypeEnum.Reference && itemInGroup.CategoryRefDataCode != itemToAdd.CategoryRefDataCode)
+                    // A Reference item in the group is only updated when the add list holds a
+                    // Reference item.
+                    if (itemInGroup.Type == CategorizationItemTypeEnum.Reference && itemToAdd != null && itemInGroup.CategoryRefDataCode != itemToAdd.CategoryRefDataCode)
                     {
                         itemInGroup.CategoryRefDataCode = itemToAdd.CategoryRefDataCode;
                     }
-                    else if (itemInGroup.Type == CategorizationItemTypeEnum.Node)
+                    else if (itemInGroup.Type == CategorizationItemTypeEnum.Node && nodeForItemsToAdd != null)
                     {
                         foreach (var innerItemInNode in nodeForItemsToAdd.Items)
                         {
