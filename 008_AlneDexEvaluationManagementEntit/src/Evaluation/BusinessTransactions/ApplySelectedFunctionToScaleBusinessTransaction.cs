@@ -93,11 +93,9 @@ namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions 
                 this.Input.ScaleToApply.Formula.FriendlyFormula = selectedFunction.FriendlyFormula;
                 this.Input.ScaleToApply.Formula.RequiresInput = selectedFunction.RequiresInput;
                 this.Input.ScaleToApply.Formula.UsesMinAndOrMaxInFormula = selectedFunction.UsesMinAndOrMaxInFormula;
-                // The label ends up sharing the selected function's attribute object; the two
-                // lines before it are overwritten by this assignment.
+                // The label is a copy, so it shares nothing with the selected function's label.
                 this.Input.ScaleToApply.Formula.Label = new MultiLanguageAttribute<string>();
-                this.Input.ScaleToApply.Formula.Label.Values = selectedFunction.Label.Values;
-                this.Input.ScaleToApply.Formula.Label = selectedFunction.Label;
+                this.Input.ScaleToApply.Formula.Label.Values = new System.Collections.Generic.Dictionary<System.Globalization.CultureInfo, string>(selectedFunction.Label.Values);
 
                 // The same scale instance given as input, now changed in place, is returned.
                 Output.Scale = this.Input.ScaleToApply;
