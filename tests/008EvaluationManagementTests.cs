@@ -211,5 +211,37 @@ namespace AlneDex.Tests
                 EvaluationSystem.Repository = previous;
             }
         }
+
+        [Test]
+        public void SaveAsNew_WithNoChangedCriteriaAndNoSharingType_StillLinksTheCopiedWeightingItemsToTheCopiedCriteria()
+        {
+            EvaluationSystemRepository previous = EvaluationSystem.Repository;
+            var repository = new RecordingEvaluationSystems();
+            EvaluationSystem.Repository = repository;
+            try
+            {
+                var english = new System.Globalization.CultureInfo("en");
+                var original = new EvaluationSystem { Id = -110, DefaultLanguage = "en", ActivationState = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Activated, TemplateIdentifier = "ES-2" };
+                original.TemplateName = new MultiLanguageAttribute<string>(english);
+                original.TemplateName.AddValue(english, "Quality system");
+                var criterion = new EvaluationCriteria { Id = -113, Descriptor = "Quality" };
+                original.Criteria.Add(criterion);
+                var model = new WeightingModel { Id = -114 };
+                model.Items.Add(new WeightingItem { Id = -115, Criterion = criterion });
+                original.WeightingModels.Add(model);
+
+                var bt = new SaveEvaluationSystemAsNewBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new SaveEvaluationSystemAsNewBusinessTransactionInput { EvalSystem = original };
+                bt.Execute();
+
+                EvaluationSystem copy = repository.Saved;
+                Assert.That(copy.TemplateSharingType, Is.EqualTo(Fenlalio.CommonLibrary.Entities.Common.TemplateSharingTypeEnum.Private));
+                Assert.That(copy.WeightingModels.Single().Items.Single().Criterion, Is.SameAs(copy.Criteria.Single()));
+            }
+            finally
+            {
+                EvaluationSystem.Repository = previous;
+            }
+        }
     }
 }
