@@ -81,6 +81,37 @@ namespace AlneDex.Tests
             Assert.AreEqual("300/100", balance(contractBalanceId), "the failed run is rolled back");
         }
 
+        [Test]
+        public void FinancialDocumentCancel_ThatFailsOnALaterId_KeepsTheBalanceOfTheEarlierInvoice()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
+            Func<string, long> id = sql => Convert.ToInt64(database.ExecuteScalar(database.GetSqlStringCommand(sql + "; SELECT LAST_INSERT_ID()")));
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM GuarantingBalance WHERE UniqueIdentifier = 'gb-004-cancel';"
+                + "DELETE FROM BuyerGuarantingContract WHERE OwnerId = 4006; DELETE FROM FinancialDocument WHERE BuyerCompanyId = 4006"));
+            long contractId = id("INSERT INTO BuyerGuarantingContract (PlafondTotal, OwnerId, State) VALUES (1000, 4006, " + (int)GuarantingContractStateEnum.Active + ")");
+            long dossierId = id("INSERT INTO FinancialDossier (ContractValue) VALUES (5000)");
+            long contractBalanceId = id("INSERT INTO GuarantingBalance (UniqueIdentifier, ReservedPlafondAmount, UsedReserveAmout, ExtraConsumedAmount, BuyerGuarantingContractBalanceId) VALUES ('gb-004-cancel', 300, 0, 0, " + contractId + ")");
+            id("INSERT INTO GuarantingBalance (UniqueIdentifier, ReservedPlafondAmount, UsedReserveAmout, ExtraConsumedAmount, FinancialDossierBalanceId) VALUES ('gb-004-cancel', 300, 0, 0, " + dossierId + ")");
+            long invoice = id("INSERT INTO FinancialDocument (State, Type, Name, Amount, FinancialDossierFinancialDocumentsId, BuyerCompanyId) VALUES ("
+                + (int)FinancialDocumentStateEnum.Draft + ", " + (int)FinancialDocumentTypeEnum.Invoice + ", 'invoice', 400, " + dossierId + ", 4006)");
+            Assert.IsNull(Confirm(invoice).ErrorMessage);
+
+            Assert.Catch(() =>
+            {
+                using (new RepositoryContext())
+                using (var bt = new FinancialDocumentCancelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+                {
+                    bt.Input = new FinancialDocumentCancelBusinessTransactionInput { FinancialDocumentIds = new EntityIdListDataRecord(new[] { invoice, long.MaxValue }) };
+                    bt.Execute();
+                }
+            }, "no document has the second id");
+
+            Assert.AreEqual((int)FinancialDocumentStateEnum.Approved, Convert.ToInt32(database.ExecuteScalar(database.GetSqlStringCommand("SELECT State FROM FinancialDocument WHERE Id = " + invoice))));
+            Assert.AreEqual("300/100", Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
+                "SELECT CONCAT(CAST(UsedReserveAmout AS DECIMAL(10,0)), '/', CAST(ExtraConsumedAmount AS DECIMAL(10,0))) FROM GuarantingBalance WHERE Id = " + contractBalanceId))),
+                "the invoice stays approved, so its balance is not given back");
+        }
+
         private static FinancialDocumentConfirmBusinessTransactionOuput Confirm(params long[] financialDocumentIds)
         {
             using (new RepositoryContext())
