@@ -37,14 +37,15 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions {
             Output.IsBuyerGuarantingContractActive = AlneDex.Entities.Marketplace.Guaranting.GuarantingBalanceHelper.IsBuyerGuarantingContractActive(Output.BuyerGuarantingContract);
 
             // Falls back to the first contract owned by the company reference, active or not.
-            // Expects at least one company reference for the current code.
+            // With no company reference for the current code, the empty contract below applies.
             if (Output.BuyerGuarantingContract == null)
             {
                 Fenlalio.CommonLibrary.Collections.StringListDataRecord stringListDataRecord = new Fenlalio.CommonLibrary.Collections.StringListDataRecord();
                 stringListDataRecord.Add(BusinessTransaction.CurrentContext.GetCompanyCode());
-                var companyRefId = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyRefIdByCode(new AlneDex.Entities.Marketplace.References.GetCompanyRefIdByCodeQueryParameters() { Codes = stringListDataRecord }).FirstOrDefault().Id;
+                var companyRef = AlneDex.Entities.Marketplace.References.CompanyRef.Repository.GetCompanyRefIdByCode(new AlneDex.Entities.Marketplace.References.GetCompanyRefIdByCodeQueryParameters() { Codes = stringListDataRecord }).FirstOrDefault();
 
-                Output.BuyerGuarantingContract = AlneDex.Entities.Marketplace.Guaranting.BuyerGuarantingContract.Repository.GetByOwner(companyRefId).FirstOrDefault();
+                if (companyRef != null)
+                    Output.BuyerGuarantingContract = AlneDex.Entities.Marketplace.Guaranting.BuyerGuarantingContract.Repository.GetByOwner(companyRef.Id).FirstOrDefault();
             }
 
             // With no contract at all, an empty contract and balance keep the screen's bindings
