@@ -84,6 +84,10 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
                             {
                                 if (BGCpointer == null || BGCpointer.OwnerId != fd.BuyerCompanyId.Value)
                                 {
+                                    if (BGCpointer != null)
+                                    {
+                                        BGCpointer.Persist();
+                                    }
                                     BGCpointer = BuyerGuarantingContract.Repository.GetByOwner(fd.BuyerCompanyId.Value).FirstOrDefault();
                                 }
 
@@ -113,9 +117,9 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions
                             EL.Add(fd);
                         }
 
-                        // Balances are persisted only if at least one document was handled; only
-                        // the last cached buyer contract is persisted, so documents for several
-                        // buyers rely on the helper for earlier ones.
+                        // Balances are persisted only if at least one document was handled; the
+                        // last cached buyer contract is persisted here, earlier ones when the buyer
+                        // changes.
                         if (EL != null && EL.Count > 0)
                         {
                             FinancialDocument.Repository.Save(EL);
