@@ -63,8 +63,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 try
                 {
                     // Any answer from ContaCorrente counts as connectivity, because its return value
-                    // is never read. Endpoint or call failures come out as exceptions and are not
-                    // caught here.
+                    // is never read. Endpoint or call failures come out as exceptions and are
+                    // caught below, leaving HasConnectivity false.
                     primaveraContractManagerSoapClient.ContaCorrente("1");
                     // This is reached only when the call above did not throw.
                     Output.HasConnectivity = true;
@@ -72,7 +72,6 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 catch
                 {
                     primaveraContractManagerSoapClient.Abort();
-                    throw;
                 }
             }
 
