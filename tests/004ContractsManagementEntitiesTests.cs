@@ -35,6 +35,23 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SalesContractNonCompliancesEdit_WithTheIdOfAMissingRecord_GivesAnEmptyEntry()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
+            database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM SalesContractNonCompliance WHERE Id = 4006"));
+
+            using (new RepositoryContext())
+            using (var bt = new InitSalesContractNonCompliancesEditModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+            {
+                bt.Input = new InitSalesContractNonCompliancesEditModelBusinessTransactionInput { Id = 4006 };
+                bt.Execute();
+                Assert.IsNotNull(bt.Output.CurrentNonCompliance);
+                Assert.IsNotNull(bt.Output.CurrentContractModification);
+                Assert.IsNotEmpty(bt.Output.AllNonComplianceTypes);
+            }
+        }
+
+        [Test]
         public void LogModificationUserApproval_StoresTheApprovalAndTheSupplierAcknowledgement()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioMarketplace");
