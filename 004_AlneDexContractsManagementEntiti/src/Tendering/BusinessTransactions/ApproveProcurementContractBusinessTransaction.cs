@@ -259,9 +259,11 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
         private static string ComputeHash(byte[] value)
         {
             // BitConverter writes bytes as "AB-CD-..." and removing the dashes leaves 32 uppercase
-            // hex characters.
-            return BitConverter.ToString(new MD5CryptoServiceProvider()
-                                            .ComputeHash(value)).Replace("-", String.Empty);
+            // hex characters. The provider is disposed once the hash is computed.
+            using (MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider())
+            {
+                return BitConverter.ToString(md5.ComputeHash(value)).Replace("-", String.Empty);
+            }
         }
 
         /// <summary>
