@@ -117,9 +117,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 Output.BPINYearsList.Add(i.ToString());
             }
 
-            // This overwrites the BPINYear just read from the contract or amendment, so the
-            // selected year is always the current year whatever was stored.
-            Output.BPINYear = DateTime.Now.Year.ToString();
+            // When the contract or amendment has no stored BPINYear, the selected year defaults
+            // to the current year.
+            if (string.IsNullOrEmpty(Output.BPINYear))
+                Output.BPINYear = DateTime.Now.Year.ToString();
         }
 
 
