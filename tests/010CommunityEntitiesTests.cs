@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using AlneDex.Entities.Community.Tsaproxy;
 using AlneDex.Entities.Community.Tsaproxy.BusinessTransactions;
+using Categories = AlneDex.Entities.Community.Categories;
 using Location = AlneDex.Entities.Community.Common.Location;
 using LocationGenerated = AlneDex.Entities.Community.Common.LocationGenerated;
 using LocationRepository = AlneDex.Entities.Community.Common.LocationRepository;
@@ -218,6 +219,29 @@ namespace AlneDex.Tests
             finally
             {
                 LocationGenerated.Repository = null;
+            }
+        }
+
+        [Test]
+        public void InitCategoriesGroupsBulkActionModel_TheDeactivatePerspectiveListsActiveGroups()
+        {
+            var factory = new RecordingFactory();
+            Categories.CategoriesGroupGenerated.Repository = new Categories.CategoriesGroupRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var deactivate = new Categories.BusinessTransactions.InitCategoriesGroupsManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                deactivate.Input = new Categories.BusinessTransactions.InitCategoriesGroupsManagementBulkActionModelBusinessTransactionInput
+                {
+                    PerpectiveName = "Deactivate",
+                    InitialSearchParameters = new Categories.CategoriesGroupsSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                };
+                deactivate.Execute();
+                // Only an active group can be deactivated, so the list searches the Active state.
+                Assert.That(Value(factory.ParametersOf("CategoriesGroupCategoriesGroupsSearch_1"), "State"), Is.EqualTo((int)BaseStateEnum.Active));
+            }
+            finally
+            {
+                Categories.CategoriesGroupGenerated.Repository = null;
             }
         }
     }
