@@ -166,9 +166,8 @@ namespace AlneDex.Entities.Community.Administration
 			{
 				if(!this.CompareProperty(this._Name, value))
 				{
-				    if (value == null || (_Name == null && value != null))
-				        this.AddPersistenceValue("Name", this._Name);
-				    else
+				    this.AddPersistenceValue("Name", this._Name);
+				    if (value != null && _Name != null)
 				        value.BecameDirty += new System.EventHandler((o, e) =>
 				{
 				    this.AddPersistenceValue("Name", this._Name);
