@@ -112,6 +112,7 @@ namespace AlneDex.Entities.Community.Administration {
 					}
 					else
 					{
+						AddPersistenceValue("Content", _Content); 
 						EventHandler valueBecameDirtyHandler = null;
 						value.BecameDirty += valueBecameDirtyHandler = (o, e) => 
 						{
