@@ -90,17 +90,17 @@ namespace AlneDex.Entities.Community.Administration
 			{
 				if ( _Country != value )
 				{
-				    _Country = value;
 				    if (value != null)
 				    {
 				        
-						_CountryCode = _Country.Code;
+						CountryCode = value.Code;
 						
-						_CountryVersion = _Country.Version;
+						CountryVersion = value.Version;
 						
-						_CountryNorm = _Country.Norm;
+						CountryNorm = value.Norm;
 						
                     }
+				    _Country = value;
 				}
 				if (value == null)
 				{
@@ -763,7 +763,7 @@ namespace AlneDex.Entities.Community.Administration
 				    {
 				        if (comparisonOptions == null || comparisonOptions.ShouldCompare("Country"))
 				        {
-				            equal = Country.Equals(other.Country);
+				            equal = object.Equals(Country, other.Country);
 				        }
 				    }
 				    if (equal)
