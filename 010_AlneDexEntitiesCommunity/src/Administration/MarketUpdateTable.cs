@@ -73,7 +73,7 @@ namespace AlneDex.Entities.Community.Administration {
                     record.SetString(8, item.Code);
                 }
                 record.SetInt32(9, item.VersionNumber);
-                // RowIdx numbers each row in the order it is sent, starting at 0 on first
+                // RowIdx numbers each row in the order it is sent, starting at 0 on each
                 // enumeration.
                 record.SetInt32(10, this.counter);
                 this.counter = (this.counter + 1);
