@@ -160,6 +160,18 @@ namespace AlneDex.Tests
             Assert.That(provider.GetPersistenceValue("ProviderName"), Is.EqualTo("Old"));
         }
 
+        [Test]
+        public void ChangeTracking_ANewNameOnAStoredSkinMenuMarksItDirty()
+        {
+            var menu = new AlneDex.Entities.Community.Administration.SkinMenu { Id = 60, Name = "Home" };
+            menu.MarkPersisted();
+            menu.IsDirty = false;
+
+            menu.Name = "Start";
+            Assert.That(menu.IsDirty, Is.True);
+            Assert.That(menu.GetPersistenceValue("Name"), Is.EqualTo((MultiLanguageAttribute<string>)"Home"));
+        }
+
         // ---- repositories: the procedure and the parameter list of a query ----
 
         [Test]
