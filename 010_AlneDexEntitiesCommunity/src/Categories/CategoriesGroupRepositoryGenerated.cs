@@ -184,7 +184,7 @@ namespace AlneDex.Entities.Community.Categories
 
         /// <summary>
         /// args must not be null, because its members are read directly. The parameterless overload
-        /// passes null, so that overload throws before any query runs.
+        /// passes a default parameter object.
         /// </summary>
         public virtual PagedList<CategoriesGroupsSearchQueryResultSet> CategoriesGroupsSearch(CategoriesGroupsSearchQueryParameters args, bool ignoreCaches)
         {
