@@ -256,9 +256,8 @@ namespace AlneDex.Entities.Community.Companies
         /// <returns>A paged list with custom objects of type AlneDex.Entities.Community.Companies.GetColleaguesByUserCodeQueryResultSet.</returns>
         public virtual PagedList<GetColleaguesByUserCodeQueryResultSet> GetColleaguesByUserCode()
         {
-            // This overload passes null for args. The three-argument overload reads args.UserCode
-            // without checking for null.
-            return this.GetColleaguesByUserCode(null, false);
+            // This overload passes default query parameters.
+            return this.GetColleaguesByUserCode(new GetColleaguesByUserCodeQueryParameters(), false);
 
         }
 

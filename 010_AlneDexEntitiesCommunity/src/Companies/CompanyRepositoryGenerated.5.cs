@@ -107,9 +107,7 @@ namespace AlneDex.Entities.Community.Companies {
             RepositoryParameterCollection rargs = new RepositoryParameterCollection();
             // Every text filter is passed through GetDbValue together with
             // AddJokerCharToTextFields, so one flag on the parameters object controls the wildcard
-            // handling of all four fields. The args object is dereferenced without a null check,
-            // so the parameterless overload, which passes null, reaches this line with no
-            // parameters object at all.
+            // handling of all four fields.
             rargs.AddInParameter("CountryCode", System.Data.DbType.String, GetDbValue(args.CountryCode, args.AddJokerCharToTextFields)); 
             rargs.AddInParameter("Name", System.Data.DbType.String, GetDbValue(args.Name, args.AddJokerCharToTextFields)); 
             rargs.AddInParameter("VAT", System.Data.DbType.String, GetDbValue(args.VAT, args.AddJokerCharToTextFields)); 

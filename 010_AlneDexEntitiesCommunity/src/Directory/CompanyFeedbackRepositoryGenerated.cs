@@ -253,7 +253,7 @@ namespace AlneDex.Entities.Community.Directory
         
         public virtual PagedList<CompanyFeedbackSearchQueryResultSet> CompanyFeedbackSearch()
         {
-            return this.CompanyFeedbackSearch(null, false);
+            return this.CompanyFeedbackSearch(new CompanyFeedbackSearchQueryParameters(), false);
         }
         
         public virtual PagedList<CompanyFeedbackSearchQueryResultSet> CompanyFeedbackSearch(CompanyFeedbackSearchQueryParameters args)

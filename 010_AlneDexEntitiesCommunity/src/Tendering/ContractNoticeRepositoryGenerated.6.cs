@@ -115,7 +115,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 		public virtual PagedList<ContractNoticeWidgetOpportunitiesQueryResultSet> ContractNoticeWidgetOpportunities()
 		{
-			return this.ContractNoticeWidgetOpportunities(null, false);
+			return this.ContractNoticeWidgetOpportunities(new ContractNoticeWidgetOpportunitiesQueryParameters(), false);
 		}
 			
 		public virtual PagedList<ContractNoticeWidgetOpportunitiesQueryResultSet> ContractNoticeWidgetOpportunities(ContractNoticeWidgetOpportunitiesQueryParameters args)

@@ -256,7 +256,7 @@ public abstract partial class ContractNoticeRepositoryGenerated : EntityReposito
 
     public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetContractNoticeMessagesQueryResultSet> GetContractNoticeMessages()
     {
-        return this.GetContractNoticeMessages(null, false);
+        return this.GetContractNoticeMessages(new GetContractNoticeMessagesQueryParameters(), false);
     }
 
     public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetContractNoticeMessagesQueryResultSet> GetContractNoticeMessages(GetContractNoticeMessagesQueryParameters args)
@@ -279,7 +279,7 @@ public abstract partial class ContractNoticeRepositoryGenerated : EntityReposito
 
     public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetContractNoticeMessagesBeforeInterestQueryResultSet> GetContractNoticeMessagesBeforeInterest()
     {
-        return this.GetContractNoticeMessagesBeforeInterest(null, false);
+        return this.GetContractNoticeMessagesBeforeInterest(new GetContractNoticeMessagesBeforeInterestQueryParameters(), false);
     }
 
     public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetContractNoticeMessagesBeforeInterestQueryResultSet> GetContractNoticeMessagesBeforeInterest(GetContractNoticeMessagesBeforeInterestQueryParameters args)
@@ -376,7 +376,7 @@ public abstract partial class ContractNoticeRepositoryGenerated : EntityReposito
 
     public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetContractNoticeReceiptsQueryQueryResultSet> GetContractNoticeReceiptsQuery()
     {
-        return this.GetContractNoticeReceiptsQuery(null, false);
+        return this.GetContractNoticeReceiptsQuery(new GetContractNoticeReceiptsQueryQueryParameters(), false);
     }
 
     public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetContractNoticeReceiptsQueryQueryResultSet> GetContractNoticeReceiptsQuery(GetContractNoticeReceiptsQueryQueryParameters args)

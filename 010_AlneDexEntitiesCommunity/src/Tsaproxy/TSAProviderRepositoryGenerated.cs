@@ -216,7 +216,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		/// <returns>Entity List</returns>
 		public virtual PagedList<TSAProviderIndexedSearchQueryResultSet> TSAProviderIndexedSearch()
 		{
-			return this.TSAProviderIndexedSearch(null, false);
+			return this.TSAProviderIndexedSearch(new TSAProviderIndexedSearchQueryParameters(), false);
 		}
 		
 
@@ -334,7 +334,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 		/// <returns>Entity List</returns>
 		public virtual PagedList<TSAProviderSearchQueryResultSet> TSAProviderSearch()
 		{
-			return this.TSAProviderSearch(null, false);
+			return this.TSAProviderSearch(new TSAProviderSearchQueryParameters(), false);
 		}
 		
 

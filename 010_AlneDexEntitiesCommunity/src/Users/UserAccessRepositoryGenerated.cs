@@ -811,8 +811,6 @@ namespace AlneDex.Entities.Community.Users
         {
             
             var resultCollection =  new RepositoryParameterCollection();
-            // This overload reads args without a null check, but the parameterless overload passes
-            // null.
             resultCollection.AddInParameter("Code", DbType.String, GetDbValue(args.Code, args.AddJokerCharToTextFields));
             // A missing StartIdx defaults to 1 and a missing EndIdx to long.MaxValue, so an unset
             // range returns every row from the first on.
