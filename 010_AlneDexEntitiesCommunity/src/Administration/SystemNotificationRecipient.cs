@@ -606,9 +606,9 @@ namespace AlneDex.Entities.Community.Administration
 				foreach ( string property in DirtyProperties )
 				    switch ( property )
 			    	{
-						case "ActivationState" : if ( !GetPersistenceValue("ActivationState").Equals ( otherVer.ActivationState) ) return false; break;
-						case "EmailAddress" : if ( !GetPersistenceValue("EmailAddress").Equals ( otherVer.EmailAddress) ) return false; break;
-						case "Name" : if ( !GetPersistenceValue("Name").Equals ( otherVer.Name) ) return false; break;
+						case "ActivationState" : if ( !object.Equals ( GetPersistenceValue("ActivationState"), otherVer.ActivationState) ) return false; break;
+						case "EmailAddress" : if ( !object.Equals ( GetPersistenceValue("EmailAddress"), otherVer.EmailAddress) ) return false; break;
+						case "Name" : if ( !object.Equals ( GetPersistenceValue("Name"), otherVer.Name) ) return false; break;
 			        	default: { break; }
 			    	}
 
