@@ -198,9 +198,8 @@ namespace AlneDex.Entities.Community.Administration
 			{
 				if(!this.CompareProperty(this._URL, value))
 				{
-				    if (value == null || (_URL == null && value != null))
-				        this.AddPersistenceValue("URL", this._URL);
-				    else
+				    this.AddPersistenceValue("URL", this._URL);
+				    if (value != null && _URL != null)
 				        value.BecameDirty += new System.EventHandler((o, e) =>
 				{
 				    this.AddPersistenceValue("URL", this._URL);

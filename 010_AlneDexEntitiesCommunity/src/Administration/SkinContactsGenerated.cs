@@ -95,9 +95,8 @@ namespace AlneDex.Entities.Community.Administration
 			set {
 				if(!CompareProperty(_Email, value)) 
 				{
-					if(value == null || (_Email == null && value != null))
-					    AddPersistenceValue("Email", _Email);
-					else {
+					AddPersistenceValue("Email", _Email);
+					if (value != null && _Email != null) {
 					    value.BecameDirty += delegate(object o, EventArgs e) { AddPersistenceValue("Email", _Email);};
 					}
 					_Email = value; 
@@ -121,9 +120,8 @@ namespace AlneDex.Entities.Community.Administration
 			set {
 				if(!CompareProperty(_ScheduleInfo, value)) 
 				{
-					if(value == null || (_ScheduleInfo == null && value != null))
-					    AddPersistenceValue("ScheduleInfo", _ScheduleInfo);
-					else {
+					AddPersistenceValue("ScheduleInfo", _ScheduleInfo);
+					if (value != null && _ScheduleInfo != null) {
 					    value.BecameDirty += delegate(object o, EventArgs e) { AddPersistenceValue("ScheduleInfo", _ScheduleInfo);};
 					}
 					_ScheduleInfo = value; 

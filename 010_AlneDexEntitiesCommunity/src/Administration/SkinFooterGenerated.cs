@@ -86,6 +86,7 @@ namespace AlneDex.Entities.Community.Administration
 			
 			set {
 				if(!CompareProperty(_Name, value)) {
+				  AddPersistenceValue("Name", _Name);
 				  if (value != null && _Name != null)
 				   {
 				    value.BecameDirty += (object o, EventArgs e) => { AddPersistenceValue("Name", _Name); };
@@ -116,6 +117,7 @@ namespace AlneDex.Entities.Community.Administration
 			
 			set {
 				if(!CompareProperty(_URL, value)) {
+				  AddPersistenceValue("URL", _URL);
 				  if (value != null && _URL != null)
 				   {
 				    value.BecameDirty += (object o, EventArgs e) => { AddPersistenceValue("URL", _URL); };

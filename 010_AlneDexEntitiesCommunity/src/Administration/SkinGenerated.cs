@@ -535,6 +535,7 @@ namespace AlneDex.Entities.Community.Administration
             {
                 if (!CompareProperty(_HTMLLoginCode, value))
                 {
+                    AddPersistenceValue("HTMLLoginCode", _HTMLLoginCode);
                     if (value == null || _HTMLLoginCode == null)
                     {
                         AddPersistenceValue("HTMLLoginCode", _HTMLLoginCode);

@@ -92,6 +92,7 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 			set 
 			{ 
 				if (!CompareProperty(this._Name, value)) {
+					AddPersistenceValue("Name", _Name);
 					if (value == null || (this._Name == null && value != null))
                     {
 						AddPersistenceValue("Name", _Name);

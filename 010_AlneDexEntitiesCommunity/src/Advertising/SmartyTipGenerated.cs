@@ -97,6 +97,7 @@ namespace AlneDex.Entities.Community.Advertising
             {
                 if ((CompareProperty(_TipDescription, value) == false))
                 {
+                    AddPersistenceValue("TipDescription", _TipDescription);
                     if ((((value == null)
                                 || ((_TipDescription == null)
                                 && (value != null)))))

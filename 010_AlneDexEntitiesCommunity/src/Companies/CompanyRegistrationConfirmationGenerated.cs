@@ -152,6 +152,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!CompareProperty(this._HTMLCode, value))
 				{
+					this.AddPersistenceValue("HTMLCode", this._HTMLCode);
 					if (value == null || (this._HTMLCode == null && value != null))
 					{
 						this.AddPersistenceValue("HTMLCode", this._HTMLCode);

@@ -68,11 +68,8 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!CompareProperty(_CustomDocName, value))
 				{
-				    if (value == null || (_CustomDocName == null && value != null))
-					{
-					    AddPersistenceValue("CustomDocName", _CustomDocName);
-					}
-					else
+				    AddPersistenceValue("CustomDocName", _CustomDocName);
+				    if (value != null && _CustomDocName != null)
 					{
 						value.BecameDirty += (o, e) => { AddPersistenceValue("CustomDocName", _CustomDocName); };
 					}

@@ -137,9 +137,8 @@ namespace AlneDex.Entities.Community.Companies
             {
                 if (!CompareProperty(_FieldName, value))
                 {
-	                if (value == null || (_FieldName == null && value != null))
-	                    AddPersistenceValue("FieldName", _FieldName);
-                   else
+	                AddPersistenceValue("FieldName", _FieldName);
+	                if (value != null && _FieldName != null)
                     value.BecameDirty += delegate(object o, EventArgs e)
                     {
                         AddPersistenceValue("FieldName", _FieldName);

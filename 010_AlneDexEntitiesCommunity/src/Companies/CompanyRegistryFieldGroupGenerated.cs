@@ -72,6 +72,7 @@ namespace AlneDex.Entities.Community.Companies
 
 				{
 	
+					AddPersistenceValue("GroupName", this._GroupName);
 					if ((value == null) || ((this._GroupName == null) && (value != null)))
 					{
 						AddPersistenceValue("GroupName", this._GroupName);
@@ -132,6 +133,7 @@ namespace AlneDex.Entities.Community.Companies
 
 				{
 	
+					AddPersistenceValue("WarningMessage", this._WarningMessage);
 					if ((value == null) || ((this._WarningMessage == null) && (value != null)))
 					{
 						AddPersistenceValue("WarningMessage", this._WarningMessage);

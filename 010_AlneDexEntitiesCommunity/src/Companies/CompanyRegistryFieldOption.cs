@@ -89,6 +89,7 @@ namespace AlneDex.Entities.Community.Companies {
 			}
 			set {
 				if(!CompareProperty(this._Value, value)) {
+					AddPersistenceValue("Value", this._Value);
 					if(((value == null)) || ((this._Value == null) && (value != null))) {
 						AddPersistenceValue("Value", this._Value);
 					}

@@ -139,9 +139,8 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!CompareProperty(_Name, value))
 				{
-					if (value == null || (_Name == null && value != null))
-						AddPersistenceValue("Name", _Name);
-					else
+					AddPersistenceValue("Name", _Name);
+					if (value != null && _Name != null)
 						value.BecameDirty += (o, e) => AddPersistenceValue("Name", _Name);
 					_Name = value;
 				}
@@ -169,9 +168,8 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!CompareProperty(_Description, value))
 				{
-					if (value == null || (_Description == null && value != null))
-						AddPersistenceValue("Description", _Description);
-					else
+					AddPersistenceValue("Description", _Description);
+					if (value != null && _Description != null)
 						value.BecameDirty += (o, e) => AddPersistenceValue("Description", _Description);
 					_Description = value;
 				}

@@ -63,11 +63,8 @@ namespace AlneDex.Entities.Community.Events
 	  	         if (!CompareProperty(_Name, value))
 		         {
 		             //if we have something to reset in the future we should new an instance....
-                     if( value == null || (_Name == null && value != null))
-                     {
-                         AddPersistenceValue("Name", this._Name);
-                     }
-                     else
+                     AddPersistenceValue("Name", this._Name);
+                     if (value != null && _Name != null)
                      {
                          value.BecameDirty += delegate { AddPersistenceValue("Name", _Name); };
                      }

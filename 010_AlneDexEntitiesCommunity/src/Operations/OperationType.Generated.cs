@@ -87,6 +87,7 @@ namespace AlneDex.Entities.Community.Operations
 			{
 				if (!this.CompareProperty(this._Name, value))
 				{
+					this.AddPersistenceValue("Name", this._Name);
 					if(value == null || (this._Name == null && value != null))
 					{
 						this.AddPersistenceValue("Name", this._Name);
@@ -123,6 +124,7 @@ namespace AlneDex.Entities.Community.Operations
 			{
 				if (!this.CompareProperty(this._Description, value))
 				{
+					this.AddPersistenceValue("Description", this._Description);
 					if(value == null || (this._Description == null && value != null))
 					{
 						this.AddPersistenceValue("Description", this._Description);

@@ -84,6 +84,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 			{
 		    if (!CompareProperty(_Text, value))
 		    {
+		        AddPersistenceValue("Text", _Text);
 		        if (value == null   || (_Text == null && value != null))
 		        {
 					AddPersistenceValue("Text", _Text);
@@ -116,6 +117,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 			{
 		    if (!CompareProperty(_WarningMessage, value))
 		    {
+		        AddPersistenceValue("WarningMessage", _WarningMessage);
 		        if (value == null   || (_WarningMessage == null && value != null))
 		        {
 					AddPersistenceValue("WarningMessage", _WarningMessage);

@@ -56,9 +56,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
             }
             set {
                 if (!CompareProperty(_GroupName, value)) {
-                    if (value == null || (_GroupName == null && value != null))
-                        AddPersistenceValue("GroupName", _GroupName);
-                    else
+                    AddPersistenceValue("GroupName", _GroupName);
+                    if (value != null && _GroupName != null)
                         value.BecameDirty += delegate { AddPersistenceValue("GroupName", _GroupName); };
                      _GroupName = value;
                 }
@@ -77,9 +76,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
             }
             set {
                 if (!CompareProperty(_WarningMessage, value)) {
-                    if (value == null || (_WarningMessage == null && value != null))
-                        AddPersistenceValue("WarningMessage", _WarningMessage);
-                    else
+                    AddPersistenceValue("WarningMessage", _WarningMessage);
+                    if (value != null && _WarningMessage != null)
                         value.BecameDirty += delegate { AddPersistenceValue("WarningMessage", _WarningMessage); };
                      _WarningMessage = value;
                 }

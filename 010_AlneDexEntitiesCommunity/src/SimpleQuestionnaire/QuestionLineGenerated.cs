@@ -76,9 +76,8 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
             {
                 if (!CompareProperty(_Text, value))
                 {
-                    if (value == null || (_Text == null && value != null))
-	                    AddPersistenceValue("Text", _Text);
-                    else
+                    AddPersistenceValue("Text", _Text);
+                    if (value != null && _Text != null)
                         value.BecameDirty += (o, e) => AddPersistenceValue("Text", _Text);
 
                     _Text = value;

@@ -70,9 +70,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 // The old value is recorded before the field changes, so the persistence layer can
                 // compare against what was loaded.
                 if ((CompareProperty(_Value, value) == false)) {
-                    // Setting null, or setting a value where none existed, is recorded at once;
-                    // otherwise the new attribute is only recorded when it later raises
-                    // BecameDirty.
+                    this.AddPersistenceValue("Value", _Value);
+                    // Replacing one attribute with another also subscribes to the new one, so its
+                    // later changes are recorded too.
                     if (((value == null) 
                                 || ((_Value == null) 
                                 && (value != null)))) {

@@ -175,6 +175,7 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
             {
                 if (!CompareProperty(_Description, value))
                 {
+                    AddPersistenceValue("Description", _Description);
                     if (
                         (value == null) ||
                         ((_Description == null) && (value != null)))

@@ -184,10 +184,9 @@ namespace AlneDex.Entities.Community.SupportData {
             }
             set {
                 if ((this.CompareProperty(this._Description, value) == false)) {
-                    // Assigning null, or assigning a first value where none was set before,
-                    // records the change at once. Replacing one non-null holder with another
-                    // records nothing now; it only subscribes to the new holder, so the change is
-                    // recorded when that holder becomes dirty.
+                    this.AddPersistenceValue("Description", this._Description);
+                    // Every change is recorded at once. Replacing one non-null holder with another
+                    // also subscribes to the new holder, so its later changes are recorded too.
                     if (((value == null) 
                                 || ((this._Description == null) 
                                 && (value != null)))) {

@@ -129,6 +129,7 @@ namespace AlneDex.Entities.Community.SupportData {
             }
             set {
                  if (!CompareProperty(_Description, value)) {
+                    AddPersistenceValue("Description", _Description);
                     if (value == null || (_Description == null && value != null)) {
                         AddPersistenceValue("Description", _Description);
                     } else {

@@ -269,6 +269,7 @@ using AlneDex.ReferenceData.Entities.Client;
             }
             set {
                 if(!CompareProperty(_Description,value)){
+                    AddPersistenceValue("Description", _Description);
                     if (value == null || (_Description == null && value != null)) {
                         AddPersistenceValue("Description",_Description);    
                     }

@@ -208,14 +208,10 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!CompareProperty(_Description, value))
 				{
-				    // Replacing with null, or setting a value where there was none, records the
-				    // old value right away. Otherwise the value is tracked by its own BecameDirty
-				    // event, so later edits inside the attribute are still persisted.
-				    if (value == null || (_Description == null && value != null))
-				    {
-					    this.AddPersistenceValue("Description", _Description);
-				    }
-				    else
+				    // Every change records the old value at once; replacing one attribute with another
+				    // also subscribes to the new one, so later edits inside it are recorded too.
+				    this.AddPersistenceValue("Description", _Description);
+				    if (value != null && _Description != null)
 				    {
 					    value.BecameDirty += delegate { this.AddPersistenceValue("Description", _Description); };
 				    }

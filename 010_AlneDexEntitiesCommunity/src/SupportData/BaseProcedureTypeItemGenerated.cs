@@ -137,6 +137,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
 				if(!CompareProperty(_Description,value))
                 {
+					AddPersistenceValue("Description", _Description);
 					if(value != null)
                     {
                         if (_Description == null || (_Description == null && value != null))

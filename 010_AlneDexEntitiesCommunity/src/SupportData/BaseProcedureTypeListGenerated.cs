@@ -190,9 +190,8 @@ public abstract class BaseProcedureTypeListGenerated : Fenlalio.CommonLibrary.En
 		{
 		  if (!this.CompareProperty(_Description, value))
 		  {
-		      if (value == null || (_Description == null && value != null))
-		          this.AddPersistenceValue("Description", _Description);
-		      else
+		      this.AddPersistenceValue("Description", _Description);
+		      if (value != null && _Description != null)
                 value.BecameDirty += delegate(object o, EventArgs e)
 				                    {
 									    this.AddPersistenceValue("Description", _Description);

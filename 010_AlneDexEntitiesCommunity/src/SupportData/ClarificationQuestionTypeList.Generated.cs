@@ -165,9 +165,8 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if(!CompareProperty(_Description, value))
 				{
-					if(value == null || (_Description == null && value != null))
-						AddPersistenceValue("Description", _Description);
-					else
+					AddPersistenceValue("Description", _Description);
+					if (value != null && _Description != null)
 						value.BecameDirty += delegate { this.AddPersistenceValue("Description", _Description); };
 					_Description = value; 
 				}

@@ -87,9 +87,8 @@ public virtual MultiLanguageAttribute<string> Description {
 			{ 
 				if (!CompareProperty(_Description, value)) 
 				{
-                                    if (value == null || (_Description == null && value != null))
-                                        AddPersistenceValue("Description", _Description); 
-                                    else
+                                    AddPersistenceValue("Description", _Description);
+                                    if (value != null && _Description != null)
                                         value.BecameDirty += delegate {  AddPersistenceValue("Description", _Description); };
 
                                     _Description = value; 

@@ -39,6 +39,7 @@ namespace AlneDex.Entities.Community.SupportData {
 			set {
 				bool triggerChangedEvent = !this.CompareProperty(_Description, value);
 				if (triggerChangedEvent) {
+					AddPersistenceValue("Description", _Description);
 					if (value == null || (_Description==null && value!=null)) {
 						AddPersistenceValue("Description", _Description);
 					}

@@ -81,14 +81,10 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!CompareProperty(_Description, value))
 				{
-					// A change to or from null, or a first assignment, records the old value at
-					// once. Otherwise a "Description" change is recorded only when the new object
-					// raises BecameDirty.
-					if (value == null || (_Description == null && value != null)) 
-					{ 
-						AddPersistenceValue("Description", _Description); 
-					} 
-					else 
+					// Every change records the old value at once; replacing one attribute with another
+					// also subscribes to the new one, so later edits inside it are recorded too.
+					AddPersistenceValue("Description", _Description);
+					if (value != null && _Description != null)
 					{ 
 						value.BecameDirty += delegate { AddPersistenceValue("Description", _Description); }; 
 					}

@@ -159,11 +159,8 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!CompareProperty(_Description, value))
 				{
-					if (value == null || (_Description == null && value != null))
-	                {
-						AddPersistenceValue("Description", _Description);
-					}
-					else
+					AddPersistenceValue("Description", _Description);
+					if (value != null && _Description != null)
 					{
 						value.BecameDirty += new EventHandler(delegate(object o, EventArgs e) { this.AddPersistenceValue("Description", _Description); });
 					}

@@ -83,12 +83,10 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!CompareProperty(_Description, value))
                 {
-                     // Replacing with null, or setting a value where there was none, records the
-                     // old value at once. Otherwise the new attribute gets a BecameDirty handler,
-                     // so the change is recorded only when its contents change.
-                     if (value == null || (_Description == null && value != null))
-                     { AddPersistenceValue("Description", _Description); }
-                     else
+                     // Every change records the old value at once; replacing one attribute with another
+                     // also subscribes to the new one, so later edits inside it are recorded too.
+                     AddPersistenceValue("Description", _Description);
+                     if (value != null && _Description != null)
                      { value.BecameDirty += new EventHandler((o, e) => AddPersistenceValue("Description", _Description)); }
                      _Description = value;
                 }

@@ -203,6 +203,7 @@ public abstract class FrameworkAgreementPointItemGenerated : Fenlalio.CommonLibr
 		}
 		set {
 			if ((this.CompareProperty(_Description, value) == false)) {
+				this.AddPersistenceValue("Description", _Description);
 				if (((value == null) 
 							|| ((_Description == null) 
 							&& (value != null)))) {

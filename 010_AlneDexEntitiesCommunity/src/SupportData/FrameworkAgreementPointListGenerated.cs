@@ -154,6 +154,7 @@ namespace AlneDex.Entities.Community.SupportData
 	        {
 	            if ((this.CompareProperty(_Description, value) == false))
 	            {
+	                this.AddPersistenceValue("Description", _Description);
 	                if (((value == null) 
 	                            || ((_Description == null) 
 	                            && !(value == null))))

@@ -271,11 +271,8 @@ namespace AlneDex.Entities.Community.SupportData
                     // recorded at once. When one non-null value replaces another, the new instance
                     // is only watched for later edits, so the swap alone records no persistence
                     // value.
-                    if (value == null || (_Description == null && value != null))
-                    {
-                        AddPersistenceValue("Description", _Description);
-                    }
-                    else
+                    AddPersistenceValue("Description", _Description);
+                    if (value != null && _Description != null)
                     {
                         value.BecameDirty += (o, e) => { AddPersistenceValue("Description", _Description); };
                     }

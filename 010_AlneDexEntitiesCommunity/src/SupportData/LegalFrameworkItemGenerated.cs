@@ -68,11 +68,8 @@ public abstract class LegalFrameworkItemGenerated : UniqueIdentifiedBaseEntity
 		{
 			if (!this.CompareProperty(_Name, value))
 			{
-		if (value == null || (_Name == null && value != null))
-		{
-				AddPersistenceValue("Name", _Name);
-		}
-		else
+		AddPersistenceValue("Name", _Name);
+		if (value != null && _Name != null)
 		{
 				value.BecameDirty += delegate (object o, EventArgs e)
 				{
@@ -215,11 +212,8 @@ public abstract class LegalFrameworkItemGenerated : UniqueIdentifiedBaseEntity
 		{
 			if (!this.CompareProperty(_Description, value))
 			{
-		if (value == null || (_Description == null && value != null))
-		{
-				AddPersistenceValue("Description", _Description);
-		}
-		else
+		AddPersistenceValue("Description", _Description);
+		if (value != null && _Description != null)
 		{
 				value.BecameDirty += delegate (object o, EventArgs e)
 				{

@@ -167,6 +167,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!this.CompareProperty(this._Description, value))
                 {
+                    this.AddPersistenceValue("Description", _Description);
                     if (value == null || this._Description == null && value != null)
                     {
                         this.AddPersistenceValue("Description", _Description);

@@ -101,11 +101,8 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!CompareProperty(_Description, value))
                 {
-                    if (value == null || (_Description == null && value != null))
-                    {
-                        AddPersistenceValue("Description", _Description);
-                    }
-                    else
+                    AddPersistenceValue("Description", _Description);
+                    if (value != null && _Description != null)
                     {
                         value.BecameDirty += delegate(object o, EventArgs e)
                         {

@@ -103,11 +103,8 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!this.CompareProperty(_Description, value))
                 {
-                    if (value == null || (_Description == null && value != null))
-                    {
-                        this.AddPersistenceValue("Description", _Description);
-                    }
-                    else
+                    this.AddPersistenceValue("Description", _Description);
+                    if (value != null && _Description != null)
                     {
                         value.BecameDirty += delegate(object o, EventArgs e)
                         {

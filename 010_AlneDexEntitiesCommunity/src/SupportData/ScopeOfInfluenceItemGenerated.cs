@@ -92,6 +92,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!CompareProperty(_Description, value))
                 {
+                    this.AddPersistenceValue("Description", _Description);
                     if (value == null)
                     {
                         this.AddPersistenceValue("Description", _Description);

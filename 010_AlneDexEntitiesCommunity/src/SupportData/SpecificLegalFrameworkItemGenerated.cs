@@ -109,11 +109,8 @@ namespace AlneDex.Entities.Community.SupportData
 			{ 
 				if (!CompareProperty(_Name,value))
 				{					
-					if ( value == null || (_Name == null && value != null))
-					{
-						AddPersistenceValue("Name", _Name);
-					}
-					else
+					AddPersistenceValue("Name", _Name);
+					if (value != null && _Name != null)
 					{
 						value.BecameDirty += delegate(object o, EventArgs e)
 						{
@@ -231,11 +228,8 @@ namespace AlneDex.Entities.Community.SupportData
 			{ 
 				if (!CompareProperty(_Description,value))
 				{					
-					if ( value == null || (_Description == null && value != null))
-					{
-						AddPersistenceValue("Description", _Description);
-					}
-					else
+					AddPersistenceValue("Description", _Description);
+					if (value != null && _Description != null)
 					{
 						value.BecameDirty += delegate(object o, EventArgs e)
 						{

@@ -184,6 +184,7 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					if (!this.CompareProperty(this._Description, value))
 					{
+						this.AddPersistenceValue("Description", this._Description);
 						if (value == null || (this._Description == null && value != null))
 						{
 							this.AddPersistenceValue("Description", this._Description);

@@ -154,9 +154,8 @@ using Fenlalio.CommonLibrary.Validation;
 			{
 			    if(!CompareProperty(_Description, value))
 			    {
-				    if(value == null || (_Description == null && value != null))
-				        AddPersistenceValue("Description", _Description);
-				    else
+				    AddPersistenceValue("Description", _Description);
+				    if (value != null && _Description != null)
 				        value.BecameDirty += delegate { AddPersistenceValue("Description", _Description); };
 				    _Description = value;
 				}

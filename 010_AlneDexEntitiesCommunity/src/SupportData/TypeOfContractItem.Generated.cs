@@ -264,6 +264,7 @@ public abstract class TypeOfContractItemGenerated: UniqueIdentifiedBaseEntity
 		{
 			if(!CompareProperty(this._Description, value))
 			{ 
+				AddPersistenceValue("Description", this._Description);
 				if(this._Description== null && value != null || value == null)
 				{ 
 				AddPersistenceValue("Description",this._Description);

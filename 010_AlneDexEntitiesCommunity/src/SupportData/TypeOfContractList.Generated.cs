@@ -181,9 +181,8 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if(!this.CompareProperty(_Description, value))
                 {
-                    if(value == null || (_Description == null && value != null))
-                        base.AddPersistenceValue("Description", _Description);
-                    else
+                    base.AddPersistenceValue("Description", _Description);
+                    if (value != null && _Description != null)
                     {
                         value.BecameDirty += (o, e) => {
                             base.AddPersistenceValue("Description", _Description);

@@ -191,12 +191,10 @@ namespace AlneDex.Entities.Community.SupportData {
 			}
 			set {
 				if(!CompareProperty(_Description, value)) {
-					// Clearing the attribute, or assigning one for the first time, records the old
-					// value at once. Replacing one attribute with another only records a change
-					// when the new attribute later reports BecameDirty.
-					if(value == null || (_Description == null && value != null))
-						AddPersistenceValue("Description",_Description);
-					else {
+					// Every change records the old value at once; replacing one attribute with another
+					// also subscribes to the new one, so later edits inside it are recorded too.
+					AddPersistenceValue("Description",_Description);
+					if (value != null && _Description != null) {
 						value.BecameDirty+= delegate(object o, EventArgs e) {
 																AddPersistenceValue("Description",_Description);
 															};

@@ -84,6 +84,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!CompareProperty(_Symbol, value))
 				{
+					AddPersistenceValue("Symbol", _Symbol);
 					if (value == null)
 					{
 						AddPersistenceValue("Symbol", _Symbol);
@@ -149,6 +150,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!CompareProperty(_Description, value))
 				{
+					AddPersistenceValue("Description", _Description);
 					if (value == null)
 					{
 						AddPersistenceValue("Description", _Description);

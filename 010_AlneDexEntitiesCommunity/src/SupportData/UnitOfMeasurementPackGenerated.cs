@@ -209,6 +209,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if(!this.CompareProperty(this._Description, value)) 
 				{
+					AddPersistenceValue("Description", this._Description);
 					if (value == null || this._Description == null && value != null)
 					{
 					    AddPersistenceValue("Description", this._Description);

@@ -189,11 +189,8 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				if (!CompareProperty(_Title, value))
 				{
-					if (value == null || (_Title == null && value != null))
-					{
-						AddPersistenceValue("Title", _Title);
-					}
-					else
+					AddPersistenceValue("Title", _Title);
+					if (value != null && _Title != null)
 					{
 						value.BecameDirty +=  delegate
 						{

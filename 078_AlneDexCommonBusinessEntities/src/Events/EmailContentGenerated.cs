@@ -255,11 +255,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
             {
 				if (!CompareProperty(_BodyHTMLCode, value))
 				{
-					if (value == null || (_BodyHTMLCode == null && value != null))
-					{
-						AddPersistenceValue("BodyHTMLCode", _BodyHTMLCode);						
-					}
-					else
+					AddPersistenceValue("BodyHTMLCode", _BodyHTMLCode);
+					if (value != null && _BodyHTMLCode != null)
 					{
 						value.BecameDirty += (o,e) => AddPersistenceValue("BodyHTMLCode", _BodyHTMLCode);
 					}
@@ -290,11 +287,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
             {
 				if (!CompareProperty(_TitleHTMLCode, value))
 				{
-					if (value == null || (_TitleHTMLCode == null && value != null))
-					{
-						AddPersistenceValue("TitleHTMLCode", _TitleHTMLCode);						
-					}
-					else
+					AddPersistenceValue("TitleHTMLCode", _TitleHTMLCode);
+					if (value != null && _TitleHTMLCode != null)
 					{
 						value.BecameDirty += (o,e) => AddPersistenceValue("TitleHTMLCode", _TitleHTMLCode);
 					}
@@ -325,11 +319,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
             {
 				if (!CompareProperty(_Subject, value))
 				{
-					if (value == null || (_Subject == null && value != null))
-					{
-						AddPersistenceValue("Subject", _Subject);						
-					}
-					else
+					AddPersistenceValue("Subject", _Subject);
+					if (value != null && _Subject != null)
 					{
 						value.BecameDirty += (o,e) => AddPersistenceValue("Subject", _Subject);
 					}

@@ -96,11 +96,8 @@ using System.Text;
                 {
                     if (! CompareProperty( _HTMLCode, value ) )
                     {
-                        if (value == null || (_HTMLCode == null && value != null))
-                        {
-                            AddPersistenceValue("HTMLCode", _HTMLCode);
-                        }
-                        else
+                        AddPersistenceValue("HTMLCode", _HTMLCode);
+                        if (value != null && _HTMLCode != null)
                         {
                             value.BecameDirty +=
                                 delegate( object o, EventArgs e)
