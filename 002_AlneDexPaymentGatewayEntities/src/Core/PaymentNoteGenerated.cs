@@ -857,6 +857,7 @@ namespace AlneDex.PaymentGateway.Entities.Core
                     _Currency = value;
                     if(value != null)
                     {
+                        if (!CompareProperty(_CurrencyCode, this._Currency.Code)) AddPersistenceValue("CurrencyCode", _CurrencyCode);
                         _CurrencyCode = this._Currency.Code;
                     }
                 }

@@ -86,10 +86,13 @@ namespace AlneDex.Entities.Community.Administrativedocuments {
 				if (this._Country != value) {
 					this._Country = value;
 					if (value != null) {
-						// These three fields are written directly, bypassing the property setters,
-						// so no persistence values are recorded for them here.
+						// These three fields are written directly; each that changes records its old
+						// value first.
+						if (!CompareProperty(this._CountryCode, this._Country.Code)) AddPersistenceValue("CountryCode", this._CountryCode);
 						this._CountryCode = this._Country.Code;
+						if (!CompareProperty(this._CountryVersion, this._Country.Version)) AddPersistenceValue("CountryVersion", this._CountryVersion);
 						this._CountryVersion = this._Country.Version;
+						if (!CompareProperty(this._CountryNorm, this._Country.Norm)) AddPersistenceValue("CountryNorm", this._CountryNorm);
 						this._CountryNorm = this._Country.Norm;
 					}
 				}

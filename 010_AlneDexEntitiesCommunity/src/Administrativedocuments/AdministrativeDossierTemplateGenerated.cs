@@ -67,8 +67,11 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 			    _Country = value;
                 if(value != null)
                 {
+                    if (!CompareProperty(_CountryCode, _Country.Code)) AddPersistenceValue("CountryCode", _CountryCode);
                     _CountryCode = _Country.Code;
+                    if (!CompareProperty(_CountryVersion, _Country.Version)) AddPersistenceValue("CountryVersion", _CountryVersion);
                     _CountryVersion = _Country.Version;
+                    if (!CompareProperty(_CountryNorm, _Country.Norm)) AddPersistenceValue("CountryNorm", _CountryNorm);
                     _CountryNorm = _Country.Norm;
                 }
 				

@@ -125,6 +125,7 @@ namespace AlneDex.Entities.Community.Advertising
 					_PlafondCurrency = value; 
 					if (value != null)
 					{
+						if (!CompareProperty(_PlafondCurrencyCode, _PlafondCurrency.Code)) AddPersistenceValue("PlafondCurrencyCode", _PlafondCurrencyCode);
 						_PlafondCurrencyCode = _PlafondCurrency.Code;
 					}
 				} 

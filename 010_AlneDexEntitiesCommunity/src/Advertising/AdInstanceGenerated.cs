@@ -402,8 +402,11 @@ namespace AlneDex.Entities.Community.Advertising
 				if (_TargetCategory != value) {
 					_TargetCategory = value;
 					if (value != null) {
+						if (!CompareProperty(_TargetCategoryCode, _TargetCategory.Code)) AddPersistenceValue("TargetCategoryCode", _TargetCategoryCode);
 						_TargetCategoryCode = _TargetCategory.Code;
+						if (!CompareProperty(_TargetCategoryVersion, _TargetCategory.Version)) AddPersistenceValue("TargetCategoryVersion", _TargetCategoryVersion);
 						_TargetCategoryVersion = _TargetCategory.Version;
+						if (!CompareProperty(_TargetCategoryNorm, _TargetCategory.Norm)) AddPersistenceValue("TargetCategoryNorm", _TargetCategoryNorm);
 						_TargetCategoryNorm = _TargetCategory.Norm;
 					}
 				}

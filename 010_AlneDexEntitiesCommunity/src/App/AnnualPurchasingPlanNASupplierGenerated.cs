@@ -440,14 +440,17 @@ namespace AlneDex.Entities.Community.App {
 				return _Location;
 			}
 			set {
-				// The setter writes the three key fields directly, so this assignment records
-				// nothing for persistence on them. Assigning null clears the cached object and the
+				// The setter writes the three key fields directly, recording the old value of each
+				// that changes. Assigning null clears the cached object and the
 				// code, version and norm, so the next read does not fetch the old location again.
 				if (this._Location != value) {
 					_Location = value;
 					if (value != null) {
+						if (!CompareProperty(this._LocationCode, _Location.Code)) AddPersistenceValue("LocationCode", this._LocationCode);
 						this._LocationCode = _Location.Code;
+						if (!CompareProperty(this._LocationVersion, _Location.Version)) AddPersistenceValue("LocationVersion", this._LocationVersion);
 						this._LocationVersion = _Location.Version;
+						if (!CompareProperty(this._LocationNorm, _Location.Norm)) AddPersistenceValue("LocationNorm", this._LocationNorm);
 						this._LocationNorm = _Location.Norm;
 					}
 				}

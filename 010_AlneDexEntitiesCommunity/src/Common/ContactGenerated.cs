@@ -295,10 +295,13 @@ namespace AlneDex.Entities.Community.Common {
 					if (value != null)
                     {
 						
+						if (!CompareProperty(_CountryCode, _Country.Code)) AddPersistenceValue("CountryCode", _CountryCode);
 						_CountryCode = _Country.Code;
 						
+						if (!CompareProperty(_CountryVersion, _Country.Version)) AddPersistenceValue("CountryVersion", _CountryVersion);
 						_CountryVersion = _Country.Version;
 						
+						if (!CompareProperty(_CountryNorm, _Country.Norm)) AddPersistenceValue("CountryNorm", _CountryNorm);
 						_CountryNorm = _Country.Norm;
 						
 					}
@@ -334,10 +337,13 @@ namespace AlneDex.Entities.Community.Common {
 					if (value != null)
                     {
 						
+						if (!CompareProperty(_SelectedLocationCode, _SelectedLocation.Code)) AddPersistenceValue("SelectedLocationCode", _SelectedLocationCode);
 						_SelectedLocationCode = _SelectedLocation.Code;
 						
+						if (!CompareProperty(_SelectedLocationVersion, _SelectedLocation.Version)) AddPersistenceValue("SelectedLocationVersion", _SelectedLocationVersion);
 						_SelectedLocationVersion = _SelectedLocation.Version;
 						
+						if (!CompareProperty(_SelectedLocationNorm, _SelectedLocation.Norm)) AddPersistenceValue("SelectedLocationNorm", _SelectedLocationNorm);
 						_SelectedLocationNorm = _SelectedLocation.Norm;
 						
 					}

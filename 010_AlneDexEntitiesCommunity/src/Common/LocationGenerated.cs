@@ -142,8 +142,11 @@ namespace AlneDex.Entities.Community.Common
                     _SelectedLocation = value;
                     if (value != null)
                     {
+                        if (!CompareProperty(_SelectedLocationCode, _SelectedLocation.Code)) AddPersistenceValue("SelectedLocationCode", _SelectedLocationCode);
                         _SelectedLocationCode = _SelectedLocation.Code;
+                        if (!CompareProperty(_SelectedLocationVersion, _SelectedLocation.Version)) AddPersistenceValue("SelectedLocationVersion", _SelectedLocationVersion);
                         _SelectedLocationVersion = _SelectedLocation.Version;
+                        if (!CompareProperty(_SelectedLocationNorm, _SelectedLocation.Norm)) AddPersistenceValue("SelectedLocationNorm", _SelectedLocationNorm);
                         _SelectedLocationNorm = _SelectedLocation.Norm;
                     }
                 }

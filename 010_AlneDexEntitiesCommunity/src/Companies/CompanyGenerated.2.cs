@@ -119,16 +119,19 @@ namespace AlneDex.Entities.Community.Companies {
                 }
                 return _CountryOrigin;
             }
-            // None of these reference setters record a persistence value; only the code, version
-            // and norm fields underneath change.
+            // These reference setters copy the code, version and norm fields underneath, recording
+            // the old value of each that changes.
             set {
                 if ((_CountryOrigin != value)) {
                     _CountryOrigin = value;
                     // Assigning null clears the held instance and the code, version and norm, so
                     // the next read does not load the previous country again from the cache.
                     if ((value != null)) {
+                        if (!CompareProperty(_CountryOriginCode, _CountryOrigin.Code)) AddPersistenceValue("CountryOriginCode", _CountryOriginCode);
                         _CountryOriginCode = _CountryOrigin.Code;
+                        if (!CompareProperty(_CountryOriginVersion, _CountryOrigin.Version)) AddPersistenceValue("CountryOriginVersion", _CountryOriginVersion);
                         _CountryOriginVersion = _CountryOrigin.Version;
+                        if (!CompareProperty(_CountryOriginNorm, _CountryOrigin.Norm)) AddPersistenceValue("CountryOriginNorm", _CountryOriginNorm);
                         _CountryOriginNorm = _CountryOrigin.Norm;
                     }
                 }
@@ -158,8 +161,11 @@ namespace AlneDex.Entities.Community.Companies {
                 if ((_CountryTender != value)) {
                     _CountryTender = value;
                     if ((value != null)) {
+                        if (!CompareProperty(_CountryTenderCode, _CountryTender.Code)) AddPersistenceValue("CountryTenderCode", _CountryTenderCode);
                         _CountryTenderCode = _CountryTender.Code;
+                        if (!CompareProperty(_CountryTenderVersion, _CountryTender.Version)) AddPersistenceValue("CountryTenderVersion", _CountryTenderVersion);
                         _CountryTenderVersion = _CountryTender.Version;
+                        if (!CompareProperty(_CountryTenderNorm, _CountryTender.Norm)) AddPersistenceValue("CountryTenderNorm", _CountryTenderNorm);
                         _CountryTenderNorm = _CountryTender.Norm;
                     }
                 }
@@ -189,8 +195,11 @@ namespace AlneDex.Entities.Community.Companies {
                 if ((_CountryDivisionTender != value)) {
                     _CountryDivisionTender = value;
                     if ((value != null)) {
+                        if (!CompareProperty(_CountryDivisionTenderCode, _CountryDivisionTender.Code)) AddPersistenceValue("CountryDivisionTenderCode", _CountryDivisionTenderCode);
                         _CountryDivisionTenderCode = _CountryDivisionTender.Code;
+                        if (!CompareProperty(_CountryDivisionTenderVersion, _CountryDivisionTender.Version)) AddPersistenceValue("CountryDivisionTenderVersion", _CountryDivisionTenderVersion);
                         _CountryDivisionTenderVersion = _CountryDivisionTender.Version;
+                        if (!CompareProperty(_CountryDivisionTenderNorm, _CountryDivisionTender.Norm)) AddPersistenceValue("CountryDivisionTenderNorm", _CountryDivisionTenderNorm);
                         _CountryDivisionTenderNorm = _CountryDivisionTender.Norm;
                     }
                 }
@@ -220,8 +229,11 @@ namespace AlneDex.Entities.Community.Companies {
                 if ((_MainCategory != value)) {
                     _MainCategory = value;
                     if ((value != null)) {
+                        if (!CompareProperty(_MainCategoryCode, _MainCategory.Code)) AddPersistenceValue("MainCategoryCode", _MainCategoryCode);
                         _MainCategoryCode = _MainCategory.Code;
+                        if (!CompareProperty(_MainCategoryVersion, _MainCategory.Version)) AddPersistenceValue("MainCategoryVersion", _MainCategoryVersion);
                         _MainCategoryVersion = _MainCategory.Version;
+                        if (!CompareProperty(_MainCategoryNorm, _MainCategory.Norm)) AddPersistenceValue("MainCategoryNorm", _MainCategoryNorm);
                         _MainCategoryNorm = _MainCategory.Norm;
                     }
                 }

@@ -504,13 +504,14 @@ namespace AlneDex.Entities.Community.Companies {
 				return _TimeZoneRefData;
 			}
 			set {
-				// This setter records no persistence value, so changing the time zone is tracked
-				// only through the code field.
+				// Changing the time zone is tracked through the code field, whose old value is
+				// recorded here.
 				if (_TimeZoneRefData != value) {
 					_TimeZoneRefData = value;
 					// The code is copied when a time zone is given; assigning null clears the
 					// stored code below.
 					if (_TimeZoneRefData != null) {
+						if (!CompareProperty(_TimeZoneRefDataCode, _TimeZoneRefData.Code)) AddPersistenceValue("TimeZoneRefDataCode", _TimeZoneRefDataCode);
 						_TimeZoneRefDataCode = _TimeZoneRefData.Code;
 					}
 				}

@@ -595,7 +595,7 @@ namespace AlneDex.Entities.Community.Companies
 			}
 			set
 			{
-				// Setting the currency records no persistence value. Assigning null also clears
+				// Setting another currency records the old code. Assigning null also clears
 				// _DefaultCurrencyCode, so the next read after a null assignment does not resolve
 				// the old currency again from the cache.
 				if (_DefaultCurrency != value)
@@ -603,6 +603,7 @@ namespace AlneDex.Entities.Community.Companies
 					_DefaultCurrency = value;
 					if (value != null)
 					{
+						if (!CompareProperty(_DefaultCurrencyCode, _DefaultCurrency.Code)) AddPersistenceValue("DefaultCurrencyCode", _DefaultCurrencyCode);
 						_DefaultCurrencyCode = _DefaultCurrency.Code;
 					}
 				}

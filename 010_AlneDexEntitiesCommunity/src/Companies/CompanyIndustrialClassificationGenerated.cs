@@ -94,8 +94,11 @@ namespace AlneDex.Entities.Community.Companies
                     _IndClassification = value;
                     if (value != null)
                     {
+                        if (!CompareProperty(_IndClassificationCode, _IndClassification.Code)) AddPersistenceValue("IndClassificationCode", _IndClassificationCode);
                         _IndClassificationCode = _IndClassification.Code;
+                        if (!CompareProperty(_IndClassificationVersion, _IndClassification.Version)) AddPersistenceValue("IndClassificationVersion", _IndClassificationVersion);
                         _IndClassificationVersion = _IndClassification.Version;
+                        if (!CompareProperty(_IndClassificationNorm, _IndClassification.Norm)) AddPersistenceValue("IndClassificationNorm", _IndClassificationNorm);
                         _IndClassificationNorm = _IndClassification.Norm;
                     }
                 }

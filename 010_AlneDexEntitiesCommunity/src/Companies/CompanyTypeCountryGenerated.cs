@@ -66,8 +66,11 @@ namespace AlneDex.Entities.Community.Companies
                     _TypeCountry = value;
                     if ((value != null))
                     {
+                        if (!CompareProperty(_TypeCountryCode, _TypeCountry.Code)) AddPersistenceValue("TypeCountryCode", _TypeCountryCode);
                         _TypeCountryCode = _TypeCountry.Code;
+                        if (!CompareProperty(_TypeCountryVersion, _TypeCountry.Version)) AddPersistenceValue("TypeCountryVersion", _TypeCountryVersion);
                         _TypeCountryVersion = _TypeCountry.Version;
+                        if (!CompareProperty(_TypeCountryNorm, _TypeCountry.Norm)) AddPersistenceValue("TypeCountryNorm", _TypeCountryNorm);
                         _TypeCountryNorm = _TypeCountry.Norm;
                     }
                 }

@@ -85,6 +85,7 @@ namespace AlneDex.Entities.Community.Companies
 					_FinancialCurrency = value;
 					if (value != null)
 					{
+						if (!CompareProperty(this._FinancialCurrencyCode, this._FinancialCurrency.Code)) AddPersistenceValue("FinancialCurrencyCode", this._FinancialCurrencyCode);
 						this._FinancialCurrencyCode = this._FinancialCurrency.Code;
 					}
 				}

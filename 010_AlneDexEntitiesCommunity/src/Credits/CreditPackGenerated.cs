@@ -328,6 +328,7 @@ namespace AlneDex.Entities.Community.Credits
 					this._Currency = value;
 					if (value != null )
 					{
+						if (!CompareProperty(this._CurrencyCode, this._Currency.Code)) AddPersistenceValue("CurrencyCode", this._CurrencyCode);
 						this._CurrencyCode = this._Currency.Code;
 					}
 				}

@@ -658,6 +658,7 @@ namespace AlneDex.Entities.Community.Directory
 		            _FineCurrency = value;
 		            if(value != null)
 		            {
+						if (!CompareProperty(_FineCurrencyCode, _FineCurrency.Code)) AddPersistenceValue("FineCurrencyCode", _FineCurrencyCode);
 						_FineCurrencyCode = _FineCurrency.Code;
 						}
 		        }
@@ -707,6 +708,7 @@ namespace AlneDex.Entities.Community.Directory
 		            _PaidCurrency = value;
 		            if(value != null)
 		            {
+						if (!CompareProperty(_PaidCurrencyCode, _PaidCurrency.Code)) AddPersistenceValue("PaidCurrencyCode", _PaidCurrencyCode);
 						_PaidCurrencyCode = _PaidCurrency.Code;
 						}
 		        }

@@ -98,8 +98,11 @@ namespace AlneDex.Entities.Community.Interests
 					_InterestCategory = value;
 					if (value != null)
 					{
+						if (!CompareProperty(this._InterestCategoryCode, _InterestCategory.Code)) AddPersistenceValue("InterestCategoryCode", this._InterestCategoryCode);
 						this._InterestCategoryCode = _InterestCategory.Code;
+						if (!CompareProperty(this._InterestCategoryVersion, _InterestCategory.Version)) AddPersistenceValue("InterestCategoryVersion", this._InterestCategoryVersion);
 						this._InterestCategoryVersion = _InterestCategory.Version;
+						if (!CompareProperty(this._InterestCategoryNorm, _InterestCategory.Norm)) AddPersistenceValue("InterestCategoryNorm", this._InterestCategoryNorm);
 						this._InterestCategoryNorm = _InterestCategory.Norm;
 					}
 				}
@@ -138,6 +141,7 @@ namespace AlneDex.Entities.Community.Interests
 					_InterestCategoryType = value;
 					if (value != null)
 					{
+						if (!CompareProperty(this._InterestCategoryTypeCode, _InterestCategoryType.Code)) AddPersistenceValue("InterestCategoryTypeCode", this._InterestCategoryTypeCode);
 						this._InterestCategoryTypeCode = _InterestCategoryType.Code;
 					}
 				}

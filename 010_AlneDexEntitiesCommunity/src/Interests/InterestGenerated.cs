@@ -327,7 +327,7 @@ namespace AlneDex.Entities.Community.Interests
             }
             set
             {
-                // This setter records no persistence value. Assigning null also clears
+                // Setting another currency records the old code. Assigning null also clears
                 // _PriceCurrencyCode, so the getter does not later reload the previous currency
                 // from the cache.
                 if (_PriceCurrency != value)
@@ -336,6 +336,7 @@ namespace AlneDex.Entities.Community.Interests
 
                     if (value != null)
                     {
+                        if (!CompareProperty(_PriceCurrencyCode, _PriceCurrency.Code)) AddPersistenceValue("PriceCurrencyCode", _PriceCurrencyCode);
                         _PriceCurrencyCode = _PriceCurrency.Code;
                     }
                 }

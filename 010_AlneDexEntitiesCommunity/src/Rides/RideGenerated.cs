@@ -390,8 +390,11 @@ namespace AlneDex.Entities.Community.Rides
 					this._MainClassificationCALVALIO = value;
 	                if (value != null)
 	                {
+		               	if (!CompareProperty(this._MainClassificationCALVALIOCode, this._MainClassificationCALVALIO.Code)) AddPersistenceValue("MainClassificationCALVALIOCode", this._MainClassificationCALVALIOCode);
 		               	this._MainClassificationCALVALIOCode = this._MainClassificationCALVALIO.Code;
+		               	if (!CompareProperty(this._MainClassificationCALVALIOVersion, this._MainClassificationCALVALIO.Version)) AddPersistenceValue("MainClassificationCALVALIOVersion", this._MainClassificationCALVALIOVersion);
 		               	this._MainClassificationCALVALIOVersion = this._MainClassificationCALVALIO.Version;
+		               	if (!CompareProperty(this._MainClassificationCALVALIONorm, this._MainClassificationCALVALIO.Norm)) AddPersistenceValue("MainClassificationCALVALIONorm", this._MainClassificationCALVALIONorm);
 		               	this._MainClassificationCALVALIONorm = this._MainClassificationCALVALIO.Norm;
 	                }
 				}

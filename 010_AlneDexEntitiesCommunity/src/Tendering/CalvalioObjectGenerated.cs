@@ -86,8 +86,11 @@ namespace AlneDex.Entities.Community.Tendering {
                     _ClassificationCALVALIO = value;
                     if(value != null)
                     {
+                            if (!CompareProperty(_ClassificationCALVALIOCode, _ClassificationCALVALIO.Code)) AddPersistenceValue("ClassificationCALVALIOCode", _ClassificationCALVALIOCode);
                             _ClassificationCALVALIOCode = _ClassificationCALVALIO.Code;
+                            if (!CompareProperty(_ClassificationCALVALIOVersion, _ClassificationCALVALIO.Version)) AddPersistenceValue("ClassificationCALVALIOVersion", _ClassificationCALVALIOVersion);
                             _ClassificationCALVALIOVersion = _ClassificationCALVALIO.Version;
+                            if (!CompareProperty(_ClassificationCALVALIONorm, _ClassificationCALVALIO.Norm)) AddPersistenceValue("ClassificationCALVALIONorm", _ClassificationCALVALIONorm);
                             _ClassificationCALVALIONorm = _ClassificationCALVALIO.Norm;
                     }
                 }

@@ -178,8 +178,11 @@ namespace AlneDex.Entities.Community.Tendering
 					_ProcedureCountry = value;
 					if (value != null)
 					{
+						if (!CompareProperty(_ProcedureCountryCode, _ProcedureCountry.Code)) AddPersistenceValue("ProcedureCountryCode", _ProcedureCountryCode);
 						_ProcedureCountryCode = _ProcedureCountry.Code;
+						if (!CompareProperty(_ProcedureCountryVersion, _ProcedureCountry.Version)) AddPersistenceValue("ProcedureCountryVersion", _ProcedureCountryVersion);
 						_ProcedureCountryVersion = _ProcedureCountry.Version;
+						if (!CompareProperty(_ProcedureCountryNorm, _ProcedureCountry.Norm)) AddPersistenceValue("ProcedureCountryNorm", _ProcedureCountryNorm);
 						_ProcedureCountryNorm = _ProcedureCountry.Norm;
 					}
 				}

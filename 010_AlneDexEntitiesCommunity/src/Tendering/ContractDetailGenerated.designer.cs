@@ -500,6 +500,7 @@ namespace AlneDex.Entities.Community.Tendering
 					_SalesContractCurrency = value;
 					if(value != null)
 					{
+						if (!CompareProperty(_SalesContractCurrencyCode, _SalesContractCurrency.Code)) AddPersistenceValue("SalesContractCurrencyCode", _SalesContractCurrencyCode);
 						_SalesContractCurrencyCode = _SalesContractCurrency.Code;
 					}
 				}
@@ -1143,8 +1144,11 @@ namespace AlneDex.Entities.Community.Tendering
 					_Categorization = value;
 					if(value != null)
 					{
+						if (!CompareProperty(_CategorizationCode, _Categorization.Code)) AddPersistenceValue("CategorizationCode", _CategorizationCode);
 						_CategorizationCode = _Categorization.Code;
+						if (!CompareProperty(_CategorizationVersion, _Categorization.Version)) AddPersistenceValue("CategorizationVersion", _CategorizationVersion);
 						_CategorizationVersion = _Categorization.Version;
+						if (!CompareProperty(_CategorizationNorm, _Categorization.Norm)) AddPersistenceValue("CategorizationNorm", _CategorizationNorm);
 						_CategorizationNorm = _Categorization.Norm;
 					}
 				}

@@ -324,13 +324,14 @@ namespace AlneDex.Entities.Community.Tendering
 			}
 			set
 			{
-				// Unlike the plain properties, this setter records no persistence value; only the
-				// code is copied, and a null clears the code.
+				// The code is copied, its old value recorded when it changes, and a null clears the
+				// code.
 				if (_ContractCurrency != value)
 				{
 					_ContractCurrency = value;
 					if (value != null)
 					{
+					if (!CompareProperty(this._ContractCurrencyCode, _ContractCurrency.Code)) AddPersistenceValue("ContractCurrencyCode", this._ContractCurrencyCode);
 					this._ContractCurrencyCode = _ContractCurrency.Code;
 					}
 				}

@@ -499,8 +499,8 @@ namespace AlneDex.Entities.Community.Tendering
             }
             set
             {
-                // The comparison is by reference and no persistence value is recorded here. A
-                // currency change is therefore not logged the way the scalar fields are.
+                // The comparison is by reference; a currency change records the old code the way
+                // the scalar fields do.
                 if (_ProcedureCurrency != value)
                 {
                     _ProcedureCurrency = value;
@@ -508,6 +508,7 @@ namespace AlneDex.Entities.Community.Tendering
                     // read does not reload the previous currency from the cache.
                     if (value != null)
                     {
+                        if (!CompareProperty(_ProcedureCurrencyCode, _ProcedureCurrency.Code)) AddPersistenceValue("ProcedureCurrencyCode", _ProcedureCurrencyCode);
                         _ProcedureCurrencyCode = _ProcedureCurrency.Code;
                     }
                 }
@@ -542,8 +543,11 @@ namespace AlneDex.Entities.Community.Tendering
                     // with the currency, so the next read does not bring the same country back.
                     if (value != null)
                     {
+                        if (!CompareProperty(_ProcedureCountryCode, _ProcedureCountry.Code)) AddPersistenceValue("ProcedureCountryCode", _ProcedureCountryCode);
                         _ProcedureCountryCode = _ProcedureCountry.Code;
+                        if (!CompareProperty(_ProcedureCountryVersion, _ProcedureCountry.Version)) AddPersistenceValue("ProcedureCountryVersion", _ProcedureCountryVersion);
                         _ProcedureCountryVersion = _ProcedureCountry.Version;
+                        if (!CompareProperty(_ProcedureCountryNorm, _ProcedureCountry.Norm)) AddPersistenceValue("ProcedureCountryNorm", _ProcedureCountryNorm);
                         _ProcedureCountryNorm = _ProcedureCountry.Norm;
                     }
                 }

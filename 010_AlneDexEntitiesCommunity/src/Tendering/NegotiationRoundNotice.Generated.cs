@@ -422,6 +422,7 @@ namespace AlneDex.Entities.Community.Tendering
                     _ProcedureCurrency = value;
                     if (value != null)
                     {
+                        if (!CompareProperty(_ProcedureCurrencyCode, _ProcedureCurrency.Code)) AddPersistenceValue("ProcedureCurrencyCode", _ProcedureCurrencyCode);
                         _ProcedureCurrencyCode = _ProcedureCurrency.Code; 
                     }
                 }
@@ -579,6 +580,7 @@ namespace AlneDex.Entities.Community.Tendering
                     _NegotiationTimeZone = value;
                     if (value != null)
                     {
+                        if (!CompareProperty(_NegotiationTimeZoneCode, _NegotiationTimeZone.Code)) AddPersistenceValue("NegotiationTimeZoneCode", _NegotiationTimeZoneCode);
                         _NegotiationTimeZoneCode = _NegotiationTimeZone.Code; 
                     }
                 }

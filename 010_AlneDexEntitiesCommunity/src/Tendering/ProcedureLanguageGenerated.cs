@@ -81,8 +81,11 @@ namespace AlneDex.Entities.Community.Tendering
 					if (value != null)
                     {                        
 												
+                        if (!CompareProperty(this._LocalizationCode, this._Localization.Code)) AddPersistenceValue("LocalizationCode", this._LocalizationCode);
                         this._LocalizationCode = this._Localization.Code;
+						if (!CompareProperty(this._LocalizationVersion, this._Localization.Version)) AddPersistenceValue("LocalizationVersion", this._LocalizationVersion);
 						this._LocalizationVersion = this._Localization.Version;
+						if (!CompareProperty(this._LocalizationNorm, this._Localization.Norm)) AddPersistenceValue("LocalizationNorm", this._LocalizationNorm);
 						this._LocalizationNorm = this._Localization.Norm;
                     }
                 }

@@ -133,6 +133,7 @@ namespace AlneDex.Entities.Community.Tendering
 					_IBC = value;
 					if (value != null)
 					{
+					    if (!CompareProperty(_IBCCode, _IBC.Code)) AddPersistenceValue("IBCCode", _IBCCode);
 					    _IBCCode = _IBC.Code;
 					}
 				} 

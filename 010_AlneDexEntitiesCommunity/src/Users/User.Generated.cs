@@ -369,8 +369,11 @@ namespace AlneDex.Entities.Community.Users
 					
 					if(value != null)
 					{
+						if (!CompareProperty(this._CountryCode, this._Country.Code)) AddPersistenceValue("CountryCode", this._CountryCode);
 						this._CountryCode = this._Country.Code;
+						if (!CompareProperty(this._CountryVersion, this._Country.Version)) AddPersistenceValue("CountryVersion", this._CountryVersion);
 						this._CountryVersion = this._Country.Version;
+						if (!CompareProperty(this._CountryNorm, this._Country.Norm)) AddPersistenceValue("CountryNorm", this._CountryNorm);
 						this._CountryNorm = this._Country.Norm;
 					}
 				}
@@ -908,6 +911,7 @@ namespace AlneDex.Entities.Community.Users
 					
 					if(value != null)
 					{
+						if (!CompareProperty(this._TimeZoneRefDataCode, this._TimeZoneRefData.Code)) AddPersistenceValue("TimeZoneRefDataCode", this._TimeZoneRefDataCode);
 						this._TimeZoneRefDataCode = this._TimeZoneRefData.Code;
 					}
 				}

@@ -255,6 +255,7 @@ namespace AlneDex.Entities.Community.Videotutorial
 				{
 					_Language = value;
 				    if (value != null)
+				        if (!CompareProperty(_LanguageCode, _Language.Code)) AddPersistenceValue("LanguageCode", _LanguageCode);
 				        _LanguageCode = _Language.Code;
 				}
 				if (value == null)
