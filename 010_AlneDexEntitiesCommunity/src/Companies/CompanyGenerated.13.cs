@@ -788,8 +788,7 @@ namespace AlneDex.Entities.Community.Companies
                     {
                         if (myOptions == null || myOptions.ShouldCompare("CountryOrigin"))
                         {
-                            // CountryOrigin is compared without a null check.
-                            result = CountryOrigin.Equals(other.CountryOrigin);
+                            result = object.Equals(CountryOrigin, other.CountryOrigin);
                         }
                     }
 
