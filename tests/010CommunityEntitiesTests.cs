@@ -172,6 +172,19 @@ namespace AlneDex.Tests
             Assert.That(menu.GetPersistenceValue("Name"), Is.EqualTo((MultiLanguageAttribute<string>)"Home"));
         }
 
+        [Test]
+        public void ChangeTracking_AnotherCountryOnAStoredDossierTemplateMarksItsCodeDirty()
+        {
+            var template = new AlneDex.Entities.Community.Administrativedocuments.AdministrativeDossierTemplate { Id = 61, CountryCode = "PT", CountryVersion = "1", CountryNorm = "ISO3166" };
+            template.MarkPersisted();
+            template.IsDirty = false;
+
+            template.Country = new Fenlalio.ReferenceData.Entities.Core.LocationRefData { Code = "ES", Version = "1", Norm = "ISO3166" };
+            Assert.That(template.IsDirty, Is.True);
+            Assert.That(template.GetPersistenceValue("CountryCode"), Is.EqualTo("PT"));
+            Assert.That(template.DirtyProperties.Contains("CountryVersion"), Is.False);
+        }
+
         // ---- repositories: the procedure and the parameter list of a query ----
 
         [Test]
