@@ -80,9 +80,7 @@ namespace AlneDex.Entities.Community.Administration
                 if (!this.CompareProperty(this._Name,value))
                 {
                     base.AddPersistenceValue("Name", _Name);
-                    if (value == null || (this._Name == null && value != null))
-                        base.AddPersistenceValue("Name", _Name);
-                    else
+                    if (value != null && this._Name != null)
                         value.BecameDirty += delegate(Object o, EventArgs e) { base.AddPersistenceValue("Name", _Name); };
 
 				    _Name = value;

@@ -86,9 +86,9 @@ namespace AlneDex.Entities.Community.Administration
 			
 			set {
 				if(!CompareProperty(_Name, value)) {
-				  AddPersistenceValue("Name", _Name);
 				  if (value != null && _Name != null)
 				   {
+				    AddPersistenceValue("Name", _Name);
 				    value.BecameDirty += (object o, EventArgs e) => { AddPersistenceValue("Name", _Name); };
 				   }
 				   else
@@ -117,9 +117,9 @@ namespace AlneDex.Entities.Community.Administration
 			
 			set {
 				if(!CompareProperty(_URL, value)) {
-				  AddPersistenceValue("URL", _URL);
 				  if (value != null && _URL != null)
 				   {
+				    AddPersistenceValue("URL", _URL);
 				    value.BecameDirty += (object o, EventArgs e) => { AddPersistenceValue("URL", _URL); };
 				   }
 				   else

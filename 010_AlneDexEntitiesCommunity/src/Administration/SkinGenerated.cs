@@ -535,13 +535,13 @@ namespace AlneDex.Entities.Community.Administration
             {
                 if (!CompareProperty(_HTMLLoginCode, value))
                 {
-                    AddPersistenceValue("HTMLLoginCode", _HTMLLoginCode);
                     if (value == null || _HTMLLoginCode == null)
                     {
                         AddPersistenceValue("HTMLLoginCode", _HTMLLoginCode);
                     }
                     else
                     {
+                        AddPersistenceValue("HTMLLoginCode", _HTMLLoginCode);
                         value.BecameDirty += new EventHandler(delegate { AddPersistenceValue("HTMLLoginCode", _HTMLLoginCode); });
                     }
                     _HTMLLoginCode = value;

@@ -92,13 +92,13 @@ namespace AlneDex.Entities.Community.Administrativedocuments
 			set 
 			{ 
 				if (!CompareProperty(this._Name, value)) {
-					AddPersistenceValue("Name", _Name);
 					if (value == null || (this._Name == null && value != null))
                     {
 						AddPersistenceValue("Name", _Name);
                     }
 					else
 					{
+						AddPersistenceValue("Name", _Name);
 						value.BecameDirty += delegate
 						{
 							AddPersistenceValue("Name", _Name);

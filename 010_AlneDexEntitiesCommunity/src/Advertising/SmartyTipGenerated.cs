@@ -97,7 +97,6 @@ namespace AlneDex.Entities.Community.Advertising
             {
                 if ((CompareProperty(_TipDescription, value) == false))
                 {
-                    AddPersistenceValue("TipDescription", _TipDescription);
                     if ((((value == null)
                                 || ((_TipDescription == null)
                                 && (value != null)))))
@@ -106,6 +105,7 @@ namespace AlneDex.Entities.Community.Advertising
                     }
                     else
                     {
+                        AddPersistenceValue("TipDescription", _TipDescription);
                         value.BecameDirty += new System.EventHandler(delegate(object o, System.EventArgs e)
                         {
                             AddPersistenceValue("TipDescription", _TipDescription);

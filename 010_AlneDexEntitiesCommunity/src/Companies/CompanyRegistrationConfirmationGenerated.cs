@@ -152,13 +152,13 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if (!CompareProperty(this._HTMLCode, value))
 				{
-					this.AddPersistenceValue("HTMLCode", this._HTMLCode);
 					if (value == null || (this._HTMLCode == null && value != null))
 					{
 						this.AddPersistenceValue("HTMLCode", this._HTMLCode);
 					}
 					else
 					{
+						this.AddPersistenceValue("HTMLCode", this._HTMLCode);
 						value.BecameDirty += delegate(object o, EventArgs e)
 										{
 											this.AddPersistenceValue("HTMLCode", this._HTMLCode);

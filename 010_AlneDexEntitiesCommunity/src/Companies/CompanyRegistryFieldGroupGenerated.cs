@@ -72,13 +72,13 @@ namespace AlneDex.Entities.Community.Companies
 
 				{
 	
-					AddPersistenceValue("GroupName", this._GroupName);
 					if ((value == null) || ((this._GroupName == null) && (value != null)))
 					{
 						AddPersistenceValue("GroupName", this._GroupName);
 					}
 					else
 					{
+						AddPersistenceValue("GroupName", this._GroupName);
 						value.BecameDirty += delegate(object o, EventArgs e)
 						{
 							AddPersistenceValue("GroupName", this._GroupName);
@@ -133,13 +133,13 @@ namespace AlneDex.Entities.Community.Companies
 
 				{
 	
-					AddPersistenceValue("WarningMessage", this._WarningMessage);
 					if ((value == null) || ((this._WarningMessage == null) && (value != null)))
 					{
 						AddPersistenceValue("WarningMessage", this._WarningMessage);
 					}
 					else
 					{
+						AddPersistenceValue("WarningMessage", this._WarningMessage);
 						value.BecameDirty += delegate(object o, EventArgs e)
 						{
 							AddPersistenceValue("WarningMessage", this._WarningMessage);

@@ -89,11 +89,11 @@ namespace AlneDex.Entities.Community.Companies {
 			}
 			set {
 				if(!CompareProperty(this._Value, value)) {
-					AddPersistenceValue("Value", this._Value);
 					if(((value == null)) || ((this._Value == null) && (value != null))) {
 						AddPersistenceValue("Value", this._Value);
 					}
 					else {
+						AddPersistenceValue("Value", this._Value);
 						value.BecameDirty += (o, e) => {
 							AddPersistenceValue("Value", this._Value);
 						};

@@ -87,13 +87,13 @@ namespace AlneDex.Entities.Community.Operations
 			{
 				if (!this.CompareProperty(this._Name, value))
 				{
-					this.AddPersistenceValue("Name", this._Name);
 					if(value == null || (this._Name == null && value != null))
 					{
 						this.AddPersistenceValue("Name", this._Name);
 					}
 					else
 					{
+						this.AddPersistenceValue("Name", this._Name);
 						value.BecameDirty +=
 							delegate(object o, EventArgs e)
 							{
@@ -124,13 +124,13 @@ namespace AlneDex.Entities.Community.Operations
 			{
 				if (!this.CompareProperty(this._Description, value))
 				{
-					this.AddPersistenceValue("Description", this._Description);
 					if(value == null || (this._Description == null && value != null))
 					{
 						this.AddPersistenceValue("Description", this._Description);
 					}
 					else
 					{
+						this.AddPersistenceValue("Description", this._Description);
 						value.BecameDirty +=
 							delegate(object o, EventArgs e)
 							{

@@ -84,13 +84,13 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 			{
 		    if (!CompareProperty(_Text, value))
 		    {
-		        AddPersistenceValue("Text", _Text);
 		        if (value == null   || (_Text == null && value != null))
 		        {
 					AddPersistenceValue("Text", _Text);
 		        }
 		        else
 		        {
+		            AddPersistenceValue("Text", _Text);
 		            value.BecameDirty += new EventHandler(delegate{AddPersistenceValue("Text", _Text);});
 		        }
 		        _Text = value;
@@ -117,13 +117,13 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 			{
 		    if (!CompareProperty(_WarningMessage, value))
 		    {
-		        AddPersistenceValue("WarningMessage", _WarningMessage);
 		        if (value == null   || (_WarningMessage == null && value != null))
 		        {
 					AddPersistenceValue("WarningMessage", _WarningMessage);
 		        }
 		        else
 		        {
+		            AddPersistenceValue("WarningMessage", _WarningMessage);
 		            value.BecameDirty += new EventHandler(delegate{AddPersistenceValue("WarningMessage", _WarningMessage);});
 		        }
 		        _WarningMessage = value;

@@ -70,9 +70,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                 // The old value is recorded before the field changes, so the persistence layer can
                 // compare against what was loaded.
                 if ((CompareProperty(_Value, value) == false)) {
-                    this.AddPersistenceValue("Value", _Value);
-                    // Replacing one attribute with another also subscribes to the new one, so its
-                    // later changes are recorded too.
+                    // Setting null, or setting a value where none existed, is recorded at once;
+                    // so is replacing one attribute with another, which also subscribes to the new
+                    // one, so its later changes are recorded too.
                     if (((value == null) 
                                 || ((_Value == null) 
                                 && (value != null)))) {
@@ -81,6 +81,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
                     else {
                         // Each assignment adds another handler to the incoming attribute, so
                         // assigning the same instance twice records it twice on change.
+                        this.AddPersistenceValue("Value", _Value);
                         value.BecameDirty += ((System.EventHandler)((o,  e)=> {
                             this.AddPersistenceValue("Value", _Value);
                         }));

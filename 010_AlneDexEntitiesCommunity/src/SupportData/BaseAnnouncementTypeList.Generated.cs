@@ -175,7 +175,6 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
             {
                 if (!CompareProperty(_Description, value))
                 {
-                    AddPersistenceValue("Description", _Description);
                     if (
                         (value == null) ||
                         ((_Description == null) && (value != null)))
@@ -184,6 +183,7 @@ public const string CLASS_NAME = "AlneDex.Entities.Community.SupportData.BaseAnn
                     }
                     else
                     {
+                        AddPersistenceValue("Description", _Description);
                         value.BecameDirty += new EventHandler((o, e) =>
                         {
                             AddPersistenceValue("Description", _Description);

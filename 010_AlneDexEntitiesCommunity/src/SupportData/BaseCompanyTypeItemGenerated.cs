@@ -184,7 +184,6 @@ namespace AlneDex.Entities.Community.SupportData {
             }
             set {
                 if ((this.CompareProperty(this._Description, value) == false)) {
-                    this.AddPersistenceValue("Description", this._Description);
                     // Every change is recorded at once. Replacing one non-null holder with another
                     // also subscribes to the new holder, so its later changes are recorded too.
                     if (((value == null) 
@@ -196,6 +195,7 @@ namespace AlneDex.Entities.Community.SupportData {
                         // The handler records this._Description at the time the event fires, not
                         // the old value, so the stored value is whatever holder is current when
                         // the change happens.
+                        this.AddPersistenceValue("Description", this._Description);
                         value.BecameDirty += delegate(object o, EventArgs e) {
                             this.AddPersistenceValue("Description", this._Description);
                         };

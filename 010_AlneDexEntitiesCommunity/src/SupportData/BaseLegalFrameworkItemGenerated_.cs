@@ -269,11 +269,11 @@ using AlneDex.ReferenceData.Entities.Client;
             }
             set {
                 if(!CompareProperty(_Description,value)){
-                    AddPersistenceValue("Description", _Description);
                     if (value == null || (_Description == null && value != null)) {
                         AddPersistenceValue("Description",_Description);    
                     }
                     else {
+                        AddPersistenceValue("Description", _Description);
                         value.BecameDirty += delegate {
                              AddPersistenceValue("Description",_Description);    
                         };

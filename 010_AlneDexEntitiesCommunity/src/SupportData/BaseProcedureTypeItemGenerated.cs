@@ -137,12 +137,10 @@ namespace AlneDex.Entities.Community.SupportData
             {
 				if(!CompareProperty(_Description,value))
                 {
-					AddPersistenceValue("Description", _Description);
 					if(value != null)
                     {
-                        if (_Description == null || (_Description == null && value != null))
-                            AddPersistenceValue("Description", _Description);
-                        else
+                        AddPersistenceValue("Description", _Description);
+                        if (_Description != null)
                             value.BecameDirty += (o, e) => AddPersistenceValue("Description", _Description);
                     	_Description = (MultiLanguageAttribute<String>) value;
                     }

@@ -39,11 +39,11 @@ namespace AlneDex.Entities.Community.SupportData {
 			set {
 				bool triggerChangedEvent = !this.CompareProperty(_Description, value);
 				if (triggerChangedEvent) {
-					AddPersistenceValue("Description", _Description);
 					if (value == null || (_Description==null && value!=null)) {
 						AddPersistenceValue("Description", _Description);
 					}
 					else {
+						AddPersistenceValue("Description", _Description);
 						value.BecameDirty += (o, e) => AddPersistenceValue("Description", _Description);
 					}
 					_Description = value;

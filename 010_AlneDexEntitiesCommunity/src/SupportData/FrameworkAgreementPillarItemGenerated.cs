@@ -44,7 +44,7 @@ namespace AlneDex.Entities.Community.SupportData
 		#region Property Definitions
 		public virtual MultiLanguageAttribute<string> Description			{
 			get { if(!IsNew && _Description != null && !_Description.HasValues) { _Description.Values = Repository.LoadResources(((FrameworkAgreementPillarItem)this), "Description");  _Description.BecameDirty += delegate(object o, EventArgs e) { AddPersistenceValue("Description", _Description); }; }  return _Description; }
-			set { if((!CompareProperty(_Description, value))) { AddPersistenceValue("Description", _Description);  if(value == null || (_Description == null && value != null)) { AddPersistenceValue("Description", _Description); } else { value.BecameDirty += delegate(object o, EventArgs e) { AddPersistenceValue("Description", _Description); }; }  _Description = value; } }
+			set { if((!CompareProperty(_Description, value))) {  if(value == null || (_Description == null && value != null)) { AddPersistenceValue("Description", _Description); } else { AddPersistenceValue("Description", _Description); value.BecameDirty += delegate(object o, EventArgs e) { AddPersistenceValue("Description", _Description); }; }  _Description = value; } }
 		}
 
 		/// <summary>

@@ -203,13 +203,13 @@ public abstract class FrameworkAgreementPointItemGenerated : Fenlalio.CommonLibr
 		}
 		set {
 			if ((this.CompareProperty(_Description, value) == false)) {
-				this.AddPersistenceValue("Description", _Description);
 				if (((value == null) 
 							|| ((_Description == null) 
 							&& (value != null)))) {
 					this.AddPersistenceValue("Description", _Description);
 				}
 				else {
+					this.AddPersistenceValue("Description", _Description);
 					value.BecameDirty += delegate(object o, System.EventArgs e) {
 						this.AddPersistenceValue("Description", _Description);
 					};

@@ -154,7 +154,6 @@ namespace AlneDex.Entities.Community.SupportData
 	        {
 	            if ((this.CompareProperty(_Description, value) == false))
 	            {
-	                this.AddPersistenceValue("Description", _Description);
 	                if (((value == null) 
 	                            || ((_Description == null) 
 	                            && !(value == null))))
@@ -163,6 +162,7 @@ namespace AlneDex.Entities.Community.SupportData
 	                }
 	                else
 	                {
+	                    this.AddPersistenceValue("Description", _Description);
 	                    value.BecameDirty += delegate(object o, EventArgs e)
 	                    {
 	                        this.AddPersistenceValue("Description", _Description);

@@ -65,10 +65,10 @@ namespace AlneDex.Entities.Community.SupportData {
             }
             set {
                 if (!CompareProperty(_Description, value)) {
-                    AddPersistenceValue("Description", _Description);
                     if ((value == null) || (_Description == null && value != null)) {
                         AddPersistenceValue("Description", _Description);
                     } else {
+                        AddPersistenceValue("Description", _Description);
                         value.BecameDirty += delegate { AddPersistenceValue("Description", _Description); };
                     }
                     _Description = value;

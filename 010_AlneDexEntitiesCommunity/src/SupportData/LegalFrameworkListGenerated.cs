@@ -167,13 +167,13 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!this.CompareProperty(this._Description, value))
                 {
-                    this.AddPersistenceValue("Description", _Description);
                     if (value == null || this._Description == null && value != null)
                     {
                         this.AddPersistenceValue("Description", _Description);
                     }
                     else
                     {
+                        this.AddPersistenceValue("Description", _Description);
                         value.BecameDirty += new EventHandler((o, e) =>
                         {
                             this.AddPersistenceValue("Description", _Description);

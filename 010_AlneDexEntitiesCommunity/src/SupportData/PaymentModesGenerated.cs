@@ -201,9 +201,7 @@ namespace AlneDex.Entities.Community.SupportData
 				if(!CompareProperty(_Description, value))
 				{
 				    AddPersistenceValue("Description", _Description);
-				    if ((value == null) || (_Description == null && value != null))
-						AddPersistenceValue("Description", _Description);
-					else
+				    if (value != null && _Description != null)
 						value.BecameDirty += delegate { 	AddPersistenceValue("Description", _Description); };
 					_Description = value;
 				}

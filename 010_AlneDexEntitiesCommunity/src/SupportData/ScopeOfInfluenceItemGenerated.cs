@@ -92,7 +92,6 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 if (!CompareProperty(_Description, value))
                 {
-                    this.AddPersistenceValue("Description", _Description);
                     if (value == null)
                     {
                         this.AddPersistenceValue("Description", _Description);
@@ -103,6 +102,7 @@ namespace AlneDex.Entities.Community.SupportData
                     }
                     else
                     {
+                        this.AddPersistenceValue("Description", _Description);
                         value.BecameDirty += new EventHandler(
                                                         delegate { this.AddPersistenceValue("Description", _Description); });
                     }

@@ -184,13 +184,13 @@ namespace AlneDex.Entities.Community.SupportData
 				{
 					if (!this.CompareProperty(this._Description, value))
 					{
-						this.AddPersistenceValue("Description", this._Description);
 						if (value == null || (this._Description == null && value != null))
 						{
 							this.AddPersistenceValue("Description", this._Description);
 						}
 						else 
 						{
+							this.AddPersistenceValue("Description", this._Description);
 							value.BecameDirty += new EventHandler(delegate(object o,  EventArgs e) { this.AddPersistenceValue("Description", this._Description); });
 						}
 						this._Description = value;

@@ -171,13 +171,14 @@ namespace AlneDex.Entities.Community.SupportData
 			{ 
 				if (!CompareProperty(_Description, value))
 				{
-					AddPersistenceValue("Description", _Description);
 					if (value == null || (_Description == null && value != null))
 					{
+						AddPersistenceValue("Description", _Description);
 						_Description = value;
 					}
 					else
 					{
+						AddPersistenceValue("Description", _Description);
 						value.BecameDirty += delegate(object o, EventArgs e) { AddPersistenceValue("Description", _Description); };
 						_Description = value;
 					}

@@ -264,13 +264,13 @@ public abstract class TypeOfContractItemGenerated: UniqueIdentifiedBaseEntity
 		{
 			if(!CompareProperty(this._Description, value))
 			{ 
-				AddPersistenceValue("Description", this._Description);
 				if(this._Description== null && value != null || value == null)
 				{ 
 				AddPersistenceValue("Description",this._Description);
 				}
 				else
 				{
+					AddPersistenceValue("Description", this._Description);
 					value.BecameDirty += delegate{AddPersistenceValue("Description",this._Description);};
 				}
 				

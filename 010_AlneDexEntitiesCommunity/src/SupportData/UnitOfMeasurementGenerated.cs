@@ -84,7 +84,6 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!CompareProperty(_Symbol, value))
 				{
-					AddPersistenceValue("Symbol", _Symbol);
 					if (value == null)
 					{
 						AddPersistenceValue("Symbol", _Symbol);
@@ -95,6 +94,7 @@ namespace AlneDex.Entities.Community.SupportData
 					}
 					else
 					{
+						AddPersistenceValue("Symbol", _Symbol);
 						value.BecameDirty += delegate(object o, System.EventArgs e)
 													{
 														AddPersistenceValue("Symbol", _Symbol);
@@ -150,7 +150,6 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if (!CompareProperty(_Description, value))
 				{
-					AddPersistenceValue("Description", _Description);
 					if (value == null)
 					{
 						AddPersistenceValue("Description", _Description);
@@ -161,6 +160,7 @@ namespace AlneDex.Entities.Community.SupportData
 					}
 					else
 					{
+						AddPersistenceValue("Description", _Description);
 						value.BecameDirty += delegate(object o, System.EventArgs e)
 													{
 														AddPersistenceValue("Description", _Description);

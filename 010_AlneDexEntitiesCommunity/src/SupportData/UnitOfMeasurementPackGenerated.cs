@@ -209,13 +209,13 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				if(!this.CompareProperty(this._Description, value)) 
 				{
-					AddPersistenceValue("Description", this._Description);
 					if (value == null || this._Description == null && value != null)
 					{
 					    AddPersistenceValue("Description", this._Description);
 					}
 					else            	    
 					{
+            	        AddPersistenceValue("Description", this._Description);
             	        value.BecameDirty += (o, e) =>
             	        {
             	            AddPersistenceValue("Description", this._Description);
