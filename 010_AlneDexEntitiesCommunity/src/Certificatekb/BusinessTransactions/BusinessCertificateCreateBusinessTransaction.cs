@@ -235,6 +235,7 @@ namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 
                     X509Certificate2 certIssuer = new X509Certificate2(rc.CertificateIssuers[0].IssuerCertificate);
                     var _X509CertIssuer = parser.ReadCertificate(certIssuer.GetRawCertData());
+                    certIssuer.Reset();
 
                     businessCertificate.IssuersXML = GetIssuersXML(rc.CertificateIssuers);
 
@@ -722,7 +723,11 @@ namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
             }
             else if (expressionRule == ExpressionRuleEnum.QualifiedCertificateStatements || expressionRule == ExpressionRuleEnum.Policies)
             {
-                businessCertificate.CertificateQualificationType = (CertificateQualificationTypeEnum)value;
+                CertificateQualificationTypeEnum qualification;
+                if (Enum.TryParse(value.ToString(), out qualification))
+                {
+                    businessCertificate.CertificateQualificationType = qualification;
+                }
             }
         }
 
