@@ -94,14 +94,16 @@ namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 			Output = new BusinessCertificateCreateXMLBusinessTransactionOuput();
 
             BusinessCertificateCreateBusinessTransaction tx = new BusinessCertificateCreateBusinessTransaction(CurrentContext);
+            try
+            {
             // Each input field is copied one by one. A field added to either input class must be
             // copied here as well, or it will be dropped without notice.
             tx.Input = new BusinessCertificateCreateBusinessTransactionInput();
             tx.Input.CertificateData = this.Input.CertificateData;
             tx.Input.DeviceData = this.Input.DeviceData;
             tx.Input.OCSPRequestData = this.Input.OCSPRequestData;
-            // Any exception thrown by the inner call escapes before the Dispose call below, so on
-            // failure the inner transaction is not disposed here.
+            // Any exception thrown by the inner call escapes to the caller; the inner transaction is
+            // still disposed in the finally block below.
             tx.Execute();
 
             // A missing output or a missing certificate leaves CertificateXML null and raises no
@@ -113,7 +115,11 @@ namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
 
             // Disposal happens after the result has been serialized, because the certificate is
             // read from the inner transaction's output.
-            tx.Dispose();
+            }
+            finally
+            {
+                tx.Dispose();
+            }
         }
 
         #endregion Execute
