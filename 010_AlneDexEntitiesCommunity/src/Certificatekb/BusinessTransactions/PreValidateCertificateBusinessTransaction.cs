@@ -642,7 +642,11 @@ namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
             }
             else if (expressionRule == ExpressionRuleEnum.QualifiedCertificateStatements || expressionRule == ExpressionRuleEnum.Policies)
             {
-                businessCertificate.CertificateQualificationType = (CertificateQualificationTypeEnum)value;
+                CertificateQualificationTypeEnum qualificationType;
+                if (Enum.TryParse(value.ToString(), true, out qualificationType))
+                {
+                    businessCertificate.CertificateQualificationType = qualificationType;
+                }
             }
         }
 
