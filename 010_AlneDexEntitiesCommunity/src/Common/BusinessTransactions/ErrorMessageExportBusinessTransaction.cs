@@ -93,8 +93,8 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
                 {
                     createDocument.Input = new Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.CreateTempDocumentBusinessTransactionInput();
                     createDocument.Input.FileName = filename;
-                    // FileSize is passed as 0, not the byte length of the file.
-                    createDocument.Input.FileSize = 0;
+                    // FileSize is passed as the byte length of the file.
+                    createDocument.Input.FileSize = file.Length;
                     createDocument.Input.FileId = fileId;
                     createDocument.Input.Owners = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.Owner>();
                     // The only owner is the current user, so the temporary document is registered
