@@ -97,7 +97,11 @@ namespace AlneDex.Entities.Community.Common
                             if (rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].Value.ToString().Trim() != "")
                             {
                                 SelectedLocationCode = rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].StringValue;
-                                City = rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].StringValue;
+                                LocationRefData selectedLocation = LocationRefDataCache.Instance.Get(SelectedLocationCode);
+                                if (selectedLocation != null && selectedLocation.ParentLocation != null && selectedLocation.ParentLocation.Description != null && selectedLocation.ParentLocation.Description.HasValues)
+                                {
+                                    City = selectedLocation.ParentLocation.Description.Value;
+                                }
                             }
                             else
                             {
