@@ -106,9 +106,10 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 								Owner owner = new Owner();
 								owner.Code = group.Code;
 								owner.OwnerType = "Company";
-								// The owner row is saved on its own and not linked to the document
-								// in this code.
+								// The owner row is saved linked to the document and added to its owners.
+								owner.DocumentOwnersId = doc.Id;
 								owner.Persist();
+								doc.Owners.Add(owner);
 
 								group.RelatedDocuments.Add(doc);
 
