@@ -299,7 +299,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 						// The copy case. Reference and ActivationState are cleared on the clone,
 						// not on the entity that was loaded, so the source interest keeps its own
 						// values.
-						if (this.Input.ReturnClone)
+						if (this.Input.ReturnClone && this.Output.InterestToEdit != null)
 						{
 							this.Output.InterestToEdit = this.Output.InterestToEdit.Clone(true);
 							// The copy carries no reference from its source and starts as Pending,
