@@ -150,8 +150,8 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
 				bt.Input.VAT = company.VAT;
 				bt.Input.CountryCode = company.CountryOriginCode;
-				// The suffix-free name is searched, while the name check below compares against
-				// the stored name with its suffix.
+				// The suffix-free name is searched, and the name check below compares against
+				// the same suffix-free name.
 				bt.Input.CompanyName = activatedCompanyName;
 				bt.Input.PCI = company.PCICode;
 
@@ -166,7 +166,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 					CustomList<Company> list = bt.Output.QueryResult;
 
 					bool vat = list.FirstOrDefault(c => c.VAT != null && c.VAT.Equals(company.VAT, StringComparison.InvariantCultureIgnoreCase)) != null;
-					bool name = list.FirstOrDefault(c => c.Name != null && c.Name.Equals(company.Name, StringComparison.InvariantCultureIgnoreCase)) != null;
+					bool name = list.FirstOrDefault(c => c.Name != null && c.Name.Equals(activatedCompanyName, StringComparison.InvariantCultureIgnoreCase)) != null;
 
 					// With a PCI code, a VAT clash counts only when the PCI code also matches, so
 					// the same VAT under a different PCI code can pass this check.
