@@ -132,8 +132,8 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 
                         {
 
-					        // Logged with the Delete action although the rows are being activated.
-					        AddEntityToProcessedList(entitiesList, Fenlalio.CommonLibrary.Entities.Logging.NIEActionEnum.Delete, CompanyTypeProfileGenerated.Repository.IndexNIEData());
+					        // Logged with the Update action as the rows are being activated.
+					        AddEntityToProcessedList(entitiesList, Fenlalio.CommonLibrary.Entities.Logging.NIEActionEnum.Update, CompanyTypeProfileGenerated.Repository.IndexNIEData());
 
 					    }
 
