@@ -95,7 +95,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                 var resourcePath = string.Empty;
 
                 var serviceMapping = ServiceMappingCacheManager.Instance.Get(ServiceMappingType.Rest);
-                var resources = serviceMapping.GetDefaultResourceNames(!string.IsNullOrEmpty(Input.CompanyCode), Fenlalio.CommonLibrary.Common.CommonSettings.PortalCode);
+                var resources = serviceMapping.GetDefaultResourceNames(!string.IsNullOrWhiteSpace(Input.CompanyCode), Fenlalio.CommonLibrary.Common.CommonSettings.PortalCode);
                 foreach (var defaultResource in resources)
                 {
                     // The path is built by plain concatenation, so the ResourcesFolder setting
