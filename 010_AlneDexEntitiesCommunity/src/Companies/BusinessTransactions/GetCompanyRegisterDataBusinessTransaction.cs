@@ -176,10 +176,13 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                     Output.ActiveTermsOfUseId = termsOfUseResult.First().TermsOfUseId;
                 }
 
-                Output.MarketList = Output.Config.AllowedMarkets;
+                if (Output.Config != null)
+                {
+                    Output.MarketList = Output.Config.AllowedMarkets;
+                }
 
                 var visibleDocuments = new EntityList<CompanyRegistryFieldDoc>();
-                if (Output.Config.Documents != null && Output.Config.Documents.Count > 0)
+                if (Output.Config != null && Output.Config.Documents != null && Output.Config.Documents.Count > 0)
                 {
                     foreach (var document in Output.Config.Documents)
                     {
