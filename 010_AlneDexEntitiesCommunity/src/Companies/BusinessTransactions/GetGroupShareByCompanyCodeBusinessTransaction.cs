@@ -84,11 +84,11 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 		{
 			Output = new GetGroupShareByCompanyCodeBusinessTransactionOuput();
 			
-			// A null result is not checked; reading IsGroup on the next line would then throw.
+			// A null result is handled like a company that is not a group.
 			Company company = CompanyGenerated.Repository.GetCompanyByCode(Input.CompanyCode);
 			
 			// A null IsGroup is handled like false, so only an explicit true fills the lists.
-			if(company.IsGroup != null && company.IsGroup.Value)
+			if(company != null && company.IsGroup != null && company.IsGroup.Value)
 			{
 				var companies = new CustomList<Company>();
 				// Each GroupShare contributes its CompanyGroup, so Companies and GroupShares stay
