@@ -103,8 +103,9 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
             }
             if (Equals(Input.PerpectiveName, "Deactivate"))
             {
-                // The Deactivate and Delete perspectives both search the Delete state.
-                Input.InitialSearchParameters.State = BaseStateEnum.Delete;
+                // The Deactivate perspective searches the Active state, the types that can be
+                // deactivated.
+                Input.InitialSearchParameters.State = BaseStateEnum.Active;
             }
             if (Equals(Input.PerpectiveName, "Delete"))
             {
