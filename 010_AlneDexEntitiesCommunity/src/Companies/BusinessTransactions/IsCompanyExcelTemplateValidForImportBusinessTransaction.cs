@@ -51,6 +51,11 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                     companyRegistryConfig = CompanyRegistryConfig.Repository.GetActiveCompanyRegistryConfig(System.Configuration.ConfigurationManager.AppSettings["PortalCode"], Community.Companies.WantToDOEnum.Sell);
                 }
 
+                // Without an active configuration for the portal the template is not valid.
+                if (companyRegistryConfig == null){
+                    return;
+                }
+
                 // Walks the groups and the fields within each group in order. This order sets the
                 // expected column order.
                 foreach (CompanyRegistryFieldGroup companyRegistryFieldGroup in companyRegistryConfig.FieldGroups)
@@ -94,7 +99,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                         sentence = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Community.Companies.Company.CountryOrigin", Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Entity);
                         // " *" is removed from the cell text so that a mandatory-field marker does
                         // not affect the match.
-                        if (worksheet.Cells[0, i].Value.ToString().Replace(" *", "") != sentence){
+                        if (System.Convert.ToString(worksheet.Cells[0, i].Value).Replace(" *", "") != sentence){
                             this.Output.IsValidForImport = false;
                             return;
                         }
@@ -114,7 +119,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                     if (sentence != null || sentence.Length > 0){
                         // Headers are compared by position with ordinal string equality. Columns
                         // after the last expected one are not checked.
-                        if (worksheet.Cells[0, i].Value.ToString().Replace(" *", "") != sentence){
+                        if (System.Convert.ToString(worksheet.Cells[0, i].Value).Replace(" *", "") != sentence){
                             this.Output.IsValidForImport = false;
                             return;
                         }
