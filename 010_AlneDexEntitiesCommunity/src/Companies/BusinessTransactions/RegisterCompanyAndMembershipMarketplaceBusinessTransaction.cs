@@ -52,7 +52,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                 Input.CompanyToCreate.PrimaryContactId = user.Id;
                 if (string.IsNullOrEmpty(Input.CompanyToCreate.DefaultMarketplaceConfiguration) == true)
                 {
-                    if (string.IsNullOrEmpty(user.DefaultApplicationUserProfileName) == true)
+                    if (string.IsNullOrEmpty(user.DefaultMarketplaceConfiguration) == true)
                         Input.CompanyToCreate.DefaultMarketplaceConfiguration = CommonSettings.MarketPlaceName;
                     else
                         Input.CompanyToCreate.DefaultMarketplaceConfiguration = user.DefaultMarketplaceConfiguration;
