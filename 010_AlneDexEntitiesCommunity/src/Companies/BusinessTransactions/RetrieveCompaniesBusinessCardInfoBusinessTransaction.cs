@@ -87,7 +87,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                 if (!string.IsNullOrEmpty(card.Category))
                 {
                     // Key format is "Category:Version:Norm", for example "43:2:" when there is no
-                    // norm; the description step splits it on ':' and reads part 0 and part 2.
+                    // norm; the description step splits it on ':' and reads its parts.
                     string categKey = card.Category + ":" + card.CategoryVersion + ":" + card.CategoryNorm;
                     if (categories.ContainsKey(categKey))
                     {
@@ -223,10 +223,10 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                 if (!string.IsNullOrEmpty(categKey[2]))
                 {
                     string categDescription = CategoryRefDataCache.Instance.GetCategory(category.Key).Description.GetValueFromCulture(CurrentContext.GetLanguageCode());
-                    // Matching ignores the version, so cards sharing category and norm but
-                    // differing in version all get the last description written.
+                    // Matching includes the version, so cards sharing category and norm but
+                    // differing in version each get their own version's description.
                     businessCards
-                        .Where(card => card.Category == categKey[0] && card.CategoryNorm == categKey[2])
+                        .Where(card => card.Category == categKey[0] && (card.CategoryVersion + "") == categKey[1] && card.CategoryNorm == categKey[2])
                         .ToList()
                         .ForEach(card => 
                         {
