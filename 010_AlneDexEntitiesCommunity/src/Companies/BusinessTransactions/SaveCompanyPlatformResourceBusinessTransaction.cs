@@ -98,8 +98,8 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
             if (companyCodes.Count > 0)
             {
                 // Existing configurations for all touched companies are deleted before rebuilding.
-                // A company with no resources left is not rebuilt below, so it ends with no
-                // configurations.
+                // A company with no resources left gets no new matrix records below, so it ends
+                // with no configurations.
                 ServiceDirectInvitationConfiguration.Repository.DeleteServiceDirectInvitationConfigurationByCompanyCodes(new StringListDataRecord(companyCodes));
 
                 //SICS
@@ -117,7 +117,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                     List<Fenlalio.CommonLibrary.ResourceConfiguration.Resource> resourcesEntity = new List<Fenlalio.CommonLibrary.ResourceConfiguration.Resource>();
 
                     //Save SICS
-                    if (resouces != null && resouces.Count > 0)
+                    if (resouces != null)
                     {
                         CompanySessionResourceProvider companyResourceProvider = new CompanySessionResourceProvider();
 
