@@ -67,7 +67,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                 try
                 {
                     Interest.Repository.Save(Input.EntitiesToSave);
-                    successfullySaved = false;
+                    successfullySaved = true;
                 }
                 catch { }
 
