@@ -123,6 +123,15 @@ namespace AlneDex.Entities.Community.Companies
                     colIndex++;
                 }
 
+                // With a single form field the loop ends before column 1, so Country Origin goes there.
+                if (colIndex == 1)
+                {
+                    headerValue = TranslatorManager.GetSentenceValue("Community.Companies.Company.CountryOrigin", SentenceTypeDataContract.FieldLabel);
+                    defaultHeaderValue = (headerValue ?? "Country Origin") + " *";
+                    workbook.Styles["HeaderStyle"].ForegroundColor = Color.FromArgb(0, 176, 80);
+                    CreateHeaderCell(rowIndex, colIndex, defaultHeaderValue, worksheetcells, workbook.Styles["HeaderStyle"]);
+                }
+
                 // Only excelSheetName is passed as the sheet to keep.
                 ExcelHelper.RemoveAllWorksheets(new List<string>() { excelSheetName }, workbook);
 
