@@ -41,7 +41,7 @@ namespace AlneDex.Entities.Community.Companies
         private static string NIF_EXPRESSION_TO_BELGIUM = @"^[0]{1}[0-9]{9}$";
         private static string NIF_EXPRESSION_TO_CYPRUS = @"^[0-9]{8}[A-Za-z]{1}$";
         private static string NIF_EXPRESSION_TO_SPAIN = @"^[A-Za-z0-9]{1}[0-9]{7}[A-Za-z]{1}$|^[A-Za-z]{1}[0-9]{7}[A-Za-z0-9]{1}$";
-        private static string NIF_EXPRESSION_TO_DENMARK = @"^[0-9]{2}[\space][0-9]{2}[\space][0-9]{2}[\space][0-9]{2}$";
+        private static string NIF_EXPRESSION_TO_DENMARK = @"^[0-9]{2}\s?[0-9]{2}\s?[0-9]{2}\s?[0-9]{2}$";
         private static string NIF_EXPRESSION_TO_FRANCE = @"^[a-zA-Z0-9]{2}[0-9]{9}$";
         private static string NIF_EXPRESSION_TO_GB = @"^[0-9]{9}$|^[0-9]{12}$|^[Gg]{1}[Dd]{1}[0-9]{3}$|^[Hh]{1}[Aa]{1}[0-9]{3}$";
         private static string NIF_EXPRESSION_TO_IRELAND = @"^[0-9]{1}[A-Za-z0-9\+\*]{1}[0-9]{5}[A-Za-z]{1}";
@@ -174,7 +174,7 @@ namespace AlneDex.Entities.Community.Companies
         {
             var company = CompanyGenerated.Repository.GetCompanyByVAT(cellValue, this.CountryOriginCode).FirstOrDefault();
             var errors = new List<string>();
-            if (company.TypeOfDocument.ExternalID == "03")
+            if (company != null && company.TypeOfDocument.ExternalID == "03")
             {
                 errors = ValidateFiscalID(cellValue, this.CountryOriginCode, true, true, out var od1, out var od2);
             }
@@ -207,7 +207,7 @@ namespace AlneDex.Entities.Community.Companies
             if (!String.IsNullOrEmpty(FiscalID))
             {
                 // Only surrounding whitespace is trimmed. Inner spaces are kept, and the Denmark
-                // pattern needs them.
+                // pattern accepts them.
                 FiscalID = FiscalID.Trim();
             }
 
@@ -306,8 +306,8 @@ namespace AlneDex.Entities.Community.Companies
                     }
                     break;
 
-                // The Denmark pattern expects four pairs of digits separated by whitespace, so a
-                // run of eight digits with no gaps fails.
+                // The Denmark pattern expects four pairs of digits, either run together or
+                // separated by single whitespace characters.
                 case "DK":
                     if (!String.IsNullOrEmpty(FiscalID))
                     {
@@ -502,6 +502,7 @@ namespace AlneDex.Entities.Community.Companies
                     }
                     break;
 
+                case "SI":
                 case "SL":
                     if (!String.IsNullOrEmpty(FiscalID))
                     {
