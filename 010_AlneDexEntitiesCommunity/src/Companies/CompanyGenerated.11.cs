@@ -972,14 +972,14 @@ else
       if(string.Equals(fieldName, "FenlalioTrustEndDate", StringComparison.Ordinal))
       {
         reader.Read();
-        FenlalioTrustEndDate = Convert.ToDateTime(reader.Value);
+        FenlalioTrustEndDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
         reader.Read();
       }
 else
       if(string.Equals(fieldName, "FenlalioTrustStartDate", StringComparison.Ordinal))
       {
         reader.Read();
-        FenlalioTrustStartDate = Convert.ToDateTime(reader.Value);
+        FenlalioTrustStartDate = DateTime.SpecifyKind(Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
         reader.Read();
       }
 else
