@@ -636,16 +636,15 @@ namespace AlneDex.Entities.Community.Companies
 		  }
 		  else if(String.Equals(fieldName,"FenlalioTrustEndDate"))
 		  {
-            // Unlike the contract-order dates, this parse uses the current thread culture, and the
-            // Kind stays Unspecified. The same text can therefore give a different date on a
-            // machine with different regional settings.
-            _FenlalioTrustEndDate =Convert.ToDateTime(fieldValue);
+            // Like the contract-order dates, this parse uses invariant culture and labels the
+            // result as UTC without shifting the clock time.
+            _FenlalioTrustEndDate =DateTime.SpecifyKind(Convert.ToDateTime(fieldValue, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
 		  }
 		  else if(String.Equals(fieldName,"FenlalioTrustStartDate"))
 		  {
-            // This is parsed with the current culture and is not marked UTC, the same as
+            // This is parsed with invariant culture and marked UTC, the same as
             // FenlalioTrustEndDate.
-            _FenlalioTrustStartDate =Convert.ToDateTime(fieldValue);
+            _FenlalioTrustStartDate =DateTime.SpecifyKind(Convert.ToDateTime(fieldValue, System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat), DateTimeKind.Utc);
 		  }
 		  else if(String.Equals(fieldName,"WantToDO"))
 		  {
