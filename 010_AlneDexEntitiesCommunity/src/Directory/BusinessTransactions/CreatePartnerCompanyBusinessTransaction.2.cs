@@ -225,7 +225,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
                                     RecurrentTask = false,
                                     SendReminder = false,
                                     OwnerCode = systemUser.Code,
-                                    OwnerCompanyCode = CurrentContext.GetCompanyCode(),
+                                    OwnerCompanyCode = systemCompany.Code,
                                     OwnerType = "0",
                                     AuthorDisplayName = systemUser.DisplayName,
                                     Action = string.Format(GetTranslatorSentence(CommunitySentences.CompanyProfiles.InviteCompanyLeadUserTaskAction, CommunitySentences.CompanyProfiles.InviteCompanyLeadUserTaskAction_DefaultValue),
