@@ -71,9 +71,9 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
             // The month counter is counted from this fixed reference day.
             DateTime date = new DateTime(2012, 02, 29);//Feb 29th 2012
             // The day difference is divided by 30 with integer division, then 1 is added. A date
-            // after the reference day gives a negative difference, so the result is 1 minus the
-            // number of whole 30-day blocks. For example, -65 days gives -2 + 1 = -1.
-            int months = Convert.ToInt32(date.Subtract(DateTime.UtcNow).Days / (30)) + 1;
+            // after the reference day gives a positive difference, so the result is 1 plus the
+            // number of whole 30-day blocks. For example, 65 days gives 2 + 1 = 3.
+            int months = Convert.ToInt32(DateTime.UtcNow.Subtract(date).Days / (30)) + 1;
 
             XmlElement DirComps = XMLdoc.CreateElement("DirectoryCompanies");//Root
             // The same month number also goes into the archived file name, so both must be
@@ -148,8 +148,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
                 {
                     btCreateFile.Input = new CreateTempDocumentBusinessTransactionInput();
                     btCreateFile.Input.FileName = fileName;
-                    // The file size is always sent as 0, never the byte count.
-                    btCreateFile.Input.FileSize = 0;
+                    btCreateFile.Input.FileSize = Encoding.UTF8.GetByteCount(exportFile);
                     btCreateFile.Input.FileId = tempFileId;
                     btCreateFile.Input.Owners = new CustomList<Owner>();
                     // The current user is set as the only owner of the document.
