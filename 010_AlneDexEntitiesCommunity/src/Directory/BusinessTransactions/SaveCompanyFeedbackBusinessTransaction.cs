@@ -114,11 +114,13 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 
                         if (feedbackHasWarranties)
                         {
-                            // If any incoming warranty is new, all previous ones are replaced: old
-                            // links are dropped and the whole incoming list goes through Save.
+                            // If any incoming warranty is new, the links are rebuilt: old links are
+                            // dropped, previous warranties missing from the incoming list are
+                            // deleted, and the whole incoming list goes through Save.
                             if (hasNewWarranties)
                             {
                                 toDeleteWarranties = DeletePreviousWarrantyPurposes(feedback);
+                                toDeleteWarranties.RemoveAll(d => warranties.Exists(w => w.Id == d.Id));
                                 SaveNewWarrantyPurposes(feedback, warranties);
 
                             }
