@@ -312,7 +312,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
 
                     if (groupShare.ApprovalState != approvalState)
                     {
-                        string rejectJustification = Input.RejectJustificationOfCompanies != null ? Input.RejectJustificationOfCompanies.Value : null;
+                        string rejectJustification = Input.RejectJustificationOfCompanies != null && Input.RejectJustificationOfCompanies.Key == member.CompanyCode ? Input.RejectJustificationOfCompanies.Value : null;
                         groupShare.CreateGroupShareDetail(CompanyGroupDetailFieldTypeEnum.MemberApprovalState, groupShare.ApprovalState.ToString(), approvalState.ToString(), currentUser, rejectJustification);
                     }
 
