@@ -47,6 +47,13 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions { //generated s
 					language = "es-CO";
 				}
 
+				// The short code mx is stored as the Mexican Spanish culture es-MX, for new and
+				// existing content alike.
+				if (language.Equals("mx"))
+				{
+					language = "es-MX";
+				}
+
 				var emailContentRepository = EmailContentGenerated.Repository;
 				// Existing content keeps its template and only gains the text for a culture it
 				// lacks.
@@ -83,10 +90,6 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions { //generated s
 					}
 						
 
-					// mx is mapped to es-MX after template choice, so it applies to every family.
-					if (language.Equals("mx"))
-						language = "es-MX";
-
 					// Without a matching template nothing is created and ContentId stays null.
 					if(template == null)
                     {
@@ -122,7 +125,7 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions { //generated s
 				}
 				catch(Exception)
 					{
-						if (!Input.FileName.Contains("RENSATO"))
+						if (Input.FileName == null || !Input.FileName.Contains("RENSATO"))
 						{
 							currentCulture = CultureInfo.GetCultureInfo("en");
 						}
