@@ -24,11 +24,9 @@ namespace AlneDex.Entities.Community.Helpers
         /// </summary>
         internal FenlalioReceipt CreateContractNoticeCanceledReceipt(ContractNotice p_contractNotice, string p_portal, string catalogName)
         {
-            // Note that the portal value itself, not a parameter name, is passed as the second
-            // argument.
             if (string.IsNullOrWhiteSpace(p_portal))
             {
-                throw new ArgumentException("Argument cannot be null or whitespace", p_portal);
+                throw new ArgumentException("Argument cannot be null or whitespace", nameof(p_portal));
             }
 
             if (p_contractNotice == null)
