@@ -77,7 +77,7 @@ namespace AlneDex.Entities.Community.Helpers
                 // answering company sits in the third segment of the whole address.
                 string currentCompanyCode = codeAndName.Split( MessageHelper.separators , StringSplitOptions.None )[1];
 
-                if ( splittedAddress.Length == 1 || splittedAddress[1] == string.Empty || currentCompanyCode.Equals( Fenlalio.CommonLibrary.Common.CommonSettings.SystemCompanyCode ) )
+                if ( splittedAddress.Length <= 2 || splittedAddress[2] == string.Empty || currentCompanyCode.Equals( Fenlalio.CommonLibrary.Common.CommonSettings.SystemCompanyCode ) )
                     return currentCompanyCode;
                 else
                 {
