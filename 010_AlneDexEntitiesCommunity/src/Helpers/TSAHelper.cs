@@ -34,9 +34,8 @@ namespace AlneDex.Entities.Community.Helpers
             if (rule.ActivationState != Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.ACTIVE)
                 return providerName;
 
-            // First throws when no parameter matches the event, so the null check below never sees
-            // a missing match; a rule must carry a parameter for every event it is used with.
-            ruleParameter = rule.TSARuleParameters.First(c => c.EventUniqueId.CompareTo(tsaEvent) == 0);
+            // No parameter for the event gives null, so the provider name stays empty.
+            ruleParameter = rule.TSARuleParameters.FirstOrDefault(c => c.EventUniqueId.CompareTo(tsaEvent) == 0);
             if (ruleParameter != null)
             {
                 providerName = ruleParameter.TSAProviderName;
