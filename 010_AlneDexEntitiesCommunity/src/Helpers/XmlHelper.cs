@@ -94,7 +94,7 @@ namespace AlneDex.Entities.Community.Helpers
                 foreach (string item in list)
                 {
                     sb.Append("<item>")
-                      .Append(item)
+                      .Append(System.Security.SecurityElement.Escape(item))
                       .Append("</item>");
                 }
                 sb.Append("</list>");
