@@ -44,10 +44,10 @@ namespace AlneDex.Entities.Community.Indexing.BusinessTransactions
                     GetUserNamesByCodesQueryResultSet user = users.Where(p_resultUser => p_resultUser.UserCode == userCode).SingleOrDefault();
                     if (user != null)
                     {
-                        // Dictionary.Add throws when a found code appears twice in p_userCodes.
-                        // For example, the codes {"a","a"} both match user "a", and the second Add
-                        // fails.
-                        userNames.Add(user.UserCode, user.DisplayName);
+                        // A found code that appears twice in p_userCodes is stored under one key.
+                        // For example, the codes {"a","a"} both match user "a", and the second write
+                        // replaces the first with the same name.
+                        userNames[user.UserCode] = user.DisplayName;
                     }
                 }
             }
