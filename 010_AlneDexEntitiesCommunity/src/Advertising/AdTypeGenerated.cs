@@ -139,8 +139,9 @@ namespace AlneDex.Entities.Community.Advertising
 					lock (typeof(AdType))
 					{
 						if (repository == null)
-						{	repository = new AdTypeRepository(dataBaseName);
-							repository.Initialize();
+						{	AdTypeRepository newRepository = new AdTypeRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

@@ -202,8 +202,9 @@ namespace AlneDex.Entities.Community.BiSupport
 						{
 							if(repository == null)
 							{
-								repository = new global::AlneDex.Entities.Community.BiSupport.BuyerObjectiveRepository(dataBaseName);
-								repository.Initialize();
+								global::AlneDex.Entities.Community.BiSupport.BuyerObjectiveRepository newRepository = new global::AlneDex.Entities.Community.BiSupport.BuyerObjectiveRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 				}

@@ -215,8 +215,9 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire {
 										{
 												if (SelectedOption.repository == null)
 												{
-														SelectedOption.repository = new SelectedOptionRepository(dataBaseName);
-														repository.Initialize();
+														SelectedOptionRepository newRepository = new SelectedOptionRepository(dataBaseName);
+														newRepository.Initialize();
+														SelectedOption.repository = newRepository;
 												}
 										}
 								}

@@ -297,8 +297,9 @@ namespace AlneDex.Entities.Community.SupportData
 					{
 						if (repository == null)
 						{
-							repository =  new TypeOfDocumentItemRepository(dataBaseName);
-							repository.Initialize();
+							TypeOfDocumentItemRepository newRepository = new TypeOfDocumentItemRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

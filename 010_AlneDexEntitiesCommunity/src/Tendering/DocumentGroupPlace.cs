@@ -261,8 +261,9 @@ namespace AlneDex.Entities.Community.Tendering
 				if (repository == null) {
 					lock (typeof(DocumentGroupPlace)) {
 						if (repository == null) {
-							repository = new DocumentGroupPlaceRepository (dataBaseName);
-							repository.Initialize ();
+							DocumentGroupPlaceRepository newRepository = new DocumentGroupPlaceRepository (dataBaseName);
+							newRepository.Initialize ();
+							repository = newRepository;
 						}
 
 					}

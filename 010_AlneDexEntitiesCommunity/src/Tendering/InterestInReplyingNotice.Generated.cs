@@ -155,9 +155,10 @@ namespace AlneDex.Entities.Community.Tendering
                Monitor.Enter(syncObject, ref lockTaken);
                if (repository == null)
                {
-                 repository 
+                 InterestInReplyingNoticeRepository newRepository 
                   = new InterestInReplyingNoticeRepository(dataBaseName);
-                 repository.Initialize();
+                 newRepository.Initialize();
+                 repository = newRepository;
                }
             }
             finally

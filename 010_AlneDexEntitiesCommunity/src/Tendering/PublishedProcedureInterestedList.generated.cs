@@ -258,8 +258,9 @@ namespace AlneDex.Entities.Community.Tendering
 					{
 						if (repository == null)
 						{
-                            repository = new PublishedProcedureInterestedListRepository(PublishedProcedureInterestedListGenerated.dataBaseName);
-                            PublishedProcedureInterestedListGenerated.repository.Initialize();
+                            PublishedProcedureInterestedListRepository newRepository = new PublishedProcedureInterestedListRepository(PublishedProcedureInterestedListGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}

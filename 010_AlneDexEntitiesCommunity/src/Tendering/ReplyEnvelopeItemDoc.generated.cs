@@ -672,8 +672,9 @@ namespace AlneDex.Entities.Community.Tendering {
 						if ((repository == null)) {
 							// Every repository built here points at the FenlalioCommunity database
 							// name held in dataBaseName.
-							repository = new global::AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDocRepository(dataBaseName);
-							repository.Initialize();
+							global::AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDocRepository newRepository = new global::AlneDex.Entities.Community.Tendering.ReplyEnvelopeItemDocRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}

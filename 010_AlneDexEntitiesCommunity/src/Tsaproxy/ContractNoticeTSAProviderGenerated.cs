@@ -89,8 +89,9 @@ public virtual Nullable<long> TSARuleId {
 				if(repository == null){
 					lock(typeof(ContractNoticeTSAProvider)){
 						if(repository == null){
-							repository =  new ContractNoticeTSAProviderRepository(dataBaseName);
-							repository.Initialize();
+							ContractNoticeTSAProviderRepository newRepository = new ContractNoticeTSAProviderRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
