@@ -60,8 +60,8 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 					CustomList<AdZone> adZonesToActivate = AdZoneGenerated.Repository.GetByIds(this.Input.AdZonesToActivate);
 					if(adZonesToActivate != null)
 					{
-						// Each zone is queued with a DELETE action for the index.
-						this.AddEntityToProcessedList(adZonesToActivate, NIEActionEnum.DELETE, AdZoneGenerated.Repository.IndexNIEData());
+						// Each zone is queued with an Update action for the index.
+						this.AddEntityToProcessedList(adZonesToActivate, NIEActionEnum.Update, AdZoneGenerated.Repository.IndexNIEData());
 					}
 				}
 				// Runs whether or not the log step ran, as long as the id list is not null.
