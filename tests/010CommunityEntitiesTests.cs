@@ -7,6 +7,7 @@ using System.Linq;
 using AlneDex.Entities.Community.Tsaproxy;
 using AlneDex.Entities.Community.Tsaproxy.BusinessTransactions;
 using Categories = AlneDex.Entities.Community.Categories;
+using Companies = AlneDex.Entities.Community.Companies;
 using Location = AlneDex.Entities.Community.Common.Location;
 using LocationGenerated = AlneDex.Entities.Community.Common.LocationGenerated;
 using LocationRepository = AlneDex.Entities.Community.Common.LocationRepository;
@@ -267,6 +268,29 @@ namespace AlneDex.Tests
             finally
             {
                 Categories.CategoriesGroupGenerated.Repository = null;
+            }
+        }
+
+        [Test]
+        public void InitCompanyTypeBulkActionModel_TheDeactivatePerspectiveListsActiveTypes()
+        {
+            var factory = new RecordingFactory();
+            Companies.CompanyTypeGenerated.Repository = new Companies.CompanyTypeRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var deactivate = new Companies.BusinessTransactions.InitCompanyTypeManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                deactivate.Input = new Companies.BusinessTransactions.InitCompanyTypeManagementBulkActionModelBusinessTransactionInput
+                {
+                    PerpectiveName = "Deactivate",
+                    InitialSearchParameters = new Companies.CompanyTypeSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                };
+                deactivate.Execute();
+                // Only an active type can be deactivated, so the list searches the Active state.
+                Assert.That(Value(factory.ParametersOf("CompanyTypeCompanyTypeSearch_1"), "State"), Is.EqualTo((int)BaseStateEnum.Active));
+            }
+            finally
+            {
+                Companies.CompanyTypeGenerated.Repository = null;
             }
         }
     }
