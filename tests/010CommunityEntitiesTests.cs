@@ -8,6 +8,8 @@ using AlneDex.Entities.Community.Tsaproxy;
 using AlneDex.Entities.Community.Tsaproxy.BusinessTransactions;
 using Categories = AlneDex.Entities.Community.Categories;
 using Companies = AlneDex.Entities.Community.Companies;
+using Users = AlneDex.Entities.Community.Users;
+using Administration = AlneDex.Entities.Community.Administration;
 using Location = AlneDex.Entities.Community.Common.Location;
 using LocationGenerated = AlneDex.Entities.Community.Common.LocationGenerated;
 using LocationRepository = AlneDex.Entities.Community.Common.LocationRepository;
@@ -291,6 +293,35 @@ namespace AlneDex.Tests
             finally
             {
                 Companies.CompanyTypeGenerated.Repository = null;
+            }
+        }
+
+        [Test]
+        public void GetCompanyRegisterData_APortalWithoutAnActiveConfigGivesNoConfigAndNoMarkets()
+        {
+            var factory = new RecordingFactory();
+            Companies.CompanyRegistryConfigGenerated.Repository = new Companies.CompanyRegistryConfigRepository("none") { Database = new Database("", factory) };
+            Users.UserGenerated.Repository = new Users.UserRepository("none") { Database = new Database("", factory) };
+            Administration.TermsOfUseGenerated.Repository = new Administration.TermsOfUseRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var registerData = new Companies.BusinessTransactions.GetCompanyRegisterDataBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                registerData.Input = new Companies.BusinessTransactions.GetCompanyRegisterDataBusinessTransactionInput
+                {
+                    PortalCode = "P-404",
+                    WantToDO = Companies.WantToDOEnum.Sell,
+                    Scope = Companies.CompanyRegistryConfigScopeEnum.Registry,
+                    ComesFromRegisterNewCompany = true
+                };
+                registerData.Execute();
+                Assert.That(registerData.Output.Config, Is.Null);
+                Assert.That(registerData.Output.MarketList, Is.Null);
+            }
+            finally
+            {
+                Companies.CompanyRegistryConfigGenerated.Repository = null;
+                Users.UserGenerated.Repository = null;
+                Administration.TermsOfUseGenerated.Repository = null;
             }
         }
     }
