@@ -1426,7 +1426,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if ((null != this.FenlalioTrustEndDate))
 				{
-					writer.WriteElementString(elementName, this.FenlalioTrustEndDate.ToString());
+					writer.WriteElementString(elementName, this.FenlalioTrustEndDate.Value.ToString("MM/dd/yyyy HH:mm:ss.fffffff", DateTimeFormatInfo.InvariantInfo));
 				}
 				
 				return;
@@ -1436,7 +1436,7 @@ namespace AlneDex.Entities.Community.Companies
 			{
 				if ((null != this.FenlalioTrustStartDate))
 				{
-					writer.WriteElementString(elementName, this.FenlalioTrustStartDate.ToString());
+					writer.WriteElementString(elementName, this.FenlalioTrustStartDate.Value.ToString("MM/dd/yyyy HH:mm:ss.fffffff", DateTimeFormatInfo.InvariantInfo));
 				}
 				
 				return;
