@@ -1145,14 +1145,14 @@ namespace AlneDex.Entities.Community.Companies
 		{
 			if(FenlalioTrustEndDate != null)
 			{
-		        writer.WriteElementString(elementName, FenlalioTrustEndDate.ToString()); 
+		        writer.WriteElementString(elementName, FenlalioTrustEndDate.Value.ToString("MM/dd/yyyy HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat)); 
 				return;
 			}
 		}if(string.Equals(fieldName, "FenlalioTrustStartDate"))
 		{
 			if(FenlalioTrustStartDate != null)
 			{
-		        writer.WriteElementString(elementName, FenlalioTrustStartDate.ToString()); 
+		        writer.WriteElementString(elementName, FenlalioTrustStartDate.Value.ToString("MM/dd/yyyy HH:mm:ss.fffffff", System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat)); 
 				return;
 			}
 		}if(string.Equals(fieldName, "WantToDO"))
