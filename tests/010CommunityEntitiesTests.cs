@@ -188,6 +188,16 @@ namespace AlneDex.Tests
             Assert.That(template.DirtyProperties.Contains("CountryVersion"), Is.False);
         }
 
+        [Test]
+        public void FiscalId_ADanishIdOfEightPlainDigitsPassesAndASlovenianOneIsCheckedForEightDigits()
+        {
+            bool idMandatory, nameMandatory;
+            var company = new AlneDex.Entities.Community.Companies.Company();
+            Assert.That(company.ValidateFiscalID("12345678", "DK", false, false, out idMandatory, out nameMandatory), Is.Empty);
+            Assert.That(company.ValidateFiscalID("12 34 56 78", "DK", false, false, out idMandatory, out nameMandatory), Is.Empty);
+            Assert.That(company.ValidateFiscalID("SI1234", "SI", false, false, out idMandatory, out nameMandatory), Is.EqualTo(new[] { "Error" }));
+        }
+
         // ---- repositories: the procedure and the parameter list of a query ----
 
         [Test]
