@@ -334,5 +334,26 @@ namespace AlneDex.Tests
                 Administration.TermsOfUseGenerated.Repository = null;
             }
         }
+
+        [Test]
+        public void SaveInterests_AListThatSavesWithoutErrorReportsSuccess()
+        {
+            var factory = new RecordingFactory();
+            AlneDex.Entities.Community.Interests.InterestGenerated.Repository = new AlneDex.Entities.Community.Interests.InterestRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var stored = new AlneDex.Entities.Community.Interests.Interest { Id = 70 };
+                stored.MarkPersisted();
+                stored.IsDirty = false;
+                var save = new AlneDex.Entities.Community.Companies.BusinessTransactions.SaveInterestsBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                save.Input = new AlneDex.Entities.Community.Companies.BusinessTransactions.SaveInterestsBusinessTransactionInput { EntitiesToSave = new Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Interests.Interest> { stored } };
+                save.Execute();
+                Assert.That(save.Output.Success, Is.True);
+            }
+            finally
+            {
+                AlneDex.Entities.Community.Interests.InterestGenerated.Repository = null;
+            }
+        }
     }
 }
