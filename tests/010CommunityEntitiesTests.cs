@@ -10,6 +10,8 @@ using Categories = AlneDex.Entities.Community.Categories;
 using Companies = AlneDex.Entities.Community.Companies;
 using Users = AlneDex.Entities.Community.Users;
 using Administration = AlneDex.Entities.Community.Administration;
+using CommunityDirectory = AlneDex.Entities.Community.Directory;
+using Tendering = AlneDex.Entities.Community.Tendering;
 using Location = AlneDex.Entities.Community.Common.Location;
 using LocationGenerated = AlneDex.Entities.Community.Common.LocationGenerated;
 using LocationRepository = AlneDex.Entities.Community.Common.LocationRepository;
@@ -353,6 +355,38 @@ namespace AlneDex.Tests
             finally
             {
                 AlneDex.Entities.Community.Interests.InterestGenerated.Repository = null;
+            }
+        }
+
+        [Test]
+        public void SaveCompanyFeedback_AKeptWarrantyBesideANewOneIsNotDeleted()
+        {
+            var factory = new RecordingFactory();
+            CommunityDirectory.CompanyFeedbackGenerated.Repository = new CommunityDirectory.CompanyFeedbackRepository("none") { Database = new Database("", factory) };
+            Tendering.WarrantyPurposeGenerated.Repository = new Tendering.WarrantyPurposeRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var kept = new Tendering.WarrantyPurpose { Id = 71 };
+                kept.MarkPersisted();
+                var dropped = new Tendering.WarrantyPurpose { Id = 72 };
+                dropped.MarkPersisted();
+                var feedback = new CommunityDirectory.CompanyFeedback { Id = 70 };
+                feedback.Warranties.Add(kept);
+                feedback.Warranties.Add(dropped);
+                feedback.MarkPersisted();
+                var warranties = new Fenlalio.CommonLibrary.Collections.CustomList<Tendering.WarrantyPurpose> { kept, new Tendering.WarrantyPurpose { Id = -1 } };
+
+                using (var running = new Running(new SessionInfo(), () =>
+                    CommunityDirectory.BusinessTransactions.SaveCompanyFeedbackBusinessTransaction.PersistCompanyFeedbackObjects(feedback, null, null, null, warranties, null, false, false, BusinessTransaction.CurrentContext)))
+                    running.Execute();
+
+                // The user kept warranty 71 and removed 72, so only 72 is deleted.
+                Assert.That(factory.Executed.Where(c => c.CommandText == "WarrantyPurposeDelete").Select(c => Value(c.Parameters, "Id")), Is.EqualTo(new object[] { 72L }));
+            }
+            finally
+            {
+                CommunityDirectory.CompanyFeedbackGenerated.Repository = null;
+                Tendering.WarrantyPurposeGenerated.Repository = null;
             }
         }
     }
