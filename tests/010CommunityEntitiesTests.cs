@@ -389,5 +389,14 @@ namespace AlneDex.Tests
                 Tendering.WarrantyPurposeGenerated.Repository = null;
             }
         }
+
+        // ---- helpers ----
+
+        [Test]
+        public void MessageBoxCompanyCode_AUserBoxWithoutAnAnsweringCompanyGivesItsOwnCompany()
+        {
+            Assert.That(AlneDex.Entities.Community.Helpers.MessageBoxHelper.GetMessageBoxCompanyCodeFromMessageBoxAddress("MU:U01|C01"), Is.EqualTo("C01"));
+            Assert.That(AlneDex.Entities.Community.Helpers.MessageBoxHelper.GetMessageBoxCompanyCodeFromMessageBoxAddress("MU:U01|C01|C02"), Is.EqualTo("C02"));
+        }
     }
 }
