@@ -54,7 +54,7 @@ namespace AlneDex.Entities.Community.Companies
 			parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx != null ? args.EndIdx : (long?)long.MaxValue, args.AddJokerCharToTextFields));
 			parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(args.OrderParam, args.AddJokerCharToTextFields));
 			// The admin company-code list decides which procedure can serve the call.
-			if (args.InAdminModeFilterCompanyCodes == null)
+			if (args.InAdminModeFilterCompanyCodes == null || args.InAdminModeFilterCompanyCodes.Count == 0)
 				result = GetCustomList<CompanySearchQueryQueryResultSet>(parameters, "[dbo].[CompanyCompanySearchQuery_1]", ignoreCaches);
 			else
 				throw new NotImplementedException("No Stored Procedure was created for the given dependencies.");
