@@ -343,9 +343,9 @@ namespace AlneDex.Entities.Community.Companies
 			repositoryParameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage((args.OrderParam.HasValue) ? args.OrderParam : CompanySearchAllCompaniesOrderParamEnum.IdASC)));
 
             
-			// Only a null admin code list selects the _1 procedure. An empty list was sent as a
-			// database null above, but the non-null object still leads to the else branch.
-			if (args.InAdminModeFilterCompanyCodes == null)
+			// A null or empty admin code list selects the _1 procedure; an empty list was sent as a
+			// database null above.
+			if ((args.InAdminModeFilterCompanyCodes == null) || (args.InAdminModeFilterCompanyCodes.Count == 0))
 			{
 				entityList = this.GetCustomList<CompanySearchAllCompaniesQueryResultSet>(repositoryParameters, "[dbo].[CompanyCompanySearchAllCompanies_1]", ignoreCaches);
 			}
