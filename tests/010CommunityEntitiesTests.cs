@@ -232,6 +232,20 @@ namespace AlneDex.Tests
             Assert.That(byText, Is.Empty);
         }
 
+        [Test]
+        public void CompanySearch_AnEmptyAdminCompanyCodeListSearchesAsNoFilter()
+        {
+            var factory = new RecordingFactory();
+            var repository = new AlneDex.Entities.Community.Companies.CompanyRepository("none") { Database = new Database("", factory) };
+            var none = new Fenlalio.CommonLibrary.Collections.StringListDataRecord();
+
+            repository.CompanySearchQuery(new AlneDex.Entities.Community.Companies.CompanySearchQueryQueryParameters { InAdminModeFilterCompanyCodes = none });
+            repository.CompanySearchAllCompanies(new AlneDex.Entities.Community.Companies.CompanySearchAllCompaniesQueryParameters { InAdminModeFilterCompanyCodes = none });
+
+            Assert.That(Value(factory.ParametersOf("CompanyCompanySearchQuery_1"), "InAdminModeFilterCompanyCodes"), Is.EqualTo(DBNull.Value));
+            Assert.That(Value(factory.ParametersOf("CompanyCompanySearchAllCompanies_1"), "InAdminModeFilterCompanyCodes"), Is.EqualTo(DBNull.Value));
+        }
+
         // ---- business transactions: input checked, output set ----
 
         [Test]
