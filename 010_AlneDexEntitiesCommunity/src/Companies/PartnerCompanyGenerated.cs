@@ -218,10 +218,11 @@ using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 					if(repository == null) 
 					   lock(typeof(PartnerCompany))
 						if(repository == null) {
-							repository =
+							PartnerCompanyRepository created =
 								new PartnerCompanyRepository(
 									dataBaseName);
-							repository.Initialize();
+							created.Initialize();
+							repository = created;
 						}
 				return repository;
 				}
@@ -1017,7 +1018,7 @@ using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
                     switch (dirtyProperty) {
 
 						case "Code":
-							// Calls Equals on the stored persistence value, which is the value
+							// Compares the stored persistence value, which is the value
 							// from before the first local change.
 							if(!object.Equals(GetPersistenceValue("Code"), toCompare.Code))
 								return false;
