@@ -1791,7 +1791,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.CurrentAssets = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.CurrentAssets = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1803,7 +1803,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.CurrentLiabilities = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.CurrentLiabilities = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1815,7 +1815,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.EBITDA = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.EBITDA = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1875,7 +1875,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.FiscalYearRevenue = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.FiscalYearRevenue = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1887,7 +1887,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.Heritage = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.Heritage = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1911,7 +1911,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.InterestExpense = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.InterestExpense = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1923,7 +1923,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.Liabilities = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.Liabilities = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1935,7 +1935,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.NetIncome = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.NetIncome = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
@@ -1971,7 +1971,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.TotalAssets = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.TotalAssets = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue);
 						}
 						else if (element.IsMandatory)
 						{
