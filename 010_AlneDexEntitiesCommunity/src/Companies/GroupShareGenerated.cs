@@ -370,12 +370,13 @@ namespace AlneDex.Entities.Community.Companies
                     {
                         if (repository == null)
                         {
-                            repository = new GroupShareRepository(
+                            GroupShareRepository newRepository = new GroupShareRepository(
                             dataBaseName
 
                             );
 
-                            repository.Initialize();
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
 
@@ -1043,7 +1044,7 @@ namespace AlneDex.Entities.Community.Companies
                     case "GroupQuota":
                         if (rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value.ToString().Trim() != "")
                         {
-                            GroupQuota = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].IntValue);
+                            GroupQuota = Convert.ToDecimal(rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].DoubleValue);
                         }
                         else if (field.IsMandatory)
                         {
