@@ -200,6 +200,18 @@ namespace AlneDex.Tests
             Assert.That(company.ValidateFiscalID("SI1234", "SI", false, false, out idMandatory, out nameMandatory), Is.EqualTo(new[] { "Error" }));
         }
 
+        [Test]
+        public void ImportFromExcel_AFinancialAmountWithCentsKeepsItsCents()
+        {
+            var workbook = new Aspose.Cells.Workbook();
+            workbook.Worksheets[0].Cells[0, 0].PutValue(1234.56);
+            var config = new Fenlalio.CommonLibrary.ImportConfiguration.MetaModels.ImportConfiguration { BeginDataLine = 0 };
+            config.FieldMap.Add(new Fenlalio.CommonLibrary.ImportConfiguration.MetaModels.FieldMapElement { Path = "CurrentAssets", ExcelColumn = "A" });
+
+            var imported = AlneDex.Entities.Community.Companies.Financial.ImportFromExcel(config, workbook.Worksheets[0], new List<int> { -1 });
+            Assert.That(imported.Item1[1].CurrentAssets, Is.EqualTo(1234.56m));
+        }
+
         // ---- repositories: the procedure and the parameter list of a query ----
 
         [Test]
