@@ -544,6 +544,7 @@ namespace AlneDex.Entities.Community.Directory {
 			if (!DirtyProperties.Contains("LogoImageName")) this.LogoImageName = theOtherOne.LogoImageName;
 			if (!DirtyProperties.Contains("Name")) this.Name = theOtherOne.Name;
 			if (!DirtyProperties.Contains("ValidTo")) this.ValidTo = theOtherOne.ValidTo;
+			if (!DirtyProperties.Contains("ProfileId")) this.ProfileId = theOtherOne.ProfileId;
 			this.VersionNumber = theOtherOne.VersionNumber;
 		}
 		#endregion
