@@ -891,7 +891,7 @@ namespace AlneDex.Entities.Community.Directory
 			if (!DirtyProperties.Contains("AttachedFileKey")) this.AttachedFileKey = newerEntity.AttachedFileKey;
 			if (!DirtyProperties.Contains("AttachedFileName")) this.AttachedFileName = newerEntity.AttachedFileName;
 			if (!DirtyProperties.Contains("Content")) this.Content = newerEntity.Content;
-
+			if (!DirtyProperties.Contains("ProfileId")) this.ProfileId = newerEntity.ProfileId;
 			if (!DirtyProperties.Contains("PublishDate")) this.PublishDate = newerEntity.PublishDate;
 			if (!DirtyProperties.Contains("Title")) this.Title = newerEntity.Title;
 			if (!DirtyProperties.Contains("Type")) this.Type = newerEntity.Type;
