@@ -378,8 +378,9 @@ namespace AlneDex.Entities.Community.Directory
                     {
                         if(repository == null)
                         {
-                            repository = new RecomendationRepository (dataBaseName);
-                            repository.Initialize();
+                            RecomendationRepository newRepository = new RecomendationRepository (dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1222,6 +1223,7 @@ namespace AlneDex.Entities.Community.Directory
             if (!DirtyProperties.Contains("IsHidden")) this.IsHidden = dbProxy.IsHidden;
             if (!DirtyProperties.Contains("IssueDate")) this.IssueDate = dbProxy.IssueDate;
             if (!DirtyProperties.Contains("Order")) this.Order = dbProxy.Order;
+            if (!DirtyProperties.Contains("ProfileId")) this.ProfileId = dbProxy.ProfileId;
 
             this.VersionNumber = dbProxy.VersionNumber;
         }
