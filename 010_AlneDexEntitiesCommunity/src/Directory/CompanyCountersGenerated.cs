@@ -633,13 +633,14 @@ namespace AlneDex.Entities.Community.Directory {
   
 		#region MergeVersions implementation
 		/// <summary>
-		/// Takes the counters and version from the other entity. ProfileId is not merged.
+		/// Takes the counters, the profile and version from the other entity.
 		/// </summary>
 		public override void MergeVersions(BaseEntity entity)
         {
             CompanyCounters mergedEntity = (CompanyCounters)entity;
 			if (!DirtyProperties.Contains("CompanyShownInResultsCounter")) CompanyShownInResultsCounter = mergedEntity.CompanyShownInResultsCounter;
 			if (!DirtyProperties.Contains("ProposalsInCategory")) ProposalsInCategory = mergedEntity.ProposalsInCategory;
+			if (!DirtyProperties.Contains("ProfileId")) ProfileId = mergedEntity.ProfileId;
             VersionNumber = mergedEntity.VersionNumber;
         }
         #endregion // MergeVersions implementation
