@@ -612,6 +612,7 @@ public abstract class CompanyIconsGenerated : BaseEntity
 	{
 		CompanyIcons _actualEntity = (CompanyIcons)entity;
 		if (!DirtyProperties.Contains("Service")) Service = _actualEntity.Service;
+		if (!DirtyProperties.Contains("ProfileId")) ProfileId = _actualEntity.ProfileId;
 		VersionNumber = _actualEntity.VersionNumber;
 	}
 
