@@ -732,6 +732,7 @@ namespace AlneDex.Entities.Community.Directory {
 			if (!DirtyProperties.Contains("EvaluationRatingAsSupplier")) this.EvaluationRatingAsSupplier = typedEntity.EvaluationRatingAsSupplier;
 			if (!DirtyProperties.Contains("LatestAward")) this.LatestAward = typedEntity.LatestAward;
 			if (!DirtyProperties.Contains("LatestSubmittedProposal")) this.LatestSubmittedProposal = typedEntity.LatestSubmittedProposal;
+			if (!DirtyProperties.Contains("ProfileId")) this.ProfileId = typedEntity.ProfileId;
 			this.VersionNumber = typedEntity.VersionNumber;
 		}
 		protected override void OnAfterPersist() {
