@@ -2938,7 +2938,7 @@ namespace AlneDex.Entities.Community.Common {
                     case "Id":
 
 		                if(rowToProcess[CellsHelper.ColumnNameToIndex(map.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(map.ExcelColumn)].Value.ToString().Trim() != ""){
-							Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(map.ExcelColumn)].IntValue;
+							Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(map.ExcelColumn)].DoubleValue;
 		                } else if (map.IsMandatory) {
 		                	errorList.Add(string.Format("Row " + rowToProcess.Index + ": Id an mandatory field "));
 		                }
@@ -3627,19 +3627,6 @@ namespace AlneDex.Entities.Community.Common {
 			}
 			
 			
-			
-			// Property FaxNumber: Regex Constraint Validation
-			if (BaseValidationContext.Current.Nodes.Contains("FaxNumber") && this.FaxNumber != null)
-			{
-				if (!System.Text.RegularExpressions.Regex.IsMatch(this.FaxNumber == null ? string.Empty : this.FaxNumber, RegexExpressions.PhoneNumber))
-				{
-					BaseValidationContext.Current.AddValidationMessage("FaxNumber", new SdkClasses.Messages.ValidationMessage()
-					{
-						Text = "FaxNumber is invalid.",
-						MessageType = SdkClasses.Messages.MessageType.Error
-					});
-				}
-			}
 			
 			
 			// Property CountryCode: Required Constraint Validation
