@@ -1136,7 +1136,7 @@ namespace AlneDex.Entities.Community.Common
 					case "Id":
 			                 if (rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value != null && rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value.ToString().Trim() != "") 
 			                 { 
-			           			Id = rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(field.ExcelColumn)].IntValue;
+			           			Id = (long)rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(field.ExcelColumn)].DoubleValue;
 			                 }
 			           		else if(field.IsMandatory) 
 			           			errorList.Add(string.Format("Row {0}: Id an mandatory field ", rowToProcess.Index));
