@@ -802,10 +802,10 @@ namespace AlneDex.Entities.Community.Companies
 {
 	if (rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].Value != null && rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 	{
-		// The cell is read as a 32-bit IntValue and then widened to long. Ids outside the int
-		// range cannot come in through this path. The conversion from non-integer cells follows
-		// Aspose's IntValue rules, not a text parse.
-		Id = (long)rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].IntValue;
+		// The cell is read as a double and cut to long, so Ids outside the int range come in
+		// too. The conversion from non-number cells follows Aspose's DoubleValue rules, not a
+		// text parse.
+		Id = (long)rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].DoubleValue;
 	}
 	else if (fieldMap.IsMandatory) 
 		errorList.Add(string.Format("Row " + rowToProcess.Index + ": Id an mandatory field "));
