@@ -1235,7 +1235,7 @@ namespace AlneDex.Entities.Community.Tendering {
                     {
                         if(rowToProcess[CellsHelper.ColumnNameToIndex(fld.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(fld.ExcelColumn)].Value.ToString().Trim() != "")
                         {
-                            this.Id = (long)(rowToProcess[CellsHelper.ColumnNameToIndex(fld.ExcelColumn)].IntValue);
+                            this.Id = (long)(rowToProcess[CellsHelper.ColumnNameToIndex(fld.ExcelColumn)].DoubleValue);
                         }
                         else if (fld.IsMandatory)
                         {
