@@ -1599,7 +1599,7 @@ if (string.Equals(fieldName, "State"))
 					case "Id":
 						if (rowToProcess[CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].Value.ToString().Trim() != "")
 						{
-							this.Id = rowToProcess[CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].IntValue;
+							this.Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(fieldMap.ExcelColumn)].DoubleValue;
 						}
 						else if (fieldMap.IsMandatory)
 						{
