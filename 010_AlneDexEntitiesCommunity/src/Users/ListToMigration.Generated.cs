@@ -1316,7 +1316,7 @@ namespace AlneDex.Entities.Community.Users {
 					break;
 					case "Id":
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value != null && (rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value).ToString().Trim() != "") {
-							this.Id = rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].IntValue;
+							this.Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].DoubleValue;
 							
 						}
 						else
