@@ -212,6 +212,23 @@ namespace AlneDex.Tests
             Assert.That(imported.Item1[1].CurrentAssets, Is.EqualTo(1234.56m));
         }
 
+        [Test]
+        public void Validate_AContactFaxNumberThatIsNoPhoneNumberGivesOneMessage()
+        {
+            var running = Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current;
+            var context = new Fenlalio.CommonLibrary.Validation.BaseValidationContext(new[] { "FaxNumber" });
+            Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current = context;
+            try
+            {
+                new AlneDex.Entities.Community.Common.Contact { FaxNumber = "no fax" }.Validate();
+                Assert.That(context.Messages["FaxNumber"].Select(m => m.Text), Is.EqualTo(new[] { "FaxNumber is invalid." }));
+            }
+            finally
+            {
+                Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current = running;
+            }
+        }
+
         // ---- repositories: the procedure and the parameter list of a query ----
 
         [Test]
