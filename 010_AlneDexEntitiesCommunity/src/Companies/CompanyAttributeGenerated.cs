@@ -931,7 +931,7 @@ namespace AlneDex.Entities.Community.Companies
 					case "Id":
 						if (rowToProcess[CellsHelper.ColumnNameToIndex(elem.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(elem.ExcelColumn)].Value.ToString().Trim() != "")
 						{
-							this.Id = rowToProcess[CellsHelper.ColumnNameToIndex(elem.ExcelColumn)].IntValue;
+							this.Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(elem.ExcelColumn)].DoubleValue;
 						}
 						else if (elem.IsMandatory)
 						{

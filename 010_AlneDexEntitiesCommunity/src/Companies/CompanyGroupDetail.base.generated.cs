@@ -1158,7 +1158,7 @@ namespace AlneDex.Entities.Community.Companies
 					case "Id":
 						if (rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != String.Empty)
 						{
-							Id = rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							Id = (long)rowToProcess[Aspose.Cells.CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue;
 						}
 						else
 						{

@@ -975,7 +975,7 @@ namespace AlneDex.Entities.Community.Companies
                             if (rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].Value != null &&
                                  rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].Value.ToString().Trim() != "")
                             {
-                                this.Id = (System.Int64)rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].IntValue;
+                                this.Id = (System.Int64)rowToProcess[CellsHelper.ColumnNameToIndex(item.ExcelColumn)].DoubleValue;
                             }
                             else if (item.IsMandatory)
                             {

@@ -797,7 +797,7 @@ namespace AlneDex.Entities.Community.Companies {
                    break;
                  case "Id":
                    if (rowToProcess[CellsHelper.ColumnNameToIndex(config[i].ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(config[i].ExcelColumn)].Value.ToString().Trim() != "") {
-                    Id = rowToProcess[CellsHelper.ColumnNameToIndex(config[i].ExcelColumn)].IntValue;
+                    Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(config[i].ExcelColumn)].DoubleValue;
                    } else {
                     if (config[i].IsMandatory) {
                         errorList.Add(String.Format("Row " + rowToProcess.Index +  ": Id an mandatory field ", new object[0]));

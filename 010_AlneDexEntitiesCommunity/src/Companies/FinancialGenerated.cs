@@ -1899,7 +1899,7 @@ namespace AlneDex.Entities.Community.Companies
 					{
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].Value.ToString().Trim() != string.Empty)
 						{
-							this.Id = rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].IntValue;
+							this.Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(element.ExcelColumn)].DoubleValue;
 						}
 						else if (element.IsMandatory)
 						{

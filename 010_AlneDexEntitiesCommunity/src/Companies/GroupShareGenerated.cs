@@ -1054,7 +1054,7 @@ namespace AlneDex.Entities.Community.Companies
                     case "Id":
                         if (rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value != null && rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].Value.ToString().Trim() != "")
                         {
-                            Id = Convert.ToInt64(rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].IntValue);
+                            Id = Convert.ToInt64(rowToProcess[CellsHelper.ColumnNameToIndex(field.ExcelColumn)].DoubleValue);
                         }
                         else if (field.IsMandatory)
                         {

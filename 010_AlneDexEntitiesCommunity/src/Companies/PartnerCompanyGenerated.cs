@@ -887,7 +887,7 @@ using Fenlalio.CommonLibrary.ImportConfiguration.MetaModels;
 						if(rowToProcess[CellsHelper.ColumnNameToIndex(currentField.ExcelColumn)].Value != null &&
 							rowToProcess[CellsHelper.ColumnNameToIndex(currentField.ExcelColumn)].Value.ToString().Trim() != "" ) {
 						   // The Id column is read as an int and widened to the id type.
-						   Id = rowToProcess[CellsHelper.ColumnNameToIndex(currentField.ExcelColumn)].IntValue;
+						   Id = (long)rowToProcess[CellsHelper.ColumnNameToIndex(currentField.ExcelColumn)].DoubleValue;
 						}
 						else if(currentField.IsMandatory){
 							errorList.Add(
