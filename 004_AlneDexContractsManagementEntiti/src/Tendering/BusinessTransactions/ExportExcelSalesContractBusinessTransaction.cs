@@ -98,6 +98,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             string fileName = string.Empty;
 
             string tempFileId = string.Empty;
+            long fileSize = 0;
 
             try
             {
@@ -113,6 +114,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     fileName = String.Format("{0}.xlsx", TranslatorManager.GetSentenceValue("ContractsManagement.Tendering.TenderingMessages.SalesContractExcelTemplateFileName", SentenceTypeDataContract.Messages, "SalesContractFormTemplate"));
                     // Stored under the responsible user and the login company. The returned id
                     // links the archive file to the temp document created below.
+                    fileSize = memStream.Length;
                     tempFileId = clientArchive.StoreTempFileFromByteArr(fileName, memStream.ToArray(), CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode);
 
                 }
@@ -121,7 +123,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                 {
                     bt.Input = new CreateTempDocumentBusinessTransactionInput();
                     bt.Input.FileName = fileName;
-                    bt.Input.FileSize = 0;
+                    bt.Input.FileSize = fileSize;
                     bt.Input.FileId = tempFileId;
                     bt.Input.Owners = new CustomList<Owner>();
                     bt.Input.Owners.Add(new Owner { Code = CurrentContext.GetUserCode(), OwnerType = "User" }); // User Should be able to see a document created by him

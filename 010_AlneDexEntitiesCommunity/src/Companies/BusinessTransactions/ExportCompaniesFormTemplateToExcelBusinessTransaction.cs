@@ -134,6 +134,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
             ClientArchive archive = new ClientArchive();
             string fileName = string.Empty;
             string fileId = string.Empty;
+            long fileSize = 0;
             if(buyers)
             {
                 // The active configuration is chosen by the PortalCode app setting and by Buy or
@@ -242,6 +243,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                             // The bytes are stored in the archive under the current responsible
                             // user and login company. The returned id links the archive file to
                             // the document.
+                            fileSize = result.Length;
                             fileId = archive.StoreTempFileFromByteArr(fileName, result.ToArray(), BusinessTransaction.CurrentContext.ResponsibleUser, BusinessTransaction.CurrentContext.LoginCompanyCode);
                         }
 
@@ -251,8 +253,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
                         {
                             createTempDocBT.Input = new CreateTempDocumentBusinessTransactionInput();
                             createTempDocBT.Input.FileName = fileName;
-                            // The file size is passed as 0, not as the byte count.
-                            createTempDocBT.Input.FileSize = 0;
+                            createTempDocBT.Input.FileSize = fileSize;
                             createTempDocBT.Input.FileId = fileId;
                             createTempDocBT.Input.Owners = new CustomList<Owner>();
                             // The current user is the sole owner of the document, as a "User"

@@ -67,6 +67,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             Archive.Client.ClientArchive archiveClient = new Archive.Client.ClientArchive();
             string fileIdSaved = string.Empty, fileName = string.Empty;
+            long fileSize = 0;
 
             try
             {
@@ -82,6 +83,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
                     // The file is stored for the responsible user and the login company. The
                     // returned id links the document record created below.
+                    fileSize = ms.Length;
                     fileIdSaved = archiveClient.StoreTempFileFromByteArr(fileName, ms.ToArray(), BusinessTransaction.CurrentContext.ResponsibleUser, BusinessTransaction.CurrentContext.LoginCompanyCode);
                 }
 
@@ -89,8 +91,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 {
                     createTempBT.Input = new Fenlalio.CommonLibrary.Entities.Documents.BusinessTransactions.CreateTempDocumentBusinessTransactionInput();
                     createTempBT.Input.FileName = fileName;
-                    // The size is recorded as 0, not the length of the stream.
-                    createTempBT.Input.FileSize = 0;
+                    createTempBT.Input.FileSize = fileSize;
                     createTempBT.Input.FileId = fileIdSaved;
                     createTempBT.Input.Owners = new CustomList<Fenlalio.CommonLibrary.Entities.Common.Owner>();
                     // The only owner is the current user, with owner type "User".
