@@ -724,7 +724,7 @@ namespace AlneDex.Entities.Community.Certificatekb.BusinessTransactions
             else if (expressionRule == ExpressionRuleEnum.QualifiedCertificateStatements || expressionRule == ExpressionRuleEnum.Policies)
             {
                 CertificateQualificationTypeEnum qualification;
-                if (Enum.TryParse(value.ToString(), out qualification))
+                if (Enum.TryParse(value.ToString(), true, out qualification))
                 {
                     businessCertificate.CertificateQualificationType = qualification;
                 }
