@@ -25,10 +25,12 @@ namespace AlneDex.Entities.Community.MarketplaceConnection
             Company company = party.Company;
 
             // The sender is found by treating its external id as a VAT number; with no match
-            // companyfrom stays null.
+            // the call throws before anything is archived or sent.
             string companyExternalId = entity.From.PartyExternalId;
             var companies = CompanyGenerated.Repository.GetCompanyByVATAndCountry(companyExternalId, null, null);
             Company companyfrom = (companies != null && companies.Count > 0) ? companies[0] : null;
+            if (companyfrom == null)
+                throw new System.InvalidOperationException("No company found for sender external id " + companyExternalId);
 
             // Both payloads are archived before any send, so they stay stored even when forwarding
             // fails.
@@ -83,7 +85,6 @@ namespace AlneDex.Entities.Community.MarketplaceConnection
             bool res = true;
             var repo = CompanyMarketplaceConfigurationsGenerated.Repository;
 
-            // A null sender company, as when no VAT match was found, throws here.
             StringListDataRecord companies = new StringListDataRecord() { recipient.Code };
             var configs = repo.CompanyGetMarketplaceConfigurationByPortal(companies, portalCode);
 
