@@ -70,8 +70,10 @@ namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions
             Output = new GetAccountCompanyDirectoryDataBusinessTransactionOuput();
 
                                                         // An unknown CompanyCode gives a null company, and
-                                                        // that makes the next line throw.
+                                                        // the profile and contact are then left empty.
                                                         Output.CompanyData = Entities.Community.Companies.CompanyGenerated.Repository.GetCompanyByCode(Input.CompanyCode);
+                                                        if (Output.CompanyData != null)
+                                                        {
 
 
                                                             // Takes the first profile owned by the company, or
@@ -83,6 +85,7 @@ namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions
                                                                                 // The primary contact is read from the company
                                                                                 // already loaded, with no separate query.
                                                                                 Output.ResponsibleUserData = Output.CompanyData.PrimaryContact;
+                                                        }
                                                                         
                     
         }
