@@ -55,15 +55,17 @@ namespace AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions
                 var qPars = new GetCompanyByCodeInMarketplaceQueryParameters();
                 qPars.Codes = new Fenlalio.CommonLibrary.Collections.StringListDataRecord(new List<string> {Input.LoggedCompanyCode});
 
-                // FirstOrDefault yields null when no company matches, and the next lines
-                // dereference it without a check.
+                // FirstOrDefault yields null when no company matches; LoggedCompany then stays null.
                 var company = CompanyGenerated.Repository.GetCompanyByCodeInMarketplace(qPars).FirstOrDefault();
 
                 // A fresh Company carrying only Code and Name is returned, not the repository
                 // entity itself.
-                Output.LoggedCompany = new Company();
-                Output.LoggedCompany.Code = company.Code;
-                Output.LoggedCompany.Name = company.Name;
+                if (company != null)
+                {
+                    Output.LoggedCompany = new Company();
+                    Output.LoggedCompany.Code = company.Code;
+                    Output.LoggedCompany.Name = company.Name;
+                }
             }
             
             // The full company list is loaded and then trimmed in place.
