@@ -86,7 +86,7 @@ namespace AlneDex.Entities.Community.Operations
         }
         protected override void UpdateChildren(BusinessProcess entity)
         {
-            if (entity.MarketsFilled || entity.MarketsRemovedIdsFilled)
+            if (entity.MarketsFilled || entity.MarketsAddedIdsFilled || entity.MarketsRemovedIdsFilled)
                 MarketGenerated.Repository.SaveAggregationList(entity.Id, entity.MarketsIds, "[dbo].[BusinessProcessMarketsBulkCUD]");
         }
         protected override void DeleteChildren(BusinessProcess entity)
