@@ -53,12 +53,18 @@ namespace AlneDex.Entities.Community.Operations.BusinessTransactions
             if (this.Input.PublicOperation != null)
             {
                 // Only new operations have their responsible ids resolved from codes; existing
-                // ones keep the ids they already hold. An unknown code makes the lookup result
-                // null, and reading Id or UserId from it then throws.
+                // ones keep the ids they already hold. An unknown code ends the transaction with
+                // an exception before anything is persisted.
                 if (this.Input.PublicOperation.IsNew)
                 {
-                    Input.PublicOperation.ResponsibleCompanyId = Company.Repository.GetCompanyByCode(Input.PublicOperation.ResponsibleCompanyCode).Id;
-                    Input.PublicOperation.ResponsibleUserId = User.Repository.GetUserByUserCode(Input.PublicOperation.ResponsibleUserCode).UserId;
+                    var responsibleCompany = Company.Repository.GetCompanyByCode(Input.PublicOperation.ResponsibleCompanyCode);
+                    var responsibleUser = User.Repository.GetUserByUserCode(Input.PublicOperation.ResponsibleUserCode);
+                    if (responsibleCompany == null || responsibleUser == null)
+                    {
+                        throw new Exception("SavePublicOperationBusinessTransaction : ResponsibleCompanyCode and ResponsibleUserCode must match existing records!!");
+                    }
+                    Input.PublicOperation.ResponsibleCompanyId = responsibleCompany.Id;
+                    Input.PublicOperation.ResponsibleUserId = responsibleUser.UserId;
                 }
 
 
