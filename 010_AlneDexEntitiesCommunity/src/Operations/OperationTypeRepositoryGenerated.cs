@@ -380,7 +380,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<OperationTypeSearchQueryResultSet> OperationTypeGetLastModifiedOperationTypes()
         {
-            var result = OperationTypeGetLastModifiedOperationTypes(null, false);
+            var result = OperationTypeGetLastModifiedOperationTypes(new OperationTypeSearchQueryParameters(), false);
             return result;
         }
 
@@ -429,7 +429,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<OperationTypeSearchQueryResultSet> OperationTypeSearch()
         {
-            var result = OperationTypeSearch(null, false);
+            var result = OperationTypeSearch(new OperationTypeSearchQueryParameters(), false);
             return result;
         }
 
