@@ -21,9 +21,9 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // This direct cast throws InvalidCastException if other is not a
+            // The "as" cast gives null if other is not a
             // BaseAnnouncementTypeItem.
-            return Equals((BaseAnnouncementTypeItem)other, compareOptionsList, compareHandler);
+            return Equals(other as BaseAnnouncementTypeItem, compareOptionsList, compareHandler);
         }
 
         ISupportDataItem ISupportDataItem.Clone(bool markAsNew)
