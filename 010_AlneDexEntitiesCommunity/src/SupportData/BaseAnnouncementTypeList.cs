@@ -25,8 +25,10 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // Throws InvalidCastException when other is a different ISupportData type; the
+            // Returns false when other is a different ISupportData type; the
             // two-argument overload passes other through uncast.
+            if (other != null && !(other is BaseAnnouncementTypeList))
+                return false;
             return Equals((BaseAnnouncementTypeList)other, compareOptionsList, compareHandler);
         }
 
