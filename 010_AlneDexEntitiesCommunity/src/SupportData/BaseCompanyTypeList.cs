@@ -21,8 +21,9 @@ namespace AlneDex.Entities.Community.SupportData
 			return Equals(other, compareOptionsList);
 		}
 		bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler) {
-			// This cast throws when other is a different ISupportData type, unlike the overload
-			// above, which passes other through uncast.
+			// A different ISupportData type is never equal to this list, so it returns false
+			// before the cast.
+			if (other != null && !(other is BaseCompanyTypeList)) return false;
 			return this.Equals((BaseCompanyTypeList)other, compareOptionsList, compareHandler);
 		}
 
