@@ -14,12 +14,12 @@ namespace AlneDex.Entities.Community.SupportData
 		#region ISupportDataItem Members
 		/// <summary>
 		/// Explicit implementation, so this overload is reached only through an ISupportDataItem
-		/// reference. It calls object.Equals with the options collection as the second argument, so
-		/// compareOptionsList is compared against other instead of being used as options.
+		/// reference. It compares other using compareOptionsList as the comparison options, with no
+		/// compare handler.
 		/// </summary>
 		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
 		{
-			return object.Equals(other, compareOptionsList);
+			return Equals(other as BaseContractTypeItem, compareOptionsList, (BaseEntityComparisonOptionsShouldCompareObjectsHandler)null);
 		}
 
 		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
