@@ -12,8 +12,8 @@ namespace AlneDex.Entities.Community.SupportData
 		#region ISupportData
 		bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList)
 		{
-			// Compares the other object with the options collection, not with this instance.
-			return object.Equals(other, compareOptionsList);
+			// Compares the other object with this instance using the options collection.
+			return this.Equals(other as BaseContractTypeList, compareOptionsList, null);
 		}
 
 		bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
