@@ -1531,12 +1531,12 @@ namespace AlneDex.Entities.Community.SupportData
                 Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Description", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = "Description is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
 
-            if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Portal) && OwnerPortalCode == null)
+            if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null)
             {
                 Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
 
-            if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && Type.Equals(AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company) && OwnerCompanyCode == null)
+            if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && AccessType.Equals(SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null)
             {
                 Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error });
             }
