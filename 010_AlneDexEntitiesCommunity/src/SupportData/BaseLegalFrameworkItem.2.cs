@@ -13,13 +13,11 @@ namespace AlneDex.Entities.Community.SupportData
     public partial class BaseLegalFrameworkItem : BaseLegalFrameworkItemGenerated, ISupportDataItem
     {
         /// <summary>
-        /// Compares against the compare-options collection itself rather than this entity, so the
-        /// options are never applied here; the overload that takes a handler does the entity
-        /// comparison.
+        /// Compares this entity with the other item using the given compare options.
         /// </summary>
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return this.Equals(other as BaseLegalFrameworkItem, compareOptionsList);
         }
 
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList,
