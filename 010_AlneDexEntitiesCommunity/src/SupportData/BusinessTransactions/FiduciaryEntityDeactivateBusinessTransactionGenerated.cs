@@ -41,7 +41,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
                     var a_FiduciaryEntitys = FiduciaryEntity.Repository.GetByIds(Input.FiduciaryEntitysToDeactivate);
                     if ((a_FiduciaryEntitys != null))
                     {
-                        AddEntityToProcessedList(a_FiduciaryEntitys, Fenlalio.CommonLibrary.Entities.Logging.NIEActionEnum.Activate, FiduciaryEntity.Repository.IndexNIEData());
+                        AddEntityToProcessedList(a_FiduciaryEntitys, Fenlalio.CommonLibrary.Entities.Logging.NIEActionEnum.Deactivate, FiduciaryEntity.Repository.IndexNIEData());
                     }
                 }
                 // Sets the state to Inactive for every listed id, whether or not the log step ran.
