@@ -171,7 +171,7 @@ namespace   AlneDex.Entities.Community.SupportData.BusinessTransactions {
                             // parent is "en".
                             if (defaultCulture != cultureInfo)
                             {
-                                if (cultureInfo.Parent == null || cultureInfo.Parent != defaultCulture)
+                                if (cultureInfo.Parent == null || !defaultCulture.Equals(cultureInfo.Parent))
                                 {
                                     uom.Symbol.Values.Add(defaultCulture, uomVC.Reference);
                                 }
@@ -229,7 +229,7 @@ namespace   AlneDex.Entities.Community.SupportData.BusinessTransactions {
                         // its direct children.
                         if (defaultCulture != cultureInfo)
                         {
-                            if (cultureInfo.Parent == null || cultureInfo.Parent != defaultCulture)
+                            if (cultureInfo.Parent == null || !defaultCulture.Equals(cultureInfo.Parent))
                             {
                                 uom.Symbol.Values.Add(defaultCulture, uomVC.Reference);
                             }
