@@ -25,9 +25,9 @@ namespace AlneDex.Entities.Community.SupportData
 		
 		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
 		{
-			// This overload uses a hard cast, so a different ISupportDataItem type throws
-			// InvalidCastException.
-			return this.Equals((CommercialAgreementItem)other, compareOptionsList, compareHandler);
+			// A non-CommercialAgreementItem argument becomes null here, so the comparison returns
+			// false instead of throwing.
+			return this.Equals(other as CommercialAgreementItem, compareOptionsList, compareHandler);
 		}
 
         #endregion
