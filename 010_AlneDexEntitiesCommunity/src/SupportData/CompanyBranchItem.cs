@@ -18,9 +18,9 @@ namespace AlneDex.Entities.Community.SupportData
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList,
             BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // Unlike the overload above, this hard cast throws InvalidCastException for another
-            // item type instead of returning false.
-            return Equals((CompanyBranchItem)other, compareOptionsList, compareHandler);
+            // As in the overload above, the "as" cast turns any other item type into null, and the
+            // generated Equals returns false for null.
+            return Equals(other as CompanyBranchItem, compareOptionsList, compareHandler);
         }
 
         ISupportDataItem ISupportDataItem.Clone(bool markAsNew)
