@@ -1375,7 +1375,7 @@ namespace AlneDex.Entities.Community.SupportData
             }
             if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode"))
             {
-                if (object.Equals(Type, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company))
+                if (object.Equals(AccessType, SupportDataAccessTypeEnum.Company))
                 {
                     if (null == OwnerCompanyCode)
                     {
