@@ -12,9 +12,8 @@ namespace AlneDex.Entities.Community.SupportData
 
     bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList)
     {
-      // Compares through object.Equals with the options collection as the other operand, not
-      // through the typed Equals below.
-      return object.Equals(other, compareOptionsList);
+      // Compares through the typed Equals with the given options.
+      return this.Equals(other as FiduciaryEntityList, compareOptionsList);
     }
 
     bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
