@@ -13,10 +13,10 @@ namespace AlneDex.Entities.Community.SupportData
     public class FrameworkAgreementPillarItem : FrameworkAgreementPillarItemGenerated, ISupportDataItem
     {
         /// <summary>
-        /// Calls the static object.Equals with other and the option list, so this instance is not
-        /// part of the comparison.
+        /// Compares other, as a FrameworkAgreementPillarItem, with this instance using the
+        /// option list.
         /// </summary>
-        bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList) => object.Equals(other, compareOptionsList);
+        bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList) => this.Equals(other as FrameworkAgreementPillarItem, compareOptionsList);
 
         /// <summary>
         /// Casts other to FrameworkAgreementPillarItem, so an item of any other type throws
