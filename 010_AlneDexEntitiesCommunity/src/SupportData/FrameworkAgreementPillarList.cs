@@ -12,7 +12,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportData.Equals(ISupportData other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return Equals(other as FrameworkAgreementPillarList, compareOptionsList);
         }
 
 
