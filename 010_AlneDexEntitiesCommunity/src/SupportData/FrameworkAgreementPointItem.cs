@@ -23,7 +23,7 @@ public class FrameworkAgreementPointItem : FrameworkAgreementPointItemGenerated,
 
 	bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
 	{
-		return object.Equals(other, compareOptionsList);
+		return this.Equals(other as FrameworkAgreementPointItem, compareOptionsList);
 	}
 
 	bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
