@@ -13,7 +13,7 @@ namespace AlneDex.Entities.Community.SupportData
     {
     bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
     {	
-    	return object.Equals((object)other, compareOptionsList);
+    	return this.Equals(other as JustificationTypeOfContractItem, compareOptionsList);
     }
     
     bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
