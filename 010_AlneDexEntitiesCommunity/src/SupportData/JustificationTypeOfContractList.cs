@@ -20,7 +20,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return Object.Equals(other, (object)compareOptionsList);
+            return this.Equals(other as JustificationTypeOfContractList, compareOptionsList, (BaseEntityComparisonOptionsShouldCompareObjectsHandler)null);
         }
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
