@@ -1765,7 +1765,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 // The requirement for OwnerCompanyCode depends on the comparison made on this
                 // line. It reports an error only when that comparison holds and the code is null.
-                if (object.Equals(Type, SupportDataAccessTypeDataContract.Company) && OwnerCompanyCode == null)
+                if (object.Equals(AccessType, SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null)
                 {
                     BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
                 }
