@@ -25,9 +25,8 @@ namespace AlneDex.Entities.Community.SupportData
         // Explicit Implementation (no implementation is essential as its provided by the LegalFrameworkItemGenerated class)
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // This is a direct cast, so an ISupportDataItem of another type throws
-            // InvalidCastException instead of comparing unequal.
-            return Equals((LegalFrameworkItem)other, compareOptionsList, compareHandler);
+            // An ISupportDataItem of another type compares unequal.
+            return (other == null || other is LegalFrameworkItem) && Equals((LegalFrameworkItem)other, compareOptionsList, compareHandler);
         }
 
         // Explicit Implementation (no implementation is essential as its provided by the LegalFrameworkItemGenerated class)
