@@ -74,6 +74,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
 					}
 
 					cudMasterDataListBusinessTransaction.Execute();
+					cudMasterDataListBusinessTransaction.Input.EntitiesToCreate = new CustomList<BaseContractTypeList>();
+					cudMasterDataListBusinessTransaction.Input.EntitiesToUpdate = new CustomList<BaseContractTypeList>();
 				}
 			}
 		}
