@@ -82,6 +82,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
 					}
 
 					cudMasterDataListBusinessTransaction.Execute();
+					cudMasterDataListBusinessTransaction.Input.EntitiesToCreate = new CustomList<BaseLegalFrameworkList>();
+					cudMasterDataListBusinessTransaction.Input.EntitiesToUpdate = new CustomList<BaseLegalFrameworkList>();
 				}
 			}
 		}
