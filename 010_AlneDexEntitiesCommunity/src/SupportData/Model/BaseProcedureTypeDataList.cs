@@ -48,6 +48,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         businessTransaction.Input.EntitiesToUpdate.Add(entity);
                     }
                     businessTransaction.Execute();
+                    businessTransaction.Input.EntitiesToCreate = new Fenlalio.CommonLibrary.Collections.CustomList<BaseProcedureTypeList>();
+                    businessTransaction.Input.EntitiesToUpdate = new Fenlalio.CommonLibrary.Collections.CustomList<BaseProcedureTypeList>();
                 }
             }
         }
