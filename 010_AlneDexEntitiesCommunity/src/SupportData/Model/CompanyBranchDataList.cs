@@ -59,6 +59,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         businessTransaction.Input.EntitiesToUpdate.Add(companySectorListEntity);
                     }
                     businessTransaction.Execute();
+                    businessTransaction.Input.EntitiesToCreate = new Fenlalio.CommonLibrary.Collections.CustomList<CompanyBranchList>();
+                    businessTransaction.Input.EntitiesToUpdate = new Fenlalio.CommonLibrary.Collections.CustomList<CompanyBranchList>();
                 }
             }
         }
