@@ -52,6 +52,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         bt.Input.EntitiesToUpdate.Add(dbObject);
                     }
                     bt.Execute();                    
+                    bt.Input.EntitiesToCreate = new CustomList<CompanyTaxSystemList>();
+                    bt.Input.EntitiesToUpdate = new CustomList<CompanyTaxSystemList>();
                 }
             }
         }
