@@ -170,13 +170,13 @@ namespace AlneDex.Entities.Community.SupportData.Model
         /// <param name="dataListItem">A support data list item whose contents that should be loaded into that entity.</param>
         public void SetDataItemValues(DocClassification entity, SupportDataListItem dataListItem)
         {
-			this.LoadItemInfo(SimpleDataList.EN_INFO, dataListItem.ESCO, entity);
-			this.LoadItemInfo(SimpleDataList.PT_INFO, dataListItem.ESCO, entity);
-			this.LoadItemInfo(SimpleDataList.ES_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.EN_INFO, dataListItem.EN, entity);
+			this.LoadItemInfo(SimpleDataList.PT_INFO, dataListItem.PT, entity);
+			this.LoadItemInfo(SimpleDataList.ES_INFO, dataListItem.ES, entity);
 			this.LoadItemInfo(SimpleDataList.ES_CO_INFO, dataListItem.ESCO, entity);
-			this.LoadItemInfo(SimpleDataList.CS_INFO, dataListItem.ESCO, entity);
-			this.LoadItemInfo(SimpleDataList.DE_INFO, dataListItem.ESCO, entity);
-			this.LoadItemInfo(SimpleDataList.FR_INFO, dataListItem.ESCO, entity);
+			this.LoadItemInfo(SimpleDataList.CS_INFO, dataListItem.CS, entity);
+			this.LoadItemInfo(SimpleDataList.DE_INFO, dataListItem.DE, entity);
+			this.LoadItemInfo(SimpleDataList.FR_INFO, dataListItem.FR, entity);
         }        
 
         /// <summary>
