@@ -119,13 +119,13 @@ namespace AlneDex.Entities.Community.SupportData.Model
 
         public void SetDataItemValues(FiduciaryEntity entity, SupportDataListItem dataListItem)
         {
-            LoadItemInfo(SimpleDataList.EN_INFO, dataListItem.ESCO, entity);
-            LoadItemInfo(SimpleDataList.PT_INFO, dataListItem.ESCO, entity);
-            LoadItemInfo(SimpleDataList.ES_INFO, dataListItem.ESCO, entity);
+            LoadItemInfo(SimpleDataList.EN_INFO, dataListItem.EN, entity);
+            LoadItemInfo(SimpleDataList.PT_INFO, dataListItem.PT, entity);
+            LoadItemInfo(SimpleDataList.ES_INFO, dataListItem.ES, entity);
             LoadItemInfo(SimpleDataList.ES_CO_INFO, dataListItem.ESCO, entity);
-            LoadItemInfo(SimpleDataList.CS_INFO, dataListItem.ESCO, entity);
-            LoadItemInfo(SimpleDataList.DE_INFO, dataListItem.ESCO, entity);
-            LoadItemInfo(SimpleDataList.FR_INFO, dataListItem.ESCO, entity);
+            LoadItemInfo(SimpleDataList.CS_INFO, dataListItem.CS, entity);
+            LoadItemInfo(SimpleDataList.DE_INFO, dataListItem.DE, entity);
+            LoadItemInfo(SimpleDataList.FR_INFO, dataListItem.FR, entity);
         }
 
         public void LoadItemInfo(System.Globalization.CultureInfo nfo, MultilanguageItem from, FiduciaryEntity entity)
