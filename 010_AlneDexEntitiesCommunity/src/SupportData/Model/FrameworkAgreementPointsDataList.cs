@@ -56,6 +56,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                     }
 
                     bt.Execute();
+                    bt.Input.EntitiesToCreate = new CustomList<FrameworkAgreementPointList>();
+                    bt.Input.EntitiesToUpdate = new CustomList<FrameworkAgreementPointList>();
                 }
             }
         }
@@ -131,15 +133,47 @@ namespace AlneDex.Entities.Community.SupportData.Model
             {
                 foreach (SupportDataListItem listItem in dataList.Items)
                 {
-                    FrameworkAgreementPointItem s = entity.FrameworkAgreementPoints.SingleOrDefault(o => o.UniqueIdentifier == listItem.UniqueIdentifier);
+                    FrameworkAgreementPointItem s = FindPoint(entity.FrameworkAgreementPoints, listItem.UniqueIdentifier);
 
                     if (s == null)
                     {
                         s = Load(listItem);
-                        entity.FrameworkAgreementPoints.Add(s);
+                        FrameworkAgreementPointItem parent = string.IsNullOrEmpty(listItem.ParentType) ? null : FindPoint(entity.FrameworkAgreementPoints, listItem.ParentType);
+                        if (parent != null && parent.ChildElements != null)
+                        {
+                            parent.ChildElements.Add(s);
+                        }
+                        else
+                        {
+                            entity.FrameworkAgreementPoints.Add(s);
+                        }
                     }
                 }
             }
+        }
+
+        private static FrameworkAgreementPointItem FindPoint(EntityList<FrameworkAgreementPointItem> items, string uniqueIdentifier)
+        {
+            if (items == null)
+            {
+                return null;
+            }
+
+            foreach (FrameworkAgreementPointItem item in items)
+            {
+                if (item.UniqueIdentifier == uniqueIdentifier)
+                {
+                    return item;
+                }
+
+                FrameworkAgreementPointItem child = FindPoint(item.ChildElements, uniqueIdentifier);
+                if (child != null)
+                {
+                    return child;
+                }
+            }
+
+            return null;
         }
 
         public void IncrementalLoad(FrameworkAgreementPointItem entity, SupportDataListItem dataListItem)
