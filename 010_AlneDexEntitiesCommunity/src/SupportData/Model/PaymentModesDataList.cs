@@ -62,6 +62,9 @@ namespace AlneDex.Entities.Community.SupportData.Model
                     }
 
                     operation.Execute();
+
+                    operation.Input.EntitiesToCreate = new CustomList<PaymentModes>();
+                    operation.Input.EntitiesToUpdate = new CustomList<PaymentModes>();
                 }
             }
         }
