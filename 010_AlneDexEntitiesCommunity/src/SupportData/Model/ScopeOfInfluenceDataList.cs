@@ -76,6 +76,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                     }
 
                     bTrans.Execute();
+                    bTrans.Input.EntitiesToCreate = new CustomList<ScopeOfInfluenceList>();
+                    bTrans.Input.EntitiesToUpdate = new CustomList<ScopeOfInfluenceList>();
                 }
             }
         }
@@ -150,7 +152,6 @@ namespace AlneDex.Entities.Community.SupportData.Model
                 ScopeOfInfluenceItem item;
                 foreach (SupportDataListItem listItem in dataList.Items)
                 {
-                    var data = listItem.EN.Symbol;
                     item = entity.Scopes.SingleOrDefault(o => o.UniqueIdentifier == listItem.UniqueIdentifier);
                     if (item == null)
                     {
