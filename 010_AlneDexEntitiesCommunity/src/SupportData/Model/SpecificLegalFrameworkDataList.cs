@@ -74,6 +74,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         bTrans.Input.EntitiesToUpdate.Add(specificLegalFrameworkList);
                     }
                     bTrans.Execute();
+                    bTrans.Input.EntitiesToCreate = new CustomList<SpecificLegalFrameworkList>();
+                    bTrans.Input.EntitiesToUpdate = new CustomList<SpecificLegalFrameworkList>();
                 }
             }
         }
@@ -156,7 +158,6 @@ namespace AlneDex.Entities.Community.SupportData.Model
                 SpecificLegalFrameworkItem item;
                 foreach (SupportDataListItem listItem in dataList.Items)
                 {
-                    var data = listItem.EN.Symbol;
                     item = entity.SpecificLegalFrameworks.SingleOrDefault(o => o.ExternalID == listItem.ExternalID);
                     if (item == null)
                     {
@@ -273,6 +274,7 @@ namespace AlneDex.Entities.Community.SupportData.Model
             {
                 item = new MultilanguageItem();
                 item.Description = entity.Description.GetValueFromCulture(nfo);
+                item.Name = entity.Name.GetValueFromCulture(nfo);
             }
             return item;
         }
