@@ -63,6 +63,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         bt.Input.EntitiesToUpdate.Add(list);
                     }
                     bt.Execute();
+                    bt.Input.EntitiesToCreate = new CustomList<SubProcedureTypeList>();
+                    bt.Input.EntitiesToUpdate = new CustomList<SubProcedureTypeList>();
                 }
             }
         }
