@@ -54,6 +54,8 @@ using System.Linq;
                         }
 
                         bt.Execute();
+                        bt.Input.EntitiesToCreate = new Fenlalio.CommonLibrary.Collections.CustomList<BaseAnnouncementTypeList>();
+                        bt.Input.EntitiesToUpdate = new Fenlalio.CommonLibrary.Collections.CustomList<BaseAnnouncementTypeList>();
 
                     }
                 }
@@ -297,6 +299,8 @@ using System.Linq;
                         }
 
                         bt.Execute();
+                        bt.Input.EntitiesToCreate = new Fenlalio.CommonLibrary.Collections.CustomList<BaseCompanyTypeList>();
+                        bt.Input.EntitiesToUpdate = new Fenlalio.CommonLibrary.Collections.CustomList<BaseCompanyTypeList>();
 
                     }
                 }
