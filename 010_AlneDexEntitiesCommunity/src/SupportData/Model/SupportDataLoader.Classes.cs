@@ -60,6 +60,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                     }
 
                     bt.Execute();
+                    bt.Input.EntitiesToCreate = new CustomList<TypeOfContractList>();
+                    bt.Input.EntitiesToUpdate = new CustomList<TypeOfContractList>();
                 }
             }
         }
@@ -130,14 +132,43 @@ namespace AlneDex.Entities.Community.SupportData.Model
                 TypeOfContractItem child;
                 foreach (SupportDataListItem listItem in dataList.Items)
                 {
-                    child = entity.TypeOfContracts.SingleOrDefault(o => o.UniqueIdentifier == listItem.UniqueIdentifier);
+                    child = FindItem(entity.TypeOfContracts, listItem.UniqueIdentifier);
                     if (child == null)
                     {
                         child = Load(listItem);
-                        entity.TypeOfContracts.Add(child);
+                        TypeOfContractItem parent = string.IsNullOrEmpty(listItem.ParentType) ? null : FindItem(entity.TypeOfContracts, listItem.ParentType);
+                        if (parent != null && parent.ChildElements != null)
+                        {
+                            parent.ChildElements.Add(child);
+                        }
+                        else
+                        {
+                            entity.TypeOfContracts.Add(child);
+                        }
                     }
                 }
             }
+        }
+
+        private TypeOfContractItem FindItem(EntityList<TypeOfContractItem> items, string uniqueIdentifier)
+        {
+            if (items == null)
+            {
+                return null;
+            }
+            foreach (TypeOfContractItem item in items)
+            {
+                if (item.UniqueIdentifier == uniqueIdentifier)
+                {
+                    return item;
+                }
+                TypeOfContractItem found = FindItem(item.ChildElements, uniqueIdentifier);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         public void IncrementalLoad(TypeOfContractItem entity, SupportDataListItem dataListItem)
