@@ -62,6 +62,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         transaction.Input.EntitiesToUpdate.Add(obj);
                     }
                     transaction.Execute();
+                    transaction.Input.EntitiesToCreate = new CustomList<TypeOfDocumentsList>();
+                    transaction.Input.EntitiesToUpdate = new CustomList<TypeOfDocumentsList>();
                 }
             }
         }
