@@ -16,11 +16,14 @@ namespace AlneDex.Entities.Community.SupportData
         }
 
         /// <summary>
-        /// This overload casts directly, so passing another ISupportData type throws instead of
-        /// comparing as unequal.
+        /// This overload reports another ISupportData type as unequal.
         /// </summary>
         bool ISupportData.Equals(ISupportData other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
+            if (other != null && !(other is PaymentModes))
+            {
+                return false;
+            }
             return Equals((PaymentModes)other, compareOptionsList, compareHandler);
         }
 
