@@ -1172,7 +1172,7 @@ namespace AlneDex.Entities.Community.SupportData
             }
 
             if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode")  && 
-                object.Equals(Type, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company) && 
+                object.Equals(AccessType, SupportDataAccessTypeEnum.Company) && 
                 OwnerCompanyCode == null)
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error } );
