@@ -1584,7 +1584,7 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 			
 			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") 
-				&& SupportDataAccessTypeDataContract.Company.Equals(Type)
+				&& SupportDataAccessTypeEnum.Company.Equals(AccessType)
 				&& OwnerCompanyCode == null)
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error});
