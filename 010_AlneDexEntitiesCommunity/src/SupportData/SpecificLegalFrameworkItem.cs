@@ -22,9 +22,8 @@ namespace AlneDex.Entities.Community.SupportData
 
 		bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
 		{
-			// The cast throws InvalidCastException when other is a different support data item
-			// type.
-			return Equals((SpecificLegalFrameworkItem)other, compareOptionsList, compareHandler);
+			// An item of a different support data item type is never equal to this item.
+			return (other == null || other is SpecificLegalFrameworkItem) && Equals((SpecificLegalFrameworkItem)other, compareOptionsList, compareHandler);
 		}
 
 		ISupportDataItem ISupportDataItem.Clone(bool markAsNew)
