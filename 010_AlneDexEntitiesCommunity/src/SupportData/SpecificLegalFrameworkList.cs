@@ -16,12 +16,11 @@ namespace AlneDex.Entities.Community.SupportData
         #region ISupportData implementation
 
         /// <summary>
-        /// Passes the comparison options as the second object to object.Equals, so the options are
-        /// compared with other rather than the list itself.
+        /// Compares other with this list using the given comparison options.
         /// </summary>
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return ((ISupportData)this).Equals(other, compareOptionsList, null);
         }
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
