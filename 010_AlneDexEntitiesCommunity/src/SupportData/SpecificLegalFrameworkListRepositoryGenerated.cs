@@ -314,7 +314,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         public virtual SpecificLegalFrameworkList GetActiveSpecificLegalFrameworkList()
         {
-            return this.GetActiveSpecificLegalFrameworkList((GetActiveSpecificLegalFrameworkListQueryParameters)null, false);
+            return this.GetActiveSpecificLegalFrameworkList(new GetActiveSpecificLegalFrameworkListQueryParameters(), false);
         }
 
         public virtual SpecificLegalFrameworkList GetActiveSpecificLegalFrameworkList( GetActiveSpecificLegalFrameworkListQueryParameters args)
