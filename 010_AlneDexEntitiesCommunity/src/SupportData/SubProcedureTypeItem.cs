@@ -16,7 +16,7 @@ namespace AlneDex.Entities.Community.SupportData
         #region ISupportDataItem
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return Equals(other as SubProcedureTypeItem, compareOptionsList, (BaseEntityComparisonOptionsShouldCompareObjectsHandler)null);
         }
 
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
