@@ -22,7 +22,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return ((ISupportData)this).Equals(other, compareOptionsList, null);
         }
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
