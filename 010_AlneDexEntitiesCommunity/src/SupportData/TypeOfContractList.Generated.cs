@@ -1265,7 +1265,7 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 			if(BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode"))
 			{
-				if (object.Equals(this.Type, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company)
+				if (object.Equals(this.AccessType, SupportDataAccessTypeEnum.Company)
 				&& object.Equals(this.OwnerCompanyCode, null))
 				{
 					BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
