@@ -19,7 +19,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return this.Equals(other as UnitOfMeasurement, compareOptionsList, null);
         }
 
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
