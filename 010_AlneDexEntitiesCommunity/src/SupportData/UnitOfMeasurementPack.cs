@@ -15,8 +15,11 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // The cast throws InvalidCastException when other is a different ISupportData type,
-            // instead of returning false.
+            // When other is a different ISupportData type, the result is false.
+            if (other != null && !(other is UnitOfMeasurementPack))
+            {
+                return false;
+            }
             return base.Equals((UnitOfMeasurementPack)other, compareOptionsList, compareHandler);
         }
 
