@@ -58,6 +58,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         businessTransaction.Input.EntitiesToUpdate.Add(companySectorListEntity);
                     }
                     businessTransaction.Execute();
+                    businessTransaction.Input.EntitiesToCreate = new Fenlalio.CommonLibrary.Collections.CustomList<CompanySectorList>();
+                    businessTransaction.Input.EntitiesToUpdate = new Fenlalio.CommonLibrary.Collections.CustomList<CompanySectorList>();
                 }
             }
         }
