@@ -74,6 +74,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                         bt.Input.EntitiesToUpdate.Add(dbObject);
                     }
                     bt.Execute();                    
+                    bt.Input.EntitiesToCreate = new CustomList<DeliveryConditions>();
+                    bt.Input.EntitiesToUpdate = new CustomList<DeliveryConditions>();
                 }
             }
         }
