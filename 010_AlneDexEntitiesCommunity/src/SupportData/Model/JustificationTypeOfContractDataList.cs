@@ -60,6 +60,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                     }
 
                     bt.Execute();
+                    bt.Input.EntitiesToCreate = new CustomList<JustificationTypeOfContractList>();
+                    bt.Input.EntitiesToUpdate = new CustomList<JustificationTypeOfContractList>();
                 }
             }
         }
