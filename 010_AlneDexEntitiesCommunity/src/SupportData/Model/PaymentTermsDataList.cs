@@ -70,6 +70,8 @@ namespace AlneDex.Entities.Community.SupportData.Model
                     }
 
                     bTrans.Execute();
+                    bTrans.Input.EntitiesToCreate = new CustomList<PaymentTerms>();
+                    bTrans.Input.EntitiesToUpdate = new CustomList<PaymentTerms>();
                 }
             }
         }
