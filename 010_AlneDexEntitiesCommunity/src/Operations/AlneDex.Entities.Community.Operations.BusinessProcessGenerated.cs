@@ -366,7 +366,7 @@ namespace AlneDex.Entities.Community.Operations
 				bw.Write((short)10);
 				bw.Write(Description);
 			}
-			if (Markets != null && Markets.Count > 0)
+			if ((Markets != null && Markets.Count > 0) || MarketsRemovedIdsFilled)
 			{
 				bw.Write((short)12);
 				
