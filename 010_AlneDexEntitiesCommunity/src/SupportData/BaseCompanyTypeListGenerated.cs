@@ -970,10 +970,10 @@ namespace AlneDex.Entities.Community.SupportData {
             if (BaseValidationContext.Current.Nodes.Contains("Description") && Description == null) { 
                 BaseValidationContext.Current.AddValidationMessage("Description", new Fenlalio.CommonLibrary.Messages.ValidationMessage() {Text = "Description is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error}); 
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Portal) && OwnerPortalCode == null) { 
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && AccessType.Equals(SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null) { 
                 BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() {Text = "OwnerPortalCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error}); 
             }
-            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && Type.Equals(AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company) && OwnerCompanyCode == null) { 
+            if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && AccessType.Equals(SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null) { 
                 BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new Fenlalio.CommonLibrary.Messages.ValidationMessage() {Text = "OwnerCompanyCode is required.", MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error}); 
             }
         }
