@@ -1560,11 +1560,11 @@ namespace AlneDex.Entities.Community.SupportData
 				BaseValidationContext.Current.AddValidationMessage("Description", new ValidationMessage {Text = "Description is required.", MessageType = MessageType.Error});
 			}
 			// The portal owner is required only when the access type is Portal.
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, SupportDataAccessTypeDataContract.Portal) && this.OwnerPortalCode == null)
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Portal) && this.OwnerPortalCode == null)
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage {Text = "OwnerPortalCode is required.", MessageType = MessageType.Error});
 			}
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.Type, SupportDataAccessTypeDataContract.Company) && this.OwnerCompanyCode == null)
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Company) && this.OwnerCompanyCode == null)
 			{
 				BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage {Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error});
 			}
