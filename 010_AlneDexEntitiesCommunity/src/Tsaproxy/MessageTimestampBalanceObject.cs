@@ -127,7 +127,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
         bool ITimestampBalanceObject.Equals(ITimestampBalanceObject other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return object.Equals(other, compareOptionsList);
+            return this.Equals(other as MessageTimestampBalanceObject, compareOptionsList);
         }
 
         bool ITimestampBalanceObject.Equals(ITimestampBalanceObject other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
