@@ -1340,7 +1340,7 @@ namespace AlneDex.Entities.Community.SupportData
 		    if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, NS.SupportDataAccessTypeDataContract.Portal) && this.OwnerPortalCode == null)
 		        BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
 			
-		    if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.Type, NS.SupportDataAccessTypeDataContract.Company) && this.OwnerCompanyCode == null)
+		    if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Company) && this.OwnerCompanyCode == null)
 		        BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
 			
 		}
