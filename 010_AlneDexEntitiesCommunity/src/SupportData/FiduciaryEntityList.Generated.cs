@@ -1397,7 +1397,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
             }
-            if ((BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode")) && object.Equals(Type, SupportDataAccessTypeDataContract.Company) && (OwnerCompanyCode == null))
+            if ((BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode")) && object.Equals(AccessType, SupportDataAccessTypeEnum.Company) && (OwnerCompanyCode == null))
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage() { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
             }
