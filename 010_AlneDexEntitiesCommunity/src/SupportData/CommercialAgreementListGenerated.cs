@@ -1635,7 +1635,7 @@ namespace AlneDex.Entities.Community.SupportData
 			    message.MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error;
 			    Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", message);
 			}			
-			if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(Type, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Company) && OwnerCompanyCode == null)
+			if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(AccessType, SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null)
 		    {
 				Fenlalio.CommonLibrary.Messages.ValidationMessage message = new Fenlalio.CommonLibrary.Messages.ValidationMessage();
 		        message.Text = "OwnerCompanyCode is required.";
