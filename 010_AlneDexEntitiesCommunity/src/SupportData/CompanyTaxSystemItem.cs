@@ -1131,7 +1131,7 @@ namespace AlneDex.Entities.Community.SupportData
 
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            return this.Equals((CompanyTaxSystemItem)other, compareOptionsList, compareHandler);
+            return this.Equals(other as CompanyTaxSystemItem, compareOptionsList, compareHandler);
         }
 
         ISupportDataItem ISupportDataItem.Clone(bool markAsNew)
