@@ -1382,7 +1382,7 @@ namespace AlneDex.Entities.Community.SupportData
 	        }
 		    if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode"))
 		    {
-				if (Equals(Type, SupportDataAccessTypeDataContract.Company))
+				if (Equals(AccessType, SupportDataAccessTypeEnum.Company))
 				{
 				    if (OwnerCompanyCode == null)
 				    {
