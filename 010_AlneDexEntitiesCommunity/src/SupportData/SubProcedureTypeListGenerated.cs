@@ -1434,7 +1434,7 @@ namespace AlneDex.Entities.Community.SupportData
 			 	BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
 			}
 
-			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && Type.Equals(SupportDataAccessTypeDataContract.Company) && OwnerCompanyCode == null)
+			if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && AccessType.Equals(SupportDataAccessTypeEnum.Company) && OwnerCompanyCode == null)
 			{
 			 	BaseValidationContext.Current.AddValidationMessage("OwnerCompanyCode", new ValidationMessage { Text = "OwnerCompanyCode is required.", MessageType = MessageType.Error });
 			}
