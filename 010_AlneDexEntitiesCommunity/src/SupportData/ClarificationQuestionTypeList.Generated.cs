@@ -1337,7 +1337,7 @@ namespace AlneDex.Entities.Community.SupportData
 		    if (BaseValidationContext.Current.Nodes.Contains("Description") && this.Description == null)
 		        BaseValidationContext.Current.AddValidationMessage("Description", new ValidationMessage() { Text = "Description is required.", MessageType = MessageType.Error });
 			
-		    if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, NS.SupportDataAccessTypeDataContract.Portal) && this.OwnerPortalCode == null)
+		    if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Portal) && this.OwnerPortalCode == null)
 		        BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
 			
 		    if (BaseValidationContext.Current.Nodes.Contains("OwnerCompanyCode") && object.Equals(this.AccessType, SupportDataAccessTypeEnum.Company) && this.OwnerCompanyCode == null)

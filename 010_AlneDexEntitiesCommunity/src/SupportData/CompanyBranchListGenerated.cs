@@ -1363,7 +1363,7 @@ namespace AlneDex.Entities.Community.SupportData
             }
             if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode"))
             {
-                if (object.Equals(AccessType, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Portal))
+                if (object.Equals(AccessType, SupportDataAccessTypeEnum.Portal))
                 {
                     if (null == OwnerPortalCode)
                     {

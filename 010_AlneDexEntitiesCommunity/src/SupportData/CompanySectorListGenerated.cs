@@ -1625,7 +1625,7 @@ namespace AlneDex.Entities.Community.SupportData
 			    message.MessageType = Fenlalio.CommonLibrary.Messages.MessageType.Error;
 			    Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.AddValidationMessage("Description", message);
 			}			
-			if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(AccessType, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Portal) && OwnerPortalCode == null)
+			if (Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode") && object.Equals(AccessType, SupportDataAccessTypeEnum.Portal) && OwnerPortalCode == null)
 		    {
 				Fenlalio.CommonLibrary.Messages.ValidationMessage message = new Fenlalio.CommonLibrary.Messages.ValidationMessage();
 		        message.Text = "OwnerPortalCode is required.";

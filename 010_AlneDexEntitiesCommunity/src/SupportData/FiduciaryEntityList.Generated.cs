@@ -1393,7 +1393,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 BaseValidationContext.Current.AddValidationMessage("Description", new ValidationMessage() { Text = "Description is required.", MessageType = MessageType.Error });
             }
-            if ((BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode")) && object.Equals(AccessType, SupportDataAccessTypeDataContract.Portal) && (OwnerPortalCode == null))
+            if ((BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode")) && object.Equals(AccessType, SupportDataAccessTypeEnum.Portal) && (OwnerPortalCode == null))
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
             }

@@ -1165,7 +1165,7 @@ namespace AlneDex.Entities.Community.SupportData
             }
 
             if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode")  && 
-                object.Equals(AccessType, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Portal) && 
+                object.Equals(AccessType, SupportDataAccessTypeEnum.Portal) && 
                 OwnerPortalCode == null)
             {
                 BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error } );

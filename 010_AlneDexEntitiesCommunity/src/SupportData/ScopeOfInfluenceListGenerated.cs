@@ -1372,7 +1372,7 @@ namespace AlneDex.Entities.Community.SupportData
 	        }
 		    if (BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode"))
 		    {
-				if (Equals(AccessType, SupportDataAccessTypeDataContract.Portal))
+				if (Equals(AccessType, SupportDataAccessTypeEnum.Portal))
 				{
 				    if (OwnerPortalCode == null)
 				    {

@@ -1257,7 +1257,7 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 			if(BaseValidationContext.Current.Nodes.Contains("OwnerPortalCode"))
 			{
-				if (object.Equals(this.AccessType, AlneDex.Services.Community.Contracts.SupportData.SupportDataAccessTypeDataContract.Portal)
+				if (object.Equals(this.AccessType, SupportDataAccessTypeEnum.Portal)
 				&& object.Equals(this.OwnerPortalCode, null))
 				{
 					BaseValidationContext.Current.AddValidationMessage("OwnerPortalCode", new ValidationMessage() { Text = "OwnerPortalCode is required.", MessageType = MessageType.Error });
