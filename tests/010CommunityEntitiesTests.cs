@@ -229,6 +229,34 @@ namespace AlneDex.Tests
             }
         }
 
+        [Test]
+        public void Validate_ASupportDataListWithoutTheOwnerItsAccessTypeNamesGivesOneMessage()
+        {
+            var running = Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current;
+            try
+            {
+                foreach (Action validate in new Action[] {
+                    () => new AlneDex.Entities.Community.SupportData.BaseCompanyTypeList { AccessType = AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum.Company }.Validate(),
+                    () => new AlneDex.Entities.Community.SupportData.BaseContractTypeList { AccessType = AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum.Company }.Validate(),
+                    () => new AlneDex.Entities.Community.SupportData.BaseLegalFrameworkList { AccessType = AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum.Company }.Validate() })
+                {
+                    var context = new Fenlalio.CommonLibrary.Validation.BaseValidationContext(new[] { "OwnerCompanyCode" });
+                    Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current = context;
+                    validate();
+                    Assert.That(context.Messages.Keys, Is.EqualTo(new[] { "OwnerCompanyCode" }));
+                    Assert.That(context.Messages["OwnerCompanyCode"].Select(m => m.Text), Is.EqualTo(new[] { "OwnerCompanyCode is required." }));
+                }
+                var portal = new Fenlalio.CommonLibrary.Validation.BaseValidationContext(new[] { "OwnerPortalCode" });
+                Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current = portal;
+                new AlneDex.Entities.Community.SupportData.CompanySectorList { AccessType = AlneDex.Entities.Community.SupportData.SupportDataAccessTypeEnum.Portal }.Validate();
+                Assert.That(portal.Messages["OwnerPortalCode"].Select(m => m.Text), Is.EqualTo(new[] { "OwnerPortalCode is required." }));
+            }
+            finally
+            {
+                Fenlalio.CommonLibrary.Validation.BaseValidationContext.Current = running;
+            }
+        }
+
         // ---- repositories: the procedure and the parameter list of a query ----
 
         [Test]
@@ -431,6 +459,76 @@ namespace AlneDex.Tests
                 CommunityDirectory.CompanyFeedbackGenerated.Repository = null;
                 Tendering.WarrantyPurposeGenerated.Repository = null;
             }
+        }
+
+        [Test]
+        public void GetAccountCompanyDirectoryData_AnUnknownCompanyCodeGivesNoCompanyNoProfileAndNoContact()
+        {
+            var factory = new RecordingFactory();
+            Companies.CompanyGenerated.Repository = new Companies.CompanyRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var directoryData = new AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions.GetAccountCompanyDirectoryDataBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                directoryData.Input = new AlneDex.Entities.Community.MarketplaceSupport.BusinessTransactions.GetAccountCompanyDirectoryDataBusinessTransactionInput { CompanyCode = "C-404" };
+                directoryData.Execute();
+                Assert.That(Value(factory.ParametersOf("CompanyGetCompanyByCodeWithoutAuditFields"), "Code"), Is.EqualTo("C-404"));
+                Assert.That(directoryData.Output.CompanyData, Is.Null);
+                Assert.That(directoryData.Output.ProfileData, Is.Null);
+                Assert.That(directoryData.Output.ResponsibleUserData, Is.Null);
+            }
+            finally
+            {
+                Companies.CompanyGenerated.Repository = null;
+            }
+        }
+
+        // ---- support data loaders ----
+
+        [Test]
+        public void SupportDataLoaders_AnItemGetsTheTextOfEachLanguageFromThatLanguage()
+        {
+            var data = new AlneDex.Entities.Community.SupportData.Model.SupportDataListItem
+            {
+                UniqueIdentifier = "H1-ITEM",
+                EN = new AlneDex.Entities.Community.SupportData.Model.MultilanguageItem { Description = "Bank" },
+                PT = new AlneDex.Entities.Community.SupportData.Model.MultilanguageItem { Description = "Banco" },
+                ESCO = new AlneDex.Entities.Community.SupportData.Model.MultilanguageItem { Description = "Banco CO" }
+            };
+            var en = AlneDex.Entities.Community.SupportData.Model.SimpleDataList.EN_INFO;
+            var pt = AlneDex.Entities.Community.SupportData.Model.SimpleDataList.PT_INFO;
+
+            var fiduciary = new AlneDex.Entities.Community.SupportData.Model.FiduciaryEntityDataList().Load(data).Description.Values;
+            var classification = new AlneDex.Entities.Community.SupportData.Model.DocClassificationDataList().Load(data).Description.Values;
+            var question = new AlneDex.Entities.Community.SupportData.Model.ClarificationQuestionTypeDataList().Load(data).Description.Values;
+
+            Assert.That(new[] { fiduciary[en], classification[en], question[en] }, Is.EqualTo(new[] { "Bank", "Bank", "Bank" }));
+            Assert.That(new[] { fiduciary[pt], classification[pt], question[pt] }, Is.EqualTo(new[] { "Banco", "Banco", "Banco" }));
+        }
+
+        [Test]
+        public void SupportDataLoaders_ReloadingAListFindsItsChildItemsUnderTheirParentAndPutsANewChildThere()
+        {
+            Func<string, string, AlneDex.Entities.Community.SupportData.Model.SupportDataListItem> item = (id, parent) =>
+                new AlneDex.Entities.Community.SupportData.Model.SupportDataListItem { UniqueIdentifier = id, ParentType = parent };
+            var data = new AlneDex.Entities.Community.SupportData.Model.SupportDataList
+            {
+                Items = new List<AlneDex.Entities.Community.SupportData.Model.SupportDataListItem> { item("H1-P", null), item("H1-C", "H1-P"), item("H1-D", "H1-P") }
+            };
+
+            var contractChild = new AlneDex.Entities.Community.SupportData.TypeOfContractItem { UniqueIdentifier = "H1-C" };
+            var contractParent = new AlneDex.Entities.Community.SupportData.TypeOfContractItem { UniqueIdentifier = "H1-P", ChildElements = new EntityList<AlneDex.Entities.Community.SupportData.TypeOfContractItem> { contractChild } };
+            var contracts = new AlneDex.Entities.Community.SupportData.TypeOfContractList { TypeOfContracts = new EntityList<AlneDex.Entities.Community.SupportData.TypeOfContractItem> { contractParent } };
+            new AlneDex.Entities.Community.SupportData.Model.TypeOfContractDataList().IncrementalLoad(contracts, data);
+
+            var pointChild = new AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem { UniqueIdentifier = "H1-C" };
+            var pointParent = new AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem { UniqueIdentifier = "H1-P", ChildElements = new EntityList<AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem> { pointChild } };
+            var points = new AlneDex.Entities.Community.SupportData.FrameworkAgreementPointList { FrameworkAgreementPoints = new EntityList<AlneDex.Entities.Community.SupportData.FrameworkAgreementPointItem> { pointParent } };
+            new AlneDex.Entities.Community.SupportData.Model.FrameworkAgreementPointsDataList().IncrementalLoad(points, data);
+
+            Assert.That(contracts.TypeOfContracts.Select(i => i.UniqueIdentifier), Is.EqualTo(new[] { "H1-P" }));
+            Assert.That(contractParent.ChildElements.Select(i => i.UniqueIdentifier), Is.EqualTo(new[] { "H1-C", "H1-D" }));
+            Assert.That(points.FrameworkAgreementPoints.Select(i => i.UniqueIdentifier), Is.EqualTo(new[] { "H1-P" }));
+            Assert.That(pointParent.ChildElements.Select(i => i.UniqueIdentifier), Is.EqualTo(new[] { "H1-C", "H1-D" }));
         }
 
         // ---- helpers ----
