@@ -54,7 +54,7 @@ namespace AlneDex.Entities.Community.Companies
                     for (int i = 0; i < countAdded; i++) added[i] = br.ReadInt64();
                     for (int i = 0; i < countRemoved; i++) removed[i] = br.ReadInt64();
                     for (int i = 0; i < count; i++) current[i] = br.ReadInt64();
-                    CentralPurchasingBodiesIds = new AggregationList(removed, added, current);
+                    CentralPurchasingBodiesIds = new AggregationList(added, current, removed);
                 }
                 else if (fieldCode == 22) Code = br.ReadString();
                 else if (fieldCode == 23) CommercialName = br.ReadString();
@@ -171,7 +171,7 @@ namespace AlneDex.Entities.Community.Companies
                     for (int i = 0; i < countAdded; i++) added[i] = br.ReadInt64();
                     for (int i = 0; i < countRemoved; i++) removed[i] = br.ReadInt64();
                     for (int i = 0; i < count; i++) current[i] = br.ReadInt64();
-                    MainSubjectOfActivityIds = new AggregationList(removed, added, current);
+                    MainSubjectOfActivityIds = new AggregationList(added, current, removed);
                 }
                 else if (fieldCode == 107) MembershipOption = (MembershipOptionEnum)br.ReadInt32();
                 else if (fieldCode == 108)
@@ -209,7 +209,7 @@ namespace AlneDex.Entities.Community.Companies
                     for (int i = 0; i < countAdded; i++) added[i] = br.ReadInt64();
                     for (int i = 0; i < countRemoved; i++) removed[i] = br.ReadInt64();
                     for (int i = 0; i < count; i++) current[i] = br.ReadInt64();
-                    PortalsIds = new AggregationList(removed, added, current);
+                    PortalsIds = new AggregationList(added, current, removed);
                 }
                 else if (fieldCode == 125) _PrimaryContactId = br.ReadInt64();
                 else if (fieldCode == 126) RegisterNumber = br.ReadString();
@@ -222,7 +222,7 @@ namespace AlneDex.Entities.Community.Companies
                     for (int i = 0; i < countAdded; i++) added[i] = br.ReadInt64();
                     for (int i = 0; i < countRemoved; i++) removed[i] = br.ReadInt64();
                     for (int i = 0; i < count; i++) current[i] = br.ReadInt64();
-                    RelatedDocumentsIds = new AggregationList(removed, added, current);
+                    RelatedDocumentsIds = new AggregationList(added, current, removed);
                 }
                 else if (fieldCode == 129)
                 {

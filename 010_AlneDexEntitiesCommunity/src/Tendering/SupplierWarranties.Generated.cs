@@ -1482,7 +1482,7 @@ namespace AlneDex.Entities.Community.Tendering
                         warrantySupplierAttachmentsRemovedIdsItemsArray[i] = br.ReadInt64();
                     }
 
-                    WarrantySupplierAttachmentsIds = new AggregationList(warrantySupplierAttachmentsRemovedIdsItemsArray, warrantySupplierAttachmentsIdsItemsArray, warrantySupplierAttachmentsAddedIdsItemsArray);
+                    WarrantySupplierAttachmentsIds = new AggregationList(warrantySupplierAttachmentsAddedIdsItemsArray, warrantySupplierAttachmentsIdsItemsArray, warrantySupplierAttachmentsRemovedIdsItemsArray);
                 }
 				if(currentFieldId == 53)
 				{

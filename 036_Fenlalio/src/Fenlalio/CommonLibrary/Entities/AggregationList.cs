@@ -28,7 +28,7 @@ namespace Fenlalio.CommonLibrary.Entities
         }
 
         /// <summary>A list restored with its pending changes (as written by a serializer).</summary>
-        public AggregationList(IEnumerable<long> removed, IEnumerable<long> added, IEnumerable<long> current) : this()
+        public AggregationList(IEnumerable<long> added, IEnumerable<long> current, IEnumerable<long> removed) : this()
         {
             base.AddRange(current);
             AddedIds.AddRange(added);

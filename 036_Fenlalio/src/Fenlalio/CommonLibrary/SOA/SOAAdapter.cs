@@ -41,8 +41,8 @@ namespace Fenlalio.CommonLibrary.SOA
             if (dc == null)
                 return null;
             CustomList<long> added = dc.NewAggregationIds ?? new CustomList<long>();
-            return new AggregationList(dc.DeletedAggregationIds ?? new CustomList<long>(), added,
-                (dc.ExistingAggregationIds ?? new CustomList<long>()).Concat(added));
+            return new AggregationList(added, (dc.ExistingAggregationIds ?? new CustomList<long>()).Concat(added),
+                dc.DeletedAggregationIds ?? new CustomList<long>());
         }
 
         public static AggregationList Transform<T>(AggregationListDataContract dc) { return Transform(dc); }
