@@ -53,7 +53,11 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             }
 
             // The receipt is persisted before it is added, so the notice holds a stored receipt
-            // when it persists. A lookup that finds no notice is not checked here.
+            // when it persists. A lookup that finds no notice stores nothing and leaves Success false.
+            if (contractNotice == null)
+            {
+                return;
+            }
             FenlalioReceipt receipt = Input.Receipt;
             receipt.Persist();
             contractNotice.Receipts.Add(receipt);
