@@ -113,15 +113,17 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
         /// <summary>
         /// Points each document attachment at the Id of the receipt document with the same FileId
-        /// and saves the receipt. A missing match throws, as above.
+        /// and saves the receipt. An attachment whose document is not among the receipt's own
+        /// documents keeps its id, as set from the separate documents list.
         /// </summary>
         public static void UpdateReceiptAttachments(FenlalioReceipt receipt)
         {
 
             foreach (FenlalioReceiptAttachment attachment in receipt.Attachments)
             {
-                if (attachment.AttachmentType == AttachmentTypeEnum.Document)
-                    attachment.ItemId = receipt.Documents.Find(d => d.FileId == attachment.ItemUniqueIdentifier).Id;
+                Document document = receipt.Documents.Find(d => d.FileId == attachment.ItemUniqueIdentifier);
+                if (attachment.AttachmentType == AttachmentTypeEnum.Document && document != null)
+                    attachment.ItemId = document.Id;
             }
             receipt.Persist();
         }
