@@ -31,12 +31,11 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         {
             Output = new BPINCommunicationBusinessTransactionOuput();
             // State, description and error text all branch on Input.Success; a null Success takes
-            // the error branch for description and state, but ErrorMessage stays empty because it
-            // tests for false exactly.
+            // the error branch for description, state and ErrorMessage alike.
             var outboxItem = new OutboxItem
             {
                 EventDescription = Input.Success == true ? $"Success: {Input.Message}" : $"Error: {Input.Message}",
-                ErrorMessage = Input.Success == false ? $"Error: {Input.Message}" : "",
+                ErrorMessage = Input.Success == true ? "" : $"Error: {Input.Message}",
                 State = Input.Success == true ? OutboxStateEnum.Processed : OutboxStateEnum.Error,
                 Sender = new CommunicationAddress()
                 {
