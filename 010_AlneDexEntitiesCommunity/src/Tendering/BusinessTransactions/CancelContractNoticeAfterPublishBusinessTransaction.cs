@@ -185,23 +185,23 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		{
 			if (string.IsNullOrWhiteSpace(Input.RequestUniqueIdentifier))
 			{
-				throw new ArgumentException(string.Format("Argument cannot be null or whitespace", "Input.RequestUniqueIdentifier"));
+				throw new ArgumentException(string.Format("Argument {0} cannot be null or whitespace", "Input.RequestUniqueIdentifier"));
 			}
 
             if (string.IsNullOrWhiteSpace(Input.CancelUserCode))
             {
-                throw new ArgumentException(string.Format("Argument cannot be null or whitespace", "Input.CancelUserCode"));
+                throw new ArgumentException(string.Format("Argument {0} cannot be null or whitespace", "Input.CancelUserCode"));
             }
 
             if (string.IsNullOrWhiteSpace(Input.CancelCompanyCode))
             {
-                throw new ArgumentException(string.Format("Argument cannot be null or whitespace", "Input.CancelCompanyCode"));
+                throw new ArgumentException(string.Format("Argument {0} cannot be null or whitespace", "Input.CancelCompanyCode"));
             }
 
             // External comments are required, while internal comments may be empty.
             if (string.IsNullOrWhiteSpace(Input.ExternalComments))
             {
-                throw new ArgumentException(string.Format("Argument cannot be null or whitespace", "Input.ExternalComments"));
+                throw new ArgumentException(string.Format("Argument {0} cannot be null or whitespace", "Input.ExternalComments"));
             }
 		}
 
