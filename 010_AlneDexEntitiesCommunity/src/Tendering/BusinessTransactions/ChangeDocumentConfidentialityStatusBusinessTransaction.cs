@@ -115,14 +115,12 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                 ProcedureBiddersRepliesListItem repliesListToAdd = new ProcedureBiddersRepliesListItem();
                 foreach (Envelope item in procedureBiddersRepliesListItem.ReceivedEnvelopes)
                 {
-                    // Each name is looked at once; the envelope picked for a name is the first one
-                    // with a different Id, so one copy per name survives.
+                    // Each name is looked at once; every envelope of that name with a different Id
+                    // is picked, so one copy per name survives.
                     if (!repliesListToAdd.ReceivedEnvelopes.Exists(envel => envel.Name == item.Name))
                     {
-                        // With three envelopes named "A" only one is collected, so one duplicate
-                        // may remain after removal.
-                        Envelope newEnvelope = procedureBiddersRepliesListItem.ReceivedEnvelopes.Where(env => env.Name == item.Name && !(env.Id == item.Id)).FirstOrDefault();
-                        if (newEnvelope != null)
+                        // With three envelopes named "A" the two later ones are collected.
+                        foreach (Envelope newEnvelope in procedureBiddersRepliesListItem.ReceivedEnvelopes.Where(env => env.Name == item.Name && !(env.Id == item.Id)).ToList())
                             repliesListToAdd.ReceivedEnvelopes.Add(newEnvelope);
                     }
                 }
@@ -211,8 +209,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     newStatusObj.Persist();
                 }
 
-                // Complete is called only here, so when the tag needs no change the status-change
-                // write is rolled back with the scope.
+                // The tag is rewritten only when it needs a change; the status-change write
+                // commits either way.
                 if (persistTag)
                 {
                     EventHelper.FillBusinessTransactionProcessInfo(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext,
@@ -223,9 +221,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     // bool.Parse step.
                     tag.Name = string.Format("{0}{1}", "AcceptedConfidentiality:", isHasAcceptedBoolean);
                     document.Persist(); // Persist the document itself along with its tags.
-
-                    ts.Complete();
                 }
+
+                ts.Complete();
             }
         }
     }
