@@ -58,8 +58,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 		}
 
 		/// <summary>
-		/// Output is created but Success is never set here, so it stays false even on a completed
-		/// run.
+		/// Output is created and Success is set to true once the scope has committed.
 		/// </summary>
 		protected override void ExecuteInternal()
 		{
@@ -95,6 +94,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 				scope.Complete();
 			}
 
+			this.Output.Success = true;
 		}
 	}
 }
