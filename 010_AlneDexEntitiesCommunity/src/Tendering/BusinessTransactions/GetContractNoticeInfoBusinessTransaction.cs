@@ -55,9 +55,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             {
                 Output.ContractNotice = ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifierForEventNotification(this.Input.RequestUniqueIdentifier);
 
-                // First() throws when the query finds no notice. With several matches, only the
+                // When the query finds no notice, the invited parties stay null. With several matches, only the
                 // first notice's invited parties are loaded.
-                Output.InvitedPartiesInfo = PartyGenerated.Repository.GetContractNoticeInvitedPartiesInfoByContractNoticeId(Output.ContractNotice.First().Id);
+                if (Output.ContractNotice.Any())
+                    Output.InvitedPartiesInfo = PartyGenerated.Repository.GetContractNoticeInvitedPartiesInfoByContractNoticeId(Output.ContractNotice.First().Id);
             }
         }
     }
