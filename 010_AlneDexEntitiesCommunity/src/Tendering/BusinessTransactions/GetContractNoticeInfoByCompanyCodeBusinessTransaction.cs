@@ -57,9 +57,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
                 // With an empty company code, InvitedPartiesInfo stays null while ContractNotice
                 // is still filled.
-                if (!string.IsNullOrEmpty(this.Input.CompanyCode))
+                if (!string.IsNullOrEmpty(this.Input.CompanyCode) && Output.ContractNotice.Any())
                 {
-                    // First() throws if no notice matched. Only the first notice's id is used.
+                    // Skipped if no notice matched. Only the first notice's id is used.
                     Output.InvitedPartiesInfo = PartyGenerated.Repository.GetContractNoticeSelectedInvitedPartyInfoByContractNoticeId(Output.ContractNotice.First().Id, this.Input.CompanyCode);
                 }
 
