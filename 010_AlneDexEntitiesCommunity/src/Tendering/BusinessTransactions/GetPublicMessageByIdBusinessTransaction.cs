@@ -49,9 +49,12 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // Output is recreated first, so a failed lookup below leaves an empty output rather
             // than stale values.
             Output = new GetPublicMessageByIdBusinessTransactionOuput();
-            // The result is dereferenced below without a null check, so a missing message ends in
-            // a NullReferenceException.
+            // A missing message leaves the empty output in place.
             Fenlalio.CommonLibrary.Entities.Messages.Message message = Fenlalio.CommonLibrary.Entities.Messages.MessageGenerated.Repository.GetPublicMessageById(Input.MessageId);
+            if (message == null)
+            {
+                return;
+            }
             Output.Message = message;
             // Attachments and the signed message are also exposed as separate Output fields, so
             // callers do not need to navigate the message to reach them.
