@@ -81,6 +81,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             }
 
             this.Output.CurrentModification = ContractDetailModificationGenerated.Repository.GetById(this.Input.Id.Value);
+            if (this.Output.CurrentModification == null)
+            {
+                throw new ArgumentException("Modification not found.");
+            }
             this.Output.CurrentModification.Details = ContractDetailModificationDetailGenerated.Repository.ByContractDetailModificationDetails(this.Input.Id.Value);
 
             this.Output.BuyerDetails = new CustomList<ContractDetailModificationDetail>();
@@ -103,8 +107,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             }
 
             this.Output.ModificationDocuments = new CustomList<Document>();
-            // The null test on CurrentModification comes after it has already been dereferenced,
-            // so it only guards ModificationDocuments.
+            // CurrentModification was checked above, so this test only guards
+            // ModificationDocuments.
             if (this.Output.CurrentModification != null && this.Output.CurrentModification.ModificationDocuments != null && this.Output.CurrentModification.ModificationDocuments.Any())
             {
                 this.Output.ModificationDocuments.AddRange(this.Output.CurrentModification.ModificationDocuments);
