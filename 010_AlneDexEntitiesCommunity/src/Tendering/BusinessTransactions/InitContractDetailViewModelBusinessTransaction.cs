@@ -101,6 +101,10 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             if (!string.IsNullOrEmpty(this.Input.UniqueIdentifier))
             {
                 this.Output.ContractDetail = ContractDetailGenerated.Repository.GetContractDetailByProcurementContractUniqueIdentifier(this.Input.UniqueIdentifier);
+                if (this.Output.ContractDetail == null)
+                {
+                    return;
+                }
 
                 Output.SupplierCode = Output.ContractDetail.SupplierCompany?.Code;
                 Output.BuyerCode = Output.ContractDetail.ClientCompanyCode ?? null;
@@ -186,6 +190,11 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     this.Output.QuestionnaireLocked = true;
                     this.Output.HasAuxFiles = false;
                 }
+            }
+
+            if (this.Output.ContractDetail == null)
+            {
+                return;
             }
 
             // Contract Execution
