@@ -82,9 +82,17 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // block and the budget block are then skipped, and only ContentErrorMessage is filled.
             if (Input.Notice > 0)
             {
-                // This assumes the repository returns a notice for a positive id, because every
-                // step below dereferences CurrentNotice without a null check.
+                // An id that does not resolve fills only ContentErrorMessage and returns, because
+                // every step below dereferences CurrentNotice without a null check.
                 Output.CurrentNotice = ContractNoticeGenerated.Repository.GetById(Input.Notice);
+                if (Output.CurrentNotice == null)
+                {
+                    Output.ContentErrorMessage = TranslatorManager.GetSentenceValue(
+                         CommonLibrarySentences.CommonMessages.ContentErrorMessage,
+                         SentenceTypeDataContract.ErrorMessageOutput,
+                         CommonLibrarySentences.CommonMessages.ContentErrorMessage_DefaultValue);
+                    return;
+                }
 
                 #region LegalFramework
                 // Each name lookup runs only when its code is present. A code that does not
@@ -244,47 +252,50 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             if (Output!= null && Output.CurrentNotice != null)
             {
                 // SingleOrDefault throws if the authority has more than one configuration for this
-                // portal. If it has none, the next line throws on a null reference.
+                // portal. If it has none, awards and award documents are not loaded.
                 CompanyGetMarketplaceConfigurationByPortalQueryResultSet marketplaceConfiguration = CompanyMarketplaceConfigurationsGenerated.Repository.CompanyGetMarketplaceConfigurationByPortal(new StringListDataRecord { Output.CurrentNotice.ManagingAuthorityCompanyCode }, ConfigurationManager.AppSettings["PortalCode"]).SingleOrDefault();
 
-                // BaseServiceURL is expected to end with a slash, because the service path is
-                // appended without one.
-                string BaseServiceURL = marketplaceConfiguration.BaseServiceURL + @"Tendering/TenderingService.svc";
-
-                using (TenderingServiceClient proxy = new TenderingServiceClient(new EndpointAddress(BaseServiceURL)))
+                if (marketplaceConfiguration != null)
                 {
+                    // BaseServiceURL is expected to end with a slash, because the service path is
+                    // appended without one.
+                    string BaseServiceURL = marketplaceConfiguration.BaseServiceURL + @"Tendering/TenderingService.svc";
 
-                    GetAwardSupplierReportsResponseMessage response = proxy.GetAwardSupplierReports(new GetAwardSupplierReportsRequestMessage(CurrentContext)
+                    using (TenderingServiceClient proxy = new TenderingServiceClient(new EndpointAddress(BaseServiceURL)))
                     {
-                        QueryParameters = new GetAwardSupplierReportsQueryParametersDataContract { RequestUniqueIdentifier = Output.CurrentNotice.RequestUniqueIdentifier }
-                    });
 
-                    #region Related Awards
-                    if (response != null && response.QueryResult != null && response.QueryResult.Count > 0)
-                    {
-                        Output.RelatedAwards = new CustomList<AwardSupplierReportContractNoticeView>(
-                        response.QueryResult.Items.Select(p => new AwardSupplierReportContractNoticeView
+                        GetAwardSupplierReportsResponseMessage response = proxy.GetAwardSupplierReports(new GetAwardSupplierReportsRequestMessage(CurrentContext)
                         {
-                            AcceptanceDate = p.AcceptanceDate,
-                            SupplierCode = p.SupplierCode,
-                            AwardTotalPrice = p.AwardTotalPrice,
-                            LotCount = string.IsNullOrWhiteSpace(p.LotIdentifier)?0:1,
-                            LotName = p.LotName
-                        }).ToList());
+                            QueryParameters = new GetAwardSupplierReportsQueryParametersDataContract { RequestUniqueIdentifier = Output.CurrentNotice.RequestUniqueIdentifier }
+                        });
+
+                        #region Related Awards
+                        if (response != null && response.QueryResult != null && response.QueryResult.Count > 0)
+                        {
+                            Output.RelatedAwards = new CustomList<AwardSupplierReportContractNoticeView>(
+                            response.QueryResult.Items.Select(p => new AwardSupplierReportContractNoticeView
+                            {
+                                AcceptanceDate = p.AcceptanceDate,
+                                SupplierCode = p.SupplierCode,
+                                AwardTotalPrice = p.AwardTotalPrice,
+                                LotCount = string.IsNullOrWhiteSpace(p.LotIdentifier)?0:1,
+                                LotName = p.LotName
+                            }).ToList());
+                        }
+                        #endregion
+
+                        GetAwardsDocumentListResponseMessage response1 = proxy.GetAwardsDocumentList(new GetAwardsDocumentListRequestMessage(CurrentContext)
+                        {
+                            RequestUniqueIdentifier = Output.CurrentNotice.RequestUniqueIdentifier
+                        });
+
+                        // response1 itself is not null-checked, unlike response above.
+                        if (response1.AwardDoscuments != null)
+                        {
+                            Output.AwardDocuments = response1.AwardDoscuments.Items;
+                        }
+
                     }
-                    #endregion
-
-                    GetAwardsDocumentListResponseMessage response1 = proxy.GetAwardsDocumentList(new GetAwardsDocumentListRequestMessage(CurrentContext)
-                    {
-                        RequestUniqueIdentifier = Output.CurrentNotice.RequestUniqueIdentifier
-                    });
-
-                    // response1 itself is not null-checked, unlike response above.
-                    if (response1.AwardDoscuments != null)
-                    {
-                        Output.AwardDocuments = response1.AwardDoscuments.Items;
-                    }
-
                 }
             }
             #endregion
@@ -324,6 +335,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
                                 Output.CurrentNotice.PublicFilesIsOnExternalStorage = true;
                                 Output.CurrentNotice.Persist();
+                                MarkArchiveFileForRemoval(Output.BudgetSettingsHTML);
                             }
                         }
                         else
@@ -332,6 +344,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
                             Output.CurrentNotice.PublicFilesIsOnExternalStorage = true;
                             Output.CurrentNotice.Persist();
+                            MarkArchiveFileForRemoval(Output.BudgetSettingsHTML);
                         }
                     }
                     catch (Exception e)
@@ -356,8 +369,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
         #region private methodss
         /// <summary>
-        /// Uploads the archived file to storage under its hash, then marks the archive copy for
-        /// removal. It returns the uploaded file's URI.
+        /// Uploads the archived file to storage under its hash. It returns the uploaded file's URI.
         /// </summary>
         private string MigrateFileToStorageBlob(string htmlFileHash)
         {
@@ -365,6 +377,15 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             string htmlFilePath = archive.RetrievePublicFilePath(htmlFileHash);
             UploadResponse response = AzureStorageFileShareHelper.UploadFile(htmlFilePath, null, htmlFileHash);
 
+            return response.Uri;
+        }
+
+        /// <summary>
+        /// Marks the archive copy for removal once the notice has been persisted as external.
+        /// </summary>
+        private void MarkArchiveFileForRemoval(string htmlFileHash)
+        {
+            ClientArchive archive = new ClientArchive();
             string message;
             // A removal failure is only logged. The upload has already succeeded, so the caller
             // still gets the URL.
@@ -373,8 +394,6 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             {
                 LogHelper.Instance.Error(message);
             }
-            
-            return response.Uri;
         }
 
         /// <summary>
