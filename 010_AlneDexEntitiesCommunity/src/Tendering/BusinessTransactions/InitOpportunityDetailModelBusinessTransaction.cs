@@ -565,7 +565,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
                 if (!string.IsNullOrEmpty(Output.CurrentNotice.PreviousPhaseCode))
                 {
-                    Output.CurrentNotice.PreviousPhaseName = TranslatorManager.GetSentenceValue(Output.CurrentNotice.PreviousPhaseCode, SentenceTypeDataContract.TenderRequestPhaseConfiguration, Output.CurrentNotice.PreviousPhaseCode);
+                    Output.CurrentNotice.PreviousPhaseName = TranslatorManager.GetSentenceValue(Output.CurrentNotice.PreviousPhaseCode, SentenceTypeDataContract.TenderRequestPhaseConfiguration, Output.CurrentNotice.PreviousPhaseName);
                 }
 
                 if (!string.IsNullOrEmpty(Output.CurrentNotice.TypeOfContractCode))
