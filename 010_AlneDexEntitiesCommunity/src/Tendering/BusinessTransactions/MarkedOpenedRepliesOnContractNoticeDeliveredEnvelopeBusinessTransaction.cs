@@ -26,8 +26,13 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
         {
             this.Output = new MarkedOpenedRepliesOnContractNoticeDeliveredEnvelopeBusinessTransactionOuput();
             // The notice is looked up once by PPI and its UniqueIdentifier is reused for each
-            // reply. If the lookup returns null, the loop below throws.
+            // reply. If the lookup returns null, nothing is marked and Success stays false.
             var contractNotice = ContractNoticeGenerated.Repository.GetContractNoticeByPPI(new GetContractNoticeByPPIQueryParameters() { PPI = Input.ContractPPI });
+            if (contractNotice == null)
+            {
+                this.Output.Success = false;
+                return;
+            }
             // A null ReplyUniqueIdentifiers throws here. An empty list persists nothing but still
             // reports Success. Duplicate ids only set the same flag again.
             foreach (var replyUniqueId in Input.ReplyUniqueIdentifiers)
