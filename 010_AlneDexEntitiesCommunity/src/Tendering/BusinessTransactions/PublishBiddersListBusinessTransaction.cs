@@ -57,19 +57,17 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // The result is used without a null check, so an unknown request identifier fails on
             // the next line.
             ContractNotice contractNotice = ContractNoticeGenerated.Repository.GetContractByRequestUniqueIdentifier(Input.RequestUniqueIdentifier);
+            List<ProcedureBiddersRepliesList> oldBiddersLists = new List<ProcedureBiddersRepliesList>();
             if (contractNotice.BiddersRepliesList == null)
             {
                 contractNotice.BiddersRepliesList = new EntityList<ProcedureBiddersRepliesList>();
             }
             else
             {
-                // Every earlier bidders list is deleted before the new one is added, so a notice
-                // keeps only the latest list. These deletes run before the transaction scope
-                // opens, so they are not rolled back with it.
-                foreach (ProcedureBiddersRepliesList oldBiddersList in contractNotice.BiddersRepliesList)
-                {
-                    ProcedureBiddersRepliesListGenerated.Repository.Delete(oldBiddersList);
-                }
+                // Every earlier bidders list is deleted when the new one is saved, so a notice
+                // keeps only the latest list. These deletes run inside the transaction scope
+                // below, so they are rolled back with it.
+                oldBiddersLists.AddRange(contractNotice.BiddersRepliesList);
             }
 
             if (Input.BiddersList.BiddersListDetail != null)
@@ -103,9 +101,14 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             contractNotice.BiddersRepliesList.Add(Input.BiddersList);
 
             // The notice save, the message and the receipt commit together. If the scope is not
-            // completed they all roll back, apart from the deletes above.
+            // completed they all roll back, together with the deletes of the earlier lists.
             using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, BaseEntity.DefaultTransactionOptions))
             {
+                foreach (ProcedureBiddersRepliesList oldBiddersList in oldBiddersLists)
+                {
+                    ProcedureBiddersRepliesListGenerated.Repository.Delete(oldBiddersList);
+                }
+
                 contractNotice.Persist();
 
                 if (Input.PublicMessage != null)
