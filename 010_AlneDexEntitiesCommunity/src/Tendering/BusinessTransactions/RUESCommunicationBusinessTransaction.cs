@@ -18,8 +18,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
     public class RUESCommunicationBusinessTransactionInputGenerated
     {
         /// <summary>
-        /// Free text from the registry exchange. It is placed unescaped into both the outbox
-        /// descriptions and the XML body.
+        /// Free text from the registry exchange. It is placed unescaped into the outbox
+        /// descriptions and escaped into the XML body.
         /// </summary>
         public System.String Message
         {
@@ -128,7 +128,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             OutboxItem outbox = new OutboxItem()
             {
                 EventDescription = Input.Success.GetValueOrDefault() ? String.Format("Success: {0}", Input.Message) : String.Format("Error: {0}", Input.Message),
-                ErrorMessage = Input.Success == false ? String.Format("Error: {0}", Input.Message) : "",
+                ErrorMessage = Input.Success.GetValueOrDefault() ? "" : String.Format("Error: {0}", Input.Message),
                 State = Input.Success.GetValueOrDefault() ? OutboxStateEnum.APPROVED : OutboxStateEnum.REJECTED,
                 Sender = new CommunicationAddress()
                 {
@@ -171,8 +171,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // element whether the exchange succeeded or not.
             string succMessage = Input.Success.GetValueOrDefault() ? String.Format("Success: {0}", Input.Message) : String.Format("Error: {0}", Input.Message);
 
-            // The XML is built by string concatenation, so any markup characters in Message end up
-            // in the body as they are.
+            // The XML is built by string concatenation; the message text is escaped before it is
+            // placed in the body.
             string msg = @"<?xml version=""1.0"" encoding=""UTF-8""?>";
             msg += "<DataFields>";
             msg += "<CompanyCode>FENLALIO</CompanyCode>";
@@ -181,7 +181,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             msg += "<ExternalId>RUES</ExternalId>";
             // An enum interpolates as its member name; a null EventType gives an empty element.
             msg += $"<EventType>{Input.EventType}</EventType>";
-            msg += $"<ErrorMessage>{succMessage}</ErrorMessage>";
+            msg += $"<ErrorMessage>{System.Security.SecurityElement.Escape(succMessage)}</ErrorMessage>";
             msg += "</DataFields>";
 
 
