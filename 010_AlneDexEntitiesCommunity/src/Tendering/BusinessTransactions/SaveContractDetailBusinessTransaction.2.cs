@@ -83,7 +83,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                 // A guarantee document with a description is cloned into the public key location.
                 // It is saved before the archive copy so the clone exists in the repository when
                 // the copy is requested.
-                if (this.Input.FiduciaryDocument != null && !string.IsNullOrEmpty(this.Input.FiduciaryDocument.Description))
+                if (this.Input.FiduciaryDocument != null && !string.IsNullOrEmpty(this.Input.FiduciaryDocument.Description) && this.Input.ContractDetail.FinancialSettings != null)
                 {
                     var newDocumentAttach = this.Input.FiduciaryDocument.Clone(true);
                     newDocumentAttach.KeyLocation = "Public";
