@@ -90,6 +90,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     if (insertOrUpdate)
                     {
                         ReplyDetail.Repository.Insert(replyDetail);
+                        replyDetailEntityList.Add(replyDetail);
                     }
                 }
                 else
