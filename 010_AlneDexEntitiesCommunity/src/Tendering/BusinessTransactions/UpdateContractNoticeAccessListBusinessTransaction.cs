@@ -64,14 +64,22 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             Output = new UpdateContractNoticeAccessListBusinessTransactionOuput();
             Output.Success = false;
 
-            // Looked up once and reused for every notice. It is not checked for null.
+            // Looked up once and reused for every notice. Nothing is changed if it does not exist.
             var newCompany = CompanyGenerated.Repository.GetCompanyByCode(Input.NewCompanyCode);
+            if (newCompany == null)
+            {
+                return;
+            }
             ContractNotice contractNotice = null;
             Fenlalio.CommonLibrary.Entities.EntityList<ContractNoticeAccessList> accessList = null;
             foreach (var identifier in Input.ContractNoticeUniqueIdentifiers)
             {
                 contractNotice = ContractNoticeGenerated.Repository.GetContractByContractUniqueIdentifier(identifier);
-                // contractNotice is not checked, so an unknown identifier throws here.
+                // An identifier that matches no notice is skipped; the other notices are still updated.
+                if (contractNotice == null)
+                {
+                    continue;
+                }
                 accessList = ContractNoticeAccessListGenerated.Repository.GetByContractNotice(contractNotice.Id);
                 foreach (var accessUpdate in accessList)
                 {
