@@ -88,6 +88,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                 return;
             }
 
+            // The flag as it was before the uploads, put back when they fail and the pages go to
+            // the archive.
+            var wasOnExternalStorage = detail.PublicFilesIsOnExternalStorage;
             try
             {
                 if (!string.IsNullOrEmpty(Input.BudgetSettingsHTML))
@@ -127,6 +130,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                 // Any failure in either upload sends both non-empty pages to the archive. The
                 // archive's responses overwrite any id already assigned above. The error is logged
                 // only after the archive call, so an archive exception skips the log.
+                detail.PublicFilesIsOnExternalStorage = wasOnExternalStorage;
                 StoreHTMLsInArchive(ref detail);
                 Fenlalio.CommonLibrary.Helpers.LogHelper.Instance.Error(ex.Message);
             }
