@@ -218,7 +218,7 @@ namespace AlneDex.Entities.Community.Tendering
             string no = TranslatorManager.GetSpecificSentenceValue(CommunitySentences.TenderingMessages.No, languageCode, SentenceTypeDataContract.CL_Misc, null, CommunitySentences.TenderingMessages.No_DefaultValue);
 
             //We have to recover the timeZone ReferenceDataCode instead of the PK, because of the cache
-            TimeZone = (!string.IsNullOrEmpty(TimeZone) ? TimeZoneRefDataCache.Instance.Get(this.TimeZone).Code : "N/A");
+            TimeZone = (!string.IsNullOrEmpty(TimeZone) ? (TimeZoneRefDataCache.Instance.Get(this.TimeZone)?.Code ?? "N/A") : "N/A");
 
             // Each date is round-tripped through the culture's short date and long time pattern.
             // The assignments go through the Schedule-backed setters, so they change the stored
@@ -709,7 +709,7 @@ namespace AlneDex.Entities.Community.Tendering
 
             CultureInfo culture = new CultureInfo(cultureCode);
             DateTimeFormatInfo dateTimeFormat = new CultureInfo(cultureCode, false).DateTimeFormat;
-            return Convert.ToDateTime(p_date.ToString(ContractNotice.GetDateTimePattern(culture)), dateTimeFormat);
+            return Convert.ToDateTime(p_date.ToString(ContractNotice.GetDateTimePattern(culture), dateTimeFormat), dateTimeFormat);
         }
 
         /// <summary>
