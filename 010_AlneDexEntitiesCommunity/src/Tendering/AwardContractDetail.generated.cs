@@ -738,13 +738,13 @@ namespace AlneDex.Entities.Community.Tendering
 						for (int i = 0; i < count; i++)
 							ids[i] = br.ReadInt64();
 						
-						for (int i = 0; i < removedCount; i++)
-							removedIds[i] = br.ReadInt64();
-							
 						for (int i = 0; i < addedCount; i++)
 							addedIds[i] = br.ReadInt64();
+							
+						for (int i = 0; i < removedCount; i++)
+							removedIds[i] = br.ReadInt64();
 						
-						this.ContractDocumentsIds = new Fenlalio.CommonLibrary.Entities.AggregationList(removedIds, ids, addedIds);
+						this.ContractDocumentsIds = new Fenlalio.CommonLibrary.Entities.AggregationList(addedIds, ids, removedIds);
 						continue;
 					#endregion   
 						
