@@ -2408,8 +2408,8 @@ public abstract class AuctionDescriptionGenerated: BaseEntity
                         }
                         break;
                     case "AuctionEndDateTime":
-                        // Nullable values box to null when empty. If the recorded old value is
-                        // null, calling Equals on it fails instead of comparing.
+                        // Nullable values box to null when empty. The static Equals compares them
+                        // safely when either side is null.
                         if (!object.Equals(GetPersistenceValue("AuctionEndDateTime"), localAuctionDescription.AuctionEndDateTime))
                         {
                             return false;
