@@ -135,7 +135,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // Checked before the lazy lookup, because the lookup uses this identifier.
             if (string.IsNullOrWhiteSpace(Input.RequestUniqueIdentifier))
             {
-                throw new ArgumentException(string.Format("Argument cannot be null or whitespace", "Input.RequestUniqueIdentifier"));
+                throw new ArgumentException(string.Format("Argument {0} cannot be null or whitespace", "Input.RequestUniqueIdentifier"));
             }
 
             // Reading the property here triggers the load, so the notice is cached before the
