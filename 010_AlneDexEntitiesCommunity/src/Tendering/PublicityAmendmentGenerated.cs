@@ -744,6 +744,7 @@ public abstract class PublicityAmendmentGenerated : BaseEntity
         var item = (PublicityAmendment)entity;
         if (!DirtyProperties.Contains("ActivationDate")) this.ActivationDate = item.ActivationDate;
         if (!DirtyProperties.Contains("ActivationState")) this.ActivationState = item.ActivationState;
+        if (!DirtyProperties.Contains("BuyerCompanyId")) this.BuyerCompanyId = item.BuyerCompanyId;
         if (!DirtyProperties.Contains("Code")) this.Code = item.Code;
         if (!DirtyProperties.Contains("ExpirationDate")) this.ExpirationDate = item.ExpirationDate;
         this.VersionNumber = item.VersionNumber;
