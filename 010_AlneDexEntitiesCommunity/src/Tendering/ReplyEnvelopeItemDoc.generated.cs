@@ -2807,8 +2807,7 @@ namespace AlneDex.Entities.Community.Tendering {
 					switch (dp) {
 						case "AdditionalInformation":
 							// GetPersistenceValue returns the value recorded before the first
-							// edit. Equals is called on it, so the recorded value is expected to
-							// be non-null here.
+							// edit. The static Equals also accepts a null recorded value.
 							if ((object.Equals(this.GetPersistenceValue("AdditionalInformation"), newVersion.AdditionalInformation) == false)) {
 								return false;
 							}
