@@ -887,14 +887,12 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     }
                 }
 
-                // Runs only when at least one page was migrated in this request. The archive
-                // copies are marked for removal, the notice is flagged as external and saved, so
+                // Runs only when at least one page was migrated in this request. The notice is
+                // flagged as external and saved, then the archive copies are marked for removal, so
                 // later requests read the pages from storage.
                 if (filesToRemove.Any())
                 {
                     string errorMessage;
-
-                    clientArchive.MarkFilesForRemoval(filesToRemove, out errorMessage, true);
 
                     Output.CurrentNotice.PublicFilesIsOnExternalStorage = true;
 
@@ -911,6 +909,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     }
 
                     Output.CurrentNotice.Persist();
+
+                    clientArchive.MarkFilesForRemoval(filesToRemove, out errorMessage, true);
 
                     // After saving, warranty documents are removed again so the displayed list
                     // matches what FillModelContractDocuments produced. They stay available
