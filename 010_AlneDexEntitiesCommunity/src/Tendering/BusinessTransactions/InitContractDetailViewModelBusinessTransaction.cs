@@ -773,17 +773,18 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                         }
                     }
 
-                    // Archive copies are marked for removal only after all three uploads have
-                    // succeeded. The flag is then persisted, so later loads ask cloud storage for
-                    // the URL and stop uploading again. Removal errors are only logged and do not
+                    // After all three uploads have succeeded the flag is persisted, so later loads
+                    // ask cloud storage for the URL and stop uploading again; only then are the
+                    // archive copies marked for removal. Removal errors are only logged and do not
                     // undo the flag.
                     if (filesToRemove.Any())
                     {
                         string errors;
-                        clientArchive.MarkFilesForRemoval(filesToRemove, out errors, true);
 
                         this.Output.ContractDetail.PublicFilesIsOnExternalStorage = true;
                         this.Output.ContractDetail.Persist();
+
+                        clientArchive.MarkFilesForRemoval(filesToRemove, out errors, true);
 
                         if (!string.IsNullOrEmpty(errors))
                         {
