@@ -1307,16 +1307,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                     }
                 }
 
-                // After any upload, the notice is flagged as on external storage, the archive
-                // copies are marked for removal, and the flag is persisted. Later views then read
-                // the files from storage.
+                // After any upload, the notice is flagged as on external storage, the flag is
+                // persisted, and then the archive copies are marked for removal. Later views then
+                // read the files from storage.
                 if (filesToRemove.Any())
                 {
                     // The in-memory flag is set before the remote update so the catch block will
                     // not fall back to the archive if the update fails.
                     Output.CurrentNotice.PublicFilesIsOnExternalStorage = true;
-
-                    clientArchive.MarkFilesForRemoval(filesToRemove, out var resultMessage);
 
                     using (var proxy = new TenderingServiceClient())
                     {
@@ -1329,6 +1327,8 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                         proxy.UpdatePublicFilesIsOnExternalStorageOnContractNotice(request);
                     }
+
+                    clientArchive.MarkFilesForRemoval(filesToRemove, out var resultMessage);
 
                     if (!string.IsNullOrEmpty(resultMessage))
                     {
