@@ -482,6 +482,107 @@ namespace AlneDex.Tests
             }
         }
 
+        private class NewCompanyOnly : Companies.CompanyRepository
+        {
+            public NewCompanyOnly() : base("none") { }
+
+            public override Companies.Company GetCompanyByCode(string Code, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return Code == "C-NEW" ? new Companies.Company { Id = 90, Code = "C-NEW" } : null;
+            }
+        }
+
+        private class OneNotice : Tendering.ContractNoticeRepository
+        {
+            public OneNotice() : base("none") { }
+
+            public override Tendering.ContractNotice GetContractByContractUniqueIdentifier(string UniqueIdentifier, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return UniqueIdentifier == "CN-1" ? new Tendering.ContractNotice { Id = 80 } : null;
+            }
+        }
+
+        /// <summary>Gives each notice one entry of the old company and records what is saved.</summary>
+        private class OldCompanyAccess : Tendering.ContractNoticeAccessListRepository
+        {
+            public readonly List<Tendering.ContractNoticeAccessList> Saved = new List<Tendering.ContractNoticeAccessList>();
+
+            public OldCompanyAccess() : base("none") { }
+
+            public override EntityList<Tendering.ContractNoticeAccessList> GetByContractNotice(long ContractNoticeId, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return new EntityList<Tendering.ContractNoticeAccessList> { new Tendering.ContractNoticeAccessList { Id = 81, Company = new Companies.Company { Id = 89, Code = "C-OLD" } } };
+            }
+
+            public override void Save(Tendering.ContractNoticeAccessList entity, bool forceUpSert)
+            {
+                Saved.Add(entity);
+            }
+        }
+
+        [Test]
+        public void UpdateContractNoticeAccessList_AnUnknownNewCompanySavesNothingAndAnUnknownNoticeIsSkipped()
+        {
+            var access = new OldCompanyAccess();
+            Companies.CompanyGenerated.Repository = new NewCompanyOnly();
+            Tendering.ContractNoticeGenerated.Repository = new OneNotice();
+            Tendering.ContractNoticeAccessListGenerated.Repository = access;
+            try
+            {
+                Func<string, Tendering.BusinessTransactions.UpdateContractNoticeAccessListBusinessTransaction> move = newCompanyCode =>
+                {
+                    var update = new Tendering.BusinessTransactions.UpdateContractNoticeAccessListBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    update.Input = new Tendering.BusinessTransactions.UpdateContractNoticeAccessListBusinessTransactionInput
+                    {
+                        OldCompanyCode = "C-OLD",
+                        NewCompanyCode = newCompanyCode,
+                        ContractNoticeUniqueIdentifiers = new Fenlalio.CommonLibrary.Collections.CustomList<string> { "CN-404", "CN-1" }
+                    };
+                    update.Execute();
+                    return update;
+                };
+
+                // An unknown new company would leave the entries without a company, so none is saved.
+                Assert.That(move("C-404").Output.Success, Is.False);
+                Assert.That(access.Saved, Is.Empty);
+
+                // The notice that no longer exists is passed over and the other one still moves.
+                Assert.That(move("C-NEW").Output.Success, Is.True);
+                Assert.That(access.Saved.Select(entry => entry.CompanyId), Is.EqualTo(new long?[] { 90 }));
+            }
+            finally
+            {
+                Companies.CompanyGenerated.Repository = null;
+                Tendering.ContractNoticeGenerated.Repository = null;
+                Tendering.ContractNoticeAccessListGenerated.Repository = null;
+            }
+        }
+
+        [Test]
+        public void GetContractNoticeInfo_ARequestWithoutANoticeGivesNoNoticeAndNoParties_AlsoForACompanyCode()
+        {
+            var factory = new RecordingFactory();
+            Tendering.ContractNoticeGenerated.Repository = new Tendering.ContractNoticeRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var info = new Tendering.BusinessTransactions.GetContractNoticeInfoBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                info.Input = new Tendering.BusinessTransactions.GetContractNoticeInfoBusinessTransactionInput { RequestUniqueIdentifier = "R-404" };
+                info.Execute();
+                Assert.That(info.Output.ContractNotice, Is.Empty);
+                Assert.That(info.Output.InvitedPartiesInfo, Is.Null);
+
+                var byCompany = new Tendering.BusinessTransactions.GetContractNoticeInfoByCompanyCodeBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                byCompany.Input = new Tendering.BusinessTransactions.GetContractNoticeInfoByCompanyCodeBusinessTransactionInput { RequestUniqueIdentifier = "R-404", CompanyCode = "C-404" };
+                byCompany.Execute();
+                Assert.That(byCompany.Output.ContractNotice, Is.Empty);
+                Assert.That(byCompany.Output.InvitedPartiesInfo, Is.Null);
+            }
+            finally
+            {
+                Tendering.ContractNoticeGenerated.Repository = null;
+            }
+        }
+
         // ---- support data loaders ----
 
         [Test]
@@ -538,6 +639,32 @@ namespace AlneDex.Tests
         {
             Assert.That(AlneDex.Entities.Community.Helpers.MessageBoxHelper.GetMessageBoxCompanyCodeFromMessageBoxAddress("MU:U01|C01"), Is.EqualTo("C01"));
             Assert.That(AlneDex.Entities.Community.Helpers.MessageBoxHelper.GetMessageBoxCompanyCodeFromMessageBoxAddress("MU:U01|C01|C02"), Is.EqualTo("C02"));
+        }
+
+        [Test]
+        public void AddMessageReceipt_AnUnknownPPIStoresNoReceiptAndReportsNoSuccess()
+        {
+            var factory = new RecordingFactory();
+            Tendering.ContractNoticeGenerated.Repository = new Tendering.ContractNoticeRepository("none") { Database = new Database("", factory) };
+            Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt.Repository = new Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceiptRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                var add = new Tendering.BusinessTransactions.AddMessageReceiptBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                add.Input = new Tendering.BusinessTransactions.AddMessageReceiptBusinessTransactionInput
+                {
+                    PPIUniqueIdentifier = "PPI-404",
+                    Receipt = new Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt { UniqueIdentifier = "R-404" }
+                };
+                add.Execute();
+                // No notice has that PPI, so the receipt is not stored on its own.
+                Assert.That(add.Output.Success, Is.False);
+                Assert.That(factory.Executed.Select(c => c.CommandText), Has.None.Contains("FenlalioReceipt"));
+            }
+            finally
+            {
+                Tendering.ContractNoticeGenerated.Repository = null;
+                Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt.Repository = null;
+            }
         }
     }
 }

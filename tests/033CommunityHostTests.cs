@@ -786,8 +786,8 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// GetPublicMessageById answers a notice's public message with its attachment; a message that is not public is no answer
-        /// (the transaction reads the missing message's attachments: a fault).
+        /// GetPublicMessageById answers a notice's public message with its attachment; a message that is not public gives an
+        /// empty answer.
         /// </summary>
         [Test]
         public void TenderingService_GetPublicMessageById_AnswersAPublicMessageWithItsAttachment()
@@ -805,7 +805,7 @@ namespace AlneDex.Tests
                     var answer = tendering.GetPublicMessageById(new GetPublicMessageByIdRequestMessage(info) { MessageId = 112301 });
                     Assert.AreEqual(new Guid("b1120000-0000-0000-0000-000000000301"), answer.Message.UniqueIdentifier);
                     Assert.AreEqual("112301 H112C attachment", string.Join(", ", answer.MessageAttachments.Select(d => d.Id + " " + d.Description)));
-                    Assert.Catch<FaultException>(() => tendering.GetPublicMessageById(new GetPublicMessageByIdRequestMessage(info) { MessageId = 112302 }));
+                    Assert.IsNull(tendering.GetPublicMessageById(new GetPublicMessageByIdRequestMessage(info) { MessageId = 112302 }).Message);
                 }
             }
             finally
@@ -1752,6 +1752,42 @@ namespace AlneDex.Tests
                         Assert.AreEqual((int)status + " AcceptedConfidentiality:" + (status == DocumentConfidentialityStatusDataContract.Accepted) + ",AssessmentIdentifier:H115D-A", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', "
                             + "(SELECT GROUP_CONCAT(c.NewConfidentialityStatus) FROM DocumentConfidentialityStatusChange c WHERE c.ContractNoticeDocumentConfidentialityChanges = 115401 AND c.ProcedureReplyUniqueIdentifier = 'H115D-R' AND c.AssessmentUniqueIdentifier = 'H115D-A'), "
                             + "(SELECT GROUP_CONCAT(t.Name ORDER BY t.Name) FROM Tag t WHERE t.DocumentTagsId = 115401))")));
+                    }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
+        /// A status that leaves the document's accepted flag as it is (Denied, then IsConfidential: both not accepted) is
+        /// still stored: the status change commits although the tag needs no rewrite.
+        /// </summary>
+        [Test]
+        public void TenderingService_ChangeDocumentConfidentialityStatus_StoresAStatusThatLeavesTheTagAsItIs()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNotice WHERE Id = 148501; DELETE FROM ProcedureBiddersRepliesList WHERE Id = 148501; DELETE FROM ProcedureBiddersRepliesListItem WHERE Id = 148501; "
+                + "DELETE FROM ProcedureBiddersRepliesListItemReceivedEnvelopes WHERE OwnerId = 148501; DELETE FROM Envelope WHERE Id = 148501; DELETE FROM Document WHERE Id = 148501; "
+                + "DELETE FROM Tag WHERE DocumentTagsId = 148501; DELETE FROM DocumentConfidentialityStatusChange WHERE ContractNoticeDocumentConfidentialityChanges = 148501";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, PPI, RequestUniqueIdentifier) VALUES (148501, 'H148E-PPI', 'H148E-REQ');"
+                + "INSERT INTO ProcedureBiddersRepliesList (Id, ContractNoticeBiddersRepliesList, ListVersion) VALUES (148501, 148501, 1);"
+                + "INSERT INTO ProcedureBiddersRepliesListItem (Id, ProcedureBiddersRepliesListBiddersRepliesList, ReplyUniqueIdentifier) VALUES (148501, 148501, 'H148E-R');"
+                + "INSERT INTO ProcedureBiddersRepliesListItemReceivedEnvelopes (OwnerId, ItemId) VALUES (148501, 148501); INSERT INTO Envelope (Id, Name) VALUES (148501, 'Proposta');"
+                + "INSERT INTO Document (Id, State, EnvelopeDocumentsId) VALUES (148501, 2, 148501); INSERT INTO Tag (Name, DocumentTagsId) VALUES ('AssessmentIdentifier:H148E-A', 148501)"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                    foreach (var status in new[] { DocumentConfidentialityStatusDataContract.Denied, DocumentConfidentialityStatusDataContract.IsConfidential })
+                    {
+                        Assert.IsTrue(tendering.ChangeDocumentConfidentialityStatus(new ChangeDocumentConfidentialityStatusRequestMessage(info) { ProcedureRequestUniqueIdentifier = "H148E-REQ",
+                            ProcedureReplyUniqueIdentifier = "H148E-R", AssessmentUniqueIdentifier = "H148E-A", EnvelopeName = "Proposta", NewConfidentialityStatus = status }).Success);
+                        Assert.AreEqual((int)status + " AcceptedConfidentiality:False,AssessmentIdentifier:H148E-A", database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', "
+                            + "(SELECT GROUP_CONCAT(c.NewConfidentialityStatus) FROM DocumentConfidentialityStatusChange c WHERE c.ContractNoticeDocumentConfidentialityChanges = 148501 AND c.ProcedureReplyUniqueIdentifier = 'H148E-R' AND c.AssessmentUniqueIdentifier = 'H148E-A'), "
+                            + "(SELECT GROUP_CONCAT(t.Name ORDER BY t.Name) FROM Tag t WHERE t.DocumentTagsId = 148501))")));
                     }
             }
             finally
