@@ -1797,6 +1797,35 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// AddReceipt stores the request's receipt and links it to the notice of the given unique identifier.
+        /// </summary>
+        [Test]
+        public void TenderingService_AddReceipt_StoresTheReceiptOnTheNotice()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM ContractNoticeReceipts WHERE OwnerId = 148601; DELETE FROM FenlalioReceipt WHERE UniqueIdentifier = 'H148F-R'; DELETE FROM ContractNotice WHERE Id = 148601";
+            database.ExecuteNonQuery(database.GetSqlStringCommand(clean + "; INSERT INTO ContractNotice (Id, UniqueIdentifier, RequestUniqueIdentifier) VALUES (148601, 'H148F-CN', 'H148F-REQ')"));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEMADMIN" };
+            try
+            {
+                using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+                using (var tendering = new TenderingServiceClient(new EndpointAddress(host.Url + "/Tendering/TenderingService.svc"), new BasicHttpBinding()))
+                {
+                    var receipt = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.VortalReceiptDataContract { UniqueIdentifier = "H148F-R", ProcedureUniqueIdentifier = "H148F-REQ",
+                        ReceiptEvent = Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract.Dispatch,
+                        GeneratedTime = new DateTime(2026, 12, 21), CreatedDate = new DateTime(2026, 12, 21) };
+                    Assert.IsTrue(tendering.AddReceipt(new AddReceiptRequestMessage(info) { ContractNoticeUniqueIdentifier = "H148F-CN", Receipt = receipt }).Success);
+                    Assert.AreEqual("H148F-REQ", database.ExecuteScalar(database.GetSqlStringCommand(
+                        "SELECT r.ProcedureUniqueIdentifier FROM ContractNoticeReceipts l JOIN FenlalioReceipt r ON r.Id = l.ItemId WHERE l.OwnerId = 148601 AND r.UniqueIdentifier = 'H148F-R'")));
+                }
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand(clean));
+            }
+        }
+
+        /// <summary>
         /// A replies list's package as the marketplace's PublishRepliesList exports it (binary, into the host's archive, whose
         /// root 033's Web.config leaves at the default): one item per reply identifier, each with an envelope of two documents,
         /// the first tagged with the reply's assessment, the first item with the receipt given; answers the package's id.

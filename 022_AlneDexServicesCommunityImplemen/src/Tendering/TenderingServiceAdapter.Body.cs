@@ -3424,6 +3424,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			btInput.DocumentsToAddToComunity = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(dc.DocumentsToAddToComunity);
 			btInput.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
 			btInput.ContractNoticeUniqueIdentifier = dc.ContractNoticeUniqueIdentifier;
+			btInput.Receipt = Fenlalio.CommonLibrary.Services.Implementation.Vortalreceiver.VortalreceiverServiceAdapter.Transform(dc.Receipt);
 			return btInput;
 		}
 
