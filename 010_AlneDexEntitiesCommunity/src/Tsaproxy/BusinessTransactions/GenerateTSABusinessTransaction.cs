@@ -67,10 +67,10 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                     // event-wide rules as if no contract rule existed.
                     if (tsaRule != null && tsaRule.ActivationState == Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active)
                     {
-                        // First throws when no parameter of the rule has an EventUniqueId equal to
-                        // Input.TSAEvent. The comparison is an ordinal-style CompareTo, so it is
+                        // When no parameter of the rule has an EventUniqueId equal to
+                        // Input.TSAEvent, the name stays empty. The comparison is an ordinal-style CompareTo, so it is
                         // case sensitive.
-                        tsaProviderName = tsaRule.TSARuleParameters.First(c => c.EventUniqueId.CompareTo(Input.TSAEvent) == 0).TSAProviderName;
+                        tsaProviderName = tsaRule.TSARuleParameters.FirstOrDefault(c => c.EventUniqueId.CompareTo(Input.TSAEvent) == 0)?.TSAProviderName ?? string.Empty;
                     }
                 }
 
