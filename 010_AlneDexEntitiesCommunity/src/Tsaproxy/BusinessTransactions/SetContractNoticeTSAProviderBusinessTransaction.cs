@@ -46,22 +46,28 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
             // The nested lookup runs in the current context, so it shares this transaction's
             // session.
             var bt = new TSARulesGetByEventUniqueIdBusinessTransaction(CurrentContext);
-            bt.Input = new TSARulesGetByEventUniqueIdBusinessTransactionInput();
-            bt.Input.UniqueId = this.Input.TSAEvent;
-            bt.Execute();
-            // GetRule is called only when at least one rule exists. If none exists, rule stays
-            // null and nothing is written.
-            if (bt.Output.QueryResult.Count > 0)
+            try
             {
-                rule = TSAHelper.GetRule(bt.Output.QueryResult,
-                                         this.Input.Portal,
-                                         this.Input.Market,
-                                         this.Input.CatalogName,
-                                         this.Input.CompanyCode,
-                                         this.Input.TSAEvent);
+                bt.Input = new TSARulesGetByEventUniqueIdBusinessTransactionInput();
+                bt.Input.UniqueId = this.Input.TSAEvent;
+                bt.Execute();
+                // GetRule is called only when at least one rule exists. If none exists, rule stays
+                // null and nothing is written.
+                if (bt.Output.QueryResult.Count > 0)
+                {
+                    rule = TSAHelper.GetRule(bt.Output.QueryResult,
+                                             this.Input.Portal,
+                                             this.Input.Market,
+                                             this.Input.CatalogName,
+                                             this.Input.CompanyCode,
+                                             this.Input.TSAEvent);
+                }
             }
-            // The lookup is disposed before the write. If Execute throws, this line is skipped.
-            bt.Dispose();
+            finally
+            {
+                // The lookup is disposed before the write, also when Execute throws.
+                bt.Dispose();
+            }
 
             if (rule != null)
             {
