@@ -691,7 +691,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
         bool ITimestampBalanceObject.Equals(ITimestampBalanceObject other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            return Equals((DocumentTimestampBalanceObject)other, compareOptionsList, compareHandler);
+            return Equals(other as DocumentTimestampBalanceObject, compareOptionsList, compareHandler);
         }
 
         ITimestampBalanceObject ITimestampBalanceObject.Clone(bool markAsNew)
