@@ -19,9 +19,9 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
         bool ITimestampBalanceObject.Equals(ITimestampBalanceObject other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // A direct cast, so an ITimestampBalanceObject of another type throws
-            // InvalidCastException; the overload above uses 'as' and returns false instead.
-            return Equals((ReceiptTimestampBalanceObject)other, compareOptionsList, compareHandler);
+            // Uses 'as' like the overload above, so an ITimestampBalanceObject of another type
+            // returns false.
+            return Equals(other as ReceiptTimestampBalanceObject, compareOptionsList, compareHandler);
         }
 
         ITimestampBalanceObject ITimestampBalanceObject.Clone(bool markAsNew)
