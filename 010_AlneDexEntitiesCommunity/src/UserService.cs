@@ -145,7 +145,7 @@ namespace AlneDex.Entities.Community
             // A null result from the access-list query is reported as an invalid contract notice.
             if (lastValidationAccessResult == null)
             {
-                throw new ArgumentException("Contract Notice \"{0}\" is invalid", contractNoticeUniqueIdentifier);
+                throw new ArgumentException(string.Format("Contract Notice \"{0}\" is invalid", contractNoticeUniqueIdentifier));
             }
 
             if (lastValidationAccessResult.Count > 0)
@@ -164,7 +164,7 @@ namespace AlneDex.Entities.Community
 
             // The resource check uses the notice's country, region, market and procedure profile
             // taken from the access-list row.
-            hasAccess = resources.HasAccessToContractNotice(lastValidationAccessResult[0].ProcedureCountryCode, lastValidationAccessResult[0].RegionCode, lastValidationAccessResult[0].ContractNoticeMarket, lastValidationAccessResult[0].ProcedureProfileName);
+            hasAccess = lastValidationAccessResult.Count > 0 && resources.HasAccessToContractNotice(lastValidationAccessResult[0].ProcedureCountryCode, lastValidationAccessResult[0].RegionCode, lastValidationAccessResult[0].ContractNoticeMarket, lastValidationAccessResult[0].ProcedureProfileName);
 
             // Check if the company owns the contract notice
             if (!hasAccess)
@@ -282,6 +282,7 @@ namespace AlneDex.Entities.Community
                             else
                             {
                                 var isOwner = AlneDex.Entities.Community.Tendering.ContractNoticeGenerated.Repository.IsContractNoticeOwner(cnList[0].UniqueIdentifier, ctx.GetCompanyCode());
+                                return isOwner != null && isOwner.UniqueIdentifier != null;
                             }
                         }
 
