@@ -104,7 +104,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                                 this.ApplicationInfo,
                                 this.SessionInfo,
                                 this.ProcessInfo,
-                                "Create " + userAccess.UserName,
+                                userAccessDetail,
                                 userAccess.Code,
                                 "AlneDex.Entities.Community.Users.UserAccess",
                                 null);
@@ -118,6 +118,12 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             {
                 foreach(User user in Input.EntitiesToUpdate)
                 {
+                    EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, 
+                        this.ProcessInfo.ProcessCodeBuyerSide, 
+                        this.ProcessInfo.ProcessCodeSupplierSide, 
+                        user.Code, 
+                        user.ClassName,
+                        "Update");
 
                     // The stored contact is matched by the id carried on the incoming user; a user
                     // whose contact was not found raises only the general update event.
@@ -142,13 +148,6 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                             }
                         }
                     }
-                    EventHelper.FillBusinessTransactionProcessInfo(BusinessTransaction.CurrentContext, 
-                        this.ProcessInfo.ProcessCodeBuyerSide, 
-                        this.ProcessInfo.ProcessCodeSupplierSide, 
-                        user.Code, 
-                        user.ClassName,
-                        "Update");
-
                     EventEngine.RaiseEvent("Community.Users.CUDUser.IndividualUserUpdate", true, CommonSettings.ApplicationName.ToString(), this.GetType().Name, BusinessTransaction.CurrentContext.ResponsibleUser, BusinessTransaction.CurrentContext.LoginCompanyCode, null, null, true, this);
                 }
             }
