@@ -72,10 +72,17 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                         string errorMsg;
 
                         FenlalioCertificate[] certsList = client.GetCertificateInformation(entityCertificateRequest.User.Code, out errorMsg);
+                        if (!string.IsNullOrEmpty(errorMsg))
+                        {
+                            throw new Exception(errorMsg);
+                        }
 
                         if (certsList != null && certsList.Length > 0)
                         {
-                            RevokeCertificate(client, certsList, entityCertificateRequest);
+                            if (!RevokeCertificate(client, certsList, entityCertificateRequest))
+                            {
+                                throw new Exception("Revoke Certificate Failed.");
+                            }
                         }
                     }
 
@@ -134,9 +141,16 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         {
             string errorMsg;
             FenlalioCertificate[] certsList = eldedex.GetCertificateInformation(cr.User.Code, out errorMsg);
+            if (!string.IsNullOrEmpty(errorMsg))
+            {
+                throw new Exception(errorMsg);
+            }
             if (certsList != null && certsList.Length > 0)
             {
-                RevokeCertificates(eldedex, certsList);
+                if (!RevokeCertificates(eldedex, certsList))
+                {
+                    throw new Exception("Revoke Certificates Failed.");
+                }
             }
 
             var certRequests = CertificateRequestGenerated.Repository.GetCertificateRequestByUserName(cr.User.Code);
