@@ -54,9 +54,12 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             if (userAccess != null)
             {
-                // dbUser is dereferenced below without a null check, so a user access pointing at
-                // a missing user throws here.
+                // A user access pointing at a missing user leaves Output empty.
                 var dbUser = User.Repository.GetById(userAccess.UserId);
+                if (dbUser == null)
+                {
+                    return;
+                }
                 GetContactsByUserCodeQueryResultSet dbContact = null;
 
                 if (dbUser != null && !String.IsNullOrEmpty(dbUser.Code))
@@ -94,9 +97,9 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                         Output.Marketplace = getConfigturationsByCodes.Output.QueryResult[0].BaseURL;
                         Output.UserRegisterConfirmationUrl = String.Format("{0}{1}", ConfigurationManager.AppSettings["PublicURL"], "/Users/UserRegisterConfirmation/Confirm");
                         Output.UserDisplayName = dbUser.DisplayName;
-                        // dbContact is set only when the user has a code, so an empty code reaches
-                        // this line with a null contact.
-                        Output.UserEmailAddress = dbContact.EmailAddress;
+                        // dbContact is set only when the user has a code, so an empty code leaves
+                        // the email address unset.
+                        Output.UserEmailAddress = dbContact != null ? dbContact.EmailAddress : null;
                         Output.UserLanguageCode = dbUser.LanguageCode;
                         Output.UserCode = dbUser.Code;
                     }
