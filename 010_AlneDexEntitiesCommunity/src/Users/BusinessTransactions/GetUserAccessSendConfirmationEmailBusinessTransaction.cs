@@ -154,9 +154,15 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                         // Must be the value just persisted for the recovery link to match.
                         simpleRecoverySendEmails.Input.ConfirmationGuid = confirmationGuid;
                         // Runs as a separate business transaction using the current context.
-                        simpleRecoverySendEmails.Execute();
-                        // Not in a finally block, so an exception in Execute skips Dispose.
-                        simpleRecoverySendEmails.Dispose();
+                        try
+                        {
+                            simpleRecoverySendEmails.Execute();
+                        }
+                        finally
+                        {
+                            // Disposed even when Execute throws.
+                            simpleRecoverySendEmails.Dispose();
+                        }
                         // Only reached when Execute returns without throwing.
                         Output.Success = true;
                     }
@@ -179,9 +185,15 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                         // Must be the value just persisted for the recovery link to match.
                         recoverySendEmails.Input.ConfirmationGuid = confirmationGuid;
                         // Runs as a separate business transaction using the current context.
-                        recoverySendEmails.Execute();
-                        // Not in a finally block, so an exception in Execute skips Dispose.
-                        recoverySendEmails.Dispose();
+                        try
+                        {
+                            recoverySendEmails.Execute();
+                        }
+                        finally
+                        {
+                            // Disposed even when Execute throws.
+                            recoverySendEmails.Dispose();
+                        }
                         // Only reached when Execute returns without throwing.
                         Output.Success = true;
                     }
