@@ -53,9 +53,9 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                     // even those the user has set.
                     if (userSettings.useCompanyDefaultSettings)
                     {
-                        Output.CultureCode = companyValues.CultureCode;
-                        Output.DefaultLanguageCode = companyValues.DefaultLanguageCode;
-                        Output.DefaultTimeZoneCode = companyValues.TimeZoneRefDataCode;
+                        Output.CultureCode = companyValues?.CultureCode;
+                        Output.DefaultLanguageCode = companyValues?.DefaultLanguageCode;
+                        Output.DefaultTimeZoneCode = companyValues?.TimeZoneRefDataCode;
                     }
                     else
                     {
