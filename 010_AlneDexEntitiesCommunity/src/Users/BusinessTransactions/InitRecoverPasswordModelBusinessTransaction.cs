@@ -41,7 +41,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 Output.RealAnswer = queryResult.Answer;
                 Output.ShowBackToLogin = false;
                 Output.ShowFields = false;
-                if (Output.UserAccess.ConfirmationGuid != null)
+                if (Output.UserAccess != null && Output.UserAccess.ConfirmationGuid != null)
                 {
                     if (Input.ConfirmationGuid.ToString().CompareTo(Output.UserAccess.ConfirmationGuid.Value.ToString()) == 0)
                         Output.ShowFields = true;
