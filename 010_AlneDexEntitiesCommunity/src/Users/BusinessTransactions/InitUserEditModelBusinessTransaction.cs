@@ -171,14 +171,14 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             Output.SocialStratumList = AlneDex.Entities.Community.Helpers.LovHelper.LoadLov<SocialStratumTypeEnum>();
 
-            // This replaces the default user built above. An Id of zero or below still reaches
+            // This replaces the default user built above when the user is found. An Id of zero or below still reaches
             // GetById here, even though the membership lookup was skipped.
             if (Input.Id.HasValue)
             {
-                Output.CurrentUser = UserGenerated.Repository.GetById(Input.Id.Value);
+                Output.CurrentUser = UserGenerated.Repository.GetById(Input.Id.Value) ?? Output.CurrentUser;
             }
 
-            // This dereferences CurrentUser, so if GetById returned null, the run fails here.
+            // This dereferences CurrentUser, which is never null at this point.
             if(null == Output.CurrentUser.Disabilities)
             {
                 Output.CurrentUser.Disabilities = new Disabilities();
