@@ -94,6 +94,21 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                     membership.Persist();
                 }
             }
+            else if (Input.MembershipsIdToAccept != null)
+            {
+                Membership membership;
+
+                foreach (long membershipId in Input.MembershipsIdToAccept)
+                {
+                    membership = MembershipGenerated.Repository.GetById(membershipId);
+                    if (string.IsNullOrEmpty(membership.CAT))
+                    {
+                        membership.CAT = membership.GenerateCAT();
+                    }
+                    membership.State = MembershipStateEnum.Accepted;
+                    membership.Persist();
+                }
+            }
         }
 
         // 
