@@ -79,11 +79,13 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 
             long userId;
             String userDefaultMarketplaceConfig = String.Empty;
+            string userCode = Input.UserCode;
 
             if (Input.UserId != null)
             {
                 User user = UserGenerated.Repository.GetById(Input.UserId.Value);
                 userId = Input.UserId.Value;
+                userCode = user.Code;
                 userDefaultMarketplaceConfig = user.DefaultMarketplaceConfiguration;
             }
             else
@@ -107,7 +109,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 Input.CompanyResponsable = true; //first member of company MUST be company
             }
 
-            Membership membership = MembershipGenerated.Repository.GetMembershipByCompanyCodeAndUserCode(company.Code, Input.UserCode);
+            Membership membership = MembershipGenerated.Repository.GetMembershipByCompanyCodeAndUserCode(company.Code, userCode);
             EntityList<UserAccess> userAccessum = UserAccessGenerated.Repository.GetUserAccessByUserName(Input.UserName);
 
             if (membership != null)
