@@ -44,6 +44,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
           {
             ua.Delete();
           }
+          Output.Success = userAccess.Count > 0;
         }
         else
         {
