@@ -78,9 +78,15 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 // All the changed users are saved together in one child transaction, using the
                 // current context.
                 CUDUserBusinessTransaction cudUserBusinessTransaction = new CUDUserBusinessTransaction(BusinessTransaction.CurrentContext);
-                cudUserBusinessTransaction.Input = new CUDUserBusinessTransactionInput { EntitiesToUpdate = usersToActivate };
-                cudUserBusinessTransaction.Execute();
-                cudUserBusinessTransaction.Dispose();
+                try
+                {
+                    cudUserBusinessTransaction.Input = new CUDUserBusinessTransactionInput { EntitiesToUpdate = usersToActivate };
+                    cudUserBusinessTransaction.Execute();
+                }
+                finally
+                {
+                    cudUserBusinessTransaction.Dispose();
+                }
             }
         }
     }
