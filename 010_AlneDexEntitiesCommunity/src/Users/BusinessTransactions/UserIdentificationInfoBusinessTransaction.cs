@@ -32,15 +32,18 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
         #endregion
 
         /// <summary>
-        /// Fills the display name always, and the document type and number only when the user has
+        /// Fills the display name when the user exists, and the document type and number only when the user has
         /// an ID card with those parts set.
         /// </summary>
         protected override void ExecuteInternal()
         {
             Output = new AlneDex.Entities.Community.Users.BusinessTransactions.UserIdentificationInfoBusinessTransactionOuput();
-            // The user returned here is dereferenced on the next line without a check, so an
-            // unknown code ends the transaction with an exception.
+            // The user returned here is null for an unknown code, which leaves the output empty.
             User user = UserGenerated.Repository.UserGetByCode(Input.UserCode);
+            if (user == null)
+            {
+                return;
+            }
             Output.DisplayName = user.DisplayName;
 
             if (user.IDCard != null)
