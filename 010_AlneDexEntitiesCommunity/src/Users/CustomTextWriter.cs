@@ -39,9 +39,8 @@ namespace AlneDex.Entities.Community.Users
         }
 
         /// <summary>
-        /// Closes every wrapped writer, so none of them can be reused afterwards. Dispose goes
-        /// through the base class and does not call this override; only an explicit Close reaches
-        /// the wrapped writers.
+        /// Closes every wrapped writer, so none of them can be reused afterwards. Dispose also
+        /// calls this override, so disposing reaches the wrapped writers too.
         /// </summary>
         public override void Close()
         {
@@ -51,6 +50,16 @@ namespace AlneDex.Entities.Community.Users
             {
                 textWriter.Close();
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                Close();
+            }
+
+            base.Dispose(disposing);
         }
 
         public override void Flush()
