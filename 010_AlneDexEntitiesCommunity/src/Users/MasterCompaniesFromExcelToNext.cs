@@ -125,6 +125,7 @@ namespace AlneDex.Entities.Community.Users
             if (!validateArgs(new[] { args0 }, log, out sheet))
             {
                 showHowToCall(log);
+                log.Close();
                 Console.ReadKey();
                 return;
             }
