@@ -347,6 +347,9 @@ namespace AlneDex.Entities.Community.Users
                         }
                         catch
                         {
+                            ImportProcessResult.AddError(IdErrorEnum.VatDoesntExist, lineNumber);
+                            if (!linesNotValid.Contains(lineNumber))
+                                linesNotValid.Add(lineNumber);
                             validateUsers = false;
                         }
                     }
@@ -397,7 +400,13 @@ namespace AlneDex.Entities.Community.Users
                                 validateUsers = false;
                             }
                         }
-                        catch { }
+                        catch
+                        {
+                            ImportProcessResult.AddError(IdErrorEnum.InvalidCountryCode, lineNumber);
+                            if (!linesNotValid.Contains(lineNumber))
+                                linesNotValid.Add(lineNumber);
+                            validateUsers = false;
+                        }
                     }
 
                     // CHECK IF USER HAS DISPLAY NAME
@@ -457,13 +466,15 @@ namespace AlneDex.Entities.Community.Users
         private bool ValidateEmailExist(string[] userLine)
         {
             GetUserByEmailQueryResultSet user;
+            if (string.IsNullOrWhiteSpace(userLine[IDX_CONTACT_EMAIL]))
+                return false;
             try
             {
                 user = UserGenerated.Repository.GetUserByEmail(userLine[IDX_CONTACT_EMAIL].Trim());
             }
             catch
             {
-                return false;
+                return true;
             }
 
             if (user != null)
