@@ -155,7 +155,7 @@ namespace AlneDex.Entities.Community.Videotutorial.BusinessTransactions
                         }
 
                         if (node.SelectSingleNode(NODE_PUBLISHING_CODE) != null) {
-                            video.PublishingCode = HttpUtility.HtmlEncode(node.SelectSingleNode(NODE_PUBLISHING_CODE).InnerText);
+                            video.PublishingCode = node.SelectSingleNode(NODE_PUBLISHING_CODE).InnerText;
                             video.PublishingCode = HttpUtility.HtmlEncode(video.PublishingCode);
                         }
                         if (node.SelectSingleNode(NODE_DESCRIPTION) != null) {
