@@ -651,9 +651,8 @@ namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
             var res = FenlalioPackage.Repository.GetFenlalioPackageByRideUniqueIdentifier(Input.RideUniqueIdentifier).FirstOrDefault();
             // The package is deep-cloned before serializing, so the string reflects a detached
             // copy and serialization never walks the repository-tracked instance. If no package
-            // matches the identifier, FirstOrDefault yields null and res.Clone throws a
-            // NullReferenceException; callers get an exception, not an empty string.
-            Output.SerializedPackage = Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.SerializeEntity(res.Clone(true));
+            // matches the identifier, FirstOrDefault yields null and callers get an empty string.
+            Output.SerializedPackage = res == null ? string.Empty : Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.SerializeEntity(res.Clone(true));
         }
     }
     /// <summary>
@@ -662,8 +661,7 @@ namespace AlneDex.Entities.Community.Vortalreceiver.BusinessTransactions
     public class GetFenlalioPackageByRideUniqueIdentifierBusinessTransactionInputGenerated
     {
         /// <summary>
-        /// Matched exactly as given. A null or unknown value leads to the null failure when the
-        /// package is serialized.
+        /// Matched exactly as given. A null or unknown value yields an empty serialized package.
         /// </summary>
         public string RideUniqueIdentifier
         {
