@@ -65,11 +65,11 @@ namespace AlneDex.POT.Mvc
                 }
                 // On success the result cell spans the Result and Error columns, so the row keeps
                 // three columns' width. On failure the row writes two separate cells instead.
-                writer.WriteLine("<td id=Community.IHelpService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.IHelpService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=Community.IHelpService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IHelpService.Result style=\"background-color:black;color:red\">Fail</td>");
                 // The text returned by GetAllMessagesAndStackTrace is written into the cell as it
                 // is, with no HTML encoding applied here.
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
@@ -84,11 +84,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=POT.IPotService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=POT.IPotService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=POT.IPotService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=POT.IPotService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -101,11 +101,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=POT.ITestsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=POT.ITestsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=POT.ITestsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=POT.ITestsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -118,11 +118,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=Community.IUsersService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.IUsersService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=Community.IUsersService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IUsersService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -135,11 +135,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -154,11 +154,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -173,11 +173,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -190,11 +190,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -207,11 +207,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -224,11 +224,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -241,11 +241,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -260,11 +260,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -277,11 +277,11 @@ namespace AlneDex.POT.Mvc
                 {
                     svc.Ping();
                 }
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception exc)
             {
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", exc.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
