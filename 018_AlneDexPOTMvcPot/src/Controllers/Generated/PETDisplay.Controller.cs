@@ -101,8 +101,8 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated{
 				// One empty wrapper instance serves as both HelpText and Title, so the field shows
 				// no tooltip or help.
 				StringValueWrapper EmptyText = new StringValueWrapper("");
-				// Value is read from Model.PET.Value at build time with no HasValue check, so this
-				// runs only when PET holds a value. ValueNode is a lambda and reads Origin again
+				// Value is read from Model.PET.Value at build time when PET holds a value, and is
+				// null otherwise. ValueNode is a lambda and reads Origin again
 				// each time it is called.
 				this._txtOrigin = new MVCViewTextBox("POT.Pot.PETDisplay.txtOrigin") {
 					Controller = this,
@@ -112,7 +112,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated{
 					ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow1TdCell2,
 					HelpText = EmptyText,
 					Title = EmptyText,
-					Value = this.Model.PET.Value.Origin,
+					Value = (this.Model.PET.HasValue ? this.Model.PET.Value.Origin : null),
 				};
 				// The label must already exist for this link to hold. The Row1 cell initializers
 				// build the label cell before the field cell, and changing that order leaves
