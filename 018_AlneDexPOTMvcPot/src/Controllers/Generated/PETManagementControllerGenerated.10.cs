@@ -54,12 +54,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				};
 
 				// The node id is only set when search criteria exist and the user code is enabled.
-				// It is given the same name as the text box node, so the hidden code and the
-				// visible text both carry the name "txtUserLookupText".
+				// It is given the hidden element's own name, so the hidden code and the
+				// visible text carry separate names.
 				if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.UserCode != null && Model.SearchCriteria.Value.UserCode.IsEnabled)
 				{
 					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.UserCode);
-					nodeId.Name = "txtUserLookupText";
+					nodeId.Name = "hdnUserLookupHidden";
 					Model.SearchCriteria.Value.UserCode.NodeId = nodeId;
 				}
 			}
@@ -167,7 +167,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			MVCViewSpan spnItemCreateUserName = new MVCViewSpan
 			{
 				Controller = this,
-				Id = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemCreateUserName", rowIdxUserLookupAutocomplete),
+				Id = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemCreateUserName_{0}", rowIdxUserLookupAutocomplete),
 				ValueNode = () => item.Value.UserCode,
 				ParentElement = parent, 				Text = item.HasValue && item.Value.UserCode.HasValue ? item.Value.UserCode : null			};
 
@@ -193,7 +193,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			if (item.HasValue && item.Value.UserCode != null && item.Value.UserCode.IsEnabled)
 			{
 				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.UserCode);
-				nodeId.Name = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemCreateUserName", rowIdxUserLookupAutocomplete);
+				nodeId.Name = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemCreateUserName_{0}", rowIdxUserLookupAutocomplete);
 				item.Value.UserCode.NodeId = nodeId;
 			}
 
