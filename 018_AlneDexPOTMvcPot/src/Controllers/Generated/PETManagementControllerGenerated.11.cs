@@ -216,7 +216,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
         {
             var span = new MVCViewSpan();
             span.Controller = this;
-            span.Id = string.Format("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName", rowIdxCompanyAutocomplete);
+            span.Id = string.Format("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName_{0}", rowIdxCompanyAutocomplete);
             span.ValueNode = () => item.Value.Name;
             span.ParentElement = parent;
             // The text stays null when the item is empty or has no name.
@@ -245,7 +245,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                         && (item.Value.Name.IsEnabled == true)))))
             {
                 MVCViewElementNodeIdentifier ident = new MVCViewElementNodeIdentifier(item.Value.Name);
-                ident.Name = string.Format("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName", rowIdxCompanyAutocomplete);
+                ident.Name = string.Format("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName_{0}", rowIdxCompanyAutocomplete);
                 item.Value.Name.NodeId = ident;
             }
 
