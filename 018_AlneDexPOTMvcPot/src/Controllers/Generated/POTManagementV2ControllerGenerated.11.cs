@@ -38,7 +38,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			MVCViewSpan retVal = new MVCViewSpan(null)
 			{
 				Controller = this,
-				Id = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemUserName", rowIdxUserLookupAutocomplete),
+				Id = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemUserName_{0}", rowIdxUserLookupAutocomplete),
 				ValueNode = () => { return (item.Value).DisplayName; },
 				ParentElement = parent
 			}
@@ -65,7 +65,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			if(item.HasValue && item.Value.DisplayName != null && item.Value.DisplayName.IsEnabled)
 			{
 				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.DisplayName);
-				nodeId.Name = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemUserName", rowIdxUserLookupAutocomplete);
+				nodeId.Name = string.Format("lkpUserLookup_acplUserLookupAutocomplete_spnItemUserName_{0}", rowIdxUserLookupAutocomplete);
 				item.Value.DisplayName.NodeId = nodeId;
 			}
 			return retVal;
