@@ -100,9 +100,8 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 var text = new StringValueWrapper("Close");
 
                 // The close button is shown only when the model asks for pop-up display or this
-                // controller is a support controller; DisplayViewAsPopup is read with .Value, so a
-                // null value throws here unless IsSupportController is checked first by a change
-                // of order.
+                // controller is a support controller; an unset DisplayViewAsPopup counts as not
+                // asking for pop-up display.
                 this._tbToolBarBtnClosePopUp = new MVCViewButton("POT.Pot.POTManagementV2.tbToolBar_btnClosePopUp")
                  {
                      Controller = this,
