@@ -30,7 +30,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
         {
             MVCViewSpan spnCompanyAutocompleteItemCompanyName = new MVCViewSpan(null) {
                 Controller = this,
-                Id = String.Format ("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName", rowIdxCompanyAutocomplete),
+                Id = String.Format ("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName_{0}", rowIdxCompanyAutocomplete),
                 ValueNode = () => {return item.Value.Name;},
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null
@@ -49,7 +49,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // whatever NodeId they already had.
             if (item.HasValue && (item.Value.Name != null) && item.Value.Name.IsEnabled) {
                 MVCViewElementNodeIdentifier itemKey = new MVCViewElementNodeIdentifier(item.Value.Name);
-                itemKey.Name = String.Format("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName", rowIdxCompanyAutocomplete);
+                itemKey.Name = String.Format("lkpCompany_acplCompanyAutocomplete_spnItemCompanyName_{0}", rowIdxCompanyAutocomplete);
                  item.Value.Name.NodeId = itemKey;
             }
             return spnCompanyAutocompleteItemCompanyName;
