@@ -164,7 +164,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			var spnItemEventTypeName = new MVCViewSpan()
             {
                 Controller = this,
-                Id = string.Format("lkpEvTypes_acplEventTypeAutocomplete_spnItemEventTypeName", rowIdxEventTypeAutocomplete),
+                Id = string.Format("lkpEvTypes_acplEventTypeAutocomplete_{0}_spnItemEventTypeName", rowIdxEventTypeAutocomplete),
                 ValueNode = () => item.Value.Value,
                 ParentElement = parent,
                 Text = item.HasValue && item.Value.Value.HasValue? item.Value.Value : null,
@@ -194,7 +194,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             if (item.HasValue && item.Value.Value != null && item.Value.Value.IsEnabled)
 			{
 			    var NodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Value); 
-                NodeIdentifier.Name = string.Format("lkpEvTypes_acplEventTypeAutocomplete_spnItemEventTypeName", rowIdxEventTypeAutocomplete);
+                NodeIdentifier.Name = string.Format("lkpEvTypes_acplEventTypeAutocomplete_{0}_spnItemEventTypeName", rowIdxEventTypeAutocomplete);
 				item.Value.Value.NodeId = NodeIdentifier;
 			}
 			return spnItemEventTypeName;
