@@ -134,10 +134,10 @@ InitializeOptionalCriteriaTableOptionalCriteriaRow1Cell3Element();_fdsOptionalCr
                 // evaluated, while Value below takes a one-time copy at initialisation.
                 _txtBuyerProcessCode = new MVCViewTextBox(@"POT.Pot.POTManagementV2.txtBuyerProcessCode") { Controller = this, Id = @"txtBuyerProcessCode", Name = @"txtBuyerProcessCode", ValueNode =()=>Model.SearchCriteria.Value.BuyerProcessCode, ParentElement = _fdsOptionalCriteriaTblTableOptionalCriteriaTrRow1TdCell2 ,HelpText =sentenceValue,Title =sentenceValue  };
 				
-				// Reads Model.SearchCriteria.Value without checking HasValue, unlike the guard
-				// below, so this line needs the criteria to be present when the element is first
-				// initialised.
-				_txtBuyerProcessCode.Value = Model.SearchCriteria.Value.BuyerProcessCode;
+				// Reads Model.SearchCriteria.Value only when HasValue is set, like the guard
+				// below, so the text box stays empty when no criteria are present.
+				if (Model.SearchCriteria.HasValue)
+					_txtBuyerProcessCode.Value = Model.SearchCriteria.Value.BuyerProcessCode;
                 
                
                 // Binds a node id only when the search criteria exist, the code field is non-null
