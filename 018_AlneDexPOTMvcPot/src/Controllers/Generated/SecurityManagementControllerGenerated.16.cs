@@ -101,7 +101,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                     // added.
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn selectionTdInterests1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(innerRow1, null);
                     selectionTdInterests1.Id = "grdInterestsResults_tdRdb";
-                    selectionTdInterests1.HeaderId = "grdInterestsResults_thRdb";
+                    selectionTdInterests1.HeaderId = "grdInterestsResults_thCheck";
                     selectionTdInterests1.CssClass = "GridSelectionCell";
                     innerRow1.Columns.Add(selectionTdInterests1);
                     // The radio is pre-checked when InterestSelected has a value and any of its
