@@ -160,6 +160,8 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
             if (ValidateSearchCriteria())
             {
                 // A new search discards previous rows and shows the first page (index 0).
+                Model.StartIndex.Value = 1;
+                Model.EndIndex.Value = Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
                 PerformSearch(mantainPreviousValues: false);
                 RefreshResults(pageNumber: 0);
                 return new EmptyResult();
@@ -206,8 +208,8 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
                     SearchParameters = CommunicationsModelsAdapter.Transform(Model.SearchCriteria.Value),
                 };
 
-                // The window comes from the model rather than the search criteria, so a new search
-                // reuses whatever StartIndex and EndIndex paging left behind.
+                // The window comes from the model rather than the search criteria; a new search
+                // sets StartIndex and EndIndex back to the first window before calling here.
                 req.SearchParameters.StartIdx = Model.StartIndex.Value;
                 req.SearchParameters.EndIdx = Model.EndIndex.Value;
                 PETDatabaseSearchResponseMessage response = cli.PETDatabaseSearch(req);
