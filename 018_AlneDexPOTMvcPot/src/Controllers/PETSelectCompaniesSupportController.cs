@@ -104,6 +104,8 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
         {
             // A new search replaces the list and always shows the first page, so a page number
             // left from an earlier search is not reused.
+            Model.StartIndexCompanies.Value = 1;
+            Model.EndIndexCompanies.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             PerformSearch(false);
             RefreshResults(0);
             return new EmptyResult();
