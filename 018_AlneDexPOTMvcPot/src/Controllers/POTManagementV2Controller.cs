@@ -162,9 +162,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
                     POTExportSearchV2RequestMessage request = new POTExportSearchV2RequestMessage(UserContext.CurrentUserContext);
                     request.DatabaseName = base.Model.DatabaseSelected.Value;
                     request.SearchParameters = searchParameters;
-                    // The export sends the same start and end indexes as the grid's loaded window,
-                    // so it covers only the rows that range selects.
-                    request.SearchParameters.StartIdx = base.Model.StartIndex.Value;
+                    // The export starts at the first row and ends at the grid's loaded end index,
+                    // so it covers every row loaded so far.
+                    request.SearchParameters.StartIdx = 1;
                     request.SearchParameters.EndIdx = base.Model.EndIndex.Value;
 
 
