@@ -116,8 +116,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
         }
         protected override ActionResult SearchInternal()
         {
-            // A new search replaces the list but keeps the index window, so it fetches the range
-            // last requested.
+            // A new search replaces the list and resets the window to the first page.
+            Model.StartIndexCompanies.Value = 1;
+            Model.EndIndexCompanies.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             this.PerformSearch(false);
             this.RefreshResults(0);
 
