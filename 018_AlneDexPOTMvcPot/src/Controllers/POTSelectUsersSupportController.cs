@@ -121,7 +121,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
         }
         protected override ActionResult SearchInternal()
         {
-            // A new search replaces the list but keeps the current index window.
+            // A new search replaces the list and resets the window to rows 1 to the configured page size.
+            Model.StartIndexUsers.Value = 1;
+            Model.EndIndexUsers.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             this.PerformSearch(false);
             this.RefreshResults(0);
 
