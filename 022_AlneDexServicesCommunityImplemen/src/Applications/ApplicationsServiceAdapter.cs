@@ -23,8 +23,8 @@ namespace AlneDex.Services.Community.Implementation.Applications
 		#region Applicationned ApplicationBaseAddress
 		
 		/// <summary>
-		/// Entity to full message contract. Audit fields are copied by SOAAdapter, and the version
-		/// number is not included.
+		/// Entity to full message contract. Audit fields and the version number are copied by
+		/// SOAAdapter.
 		/// </summary>
 		public static ApplicationBaseAddressDataContract Transform(ApplicationBaseAddress ent)
 		{
@@ -95,8 +95,8 @@ namespace AlneDex.Services.Community.Implementation.Applications
 				ent.Id = dc.Id;
 
 				// The version number is copied back so a later save can check it against the
-				// stored row. The full contract never sends it outward, because the
-				// entity-to-contract Transform above does not set it.
+				// stored row. The entity-to-contract Transform above sends it outward as
+				// well.
 				ent.VersionNumber = dc.VersionNumber;
 			}
 
