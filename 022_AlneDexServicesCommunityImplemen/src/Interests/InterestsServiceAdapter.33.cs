@@ -136,7 +136,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
 				#endregion
 
 				// VersionNumber is copied back so the save can check it against the stored
-				// version; the entity-to-contract direction for this type does not send it.
+				// version; the entity-to-contract direction for this type sends it out.
 				ent.VersionNumber = dc.VersionNumber;
 			}
 			return ent;
@@ -224,8 +224,7 @@ namespace AlneDex.Services.Community.Implementation.Interests
 		/// </summary>
 		public static InterestCountryAndRegionsCreateDataContract TransformToCreateAttributeGroup(InterestCountryAndRegions ent)
 		{
-			// Same mapping as the plain contract transform, but for the create contract;
-			// VersionNumber is not sent in this direction either.
+			// Same mapping as the plain contract transform, but for the create contract.
 			InterestCountryAndRegionsCreateDataContract dc = null;
 
 			if (ent != null)
@@ -353,8 +352,8 @@ namespace AlneDex.Services.Community.Implementation.Interests
 		/// </summary>
 		public static InterestCategoryRefDataUpdateDataContract TransformToUpdateAttributeGroup(InterestCategoryRefData ent)
 		{
-			// Unlike the country and region transforms, the update contract carries VersionNumber
-			// out so the client can return it with its changes.
+			// The update contract carries VersionNumber out so the client can return it with its
+			// changes.
 			InterestCategoryRefDataUpdateDataContract dc = null;
 
 			if (ent != null)
