@@ -151,12 +151,14 @@ namespace AlneDex.DataBase.Community.Loader
             } 
             // Only resources compiled into the executing assembly are searched. When the name does
             // not match, GetManifestResourceStream returns null, and Load then throws.
-            System.IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(xmlResource);
-            XmlDocument cList = new XmlDocument();
-            // The stream is never disposed. The document is fully read into memory before
-            // returning.
-            cList.Load(stream);
-            return cList;
+            using (System.IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(xmlResource))
+            {
+                XmlDocument cList = new XmlDocument();
+                // The stream is disposed when this method returns or throws. The document is fully read into memory before
+                // returning.
+                cList.Load(stream);
+                return cList;
+            }
         }
 
 
