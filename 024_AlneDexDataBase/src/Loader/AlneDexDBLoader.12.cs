@@ -344,7 +344,7 @@ namespace AlneDex.DataBase.Loader
 
                 #region Certifications
 
-                int i1 = _randomNumbers.Next(0, certifications.Length - 1);
+                int i1 = _randomNumbers.Next(0, certifications.Length);
                 profile.Certifications = new EntityList<Certification>
                                          {
                                              new Certification
