@@ -75,7 +75,7 @@ namespace AlneDex.DataBase.Loader
                     CompanyNetworkInterest networkRequestGenerated = new CompanyNetworkInterest()
                     {
                         SourceCompanyCode = company.Code,
-                        TargetCompanyCode = _companyList[_randomNumbers.Next(0, _companyList.Count - 1)].Code,
+                        TargetCompanyCode = _companyList[_randomNumbers.Next(0, _companyList.Count)].Code,
                         Type = RandomEnum<CompanyNetworkInterestTypeEnum>()
                     };
                     // A draw that lands on the source company is dropped rather than redrawn, so a
@@ -92,7 +92,7 @@ namespace AlneDex.DataBase.Loader
                     CompanyNetworkLink networkRequestGenerated = new CompanyNetworkLink()
                     {
                         SourceCompanyCode = company.Code,
-                        TargetCompanyCode = _companyList[_randomNumbers.Next(0, companiesCount - 1)].Code,
+                        TargetCompanyCode = _companyList[_randomNumbers.Next(0, companiesCount)].Code,
                         Type = RandomEnum<CompanyNetworkRelationTypeEnum>()
                     };
                     // Same rule as for interests: self-links are discarded and duplicate pairs can
