@@ -45,7 +45,7 @@ namespace AlneDex.DataBase.Loader
 
                     int firstCharIndex = realm.IndexOf("/");
 
-                    loadBalancer = realm.Substring(0, firstCharIndex);
+                    loadBalancer = firstCharIndex < 0 ? realm : realm.Substring(0, firstCharIndex);
                 }
             }
 
@@ -322,7 +322,7 @@ namespace AlneDex.DataBase.Loader
 
                 this.StorePublicFileInArchive("logo.png", folderPath, out fileId, out fileSize, out hexValue);
 
-                image = Image.FromStream(File.OpenRead(folderPath));
+                image = Image.FromStream(new MemoryStream(File.ReadAllBytes(folderPath)));
 
                 skin.LogoFileId = fileId;
                 skin.LogoImage = hexValue;
@@ -330,6 +330,7 @@ namespace AlneDex.DataBase.Loader
                 // {"x1":0,"y1":0,"width":200,"height":50,"x2":200,"y2":50}; braces are doubled so
                 // string.Format treats them as literal text.
                 skin.LogoCropData = string.Format("{{\"x1\":0,\"y1\":0,\"width\":{0},\"height\":{1},\"x2\":{0},\"y2\":{1}}}", image.Width, image.Height);
+                image.Dispose();
 
 
 
@@ -337,11 +338,12 @@ namespace AlneDex.DataBase.Loader
                 folderPath = string.Format(@"{0}\Skins\{1}\logoHC.png", this.ExecutableDir, serializedSkin.code);
 
                 this.StorePublicFileInArchive("logoHC.png", folderPath, out fileId, out fileSize, out hexValue);
-                image = Image.FromStream(File.OpenRead(folderPath));
+                image = Image.FromStream(new MemoryStream(File.ReadAllBytes(folderPath)));
 
                 skin.HCLogoFileId = fileId;
                 skin.HCLogoImage = hexValue;
                 skin.HCLogoCropData = string.Format("{{\"x1\":0,\"y1\":0,\"width\":{0},\"height\":{1},\"x2\":{0},\"y2\":{1}}}", image.Width, image.Height);
+                image.Dispose();
 
 
                 #endregion
