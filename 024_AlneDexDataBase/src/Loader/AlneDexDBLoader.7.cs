@@ -194,7 +194,7 @@ namespace AlneDex.DataBase.Loader
                 };
                 counter++;
 
-                administrativeDossirTemplate.ParameterTemplates = new EntityList<ParameterTemplate> { p1, p2, p3, p4};
+                administrativeDossirTemplate.ParameterTemplates = new EntityList<ParameterTemplate> { p1, p2, p3, p4, p5};
                 _administrativeDocumentTemplateList.Add(administrativeDossirTemplate);               
             }
             // The save is skipped when the XML yields no templates.
