@@ -133,6 +133,7 @@ namespace AlneDex.DataBase.Loader
                             certificate = new X509Certificate2(Convert.FromBase64String(issuersElement.GetElementsByTagName("certificate")[0].InnerText));
                             issuerCreateDataContract.Issuer = certificate.Subject;
                             issuerCreateDataContract.IssuerCertificate = certificate.GetRawCertData();
+                            certificate.Reset();
                         }
                         else
                         {
