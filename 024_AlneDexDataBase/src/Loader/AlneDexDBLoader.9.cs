@@ -242,9 +242,8 @@ namespace AlneDex.DataBase.Loader
 
             DateTime beforeDt = DateTime.UtcNow;
             EventCatalogLoader.LoadEventCatalogsEvolutive(eventNodes, excludedEventsCatalogNodes);
-            // Milliseconds is only the 0–999 component of the span, so a 2.5 s load prints 500 ms.
-            // The later methods use TotalMilliseconds.
-            Console.Out.WriteLine(" done loading Events Catalogs in " + (DateTime.UtcNow - beforeDt).Milliseconds + " ms");
+            // TotalMilliseconds covers the whole span, as in the later methods.
+            Console.Out.WriteLine(" done loading Events Catalogs in " + (long)(DateTime.UtcNow - beforeDt).TotalMilliseconds + " ms");
         }
 
 		/// <summary>
