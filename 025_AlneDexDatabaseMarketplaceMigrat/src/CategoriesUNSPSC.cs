@@ -276,11 +276,9 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                 {
                     var newCategory = newCategories[code];
                     var oldCategory = oldCategories[code];
-                    // This calls the CategoryInfo overload, which compares every field. A category
-                    // whose description is unchanged but whose Not4MainCat, Not4Int, Visible or
-                    // Tags changed is also listed, and it shows identical old and new
-                    // descriptions.
-                    if (!newCategory.Equals(oldCategory))
+                    // Only the description is compared, so a category is listed here when its
+                    // description differs between the old and new files.
+                    if (newCategory.Desc != oldCategory.Desc)
                     {
                         modifiedCodes.Add(code);
                     }
@@ -379,8 +377,7 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
         }
         /// <summary>
         /// Equals here is an overload rather than an override of object.Equals, so dictionaries and
-        /// LINQ still compare instances by reference. Only explicit calls like the one in
-        /// CheckDifferencesXMLs use the field comparison.
+        /// LINQ still compare instances by reference. Only explicit calls use the field comparison.
         /// </summary>
         public class CategoryInfo
         {
