@@ -60,9 +60,8 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                 return;
             }
 
-            // The figure shown is the sum of both import lists, e.g. 10 invoice lines plus 3
-            // contract lines prints 13.
-            PrintCountContractImport(listUniqueIdentifier.Count + listProcurementContract.Count);
+            // The figure shown is the number of invoice lines in the invoice import list.
+            PrintCountContractImport(listUniqueIdentifier.Count);
 
             // Only the key '1' applies the repair; any other key, not just '2', leaves the data
             // untouched.
@@ -104,8 +103,8 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
         }
 
         /// <summary>
-        /// Every line of the file is added as it stands, blank lines and any header line included,
-        /// with no trimming or de-duplication.
+        /// Every line of the file is added as it stands, with no trimming or de-duplication;
+        /// blank lines and the header line are skipped.
         /// </summary>
         private static StringListDataRecord GetContractInvoiceUniqueIdentifier()
         {
@@ -115,6 +114,11 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
 
             foreach (string value in values)
             {
+                if (string.IsNullOrWhiteSpace(value) || value.Trim() == "UniqueIdentifier")
+                {
+                    continue;
+                }
+
                 list.Add(value);
             }
 
