@@ -24,7 +24,7 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
         internal void ExecuteCessationsNotReachNewSupplier()
         {
             StringKeyValuePairDataRecord listCessationsNotReachNewSupplier = ContractModificationsDoNotReachTheSupplier();
-            if (listCessationsNotReachNewSupplier is null)
+            if (listCessationsNotReachNewSupplier.IsNullOrEmpty())
             {
                 Console.WriteLine();
                 Console.ForegroundColor = ConsoleColor.Red;
@@ -150,6 +150,7 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                 // modification's unique identifier and becomes the key, the second is the
                 // contract's unique identifier and becomes the value. Any tokens after the second
                 // are ignored.
+                if (element.Length < 2) continue;
                 listCessationsNotReachNewSupplier.Add(element[0], element[1]);
             }
             return listCessationsNotReachNewSupplier;
