@@ -738,6 +738,7 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
         private bool CreateSalesContractByProcurementContractUniqueIdentifier(List<string> listProcurementContractSendToSupplierWithoutSalesContract)
         {
             bool b = false;
+            bool allSent = true;
             try
             {
                 foreach (var procurementContractUniqueIdentifier in listProcurementContractSendToSupplierWithoutSalesContract)
@@ -828,14 +829,14 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                         // contact. The contact is always empty here, so the payload ends with the
                         // separator.
                         b = clientDispatcher.SendProcurementContractToSupplier(((PartyOwnerGenerated)((PartyGenerated)((ProcurementContractGenerated)procurementContract).Buyer).Owner).Code, ((PartyOwnerGenerated)((PartyGenerated)((ProcurementContractGenerated)procurementContract).Supplier).Owner).Code, procurementContractXML + "||||" + emailContactFinance, procurementContract.ClassName);
+                        allSent &= b;
                     }
 
                 }
 
-                // Only the result of the last send is returned. Earlier sends that report false do
-                // not affect the success message printed by the caller, and an empty list returns
-                // false.
-                return b;
+                // True only when every send reports true. Any send that reports false prevents
+                // the success message printed by the caller, and an empty list returns false.
+                return b && allSent;
             }
             catch (Exception e)
             {
@@ -1031,9 +1032,9 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                         getRequest.ProcurementContractUniqueIdentifier = pc.UniqueIdentifier;
                         var response = channel.GetAwardContractDetailByProcurementContractUniqueIdentifier(getRequest);
 
-                        // Only the first item is checked. An empty Items list makes the [0] index
-                        // throw instead of falling through to creation.
-                        if (response?.QueryResult != null && response.QueryResult.Items != null && response.QueryResult.Items[0] != null)
+                        // Only the first item is checked. An empty Items list falls through to
+                        // creation.
+                        if (response?.QueryResult != null && response.QueryResult.Items != null && response.QueryResult.Items.Count > 0 && response.QueryResult.Items[0] != null)
                         {
                             awardContractDetail = response.QueryResult.Items[0];
                         }
