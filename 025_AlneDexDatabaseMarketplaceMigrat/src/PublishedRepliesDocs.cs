@@ -144,6 +144,7 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                                     // neither confidentiality tag exists.
                                     var hasConfidentialityTrue = false;
                                     var hasConfidentialityFalse = false;
+                                    var hasAcceptedNotConfidential = false;
 
                                     // Only doc.Tags is null-checked here; ExistingEntities is
                                     // dereferenced directly.
@@ -155,19 +156,14 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                                             {
                                                 hasConfidentialityTrue = true;
                                                 // The break stops the tag scan, but only tags after
-                                                // this one are skipped. If
-                                                // AcceptedConfidentiality:False came earlier, the
-                                                // document was already added.
+                                                // this one are skipped. An earlier
+                                                // AcceptedConfidentiality:False only marks the
+                                                // document, so it is still excluded.
                                                 break;
                                             }
                                             else if (tag.Name == "AcceptedConfidentiality:False")
                                             {
-                                                // The three lists are filled in lockstep, so index i
-                                                // in each describes the same file. The zip request
-                                                // depends on that alignment.
-                                                fileIds.Add(doc.FileId);
-                                                keyLocations.Add(doc.KeyLocation);
-                                                originalFileName.Add(doc.File.Name);
+                                                hasAcceptedNotConfidential = true;
                                                 hasConfidentialityFalse = true;
                                             }
                                             else if (tag.Name == "AcceptedConfidentiality:True")
@@ -179,10 +175,13 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                                             }
                                         }
                                     }
-                                    // This default applies only to documents with no relevant tag
-                                    // at all.
-                                    if (!hasConfidentialityFalse && !hasConfidentialityTrue)
+                                    // Documents not hidden are added when accepted as not
+                                    // confidential, or by default when they have no relevant tag.
+                                    if (!hasConfidentialityTrue && (hasAcceptedNotConfidential || !hasConfidentialityFalse))
                                     {
+                                        // The three lists are filled in lockstep, so index i
+                                        // in each describes the same file. The zip request
+                                        // depends on that alignment.
                                         fileIds.Add(doc.FileId);
                                         keyLocations.Add(doc.KeyLocation);
                                         originalFileName.Add(doc.File.Name);
@@ -194,9 +193,9 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                         if (fileIds.Count == 0)
                         {
                             Console.WriteLine("All documents are confidential");
-                            // This returns from the whole method, not just this reply. Replies
-                            // still left in the loop are never processed.
-                            return;
+                            // This skips only this reply. Replies still left in the loop are
+                            // processed.
+                            continue;
                         }
 
                         // First() assumes replyId came from this same last list, which holds
@@ -210,10 +209,11 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                         Console.ForegroundColor = ConsoleColor.White;
                         Console.WriteLine();
 
-                        // The name is the company name plus a UTC timestamp to the second. For
+                        // The name is the company name, with characters not allowed in file names
+                        // replaced by "_", plus a UTC timestamp to the second. For
                         // example, company "Acme" at 2024-01-02 03:04:05 gives
                         // "Acme_20240102030405.zip".
-                        string fileName = string.Format("{0}_{1}.zip", company.CompanyName, DateTime.UtcNow.ToString("yyyyMMddHHmmss"));
+                        string fileName = string.Format("{0}_{1}.zip", string.Join("_", (company.CompanyName ?? string.Empty).Split(Path.GetInvalidFileNameChars())), DateTime.UtcNow.ToString("yyyyMMddHHmmss"));
 
                         GetDocumentsZIPResponseMessage responseMessage = null;
 
