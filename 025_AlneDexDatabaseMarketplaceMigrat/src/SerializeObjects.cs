@@ -19,9 +19,14 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
 
                 foreach (var fenlalioPackageId in bundleInfos)
                 {
-                    // int.Parse throws on a blank or non-numeric line. The catch below then
-                    // rethrows it, which ends the whole export at that line.
-                    FenlalioPackage fenlalioPackage = FenlalioPackage.Repository.GetById(int.Parse(fenlalioPackageId));
+                    // A blank or non-numeric line is reported and skipped, so the export continues.
+                    int id;
+                    if (!int.TryParse(fenlalioPackageId, out id))
+                    {
+                        Console.WriteLine("Invalid FenlalioPackage Id '" + fenlalioPackageId + "'");
+                        continue;
+                    }
+                    FenlalioPackage fenlalioPackage = FenlalioPackage.Repository.GetById(id);
 
                     if (fenlalioPackage != null)
                     {
@@ -46,8 +51,8 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
         {
             List<string> list = new List<string>();
 
-            // One package id per line. Lines are not trimmed or filtered, so a trailing empty line
-            // fails parsing.
+            // One package id per line. Lines are not trimmed or filtered here; the caller skips
+            // lines that do not parse.
             string[] lines = File.ReadAllLines("Migrate.CorrectionContract.Marketplace.Project\\Import\\FenlalioPackageById.txt");
 
             foreach (string line in lines)
