@@ -36,9 +36,9 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 					foreach (var item in model.Value)
 					{
 						// An item goes to ExistingEntities when its Id node is set and its value
-						// is positive or null. Items whose Id node is unset, or holds zero or a
+						// is positive. Items whose Id node is unset, or holds null, zero or a
 						// negative number, go to NewEntities.
-						if ((item.Value.Id.HasValue) && (item.Value.Id.Value > 0 || !item.Value.Id.Value.HasValue))
+						if ((item.Value.Id.HasValue) && (item.Value.Id.Value > 0))
 						{
 							if (result == null)
                           {
