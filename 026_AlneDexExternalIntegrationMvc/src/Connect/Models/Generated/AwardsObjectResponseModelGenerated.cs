@@ -381,10 +381,13 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
       clone.FinalReport.Value = this.FinalReport.HasValue ? this.FinalReport.Value.Clone(markAsNew) : null;
       clone.InternalReport.Value = this.InternalReport.HasValue ? this.InternalReport.Value.Clone(markAsNew) : null;
 
-      // Only a copy marked as new gets a fresh identity; without the flag the clone keeps whatever
-      // Id the new instance was given by its own constructor, not this instance's Id, which is
-      // never copied here.
-      if (markAsNew)
+      // Only a copy marked as new gets a fresh identity; without the flag the clone takes this
+      // instance's Id.
+      if (!markAsNew)
+      {
+        clone.Id.Value = this.Id.Value;
+      }
+      else
       {
         clone.MarkNew();
         // A random Id is assigned after MarkNew so the new record cannot collide with the source
