@@ -151,6 +151,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 			CategorizationExternalIntegrationModel clone = new CategorizationExternalIntegrationModel();
 			clone.Code.Value = (string)Code.Value;
 			clone.Norm.Value = (string)Norm.Value;
+			clone.Id.Value = Id.Value;
 			// With markAsNew the copy is marked new and gets a random Id, so it is not taken for
 			// the source entity.
 			if (markAsNew) {
