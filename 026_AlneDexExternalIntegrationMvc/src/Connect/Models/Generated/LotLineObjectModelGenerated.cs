@@ -209,8 +209,9 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
         public virtual LotLineObjectModel Clone(bool markAsNew)
 		{
 			// Built through the concrete constructor so the clone owns fresh child nodes; only the
-			// seven values are copied.
+			// Id and the seven values are copied.
 			var clone = new LotLineObjectModel();
+			clone.Id.Value = this.Id.Value;
 			clone.Rank.Value = this.Rank.Value ;
 			clone.ArrivalOrder.Value = this.ArrivalOrder.Value ;
 			clone.ReplyReference.Value = this.ReplyReference.Value ;
