@@ -92,6 +92,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
             ret.HasMoreInformation.Value = this.HasMoreInformation.Value;
             // Only a copy marked new gets a new random Id. Otherwise the source's Id stays as it
             // is on the clone.
+            ret.Id.Value = this.Id.Value;
             if (markAsNew)
             {
                 ret.MarkNew();
