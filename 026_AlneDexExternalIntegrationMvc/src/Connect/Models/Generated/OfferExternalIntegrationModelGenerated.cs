@@ -231,6 +231,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 		public virtual OfferExternalIntegrationModel Clone(bool markAsNew)
 		{
 			OfferExternalIntegrationModel o = new OfferExternalIntegrationModel();
+			o.Id.Value = this.Id.Value;
 			o.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
 			o.Reference.Value = this.Reference.Value;
 			o.TotalValue.Value = this.TotalValue.Value;
@@ -274,7 +275,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 				}
 			}
 			// A copy saved as a new record gets a fresh random Id so it does not collide with the
-			// source; without markAsNew the copy keeps whatever Id the base copies.
+			// source; without markAsNew the copy keeps the source's Id.
 			if (markAsNew) 
 			{
 				o.MarkNew();
