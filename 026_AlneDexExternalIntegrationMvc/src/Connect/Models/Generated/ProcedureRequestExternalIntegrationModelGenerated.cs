@@ -690,12 +690,16 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
                 }
             }
             // Only when markAsNew is true is the copy marked new and given a generated Id;
-            // otherwise the copy keeps whatever state and Id the clone's constructor left, not
-            // this instance's.
+            // otherwise the copy takes this instance's Id and keeps the state the clone's
+            // constructor left.
             if (markAsNew)
             {
                 o.MarkNew();
                 o.Id = GenerateRandomId();
+            }
+            else
+            {
+                o.Id.Value = Id.Value;
             }
             return o;
         }
