@@ -364,7 +364,8 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
                 }
             }
             // Only with markAsNew does the copy become a new record with a random Id. Otherwise it
-            // keeps the default Id of a fresh instance, which is not copied from the source.
+            // keeps the Id copied from the source.
+            objectToReturn.Id.Value = this.Id.Value;
             if (markAsNew)
             {
                 objectToReturn.MarkNew();
