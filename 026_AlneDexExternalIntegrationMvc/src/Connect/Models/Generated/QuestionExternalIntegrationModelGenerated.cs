@@ -283,12 +283,15 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
                 }
             }
             // Only when markAsNew is set does the clone lose its identity: it is marked new and
-            // given a random Id. Otherwise it keeps the default Id of a freshly built model, not
-            // the source's Id.
+            // given a random Id. Otherwise it takes the source's Id.
             if (markAsNew)
             {
                 model.MarkNew();
                 model.Id = GenerateRandomId();
+            }
+            else
+            {
+                model.Id.Value = Id.Value;
             }
             return model;
         }
