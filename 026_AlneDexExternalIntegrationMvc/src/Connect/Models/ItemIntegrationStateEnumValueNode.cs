@@ -28,7 +28,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
         /// </summary>
         public static bool operator == (ItemIntegrationStateEnumValueNode v1, string v2)
         {
-            return v1 != null && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? false : (v1.Value.Value).Equals((ItemIntegrationStateEnumDataContract)Enum.Parse(typeof(ItemIntegrationStateEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? true : false;
+            return !ReferenceEquals(v1, null) && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? false : (v1.Value.Value).Equals((ItemIntegrationStateEnumDataContract)Enum.Parse(typeof(ItemIntegrationStateEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? true : false;
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
         /// </summary>
         public static bool operator != (ItemIntegrationStateEnumValueNode v1, string v2)
         {
-            return v1 != null && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? true : !(v1.Value.Value).Equals((ItemIntegrationStateEnumDataContract)Enum.Parse(typeof(ItemIntegrationStateEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? false : true;
+            return !ReferenceEquals(v1, null) && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? true : !(v1.Value.Value).Equals((ItemIntegrationStateEnumDataContract)Enum.Parse(typeof(ItemIntegrationStateEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? false : true;
         }
 		
 		/// <summary>
