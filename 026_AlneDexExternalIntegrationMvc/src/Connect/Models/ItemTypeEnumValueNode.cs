@@ -27,7 +27,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
         /// </summary>
         public static bool operator == (ItemTypeEnumValueNode v1, string v2)
         {
-            return v1 != null && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? false : (v1.Value.Value).Equals((ItemTypeEnumDataContract)Enum.Parse(typeof(ItemTypeEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? true : false;
+            return !ReferenceEquals(v1, null) && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? false : (v1.Value.Value).Equals((ItemTypeEnumDataContract)Enum.Parse(typeof(ItemTypeEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? true : false;
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
         /// </summary>
         public static bool operator != (ItemTypeEnumValueNode v1, string v2)
         {
-            return v1 != null && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? true : !(v1.Value.Value).Equals((ItemTypeEnumDataContract)Enum.Parse(typeof(ItemTypeEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? false : true;
+            return !ReferenceEquals(v1, null) && v1.Value.HasValue ? string.IsNullOrWhiteSpace(v2) ? true : !(v1.Value.Value).Equals((ItemTypeEnumDataContract)Enum.Parse(typeof(ItemTypeEnumDataContract), v2)) : string.IsNullOrWhiteSpace(v2) ? false : true;
         }
 		
 		/// <summary>
