@@ -170,24 +170,16 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 
                 //transform NumericValue property
 
-                //check if null
-                if(dc.NumericValue != null)
-                {
-                    model.NumericValue.Value = dc.NumericValue; //transform current property we are working on
-                    // Setting the original value equal to the new value marks the property
-                    // unchanged, so only later user edits count as changes.
-                    model.NumericValue.OriginalValue = model.NumericValue.Value;       //set original value to current value
-                }
+                model.NumericValue.Value = dc.NumericValue; //transform current property we are working on
+                // Setting the original value equal to the new value marks the property
+                // unchanged, so only later user edits count as changes.
+                model.NumericValue.OriginalValue = model.NumericValue.Value;       //set original value to current value
                
 
                 //transform DateValue property
 
-                //check if null
-                if(dc.DateValue != null)
-                {
-                    model.DateValue.Value = dc.DateValue; //transform current property we are working on
-                    model.DateValue.OriginalValue = model.DateValue.Value;       //set original value to current value
-                }
+                model.DateValue.Value = dc.DateValue; //transform current property we are working on
+                model.DateValue.OriginalValue = model.DateValue.Value;       //set original value to current value
                
 
                 //transform Points property
@@ -197,12 +189,8 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 
                 //transform SignedData property
                 
-                //check if null
-                if (dc.SignedData != null)
-                {
-                    model.SignedData.Value = dc.SignedData; //transform current property we are working on
-                    model.SignedData.OriginalValue = model.SignedData.Value;       //set original value to current value
-                }
+                model.SignedData.Value = dc.SignedData; //transform current property we are working on
+                model.SignedData.OriginalValue = model.SignedData.Value;       //set original value to current value
                
 
                 // Audit fields are filled only from read contracts; the update overload does not
