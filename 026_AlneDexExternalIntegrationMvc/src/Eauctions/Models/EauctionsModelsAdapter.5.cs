@@ -210,23 +210,32 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 				model.Name.Value = dc.Name;
 				model.Name.OriginalValue = model.Name.Value;
 
-				// A null ExclusionReason leaves the model's current value and original untouched
-				// rather than clearing them. Merging into an existing model can therefore keep a
-				// stale reason.
+				// A null ExclusionReason clears the model's current value and original, so merging
+				// into an existing model does not keep a stale reason.
 				if(dc.ExclusionReason != null)
 				{
 					model.ExclusionReason.Value = dc.ExclusionReason;
 					model.ExclusionReason.OriginalValue = model.ExclusionReason.Value;
 				}
+				else
+				{
+					model.ExclusionReason.Value = null;
+					model.ExclusionReason.OriginalValue = null;
+				}
 
 				model.Excluded.Value = dc.Excluded;
 				model.Excluded.OriginalValue = model.Excluded.Value;
 
-				// As with ExclusionReason, a missing value keeps whatever the model already held.
+				// As with ExclusionReason, a missing value clears what the model already held.
 				if(dc.HasDisabledEmployee.HasValue)
 				{
 					model.HasDisabledEmployee.Value = dc.HasDisabledEmployee;
 					model.HasDisabledEmployee.OriginalValue = model.HasDisabledEmployee.Value;
+				}
+				else
+				{
+					model.HasDisabledEmployee.Value = null;
+					model.HasDisabledEmployee.OriginalValue = null;
 				}
 
 
