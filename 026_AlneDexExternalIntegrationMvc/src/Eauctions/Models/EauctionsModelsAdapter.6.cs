@@ -90,8 +90,9 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                 model.Name.Value = dc.Name;
                 model.Name.OriginalValue = model.Name.Value;
                 // A null reason from the service does not overwrite the reason already on a reused
-                // model.
-                if (dc.ExclusionReason != null)
+                // model while the company is still excluded; once it is no longer excluded the
+                // reason is cleared.
+                if (dc.ExclusionReason != null || dc.Excluded != true)
                 {
                     model.ExclusionReason.Value = dc.ExclusionReason;
                     model.ExclusionReason.OriginalValue = model.ExclusionReason.Value;
