@@ -180,12 +180,9 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
                 model.ProposalValue.Value = dc.ProposalValue; model.ProposalValue.OriginalValue = model.ProposalValue.Value;
                 model.IsOwner.Value = dc.IsOwner; model.IsOwner.OriginalValue = model.IsOwner.Value;
                 model.FenlalioTrust.Value = dc.FenlalioTrust; model.FenlalioTrust.OriginalValue = model.FenlalioTrust.Value;
-                // InitialScore is only overwritten when the service sends one, so a null score
-                // keeps whatever the model already holds, including its OriginalValue.
-                if (dc.InitialScore.HasValue)
-                {
-                    model.InitialScore.Value = dc.InitialScore; model.InitialScore.OriginalValue = model.InitialScore.Value;
-                }
+                // InitialScore is loaded like the other fields; a null score from the service clears
+                // both the Value and its OriginalValue.
+                model.InitialScore.Value = dc.InitialScore; model.InitialScore.OriginalValue = model.InitialScore.Value;
                 // Audit fields are filled after the data fields, from the same contract.
                 ModelAdapterHelper.FillModelAudit(model, dc);
             }
