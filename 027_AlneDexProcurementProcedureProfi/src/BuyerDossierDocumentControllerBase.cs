@@ -163,7 +163,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
           // The previous context URL is split only when a query string follows a non-empty path. A
           // URL that starts with "?" or has no "?" is passed through unchanged. For example,
           // "/a/b?Messages=x&k=1" becomes "/a/b?k=1".
-          var queryStart = previousContextUrl.IndexOf("?");
+          var queryStart = previousContextUrl == null ? -1 : previousContextUrl.IndexOf("?");
           if (queryStart > 0)
           {
             var path = previousContextUrl.Substring(0, queryStart);
