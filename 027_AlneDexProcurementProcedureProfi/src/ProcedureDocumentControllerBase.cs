@@ -73,8 +73,8 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
                 if (currentMVC.InitAction == nextMVC.InitAction && !forceRedirect)
                 {
-                    // CurrentStep is not replaced on this path; only the page elements are
-                    // refreshed.
+                    // CurrentStep is replaced on this path and the page elements are refreshed.
+                    this.CurrentStep = dorviFen;
                     this.RefresPageElements();
                     return;
                 }
