@@ -115,7 +115,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                         {
                             // Extra arguments are stored as text here, whereas GetStepUrl passes
                             // the objects through unchanged.
-                            arguments.Add(key, extraArgs[key].ToString());
+                            arguments.Add(key, extraArgs[key] != null ? extraArgs[key].ToString() : null);
                         }
                     }
                 }
