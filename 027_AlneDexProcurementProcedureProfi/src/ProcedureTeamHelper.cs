@@ -361,11 +361,11 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                                             {
                                                 // && binds tighter than ||, so the label comes from
                                                 // the DocUniqueName document when this is the named
-                                                // hook, or from the "Inbox" document whenever the
-                                                // hook type is ProposalOpenning, even for the named
-                                                // hook. If several documents match, the last one in
+                                                // hook, or from the "Inbox" document when this is
+                                                // another hook of type ProposalOpenning. If several
+                                                // documents match, the last one in
                                                 // the loop wins.
-                                                if (document.Value.DocumentName.Value == DocUniqueName && item.Value.ProcedureHookName.Value == HookName || document.Value.DocumentName.Value == "Inbox" && item.Value.ProcedureHookType.Value == "ProposalOpenning")
+                                                if (document.Value.DocumentName.Value == DocUniqueName && item.Value.ProcedureHookName.Value == HookName || document.Value.DocumentName.Value == "Inbox" && item.Value.ProcedureHookName.Value != HookName && item.Value.ProcedureHookType.Value == "ProposalOpenning")
                                                 {
                                                     mainNode.Value.DocumentTeamLabel.Value = document.Value.DocumentLabel.Value;
                                                 }
