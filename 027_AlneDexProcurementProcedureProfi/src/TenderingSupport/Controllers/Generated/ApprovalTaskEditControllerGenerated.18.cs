@@ -122,14 +122,14 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
             // Both a non-null comment and ToViewComment set to true are required; a null or false
             // ToViewComment hides the toggle.
             return approvedTasksGridItem.Value.PerformerComments.Value != null 
-                && Equals(approvedTasksGridItem.Value.ToViewComment.Value.Value, true);
+                && Equals(approvedTasksGridItem.Value.ToViewComment.Value, true);
         }
 
         private bool? lblCommentsVisibility(UserTaskModelValueNode approvedTasksGridItem)
         {
             // Shown only when ToViewComment is exactly false, so a null value hides both this
             // label and the toggle above.
-            return Equals(approvedTasksGridItem.Value.ToViewComment.Value.Value, false);
+            return Equals(approvedTasksGridItem.Value.ToViewComment.Value, false);
         }
 
         private MVCViewElement txaComments1Gen(MVCViewTextArea txaComments1Gen)
