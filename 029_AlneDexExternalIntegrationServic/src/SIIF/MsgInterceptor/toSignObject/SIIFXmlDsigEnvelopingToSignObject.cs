@@ -50,7 +50,10 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.MsgInterceptor.toSignOb
             try
             {
                 MessageToSign = new XmlDocument();
-                MessageToSign.Load(new XmlTextReader(sourceXMLPath) { XmlResolver = null });
+                using (var reader = new XmlTextReader(sourceXMLPath) { XmlResolver = null })
+                {
+                    MessageToSign.Load(reader);
+                }
 
                 SignerCert = signerCert;
 
