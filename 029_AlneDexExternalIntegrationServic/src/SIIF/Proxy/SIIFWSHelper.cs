@@ -43,13 +43,21 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.Proxy
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoUsuExt"), SIIFWSHelper.GetKeyConfiguration("passwordUsuExt")));
                     // A request of the wrong type reaches the service as null, because "as" yields
                     // null instead of throwing.
-                    var cdpResult = cdp.ConsultarCDP(xHeader, data as SIIFCDPServiceReference.consultaCDPEnt);
+                    try
+                    {
+                        var cdpResult = cdp.ConsultarCDP(xHeader, data as SIIFCDPServiceReference.consultaCDPEnt);
 
-                    // Close is skipped when the call throws, leaving the channel unclosed.
-                    cdp.Close();
-                    // The double cast through object lets a generic T hold the service result; a
-                    // mismatched T throws InvalidCastException here.
-                    return (T)(object)cdpResult;
+                        // When the call throws, the channel is aborted instead of closed.
+                        cdp.Close();
+                        // The double cast through object lets a generic T hold the service result; a
+                        // mismatched T throws InvalidCastException here.
+                        return (T)(object)cdpResult;
+                    }
+                    catch
+                    {
+                        cdp.Abort();
+                        throw;
+                    }
                 case SIIFService2Call.AutorizacionDeVigenciaFutura:
                     SIIFAVFServiceReference.AutorizacionDeVigenciaFuturaClient avf =
                         new SIIFAVFServiceReference.AutorizacionDeVigenciaFuturaClient("WSAVF");
@@ -59,10 +67,18 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.Proxy
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoSIIF", "AVF"), SIIFWSHelper.GetKeyConfiguration("rutaCertificadoWSE", "AVF"),
                             SIIFWSHelper.GetKeyConfiguration("passwordWSE"),
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoUsuExt"), SIIFWSHelper.GetKeyConfiguration("passwordUsuExt")));
-                    var avfResult = avf.ConsultarAVF(avfHeader, data as SIIFAVFServiceReference.consultaAVFEnt);
+                    try
+                    {
+                        var avfResult = avf.ConsultarAVF(avfHeader, data as SIIFAVFServiceReference.consultaAVFEnt);
 
-                    avf.Close();
-                    return (T)(object)avfResult;
+                        avf.Close();
+                        return (T)(object)avfResult;
+                    }
+                    catch
+                    {
+                        avf.Abort();
+                        throw;
+                    }
                 case SIIFService2Call.CompromisoPresupuestalDelGasto:
                     SIIF2CPDGServiceReference.CompromisoPresupuestalDeGastosClient cpdg =
                         new SIIF2CPDGServiceReference.CompromisoPresupuestalDeGastosClient();
@@ -71,10 +87,18 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.Proxy
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoSIIF", "CPDG"), SIIFWSHelper.GetKeyConfiguration("rutaCertificadoWSE", "CPDG"),
                             SIIFWSHelper.GetKeyConfiguration("passwordWSE"),
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoUsuExt"), SIIFWSHelper.GetKeyConfiguration("passwordUsuExt")));
-                    var cpdgResult = cpdg.ConsultarCompromisoPptal(cpdgHeader, data as SIIF2CPDGServiceReference.consultaCompromisoPptalGastosEnt);
+                    try
+                    {
+                        var cpdgResult = cpdg.ConsultarCompromisoPptal(cpdgHeader, data as SIIF2CPDGServiceReference.consultaCompromisoPptalGastosEnt);
 
-                    cpdg.Close();
-                    return (T)(object)cpdgResult;
+                        cpdg.Close();
+                        return (T)(object)cpdgResult;
+                    }
+                    catch
+                    {
+                        cpdg.Abort();
+                        throw;
+                    }
                 case SIIFService2Call.SolicitudAutorizacionDeBienesServicios:
                     SIIF2SADBySServiceReference.SolicitudAutorizacionDeBienesServiciosClient SADByS =
                         new SIIF2SADBySServiceReference.SolicitudAutorizacionDeBienesServiciosClient("WSSADByS");
@@ -83,10 +107,18 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.Proxy
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoSIIF", "SADByS"), SIIFWSHelper.GetKeyConfiguration("rutaCertificadoWSE", "SADByS"),
                             SIIFWSHelper.GetKeyConfiguration("passwordWSE"),
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoUsuExt"), SIIFWSHelper.GetKeyConfiguration("passwordUsuExt")));
-                    var SADByResult = SADByS.AutorizarByS(SADByHeader, data as SIIF2SADBySServiceReference.nuevaSolAutBySEnt);
+                    try
+                    {
+                        var SADByResult = SADByS.AutorizarByS(SADByHeader, data as SIIF2SADBySServiceReference.nuevaSolAutBySEnt);
 
-                    SADByS.Close();
-                    return (T)(object)SADByResult;
+                        SADByS.Close();
+                        return (T)(object)SADByResult;
+                    }
+                    catch
+                    {
+                        SADByS.Abort();
+                        throw;
+                    }
                 case SIIFService2Call.AnularSolicitudAutorizacionDeBienesServicios:
                     // Cancellation uses the same client and endpoint as authorization but its own
                     // ASADByS configuration context for certificates.
@@ -97,10 +129,18 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF.Proxy
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoSIIF", "ASADByS"), SIIFWSHelper.GetKeyConfiguration("rutaCertificadoWSE", "ASADByS"),
                             SIIFWSHelper.GetKeyConfiguration("passwordWSE"),
                             SIIFWSHelper.GetKeyConfiguration("rutaCertificadoUsuExt"), SIIFWSHelper.GetKeyConfiguration("passwordUsuExt")));
-                    var ASADByResult = ASADByS.Anular(ASADByHeader, data as SIIF2SADBySServiceReference.anulaSolAutBySEnt);
+                    try
+                    {
+                        var ASADByResult = ASADByS.Anular(ASADByHeader, data as SIIF2SADBySServiceReference.anulaSolAutBySEnt);
 
-                    ASADByS.Close();
-                    return (T)(object)ASADByResult;
+                        ASADByS.Close();
+                        return (T)(object)ASADByResult;
+                    }
+                    catch
+                    {
+                        ASADByS.Abort();
+                        throw;
+                    }
             }
             // Reached only for enum values without a case above.
             throw new NotImplementedException();
