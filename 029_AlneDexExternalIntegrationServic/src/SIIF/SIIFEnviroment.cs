@@ -103,9 +103,8 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             foreach (var p in typ.GetProperties())
             {
                 // Scalar-like types become one item each; other nullable types such as int? or
-                // DateTime? fall to the complex branch and are flattened by their own properties
-                // or dropped.
-                if (p.PropertyType.IsPrimitive || p.PropertyType == typeof(string) || p.PropertyType == typeof(decimal) || p.PropertyType.BaseType == typeof(Enum) || p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(long?) || p.PropertyType == typeof(decimal?))
+                // DateTime? become an item when they hold a value and are dropped when null.
+                if (p.PropertyType.IsPrimitive || p.PropertyType == typeof(string) || p.PropertyType == typeof(decimal) || p.PropertyType.BaseType == typeof(Enum) || p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(long?) || p.PropertyType == typeof(decimal?) || (Nullable.GetUnderlyingType(p.PropertyType) != null && p.GetValue(source, null) != null))
                 {
                     vdo.Items.Add(
                         new FenlalioMetadata()
@@ -128,9 +127,8 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
                         {
                             var lst = v as IEnumerable;
                             int i = 0;
-                            // Count is read by reflection, so the list type must expose a public
-                            // Count property.
-                            int cnt = (int)v.GetType().GetProperty("Count").GetValue(v, null);
+                            // Count is read through ICollection, which every IList implements.
+                            int cnt = ((ICollection)v).Count;
 
                             vdo.Items.Add(
                                 new FenlalioMetadata()
@@ -142,7 +140,19 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
 
                             foreach (var vChild in lst)
                             {
-                                this.ParseFromComplex(vChild, vdo, currentPath + p.Name + "/" + i++ + "/");
+                                if (vChild is string || vChild is decimal || vChild is DateTime || vChild is Enum || (vChild != null && vChild.GetType().IsPrimitive))
+                                {
+                                    vdo.Items.Add(
+                                        new FenlalioMetadata()
+                                        {
+                                            PropertyName = currentPath + p.Name + "/" + i++,
+                                            PropertyValue = vChild.ToString()
+                                        });
+                                }
+                                else
+                                {
+                                    this.ParseFromComplex(vChild, vdo, currentPath + p.Name + "/" + i++ + "/");
+                                }
                             }
                         }
                         else
@@ -244,9 +254,9 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
         /// </summary>
         private void ParseToComplex(FenlalioMetadataBaseClass source, object destObj, FieldInfo destProp, string xPath)
         {
-            // A new instance replaces the field on every item, so several items sharing one parent
-            // field keep only the last one's value.
-            object destPropInstance = destProp.FieldType.Assembly.CreateInstance(destProp.FieldType.FullName);
+            // An existing instance in the field is reused, so several items can share one parent
+            // field.
+            object destPropInstance = destProp.GetValue(destObj) ?? destProp.FieldType.Assembly.CreateInstance(destProp.FieldType.FullName);
             destProp.SetValue(destObj, destPropInstance);
 
             foreach (string propPart in xPath.Split('/'))
@@ -257,11 +267,11 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
                     throw new NotImplementedException();
                 }
 
-                if (!fi.FieldType.IsPrimitive)
+                if (xPath.Contains('/'))
                 {
-                    // The whole remaining path is looked up as a single field name, so this branch
-                    // only resolves one-level paths.
-                    FieldInfo fiInner = destPropInstance.GetType().GetField(xPath);
+                    // The current path part is resolved here and the rest of the path is handled
+                    // by recursion.
+                    FieldInfo fiInner = destPropInstance.GetType().GetField(propPart);
                     if (fiInner == null)
                     {
                         throw new NotImplementedException();
@@ -273,7 +283,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
                     }
                     else
                     {
-                        xPath = source.PropertyName.Substring(xPath.IndexOf('/') + 1);
+                        xPath = xPath.Substring(xPath.IndexOf('/') + 1);
                     }                    
 
                     this.ParseToComplex(source, destPropInstance, fiInner, xPath);
@@ -281,9 +291,8 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
                 }
                 else
                 {
-                    // Only primitive fields are assigned directly; string is not primitive and so
-                    // takes the branch above.
-                    object valParse = Convert.ChangeType((source as FenlalioMetadata).PropertyValue, fi.FieldType);
+                    // The last path part is the leaf field and is assigned directly.
+                    object valParse = fi.FieldType.IsEnum ? Enum.Parse(fi.FieldType, (source as FenlalioMetadata).PropertyValue) : Convert.ChangeType((source as FenlalioMetadata).PropertyValue, fi.FieldType);
                     fi.SetValue(destPropInstance, valParse);
                 }
             }
