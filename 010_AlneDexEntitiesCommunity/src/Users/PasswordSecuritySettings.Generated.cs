@@ -124,7 +124,10 @@ namespace AlneDex.Entities.Community.Users
                     if (IsNew || Id <= 0 || RuntimeState == BaseEntityStateEnum.StateForDeletion)
                     {
                         _RecoveryConfiguration = new EntityList<PasswordRecovery>(new List<PasswordRecovery>(), 0, int.MaxValue);
-                        _RecoveryConfigurationIds = new AggregationList();
+                        if (_RecoveryConfigurationIds == null)
+                        {
+                            _RecoveryConfigurationIds = new AggregationList();
+                        }
                     }
                     else if (Id > 0)
                     {
