@@ -899,7 +899,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
         
         /// <summary>
         /// Resets the cached elements so the next InitializeElements builds a fresh tree.
-        /// _grdFoundUsers is not reset here, so the grid built earlier stays in use.
+        /// _grdFoundUsers is reset as well, so the grid is rebuilt from the current model.
         /// </summary>
         protected virtual void CleanElements()
         {
