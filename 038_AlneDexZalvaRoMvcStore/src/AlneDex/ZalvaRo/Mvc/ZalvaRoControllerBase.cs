@@ -26,11 +26,11 @@ namespace AlneDex.ZalvaRo.Mvc
                 {
                     service.Ping();
                 }
-                writer.WriteLine("<td id=ZalvaRo.IStoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ZalvaRo.IStoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception e)
             {
-                writer.WriteLine("<td id=ZalvaRo.IStoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ZalvaRo.IStoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", e.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
