@@ -61,10 +61,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.Services.Community.Contracts.Help.HelpServiceClient client = new AlneDex.Services.Community.Contracts.Help.HelpServiceClient()) {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Community.IHelpService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.IHelpService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=Community.IHelpService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IHelpService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -74,10 +74,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient client1 = new AlneDex.Services.Community.Contracts.Administration.AdministrationServiceClient()) {
                     client1.Ping();
                 }
-                writer.WriteLine("<td id=Community.IAdministrationService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.IAdministrationService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=Community.IAdministrationService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IAdministrationService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -87,10 +87,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.Services.Community.Contracts.Users.UsersServiceClient client2 = new AlneDex.Services.Community.Contracts.Users.UsersServiceClient()) {
                     client2.Ping();
                 }
-                writer.WriteLine("<td id=Community.IUsersService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.IUsersService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=Community.IUsersService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IUsersService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -100,10 +100,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient client3 = new AlneDex.Services.Community.Contracts.Companies.CompaniesServiceClient()) {
                     client3.Ping();
                 }
-                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -113,10 +113,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.ManagementConsole.Services.Contracts.Administration.AdministrationServiceClient client4 = new AlneDex.ManagementConsole.Services.Contracts.Administration.AdministrationServiceClient()) {
                     client4.Ping();
                 }
-                writer.WriteLine("<td id=ManagementConsole.IAdministrationService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ManagementConsole.IAdministrationService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ManagementConsole.IAdministrationService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ManagementConsole.IAdministrationService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -126,10 +126,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.ManagementConsole.Services.Contracts.Communication.CommunicationServiceClient client5 = new AlneDex.ManagementConsole.Services.Contracts.Communication.CommunicationServiceClient()) {
                     client5.Ping();
                 }
-                writer.WriteLine("<td id=ManagementConsole.ICommunicationService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ManagementConsole.ICommunicationService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ManagementConsole.ICommunicationService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ManagementConsole.ICommunicationService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -139,10 +139,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.ManagementConsole.Services.Contracts.Core.CoreServiceClient client6 = new AlneDex.ManagementConsole.Services.Contracts.Core.CoreServiceClient()) {
                     client6.Ping();
                 }
-                writer.WriteLine("<td id=ManagementConsole.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ManagementConsole.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ManagementConsole.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ManagementConsole.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -152,10 +152,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.ManagementConsole.Services.Contracts.EventReporting.EventReportingServiceClient client7 = new AlneDex.ManagementConsole.Services.Contracts.EventReporting.EventReportingServiceClient()) {
                     client7.Ping();
                 }
-                writer.WriteLine("<td id=ManagementConsole.IEventReportingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ManagementConsole.IEventReportingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ManagementConsole.IEventReportingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ManagementConsole.IEventReportingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -165,10 +165,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.ManagementConsole.Services.Contracts.Jobs.JobsServiceClient client8 = new AlneDex.ManagementConsole.Services.Contracts.Jobs.JobsServiceClient()) {
                     client8.Ping();
                 }
-                writer.WriteLine("<td id=ManagementConsole.IJobsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ManagementConsole.IJobsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ManagementConsole.IJobsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ManagementConsole.IJobsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -178,10 +178,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.ManagementConsole.Services.Contracts.Indexing.IndexingServiceClient client9 = new AlneDex.ManagementConsole.Services.Contracts.Indexing.IndexingServiceClient()) {
                     client9.Ping();
                 }
-                writer.WriteLine("<td id=ManagementConsole.IIndexingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ManagementConsole.IIndexingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ManagementConsole.IIndexingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ManagementConsole.IIndexingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -191,10 +191,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (AlneDex.ManagementConsole.Services.Contracts.Tests.TestsServiceClient client10 = new AlneDex.ManagementConsole.Services.Contracts.Tests.TestsServiceClient()) {
                     client10.Ping();
                 }
-                writer.WriteLine("<td id=ManagementConsole.ITestsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ManagementConsole.ITestsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ManagementConsole.ITestsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ManagementConsole.ITestsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -204,10 +204,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.Translator.Services.Contracts.Core.CoreServiceClient client11 = new Fenlalio.Translator.Services.Contracts.Core.CoreServiceClient()) {
                     client11.Ping();
                 }
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -217,10 +217,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.Translator.Services.Contracts.Tests.TestsServiceClient client12 = new Fenlalio.Translator.Services.Contracts.Tests.TestsServiceClient()) {
                     client12.Ping();
                 }
-                writer.WriteLine("<td id=Translator.ITestsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=Translator.ITestsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=Translator.ITestsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Translator.ITestsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -230,10 +230,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.ReferenceData.Services.Contracts.Core.CoreServiceClient client13 = new Fenlalio.ReferenceData.Services.Contracts.Core.CoreServiceClient()) {
                     client13.Ping();
                 }
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -243,10 +243,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.CommonLibrary.Services.Contracts.Logging.LoggingServiceClient client14 = new Fenlalio.CommonLibrary.Services.Contracts.Logging.LoggingServiceClient()) {
                     client14.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -256,10 +256,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.CommonLibrary.Services.Contracts.Common.CommonServiceClient client15 = new Fenlalio.CommonLibrary.Services.Contracts.Common.CommonServiceClient()) {
                     client15.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -269,10 +269,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QuerybuilderServiceClient client16 = new Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QuerybuilderServiceClient()) {
                     client16.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IQuerybuilderService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.IQuerybuilderService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=CommonLibrary.IQuerybuilderService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IQuerybuilderService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -282,10 +282,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.AppProfilesServiceClient client17 = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.AppProfilesServiceClient()) {
                     client17.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
             writer.WriteLine("</tr>");
@@ -295,10 +295,10 @@ namespace AlneDex.ManagementConsole.Mvc {
                 using (Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient client18 = new Fenlalio.CommonLibrary.Services.Contracts.Communications.CommunicationsServiceClient()) {
                     client18.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ICommunicationsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommunicationsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");
             }
             catch (Exception ex) {
-                writer.WriteLine("<td id=CommonLibrary.ICommunicationsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommunicationsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
