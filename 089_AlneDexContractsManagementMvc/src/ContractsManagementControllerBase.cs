@@ -94,14 +94,14 @@ namespace AlneDex.ContractsManagement.Mvc
                 }
                 // This line runs only after Ping returned and the client was disposed without an
                 // exception. colspan="2" covers the Error column, which stays empty on success.
-                writer.WriteLine("<td id=Community.IHelpService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Community.IHelpService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
                 // Every exception type is caught, including configuration, communication, timeout
                 // and fault exceptions. A failure in any service therefore never ends the page
                 // early.
-                writer.WriteLine("<td id=Community.IHelpService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IHelpService.Result style=\"background-color:black;color:red\">Fail</td>");
                 // The message text is passed as the format argument, not as the format string.
                 // Braces inside messages or stack traces are written as they are and do not break
                 // formatting. The output lists the messages of the whole exception chain plus the
@@ -124,11 +124,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=ContractsManagement.IFinancialService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=ContractsManagement.IFinancialService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=ContractsManagement.IFinancialService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ContractsManagement.IFinancialService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -148,11 +148,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=ContractsManagement.IProcedureProfileService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=ContractsManagement.IProcedureProfileService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=ContractsManagement.IProcedureProfileService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ContractsManagement.IProcedureProfileService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -171,11 +171,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=ContractsManagement.ITenderingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=ContractsManagement.ITenderingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=ContractsManagement.ITenderingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ContractsManagement.ITenderingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -194,11 +194,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=ContractsManagement.ITestsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=ContractsManagement.ITestsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=ContractsManagement.ITestsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ContractsManagement.ITestsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -223,11 +223,11 @@ namespace AlneDex.ContractsManagement.Mvc
                         throw;
                     }
                 }
-                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IArchiveService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -247,11 +247,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -270,11 +270,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IAppProfilesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -291,11 +291,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ILoggingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -312,11 +312,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.ISignaturedetailService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonLibrary.ISignaturedetailService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonLibrary.ISignaturedetailService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.ISignaturedetailService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -333,11 +333,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonLibrary.IDocumentsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -358,11 +358,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=CommonBusiness.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonBusiness.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonBusiness.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonBusiness.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -379,11 +379,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=CommonBusiness.ICategoriesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -404,11 +404,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Community.ICategoriesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Community.ICategoriesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Community.ICategoriesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.ICategoriesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -427,11 +427,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Translator.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -448,11 +448,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=ReferenceData.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -471,11 +471,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Community.IUsersService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Community.IUsersService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Community.IUsersService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.IUsersService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -492,11 +492,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.ICompaniesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -515,11 +515,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Community.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Community.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Community.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Community.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -538,11 +538,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.ITenderingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.ITenderingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.ITenderingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.ITenderingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -562,11 +562,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.ITenderingSupportService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.ITenderingSupportService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.ITenderingSupportService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.ITenderingSupportService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -585,11 +585,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.ICommonService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -608,11 +608,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IUsersService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.IUsersService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.IUsersService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IUsersService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -631,11 +631,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IProcedureProfileService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.IProcedureProfileService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.IProcedureProfileService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IProcedureProfileService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -654,11 +654,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IAppProfilesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -675,11 +675,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.ICrmService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -696,11 +696,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.ICatalogsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.ICatalogsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.ICatalogsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.ICatalogsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -717,11 +717,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IBusinessunitsService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.IBusinessunitsService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.IBusinessunitsService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IBusinessunitsService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -738,11 +738,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IReferencesService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.IReferencesService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.IReferencesService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IReferencesService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -759,11 +759,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=Marketplace.IGuarantingService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=Marketplace.IGuarantingService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=Marketplace.IGuarantingService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=Marketplace.IGuarantingService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -784,11 +784,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=BusinessLine.ITenderingSupportService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=BusinessLine.ITenderingSupportService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=BusinessLine.ITenderingSupportService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=BusinessLine.ITenderingSupportService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -805,11 +805,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=BusinessLine.IDataSheetService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=BusinessLine.IDataSheetService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=BusinessLine.IDataSheetService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=BusinessLine.IDataSheetService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
@@ -828,11 +828,11 @@ namespace AlneDex.ContractsManagement.Mvc
                 {
                     client.Ping();
                 }
-                writer.WriteLine("<td id=PaymentGateway.ICoreService.Result style=\"backgrouncolor:white;color:green\" colspan=\"2\">Success</td>");                   
+                writer.WriteLine("<td id=PaymentGateway.ICoreService.Result style=\"background-color:white;color:green\" colspan=\"2\">Success</td>");                   
             }
             catch (Exception ex)
             {
-                writer.WriteLine("<td id=PaymentGateway.ICoreService.Result style=\"backgrouncolor:black;color:red\">Fail</td>");
+                writer.WriteLine("<td id=PaymentGateway.ICoreService.Result style=\"background-color:black;color:red\">Fail</td>");
                 writer.WriteLine("<td>{0}</td>", ex.GetAllMessagesAndStackTrace());
             }
 
