@@ -95,6 +95,8 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
 
         protected override ActionResult SearchInternal()
         {
+            Model.StartIndexUsers.Value = 1;
+            Model.EndIndexUsers.Value = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             PerformSearch(false);
             // Each new search resets the grid to page 0.
             RefreshResults(0);
