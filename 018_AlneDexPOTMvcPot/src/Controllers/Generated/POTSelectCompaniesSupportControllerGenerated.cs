@@ -1086,8 +1086,6 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
         protected virtual void CleanElements()
         {
 				// Fields are cleared so the next InitializeElements builds a fresh tree.
-				// _grdFoundCompanies is not reset here, so its null guard keeps the old grid
-				// instance on a rebuild.
 				_frmMainForm = null;
 				_frmMainFormTblContainerTable = null;
 				_frmMainFormTblContainerTableTrRow1 = null;
@@ -1116,6 +1114,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				_spnResultsGen = null;
 				_frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRow = null;
 				_frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1 = null;
+				_grdFoundCompanies = null;
 		}
 
         /// <summary>
