@@ -83,7 +83,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             var divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationCode = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(
                 null)
             {
-                Controller = this, Id = string.Format("lkpLocationElement_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation), ValueNode = () => item.Value.Code, ParentElement = parent
+                Controller = this, Id = string.Format("lkpLocationElement_acplAutoCompleteLocation_{0}_spnItemLocationCode", rowIdxAutoCompleteLocation), ValueNode = () => item.Value.Code, ParentElement = parent
             };
             // Text is null when the item has no value or its Code has no value, so an empty item
             // renders an empty span.
@@ -100,7 +100,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // exists and is enabled. A disabled node gets no Identifier and no NodeId.
             if (item.HasValue && item.Value.Code != null && item.Value.Code.IsEnabled)
             {
-                divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationCode.Identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Code) { Name = string.Format("lkpLocationElement_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation) };
+                divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationCode.Identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Code) { Name = string.Format("lkpLocationElement_acplAutoCompleteLocation_{0}_spnItemLocationCode", rowIdxAutoCompleteLocation) };
                 // The binding is two-way: the span holds an identifier built from the Code node,
                 // and the Code node's NodeId points back to that identifier.
                 item.Value.Code.NodeId = divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationCode.Identifier;
@@ -119,7 +119,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             var divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpan21 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(
                 null)
             {
-                Controller = this, Id = string.Format("lkpLocationElement_acplAutoCompleteLocation_spnLocationSeparator", rowIdxAutoCompleteLocation), ParentElement = parent
+                Controller = this, Id = string.Format("lkpLocationElement_acplAutoCompleteLocation_{0}_spnLocationSeparator", rowIdxAutoCompleteLocation), ParentElement = parent
             };
             // Places a fixed " - " between the location code span and the location name span in
             // each autocomplete entry.
@@ -146,7 +146,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             var divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationName = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(
                 null)
             {
-                Controller = this, Id = string.Format("lkpLocationElement_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation), ValueNode = () => item.Value.Description, ParentElement = parent
+                Controller = this, Id = string.Format("lkpLocationElement_acplAutoCompleteLocation_{0}_spnItemLocationName", rowIdxAutoCompleteLocation), ValueNode = () => item.Value.Description, ParentElement = parent
             };
             // Text is null when the item has no value or its Description has no value.
             divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationName.Text = item.HasValue && item.Value.Description.HasValue ? item.Value.Description: null;
@@ -162,7 +162,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Description exists and is enabled.
             if (item.HasValue && item.Value.Description != null && item.Value.Description.IsEnabled)
             {
-                divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationName.Identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Description) { Name = string.Format("lkpLocationElement_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation) };
+                divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationName.Identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Description) { Name = string.Format("lkpLocationElement_acplAutoCompleteLocation_{0}_spnItemLocationName", rowIdxAutoCompleteLocation) };
                 item.Value.Description.NodeId = divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationName.Identifier;
             }
             return divCompanyInformationDivFdsCompanyInformationFieldSetLkpLocationElementActplAutoCompleteLocationMacItemLocationCodeItemMacroSpnItemLocationName;
