@@ -113,7 +113,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			var span = new MVCViewSpan()
 			{
 				Controller = (MVCControllerBase) this,
-				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation),
+				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode_{0}", rowIdxAutoCompleteLocation),
 				ValueNode = () => item.Value.Code,
 				ParentElement = parent
 			};
@@ -136,7 +136,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				var nodeId = new MVCViewElementNodeIdentifier(item.Value.Code);
 
-				nodeId.Name = String.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode", rowIdxAutoCompleteLocation);
+				nodeId.Name = String.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode_{0}", rowIdxAutoCompleteLocation);
 				item.Value.Code.NodeId = nodeId;
 			}
 			return span;
@@ -151,7 +151,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			var span = new MVCViewSpan()
 			{
 				Controller = (MVCControllerBase) this,
-				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnLocationSeparator", rowIdxAutoCompleteLocation),
+				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnLocationSeparator_{0}", rowIdxAutoCompleteLocation),
 				ParentElement = parent
 			};
 			// Sits between the code and the name spans of a suggestion, giving "code - name".
@@ -178,7 +178,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			var span = new MVCViewSpan()
 			{
 				Controller = (MVCControllerBase) this,
-				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation),
+				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName_{0}", rowIdxAutoCompleteLocation),
 				ValueNode = () => item.Value.Description,
 				ParentElement = parent
 			};
@@ -199,7 +199,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				var nodeId = new MVCViewElementNodeIdentifier(item.Value.Description);
 
-				nodeId.Name = String.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName", rowIdxAutoCompleteLocation);
+				nodeId.Name = String.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName_{0}", rowIdxAutoCompleteLocation);
 				item.Value.Description.NodeId = nodeId;
 			}
 			return span;
