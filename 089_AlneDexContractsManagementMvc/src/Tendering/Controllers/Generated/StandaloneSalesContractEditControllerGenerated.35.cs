@@ -26,7 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 MVCViewSpan temp = new MVCViewSpan(null);
                 temp.Controller = this;
-                temp.Id = string.Format("lkpBillingClient_acplBillingClientAutoComplete_spnBillingClientName", rowIdxBillingClientAutoComplete);
+                temp.Id = string.Format("lkpBillingClient_acplBillingClientAutoComplete_spnBillingClientName_{0}", rowIdxBillingClientAutoComplete);
                 // The lambda reads item.Value when it is evaluated, not now, so it follows
                 // whatever the node holds at render time.
                 temp.ValueNode = () => {
@@ -58,7 +58,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             && item.Value.CompanyName.IsEnabled))
                 {
                     MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.CompanyName);
-                    nodeIdentifier.Name = string.Format("lkpBillingClient_acplBillingClientAutoComplete_spnBillingClientName", rowIdxBillingClientAutoComplete);
+                    nodeIdentifier.Name = string.Format("lkpBillingClient_acplBillingClientAutoComplete_spnBillingClientName_{0}", rowIdxBillingClientAutoComplete);
                     item.Value.CompanyName.NodeId = nodeIdentifier;
                 }
             }
