@@ -450,7 +450,7 @@ namespace AlneDex.Entities.Community.Tendering
  		
  bool ISerialNumberTermsBase.Equals(ISerialNumberTermsBase other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
  {
- 	return this.Equals((StaticTerm)other, compareOptionsList, compareHandler);
+ 	return this.Equals(other as StaticTerm, compareOptionsList, compareHandler);
  }	
  		
  ISerialNumberTermsBase ISerialNumberTermsBase.Clone(Boolean markAsNew)
