@@ -22,12 +22,11 @@ namespace AlneDex.Entities.Community.Tendering
         }
 
         /// <summary>
-        /// Uses a hard cast, so a non-DateTerm argument throws InvalidCastException instead of
-        /// comparing unequal.
+        /// Uses a safe cast too, so a non-DateTerm argument compares unequal.
         /// </summary>
         bool ISerialNumberTermsBase.Equals(ISerialNumberTermsBase other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            return this.Equals((DateTerm)other, compareOptionsList, compareHandler);
+            return this.Equals(other as DateTerm, compareOptionsList, compareHandler);
         }
 
         ISerialNumberTermsBase ISerialNumberTermsBase.Clone(bool markAsNew)
