@@ -611,13 +611,13 @@ namespace AlneDex.Entities.Community.Tendering
 
         bool ISerialNumberTermsBase.Equals(ISerialNumberTermsBase other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
-            return Equals((NumericTerm)other, compareOptionsList);
+            return Equals(other as NumericTerm, compareOptionsList);
         }
 
 
         bool ISerialNumberTermsBase.Equals(ISerialNumberTermsBase other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            return Equals((NumericTerm)other, compareOptionsList, compareHandler);
+            return Equals(other as NumericTerm, compareOptionsList, compareHandler);
         }
 
         #region Clone methods
