@@ -146,10 +146,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
             view.CssClass = "FenlalioBlueButton linkEllipsis";
             view.IsVisible = new DelegateValueWrapper<bool?>(delegate
             {
-                // Visible only when a comment exists and ToViewComment is true; both are
-                // dereferenced without HasValue checks, so the row and ToViewComment must hold
-                // values.
-                return ((approvedTasksGridItem.Value.PerformerComments.Value != null) && (approvedTasksGridItem.Value.ToViewComment.Value.Value == true));
+                // Visible only when a comment exists and ToViewComment is true; a null
+                // ToViewComment hides the link.
+                return ((approvedTasksGridItem.Value.PerformerComments.Value != null) && (approvedTasksGridItem.Value.ToViewComment.Value == true));
             });
             view.ParentElement = viewCommentColColumn;
             view.HelpText = staticText;
