@@ -19,7 +19,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         /// <summary>An unset node equals only a null or blank string; else the string is the member's name.</summary>
         public static bool operator ==(CommitmentTypeValueNode v1, string v2)
         {
-            return v1 != null && v1.Value.HasValue ? !string.IsNullOrWhiteSpace(v2) && v1.Value.Value.Equals((CommitmentTypeDataContract)Enum.Parse(typeof(CommitmentTypeDataContract), v2)) : string.IsNullOrWhiteSpace(v2);
+            return !ReferenceEquals(v1, null) && v1.Value.HasValue ? !string.IsNullOrWhiteSpace(v2) && v1.Value.Value.Equals((CommitmentTypeDataContract)Enum.Parse(typeof(CommitmentTypeDataContract), v2)) : string.IsNullOrWhiteSpace(v2);
         }
 
         public static bool operator !=(CommitmentTypeValueNode v1, string v2)
