@@ -21,7 +21,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
             _objectType = "Fenlalio.CommonLibrary.Entities.Messages.Message";
             TSAEvents = new CustomList<string>();
             TSAEvents.Add("TSAEV.6");
-            NumberOfAttachments = numberOfAttachments + 1;
+            NumberOfAttachments = numberOfAttachments;
             UniqueIdentifiers = messageUniqueIdentifiers;
 
             string mainDocId = null;
