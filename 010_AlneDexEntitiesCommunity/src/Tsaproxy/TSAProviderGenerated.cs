@@ -538,7 +538,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
             clone.BackupProviderName2 = this.BackupProviderName2;
             clone.CertAlias = this.CertAlias;
             clone.CertFilePath = this.CertFilePath;
-            clone.CertObject = this.CertObject;
+            clone.CertObject = this.CertObject == null ? null : (byte[])this.CertObject.Clone();
             clone.CertPassword = this.CertPassword;
             clone.ConcatenateCompanyData = this.ConcatenateCompanyData;
             clone.HasCertAuthentication = this.HasCertAuthentication;
