@@ -22,9 +22,8 @@ namespace AlneDex.Entities.Community.Tsaproxy {
 
         bool ITimestampBalanceObject.Equals(ITimestampBalanceObject other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // A direct cast, so a different type throws InvalidCastException instead of returning
-            // false.
-            return this.Equals((ProcedureReplyTimestampBalanceObject)other, compareOptionsList, compareHandler);
+            // A different type becomes null here, which makes the comparison return false.
+            return this.Equals(other as ProcedureReplyTimestampBalanceObject, compareOptionsList, compareHandler);
         }
 
         ITimestampBalanceObject ITimestampBalanceObject.Clone(bool markAsNew)
