@@ -132,8 +132,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 
         bool ITimestampBalanceObject.Equals(ITimestampBalanceObject other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
         {
-            // Throws InvalidCastException if other is a different ITimestampBalanceObject type.
-            return this.Equals((MessageTimestampBalanceObject)other, compareOptionsList, compareHandler);
+            return this.Equals(other as MessageTimestampBalanceObject, compareOptionsList, compareHandler);
         }
 
         ITimestampBalanceObject ITimestampBalanceObject.Clone(bool markAsNew)
