@@ -166,6 +166,16 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void MessageBalance_AMessageWithoutAttachmentsCountsOneDocument()
+        {
+            var message = new MessageTimestampBalanceObject(0, null);
+
+            Assert.That(message.NumberOfAttachments, Is.EqualTo(1));
+            var document = message.TimestampBalanceObjectList.OfType<DocumentTimestampBalanceObject>().Single();
+            Assert.That(document.NumberOfDocuments, Is.EqualTo(1));
+        }
+
+        [Test]
         public void ChangeTracking_ANewNameOnAStoredSkinMenuMarksItDirty()
         {
             var menu = new AlneDex.Entities.Community.Administration.SkinMenu { Id = 60, Name = "Home" };
@@ -188,6 +198,16 @@ namespace AlneDex.Tests
             Assert.That(template.IsDirty, Is.True);
             Assert.That(template.GetPersistenceValue("CountryCode"), Is.EqualTo("PT"));
             Assert.That(template.DirtyProperties.Contains("CountryVersion"), Is.False);
+        }
+
+        [Test]
+        public void Aggregation_IdsGivenToANewPasswordSecuritySettingsStayWhenItsRecoveryListIsRead()
+        {
+            var settings = new Users.PasswordSecuritySettings();
+            settings.RecoveryConfigurationIds = new AggregationList(new[] { 7L, 8L });
+
+            Assert.That(settings.RecoveryConfiguration, Is.Empty);
+            Assert.That(settings.RecoveryConfigurationIds, Is.EqualTo(new[] { 7L, 8L }));
         }
 
         [Test]
@@ -482,6 +502,75 @@ namespace AlneDex.Tests
             }
         }
 
+        private class MemberCompany : Companies.CompanyRepository
+        {
+            public MemberCompany() : base("none") { }
+
+            public override Companies.Company GetCompanyByCode(string Code, bool? GetAuditFields, bool ignoreCaches)
+            {
+                var company = new Companies.Company { Id = 91, Code = Code, WantToDO = Companies.WantToDOEnum.Buy, DefaultMarketplaceConfiguration = "MC-1" };
+                company.MarkPersisted();
+                company.IsDirty = false;
+                return company;
+            }
+        }
+
+        private class UserU1 : Users.UserRepository
+        {
+            public UserU1() : base("none") { }
+
+            public override Users.User GetById(long Id, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return Id == 7 ? new Users.User { Id = 7, Code = "U1" } : null;
+            }
+        }
+
+        /// <summary>Holds one membership, of user U1 in its company, and records what is inserted or updated.</summary>
+        private class MembershipOfU1 : Users.MembershipRepository
+        {
+            public readonly List<string> Stored = new List<string>();
+
+            public MembershipOfU1() : base("none") { }
+
+            public override Users.CountMembershipsByCompanyCodeQueryResultSet CountMembershipsByCompanyCode(string CompanyCode, bool ignoreCaches)
+            {
+                return new Users.CountMembershipsByCompanyCodeQueryResultSet { TotalMemberships = 1 };
+            }
+
+            public override Users.Membership GetMembershipByCompanyCodeAndUserCode(string CurrentCompanyCode, string CurrentUserCode, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return CurrentUserCode == "U1" ? new Users.Membership { Id = 92, CompanyId = 91, UserId = 7, State = MembershipStateEnum.Accepted } : null;
+            }
+
+            public override void Insert(Users.Membership entity) { Stored.Add("Insert"); }
+
+            public override void Update(Users.Membership entity) { Stored.Add("Update " + entity.Id); }
+        }
+
+        [Test]
+        public void MembershipCreateAndUpdateUserAccess_AUserGivenByIdOnlyWhoIsAlreadyAMemberHasItsMembershipUpdatedNotDuplicated()
+        {
+            var memberships = new MembershipOfU1();
+            Companies.CompanyGenerated.Repository = new MemberCompany();
+            Users.UserGenerated.Repository = new UserU1();
+            Users.MembershipGenerated.Repository = memberships;
+            Users.UserAccessGenerated.Repository = new Users.UserAccessRepository("none") { Database = new Database("", new RecordingFactory()) };
+            try
+            {
+                var create = new Users.BusinessTransactions.MembershipCreateAndUpdateUserAccessBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                create.Input = new Users.BusinessTransactions.MembershipCreateAndUpdateUserAccessBusinessTransactionInput { CompanyCode = "C-1", UserId = 7, UserName = "u1", CompanyResponsable = false };
+                create.Execute();
+                Assert.That(memberships.Stored, Is.EqualTo(new[] { "Update 92" }));
+            }
+            finally
+            {
+                Companies.CompanyGenerated.Repository = null;
+                Users.UserGenerated.Repository = null;
+                Users.MembershipGenerated.Repository = null;
+                Users.UserAccessGenerated.Repository = null;
+            }
+        }
+
         private class NewCompanyOnly : Companies.CompanyRepository
         {
             public NewCompanyOnly() : base("none") { }
@@ -553,6 +642,70 @@ namespace AlneDex.Tests
             finally
             {
                 Companies.CompanyGenerated.Repository = null;
+                Tendering.ContractNoticeGenerated.Repository = null;
+                Tendering.ContractNoticeAccessListGenerated.Repository = null;
+            }
+        }
+
+        private class OneMessage : Fenlalio.CommonLibrary.Entities.Messages.MessageRepository
+        {
+            public OneMessage() : base("none") { }
+
+            public override EntityList<Fenlalio.CommonLibrary.Entities.Messages.Message> GetMessageByGuid(Guid guid)
+            {
+                return new EntityList<Fenlalio.CommonLibrary.Entities.Messages.Message> { new Fenlalio.CommonLibrary.Entities.Messages.Message { Id = 70, UniqueIdentifier = guid } };
+            }
+        }
+
+        /// <summary>Links message 70 to notice CN-1, which company C-OWN owns.</summary>
+        private class OwnedNotice : Tendering.ContractNoticeRepository
+        {
+            public OwnedNotice() : base("none") { }
+
+            public override EntityList<Tendering.ContractNotice> ByPublicMessages(long MessageId, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return new EntityList<Tendering.ContractNotice> { new Tendering.ContractNotice { Id = 80, UniqueIdentifier = "CN-1" } };
+            }
+
+            public override Tendering.IsContractNoticeOwnerQueryResultSet IsContractNoticeOwner(string ContractNoticeUID, string CompanyCode, bool ignoreCaches)
+            {
+                return ContractNoticeUID == "CN-1" && CompanyCode == "C-OWN" ? new Tendering.IsContractNoticeOwnerQueryResultSet { UniqueIdentifier = "CN-1" } : new Tendering.IsContractNoticeOwnerQueryResultSet();
+            }
+        }
+
+        private class NoAccessRows : Tendering.ContractNoticeAccessListRepository
+        {
+            public NoAccessRows() : base("none") { }
+
+            public override PagedList<Tendering.ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSet> ContractNoticeAccessListByCompanyCodeAndContractNotice(Tendering.ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryParameters args, bool ignoreCaches)
+            {
+                return new PagedList<Tendering.ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSet>();
+            }
+        }
+
+        private class Caller : Fenlalio.CommonLibrary.SOA.IRequestCaller
+        {
+            public ApplicationInfo ApplicationInfo { get { return new ApplicationInfo(); } }
+            public SessionInfo SessionInfo { get; set; }
+            public ProcessInfo ProcessInfo { get { return new ProcessInfo(); } }
+        }
+
+        [Test]
+        public void HasAccessToMessage_TheOwnerOfTheNoticeWithoutAnAccessRowHasAccessAndAnotherCompanyHasNot()
+        {
+            Fenlalio.CommonLibrary.Entities.Messages.MessageGenerated.Repository = new OneMessage();
+            Tendering.ContractNoticeGenerated.Repository = new OwnedNotice();
+            Tendering.ContractNoticeAccessListGenerated.Repository = new NoAccessRows();
+            try
+            {
+                var service = new AlneDex.Entities.Community.UserService();
+                var message = Guid.NewGuid().ToString();
+                Assert.That(service.HasAccessToMessage(new Caller { SessionInfo = new SessionInfo { LoggedCompanyCode = "C-OWN" } }, message), Is.True);
+                Assert.That(service.HasAccessToMessage(new Caller { SessionInfo = new SessionInfo { LoggedCompanyCode = "C-OTHER" } }, message), Is.False);
+            }
+            finally
+            {
+                Fenlalio.CommonLibrary.Entities.Messages.MessageGenerated.Repository = null;
                 Tendering.ContractNoticeGenerated.Repository = null;
                 Tendering.ContractNoticeAccessListGenerated.Repository = null;
             }
@@ -632,6 +785,19 @@ namespace AlneDex.Tests
             Assert.That(pointParent.ChildElements.Select(i => i.UniqueIdentifier), Is.EqualTo(new[] { "H1-C", "H1-D" }));
         }
 
+        [Test]
+        public void SerialNumberTerms_ATermComparedThroughTheInterfaceWithATermOfAnotherKindIsNotEqual()
+        {
+            Tendering.ISerialNumberTermsBase staticTerm = new Tendering.StaticTerm { Id = 70, Value = "H5" };
+            Tendering.ISerialNumberTermsBase dateTerm = new Tendering.DateTerm { Id = 70 };
+            Tendering.ISerialNumberTermsBase numericTerm = new Tendering.NumericTerm { Id = 70 };
+
+            Assert.That(staticTerm.Equals(dateTerm, null, null), Is.False);
+            Assert.That(dateTerm.Equals(numericTerm, null, null), Is.False);
+            Assert.That(numericTerm.Equals(staticTerm, null), Is.False);
+            Assert.That(numericTerm.Equals(dateTerm, null, null), Is.False);
+        }
+
         // ---- helpers ----
 
         [Test]
@@ -664,6 +830,71 @@ namespace AlneDex.Tests
             {
                 Tendering.ContractNoticeGenerated.Repository = null;
                 Fenlalio.CommonLibrary.Entities.Vortalreceiver.FenlalioReceipt.Repository = null;
+            }
+        }
+
+        /// <summary>Finds no stored tutorial and records the tutorials saved.</summary>
+        private class NoStoredVideos : AlneDex.Entities.Community.Videotutorial.VideoTutorialRepository
+        {
+            public readonly List<AlneDex.Entities.Community.Videotutorial.VideoTutorial> Saved = new List<AlneDex.Entities.Community.Videotutorial.VideoTutorial>();
+
+            public NoStoredVideos() : base("none") { }
+
+            public override PagedList<AlneDex.Entities.Community.Videotutorial.VideoTutorialByPortalsSearchQueryResultSet> VideoTutorialByPortalsSearch(AlneDex.Entities.Community.Videotutorial.VideoTutorialByPortalsSearchQueryParameters args, bool ignoreCaches)
+            {
+                return new PagedList<AlneDex.Entities.Community.Videotutorial.VideoTutorialByPortalsSearchQueryResultSet>();
+            }
+
+            public override void Save(EntityList<AlneDex.Entities.Community.Videotutorial.VideoTutorial> entities)
+            {
+                Saved.AddRange(entities);
+            }
+        }
+
+        /// <summary>
+        /// Runs the batch import in a domain of its own: the import HTML-encodes through System.Web,
+        /// which under Mono turns the configuration of its domain over to a web configuration.
+        /// </summary>
+        public class VideoBatchRunner : MarshalByRefObject
+        {
+            public string[] Import(string xml)
+            {
+                string fileId = new AlneDex.Archive.Client.ClientArchive().StorePublicFileFromByteArr("videos.xml", System.Text.Encoding.UTF8.GetBytes(xml));
+                var videos = new NoStoredVideos();
+                AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository = videos;
+                try
+                {
+                    var batch = new AlneDex.Entities.Community.Videotutorial.BusinessTransactions.CreateVideoTutorialByBatchBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    batch.Input = new AlneDex.Entities.Community.Videotutorial.BusinessTransactions.CreateVideoTutorialByBatchBusinessTransactionInput
+                    {
+                        VideoTutorialsDocument = new Fenlalio.CommonLibrary.Entities.Documents.Document { FileId = fileId, Name = "videos.xml" }
+                    };
+                    batch.Execute();
+                    return new[] { batch.Output.Success.ToString() }.Concat(videos.Saved.Select(v => v.PublishingCode)).ToArray();
+                }
+                finally
+                {
+                    AlneDex.Entities.Community.Videotutorial.VideoTutorialGenerated.Repository = null;
+                }
+            }
+        }
+
+        [Test]
+        public void CreateVideoTutorialByBatch_APublishingCodeWithMarkupIsHtmlEncodedOnce()
+        {
+            string xml = "<VideoTutorials><VideoTutorial><PageId>P-V1</PageId><LanguageCode>pt</LanguageCode>"
+                + "<PublishingCode>&lt;iframe src=\"v?a=1&amp;b=2\"&gt;&lt;/iframe&gt;</PublishingCode></VideoTutorial></VideoTutorials>";
+            var domain = AppDomain.CreateDomain("010 VideoBatch", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile });
+            try
+            {
+                var runner = (VideoBatchRunner)domain.CreateInstanceAndUnwrap(typeof(VideoBatchRunner).Assembly.FullName, typeof(VideoBatchRunner).FullName);
+                // Success, then the publishing code of each saved video: the embed code
+                // <iframe src="v?a=1&b=2"></iframe> is kept HTML-encoded once.
+                Assert.That(runner.Import(xml), Is.EqualTo(new[] { "True", "&lt;iframe src=&quot;v?a=1&amp;b=2&quot;&gt;&lt;/iframe&gt;" }));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
             }
         }
     }

@@ -139,6 +139,32 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
+        /// Static: a Community relying party whose realm has no "/" after the host is stored like any other.
+        /// </summary>
+        [Test]
+        public void LoadRelyingParty_ACommunityRealmWithoutATrailingSlashIsStored()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-024-h5-tests/XmlFiles");
+            System.IO.File.WriteAllText("/tmp/alnedex-024-h5-tests/XmlFiles/RelyingParty.xml",
+                "<RelyingParties><relyingParty name=\"Community\" realm=\"https://127.0.0.1:8094\" certificate=\"POT\" /></RelyingParties>");
+            try
+            {
+                using (var loader = new CommunityLoader())
+                {
+                    typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, "/tmp/alnedex-024-h5-tests");
+                    typeof(CommunityLoader).GetMethod("LoadRelyingParty", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
+                }
+                Assert.AreEqual("Community", Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
+                    "SELECT GROUP_CONCAT(Name) FROM RelyingParty WHERE Realm = 'https://127.0.0.1:8094'"))));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM RelyingParty WHERE Realm = 'https://127.0.0.1:8094'"));
+            }
+        }
+
+        /// <summary>
         /// Evolutive with a portal: the skins (with their logos), markets, email templates, event catalogs (less the
         /// excluded) and process dates' email contents of the kept inputs are stored.
         /// </summary>

@@ -1,5 +1,9 @@
+using System;
 using System.Net;
 using System.Net.Http;
+using System.Threading;
+using AlneDex.ExternalIntegration.Mvc.Connect.Models;
+using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -20,6 +24,47 @@ namespace AlneDex.Tests
 
                 Assert.AreEqual(HttpStatusCode.NotFound, site.Get("/Connect/Nothing/Ping").StatusCode);
             }
+        }
+
+        [Test]
+        public void ConnectEnumNodes_CompareWithAMemberName()
+        {
+            // On a thread of its own, and only the exception's name is kept: an operator that calls itself
+            // overflows the stack, and the overflow's trace is too long to report.
+            string failure = null;
+            bool[] results = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    var type = new ItemTypeEnumValueNode(ItemTypeEnumDataContract.Include);
+                    var state = new ItemIntegrationStateEnumValueNode(ItemIntegrationStateEnumDataContract.Approved);
+                    results = new[] { type == "Include", type != "Exclude", new ItemTypeEnumValueNode() == "", state == "Approved", state != "NotStarted" };
+                }
+                catch (Exception e)
+                {
+                    failure = e.GetType().Name;
+                }
+            });
+            thread.Start();
+            thread.Join();
+            Assert.IsNull(failure);
+            CollectionAssert.AreEqual(new[] { true, true, true, true, true }, results);
+        }
+
+        [Test]
+        public void ConnectModels_PlainCloneKeepsTheSourceId_OnItsOwnNode()
+        {
+            var offer = new OfferExternalIntegrationModel();
+            offer.Id.Value = 42;
+            OfferExternalIntegrationModel copy = offer.Clone(false);
+            Assert.AreEqual(42L, copy.Id.Value);
+            Assert.AreNotSame(offer.Id, copy.Id);
+            Assert.Less(offer.Clone(true).Id.Value.Value, 0L);
+
+            var line = new LotLineObjectModel();
+            line.Id.Value = 7;
+            Assert.AreEqual(7L, line.Clone(false).Id.Value);
         }
     }
 }

@@ -212,6 +212,19 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void Mapper_FlattensANullableValueOfAServiceReplyAsOneItem()
+        {
+            var detail = new tipodetalleCDP();
+            detail.Add(new itemAfectacionCDP { codPosicionGasto = "A-1", nomSituacionFondos = enumTipoSituacionFondos.SSF });
+            var sal = new consultaCDPSal { estado = estado.EXITO, cdp = new tipoCertificadoDisponibilidadPptal { detalleCDP = detail } };
+
+            FenlalioSIIFData data = SIIFMapperEngine.Map<FenlalioSIIFData, consultaCDPSal>(sal);
+
+            Dictionary<string, string> items = data.Items.Cast<FenlalioMetadata>().ToDictionary(i => i.PropertyName, i => i.PropertyValue);
+            Assert.That(items["cdp/detalleCDP/0/nomSituacionFondos"], Is.EqualTo("SSF"));
+        }
+
+        [Test]
         public void WebServiceBatch_SkipsNullEntriesAndAnswersEachByOperationId()
         {
             var request = new FenlalioSIIFDataRequestEnvelope

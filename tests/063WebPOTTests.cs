@@ -181,5 +181,28 @@ namespace AlneDex.Tests
             Assert.AreEqual("Users", data[2]);
             Assert.AreEqual("AlneDex.Mvc.Community.Categories.Controllers", data[3]);
         }
+
+        private sealed class PETManagementPost : AlneDex.POT.Mvc.Pot.Controllers.PETManagementController
+        {
+            /// <summary>Builds the user lookup's hidden code and text box, then binds the posted form as a post of the screen does.</summary>
+            public void Bind(System.Web.Mvc.FormCollection form)
+            {
+                InitializeUserLookupHiddenElement();
+                InitializeUserLookupTextElement();
+                UpdateValueNodes(form);
+            }
+        }
+
+        /// <summary>A user picked in PETManagement's lookup posts its code in the hidden field and its name in the text box.</summary>
+        [Test]
+        public void PETManagement_UserPickedInTheLookup_IsSearchedByItsCode_NotByItsShownName()
+        {
+            var screen = new PETManagementPost { Model = new AlneDex.POT.Mvc.Pot.Models.PETManagementModel(null, null) };
+
+            screen.Bind(new System.Web.Mvc.FormCollection { { "hdnUserLookupHidden", "U-0042" }, { "txtUserLookupText", "Ann Smith" } });
+
+            Assert.AreEqual("U-0042", screen.Model.SearchCriteria.Value.UserCode.Value);
+            Assert.AreEqual("Ann Smith", screen.Model.Username.Value);
+        }
     }
 }
