@@ -333,9 +333,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
                         SearchParameters = CommunicationsModelsAdapter.Transform(Model.SearchCriteria.Value)
                     };
 
-                    // The export uses the same StartIndex and EndIndex window as the grid, so it
-                    // covers only the rows fetched so far and not the full match set.
-                    req.SearchParameters.StartIdx = Model.StartIndex.Value;
+                    // The export starts at the first row and ends at the grid's loaded end index,
+                    // so it covers every row fetched so far and not the full match set.
+                    req.SearchParameters.StartIdx = 1;
                     req.SearchParameters.EndIdx = Model.EndIndex.Value;
 
                     AlneDex.POT.Services.Contracts.Pot.ExportPETSearchResponseMessage response = cli.ExportPETSearch(req);
