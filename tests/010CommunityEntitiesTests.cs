@@ -683,11 +683,11 @@ namespace AlneDex.Tests
             }
         }
 
-        private class Caller : Fenlalio.CommonLibrary.SOA.IRequestCaller
+        private static Fenlalio.CommonLibrary.SOA.IRequestCaller Caller(string companyCode)
         {
-            public ApplicationInfo ApplicationInfo { get { return new ApplicationInfo(); } }
-            public SessionInfo SessionInfo { get; set; }
-            public ProcessInfo ProcessInfo { get { return new ProcessInfo(); } }
+            var caller = new Moq.Mock<Fenlalio.CommonLibrary.SOA.IRequestCaller>();
+            caller.Setup(c => c.SessionInfo).Returns(new SessionInfo { LoggedCompanyCode = companyCode });
+            return caller.Object;
         }
 
         [Test]
@@ -700,8 +700,8 @@ namespace AlneDex.Tests
             {
                 var service = new AlneDex.Entities.Community.UserService();
                 var message = Guid.NewGuid().ToString();
-                Assert.That(service.HasAccessToMessage(new Caller { SessionInfo = new SessionInfo { LoggedCompanyCode = "C-OWN" } }, message), Is.True);
-                Assert.That(service.HasAccessToMessage(new Caller { SessionInfo = new SessionInfo { LoggedCompanyCode = "C-OTHER" } }, message), Is.False);
+                Assert.That(service.HasAccessToMessage(Caller("C-OWN"), message), Is.True);
+                Assert.That(service.HasAccessToMessage(Caller("C-OTHER"), message), Is.False);
             }
             finally
             {

@@ -145,14 +145,14 @@ namespace AlneDex.Tests
         public void LoadRelyingParty_ACommunityRealmWithoutATrailingSlashIsStored()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
-            System.IO.Directory.CreateDirectory("/tmp/alnedex-024-h5-tests/XmlFiles");
-            System.IO.File.WriteAllText("/tmp/alnedex-024-h5-tests/XmlFiles/RelyingParty.xml",
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-024-relying-party/XmlFiles");
+            System.IO.File.WriteAllText("/tmp/alnedex-024-relying-party/XmlFiles/RelyingParty.xml",
                 "<RelyingParties><relyingParty name=\"Community\" realm=\"https://127.0.0.1:8094\" certificate=\"POT\" /></RelyingParties>");
             try
             {
                 using (var loader = new CommunityLoader())
                 {
-                    typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, "/tmp/alnedex-024-h5-tests");
+                    typeof(CommunityLoader).GetField("_executableDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(loader, "/tmp/alnedex-024-relying-party");
                     typeof(CommunityLoader).GetMethod("LoadRelyingParty", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(loader, null);
                 }
                 Assert.AreEqual("Community", Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
