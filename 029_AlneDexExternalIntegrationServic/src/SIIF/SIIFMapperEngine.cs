@@ -124,12 +124,14 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             // Maps live under bin/SIIF/MapsFiles named by code with a .map extension; a missing
             // file throws FileNotFoundException.
             string mapPath = AppDomain.CurrentDomain.BaseDirectory + "bin/SIIF/MapsFiles/" + mapCode + ".map";
-            // The stream is closed only after a successful deserialize; an exception leaves the
-            // file handle open until finalization.
-            Stream s = File.Open(mapPath, FileMode.Open);
-            FenlalioMapperXML map = (FenlalioMapperXML)serializer.Deserialize(s);
-            s.Close();
-            return map;
+            // The stream is opened read-only with shared reads and is closed when the block ends,
+            // whether or not deserializing succeeds.
+            using (Stream s = File.Open(mapPath, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                FenlalioMapperXML map = (FenlalioMapperXML)serializer.Deserialize(s);
+                s.Close();
+                return map;
+            }
         }
     }
 
