@@ -22,7 +22,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
 
         public override string ToString()
         {
-            return "SIIF Message: " + SIIFMessage + "\n" + base.ToString();
+            return base.ToString();
         }
 
         #endregion
