@@ -114,7 +114,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
                 // status "EXCEPTION" and the full exception text as the message.
                 result = new FenlalioSIIFData()
                 {
-                    ServiceCode = input.ServiceCode,
+                    ServiceCode = input?.ServiceCode,
                     Items = new Collection<FenlalioMetadataBaseClass>()
                 {
                     new FenlalioMetadata {PropertyName = "estado", PropertyValue = "EXCEPTION"},
