@@ -35,8 +35,9 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
 
                 if (cert == null)
                 {
-                    // An unmatched thumbprint throws NotSupportedException; the store is left open
-                    // on this path.
+                    // An unmatched thumbprint throws NotSupportedException; the store is closed
+                    // first on this path.
+                    st.Close();
                     throw new System.NotSupportedException();
                 }
 
