@@ -96,9 +96,9 @@ namespace AlneDex.ManagementConsole.Services.Implementation.AdvancedAdmin
 				// Id is copied after the state decision, and that decision reads dc.Id, so
 				// reordering these lines does not change the outcome.
 				ent.Id = dc.Id;
-				// VersionNumber comes back from the contract here, but the entity-to-contract
-				// Transform above does not send it. A round trip through these two overloads
-				// therefore does not keep it.
+				// VersionNumber comes back from the contract here, and the entity-to-contract
+				// Transform above sends it. A round trip through these two overloads
+				// therefore keeps it.
 				ent.VersionNumber = dc.VersionNumber;
 			}
 
