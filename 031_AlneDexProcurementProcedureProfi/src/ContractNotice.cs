@@ -42,13 +42,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._states == null)) {
                     lock (this._statesLock) {
                         if ((this._states == null)) {
-                            this._states = new List<IDocumentState>();
+                            List<IDocumentState> states = new List<IDocumentState>();
                             if (((this.AvailableStates != null) 
                                         && (this.AvailableStates.Count > 0))) {
                                 foreach (IDocumentState item in this.AvailableStates) {
-                                    this._states.Add(item);
+                                    states.Add(item);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
