@@ -3,7 +3,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
-	[System.Xml.Serialization.XmlTypeAttribute(TypeName="DivisionContent", Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName="DivisionContent1Generated", Namespace="http://www.indracompany.com/mdastudio/models/profiledocs")]
 	[System.Xml.Serialization.XmlRootAttribute("DivisionContent", Namespace="http://www.indracompany.com/mdastudio/models/profiledocs", IsNullable=true)]
 	public class DivisionContent1Generated
     {
