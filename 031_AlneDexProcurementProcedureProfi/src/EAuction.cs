@@ -38,14 +38,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._states == null)
                         {
-                            this._states = new List<IDocumentState>();
+                            List<IDocumentState> states = new List<IDocumentState>();
                             if (this.AvailableStates != null && this.AvailableStates.Count > 0)
                             {
                                 foreach (IDocumentState item in this.AvailableStates)
                                 {
-                                    this._states.Add(item);
+                                    states.Add(item);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -182,44 +183,45 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._allPropertiesPaths == null)
                         {
-                            this._allPropertiesPaths = new List<string>();
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentUser_DisplayName");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_Market");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionCurrency_Code");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionType");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_ProcedureProfileLabel");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowPause");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_InitialValueDifferentPerBidder");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_TestAuction");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_TotalsDecimalPlaces");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionMinimumBidType");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionQuestionnaireSourceType");
-                            this._allPropertiesPaths.Add("Model_CurrentDivision_Id");
-                            this._allPropertiesPaths.Add("Model_ImportFileID");
-                            this._allPropertiesPaths.Add("Model_ImportFileName");
-                            this._allPropertiesPaths.Add("Model_ImportFileLocation");
-                            this._allPropertiesPaths.Add("Model_ImportQuestionLineId");
-                            this._allPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionEvaluationRule");
+                            List<string> paths = new List<string>();
+                            paths.Add("Model_CurrentEAuctionRequest_Reference");
+                            paths.Add("Model_CurrentRequest_Reference");
+                            paths.Add("Model_CurrentUser_DisplayName");
+                            paths.Add("Model_CurrentEAuctionRequest_Market");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
+                            paths.Add("Model_CurrentEAuctionCurrency_Code");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionType");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
+                            paths.Add("Model_CurrentRequest_ProcedureProfileLabel");
+                            paths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
+                            paths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
+                            paths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
+                            paths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
+                            paths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
+                            paths.Add("Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
+                            paths.Add("Model_CurrentEAuctionRequest_AllowPause");
+                            paths.Add("Model_CurrentEAuctionRequest_InitialValueDifferentPerBidder");
+                            paths.Add("Model_CurrentEAuctionRequest_TestAuction");
+                            paths.Add("Model_CurrentRequest_TotalsDecimalPlaces");
+                            paths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
+                            paths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
+                            paths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
+                            paths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
+                            paths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
+                            paths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
+                            paths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionMinimumBidType");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionQuestionnaireSourceType");
+                            paths.Add("Model_CurrentDivision_Id");
+                            paths.Add("Model_ImportFileID");
+                            paths.Add("Model_ImportFileName");
+                            paths.Add("Model_ImportFileLocation");
+                            paths.Add("Model_ImportQuestionLineId");
+                            paths.Add("Model_ImportQuestionQuestionId");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionEvaluationRule");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }
