@@ -42,13 +42,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_states == null)) {
                     lock (_statesLock) {
                         if ((_states == null)) {
-                            _states = new System.Collections.Generic.List<IDocumentState>();
+                            System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
                             if (((AvailableStates != null) 
                                         && (AvailableStates.Count > 0))) {
                                 foreach (IDocumentState item in AvailableStates) {
-                                    _states.Add(item);
+                                    states.Add(item);
                                 }
                             }
+                            _states = states;
                         }
                     }
                 }
