@@ -164,15 +164,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regions == null)
                         {
-                            this._regions = new List<IDocumentRegion>();
+                            var regions = new List<IDocumentRegion>();
 
                             if (this.Regions != null && this.Regions.Count > 0)
                             {
                                 foreach (var r in this.Regions)
                                 {
-                                    this._regions.Add((IDocumentRegion)r);
+                                    regions.Add((IDocumentRegion)r);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -201,15 +202,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regions == null)
                         {
-                            this._regions = new List<IDocumentRegion>();
+                            var regions = new List<IDocumentRegion>();
 
                             if (this.Regions != null && this.Regions.Count > 0)
                             {
                                 foreach (var r in this.Regions)
                                 {
-                                    this._regions.Add((IDocumentRegion)r);
+                                    regions.Add((IDocumentRegion)r);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -238,15 +240,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regions == null)
                         {
-                            this._regions = new List<IDocumentRegion>();
+                            var regions = new List<IDocumentRegion>();
 
                             if (this.Regions != null && this.Regions.Count > 0)
                             {
                                 foreach (var r in this.Regions)
                                 {
-                                    this._regions.Add((IDocumentRegion)r);
+                                    regions.Add((IDocumentRegion)r);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
