@@ -95,14 +95,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._states == null)
                         {
-                            this._states = new System.Collections.Generic.List<IDocumentState>();
+                            var states = new System.Collections.Generic.List<IDocumentState>();
                             if (this.AvailableStates != null && this.AvailableStates.Count > 0)
                             {
                                 foreach (var metaObject in this.AvailableStates)
                                 {
-                                    this._states.Add(metaObject);
+                                    states.Add(metaObject);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
