@@ -37,15 +37,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._states == null))
                         {
-                            this._states = new System.Collections.Generic.List<IDocumentState>();
+                            System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
 
                             if ((this.AvailableStates != null) && (this.AvailableStates.Count > 0))
                             {
                                 foreach (var item in this.AvailableStates)
                                 {
-                                    this._states.Add(item);
+                                    states.Add(item);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -94,15 +95,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._regions == null))
                         {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
 
                             if ((this.DocumentRegions != null) && (this.DocumentRegions.Count > 0))
                             {
                                 foreach (var item in this.DocumentRegions)
                                 {
-                                    this._regions.Add(((IDocumentRegion)(item)));
+                                    regions.Add(((IDocumentRegion)(item)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -122,15 +124,16 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._events == null))
                         {
-                            this._events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
 
                             if ((this.RaiseEvents != null) && (this.RaiseEvents.Count > 0))
                             {
                                 foreach (var item in this.RaiseEvents)
                                 {
-                                    this._events.Add(((IDocumentEvent)(item)));
+                                    events.Add(((IDocumentEvent)(item)));
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -180,273 +183,274 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if ((this._allPropertiesPaths == null))
                         {
-                            this._allPropertiesPaths = new System.Collections.Generic.List<string>();
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
 						
-							this._allPropertiesPaths.Add("Model_CurrentDossier_Name");
+							paths.Add("Model_CurrentDossier_Name");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_Reference");
+							paths.Add("Model_CurrentDossier_Reference");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_Description");
+							paths.Add("Model_CurrentDossier_Description");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_OperationId");
+							paths.Add("Model_CurrentDossier_OperationId");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_SubProcedureTypeCode");
+							paths.Add("Model_CurrentDossier_SubProcedureTypeCode");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ProcedurePurpose");
+							paths.Add("Model_CurrentDossier_ProcedurePurpose");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ContractScope");
+							paths.Add("Model_CurrentDossier_ContractScope");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ContractPriority");
+							paths.Add("Model_CurrentDossier_ContractPriority");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_IsRelatedToBuyerDossier");
+							paths.Add("Model_CurrentDossier_IsRelatedToBuyerDossier");
 							
-							this._allPropertiesPaths.Add("Model_SelectedRelatedDossiers");
+							paths.Add("Model_SelectedRelatedDossiers");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_WithProposalsPresentationPhase");
+							paths.Add("Model_CurrentDossier_WithProposalsPresentationPhase");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_UniqueIdentifier");
+							paths.Add("Model_CurrentDossier_UniqueIdentifier");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_LegalFrameworkCode");
+							paths.Add("Model_CurrentDossier_LegalFrameworkCode");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_SpecificLegalFrameworkCode");
+							paths.Add("Model_CurrentDossier_SpecificLegalFrameworkCode");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ContractingAuthorityIsTheManagingAuthority");
+							paths.Add("Model_CurrentDossier_ContractingAuthorityIsTheManagingAuthority");
 							
-							this._allPropertiesPaths.Add("Model_ContractingAuthorityGroupName");
+							paths.Add("Model_ContractingAuthorityGroupName");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ManagingAuthorityGroupId");
+							paths.Add("Model_CurrentDossier_ManagingAuthorityGroupId");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_TypeOfContractCode");
+							paths.Add("Model_CurrentDossier_TypeOfContractCode");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_SubTypeOfContractCode");
+							paths.Add("Model_CurrentDossier_SubTypeOfContractCode");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_JustificationTypeOfContractCode");
+							paths.Add("Model_CurrentDossier_JustificationTypeOfContractCode");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_JustificationTypeOfContractFreeText");
+							paths.Add("Model_CurrentDossier_JustificationTypeOfContractFreeText");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_IsPublic");
+							paths.Add("Model_CurrentDossier_IsPublic");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ObjectDescription");
+							paths.Add("Model_CurrentDossier_ObjectDescription");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_Duration");
+							paths.Add("Model_CurrentDossier_Duration");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_DurationType");
+							paths.Add("Model_CurrentDossier_DurationType");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ContractEndDate");
+							paths.Add("Model_CurrentDossier_ContractEndDate");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_VirtualCategory_MetaModelUniqueName");
+							paths.Add("Model_CurrentDossier_VirtualCategory_MetaModelUniqueName");
 							
-							this._allPropertiesPaths.Add("Model_CurrentCat_ComplexNodes");
+							paths.Add("Model_CurrentCat_ComplexNodes");
 							
-							this._allPropertiesPaths.Add("Model_CurrentCat_MultipleNodes");
+							paths.Add("Model_CurrentCat_MultipleNodes");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_SameAddressOfOperation");
+							paths.Add("Model_CurrentDossier_SameAddressOfOperation");
 							
-							this._allPropertiesPaths.Add("Model_DossierLocationStreetAddress");
+							paths.Add("Model_DossierLocationStreetAddress");
 							
-							this._allPropertiesPaths.Add("Model_DossierMainLocation_Id");
+							paths.Add("Model_DossierMainLocation_Id");
 							
-							this._allPropertiesPaths.Add("Model_SelectedLocationName");
+							paths.Add("Model_SelectedLocationName");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_SelectedLocationCode");
+							paths.Add("Model_CurrentLocation_SelectedLocationCode");
 							
-							this._allPropertiesPaths.Add("Model_SelectedCountryName");
+							paths.Add("Model_SelectedCountryName");
 							
-							this._allPropertiesPaths.Add("Model_SelectedCityName");
+							paths.Add("Model_SelectedCityName");
 							
-							this._allPropertiesPaths.Add("Model_SelectedProvinceName");
+							paths.Add("Model_SelectedProvinceName");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_StreetAddress");
+							paths.Add("Model_CurrentLocation_StreetAddress");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_ZipCode");
+							paths.Add("Model_CurrentLocation_ZipCode");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_LatitudeDegrees");
+							paths.Add("Model_CurrentLocation_LatitudeDegrees");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_LatitudeMinutes");
+							paths.Add("Model_CurrentLocation_LatitudeMinutes");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_LatitudeSeconds");
+							paths.Add("Model_CurrentLocation_LatitudeSeconds");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_LongitudeDegrees");
+							paths.Add("Model_CurrentLocation_LongitudeDegrees");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_LongitudeMinutes");
+							paths.Add("Model_CurrentLocation_LongitudeMinutes");
 							
-							this._allPropertiesPaths.Add("Model_CurrentLocation_LongitudeSeconds");
+							paths.Add("Model_CurrentLocation_LongitudeSeconds");
 							
-							this._allPropertiesPaths.Add("Model_AdditionalLocationsList");
+							paths.Add("Model_AdditionalLocationsList");
 							
-							this._allPropertiesPaths.Add("item_StreetAddress");
+							paths.Add("item_StreetAddress");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_CommercialAgreement");
+							paths.Add("Model_CurrentDossier_CommercialAgreement");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_CommercialAgreements");
+							paths.Add("Model_CurrentDossier_CommercialAgreements");
 							
-							this._allPropertiesPaths.Add("item_Description");
+							paths.Add("item_Description");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_MinNumberOfLanguages");
+							paths.Add("Model_CurrentDossier_MinNumberOfLanguages");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ProcedureLocalizationCurrencyCode");
+							paths.Add("Model_CurrentDossier_ProcedureLocalizationCurrencyCode");
 							
-							this._allPropertiesPaths.Add("Model_SelectedLanguageRefData_Code");
+							paths.Add("Model_SelectedLanguageRefData_Code");
 							
-							this._allPropertiesPaths.Add("Model_LanguageOptions");
+							paths.Add("Model_LanguageOptions");
 							
-							this._allPropertiesPaths.Add("item_Value");
+							paths.Add("item_Value");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_BudgetItem");
+							paths.Add("Model_CurrentDossier_BudgetItem");
 							
-							this._allPropertiesPaths.Add("Model_SelectedBudgetChoiceExact");
+							paths.Add("Model_SelectedBudgetChoiceExact");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_BasePrice");
+							paths.Add("Model_CurrentDossier_BasePrice");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ProcedureCurrencyCode");
+							paths.Add("Model_CurrentDossier_ProcedureCurrencyCode");
 							
-							this._allPropertiesPaths.Add("Model_SelectedBudgetChoiceRange");
+							paths.Add("Model_SelectedBudgetChoiceRange");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_BasePriceFrom");
+							paths.Add("Model_CurrentDossier_BasePriceFrom");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_BasePriceTo");
+							paths.Add("Model_CurrentDossier_BasePriceTo");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_ProcedureCurrencyRangeCode");
+							paths.Add("Model_CurrentDossier_ProcedureCurrencyRangeCode");
 							
-							this._allPropertiesPaths.Add("Model_TasksList");
+							paths.Add("Model_TasksList");
 							
-							this._allPropertiesPaths.Add("item_LimitDate");
+							paths.Add("item_LimitDate");
 							
-							this._allPropertiesPaths.Add("Model_GeneralMessagesToDisplay");
+							paths.Add("Model_GeneralMessagesToDisplay");
 							
-							this._allPropertiesPaths.Add("item_MessageDate");
+							paths.Add("item_MessageDate");
 							
-							this._allPropertiesPaths.Add("Model_SuppliersSentListGrid");
+							paths.Add("Model_SuppliersSentListGrid");
 							
-							this._allPropertiesPaths.Add("Model_SuppliersInterestedListToDisplay");
+							paths.Add("Model_SuppliersInterestedListToDisplay");
 							
-							this._allPropertiesPaths.Add("item_LastAttachedMessage");
+							paths.Add("item_LastAttachedMessage");
 							
-							this._allPropertiesPaths.Add("item_FirstViewerDate");
+							paths.Add("item_FirstViewerDate");
 							
-							this._allPropertiesPaths.Add("Model_SuppliersInterestedInReplyingList");
+							paths.Add("Model_SuppliersInterestedInReplyingList");
 							
-							this._allPropertiesPaths.Add("suppliersInterestedInReplyingListItem_InterestInReplyingDate");
+							paths.Add("suppliersInterestedInReplyingListItem_InterestInReplyingDate");
 							
-							this._allPropertiesPaths.Add("Model_AwardListGrid");
+							paths.Add("Model_AwardListGrid");
 							
-							this._allPropertiesPaths.Add("item_CreateDate");
+							paths.Add("item_CreateDate");
 							
-							this._allPropertiesPaths.Add("item_ApprovedDate");
+							paths.Add("item_ApprovedDate");
 							
-							this._allPropertiesPaths.Add("item_ConfirmationDate");
+							paths.Add("item_ConfirmationDate");
 							
-							this._allPropertiesPaths.Add("item_AwardTotalPrice");
+							paths.Add("item_AwardTotalPrice");
 							
-							this._allPropertiesPaths.Add("Model_ComparativeMapWidgetComparativeGrid");
+							paths.Add("Model_ComparativeMapWidgetComparativeGrid");
 							
-							this._allPropertiesPaths.Add("item_AwardValue");
+							paths.Add("item_AwardValue");
 							
-							this._allPropertiesPaths.Add("Model_EvaluationSheetGridList");
+							paths.Add("Model_EvaluationSheetGridList");
 							
-							this._allPropertiesPaths.Add("Model_NegotiationGrid");
+							paths.Add("Model_NegotiationGrid");
 							
-							this._allPropertiesPaths.Add("item_ApprovalDate");
+							paths.Add("item_ApprovalDate");
 							
-							this._allPropertiesPaths.Add("Model_AmendmentsList");
+							paths.Add("Model_AmendmentsList");
 							
-							this._allPropertiesPaths.Add("amendmentsListItem_DispatchText");
+							paths.Add("amendmentsListItem_DispatchText");
 							
-							this._allPropertiesPaths.Add("amendmentsListItem_EffectiveDate");
+							paths.Add("amendmentsListItem_EffectiveDate");
 							
-							this._allPropertiesPaths.Add("Model_Clarifications");
+							paths.Add("Model_Clarifications");
 							
-							this._allPropertiesPaths.Add("Model_ErrorsAndOmissions");
+							paths.Add("Model_ErrorsAndOmissions");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
+							paths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
 							
-							this._allPropertiesPaths.Add("item_RedefinedWorkflow_TaksGroups");
+							paths.Add("item_RedefinedWorkflow_TaksGroups");
 							
-							this._allPropertiesPaths.Add("stepsItem_Tasks");
+							paths.Add("stepsItem_Tasks");
 							
-							this._allPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
+							paths.Add("tasksItem_Template_OwnerLabel");
 							
-							this._allPropertiesPaths.Add("Model_DocumentsList");
+							paths.Add("Model_DocumentsList");
 							
-							this._allPropertiesPaths.Add("item_Type");
+							paths.Add("item_Type");
 							
-							this._allPropertiesPaths.Add("item_Signatures");
+							paths.Add("item_Signatures");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_DismissWorkflow");
+							paths.Add("Model_CurrentDossier_DismissWorkflow");
 							
-							this._allPropertiesPaths.Add("Model_DossierTeam_Id");
+							paths.Add("Model_DossierTeam_Id");
 							
-							this._allPropertiesPaths.Add("Model_DossierTeam_ApprovalWorkflowHooks");
+							paths.Add("Model_DossierTeam_ApprovalWorkflowHooks");
 							
-							this._allPropertiesPaths.Add("tasksItem_Template_OwnerCode");
+							paths.Add("tasksItem_Template_OwnerCode");
 							
-							this._allPropertiesPaths.Add("Model_RelatedDossiersList");
+							paths.Add("Model_RelatedDossiersList");
 							
-							this._allPropertiesPaths.Add("Model_Receipts");
+							paths.Add("Model_Receipts");
 							
-							this._allPropertiesPaths.Add("item_CreatedDate");
+							paths.Add("item_CreatedDate");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_UserInternalComments");
+							paths.Add("Model_CurrentDossier_UserInternalComments");
 							
-							this._allPropertiesPaths.Add("Model_PerformerComment");
+							paths.Add("Model_PerformerComment");
 							
-							this._allPropertiesPaths.Add("item_OwnerName");
+							paths.Add("item_OwnerName");
 							
-							this._allPropertiesPaths.Add("item_ExecutionDate");
+							paths.Add("item_ExecutionDate");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_AcquisitionFromAnnualPurchasingPlan");
+							paths.Add("Model_CurrentDossier_AcquisitionFromAnnualPurchasingPlan");
 							
-							this._allPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_MissionVision");
+							paths.Add("Model_CurrentYearAnnualPurchasingPlan_MissionVision");
 							
-							this._allPropertiesPaths.Add("Model_AcquisitionsEstimatedTotalValue");
+							paths.Add("Model_AcquisitionsEstimatedTotalValue");
 							
-							this._allPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMenorQuantia");
+							paths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMenorQuantia");
 							
-							this._allPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMinimaQuantia");
+							paths.Add("Model_CurrentYearAnnualPurchasingPlan_BudgetMinimaQuantia");
 							
-							this._allPropertiesPaths.Add("Model_AssociateBuyerDossierPAAReasonNoAquisitions");
+							paths.Add("Model_AssociateBuyerDossierPAAReasonNoAquisitions");
 							
-							this._allPropertiesPaths.Add("item_Date");
+							paths.Add("item_Date");
 							
-							this._allPropertiesPaths.Add("Model_AssociateBuyerDossierPAAReasonNoDefinedAquisitions");
+							paths.Add("Model_AssociateBuyerDossierPAAReasonNoDefinedAquisitions");
 							
-							this._allPropertiesPaths.Add("Model_AssociateBuyerDossierPAAReasonHigherBasePrice");
+							paths.Add("Model_AssociateBuyerDossierPAAReasonHigherBasePrice");
 							
-							this._allPropertiesPaths.Add("Model_PlanedAcquisitionResult");
+							paths.Add("Model_PlanedAcquisitionResult");
 							
-							this._allPropertiesPaths.Add("Model_SelectAllAcqItems");
+							paths.Add("Model_SelectAllAcqItems");
 							
-							this._allPropertiesPaths.Add("item_BudgetOrigin");
+							paths.Add("item_BudgetOrigin");
 							
-							this._allPropertiesPaths.Add("item_ExpectedTotalValue");
+							paths.Add("item_ExpectedTotalValue");
 							
-							this._allPropertiesPaths.Add("item_BusinessOperation");
+							paths.Add("item_BusinessOperation");
 							
-							this._allPropertiesPaths.Add("Model_CurrentYearAnnualPurchasingPlan_Year");
+							paths.Add("Model_CurrentYearAnnualPurchasingPlan_Year");
 							
-							this._allPropertiesPaths.Add("Model_BuyerDossierSelectedCategoryDelete");
+							paths.Add("Model_BuyerDossierSelectedCategoryDelete");
 							
-							this._allPropertiesPaths.Add("Model_SelectedCategoryDelete");
+							paths.Add("Model_SelectedCategoryDelete");
 							
-							this._allPropertiesPaths.Add("Model_SVAcquisitionsQuickSearchText");
+							paths.Add("Model_SVAcquisitionsQuickSearchText");
 							
-							this._allPropertiesPaths.Add("Model_SVBusinessOperationName");
+							paths.Add("Model_SVBusinessOperationName");
 							
-							this._allPropertiesPaths.Add("Model_SVCurrentOperationId");
+							paths.Add("Model_SVCurrentOperationId");
 							
-							this._allPropertiesPaths.Add("Model_SVType");
+							paths.Add("Model_SVType");
 							
-							this._allPropertiesPaths.Add("Model_SVTipPlannedAcquisitionsText");
+							paths.Add("Model_SVTipPlannedAcquisitionsText");
 							
-							this._allPropertiesPaths.Add("Model_SVPlanedAcquisitionResult");
+							paths.Add("Model_SVPlanedAcquisitionResult");
 							
-							this._allPropertiesPaths.Add("Model_SVSelectAllAcqItems");
+							paths.Add("Model_SVSelectAllAcqItems");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_OnlyPublicity");
+							paths.Add("Model_CurrentDossier_OnlyPublicity");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_AwardedCompanyName");
+							paths.Add("Model_CurrentDossier_AwardedCompanyName");
 							
-							this._allPropertiesPaths.Add("Model_CurrentDossier_AwardedCompanyCode");
+							paths.Add("Model_CurrentDossier_AwardedCompanyCode");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }
