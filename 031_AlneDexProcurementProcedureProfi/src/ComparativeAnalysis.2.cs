@@ -29,14 +29,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_states == null)
                         {
-                            _states = new List<IDocumentState>();
+                            List<IDocumentState> states = new List<IDocumentState>();
                             if (AvailableStates != null && AvailableStates.Count > 0)
                             {
                                 foreach (IDocumentState state in AvailableStates)
                                 {
-                                    _states.Add(state);
+                                    states.Add(state);
                                 }
                             }
+                            _states = states;
                         }
                     }
                 }
@@ -53,14 +54,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (_regionsLock) {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if(DocumentRegions != null && DocumentRegions.Count>0)
                             {
                                 foreach(RegionBase region in DocumentRegions)
                                 {
-                                    _regions.Add(region);
+                                    regions.Add(region);
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -79,14 +81,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_events == null)
                         {
-                            _events = new List<IDocumentEvent>();
+                            List<IDocumentEvent> documentEvents = new List<IDocumentEvent>();
                             if (RaiseEvents != null && RaiseEvents.Count > 0)
                             {
                                 foreach (DocumentEventBase events in RaiseEvents)
                                 {
-                                    _events.Add(events);
+                                    documentEvents.Add(events);
                                 }
                             }
+                            _events = documentEvents;
                         }
                     }
                 }
@@ -162,9 +165,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_allPropertiesPaths == null)
                         {
-                            _allPropertiesPaths = new List<String>();
-                            _allPropertiesPaths.Add("Model_ShowAnalysisInformation");
-                            _allPropertiesPaths.Add("Model_ShowOtherCriteriaInformation");
+                            List<String> paths = new List<String>();
+                            paths.Add("Model_ShowAnalysisInformation");
+                            paths.Add("Model_ShowOtherCriteriaInformation");
+                            _allPropertiesPaths = paths;
                         }
                     }
                 }
