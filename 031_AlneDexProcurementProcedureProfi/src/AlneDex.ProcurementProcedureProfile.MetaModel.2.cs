@@ -68,13 +68,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -120,13 +121,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -172,13 +174,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -224,13 +227,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -279,13 +283,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -351,13 +356,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -407,13 +413,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -459,13 +466,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.Regions != null) 
                                         && (this.Regions.Count > 0))) {
                                 foreach (Region2StepBase rdocument in this.Regions) {
-                                    this._regions.Add(((IDocumentRegion)(rdocument)));
+                                    regions.Add(((IDocumentRegion)(rdocument)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }

@@ -85,13 +85,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regions == null)) {
                     lock (_regionsLock) {
                         if ((_regions == null)) {
-                            _regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((DocumentRegions != null) 
                                         && (DocumentRegions.Count > 0))) {
                                 foreach (RegionBase item in DocumentRegions) {
-                                    _regions.Add(((IDocumentRegion)(item)));
+                                    regions.Add(((IDocumentRegion)(item)));
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -106,13 +107,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_events == null)) {
                     lock (_eventsLock) {
                         if ((_events == null)) {
-                            _events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
                             if (((RaiseEvents != null) 
                                         && (RaiseEvents.Count > 0))) {
                                 foreach (DocumentEventBase item in RaiseEvents) {
-                                    _events.Add(((IDocumentEvent)(item)));
+                                    events.Add(((IDocumentEvent)(item)));
                                 }
                             }
+                            _events = events;
                         }
                     }
                 }
@@ -150,33 +152,34 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_allPropertiesPaths == null)) {
                     lock (_allPropertiesPathsLock) {
                         if ((_allPropertiesPaths == null)) {
-                            _allPropertiesPaths = new System.Collections.Generic.List<string>();
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_RequestUniqueIdentifier");
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_UniqueIdentifier");
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_Reference");
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_Name");
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_StateLabel");
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_EvaluationConfigItemId");
-                            _allPropertiesPaths.Add("Model_SuppliersOptionsFiltered");
-                            _allPropertiesPaths.Add("item_IsSelected");
-                            _allPropertiesPaths.Add("item_UsePreviousEvaluation");
-                            _allPropertiesPaths.Add("item_SelectedEvaluation");
-                            _allPropertiesPaths.Add("item_QualificationStatus");
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_TieBreakingRules");
-                            _allPropertiesPaths.Add("item_RuleLevel");
-                            _allPropertiesPaths.Add("item_RuleType");
-                            _allPropertiesPaths.Add("item_Description");
-                            _allPropertiesPaths.Add("item_CriteriaDescription");
-                            _allPropertiesPaths.Add("item_SelectedWinner_ReplyAnalysisUniqueIdentifier");
-                            _allPropertiesPaths.Add("item_RuleWinners");
-                            _allPropertiesPaths.Add("winnersItem_WinnerLabel");
-                            _allPropertiesPaths.Add("Model_CurrentEvaluation_QualificationItems");
-                            _allPropertiesPaths.Add("item_Rank");
-                            _allPropertiesPaths.Add("item_ArrivalOrder");
-                            _allPropertiesPaths.Add("item_Party_PartyName");
-                            _allPropertiesPaths.Add("item_Value");
-                            _allPropertiesPaths.Add("item_Result");
-                            _allPropertiesPaths.Add("item_Score");
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                            paths.Add("Model_CurrentEvaluation_RequestUniqueIdentifier");
+                            paths.Add("Model_CurrentEvaluation_UniqueIdentifier");
+                            paths.Add("Model_CurrentEvaluation_Reference");
+                            paths.Add("Model_CurrentEvaluation_Name");
+                            paths.Add("Model_CurrentEvaluation_StateLabel");
+                            paths.Add("Model_CurrentEvaluation_EvaluationConfigItemId");
+                            paths.Add("Model_SuppliersOptionsFiltered");
+                            paths.Add("item_IsSelected");
+                            paths.Add("item_UsePreviousEvaluation");
+                            paths.Add("item_SelectedEvaluation");
+                            paths.Add("item_QualificationStatus");
+                            paths.Add("Model_CurrentEvaluation_TieBreakingRules");
+                            paths.Add("item_RuleLevel");
+                            paths.Add("item_RuleType");
+                            paths.Add("item_Description");
+                            paths.Add("item_CriteriaDescription");
+                            paths.Add("item_SelectedWinner_ReplyAnalysisUniqueIdentifier");
+                            paths.Add("item_RuleWinners");
+                            paths.Add("winnersItem_WinnerLabel");
+                            paths.Add("Model_CurrentEvaluation_QualificationItems");
+                            paths.Add("item_Rank");
+                            paths.Add("item_ArrivalOrder");
+                            paths.Add("item_Party_PartyName");
+                            paths.Add("item_Value");
+                            paths.Add("item_Result");
+                            paths.Add("item_Score");
+                            _allPropertiesPaths = paths;
                         }
                     }
                 }

@@ -94,14 +94,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regions == null)
                         {
-                            this._regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (this.DocumentRegions != null && this.DocumentRegions.Count > 0)
                             {
                                 foreach (IDocumentRegion item in this.DocumentRegions)
                                 {
-                                    this._regions.Add(item);
+                                    regions.Add(item);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -121,14 +122,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._events == null)
                         {
-                            this._events = new List<IDocumentEvent>();
+                            List<IDocumentEvent> events = new List<IDocumentEvent>();
                             if (this.RaiseEvents != null && this.RaiseEvents.Count > 0)
                             {
                                 foreach (IDocumentEvent item in this.RaiseEvents)
                                 {
-                                    this._events.Add(item);
+                                    events.Add(item);
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -157,14 +159,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._envelopes == null)
                         {
-                            this._envelopes = new List<RequiredEnvelope>();
+                            List<RequiredEnvelope> envelopes = new List<RequiredEnvelope>();
                             if (this.RequiredEnvelopes != null && this.RequiredEnvelopes.Count > 0)
                             {
                                 foreach (RequiredEnvelope re in this.RequiredEnvelopes)
                                 {
-                                    this._envelopes.Add(re);
+                                    envelopes.Add(re);
                                 }
                             }
+                            this._envelopes = envelopes;
                         }
                     }
                 }

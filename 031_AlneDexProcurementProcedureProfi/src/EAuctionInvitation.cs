@@ -97,14 +97,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._states == null)
                         {
-                            this._states = new System.Collections.Generic.List<IDocumentState>();
+                            System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
                             if (this.AvailableStates != null && this.AvailableStates.Count > 0)
                             {
                                 foreach (var metaObject in this.AvailableStates)
                                 {
-                                    this._states.Add(metaObject);
+                                    states.Add(metaObject);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -156,14 +157,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regions == null)
                         {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (this.DocumentRegions != null && this.DocumentRegions.Count > 0)
                             {
                                 foreach (IDocumentRegion region in this.DocumentRegions)
                                 {
-                                    this._regions.Add(region);
+                                    regions.Add(region);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -185,14 +187,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._events == null)
                         {
-                            this._events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
                             if (this.RaiseEvents != null && this.RaiseEvents.Count > 0)
                             {
                                 foreach (IDocumentEvent region in this.RaiseEvents)
                                 {
-                                    this._events.Add(region);
+                                    events.Add(region);
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -226,14 +229,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._envelopes == null)
                         {
-                            this._envelopes = new System.Collections.Generic.List<RequiredEnvelope>();
+                            System.Collections.Generic.List<RequiredEnvelope> envelopes = new System.Collections.Generic.List<RequiredEnvelope>();
                             if (this.RequiredEnvelopes != null && this.RequiredEnvelopes.Count > 0)
                             {
                                 foreach (var envelope in this.RequiredEnvelopes)
                                 {
-                                    this._envelopes.Add(envelope);
+                                    envelopes.Add(envelope);
                                 }
                             }
+                            this._envelopes = envelopes;
                         }
                     }
                 }
@@ -255,36 +259,37 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._allPropertiesPaths == null)
                         {
-                            this._allPropertiesPaths = new System.Collections.Generic.List<string>();
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                             //Document Properties Paths
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentUser_DisplayName");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_Market");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionCurrency_Code");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionType");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_ProcedureProfileLabel");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_AllowPause");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_InitialValueDifferentPerBidder");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_TestAuction");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_TotalsDecimalPlaces");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
-                            this._allPropertiesPaths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                            paths.Add("Model_CurrentEAuctionRequest_Reference");
+                            paths.Add("Model_CurrentRequest_Reference");
+                            paths.Add("Model_CurrentUser_DisplayName");
+                            paths.Add("Model_CurrentEAuctionRequest_Market");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionStartDate");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionEndDate");
+                            paths.Add("Model_CurrentEAuctionCurrency_Code");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionType");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionVersion");
+                            paths.Add("Model_CurrentRequest_ProcedureProfileLabel");
+                            paths.Add("Model_CurrentEAuctionRequest_AllowAutomaticAuctionExtraTime");
+                            paths.Add("Model_CurrentEAuctionRequest_ExtraTimeLastMinutesStartPeriod");
+                            paths.Add("Model_CurrentEAuctionRequest_ExtraTimeInterval");
+                            paths.Add("Model_CurrentEAuctionRequest_MaximumBidsExtraTime");
+                            paths.Add("Model_CurrentEAuctionRequest_AllowManualAuctionExtraTime");
+                            paths.Add("Model_CurrentEAuctionRequest_ActivateExtraTimeWinner");
+                            paths.Add("Model_CurrentEAuctionRequest_AllowPause");
+                            paths.Add("Model_CurrentEAuctionRequest_InitialValueDifferentPerBidder");
+                            paths.Add("Model_CurrentEAuctionRequest_TestAuction");
+                            paths.Add("Model_CurrentRequest_TotalsDecimalPlaces");
+                            paths.Add("Model_CurrentEAuctionRequest_BiddersNameAuctionOwner");
+                            paths.Add("Model_CurrentEAuctionRequest_OtherBiddersKnown");
+                            paths.Add("Model_CurrentEAuctionRequest_RankBiddingLine");
+                            paths.Add("Model_CurrentEAuctionRequest_ShowFinalRanking");
+                            paths.Add("Model_CurrentEAuctionRequest_NoShowValueRank");
+                            paths.Add("Model_CurrentEAuctionRequest_HideBidderCurrentBid");
+                            paths.Add("Model_CurrentEAuctionRequest_OnlyAllowBidsBellowBest");
+                            paths.Add("Model_CurrentEAuctionRequest_EAuctionBestBid");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }

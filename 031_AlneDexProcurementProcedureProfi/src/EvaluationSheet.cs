@@ -85,13 +85,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regions == null)) {
                     lock (_regionsLock) {
                         if ((_regions == null)) {
-                            _regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((DocumentRegions != null) 
                                         && (DocumentRegions.Count > 0))) {
                                 foreach (RegionBase item in DocumentRegions) {
-                                    _regions.Add(((IDocumentRegion)(item)));
+                                    regions.Add(((IDocumentRegion)(item)));
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -106,13 +107,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_events == null)) {
                     lock (_eventsLock) {
                         if ((_events == null)) {
-                            _events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
                             if (((RaiseEvents != null) 
                                         && (RaiseEvents.Count > 0))) {
                                 foreach (DocumentEventBase item in RaiseEvents) {
-                                    _events.Add(((IDocumentEvent)(item)));
+                                    events.Add(((IDocumentEvent)(item)));
                                 }
                             }
+                            _events = events;
                         }
                     }
                 }

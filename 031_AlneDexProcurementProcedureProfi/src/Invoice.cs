@@ -155,14 +155,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regions == null)
                         {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (this.DocumentRegions != null && this.DocumentRegions.Count > 0)
                             {
                                 foreach (IDocumentRegion region in this.DocumentRegions)
                                 {
-                                    this._regions.Add(region);
+                                    regions.Add(region);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -184,14 +185,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._events == null)
                         {
-                            this._events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
                             if (this.RaiseEvents != null && this.RaiseEvents.Count > 0)
                             {
                                 foreach (IDocumentEvent region in this.RaiseEvents)
                                 {
-                                    this._events.Add(region);
+                                    events.Add(region);
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -247,59 +249,60 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._allPropertiesPaths == null)
                         {
-                            this._allPropertiesPaths = new System.Collections.Generic.List<string>();
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
                             //Document Properties Paths
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_PaymentId");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_ObligedInvoiceElectronically");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_CUFECode");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_PaymentPlanValue");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_InvoiceNumber");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_AuthorizationCode");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_ExpectedInvoiceIssueDate");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_IssueDate");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_DueDate");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_ExpectedTotalValue");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_NetValue");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_TotalValue");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_Notes");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_OriginalDeliveryDate");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_CaseNumber");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_SupplierAttachments");
+                            paths.Add("Model_CurrentInvoice_PaymentId");
+                            paths.Add("Model_CurrentInvoice_ObligedInvoiceElectronically");
+                            paths.Add("Model_CurrentInvoice_CUFECode");
+                            paths.Add("Model_CurrentInvoice_PaymentPlanValue");
+                            paths.Add("Model_CurrentInvoice_InvoiceNumber");
+                            paths.Add("Model_CurrentInvoice_AuthorizationCode");
+                            paths.Add("Model_CurrentInvoice_ExpectedInvoiceIssueDate");
+                            paths.Add("Model_CurrentInvoice_IssueDate");
+                            paths.Add("Model_CurrentInvoice_DueDate");
+                            paths.Add("Model_CurrentInvoice_ExpectedTotalValue");
+                            paths.Add("Model_CurrentInvoice_NetValue");
+                            paths.Add("Model_CurrentInvoice_TotalValue");
+                            paths.Add("Model_CurrentInvoice_Notes");
+                            paths.Add("Model_CurrentInvoice_OriginalDeliveryDate");
+                            paths.Add("Model_CurrentInvoice_CaseNumber");
+                            paths.Add("Model_CurrentInvoice_SupplierAttachments");
                             //Document Regions Paths
                             //Region ItemRegion Properties
-                            this._allPropertiesPaths.Add("item_Description");
-                            this._allPropertiesPaths.Add("item_Name");
+                            paths.Add("item_Description");
+                            paths.Add("item_Name");
                             //Region SpreadsheetRegion Properties
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_Spreadsheets");
+                            paths.Add("Model_CurrentInvoice_Spreadsheets");
                             //Region SocialSecurityStatementRegion Properties
-                            this._allPropertiesPaths.Add("item_Code");
-                            this._allPropertiesPaths.Add("item_ContributorType");
-                            this._allPropertiesPaths.Add("item_Subtype");
-                            this._allPropertiesPaths.Add("item_PaymentDeadline");
-                            this._allPropertiesPaths.Add("item_Period");
-                            this._allPropertiesPaths.Add("item_IBCCode");
-                            this._allPropertiesPaths.Add("item_Health");
-                            this._allPropertiesPaths.Add("item_Pension");
-                            this._allPropertiesPaths.Add("item_Risks");
-                            this._allPropertiesPaths.Add("item_SolidarityFund");
-                            this._allPropertiesPaths.Add("item_SubsistenceFund");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_BuyerAttachments");
+                            paths.Add("item_Code");
+                            paths.Add("item_ContributorType");
+                            paths.Add("item_Subtype");
+                            paths.Add("item_PaymentDeadline");
+                            paths.Add("item_Period");
+                            paths.Add("item_IBCCode");
+                            paths.Add("item_Health");
+                            paths.Add("item_Pension");
+                            paths.Add("item_Risks");
+                            paths.Add("item_SolidarityFund");
+                            paths.Add("item_SubsistenceFund");
+                            paths.Add("Model_CurrentInvoice_BuyerAttachments");
                             //Region EndStatus Properties
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_State");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_OriginalReceptionDate");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_PaymentEstimatedDate");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_AmortizationPercentage");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_AmortizationValue");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_ValueToPay");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_AssociatedBudgetItemId");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_AssociatedBudgetItemCode");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_AssociatedExecutionPlanItemName");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_ApprovalState");
-                            this._allPropertiesPaths.Add("Model_ApprovalInformation");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_ApprovalDate");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_RejectReason");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_IsPaid");
-                            this._allPropertiesPaths.Add("Model_CurrentInvoice_RealPaymentDate");
+                            paths.Add("Model_CurrentInvoice_State");
+                            paths.Add("Model_CurrentInvoice_OriginalReceptionDate");
+                            paths.Add("Model_CurrentInvoice_PaymentEstimatedDate");
+                            paths.Add("Model_CurrentInvoice_AmortizationPercentage");
+                            paths.Add("Model_CurrentInvoice_AmortizationValue");
+                            paths.Add("Model_CurrentInvoice_ValueToPay");
+                            paths.Add("Model_CurrentInvoice_AssociatedBudgetItemId");
+                            paths.Add("Model_CurrentInvoice_AssociatedBudgetItemCode");
+                            paths.Add("Model_CurrentInvoice_AssociatedExecutionPlanItemName");
+                            paths.Add("Model_CurrentInvoice_ApprovalState");
+                            paths.Add("Model_ApprovalInformation");
+                            paths.Add("Model_CurrentInvoice_ApprovalDate");
+                            paths.Add("Model_CurrentInvoice_RejectReason");
+                            paths.Add("Model_CurrentInvoice_IsPaid");
+                            paths.Add("Model_CurrentInvoice_RealPaymentDate");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }

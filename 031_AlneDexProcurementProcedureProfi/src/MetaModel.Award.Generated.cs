@@ -28,13 +28,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._statesLock) {
                         if ((this._states == null)) 
                         {
-                            this._states = new System.Collections.Generic.List<IDocumentState>();
+                            System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
 
                             if (this.AvailableStates != null && this.AvailableStates.Count > 0) {
                                 foreach (IDocumentState documentState in this.AvailableStates) {
-                                    this._states.Add(documentState);
+                                    states.Add(documentState);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -72,12 +73,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionsLock) {
                         if ((this._regions == null))
                         {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (this.DocumentRegions != null && this.DocumentRegions.Count > 0) {
                                 foreach (RegionBase documentRegion in this.DocumentRegions) {
-                                    this._regions.Add((IDocumentRegion)documentRegion);
+                                    regions.Add((IDocumentRegion)documentRegion);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -93,12 +95,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._eventsLock) {
                         if ((this._events == null))
                         {
-                            this._events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
                             if (this.RaiseEvents != null && this.RaiseEvents.Count > 0) {
                                 foreach (DocumentEventBase documentEvent in this.RaiseEvents) {
-                                    this._events.Add((IDocumentEvent)documentEvent);
+                                    events.Add((IDocumentEvent)documentEvent);
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -137,149 +140,150 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._allPropertiesPathsLock) {
                         if ((this._allPropertiesPaths == null))
                         {
-                            this._allPropertiesPaths = new System.Collections.Generic.List<string>();
-                            this._allPropertiesPaths.Add("Model_AvailableRequestLots");
-                            this._allPropertiesPaths.Add("item_Name");
-                            this._allPropertiesPaths.Add("item_LotReplied");
-                            this._allPropertiesPaths.Add("item_Description");
-                            this._allPropertiesPaths.Add("item_LotNumber");
-                            this._allPropertiesPaths.Add("Model_UniqueIdentifier");
-                            this._allPropertiesPaths.Add("Model_SerialNumber");
-                            this._allPropertiesPaths.Add("Model_ExternalIntegrations");
-                            this._allPropertiesPaths.Add("item_IntegrationType");
-                            this._allPropertiesPaths.Add("item_ExternalUniqueIdentifier");
-                            this._allPropertiesPaths.Add("Model_ShowExternalIdsTable");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_StateLabel");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_AwardType");
-                            this._allPropertiesPaths.Add("Model_CreatedFromComparativeAnalysis");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_GenerateBuyerCatalog");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_Name");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_Description");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_StateLabel");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_ExternalReferences");
-                            this._allPropertiesPaths.Add("Model_LegalFrameworkName");
-                            this._allPropertiesPaths.Add("Model_TypeOfContractDescription");
-                            this._allPropertiesPaths.Add("Model_DossierLocationStreetAddress");
-                            this._allPropertiesPaths.Add("Model_CurrentBuyerDossier_DurationType");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_RenewableContract");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_DueDateRenewingContract");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_BasePrice");
-                            this._allPropertiesPaths.Add("Model_CurrentBuyerDossier_ContractingAuthorityIsTheManagingAuthority");
-                            this._allPropertiesPaths.Add("Model_CurrentContractCompanies");
-                            this._allPropertiesPaths.Add("item_VAT");
-                            this._allPropertiesPaths.Add("Model_CurrentOpeningDetails");
-                            this._allPropertiesPaths.Add("item_RoleName");
-                            this._allPropertiesPaths.Add("item_OpeningDateTime");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_ExpenseType");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_BudgetOrigin");
-                            this._allPropertiesPaths.Add("Model_CompanyRegisterInSIIF");
-                            this._allPropertiesPaths.Add("Model_PCICode");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_Items");
-                            this._allPropertiesPaths.Add("item_Code");
-                            this._allPropertiesPaths.Add("item_ItemType");
-                            this._allPropertiesPaths.Add("item_IntegrationState");
-                            this._allPropertiesPaths.Add("item_Balance");
-                            this._allPropertiesPaths.Add("item_UsedValue");
-                            this._allPropertiesPaths.Add("item_PCICode");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_CDPBalance");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_VigenciaBalance");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_TotalBalance");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_IntegrationState");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_SIIFIntegration_IntegrationDate");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_AllowToEditProcurementContract");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_UniqueContractBySupplier");
-                            this._allPropertiesPaths.Add("Model_CurrentAwardTotalValue");
-                            this._allPropertiesPaths.Add("Model_AvailablePartiesForQualification");
-                            this._allPropertiesPaths.Add("item_IsQualified");
-                            this._allPropertiesPaths.Add("Model_AwardQualificationItems");
-                            this._allPropertiesPaths.Add("item_Score");
-                            this._allPropertiesPaths.Add("Model_CurrentAwardedSuppliersContracts");
-                            this._allPropertiesPaths.Add("Model_CurrentAnalysis_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentAnalysis_Name");
-                            this._allPropertiesPaths.Add("Model_SelectedLot");
-                            this._allPropertiesPaths.Add("Model_CurrentAnalysis_ExportableOnConnect");
-                            this._allPropertiesPaths.Add("Model_CurrentAnalysis_Comments");
-                            this._allPropertiesPaths.Add("Model_BudgetOptionsToShow");
-                            this._allPropertiesPaths.Add("item_IsSelected");
-                            this._allPropertiesPaths.Add("Model_OptionsToShow");
-                            this._allPropertiesPaths.Add("item_SupplierEvaluation");
-                            this._allPropertiesPaths.Add("item_ReplySubmissionDate");
-                            this._allPropertiesPaths.Add("item_DirectInvitation");
-                            this._allPropertiesPaths.Add("item_GlobalValue");
-                            this._allPropertiesPaths.Add("item_QualificationState");
-                            this._allPropertiesPaths.Add("item_LotAssessmentState");
-                            this._allPropertiesPaths.Add("Model_LotsToCompare");
-                            this._allPropertiesPaths.Add("Model_BudgetGroupsToCompare");
-                            this._allPropertiesPaths.Add("Model_CurrentAnalysis_BaseState");
-                            this._allPropertiesPaths.Add("Model_RequestPublishingDate");
-                            this._allPropertiesPaths.Add("Model_RequestDeadlineDate");
-                            this._allPropertiesPaths.Add("Model_RequestExpectedAwardDate");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_TotalValue");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_ComparativeAnalysisResumeItems");
-                            this._allPropertiesPaths.Add("item_SupplierName");
-                            this._allPropertiesPaths.Add("item_ReplyReference");
-                            this._allPropertiesPaths.Add("item_AwardItems");
-                            this._allPropertiesPaths.Add("item_AwardTotalValue");
-                            this._allPropertiesPaths.Add("item_AwardICS");
-                            this._allPropertiesPaths.Add("item_AwardICVCeiling");
-                            this._allPropertiesPaths.Add("item_AwardICVSales");
-                            this._allPropertiesPaths.Add("item_ReplyTotalValue");
-                            this._allPropertiesPaths.Add("item_ReplyICS");
-                            this._allPropertiesPaths.Add("item_ReplyICVCeiling");
-                            this._allPropertiesPaths.Add("item_ReplyICVSales");
-                            this._allPropertiesPaths.Add("item_ReplyItems");
-                            this._allPropertiesPaths.Add("item_UnrepliedItems");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_TotalICS");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_TotalICVCeiling");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_TotalICVSales");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_TotalCeilingValue");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_TotalCostValue");
-                            this._allPropertiesPaths.Add("Model_ComparativeAnalysisResume_TotalSalesValue");
-                            this._allPropertiesPaths.Add("Model_CurrentAwardedSuppliers");
-                            this._allPropertiesPaths.Add("awardedSuppliersLotsItem_LotName");
-                            this._allPropertiesPaths.Add("awardedSuppliersLotsItem_AwardType");
-                            this._allPropertiesPaths.Add("awardedSuppliersLotsItem_BaseTotalPrice");
-                            this._allPropertiesPaths.Add("awardedSuppliersLotsItem_AwardTotalPrice");
-                            this._allPropertiesPaths.Add("item_LotCount");
-                            this._allPropertiesPaths.Add("item_LineCount");
-                            this._allPropertiesPaths.Add("item_AwardTotalPrice");
-                            this._allPropertiesPaths.Add("item_ContractType");
-                            this._allPropertiesPaths.Add("Model_BuyerCatalogDetails");
-                            this._allPropertiesPaths.Add("item_CatalogReference");
-                            this._allPropertiesPaths.Add("item_CatalogTitle");
-                            this._allPropertiesPaths.Add("item_CatalogType");
-                            this._allPropertiesPaths.Add("item_State");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_AwardInternalComments");
-                            this._allPropertiesPaths.Add("Model_Attachments");
-                            this._allPropertiesPaths.Add("Model_CurrentPreliminaryReport_PreliminarReportGeneratedFromTemplate");
-                            this._allPropertiesPaths.Add("Model_PreliminaryReportTemplate_Description");
-                            this._allPropertiesPaths.Add("Model_PreliminaryReportTemplate_Id");
-                            this._allPropertiesPaths.Add("Model_PreliminaryReportFinalDocuments");
-                            this._allPropertiesPaths.Add("item_Signatures");
-                            this._allPropertiesPaths.Add("Model_CurrentPreliminaryReport_PreliminarReportObjectionsDueDate");
-                            this._allPropertiesPaths.Add("Model_CurrentPreliminaryReport_AnnouncementMessage");
-                            this._allPropertiesPaths.Add("Model_PreliminaryReports");
-                            this._allPropertiesPaths.Add("Model_ReceivedObjections");
-                            this._allPropertiesPaths.Add("objectionsListRepeaterItem_SenderParty");
-                            this._allPropertiesPaths.Add("objectionsListRepeaterItem_MessageDate");
-                            this._allPropertiesPaths.Add("objectionsListRepeaterItem_State");
-                            this._allPropertiesPaths.Add("item_PreliminarReportSubmissionDate");
-                            this._allPropertiesPaths.Add("item_PreliminarReportObjectionsDueDate");
-                            this._allPropertiesPaths.Add("Model_CurrentAward_PerformedLottery");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_LotteryDate");
-                            this._allPropertiesPaths.Add("Model_CurrentRequest_LotteryPublication");
-                            this._allPropertiesPaths.Add("Model_AvailablePartiesForLotteryDesqualification");
-                            this._allPropertiesPaths.Add("item_ExcludedFromLottery");
-                            this._allPropertiesPaths.Add("item_ArrivalOrder");
-                            this._allPropertiesPaths.Add("item_ReplyDeliveryDateTime");
-                            this._allPropertiesPaths.Add("item_Party_PartyName");
-                            this._allPropertiesPaths.Add("Model_CurrentFinalReport_ReportGeneratedFromTemplate");
-                            this._allPropertiesPaths.Add("Model_FinalReportTemplate");
-                            this._allPropertiesPaths.Add("Model_FinalReportDocuments");
-                            this._allPropertiesPaths.Add("Model_CurrentFinalReport_AnnouncementMessage");
-                            this._allPropertiesPaths.Add("Model_FinalReports");
-                            this._allPropertiesPaths.Add("item_ReportSubmissionDate");
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                            paths.Add("Model_AvailableRequestLots");
+                            paths.Add("item_Name");
+                            paths.Add("item_LotReplied");
+                            paths.Add("item_Description");
+                            paths.Add("item_LotNumber");
+                            paths.Add("Model_UniqueIdentifier");
+                            paths.Add("Model_SerialNumber");
+                            paths.Add("Model_ExternalIntegrations");
+                            paths.Add("item_IntegrationType");
+                            paths.Add("item_ExternalUniqueIdentifier");
+                            paths.Add("Model_ShowExternalIdsTable");
+                            paths.Add("Model_CurrentAward_StateLabel");
+                            paths.Add("Model_CurrentAward_AwardType");
+                            paths.Add("Model_CreatedFromComparativeAnalysis");
+                            paths.Add("Model_CurrentAward_GenerateBuyerCatalog");
+                            paths.Add("Model_CurrentRequest_Reference");
+                            paths.Add("Model_CurrentRequest_Name");
+                            paths.Add("Model_CurrentRequest_Description");
+                            paths.Add("Model_CurrentRequest_StateLabel");
+                            paths.Add("Model_CurrentRequest_ExternalReferences");
+                            paths.Add("Model_LegalFrameworkName");
+                            paths.Add("Model_TypeOfContractDescription");
+                            paths.Add("Model_DossierLocationStreetAddress");
+                            paths.Add("Model_CurrentBuyerDossier_DurationType");
+                            paths.Add("Model_CurrentRequest_RenewableContract");
+                            paths.Add("Model_CurrentRequest_DueDateRenewingContract");
+                            paths.Add("Model_CurrentRequest_BasePrice");
+                            paths.Add("Model_CurrentBuyerDossier_ContractingAuthorityIsTheManagingAuthority");
+                            paths.Add("Model_CurrentContractCompanies");
+                            paths.Add("item_VAT");
+                            paths.Add("Model_CurrentOpeningDetails");
+                            paths.Add("item_RoleName");
+                            paths.Add("item_OpeningDateTime");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_ExpenseType");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_BudgetOrigin");
+                            paths.Add("Model_CompanyRegisterInSIIF");
+                            paths.Add("Model_PCICode");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_Items");
+                            paths.Add("item_Code");
+                            paths.Add("item_ItemType");
+                            paths.Add("item_IntegrationState");
+                            paths.Add("item_Balance");
+                            paths.Add("item_UsedValue");
+                            paths.Add("item_PCICode");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_CDPBalance");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_VigenciaBalance");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_TotalBalance");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_IntegrationState");
+                            paths.Add("Model_CurrentAward_SIIFIntegration_IntegrationDate");
+                            paths.Add("Model_CurrentAward_AllowToEditProcurementContract");
+                            paths.Add("Model_CurrentAward_UniqueContractBySupplier");
+                            paths.Add("Model_CurrentAwardTotalValue");
+                            paths.Add("Model_AvailablePartiesForQualification");
+                            paths.Add("item_IsQualified");
+                            paths.Add("Model_AwardQualificationItems");
+                            paths.Add("item_Score");
+                            paths.Add("Model_CurrentAwardedSuppliersContracts");
+                            paths.Add("Model_CurrentAnalysis_Reference");
+                            paths.Add("Model_CurrentAnalysis_Name");
+                            paths.Add("Model_SelectedLot");
+                            paths.Add("Model_CurrentAnalysis_ExportableOnConnect");
+                            paths.Add("Model_CurrentAnalysis_Comments");
+                            paths.Add("Model_BudgetOptionsToShow");
+                            paths.Add("item_IsSelected");
+                            paths.Add("Model_OptionsToShow");
+                            paths.Add("item_SupplierEvaluation");
+                            paths.Add("item_ReplySubmissionDate");
+                            paths.Add("item_DirectInvitation");
+                            paths.Add("item_GlobalValue");
+                            paths.Add("item_QualificationState");
+                            paths.Add("item_LotAssessmentState");
+                            paths.Add("Model_LotsToCompare");
+                            paths.Add("Model_BudgetGroupsToCompare");
+                            paths.Add("Model_CurrentAnalysis_BaseState");
+                            paths.Add("Model_RequestPublishingDate");
+                            paths.Add("Model_RequestDeadlineDate");
+                            paths.Add("Model_RequestExpectedAwardDate");
+                            paths.Add("Model_ComparativeAnalysisResume_TotalValue");
+                            paths.Add("Model_ComparativeAnalysisResume_ComparativeAnalysisResumeItems");
+                            paths.Add("item_SupplierName");
+                            paths.Add("item_ReplyReference");
+                            paths.Add("item_AwardItems");
+                            paths.Add("item_AwardTotalValue");
+                            paths.Add("item_AwardICS");
+                            paths.Add("item_AwardICVCeiling");
+                            paths.Add("item_AwardICVSales");
+                            paths.Add("item_ReplyTotalValue");
+                            paths.Add("item_ReplyICS");
+                            paths.Add("item_ReplyICVCeiling");
+                            paths.Add("item_ReplyICVSales");
+                            paths.Add("item_ReplyItems");
+                            paths.Add("item_UnrepliedItems");
+                            paths.Add("Model_ComparativeAnalysisResume_TotalICS");
+                            paths.Add("Model_ComparativeAnalysisResume_TotalICVCeiling");
+                            paths.Add("Model_ComparativeAnalysisResume_TotalICVSales");
+                            paths.Add("Model_ComparativeAnalysisResume_TotalCeilingValue");
+                            paths.Add("Model_ComparativeAnalysisResume_TotalCostValue");
+                            paths.Add("Model_ComparativeAnalysisResume_TotalSalesValue");
+                            paths.Add("Model_CurrentAwardedSuppliers");
+                            paths.Add("awardedSuppliersLotsItem_LotName");
+                            paths.Add("awardedSuppliersLotsItem_AwardType");
+                            paths.Add("awardedSuppliersLotsItem_BaseTotalPrice");
+                            paths.Add("awardedSuppliersLotsItem_AwardTotalPrice");
+                            paths.Add("item_LotCount");
+                            paths.Add("item_LineCount");
+                            paths.Add("item_AwardTotalPrice");
+                            paths.Add("item_ContractType");
+                            paths.Add("Model_BuyerCatalogDetails");
+                            paths.Add("item_CatalogReference");
+                            paths.Add("item_CatalogTitle");
+                            paths.Add("item_CatalogType");
+                            paths.Add("item_State");
+                            paths.Add("Model_CurrentAward_AwardInternalComments");
+                            paths.Add("Model_Attachments");
+                            paths.Add("Model_CurrentPreliminaryReport_PreliminarReportGeneratedFromTemplate");
+                            paths.Add("Model_PreliminaryReportTemplate_Description");
+                            paths.Add("Model_PreliminaryReportTemplate_Id");
+                            paths.Add("Model_PreliminaryReportFinalDocuments");
+                            paths.Add("item_Signatures");
+                            paths.Add("Model_CurrentPreliminaryReport_PreliminarReportObjectionsDueDate");
+                            paths.Add("Model_CurrentPreliminaryReport_AnnouncementMessage");
+                            paths.Add("Model_PreliminaryReports");
+                            paths.Add("Model_ReceivedObjections");
+                            paths.Add("objectionsListRepeaterItem_SenderParty");
+                            paths.Add("objectionsListRepeaterItem_MessageDate");
+                            paths.Add("objectionsListRepeaterItem_State");
+                            paths.Add("item_PreliminarReportSubmissionDate");
+                            paths.Add("item_PreliminarReportObjectionsDueDate");
+                            paths.Add("Model_CurrentAward_PerformedLottery");
+                            paths.Add("Model_CurrentRequest_LotteryDate");
+                            paths.Add("Model_CurrentRequest_LotteryPublication");
+                            paths.Add("Model_AvailablePartiesForLotteryDesqualification");
+                            paths.Add("item_ExcludedFromLottery");
+                            paths.Add("item_ArrivalOrder");
+                            paths.Add("item_ReplyDeliveryDateTime");
+                            paths.Add("item_Party_PartyName");
+                            paths.Add("Model_CurrentFinalReport_ReportGeneratedFromTemplate");
+                            paths.Add("Model_FinalReportTemplate");
+                            paths.Add("Model_FinalReportDocuments");
+                            paths.Add("Model_CurrentFinalReport_AnnouncementMessage");
+                            paths.Add("Model_FinalReports");
+                            paths.Add("item_ReportSubmissionDate");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }

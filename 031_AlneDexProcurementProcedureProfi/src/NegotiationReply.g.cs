@@ -234,13 +234,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._states == null)) {
                     lock (this._statesLock) {
                         if ((this._states == null)) {
-                            this._states = new System.Collections.Generic.List<IDocumentState>();
+                            System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
                             if (((this.AvailableStates != null) 
                                         && (this.AvailableStates.Count > 0))) {
                                 foreach (IDocumentState item in this.AvailableStates) {
-                                    this._states.Add(item);
+                                    states.Add(item);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -275,13 +276,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.DocumentRegions != null) 
                                         && (this.DocumentRegions.Count > 0))) {
                                 foreach (RegionBase item in this.DocumentRegions) {
-                                    this._regions.Add(((IDocumentRegion)(item)));
+                                    regions.Add(((IDocumentRegion)(item)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -295,13 +297,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._events == null)) {
                     lock (this._eventsLock) {
                         if ((this._events == null)) {
-                            this._events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
                             if (((this.RaiseEvents != null) 
                                         && (this.RaiseEvents.Count > 0))) {
                                 foreach (DocumentEventBase item in this.RaiseEvents) {
-                                    this._events.Add(((IDocumentEvent)(item)));
+                                    events.Add(((IDocumentEvent)(item)));
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -336,36 +339,37 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._allPropertiesPaths == null)) {
                     lock (this._allPropertiesPathsLock) {
                         if ((this._allPropertiesPaths == null)) {
-                            this._allPropertiesPaths = new System.Collections.Generic.List<string>();
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationReply_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationReply_Name");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyValidityTerm");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyValidityTermType");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyNotes");
-                            this._allPropertiesPaths.Add("Model_CurrentDivision_Id");
-                            this._allPropertiesPaths.Add("Model_ImportFileID");
-                            this._allPropertiesPaths.Add("Model_ImportFileName");
-                            this._allPropertiesPaths.Add("Model_ImportFileLocation");
-                            this._allPropertiesPaths.Add("Model_ImportQuestionLineId");
-                            this._allPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-                            this._allPropertiesPaths.Add("Model_EnvelopeFinshedEncryption");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationReply_ReplyEnvelopes");
-                            this._allPropertiesPaths.Add("Model_CurrentEnvelope_Items");
-                            this._allPropertiesPaths.Add("item_Documents");
-                            this._allPropertiesPaths.Add("item_TranslatedLabel");
-                            this._allPropertiesPaths.Add("item_AllSelected");
-                            this._allPropertiesPaths.Add("documentsItem_OrderNumber");
-                            this._allPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
-                            this._allPropertiesPaths.Add("documentsItem_WarrantyNumber");
-                            this._allPropertiesPaths.Add("documentsItem_WarrantyValue");
-                            this._allPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
-                            this._allPropertiesPaths.Add("documentsItem_IsConfidential");
-                            this._allPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
-                            this._allPropertiesPaths.Add("Model_AllSelectedQuestionnaire");
-                            this._allPropertiesPaths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
-                            this._allPropertiesPaths.Add("item_Question");
-                            this._allPropertiesPaths.Add("item_Reference");
-                            this._allPropertiesPaths.Add("item_Signatures");
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                            paths.Add("Model_CurrentNegotiationReply_Reference");
+                            paths.Add("Model_CurrentNegotiationReply_Name");
+                            paths.Add("Model_CurrentNegotiationReply_ReplyValidityTerm");
+                            paths.Add("Model_CurrentNegotiationReply_ReplyValidityTermType");
+                            paths.Add("Model_CurrentNegotiationReply_ReplyNotes");
+                            paths.Add("Model_CurrentDivision_Id");
+                            paths.Add("Model_ImportFileID");
+                            paths.Add("Model_ImportFileName");
+                            paths.Add("Model_ImportFileLocation");
+                            paths.Add("Model_ImportQuestionLineId");
+                            paths.Add("Model_ImportQuestionQuestionId");
+                            paths.Add("Model_EnvelopeFinshedEncryption");
+                            paths.Add("Model_CurrentNegotiationReply_ReplyEnvelopes");
+                            paths.Add("Model_CurrentEnvelope_Items");
+                            paths.Add("item_Documents");
+                            paths.Add("item_TranslatedLabel");
+                            paths.Add("item_AllSelected");
+                            paths.Add("documentsItem_OrderNumber");
+                            paths.Add("documentsItem_OriginalDocumentAux_Signatures");
+                            paths.Add("documentsItem_WarrantyNumber");
+                            paths.Add("documentsItem_WarrantyValue");
+                            paths.Add("documentsItem_WarrantyValidUntil");
+                            paths.Add("documentsItem_IsConfidential");
+                            paths.Add("documentsItem_IsConfidentialityAccepted");
+                            paths.Add("Model_AllSelectedQuestionnaire");
+                            paths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
+                            paths.Add("item_Question");
+                            paths.Add("item_Reference");
+                            paths.Add("item_Signatures");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }

@@ -337,14 +337,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._states == null)
                         {
-                            this._states = new List<IDocumentState>();
+                            List<IDocumentState> states = new List<IDocumentState>();
                             if (this.AvailableStates != null && this.AvailableStates.Count > 0)
                             {
                                 foreach (IDocumentState item in this.AvailableStates)
                                 {
-                                    this._states.Add(item);
+                                    states.Add(item);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -392,14 +393,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._regions == null)
                         {
-                            this._regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (this.DocumentRegions != null && this.DocumentRegions.Count > 0)
                             {
                                 foreach (IDocumentRegion item in this.DocumentRegions)
                                 {
-                                    this._regions.Add(item);
+                                    regions.Add(item);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -419,14 +421,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._events == null)
                         {
-                            this._events = new List<IDocumentEvent>();
+                            List<IDocumentEvent> events = new List<IDocumentEvent>();
                             if (this.RaiseEvents != null && this.RaiseEvents.Count > 0)
                             {
                                 foreach (IDocumentEvent item in this.RaiseEvents)
                                 {
-                                    this._events.Add(item);
+                                    events.Add(item);
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -455,14 +458,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._envelopes == null)
                         {
-                            this._envelopes = new List<RequiredEnvelope>();
+                            List<RequiredEnvelope> envelopes = new List<RequiredEnvelope>();
                             if (this.RequiredEnvelopes != null && this.RequiredEnvelopes.Count > 0)
                             {
                                 foreach (RequiredEnvelope re in this.RequiredEnvelopes)
                                 {
-                                    this._envelopes.Add(re);
+                                    envelopes.Add(re);
                                 }
                             }
+                            this._envelopes = envelopes;
                         }
                     }
                 }
@@ -481,60 +485,61 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._allPropertiesPaths == null)
                         {
-                            this._allPropertiesPaths = new List<string>();
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Reference");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Name");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Description");
-                            this._allPropertiesPaths.Add("Model_Auction_ExtensionMethod");
-                            this._allPropertiesPaths.Add("Model_Auction_NumberOfRounds");
-                            this._allPropertiesPaths.Add("Model_Auction_Round");
-                            this._allPropertiesPaths.Add("item_ExpectedRoundStartDate");
-                            this._allPropertiesPaths.Add("item_ExpectedRoundEndDate");
-                            this._allPropertiesPaths.Add("item_RoundExtensionTime");
-                            this._allPropertiesPaths.Add("item_MaximumNumberOfRoundExtensions");
-                            this._allPropertiesPaths.Add("item_PeriodForRoundExtensionActivation");
-                            this._allPropertiesPaths.Add("Model_Auction_MinimumPercentage");
-                            this._allPropertiesPaths.Add("Model_Auction_MaximumPercentage");
-                            this._allPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewTheirCurrentSubmitedValues");
-                            this._allPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewTheirRankingPosition");
-                            this._allPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewBestAuctionValue");
-                            this._allPropertiesPaths.Add("Model_Auction_AllowEachBidderToKnowTheNumberOfParticipants");
-                            this._allPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewTheirEvaluationScore");
-                            this._allPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsEvaluation");
-                            this._allPropertiesPaths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsSubmittedValues");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Lots");
-                            this._allPropertiesPaths.Add("item_LotNumber");
-                            this._allPropertiesPaths.Add("item_Name");
-                            this._allPropertiesPaths.Add("item_LotReplied");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_InvitationScope");
-                            this._allPropertiesPaths.Add("Model_Bids");
-                            this._allPropertiesPaths.Add("item_IsSelected");
-                            this._allPropertiesPaths.Add("item_CompanyName");
-                            this._allPropertiesPaths.Add("item_TotalValue");
-                            this._allPropertiesPaths.Add("item_SubmitionDate");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationByEmail");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_UseStandardNotification");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationMessage");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_LimitRepliesToSmallCompanies");
-                            this._allPropertiesPaths.Add("Model_CurrentDivision_Id");
-                            this._allPropertiesPaths.Add("Model_ImportFileID");
-                            this._allPropertiesPaths.Add("Model_ImportFileName");
-                            this._allPropertiesPaths.Add("Model_ImportFileLocation");
-                            this._allPropertiesPaths.Add("Model_ImportQuestionLineId");
-                            this._allPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_NumberOfInvitesKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_OtherBiddersKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_RankingBeforeNegotiationKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_ScoreBeforeNegotiationKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_RankingDuringNegotiationKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_ScoreAfterNegotiationKnown");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_DefineOrder");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_OrderType");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_Invitations_OrderedParties");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_TimeZoneRefDataCode");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_NegotiationStartDate");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_NegotiationEndDate");
-                            this._allPropertiesPaths.Add("Model_CurrentNegotiationRequest_NegotiationReplyOpenDate");
+                            List<string> paths = new List<string>();
+                            paths.Add("Model_CurrentNegotiationRequest_Reference");
+                            paths.Add("Model_CurrentNegotiationRequest_Name");
+                            paths.Add("Model_CurrentNegotiationRequest_Description");
+                            paths.Add("Model_Auction_ExtensionMethod");
+                            paths.Add("Model_Auction_NumberOfRounds");
+                            paths.Add("Model_Auction_Round");
+                            paths.Add("item_ExpectedRoundStartDate");
+                            paths.Add("item_ExpectedRoundEndDate");
+                            paths.Add("item_RoundExtensionTime");
+                            paths.Add("item_MaximumNumberOfRoundExtensions");
+                            paths.Add("item_PeriodForRoundExtensionActivation");
+                            paths.Add("Model_Auction_MinimumPercentage");
+                            paths.Add("Model_Auction_MaximumPercentage");
+                            paths.Add("Model_Auction_AllowEachBidderToViewTheirCurrentSubmitedValues");
+                            paths.Add("Model_Auction_AllowEachBidderToViewTheirRankingPosition");
+                            paths.Add("Model_Auction_AllowEachBidderToViewBestAuctionValue");
+                            paths.Add("Model_Auction_AllowEachBidderToKnowTheNumberOfParticipants");
+                            paths.Add("Model_Auction_AllowEachBidderToViewTheirEvaluationScore");
+                            paths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsEvaluation");
+                            paths.Add("Model_Auction_AllowEachBidderToViewOtherParticipantsSubmittedValues");
+                            paths.Add("Model_CurrentNegotiationRequest_Lots");
+                            paths.Add("item_LotNumber");
+                            paths.Add("item_Name");
+                            paths.Add("item_LotReplied");
+                            paths.Add("Model_CurrentNegotiationRequest_Invitations_InvitationScope");
+                            paths.Add("Model_Bids");
+                            paths.Add("item_IsSelected");
+                            paths.Add("item_CompanyName");
+                            paths.Add("item_TotalValue");
+                            paths.Add("item_SubmitionDate");
+                            paths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationByEmail");
+                            paths.Add("Model_CurrentNegotiationRequest_Invitations_UseStandardNotification");
+                            paths.Add("Model_CurrentNegotiationRequest_Invitations_NotificationMessage");
+                            paths.Add("Model_CurrentNegotiationRequest_LimitRepliesToSmallCompanies");
+                            paths.Add("Model_CurrentDivision_Id");
+                            paths.Add("Model_ImportFileID");
+                            paths.Add("Model_ImportFileName");
+                            paths.Add("Model_ImportFileLocation");
+                            paths.Add("Model_ImportQuestionLineId");
+                            paths.Add("Model_ImportQuestionQuestionId");
+                            paths.Add("Model_CurrentNegotiationRequest_NumberOfInvitesKnown");
+                            paths.Add("Model_CurrentNegotiationRequest_OtherBiddersKnown");
+                            paths.Add("Model_CurrentNegotiationRequest_RankingBeforeNegotiationKnown");
+                            paths.Add("Model_CurrentNegotiationRequest_ScoreBeforeNegotiationKnown");
+                            paths.Add("Model_CurrentNegotiationRequest_RankingDuringNegotiationKnown");
+                            paths.Add("Model_CurrentNegotiationRequest_ScoreAfterNegotiationKnown");
+                            paths.Add("Model_CurrentNegotiationRequest_Invitations_DefineOrder");
+                            paths.Add("Model_CurrentNegotiationRequest_Invitations_OrderType");
+                            paths.Add("Model_CurrentNegotiationRequest_Invitations_OrderedParties");
+                            paths.Add("Model_CurrentNegotiationRequest_TimeZoneRefDataCode");
+                            paths.Add("Model_CurrentNegotiationRequest_NegotiationStartDate");
+                            paths.Add("Model_CurrentNegotiationRequest_NegotiationEndDate");
+                            paths.Add("Model_CurrentNegotiationRequest_NegotiationReplyOpenDate");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }

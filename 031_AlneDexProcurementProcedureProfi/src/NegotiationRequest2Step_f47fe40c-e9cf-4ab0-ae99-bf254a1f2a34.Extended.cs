@@ -21,14 +21,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (this._regions == null)
 						{
-							this._regions = new System.Collections.Generic.List<IDocumentRegion>(); 
+							System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>(); 
 							if(this.Regions != null && this.Regions.Count > 0)
 							{
 								foreach (Region2StepBase region in this.Regions)
 								{
-									this._regions.Add(region);
+									regions.Add(region);
 								}
 							} 
+							this._regions = regions;
 						}
 					}
 				}

@@ -35,14 +35,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_states == null)
 						{
-							_states = new List<IDocumentState>();
+							List<IDocumentState> states = new List<IDocumentState>();
 							if (AvailableStates != null && AvailableStates.Count > 0)
 							{
 								foreach (IDocumentState state in AvailableStates)
 								{
-									_states.Add(state);
+									states.Add(state);
 								}
 							}
+							_states = states;
 						}
 					}
 				}
@@ -88,14 +89,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_regions == null)
 						{
-							_regions = new List<IDocumentRegion>();
+							List<IDocumentRegion> regions = new List<IDocumentRegion>();
 							if (DocumentRegions != null && DocumentRegions.Count > 0)
 							{
 								foreach (RegionBase regionBase in DocumentRegions)
 								{
-									_regions.Add((IDocumentRegion)regionBase);
+									regions.Add((IDocumentRegion)regionBase);
 								}
 							}
+							_regions = regions;
 						}
 					}
 				}
@@ -114,14 +116,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if (_events == null)
 						{
-							_events = new List<IDocumentEvent>();
+							List<IDocumentEvent> events = new List<IDocumentEvent>();
 										if (RaiseEvents != null && RaiseEvents.Count > 0)
 										{
 											foreach (DocumentEventBase eventBase in RaiseEvents)
 											{
-												_events.Add((IDocumentEvent)eventBase);
+												events.Add((IDocumentEvent)eventBase);
 											}
 										}
+							_events = events;
 						}
 					}
 				}
@@ -168,24 +171,25 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_allPropertiesPaths == null)
                         {
-                            _allPropertiesPaths = new List<string>();
-                            _allPropertiesPaths.Add("Model_TasksList");
-                            _allPropertiesPaths.Add("item_LimitDate");
-                            _allPropertiesPaths.Add("Model_OpportunityDocuments");
-                            _allPropertiesPaths.Add("item_CreateDate");
-                            _allPropertiesPaths.Add("Model_CurrentBiddersRepliesList_BiddersRepliesList");
-                            _allPropertiesPaths.Add("item_ArrivalDateTime");
-                            _allPropertiesPaths.Add("Model_Announcements");
-                            _allPropertiesPaths.Add("item");
-                            _allPropertiesPaths.Add("item_MessageDate");
-                            _allPropertiesPaths.Add("Model_Objections");
-                            _allPropertiesPaths.Add("Model_ErrorsAndOmissions");
-                            _allPropertiesPaths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
-                            _allPropertiesPaths.Add("item_RedefinedWorkflow_TaksGroups");
-                            _allPropertiesPaths.Add("stepsItem_Tasks");
-                            _allPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
-                            _allPropertiesPaths.Add("Model_Receipts");
-                            _allPropertiesPaths.Add("item_CreatedDate");
+                            List<string> paths = new List<string>();
+                            paths.Add("Model_TasksList");
+                            paths.Add("item_LimitDate");
+                            paths.Add("Model_OpportunityDocuments");
+                            paths.Add("item_CreateDate");
+                            paths.Add("Model_CurrentBiddersRepliesList_BiddersRepliesList");
+                            paths.Add("item_ArrivalDateTime");
+                            paths.Add("Model_Announcements");
+                            paths.Add("item");
+                            paths.Add("item_MessageDate");
+                            paths.Add("Model_Objections");
+                            paths.Add("Model_ErrorsAndOmissions");
+                            paths.Add("Model_CurrentDossier_Team_ApprovalWorkflowHooks");
+                            paths.Add("item_RedefinedWorkflow_TaksGroups");
+                            paths.Add("stepsItem_Tasks");
+                            paths.Add("tasksItem_Template_OwnerLabel");
+                            paths.Add("Model_Receipts");
+                            paths.Add("item_CreatedDate");
+                            _allPropertiesPaths = paths;
                         }
                     }
                 }

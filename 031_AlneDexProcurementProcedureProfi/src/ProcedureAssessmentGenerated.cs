@@ -197,13 +197,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_states == null)) {
                     lock (_statesLock) {
                         if ((_states == null)) {
-                            _states = new System.Collections.Generic.List<MetaModel.IDocumentState>();
+                            System.Collections.Generic.List<MetaModel.IDocumentState> states = new System.Collections.Generic.List<MetaModel.IDocumentState>();
                             if (((this.AvailableStates != null) 
                                         && (this.AvailableStates.Count > 0))) {
                                 foreach (MetaModel.IDocumentState s in this.AvailableStates) {
-                                    this._states.Add(s);
+                                    states.Add(s);
                                 }
                             }
+                            _states = states;
                         }
                     }
                 }
@@ -238,13 +239,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_regions == null)) {
                     lock (_regionsLock) {
                         if ((_regions == null)) {
-                            _regions = new System.Collections.Generic.List<MetaModel.IDocumentRegion>();
+                            System.Collections.Generic.List<MetaModel.IDocumentRegion> regions = new System.Collections.Generic.List<MetaModel.IDocumentRegion>();
                             if (((this.DocumentRegions != null) 
                                         && (this.DocumentRegions.Count > 0))) {
                                 foreach (MetaModel.RegionBase r in this.DocumentRegions) {
-                                    this._regions.Add(((MetaModel.IDocumentRegion)(r)));
+                                    regions.Add(((MetaModel.IDocumentRegion)(r)));
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -258,13 +260,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_events == null)) {
                     lock (_eventsLock) {
                         if ((_events == null)) {
-                            _events = new System.Collections.Generic.List<MetaModel.IDocumentEvent>();
+                            System.Collections.Generic.List<MetaModel.IDocumentEvent> events = new System.Collections.Generic.List<MetaModel.IDocumentEvent>();
                             if (((this.RaiseEvents != null) 
                                         && (this.RaiseEvents.Count > 0))) {
                                 foreach (MetaModel.DocumentEventBase e in this.RaiseEvents) {
-                                    this._events.Add(((MetaModel.IDocumentEvent)(e)));
+                                    events.Add(((MetaModel.IDocumentEvent)(e)));
                                 }
                             }
+                            _events = events;
                         }
                     }
                 }
@@ -299,21 +302,22 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                 if ((_allPropertiesPaths == null)) {
                     lock (_allPropertiesPathsLock) {
                         if ((_allPropertiesPaths == null)) {
-                            _allPropertiesPaths = new System.Collections.Generic.List<string>();
-                            this._allPropertiesPaths.Add("Model_ReplyAnalysisBidAssessment");
-                            this._allPropertiesPaths.Add("item_ReplyDeliveryDateTime");
-                            this._allPropertiesPaths.Add("item_Envelopes");
-                            this._allPropertiesPaths.Add("allEnvelopesItem_InboxEnvelopes");
-                            this._allPropertiesPaths.Add("envelopesItem_ParsedDocuments");
-                            this._allPropertiesPaths.Add("documentsItem_Name");
-                            this._allPropertiesPaths.Add("documentsItem_Description");
-                            this._allPropertiesPaths.Add("documentsItem_AcceptedConfidentiality");
-                            this._allPropertiesPaths.Add("documentsItem_Signatures");
-                            this._allPropertiesPaths.Add("envelopesItem_Lots");
-                            this._allPropertiesPaths.Add("lotsItem_LotNumber");
-                            this._allPropertiesPaths.Add("lotsItem_LotName");
-                            this._allPropertiesPaths.Add("lotsItem_TotalValue");
-                            this._allPropertiesPaths.Add("lotsItem_AcceptanceState");
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                            paths.Add("Model_ReplyAnalysisBidAssessment");
+                            paths.Add("item_ReplyDeliveryDateTime");
+                            paths.Add("item_Envelopes");
+                            paths.Add("allEnvelopesItem_InboxEnvelopes");
+                            paths.Add("envelopesItem_ParsedDocuments");
+                            paths.Add("documentsItem_Name");
+                            paths.Add("documentsItem_Description");
+                            paths.Add("documentsItem_AcceptedConfidentiality");
+                            paths.Add("documentsItem_Signatures");
+                            paths.Add("envelopesItem_Lots");
+                            paths.Add("lotsItem_LotNumber");
+                            paths.Add("lotsItem_LotName");
+                            paths.Add("lotsItem_TotalValue");
+                            paths.Add("lotsItem_AcceptanceState");
+                            _allPropertiesPaths = paths;
                         }
                     }
                 }

@@ -35,13 +35,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._states == null)) {
                     lock (this._statesLock) {
                         if ((this._states == null)) {
-                            this._states = new System.Collections.Generic.List<IDocumentState>();
+                            System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
                             if (((this.AvailableStates != null) 
                                         && (this.AvailableStates.Count > 0))) {
                                 foreach (IDocumentState item in this.AvailableStates) {
-                                    this._states.Add(item);
+                                    states.Add(item);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -76,13 +77,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._regions == null)) {
                     lock (this._regionsLock) {
                         if ((this._regions == null)) {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if (((this.DocumentRegions != null) 
                                         && (this.DocumentRegions.Count > 0))) {
                                 foreach (RegionBase item in this.DocumentRegions) {
-                                    this._regions.Add(((IDocumentRegion)(item)));
+                                    regions.Add(((IDocumentRegion)(item)));
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -96,13 +98,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._events == null)) {
                     lock (this._eventsLock) {
                         if ((this._events == null)) {
-                            this._events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
                             if (((this.RaiseEvents != null) 
                                         && (this.RaiseEvents.Count > 0))) {
                                 foreach (DocumentEventBase item in this.RaiseEvents) {
-                                    this._events.Add(((IDocumentEvent)(item)));
+                                    events.Add(((IDocumentEvent)(item)));
                                 }
                             }
+                            this._events = events;
                         }
                     }
                 }
@@ -137,12 +140,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 if ((this._allPropertiesPaths == null)) {
                     lock (this._allPropertiesPathsLock) {
                         if ((this._allPropertiesPaths == null)) {
-                            this._allPropertiesPaths = new System.Collections.Generic.List<string>();
-                            this._allPropertiesPaths.Add("Model_ShowOpenEnvelope");
-                            this._allPropertiesPaths.Add("Model_ShowEnvelopeCountdown");
-                            this._allPropertiesPaths.Add("Model_OpeningPhases");
-                            this._allPropertiesPaths.Add("item_InboxEnvelopes");
-                            this._allPropertiesPaths.Add("envelopesItem_ArrivalDatetime");
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                            paths.Add("Model_ShowOpenEnvelope");
+                            paths.Add("Model_ShowEnvelopeCountdown");
+                            paths.Add("Model_OpeningPhases");
+                            paths.Add("item_InboxEnvelopes");
+                            paths.Add("envelopesItem_ArrivalDatetime");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }

@@ -52,7 +52,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_parametersValues == null)
                     {
-                        _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                        System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                         if (FillParameters != null && FillParameters.Count > 0)
                         {
                             foreach (var parameter in FillParameters)
@@ -60,9 +60,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                                 parameter.Name = parameter.GetType().Name
                                     .Replace("ProcurementContractModificationCancelModification", "")
                                     .Replace("Parameter", "");
-                                _parametersValues.Add(parameter);
+                                values.Add(parameter);
                             }
                         }
+                        _parametersValues = values;
                     }
                 }
                 return _parametersValues;

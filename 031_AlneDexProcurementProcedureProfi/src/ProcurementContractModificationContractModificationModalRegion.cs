@@ -37,14 +37,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_regionProperties == null)
                     {
-                        _regionProperties = new List<Property>();
+                        List<Property> regionProperties = new List<Property>();
                         if (this.Properties != null && this.Properties.Count > 0)
                         {
                             foreach (var prop in this.Properties)
                             {
-                                _regionProperties.Add(prop);
+                                regionProperties.Add(prop);
                             }
                         }
+                        _regionProperties = regionProperties;
                     }
                 }
                 return _regionProperties;
@@ -81,28 +82,29 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             {
                 if (_allRegionPropertiesPaths == null)
                 {
-                    _allRegionPropertiesPaths = new List<string>();
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_ContractSignatureDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_ContractStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_DeliverStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_DeliverEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_ContractEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_ContractSaleDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_Liquidation");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_LiquidationStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_LiquidationEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligation");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligationStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligationEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligationReason");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligation");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligationStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligationEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligationReason");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_Reversion");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_ReversionStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_ReversionEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentProcurementContractModification_ReversionReason");
+                    List<string> paths = new List<string>();
+                    paths.Add(@"Model_CurrentProcurementContractModification_ContractSignatureDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_ContractStartDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_DeliverStartDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_DeliverEndDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_ContractEndDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_ContractSaleDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_Liquidation");
+                    paths.Add(@"Model_CurrentProcurementContractModification_LiquidationStartDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_LiquidationEndDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligation");
+                    paths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligationStartDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligationEndDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_EnvironmentObligationReason");
+                    paths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligation");
+                    paths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligationStartDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligationEndDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_PostConsumptionObligationReason");
+                    paths.Add(@"Model_CurrentProcurementContractModification_Reversion");
+                    paths.Add(@"Model_CurrentProcurementContractModification_ReversionStartDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_ReversionEndDate");
+                    paths.Add(@"Model_CurrentProcurementContractModification_ReversionReason");
+                    _allRegionPropertiesPaths = paths;
                 }
             }
             return _allRegionPropertiesPaths;

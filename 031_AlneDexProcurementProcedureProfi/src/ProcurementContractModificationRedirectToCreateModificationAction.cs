@@ -53,7 +53,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_parametersValues == null)
                     {
-                        _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                        System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                         if (FillParameters != null && FillParameters.Count > 0)
                         {
                             foreach (ParameterBaseRaw parameter in FillParameters)
@@ -61,9 +61,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                                 parameter.Name = parameter.GetType().Name
                                     .Replace("ProcurementContractModificationRedirectToCreateModification", "")
                                     .Replace("Parameter", "");
-                                _parametersValues.Add(parameter);
+                                values.Add(parameter);
                             }
                         }
+                        _parametersValues = values;
                     }
                 }
                 return _parametersValues;

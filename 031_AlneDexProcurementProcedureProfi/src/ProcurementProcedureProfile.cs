@@ -96,14 +96,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (Regions != null && Regions.Count > 0)
                             {
                                 foreach (var item in Regions)
                                 {
-                                    _regions.Add((IDocumentRegion)item);
+                                    regions.Add((IDocumentRegion)item);
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -154,14 +155,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (Regions != null && Regions.Count > 0)
                             {
                                 foreach (Region2StepBase item in Regions)
                                 {
-                                    _regions.Add((IDocumentRegion)item);
+                                    regions.Add((IDocumentRegion)item);
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -190,14 +192,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (Regions != null && Regions.Count > 0)
                             {
                                 foreach (Region2StepBase item in Regions)
                                 {
-                                    _regions.Add((IDocumentRegion)item);
+                                    regions.Add((IDocumentRegion)item);
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -253,14 +256,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (Regions != null && Regions.Count > 0)
                             {
                                 foreach (var item in Regions)
                                 {
-                                    _regions.Add((IDocumentRegion)item);
+                                    regions.Add((IDocumentRegion)item);
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -339,14 +343,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (Regions != null && Regions.Count > 0)
                             {
                                 foreach (var item in Regions)
                                 {
-                                    _regions.Add((IDocumentRegion)item);
+                                    regions.Add((IDocumentRegion)item);
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }
@@ -430,14 +435,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (Regions != null && Regions.Count > 0)
                             {
                                 foreach (var item in Regions)
                                 {
-                                    _regions.Add((IDocumentRegion)item);
+                                    regions.Add((IDocumentRegion)item);
                                 }
                             }
+                            _regions = regions;
                         }
                     }
                 }

@@ -220,13 +220,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                             lock (this._statesLock) {
                                 if ((this._states == null)) {
 
-                                    this._states = new List<IDocumentState>();
+                                    List<IDocumentState> states = new List<IDocumentState>();
                                     if ((this.AvailableStates != null)
                                                 && (this.AvailableStates.Count > 0)) {
                                         foreach (IDocumentState stateItem in this.AvailableStates) {
-                                            this._states.Add(stateItem);
+                                            states.Add(stateItem);
                                         }
                                     }
+                                    this._states = states;
                                 }
                             }
                         }
@@ -263,13 +264,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                             lock (this._regionsLock) {
                                 if ((this._regions == null)) {
 
-                                    this._regions = new List<IDocumentRegion>();
+                                    List<IDocumentRegion> regions = new List<IDocumentRegion>();
                                     if ((this.DocumentRegions != null)
                                                 && (this.DocumentRegions.Count > 0)) {
                                         foreach(RegionBase item in this.DocumentRegions) {
-                                            this._regions.Add((IDocumentRegion) item);
+                                            regions.Add((IDocumentRegion) item);
                                         }
                                     }
+                                    this._regions = regions;
                                 }
                             }
                         }
@@ -284,13 +286,14 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                             lock (this._eventsLock) {
                                 if ((this._events == null)) {
 
-                                    this._events = new List<IDocumentEvent>();
+                                    List<IDocumentEvent> events = new List<IDocumentEvent>();
                                     if ((this.RaiseEvents != null)
                                                 && (this.RaiseEvents.Count > 0)) {
                                         foreach(DocumentEventBase item in this.RaiseEvents) {
-                                            this._events.Add((IDocumentEvent) item);
+                                            events.Add((IDocumentEvent) item);
                                         }
                                     }
+                                    this._events = events;
                                 }
                             }
                         }
@@ -325,99 +328,100 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                         if ((this._allPropertiesPaths == null)) {
                             lock (this._allPropertiesPathsLock) {
                                 if ((this._allPropertiesPaths == null)) {
-                                    this._allPropertiesPaths = new List<string>();
-                                    this._allPropertiesPaths.Add("Model_MessageInfoHeader");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_Year");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_MissionVision");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_StrategicPerspective");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_ContactName");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_ContactPhone");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_ContactEmail");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_BudgetGlobalValue");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMenorQuantia");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMinimaQuantia");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlan_Team_Id");
-                                    this._allPropertiesPaths.Add("Model_Team_ApprovalWorkflowHooks");
-                                    this._allPropertiesPaths.Add("tasksItem_Template_OwnerLabel");
-                                    this._allPropertiesPaths.Add("tasksItem_Template_OwnerCode");
-                                    this._allPropertiesPaths.Add("Model_MessageInfoFooter");
-                                    this._allPropertiesPaths.Add("Model_AcquisitionsQuickSearchText");
-                                    this._allPropertiesPaths.Add("Model_SelectedCategoriesAcquisitionDelete");
-                                    this._allPropertiesPaths.Add("Model_SelectedPPCToDelete");
-                                    this._allPropertiesPaths.Add("Model_MessageInfoAcquisitions");
-                                    this._allPropertiesPaths.Add("Model_AcquisitionsSearchResult");
-                                    this._allPropertiesPaths.Add("Model_SelectAllAcqItems");
-                                    this._allPropertiesPaths.Add("item_Description");
-                                    this._allPropertiesPaths.Add("item_ExpectedBeginDate");
-                                    this._allPropertiesPaths.Add("item_ExpectedDueDateReceivingReplies");
-                                    this._allPropertiesPaths.Add("item_ExpectedDuration");
-                                    this._allPropertiesPaths.Add("item_ExpectedDurationUnit");
-                                    this._allPropertiesPaths.Add("item_BudgetOrigin");
-                                    this._allPropertiesPaths.Add("item_ExpectedTotalValue");
-                                    this._allPropertiesPaths.Add("item_ExpectedValueActualBudget");
-                                    this._allPropertiesPaths.Add("item_FutureBudgetRequired");
-                                    this._allPropertiesPaths.Add("item_FutureBudgetState");
-                                    this._allPropertiesPaths.Add("item_BusinessOperation");
-                                    this._allPropertiesPaths.Add("Model_RelatedProcedures");
-                                    this._allPropertiesPaths.Add("item_ContactName");
-                                    this._allPropertiesPaths.Add("item_ContactPhone");
-                                    this._allPropertiesPaths.Add("item_ContactEmail");
-                                    this._allPropertiesPaths.Add("item_TenderAssociatedToSMEs");
-                                    this._allPropertiesPaths.Add("item_LotsAssociatedToSMEs");
-                                    this._allPropertiesPaths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
-                                    this._allPropertiesPaths.Add("item_HasItemsNotRelatedToTheArticle");
-                                    this._allPropertiesPaths.Add("Model_NeedsQuickSearchText");
-                                    this._allPropertiesPaths.Add("Model_SelectedCategoriesNeedDelete");
-                                    this._allPropertiesPaths.Add("Model_MessageInfoNeeds");
-                                    this._allPropertiesPaths.Add("Model_NeedsSearchResult");
-                                    this._allPropertiesPaths.Add("Model_SelectAllNeedItems");
-                                    this._allPropertiesPaths.Add("Model_PreviousVersionsList");
-                                    this._allPropertiesPaths.Add("item_PublishingDate");
-                                    this._allPropertiesPaths.Add("item_APPLastModifyDate");
-                                    this._allPropertiesPaths.Add("item_ModificationDate");
-                                    this._allPropertiesPaths.Add("Model_SelectedCategoryDelete");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_Categories");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_Description");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedBeginDate");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDueDateReceivingReplies");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDuration");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDurationUnit");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_SeleccionAbreviadaAcuerdoMarco");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_PPCUniqueName");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_SubProcedureTypeCode");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_BudgetOrigin");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedTotalValue");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedValueActualBudget");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetRequired");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetState");
-                                    this._allPropertiesPaths.Add("Model_BusinessOperationName");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_OperationId");
-                                    this._allPropertiesPaths.Add("Model_SelectedLocationDelete");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_TenderAssociatedToSMEs");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_LotsAssociatedToSMEs");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ComplyWithMinimalPurchaseFromSmallProducers");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_HasItemsNotRelatedToTheArticle");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ContactName");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ContactPhone");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanA_ContactEmail");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_Categories");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_Description");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_TenderAssociatedToSMEs");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_LotsAssociatedToSMEs");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ComplyWithMinimalPurchaseFromSmallProducers");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_HasItemsNotRelatedToTheArticle");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ContactName");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ContactPhone");
-                                    this._allPropertiesPaths.Add("Model_CurrentAnnualPurchasingPlanN_ContactEmail");
-                                    this._allPropertiesPaths.Add("Model_ProcedureSelectionText");
-                                    this._allPropertiesPaths.Add("Model_ProcedureProfileCatalogSearchResultList");
-                                    this._allPropertiesPaths.Add("Model_SelectYear");
-                                    this._allPropertiesPaths.Add("Model_RelateWithProcedureQuickSearchText");
-                                    this._allPropertiesPaths.Add("Model_RelateWithProcedureSelectedCategoryDelete");
-                                    this._allPropertiesPaths.Add("Model_RelateWithProcedureTypeFromAcquisition");
-                                    this._allPropertiesPaths.Add("Model_RelateWithProceduresSearchResult");
-                                    this._allPropertiesPaths.Add("item_Reference");
-                                    this._allPropertiesPaths.Add("item_Name");
+                                    List<string> paths = new List<string>();
+                                    paths.Add("Model_MessageInfoHeader");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_Year");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_MissionVision");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_StrategicPerspective");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_ContactName");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_ContactPhone");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_ContactEmail");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_BudgetGlobalValue");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMenorQuantia");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_BudgetMinimaQuantia");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlan_Team_Id");
+                                    paths.Add("Model_Team_ApprovalWorkflowHooks");
+                                    paths.Add("tasksItem_Template_OwnerLabel");
+                                    paths.Add("tasksItem_Template_OwnerCode");
+                                    paths.Add("Model_MessageInfoFooter");
+                                    paths.Add("Model_AcquisitionsQuickSearchText");
+                                    paths.Add("Model_SelectedCategoriesAcquisitionDelete");
+                                    paths.Add("Model_SelectedPPCToDelete");
+                                    paths.Add("Model_MessageInfoAcquisitions");
+                                    paths.Add("Model_AcquisitionsSearchResult");
+                                    paths.Add("Model_SelectAllAcqItems");
+                                    paths.Add("item_Description");
+                                    paths.Add("item_ExpectedBeginDate");
+                                    paths.Add("item_ExpectedDueDateReceivingReplies");
+                                    paths.Add("item_ExpectedDuration");
+                                    paths.Add("item_ExpectedDurationUnit");
+                                    paths.Add("item_BudgetOrigin");
+                                    paths.Add("item_ExpectedTotalValue");
+                                    paths.Add("item_ExpectedValueActualBudget");
+                                    paths.Add("item_FutureBudgetRequired");
+                                    paths.Add("item_FutureBudgetState");
+                                    paths.Add("item_BusinessOperation");
+                                    paths.Add("Model_RelatedProcedures");
+                                    paths.Add("item_ContactName");
+                                    paths.Add("item_ContactPhone");
+                                    paths.Add("item_ContactEmail");
+                                    paths.Add("item_TenderAssociatedToSMEs");
+                                    paths.Add("item_LotsAssociatedToSMEs");
+                                    paths.Add("item_ComplyWithMinimalPurchaseFromSmallProducers");
+                                    paths.Add("item_HasItemsNotRelatedToTheArticle");
+                                    paths.Add("Model_NeedsQuickSearchText");
+                                    paths.Add("Model_SelectedCategoriesNeedDelete");
+                                    paths.Add("Model_MessageInfoNeeds");
+                                    paths.Add("Model_NeedsSearchResult");
+                                    paths.Add("Model_SelectAllNeedItems");
+                                    paths.Add("Model_PreviousVersionsList");
+                                    paths.Add("item_PublishingDate");
+                                    paths.Add("item_APPLastModifyDate");
+                                    paths.Add("item_ModificationDate");
+                                    paths.Add("Model_SelectedCategoryDelete");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_Categories");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_Description");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedBeginDate");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDueDateReceivingReplies");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDuration");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedDurationUnit");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_SeleccionAbreviadaAcuerdoMarco");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_PPCUniqueName");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_SubProcedureTypeCode");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_BudgetOrigin");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedTotalValue");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ExpectedValueActualBudget");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetRequired");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_FutureBudgetState");
+                                    paths.Add("Model_BusinessOperationName");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_OperationId");
+                                    paths.Add("Model_SelectedLocationDelete");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_TenderAssociatedToSMEs");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_LotsAssociatedToSMEs");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ComplyWithMinimalPurchaseFromSmallProducers");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_HasItemsNotRelatedToTheArticle");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ContactName");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ContactPhone");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanA_ContactEmail");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_Categories");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_Description");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_TenderAssociatedToSMEs");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_LotsAssociatedToSMEs");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_ComplyWithMinimalPurchaseFromSmallProducers");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_HasItemsNotRelatedToTheArticle");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_ContactName");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_ContactPhone");
+                                    paths.Add("Model_CurrentAnnualPurchasingPlanN_ContactEmail");
+                                    paths.Add("Model_ProcedureSelectionText");
+                                    paths.Add("Model_ProcedureProfileCatalogSearchResultList");
+                                    paths.Add("Model_SelectYear");
+                                    paths.Add("Model_RelateWithProcedureQuickSearchText");
+                                    paths.Add("Model_RelateWithProcedureSelectedCategoryDelete");
+                                    paths.Add("Model_RelateWithProcedureTypeFromAcquisition");
+                                    paths.Add("Model_RelateWithProceduresSearchResult");
+                                    paths.Add("item_Reference");
+                                    paths.Add("item_Name");
+                                    this._allPropertiesPaths = paths;
                                 }
                             }
                         }

@@ -49,14 +49,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_states == null))
 						{
-							this._states = new System.Collections.Generic.List<IDocumentState>();
+							System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
 							if (((this.AvailableStates != null) && (0 < this.AvailableStates.Count)))
 							{
 								foreach (IDocumentState item in this.AvailableStates)
 								{
-									this._states.Add(item);
+									states.Add(item);
 								}
 							}
+							this._states = states;
 						}
 					}
 				}
@@ -102,14 +103,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_regions == null))
 						{
-							this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+							System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
 							if (((this.DocumentRegions != null) && (0 < this.DocumentRegions.Count)))
 							{
 								foreach (RegionBase item in this.DocumentRegions)
 								{
-									this._regions.Add(((IDocumentRegion)(item)));
+									regions.Add(((IDocumentRegion)(item)));
 								}
 							}
+							this._regions = regions;
 						}
 					}
 				}
@@ -128,14 +130,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_events == null))
 						{
-							this._events = new System.Collections.Generic.List<IDocumentEvent>();
+							System.Collections.Generic.List<IDocumentEvent> events = new System.Collections.Generic.List<IDocumentEvent>();
 							if (((this.RaiseEvents != null) && (0 < this.RaiseEvents.Count)))
 							{
 								foreach (DocumentEventBase item in this.RaiseEvents)
 								{
-									this._events.Add(((IDocumentEvent)(item)));
+									events.Add(((IDocumentEvent)(item)));
 								}
 							}
+							this._events = events;
 						}
 					}
 				}
@@ -182,51 +185,52 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
 					{
 						if ((_allPropertiesPaths == null))
 						{
-							this._allPropertiesPaths = new System.Collections.Generic.List<string>();
-							this._allPropertiesPaths.Add("Model_UniqueIdentifier");
-							this._allPropertiesPaths.Add("Model_SerialNumber");
-							this._allPropertiesPaths.Add("Model_ExternalIntegrations");
-							this._allPropertiesPaths.Add("item_IntegrationType");
-							this._allPropertiesPaths.Add("item_ExternalUniqueIdentifier");
-							this._allPropertiesPaths.Add("Model_ShowExternalIdsTable");
-							this._allPropertiesPaths.Add("Model_CurrentReply_Reference");
-							this._allPropertiesPaths.Add("Model_CurrentReply_SubmissionDateTime");
-							this._allPropertiesPaths.Add("Model_CurrentReply_CreatedByUserCode");
-							this._allPropertiesPaths.Add("Model_CounterProposalCreatedBy");
-							this._allPropertiesPaths.Add("Model_CurrentReply_Notes");
-							this._allPropertiesPaths.Add("Model_TelematicRegisterInfo_IntegrationDate");
-							this._allPropertiesPaths.Add("Model_SuspensionReason");
-							this._allPropertiesPaths.Add("Model_CurrentDivision_Id");
-							this._allPropertiesPaths.Add("Model_ImportFileID");
-							this._allPropertiesPaths.Add("Model_ImportFileName");
-							this._allPropertiesPaths.Add("Model_ImportFileLocation");
-							this._allPropertiesPaths.Add("Model_ImportQuestionLineId");
-							this._allPropertiesPaths.Add("Model_ImportQuestionQuestionId");
-							this._allPropertiesPaths.Add("Model_EnvelopeFinshedEncryption");
-							this._allPropertiesPaths.Add("Model_CurrentReply_ReplyEnvelopes");
-							this._allPropertiesPaths.Add("Model_CurrentEnvelope_Items");
-							this._allPropertiesPaths.Add("item_Documents");
-							this._allPropertiesPaths.Add("item_TranslatedLabel");
-							this._allPropertiesPaths.Add("item_AllSelected");
-							this._allPropertiesPaths.Add("documentsItem_OrderNumber");
-							this._allPropertiesPaths.Add("documentsItem_OriginalDocumentAux_Signatures");
-							this._allPropertiesPaths.Add("documentsItem_WarrantyNumber");
-							this._allPropertiesPaths.Add("documentsItem_WarrantyValue");
-							this._allPropertiesPaths.Add("documentsItem_WarrantyValidUntil");
-							this._allPropertiesPaths.Add("documentsItem_IsConfidential");
-							this._allPropertiesPaths.Add("documentsItem_IsConfidentialityAccepted");
-							this._allPropertiesPaths.Add("Model_AllSelectedQuestionnaire");
-							this._allPropertiesPaths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
-							this._allPropertiesPaths.Add("item_Question");
-							this._allPropertiesPaths.Add("item_Reference");
-							this._allPropertiesPaths.Add("item_Signatures");
-							this._allPropertiesPaths.Add("Model_CurrentReply_AvailableForRide");
-							this._allPropertiesPaths.Add("Model_Ride_Name");
-							this._allPropertiesPaths.Add("Model_Ride_Description");
-							this._allPropertiesPaths.Add("Model_Ride_PublicOperationName");
-							this._allPropertiesPaths.Add("Model_Ride_PublicOperationCode");
-							this._allPropertiesPaths.Add("Model_Ride_RideAuthorizationType");
-							this._allPropertiesPaths.Add("Model_Ride_RideRequests");
+							System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+							paths.Add("Model_UniqueIdentifier");
+							paths.Add("Model_SerialNumber");
+							paths.Add("Model_ExternalIntegrations");
+							paths.Add("item_IntegrationType");
+							paths.Add("item_ExternalUniqueIdentifier");
+							paths.Add("Model_ShowExternalIdsTable");
+							paths.Add("Model_CurrentReply_Reference");
+							paths.Add("Model_CurrentReply_SubmissionDateTime");
+							paths.Add("Model_CurrentReply_CreatedByUserCode");
+							paths.Add("Model_CounterProposalCreatedBy");
+							paths.Add("Model_CurrentReply_Notes");
+							paths.Add("Model_TelematicRegisterInfo_IntegrationDate");
+							paths.Add("Model_SuspensionReason");
+							paths.Add("Model_CurrentDivision_Id");
+							paths.Add("Model_ImportFileID");
+							paths.Add("Model_ImportFileName");
+							paths.Add("Model_ImportFileLocation");
+							paths.Add("Model_ImportQuestionLineId");
+							paths.Add("Model_ImportQuestionQuestionId");
+							paths.Add("Model_EnvelopeFinshedEncryption");
+							paths.Add("Model_CurrentReply_ReplyEnvelopes");
+							paths.Add("Model_CurrentEnvelope_Items");
+							paths.Add("item_Documents");
+							paths.Add("item_TranslatedLabel");
+							paths.Add("item_AllSelected");
+							paths.Add("documentsItem_OrderNumber");
+							paths.Add("documentsItem_OriginalDocumentAux_Signatures");
+							paths.Add("documentsItem_WarrantyNumber");
+							paths.Add("documentsItem_WarrantyValue");
+							paths.Add("documentsItem_WarrantyValidUntil");
+							paths.Add("documentsItem_IsConfidential");
+							paths.Add("documentsItem_IsConfidentialityAccepted");
+							paths.Add("Model_AllSelectedQuestionnaire");
+							paths.Add("Model_CurrentEnvelope_QuestionnaireDocuments");
+							paths.Add("item_Question");
+							paths.Add("item_Reference");
+							paths.Add("item_Signatures");
+							paths.Add("Model_CurrentReply_AvailableForRide");
+							paths.Add("Model_Ride_Name");
+							paths.Add("Model_Ride_Description");
+							paths.Add("Model_Ride_PublicOperationName");
+							paths.Add("Model_Ride_PublicOperationCode");
+							paths.Add("Model_Ride_RideAuthorizationType");
+							paths.Add("Model_Ride_RideRequests");
+							this._allPropertiesPaths = paths;
 						}
 					}
 				}

@@ -273,14 +273,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._states == null)
                         {
-                            this._states = new System.Collections.Generic.List<IDocumentState>();
+                            System.Collections.Generic.List<IDocumentState> states = new System.Collections.Generic.List<IDocumentState>();
                             if (this.AvailableStates != null && this.AvailableStates.Count > 0)
                             {
                                 foreach (IDocumentState state in this.AvailableStates)
                                 {
-                                    this._states.Add(state);
+                                    states.Add(state);
                                 }
                             }
+                            this._states = states;
                         }
                     }
                 }
@@ -297,14 +298,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     lock (this._regionsLock) {
                         if (this._regions == null)
                         {
-                            this._regions = new System.Collections.Generic.List<IDocumentRegion>();
+                            System.Collections.Generic.List<IDocumentRegion> regions = new System.Collections.Generic.List<IDocumentRegion>();
                             if(this.DocumentRegions != null && this.DocumentRegions.Count>0)
                             {
                                 foreach(RegionBase region in this.DocumentRegions)
                                 {
-                                    this._regions.Add(region);
+                                    regions.Add(region);
                                 }
                             }
+                            this._regions = regions;
                         }
                     }
                 }
@@ -324,14 +326,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._events == null)
                         {
-                            this._events = new System.Collections.Generic.List<IDocumentEvent>();
+                            System.Collections.Generic.List<IDocumentEvent> documentEvents = new System.Collections.Generic.List<IDocumentEvent>();
                             if (this.RaiseEvents != null && this.RaiseEvents.Count>0)
                             {
                                 foreach(DocumentEventBase events in this.RaiseEvents)
                                 {
-                                    this._events.Add(events);
+                                    documentEvents.Add(events);
                                 }
                             }
+                            this._events = documentEvents;
                         }
                     }
                 }
@@ -410,12 +413,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (this._allPropertiesPaths == null)
                         {
-                            this._allPropertiesPaths = new System.Collections.Generic.List<string>();
-                            this._allPropertiesPaths.Add("Model_ReplyAssessments");
-                            this._allPropertiesPaths.Add("item_UserName");
-                            this._allPropertiesPaths.Add("item_AssessmentDateTime");
-                            this._allPropertiesPaths.Add("item_StateLabel");
-                            this._allPropertiesPaths.Add("Model_TelematicRegisterInfo_IntegrationDate");
+                            System.Collections.Generic.List<string> paths = new System.Collections.Generic.List<string>();
+                            paths.Add("Model_ReplyAssessments");
+                            paths.Add("item_UserName");
+                            paths.Add("item_AssessmentDateTime");
+                            paths.Add("item_StateLabel");
+                            paths.Add("Model_TelematicRegisterInfo_IntegrationDate");
+                            this._allPropertiesPaths = paths;
                         }
                     }
                 }

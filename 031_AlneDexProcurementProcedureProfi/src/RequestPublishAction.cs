@@ -22,7 +22,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_parametersValues == null)
                     {
-                        _parametersValues = new System.Collections.Generic.List<ParameterBaseRaw>();
+                        System.Collections.Generic.List<ParameterBaseRaw> values = new System.Collections.Generic.List<ParameterBaseRaw>();
                 
                         if (this.FillParameters != null 
                             && this.FillParameters.Count > 0)
@@ -30,9 +30,10 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                             foreach (var parameter in this.FillParameters)
                             {
                                 parameter.Name = parameter.GetType().Name.Replace("RequestPublish", "").Replace("Parameter", "");
-                                _parametersValues.Add(parameter);
+                                values.Add(parameter);
                             }
                         }
+                        _parametersValues = values;
                     }
                     return _parametersValues;
                 }

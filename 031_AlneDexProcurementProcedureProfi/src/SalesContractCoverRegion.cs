@@ -37,14 +37,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                 {
                     if (_regionProperties == null)
                     {
-                        _regionProperties = new List<Property>();
+                        List<Property> regionProperties = new List<Property>();
                         if (this.Properties != null && this.Properties.Count > 0)
                         {
                             foreach (var prop in this.Properties)
                             {
-                                _regionProperties.Add(prop);
+                                regionProperties.Add(prop);
                             }
                         }
+                        _regionProperties = regionProperties;
                     }
                 }
                 return _regionProperties;
@@ -81,51 +82,52 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
             {
                 if (_allRegionPropertiesPaths == null)
                 {
-                    _allRegionPropertiesPaths = new List<string>();
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_UniqueIdentifier");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_Reference");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ContractVersion");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_Description");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_Type");
-                    _allRegionPropertiesPaths.Add(@"Model_BuyerDossierTypeOfContract");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_StartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_EndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_Duration");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_DurationType");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ContractSaleDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_HasLegalBinding");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_Liquidation");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_LiquidationStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_LiquidationEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_EnvironmentObligation");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_EnvironmentObligationStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_EnvironmentObligationEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_EnvironmentObligationReason");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_EnvironmentalSustainability");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_AcquireEnvironmentalRequirements");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_BidEvaluationCriteriaAssociated");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ContractualObligationsAssociated");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_EcoLabelingUsed");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_PostConsumptionObligation");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_PostConsumptionObligationStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_PostConsumptionObligationEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_PostConsumptionObligationReason");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_Reversion");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ReversionStartDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ReversionEndDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ReversionReason");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_BuyerApprovalUsers");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_SupplierApprovalUsers");
-                    _allRegionPropertiesPaths.Add(@"Model_ShowGroupedCompanyInformation");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ContractSupplierBankInformation");
-                    _allRegionPropertiesPaths.Add(@"item_CompanyName");
-                    _allRegionPropertiesPaths.Add(@"item_BankName");
-                    _allRegionPropertiesPaths.Add(@"item_AccountType");
-                    _allRegionPropertiesPaths.Add(@"item_AccountNumber");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContractUserApproval_SupplierApprovalDate");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContractUserApproval_BuyerApprovalDate");
-                    _allRegionPropertiesPaths.Add(@"Model_LegalFrameworkName");
-                    _allRegionPropertiesPaths.Add(@"Model_CurrentContract_ContractValue");
+                    List<string> paths = new List<string>();
+                    paths.Add(@"Model_CurrentContract_UniqueIdentifier");
+                    paths.Add(@"Model_CurrentContract_Reference");
+                    paths.Add(@"Model_CurrentContract_ContractVersion");
+                    paths.Add(@"Model_CurrentContract_Description");
+                    paths.Add(@"Model_CurrentContract_Type");
+                    paths.Add(@"Model_BuyerDossierTypeOfContract");
+                    paths.Add(@"Model_CurrentContract_StartDate");
+                    paths.Add(@"Model_CurrentContract_EndDate");
+                    paths.Add(@"Model_CurrentContract_Duration");
+                    paths.Add(@"Model_CurrentContract_DurationType");
+                    paths.Add(@"Model_CurrentContract_ContractSaleDate");
+                    paths.Add(@"Model_CurrentContract_HasLegalBinding");
+                    paths.Add(@"Model_CurrentContract_Liquidation");
+                    paths.Add(@"Model_CurrentContract_LiquidationStartDate");
+                    paths.Add(@"Model_CurrentContract_LiquidationEndDate");
+                    paths.Add(@"Model_CurrentContract_EnvironmentObligation");
+                    paths.Add(@"Model_CurrentContract_EnvironmentObligationStartDate");
+                    paths.Add(@"Model_CurrentContract_EnvironmentObligationEndDate");
+                    paths.Add(@"Model_CurrentContract_EnvironmentObligationReason");
+                    paths.Add(@"Model_CurrentContract_EnvironmentalSustainability");
+                    paths.Add(@"Model_CurrentContract_AcquireEnvironmentalRequirements");
+                    paths.Add(@"Model_CurrentContract_BidEvaluationCriteriaAssociated");
+                    paths.Add(@"Model_CurrentContract_ContractualObligationsAssociated");
+                    paths.Add(@"Model_CurrentContract_EcoLabelingUsed");
+                    paths.Add(@"Model_CurrentContract_PostConsumptionObligation");
+                    paths.Add(@"Model_CurrentContract_PostConsumptionObligationStartDate");
+                    paths.Add(@"Model_CurrentContract_PostConsumptionObligationEndDate");
+                    paths.Add(@"Model_CurrentContract_PostConsumptionObligationReason");
+                    paths.Add(@"Model_CurrentContract_Reversion");
+                    paths.Add(@"Model_CurrentContract_ReversionStartDate");
+                    paths.Add(@"Model_CurrentContract_ReversionEndDate");
+                    paths.Add(@"Model_CurrentContract_ReversionReason");
+                    paths.Add(@"Model_CurrentContract_BuyerApprovalUsers");
+                    paths.Add(@"Model_CurrentContract_SupplierApprovalUsers");
+                    paths.Add(@"Model_ShowGroupedCompanyInformation");
+                    paths.Add(@"Model_CurrentContract_ContractSupplierBankInformation");
+                    paths.Add(@"item_CompanyName");
+                    paths.Add(@"item_BankName");
+                    paths.Add(@"item_AccountType");
+                    paths.Add(@"item_AccountNumber");
+                    paths.Add(@"Model_CurrentContractUserApproval_SupplierApprovalDate");
+                    paths.Add(@"Model_CurrentContractUserApproval_BuyerApprovalDate");
+                    paths.Add(@"Model_LegalFrameworkName");
+                    paths.Add(@"Model_CurrentContract_ContractValue");
+                    _allRegionPropertiesPaths = paths;
                 }
             }
             return _allRegionPropertiesPaths;

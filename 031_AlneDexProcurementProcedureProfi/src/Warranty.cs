@@ -33,12 +33,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_states == null)
                         {
-                            _states = new List<IDocumentState>();
+                            List<IDocumentState> states = new List<IDocumentState>();
                             if (AvailableStates != null && AvailableStates.Count > 0)
                                 foreach (IDocumentState element in AvailableStates)
                                 {
-                                    _states.Add(element);
+                                    states.Add(element);
                                 }
+                            _states = states;
                         }
                     }
                 }
@@ -82,12 +83,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_regions == null)
                         {
-                            _regions = new List<IDocumentRegion>();
+                            List<IDocumentRegion> regions = new List<IDocumentRegion>();
                             if (DocumentRegions != null && DocumentRegions.Count > 0)
                                 foreach (IDocumentRegion element in DocumentRegions)
                                 {
-                                    _regions.Add(element);
+                                    regions.Add(element);
                                 }
+                            _regions = regions;
                         }
                     }
                 }
@@ -106,12 +108,13 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_events == null)
                         {
-                            _events = new List<IDocumentEvent>();
+                            List<IDocumentEvent> events = new List<IDocumentEvent>();
                             if (RaiseEvents != null && RaiseEvents.Count > 0)
                                 foreach (IDocumentEvent element in RaiseEvents)
                                 {
-                                    _events.Add(element);
+                                    events.Add(element);
                                 }
+                            _events = events;
                         }
                      }
                 }
@@ -158,37 +161,38 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                     {
                         if (_allPropertiesPaths == null)
                         {
-                            _allPropertiesPaths = new List<string>();
-                            _allPropertiesPaths.Add("Model_WarrantyPurposesAuxList");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_SupplierAttachments");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_UniqueIdentifier");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_ParentUniqueIdentifier");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_Reference");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_WarrantyNumber");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_Purposes");
-                            _allPropertiesPaths.Add("item_IsSelected");
-                            _allPropertiesPaths.Add("item_WarrantyPurposeType");
-                            _allPropertiesPaths.Add("item_Value");
-                            _allPropertiesPaths.Add("item_EndDate");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_WarrantyType");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_InsuranceCompany");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_InsurancePolicyNumber");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_InsuredCompany");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_InsuredBeneficiary");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_SupportDataUniqueIdentifier");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_Entity");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_Bank");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_WarrantySubType");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_CertificateNumber");
-                            _allPropertiesPaths.Add("item_Description");
-                            _allPropertiesPaths.Add("item_Name");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_CreateWarrantyDate");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_WarrantyModifications");
-                            _allPropertiesPaths.Add("item_Date");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_CancelDate");
-                            _allPropertiesPaths.Add("Model_ApprovalInformation");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_IsApproved");
-                            _allPropertiesPaths.Add("Model_CurrentWarranty_RejectReason");
+                            List<string> paths = new List<string>();
+                            paths.Add("Model_WarrantyPurposesAuxList");
+                            paths.Add("Model_CurrentWarranty_SupplierAttachments");
+                            paths.Add("Model_CurrentWarranty_UniqueIdentifier");
+                            paths.Add("Model_CurrentWarranty_ParentUniqueIdentifier");
+                            paths.Add("Model_CurrentWarranty_Reference");
+                            paths.Add("Model_CurrentWarranty_WarrantyNumber");
+                            paths.Add("Model_CurrentWarranty_Purposes");
+                            paths.Add("item_IsSelected");
+                            paths.Add("item_WarrantyPurposeType");
+                            paths.Add("item_Value");
+                            paths.Add("item_EndDate");
+                            paths.Add("Model_CurrentWarranty_WarrantyType");
+                            paths.Add("Model_CurrentWarranty_InsuranceCompany");
+                            paths.Add("Model_CurrentWarranty_InsurancePolicyNumber");
+                            paths.Add("Model_CurrentWarranty_InsuredCompany");
+                            paths.Add("Model_CurrentWarranty_InsuredBeneficiary");
+                            paths.Add("Model_CurrentWarranty_SupportDataUniqueIdentifier");
+                            paths.Add("Model_CurrentWarranty_Entity");
+                            paths.Add("Model_CurrentWarranty_Bank");
+                            paths.Add("Model_CurrentWarranty_WarrantySubType");
+                            paths.Add("Model_CurrentWarranty_CertificateNumber");
+                            paths.Add("item_Description");
+                            paths.Add("item_Name");
+                            paths.Add("Model_CurrentWarranty_CreateWarrantyDate");
+                            paths.Add("Model_CurrentWarranty_WarrantyModifications");
+                            paths.Add("item_Date");
+                            paths.Add("Model_CurrentWarranty_CancelDate");
+                            paths.Add("Model_ApprovalInformation");
+                            paths.Add("Model_CurrentWarranty_IsApproved");
+                            paths.Add("Model_CurrentWarranty_RejectReason");
+                            _allPropertiesPaths = paths;
                         }
                     }
                 }
