@@ -206,7 +206,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             {
                 result = new FenlalioSIIFData()
                 {
-                    ServiceCode = input.ServiceCode,
+                    ServiceCode = input?.ServiceCode,
                     Items = new Collection<FenlalioMetadataBaseClass>()
                 {
                     new FenlalioMetadata {PropertyName = "estado", PropertyValue = "EXCEPTION"},
@@ -303,7 +303,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             {
                 result = new FenlalioSIIFData()
                 {
-                    ServiceCode = input.ServiceCode,
+                    ServiceCode = input?.ServiceCode,
                     Items = new Collection<FenlalioMetadataBaseClass>()
                 {
                     new FenlalioMetadata {PropertyName = "estado", PropertyValue = "EXCEPTION"},
@@ -392,7 +392,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             {
                 result = new FenlalioSIIFData()
                 {
-                    ServiceCode = input.ServiceCode,
+                    ServiceCode = input?.ServiceCode,
                     Items = new Collection<FenlalioMetadataBaseClass>()
                 {
                     new FenlalioMetadata {PropertyName = "estado", PropertyValue = "EXCEPTION"},
@@ -470,7 +470,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             {
                 result = new FenlalioSIIFData()
                 {
-                    ServiceCode = input.ServiceCode,
+                    ServiceCode = input?.ServiceCode,
                     Items = new Collection<FenlalioMetadataBaseClass>()
                 {
                     new FenlalioMetadata {PropertyName = "estado", PropertyValue = "EXCEPTION"},
@@ -530,7 +530,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             {
                 result = new FenlalioSIIFData()
                 {
-                    ServiceCode = input.ServiceCode,
+                    ServiceCode = input?.ServiceCode,
                     Items = new Collection<FenlalioMetadataBaseClass>()
                 {
                     new FenlalioMetadata {PropertyName = "estado", PropertyValue = "EXCEPTION"},
@@ -583,7 +583,7 @@ namespace AlneDex.ExternalIntegration.Services.Host.SIIF
             {
                 result = new FenlalioSIIFData()
                 {
-                    ServiceCode = input.ServiceCode,
+                    ServiceCode = input?.ServiceCode,
                     Items = new Collection<FenlalioMetadataBaseClass>()
                 {
                     new FenlalioMetadata {PropertyName = "estado", PropertyValue = "EXCEPTION"},
