@@ -178,6 +178,12 @@ namespace AlneDex.Tests
                 consultaCDPEnt ent = SIIFMapperEngine.Map<consultaCDPEnt, FenlalioSIIFData>(data, data.ServiceCode);
 
                 Assert.That(ent.codCDP, Is.EqualTo(42L));
+
+                // A map that another request is reading at the same time still loads.
+                using (File.OpenRead(path))
+                {
+                    Assert.That(SIIFMapperEngine.Map<consultaCDPEnt, FenlalioSIIFData>(data, data.ServiceCode).codCDP, Is.EqualTo(42L));
+                }
             }
             finally
             {
@@ -242,6 +248,16 @@ namespace AlneDex.Tests
             // The header's service code is copied to the data before the (failing) map lookup.
             Assert.That(result[0].Data.ServiceCode, Is.EqualTo("NO_SUCH_MAP"));
             Assert.That(((FenlalioMetadata)result[0].Data.Items[0]).PropertyValue, Is.EqualTo("EXCEPTION"));
+        }
+
+        [Test]
+        public void WebService_AnswersACallWithoutInputData_WithTheExceptionStatus()
+        {
+            FenlalioSIIFData cdp = new SIIFIntegration().GetCDPInfoForBuyerDossier(new FenlalioSIIFData(), null);
+            FenlalioSIIFData avf = new SIIFIntegration().GetAVFInfoForAward(new FenlalioSIIFData(), null);
+
+            Assert.That(((FenlalioMetadata)cdp.Items[0]).PropertyValue, Is.EqualTo("EXCEPTION"));
+            Assert.That(((FenlalioMetadata)avf.Items[0]).PropertyValue, Is.EqualTo("EXCEPTION"));
         }
 
         [Test]
