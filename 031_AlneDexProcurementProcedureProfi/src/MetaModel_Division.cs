@@ -194,7 +194,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 			{
 				foreach (var item in items)
 				{
-					if ((exclusiveForLots && item.DistinctByLot) || (!exclusiveForLots && !item.DistinctByLot))
+					if (exclusiveForLots || (!exclusiveForLots && !item.DistinctByLot))
 					{
 						if((exclusiveForLots && item.DistinctByLot) || (!exclusiveForLots && !item.DistinctByLot && item.AddOnlyIfNoLots))
                         {
