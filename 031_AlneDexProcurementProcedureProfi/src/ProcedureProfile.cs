@@ -159,12 +159,6 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                             configuredStates.Add(state.UniqueName);
                         }
 
-                        foreach (string startState in startStates) {
-                            if (!string.IsNullOrEmpty(startState) && !configuredStates.Contains(startState)) {
-                                sb.AppendLine(string.Format("State named '{0}' is not defined.", startState));
-                            }
-                        }
-
                         foreach (IDocumentState state in d.States) {
                             if (state.Actions != null && state.Actions.Count > 0) {
                                 foreach (IDocumentAction action in state.Actions) {
@@ -178,7 +172,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                                         sb.AppendLine(string.Format("WorkflowHook named '{0}' is not defined.", action.ActionWorkflowHook.WorkflowName));
                                     }
                                     if (action.JobExecutionDate != null && action.JobExecutionDate.Item != null) {
-                                        TimeMarker tm = this.TimeMarkers.Find(obj => obj.UniqueName == action.JobExecutionDate.Item.TimeMarkerUniqueName);
+                                        TimeMarker tm = this.TimeMarkers?.Find(obj => obj.UniqueName == action.JobExecutionDate.Item.TimeMarkerUniqueName);
                                         if (tm == null) {
                                             sb.AppendLine(string.Format("TimeMarker '{0}' for action {1} in document {2} was not found!", action.JobExecutionDate.Item.TimeMarkerUniqueName, action.Name, d.UniqueName));
                                         }
@@ -297,7 +291,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                                 sb.AppendLine(string.Format("WorkflowHook named '{0}' is not defined.", action.ActionWorkflowHook.WorkflowName));
                             }
                             if (action.JobExecutionDate != null && action.JobExecutionDate.Item != null) {
-                                TimeMarker tm = this.TimeMarkers.Find(obj => obj.UniqueName == action.JobExecutionDate.Item.TimeMarkerUniqueName);
+                                TimeMarker tm = this.TimeMarkers?.Find(obj => obj.UniqueName == action.JobExecutionDate.Item.TimeMarkerUniqueName);
                                 if (tm == null) {
                                     sb.AppendLine(string.Format("TimeMarker '{0}' for action {1} in document {2} was not found!", action.JobExecutionDate.Item.TimeMarkerUniqueName, action.Name, d.UniqueName));
                                 }
@@ -323,7 +317,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                                                 foreach (var dependOnAction in matchingAction.DependsOn) {
                                                     if (string.IsNullOrEmpty(dependOnAction.IntegrationName)) {
                                                         if (!action.Actions.Exists(a => a.UniqueName.Equals(dependOnAction.UniqueName))) {
-                                                            sb.AppendLine(string.Format("Depend on Action '{0}' for action {1} in document {2} was not found!", dependOnAction.UniqueName, dependOnAction.IntegrationName, d.UniqueName));
+                                                            sb.AppendLine(string.Format("Depend on Action '{0}' for action {1} in document {2} was not found!", dependOnAction.UniqueName, evt.EventName, d.UniqueName));
                                                         }
                                                     }
                                                     else {
@@ -356,6 +350,12 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
                                 }
                             }
                         }
+                    }
+                }
+
+                foreach (string startState in startStates) {
+                    if (!string.IsNullOrEmpty(startState) && !configuredStates.Contains(startState)) {
+                        sb.AppendLine(string.Format("State named '{0}' is not defined.", startState));
                     }
                 }
             }
