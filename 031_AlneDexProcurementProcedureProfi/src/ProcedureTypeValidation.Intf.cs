@@ -211,7 +211,7 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel
                             {
                                 toRet.AppendLine(string.Format(GetTranslation("COMPANY_PROFILE_NAME_MANDATORY", COMPANY_PROFILE_NAME_MANDATORY), ar.Name));
                             }
-                            if (!availableCompanyProfileCodesList.Contains(cp.Name))
+                            else if (!availableCompanyProfileCodesList.Contains(cp.Name))
                             {
                                 toRet.AppendLine(string.Format(GetTranslation("COMPANY_PROFILE_NAME_INVALID", COMPANY_PROFILE_NAME_INVALID), cp.Name, ar.Name));
                             }
