@@ -71,7 +71,9 @@ namespace AlneDex.Tests
             const string xml =
                 "<ProcedureProfile Name=\"Profile\" Label=\"Profile\" xmlns=\"http://www.indracompany.com/mdastudio/models/profile\">" +
                 "<Operations />" +
-                "<Documents><Warranty UniqueName=\"Warranty\" StartState=\"Draft\" Label=\"Warranty\" xmlns=\"http://www.indracompany.com/mdastudio/models/profiledocs\">" +
+                "<Documents><Warranty UniqueName=\"Guarantee\" StartState=\"Open\" Label=\"Guarantee\" xmlns=\"http://www.indracompany.com/mdastudio/models/profiledocs\">" +
+                "<AvailableStates><State UniqueName=\"Closed\" Label=\"Closed\" BaseState=\"Draft\" /></AvailableStates></Warranty>" +
+                "<Warranty UniqueName=\"Warranty\" StartState=\"Draft\" Label=\"Warranty\" xmlns=\"http://www.indracompany.com/mdastudio/models/profiledocs\">" +
                 "<AvailableStates><State UniqueName=\"Draft\" Label=\"Draft\" BaseState=\"Draft\"><OverrideActionsDefaults>" +
                 "<SendWarranty ChangeDocStateTo=\"Sent\" /><CancelWarranty ChangeDocStateTo=\"Draft\" />" +
                 "</OverrideActionsDefaults></State></AvailableStates>" +
@@ -86,6 +88,8 @@ namespace AlneDex.Tests
             string report = profile.Validate().ToString();
             StringAssert.Contains("State named 'Sent' is not defined.", report);
             StringAssert.DoesNotContain("State named 'Draft' is not defined.", report);
+            // A start state that no document defines is reported once, not again for each later document.
+            Assert.AreEqual(1, report.Split('\n').Count(line => line.Trim() == "State named 'Open' is not defined."));
         }
 
         [Test]
