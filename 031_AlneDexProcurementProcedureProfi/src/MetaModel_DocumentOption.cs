@@ -102,14 +102,15 @@ namespace AlneDex.ProcurementProcedureProfile.MetaModel {
 			get {
 				if (this._childActions == null)
 				{
-					this._childActions = new System.Collections.Generic.List<IDocumentChildAction>();
+					System.Collections.Generic.List<IDocumentChildAction> childActions = new System.Collections.Generic.List<IDocumentChildAction>();
 					if (this.Triggers != null && this.Triggers.Count > 0)
 					{
 						foreach (IDocumentChildAction tMirror in this.Triggers)
 						{
-							this._childActions.Add(tMirror);
+							childActions.Add(tMirror);
 						}
 					}
+					this._childActions = childActions;
 				}
 				return this._childActions;
 			}
