@@ -10,7 +10,7 @@ using AlneDex.Entities.Community.SupportData;
 
 namespace AlneDex.Entities.Community.Companies
 {
-	// s2: the lookups that FillFromExcelRow (CompanyGenerated.15.cs) calls for each cell and that
+	// s2: the lookups that FillFromExcelRow (CompanyGenerated.FillFromExcelRow.cs) calls for each cell and that
 	// Company (Company.cs) implements.
 	public abstract partial class CompanyGenerated
 	{

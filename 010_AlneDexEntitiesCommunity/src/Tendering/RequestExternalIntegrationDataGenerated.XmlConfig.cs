@@ -2,7 +2,7 @@ namespace AlneDex.Entities.Community.Tendering
 {
     /// <summary>
     /// The cache of the default XML serialization configuration that
-    /// GetDefaultXmlSerializationConfiguration (RequestExternalIntegrationDataGenerated.7.cs) builds
+    /// GetDefaultXmlSerializationConfiguration (RequestExternalIntegrationDataGenerated.SetFieldValue.cs) builds
     /// once and reads (added: no piece of the first commit declares these two fields).
     /// </summary>
     public abstract partial class RequestExternalIntegrationDataGenerated
