@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: ShoppingCartManagementControllerGenerated.22.cs's custom query grid sort
+// Added to the first commit's pieces: ShoppingCartManagementControllerGenerated.ResultListGoToPageInternal.cs's custom query grid sort
 // action calls CustomQueryResultGridOrderByInternal, which no piece declares; declared here as for the store's
 // content item management (StoreContentItemManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;
