@@ -1,4 +1,4 @@
-// Added to the part: the screens' interface texts (PPIDetailControllerGenerated.7.cs reads
+// Added to the part: the screens' interface texts (PPIDetailControllerGenerated.InitializeCol8P2GenClassNameElement.cs reads
 // UIStrings.Title_ViewDetails for its documents' details link); no file of the first commit holds them.
 namespace AlneDex.ManagementConsole.Mvc
 {

@@ -2,7 +2,7 @@
 // initializer (AnnouncementManagementControllerGenerated.14.cs), PerformSearch without arguments
 // (.28.cs), ValidateSearchParameters (.34.cs), CustomQueryResultGridOrderByInternal (.32.cs) and
 // IsSearchWidgetVisible (.4.cs), which no piece defines; they are written as the generator writes
-// the other screens' (ErrorMessageManagementControllerGenerated.10.cs and .Hooks.cs in 051). The
+// the other screens' (ErrorMessageManagementControllerGenerated.ResultList.cs and .Hooks.cs in 051). The
 // grid's rows are the ones CreateResultListRow (.37.cs) builds, under the headers of its columns.
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -1,6 +1,6 @@
 // Added to the first commit's pieces: the MarketManagement pieces call ValidateSearchParameters
-// (MarketManagementControllerGenerated.22.cs) and CustomQueryResultGridOrderByInternal
-// (MarketManagementControllerGenerated.20.cs), which no piece defines; they are written as the
+// (MarketManagementControllerGenerated.PerformSearch.cs) and CustomQueryResultGridOrderByInternal
+// (MarketManagementControllerGenerated.ResultListGoToPageInternal.cs), which no piece defines; they are written as the
 // generator writes the other screens' hooks (JobManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;
 using AlneDex.ManagementConsole.Mvc.Administration.Models;

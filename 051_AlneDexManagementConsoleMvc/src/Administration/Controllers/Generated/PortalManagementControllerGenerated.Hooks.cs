@@ -1,5 +1,5 @@
 // Added to the first commit's pieces: the PortalManagement pieces call CustomQueryResultGridOrderByInternal
-// (PortalManagementControllerGenerated.20.cs), which no piece defines; it is written as the
+// (PortalManagementControllerGenerated.FolderFolderName.cs), which no piece defines; it is written as the
 // generator writes the other screens' hooks (MarketManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;
 

@@ -1,6 +1,6 @@
 // Added to the first commit's pieces: the ErrorMessageManagement pieces call ValidateSearchParameters
 // (ErrorMessageManagementController.Generated.cs) and CustomQueryResultGridOrderByInternal
-// (ErrorMessageManagementControllerGenerated.24.cs), which no piece defines; they are written as the
+// (ErrorMessageManagementControllerGenerated.ResetManagement.cs), which no piece defines; they are written as the
 // generator writes the other screens' hooks (MarketManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Common;

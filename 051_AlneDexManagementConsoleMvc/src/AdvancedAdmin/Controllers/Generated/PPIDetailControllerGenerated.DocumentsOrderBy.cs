@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: DocumentsOrderBy (PPIDetailControllerGenerated.8.cs) calls
+// Added to the first commit's pieces: DocumentsOrderBy (PPIDetailControllerGenerated.Index.cs) calls
 // DocumentsOrderByInternal, which no piece defines; it is written as the generator writes the other
 // grids' sorting hooks (EventReportManagementControllerGenerated's EventReportsOrderByInternal).
 using System.Web.Mvc;

@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: ResultsOrderBy (PPISearchControllerGenerated.8.cs) calls
+// Added to the first commit's pieces: ResultsOrderBy (PPISearchControllerGenerated.Index.cs) calls
 // ResultsOrderByInternal, which no piece defines; it is written as the generator writes the other
 // grids' sorting hooks (EventReportManagementControllerGenerated's EventReportsOrderByInternal).
 using System.Web.Mvc;

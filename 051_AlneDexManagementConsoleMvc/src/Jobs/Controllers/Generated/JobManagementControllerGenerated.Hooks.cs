@@ -1,6 +1,6 @@
 // Added to the first commit's pieces: the JobManagement pieces call ValidateSearchParameters
-// (JobManagementControllerGenerated.27.cs) and CustomQueryResultGridOrderByInternal
-// (JobManagementControllerGenerated.25.cs), which no piece defines; they are written as the
+// (JobManagementControllerGenerated.SetCustomSearchGridState.cs) and CustomQueryResultGridOrderByInternal
+// (JobManagementControllerGenerated.ResultListGoToPageInternal.cs), which no piece defines; they are written as the
 // generator writes the other grids' hooks (PPISearchControllerGenerated.ResultsOrderBy.cs).
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring;

@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: JobManagementControllerGenerated.8.cs looks up the service
+// Added to the first commit's pieces: JobManagementControllerGenerated.CollapseFields.cs looks up the service
 // action configuration of the advanced search toggle by JobManagementControllerMetadataBase's
 // action name, which no piece defines.
 namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
