@@ -1,5 +1,5 @@
 // Added to the first commit's pieces: GridDocumentGroupGoToPage and GridAddCompanyDocumentsGoToPage
-// (DocumentGroupEditControllerGenerated.13.cs) call GridDocumentGroupGoToPageInternal and
+// (DocumentGroupEditControllerGenerated.OnGroupDocUploaded.cs) call GridDocumentGroupGoToPageInternal and
 // GridAddCompanyDocumentsGoToPageInternal, which DocumentGroupEditController overrides and no piece defines.
 using System.Web.Mvc;
 
