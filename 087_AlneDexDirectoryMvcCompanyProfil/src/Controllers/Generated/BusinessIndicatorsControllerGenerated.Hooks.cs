@@ -1,5 +1,5 @@
 // Added to the first commit's pieces: the CustomQueryResultGridOrderBy action
-// (BusinessIndicatorsControllerGenerated.24.cs) calls CustomQueryResultGridOrderByInternal, which no piece
+// (BusinessIndicatorsControllerGenerated.ResetManagement.cs) calls CustomQueryResultGridOrderByInternal, which no piece
 // defines; written as the operations screen's hook (PublicOperationManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;
 

@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: the banner buttons' piece (DynamicMyCompanyProfileControllerGenerated.83.cs)
+// Added to the first commit's pieces: the banner buttons' piece (DynamicMyCompanyProfileControllerGenerated.SelectCompanyBanner.cs)
 // takes their texts from TranslateOrReal, which no piece defines.
 using Fenlalio.Translator.Services.Contracts.Core;
 

@@ -1,6 +1,6 @@
 // Added to the first commit's pieces: the PublicOperationManagement pieces call ValidateSearchParameters
-// (PublicOperationManagementControllerGenerated.22.cs), CustomQueryResultGridOrderByInternal (.20.cs) and
-// GetElementCondition (.12.cs), which no piece defines; they are written as the generator writes the other
+// (PublicOperationManagementControllerGenerated.SetCustomSearchGridState.cs), CustomQueryResultGridOrderByInternal (.ResultListGoToPageInternal.cs) and
+// GetElementCondition (.MainTableRowBottom.cs), which no piece defines; they are written as the generator writes the other
 // grids' hooks (051's JobManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts.Operations;
