@@ -2,7 +2,7 @@
 // arguments) is the screen's model; the result grid's row callback named in piece 15 builds its rows with
 // piece 36's CreateResultListRow; c<,> (piece 11) is the pair each argument of the filtering-over sentence is
 // sent as to the client (data-sentencevalues), with the names of the financial dossier bulk action's
-// (FinancialDossierManagementBulkActionControllerGenerated.10.cs): nullableId and value.
+// (FinancialDossierManagementBulkActionControllerGenerated.SearchButton.cs): nullableId and value.
 using AlneDex.ContractsManagement.Mvc.Financial.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

@@ -1,5 +1,5 @@
 // Added piece: the hook the pieces call and none defines, CustomQueryResultGridOrderByInternal
-// (FinancialDocumentManagementControllerGenerated.41.cs), written as the financial dossier management
+// (FinancialDocumentManagementControllerGenerated.GetSelectedFolder.cs), written as the financial dossier management
 // screens' (FinancialDossierManagementControllerGenerated.Hooks.cs): the custom query grid is not reordered on the server.
 using System.Web.Mvc;
 

@@ -1,5 +1,5 @@
 // Added piece: the hooks the pieces call and none defines, CustomQueryResultGridOrderByInternal
-// (FinancialDocumentSupplierManagementControllerGenerated.34.cs), written as the financial dossier management
+// (FinancialDocumentSupplierManagementControllerGenerated.GetSelectedFolder.cs), written as the financial dossier management
 // screens' (FinancialDossierManagementControllerGenerated.Hooks.cs): the custom query grid is not reordered on the server;
 // and GetPerpectiveFoldersSelectedItem (piece 2), as the buyer's screen has it: no folder preselected. The screen code that
 // piece 26 reads from InstanceLibrary.MvcContextReferenceKey is this screen's, named as the area's other screens' are.

@@ -1,5 +1,5 @@
 // Added piece: the hook the pieces call and none defines, CustomQueryResultGridOrderByInternal
-// (FinancialDossierManagementControllerGenerated.43.cs), written as the sales contract management screen's
+// (FinancialDossierManagementControllerGenerated.GetSelectedFolder.cs), written as the sales contract management screen's
 // (SalesContractManagementControllerGenerated.Hooks.cs): the custom query grid is not reordered on the server.
 using System.Web.Mvc;
 

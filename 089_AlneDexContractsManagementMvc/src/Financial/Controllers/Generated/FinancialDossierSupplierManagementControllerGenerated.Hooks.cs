@@ -1,5 +1,5 @@
 // Added piece: the hook the pieces call and none defines, CustomQueryResultGridOrderByInternal
-// (FinancialDossierSupplierManagementControllerGenerated.27.cs), written as the buyer's financial dossier management
+// (FinancialDossierSupplierManagementControllerGenerated.GetSelectedFolder.cs), written as the buyer's financial dossier management
 // screen's (FinancialDossierManagementControllerGenerated.Hooks.cs): the custom query grid is not reordered on the server.
 using System.Web.Mvc;
 

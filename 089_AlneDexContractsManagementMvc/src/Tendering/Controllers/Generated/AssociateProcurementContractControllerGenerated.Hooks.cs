@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: AssociatedProcurementContractsGoToPage (AssociateProcurementContractControllerGenerated.6.cs)
+// Added to the first commit's pieces: AssociatedProcurementContractsGoToPage (AssociateProcurementContractControllerGenerated.InitializePerspectivePlaceholderToolTip.cs)
 // calls AssociatedProcurementContractsGoToPageInternal, which AssociateProcurementContractController overrides and no piece
 // defines (nor AssociatedProcurementContractsOrderByInternal); it is written as the location picker's Hooks piece writes its LocationsGoToPageInternal.
 using System.Web.Mvc;

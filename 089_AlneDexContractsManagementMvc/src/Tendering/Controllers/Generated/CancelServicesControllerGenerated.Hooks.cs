@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: OffersFilterGoToPage (CancelServicesControllerGenerated.7.cs) calls
+// Added to the first commit's pieces: OffersFilterGoToPage (CancelServicesControllerGenerated.Index.cs) calls
 // OffersFilterGoToPageInternal, which CancelServicesController overrides and no piece defines; it is written as
 // the piece writes its sibling OffersFilterOrderByInternal.
 using System.Web.Mvc;

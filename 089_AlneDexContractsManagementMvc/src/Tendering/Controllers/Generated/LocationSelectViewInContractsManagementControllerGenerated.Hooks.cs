@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: LocationsGoToPage (LocationSelectViewInContractsManagementControllerGenerated.6.cs)
+// Added to the first commit's pieces: LocationsGoToPage (LocationSelectViewInContractsManagementControllerGenerated.InitializeModelAttributes.cs)
 // calls LocationsGoToPageInternal, which LocationSelectViewInContractsManagementController overrides and no piece
 // defines; it is written as the piece writes its sibling LocationsOrderByInternal.
 using System.Web.Mvc;

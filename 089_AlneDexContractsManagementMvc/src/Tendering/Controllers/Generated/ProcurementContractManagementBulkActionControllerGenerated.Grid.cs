@@ -1,7 +1,7 @@
 // Added to the first commit's pieces: piece 9 calls InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement,
-// which only ProcurementContractManagementBulkActionController.2.Generated.cs defines, on another grid API (cells'
+// which only ProcurementContractManagementBulkActionController.ResultList.Generated.cs defines, on another grid API (cells'
 // Expression/IsSortable, MVCViewElementContainer, MvcViewCheckBoxControl; it stays out). Written as the management
-// screen's (ProcurementContractManagementControllerGenerated.13.cs), the paging posting back to this controller, the
+// screen's (ProcurementContractManagementControllerGenerated.ResultList.cs), the paging posting back to this controller, the
 // rows selectable (several at once) as .2.Generated's grid is, the state date a span as this screen's cell initializer gives it.
 using System;
 using System.Web;

@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: ProcurementContractManagementBulkActionControllerGenerated.26.cs calls
+// Added to the first commit's pieces: ProcurementContractManagementBulkActionControllerGenerated.WriteFieldsPartial.cs calls
 // ValidateSearchParameters, which no piece defines; it is written as the management screen's
 // (ProcurementContractManagementControllerGenerated.Hooks.cs).
 using AlneDex.Services.Marketplace.Contracts.Tendering;

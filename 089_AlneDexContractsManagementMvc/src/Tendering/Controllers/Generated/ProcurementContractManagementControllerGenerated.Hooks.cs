@@ -1,5 +1,5 @@
 // Added to the first commit's pieces: the ProcurementContractManagement pieces call ValidateSearchParameters
-// (ProcurementContractManagementControllerGenerated.33.cs) and CustomQueryResultGridOrderByInternal
+// (ProcurementContractManagementControllerGenerated.SetCustomSearchGridState.cs) and CustomQueryResultGridOrderByInternal
 // (ProcurementContractManagementControllerGenerated.Generated.cs), which no piece defines; they are written as
 // the generator writes the other management screens' (SalesContractManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;

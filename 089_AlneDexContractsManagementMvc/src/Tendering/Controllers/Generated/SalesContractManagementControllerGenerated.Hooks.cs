@@ -1,8 +1,8 @@
 // Added to the first commit's pieces: the SalesContractManagement pieces call the result grid's
-// initializer (SalesContractManagementControllerGenerated.14.cs), ValidateSearchParameters
-// (SalesContractManagementControllerGenerated.39.cs) and CustomQueryResultGridOrderByInternal
-// (SalesContractManagementControllerGenerated.37.cs), which no piece defines; they are written as the
-// generator writes the other management screens' (ProcurementContractManagementControllerGenerated.13.cs,
+// initializer (SalesContractManagementControllerGenerated.MainTableRowMiddleCell1FormGridRow.cs), ValidateSearchParameters
+// (SalesContractManagementControllerGenerated.FillInitModelRequestMessage.cs) and CustomQueryResultGridOrderByInternal
+// (SalesContractManagementControllerGenerated.GetSelectedFolder.cs), which no piece defines; they are written as the
+// generator writes the other management screens' (ProcurementContractManagementControllerGenerated.ResultList.cs,
 // JobManagementControllerGenerated.Hooks.cs).
 using System.Web.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

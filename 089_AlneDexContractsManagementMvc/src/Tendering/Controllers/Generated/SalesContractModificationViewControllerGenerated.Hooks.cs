@@ -1,4 +1,4 @@
-// Added to the first commit's pieces: the generated pieces (SalesContractModificationViewControllerGenerated.14.cs ...)
+// Added to the first commit's pieces: the generated pieces (SalesContractModificationViewControllerGenerated.SupplierModificationDetail.cs ...)
 // call IsFieldDate, IsBusinessItem, IsFieldDocuments and FormatToHowLongAgoDateTime, which SalesContractModificationViewController
 // overrides and no piece declares; they are declared here for the screen's controller to implement.
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
