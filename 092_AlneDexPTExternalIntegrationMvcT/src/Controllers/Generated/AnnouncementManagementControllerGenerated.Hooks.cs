@@ -1,9 +1,9 @@
 // Added to the first commit's pieces: the AnnouncementManagement pieces call the result grid's
-// initializer (AnnouncementManagementControllerGenerated.14.cs), PerformSearch without arguments
-// (.28.cs), ValidateSearchParameters (.34.cs), CustomQueryResultGridOrderByInternal (.32.cs) and
-// IsSearchWidgetVisible (.4.cs), which no piece defines; they are written as the generator writes
+// initializer (AnnouncementManagementControllerGenerated.MainTableRowMiddleCell1FormGridRow.cs), PerformSearch without arguments
+// (.ProcessAdvancedSearchAjaxBoundArguments.cs), ValidateSearchParameters (.SetCustomSearchGridState.cs), CustomQueryResultGridOrderByInternal (.GetSelectedFolder.cs) and
+// IsSearchWidgetVisible (.MainTableRowMiddleCell1Form.cs), which no piece defines; they are written as the generator writes
 // the other screens' (ErrorMessageManagementControllerGenerated.ResultList.cs and .Hooks.cs in 051). The
-// grid's rows are the ones CreateResultListRow (.37.cs) builds, under the headers of its columns.
+// grid's rows are the ones CreateResultListRow (.PerpectiveFoldersEnum.cs) builds, under the headers of its columns.
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models;
