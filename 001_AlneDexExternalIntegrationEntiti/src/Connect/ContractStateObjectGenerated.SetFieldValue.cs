@@ -563,8 +563,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		{
 			// A new empty list is built on every call, so callers may change the returned list
 			// without affecting this entity.
-			var list = new System.Collections.Generic.List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation>();
-			return list;
+			return new System.Collections.Generic.List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation>();
 		}
 
 		/// <summary>

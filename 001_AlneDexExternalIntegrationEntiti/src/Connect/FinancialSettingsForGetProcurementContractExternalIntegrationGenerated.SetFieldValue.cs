@@ -138,8 +138,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         
         public override List<AggregationPropertyInformation> GetAggregationsInfo()
         {
-            var aggregationsInfo = new List<AggregationPropertyInformation>(); 
-		    return aggregationsInfo; 
+            return new List<AggregationPropertyInformation>(); 
         }
         
         public override void MarkCompositionsNew(bool deep)

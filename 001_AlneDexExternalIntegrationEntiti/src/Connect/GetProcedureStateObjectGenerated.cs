@@ -23,8 +23,8 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         private string _PPI = (string)null;
         private string _UniqueIdentifier = (string)null;
         private string _ParentUniqueIdentifier = (string)null;
-        private ObjectStatesEnum _BaseState = (ObjectStatesEnum)0;
-        private ObjectTypeExternalIntegrationEnum _ObjectType = (ObjectTypeExternalIntegrationEnum)0;
+        private ObjectStatesEnum _BaseState = ObjectStatesEnum.Draft;
+        private ObjectTypeExternalIntegrationEnum _ObjectType = ObjectTypeExternalIntegrationEnum.BuyerDossier;
         private EntityList<GetProcedureStateObject> _Childs = (EntityList<GetProcedureStateObject>)null;
         #endregion
 

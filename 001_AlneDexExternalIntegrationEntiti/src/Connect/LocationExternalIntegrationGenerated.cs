@@ -343,8 +343,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		/// </summary> 
 		public override List<AggregationPropertyInformation> GetAggregationsInfo() {
 
-			var propertyInformationList = new List<AggregationPropertyInformation>();
-			return propertyInformationList;
+			return new List<AggregationPropertyInformation>();
 		}
 
 		#region Dependency Persistence

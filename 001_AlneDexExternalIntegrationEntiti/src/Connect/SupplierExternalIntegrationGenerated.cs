@@ -616,8 +616,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
 		/// <returns>A <see cref="List{AggregationPropertyInformation}"/> containing an item for every property that references another <see cref="BaseEntity"/>.</returns>
 		public override List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			var aggregations = new List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation>(0);
-			return aggregations;
+			return new List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation>(0);
 		}
 
 		/// <summary>

@@ -446,8 +446,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctions{
         /// Gets a list of the valid aggregation fields that can be referenced in getter and setter functions.
         /// </summary>
         public override List<AggregationPropertyInformation> GetAggregationsInfo() {
-            var retValue = new List<AggregationPropertyInformation>();            
-            return retValue;            
+            return new List<AggregationPropertyInformation>();            
         }
         /// <summary>
         /// Recursively marks children compositions entities as inserts so they are created on next persist in the database.

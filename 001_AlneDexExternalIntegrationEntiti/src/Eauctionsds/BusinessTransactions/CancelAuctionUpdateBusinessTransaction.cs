@@ -84,8 +84,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions 
             // and user may also change for the current transaction if it is shared.
             sessionInfo.LoggedCompanyCode = eAuctionRequest.OriginatorParty.CompanyCode;
             sessionInfo.ResponsibleUser = eAuctionRequest.OwnerCode;
-            var result = new BusinessTransaction(CurrentContext.Name, CurrentContext.ApplicationInfo, sessionInfo, CurrentContext.ProcessInfo, false);
-            return result;
+            return new BusinessTransaction(CurrentContext.Name, CurrentContext.ApplicationInfo, sessionInfo, CurrentContext.ProcessInfo, false);
         }
     }
 }

@@ -247,14 +247,13 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
         {
             var eauctionResultSet = EAuctionRequest.Repository.GetUserInfoByEAuctionExternalId(auctionId);
            
-            var result = new RequestMessageInfo
+            return new RequestMessageInfo
             {
                 ApplicationName = CommonSettings.ApplicationName,
                 CompanyCode = eauctionResultSet.CompanyCode,
                 UserCode = eauctionResultSet.UserCode,
                 DocumentIdentifier = auctionId
             };
-            return result;
         }
     }
 }
