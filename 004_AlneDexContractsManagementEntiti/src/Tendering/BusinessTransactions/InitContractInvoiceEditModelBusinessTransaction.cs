@@ -619,8 +619,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     return true;
                 }
 
-                var InteroperabilityValueDescription = Convert.ToBoolean(value);
-                return InteroperabilityValueDescription;
+                return Convert.ToBoolean(value);
             }
 
             /// <summary>
