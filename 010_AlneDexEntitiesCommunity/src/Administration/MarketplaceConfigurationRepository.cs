@@ -43,8 +43,7 @@ namespace AlneDex.Entities.Community.Administration
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
 
-            var result = new List<string>();
-            return result;
+            return new List<string>();
         }
 
         #region CRUD handling (by relcount not making a difference)

@@ -83,8 +83,7 @@ namespace AlneDex.Entities.Community.Administration
         /// <returns>List of objects formated like "Namespace.Entityname"</returns>
         public override System.Collections.Generic.List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var retVal = new System.Collections.Generic.List<string>();
-            return retVal;
+            return new System.Collections.Generic.List<string>();
         }
         #endregion
 

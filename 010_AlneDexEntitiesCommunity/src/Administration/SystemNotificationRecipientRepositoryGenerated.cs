@@ -156,8 +156,7 @@ namespace AlneDex.Entities.Community.Administration
 
         public virtual PagedList<GetActiveSystemNotificationRecipientsQueryResultSet> GetActiveSystemNotificationRecipients(bool ignoreCaches)
         {
-            var returnValue = GetCustomList<GetActiveSystemNotificationRecipientsQueryResultSet>("[dbo].[SystemNotificationRecipientGetActiveSystemNotificationRecipients]", ignoreCaches);
-            return returnValue;
+            return GetCustomList<GetActiveSystemNotificationRecipientsQueryResultSet>("[dbo].[SystemNotificationRecipientGetActiveSystemNotificationRecipients]", ignoreCaches);
         }
 
         public override SystemNotificationRecipient GetById(long Id)

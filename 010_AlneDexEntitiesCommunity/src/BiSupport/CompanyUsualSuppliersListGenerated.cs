@@ -211,8 +211,7 @@ namespace AlneDex.Entities.Community.BiSupport {
 		}
 
         public override List<AggregationPropertyInformation> GetAggregationsInfo() {
-            var aggregationInformation = new List<AggregationPropertyInformation>();
-            return aggregationInformation;
+            return new List<AggregationPropertyInformation>();
         }
 
         public override void MarkCompositionsNew(bool deep) {

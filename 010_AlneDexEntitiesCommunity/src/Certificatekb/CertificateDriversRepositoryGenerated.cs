@@ -69,8 +69,7 @@ namespace AlneDex.Entities.Community.Certificatekb
 		}
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var lst = new List<string>();
-            return lst;
+            return new List<string>();
         }
         private void AddCommonParameters(DbCommand command, CertificateDrivers entity, int mode) // mode = 1 INSERT; mode = 2 UPDATE
         {

@@ -285,8 +285,7 @@ namespace AlneDex.Entities.Community.Common {
 			throw new NotSupportedException(String.Format("Unknown Aggregation field: {0}!", fieldName));
         }
         public override List<AggregationPropertyInformation> GetAggregationsInfo() {
-            var retval = new List<AggregationPropertyInformation>();
-            return retval;
+            return new List<AggregationPropertyInformation>();
         }
         #endregion
         

@@ -65,8 +65,7 @@ namespace AlneDex.Entities.Community.Common
     
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var l = new List<string>();
-            return l;
+            return new List<string>();
         }
     
         // Common Parameters

@@ -747,8 +747,7 @@ namespace AlneDex.Entities.Community.Common
 
 		public override List<AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			var list = new List<AggregationPropertyInformation>();
-			return list;
+			return new List<AggregationPropertyInformation>();
 		}
 
 		#endregion

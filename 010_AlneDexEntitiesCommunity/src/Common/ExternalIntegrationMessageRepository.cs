@@ -39,8 +39,7 @@ namespace AlneDex.Entities.Community.Common
 		 protected override string DeleteProc { get { return PROC_DELETE; } } 
 		public override List<string> getObjectNamesWhichHaveReferences2me() 
 		{ 
-			var ret = new List<string>(); 
-			return ret; 
+			return new List<string>(); 
 		} 
 		private void AddCommonParameters(DbCommand command, ExternalIntegrationMessage entity, int mode) 
 		{ 

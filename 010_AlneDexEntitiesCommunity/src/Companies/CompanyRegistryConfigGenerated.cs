@@ -354,7 +354,7 @@ namespace AlneDex.Entities.Community.Companies
 			
 			internal set { 			
 			
-				if (RuntimeState == (BaseEntityStateEnum) 1){
+				if (RuntimeState == BaseEntityStateEnum.Persisted){
 					_AllowedMarkets = value; 
 					_AllowedMarketsIds = new AggregationList();						
 					

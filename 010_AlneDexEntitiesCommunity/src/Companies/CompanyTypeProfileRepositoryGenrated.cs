@@ -75,8 +75,7 @@ namespace AlneDex.Entities.Community.Companies
         /// </summary>
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var result = new List<string>();
-            return result;
+            return new List<string>();
         }
     
         /// <summary>

@@ -61,8 +61,7 @@ namespace AlneDex.Entities.Community.Companies
 
 		public override List<string> getObjectNamesWhichHaveReferences2me() 
         {
-			var list = new List<string>();
-			return list;
+			return new List<string>();
 		}
 
 		#endregion

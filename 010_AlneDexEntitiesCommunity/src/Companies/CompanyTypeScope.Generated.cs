@@ -257,8 +257,7 @@ public virtual CompanyTypeScope Clone(EntityCloneConfiguration configuration)
 
 	public override List<AggregationPropertyInformation> GetAggregationsInfo()
 	{
-		var properties = new List<AggregationPropertyInformation> {   };
-		return properties; // no aggregations for entity
+		return new List<AggregationPropertyInformation> {   }; // no aggregations for entity
 	}
 
 	public override void MarkCompositionsNew(bool deep)

@@ -183,8 +183,7 @@ public abstract class CompanyTypeScopeRepositoryGenerated:
 		parameters.AddInParameter("VersionSubstituteRole", DbType.Int16, GetDbValue((Equals(BusinessTransaction.CurrentContext.LoginUserRole, default(LoginUserRoleEnum?)) ? default(LoginUserRoleEnum?) : BusinessTransaction.CurrentContext.LoginUserRole)));
 		parameters.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationName));
 		parameters.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransaction.CurrentContext.UniqueId));
-		var list =  GetCustomList(parameters, "[dbo].[CompanyTypeScopeBulkUpdateActivationState]", ignoreCaches, GetAuditFields != null && GetAuditFields.Value, null);
-		return list;
+		return GetCustomList(parameters, "[dbo].[CompanyTypeScopeBulkUpdateActivationState]", ignoreCaches, GetAuditFields != null && GetAuditFields.Value, null);
 	}
 	
 	public virtual EntityList<CompanyTypeScope> GetAll()

@@ -76,8 +76,7 @@ namespace AlneDex.Entities.Community.Companies
 
 		public override List<string> getObjectNamesWhichHaveReferences2me()
 		{
-			var toRet = new List<string>();
-			return toRet;
+			return new List<string>();
 		}
 		#endregion
 

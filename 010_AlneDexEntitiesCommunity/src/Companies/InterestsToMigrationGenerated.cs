@@ -641,8 +641,7 @@ namespace AlneDex.Entities.Community.Companies {
 		/// </summary>
 		public override List<AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			var infoList = new List<AggregationPropertyInformation>();
-			return infoList;
+			return new List<AggregationPropertyInformation>();
 		}
 		
 		/// <summary>

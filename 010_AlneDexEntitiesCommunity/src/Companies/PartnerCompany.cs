@@ -48,8 +48,7 @@ namespace AlneDex.Entities.Community.Companies {
 		}
 
         public override List<string> getObjectNamesWhichHaveReferences2me() {
-			var ret = new List<string>();
-            return ret;
+			return new List<string>();
         }
 
 		#region PersistenceFunctions

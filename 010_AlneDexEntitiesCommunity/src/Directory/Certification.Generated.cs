@@ -403,8 +403,7 @@ namespace AlneDex.Entities.Community.Directory {
 		/// Gets all the aggregations within an entity
 		/// </summary>
 		public override List<AggregationPropertyInformation> GetAggregationsInfo() {
-			var aggregations = new List<AggregationPropertyInformation>();
-			return aggregations;
+			return new List<AggregationPropertyInformation>();
 		}
 		/// <summary>
 		/// Marks all the entities in the composition as new.

@@ -461,8 +461,7 @@ namespace AlneDex.Entities.Community.Directory {
         /// <returns>A list containing the information for the aggregations of this object</returns>
         public override List<AggregationPropertyInformation> GetAggregationsInfo()
         {
-            var infoList = new List<AggregationPropertyInformation>();
-            return infoList;
+            return new List<AggregationPropertyInformation>();
         }
 
         /// <summary>

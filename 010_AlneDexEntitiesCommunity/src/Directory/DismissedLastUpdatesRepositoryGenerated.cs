@@ -34,8 +34,7 @@ namespace AlneDex.Entities.Community.Directory
 
         public override List<String> getObjectNamesWhichHaveReferences2me()
         {
-            var list = new List<String>();
-            return list;
+            return new List<String>();
         }
 
         private void AddCommonParameters(DbCommand command, DismissedLastUpdates entity, int mode)

@@ -53,8 +53,7 @@ namespace AlneDex.Entities.Community.Interests {
         }
         
         public override System.Collections.Generic.List<string> getObjectNamesWhichHaveReferences2me() {
-            var ret = new List<string>();
-            return ret;
+            return new List<string>();
         }
         
         /// <summary>

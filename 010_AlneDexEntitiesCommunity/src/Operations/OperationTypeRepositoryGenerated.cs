@@ -292,8 +292,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<GetAllActiveOperationTypesQueryResultSet> GetAllActiveOperationTypes()
         {
-            var result = GetAllActiveOperationTypes(false);
-            return result;
+            return GetAllActiveOperationTypes(false);
         }
 
         /// <summary>
@@ -306,8 +305,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<GetAllActiveOperationTypesQueryResultSet> GetAllActiveOperationTypes(bool ignoreCaches)
         {
-            var result = GetCustomList<GetAllActiveOperationTypesQueryResultSet>("[dbo].[OperationTypeGetAllActiveOperationTypes]", ignoreCaches);
-            return result;
+            return GetCustomList<GetAllActiveOperationTypesQueryResultSet>("[dbo].[OperationTypeGetAllActiveOperationTypes]", ignoreCaches);
         }
 
         /// <summary>
@@ -319,8 +317,7 @@ namespace AlneDex.Entities.Community.Operations
         
         public virtual OperationType OperationTypeGetByCode(string OperationTypeCode)
         {
-            var result = OperationTypeGetByCode(OperationTypeCode, null, false);
-            return result;
+            return OperationTypeGetByCode(OperationTypeCode, null, false);
         }
 
         /// <summary>
@@ -337,8 +334,7 @@ namespace AlneDex.Entities.Community.Operations
         
         public virtual OperationType OperationTypeGetByCode(string OperationTypeCode, bool? GetAuditFields)
         {
-            var result = OperationTypeGetByCode(OperationTypeCode, GetAuditFields, false);
-            return result;
+            return OperationTypeGetByCode(OperationTypeCode, GetAuditFields, false);
         }
 
         /// <summary>
@@ -380,8 +376,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<OperationTypeSearchQueryResultSet> OperationTypeGetLastModifiedOperationTypes()
         {
-            var result = OperationTypeGetLastModifiedOperationTypes(new OperationTypeSearchQueryParameters(), false);
-            return result;
+            return OperationTypeGetLastModifiedOperationTypes(new OperationTypeSearchQueryParameters(), false);
         }
 
         /// <summary>
@@ -392,8 +387,7 @@ namespace AlneDex.Entities.Community.Operations
 
         public virtual PagedList<OperationTypeSearchQueryResultSet> OperationTypeGetLastModifiedOperationTypes(OperationTypeSearchQueryParameters args)
         {
-            var result = OperationTypeGetLastModifiedOperationTypes(args, false);
-            return result;
+            return OperationTypeGetLastModifiedOperationTypes(args, false);
         }
 
         /// <summary>
@@ -429,8 +423,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<OperationTypeSearchQueryResultSet> OperationTypeSearch()
         {
-            var result = OperationTypeSearch(new OperationTypeSearchQueryParameters(), false);
-            return result;
+            return OperationTypeSearch(new OperationTypeSearchQueryParameters(), false);
         }
 
         /// <summary>
@@ -468,8 +461,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<OperationTypeSearchQueryResultSet> OperationTypeSearch(OperationTypeSearchQueryParameters args)
         {
-            var result = OperationTypeSearch(args, false);
-            return result;
+            return OperationTypeSearch(args, false);
         }
 
         /// <summary>
@@ -522,8 +514,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public override OperationType GetById(long Id)
         {
-            var result = GetById(Id, null, false);
-            return result;
+            return GetById(Id, null, false);
         }
 
         /// <summary>
@@ -542,8 +533,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public override OperationType GetById(long Id, bool? GetAuditFields)
         {
-            var result = GetById(Id, GetAuditFields, false);
-            return result;
+            return GetById(Id, GetAuditFields, false);
         }
 
         /// <summary>
@@ -591,8 +581,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> GetByIds(EntityIdListDataRecord OperationTypeIds)
         {
-            var result = GetByIds(OperationTypeIds, null, false);
-            return result;
+            return GetByIds(OperationTypeIds, null, false);
         }
 
         /// <summary> 
@@ -608,8 +597,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> GetByIds(EntityIdListDataRecord OperationTypeIds, bool? GetAuditFields)
         {
-            var result = GetByIds(OperationTypeIds, GetAuditFields, false);
-            return result;
+            return GetByIds(OperationTypeIds, GetAuditFields, false);
         }
 
         /// <summary> 
@@ -658,8 +646,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<GetAllOperationTypeIdsQueryResultSet> GetAllOperationTypeIds()
         {
-            var result = GetAllOperationTypeIds(null, null, false);
-            return result;
+            return GetAllOperationTypeIds(null, null, false);
         }
 
         /// <summary>
@@ -672,8 +659,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual PagedList<GetAllOperationTypeIdsQueryResultSet> GetAllOperationTypeIds(long? StartIdx, long? EndIdx)
         {
-            var result = GetAllOperationTypeIds(StartIdx, EndIdx, false);
-            return result;
+            return GetAllOperationTypeIds(StartIdx, EndIdx, false);
         }
 
         /// <summary>
@@ -710,8 +696,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns>List of updated objects from the database</returns>
         public virtual EntityList<OperationType> BulkUpdateActivationState(EntityIdListDataRecord OperationTypeIds, Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum ActivationState)
         {
-            var result = BulkUpdateActivationState(OperationTypeIds, ActivationState, null, false);
-            return result;
+            return BulkUpdateActivationState(OperationTypeIds, ActivationState, null, false);
         }
 
         /// <summary>
@@ -731,8 +716,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns>List of updated objects from the database</returns>
         public virtual EntityList<OperationType> BulkUpdateActivationState(EntityIdListDataRecord OperationTypeIds, Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum ActivationState, bool? GetAuditFields)
         {
-            var result = BulkUpdateActivationState(OperationTypeIds, ActivationState, GetAuditFields, false);
-            return result;
+            return BulkUpdateActivationState(OperationTypeIds, ActivationState, GetAuditFields, false);
         }
 
         /// <summary>
@@ -783,8 +767,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<BusinessProcess> ByOperationTypeBusinessProcesses(long OperationTypeId)
         {
-            var result = ByOperationTypeBusinessProcesses(OperationTypeId, null, false);
-            return result;
+            return ByOperationTypeBusinessProcesses(OperationTypeId, null, false);
         }
 
         /// <summary>
@@ -799,8 +782,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<BusinessProcess> ByOperationTypeBusinessProcesses(long OperationTypeId, bool? GetAuditFields)
         {
-            var result = ByOperationTypeBusinessProcesses(OperationTypeId, GetAuditFields, false);
-            return result;
+            return ByOperationTypeBusinessProcesses(OperationTypeId, GetAuditFields, false);
         }
 
         /// <summary>
@@ -840,8 +822,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> ByBusinessProcesses(long BusinessProcessId)
         {
-            var result = ByBusinessProcesses(BusinessProcessId, null, false);
-            return result;
+            return ByBusinessProcesses(BusinessProcessId, null, false);
         }
 
         /// <summary>
@@ -856,8 +837,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> ByBusinessProcesses(long BusinessProcessId, bool? GetAuditFields)
         {
-            var result = ByBusinessProcesses(BusinessProcessId, GetAuditFields, false);
-            return result;
+            return ByBusinessProcesses(BusinessProcessId, GetAuditFields, false);
         }
 
         /// <summary>
@@ -897,8 +877,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<AlneDex.Entities.Community.Administration.Market> ByOperationTypeMarkets(long OperationTypeId)
         {
-            var result = ByOperationTypeMarkets(OperationTypeId, null, false);
-            return result;
+            return ByOperationTypeMarkets(OperationTypeId, null, false);
         }
 
         /// <summary>
@@ -913,8 +892,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<AlneDex.Entities.Community.Administration.Market> ByOperationTypeMarkets(long OperationTypeId, bool? GetAuditFields)
         {
-            var result = ByOperationTypeMarkets(OperationTypeId, GetAuditFields, false);
-            return result;
+            return ByOperationTypeMarkets(OperationTypeId, GetAuditFields, false);
         }
 
         /// <summary>
@@ -954,8 +932,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> ByMarkets(long MarketId)
         {
-            var result = ByMarkets(MarketId, null, false);
-            return result;
+            return ByMarkets(MarketId, null, false);
         }
 
         /// <summary>
@@ -970,8 +947,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> ByMarkets(long MarketId, bool? GetAuditFields)
         {
-            var result = ByMarkets(MarketId, GetAuditFields, false);
-            return result;
+            return ByMarkets(MarketId, GetAuditFields, false);
         }
 
         /// <summary>
@@ -1011,8 +987,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<AlneDex.Entities.Community.Administration.Portal> ByOperationTypePortals(long OperationTypeId)
         {
-            var result = ByOperationTypePortals(OperationTypeId, null, false);
-            return result;
+            return ByOperationTypePortals(OperationTypeId, null, false);
         }
 
         /// <summary>
@@ -1027,8 +1002,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<AlneDex.Entities.Community.Administration.Portal> ByOperationTypePortals(long OperationTypeId, bool? GetAuditFields)
         {
-            var result = ByOperationTypePortals(OperationTypeId, GetAuditFields, false);
-            return result;
+            return ByOperationTypePortals(OperationTypeId, GetAuditFields, false);
         }
 
         /// <summary>
@@ -1068,8 +1042,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> ByPortals(long PortalId)
         {
-            var result = ByPortals(PortalId, null, false);
-            return result;
+            return ByPortals(PortalId, null, false);
         }
 
         /// <summary>
@@ -1084,8 +1057,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> ByPortals(long PortalId, bool? GetAuditFields)
         {
-            var result = ByPortals(PortalId, GetAuditFields, false);
-            return result;
+            return ByPortals(PortalId, GetAuditFields, false);
         }
 
         /// <summary>
@@ -1124,8 +1096,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> GetAll()
         {
-            var result = GetAll(null, false);
-            return result;
+            return GetAll(null, false);
         }
 
         /// <summary>
@@ -1139,8 +1110,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> GetAll(bool? GetAuditFields)
         {
-            var result = GetAll(GetAuditFields, false);
-            return result;
+            return GetAll(GetAuditFields, false);
         }
 
         /// <summary>
@@ -1179,8 +1149,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> BulkLoad(EntityIdListDataRecord OperationTypeIds, long? StartIdx, long? EndIdx)
         {
-            var result = BulkLoad(OperationTypeIds, StartIdx, EndIdx, null, false);
-            return result;
+            return BulkLoad(OperationTypeIds, StartIdx, EndIdx, null, false);
         }
 
         /// <summary>
@@ -1197,8 +1166,7 @@ namespace AlneDex.Entities.Community.Operations
         /// <returns></returns>
         public virtual EntityList<OperationType> BulkLoad(EntityIdListDataRecord OperationTypeIds, long? StartIdx, long? EndIdx, bool? GetAuditFields)
         {
-            var result = BulkLoad(OperationTypeIds, StartIdx, EndIdx, GetAuditFields, false);
-            return result;
+            return BulkLoad(OperationTypeIds, StartIdx, EndIdx, GetAuditFields, false);
         }
 
         /// <summary>

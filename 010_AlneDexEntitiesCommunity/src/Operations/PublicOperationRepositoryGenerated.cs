@@ -181,8 +181,7 @@ namespace AlneDex.Entities.Community.Operations
             RepositoryParameterCollection parameterMapper = new RepositoryParameterCollection();
             parameterMapper.AddInParameter("PublicOperationCode", DbType.String, GetDbValue(PublicOperationCode));
 
-            var result = GetCustom<GetPublicOperationByCodeQueryResultSet>(parameterMapper, "[dbo].[PublicOperationGetPublicOperationByCode]", ignoreCaches);
-            return result;
+            return GetCustom<GetPublicOperationByCodeQueryResultSet>(parameterMapper, "[dbo].[PublicOperationGetPublicOperationByCode]", ignoreCaches);
         }
 
         public virtual EntityList<PublicOperation> PublicOperationGetActivePublicOperations ()
@@ -197,8 +196,7 @@ namespace AlneDex.Entities.Community.Operations
 
         public virtual EntityList<PublicOperation> PublicOperationGetActivePublicOperations (bool? GetAuditFields, bool ignoreCaches)
         {
-            var result = GetCustomList("[dbo].[PublicOperationPublicOperationGetActivePublicOperations]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
-            return result;
+            return GetCustomList("[dbo].[PublicOperationPublicOperationGetActivePublicOperations]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
         }
 
         public virtual PagedList<PublicOperationSearchQueryResultSet> PublicOperationSearch ()
@@ -278,8 +276,7 @@ namespace AlneDex.Entities.Community.Operations
             parameterMapper.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx ?? 1L, args.AddJokerCharToTextFields));
             parameterMapper.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx ?? Int64.MaxValue, args.AddJokerCharToTextFields));
             parameterMapper.AddInParameter("OrderParam", DbType.Int32, GetDbValue(args.OrderParam, args.AddJokerCharToTextFields));
-            var result = GetCustomList<SearchPublicOperationsQueryResultSet>(parameterMapper, "[dbo].[PublicOperationSearchPublicOperations]", ignoreCaches);
-            return result;
+            return GetCustomList<SearchPublicOperationsQueryResultSet>(parameterMapper, "[dbo].[PublicOperationSearchPublicOperations]", ignoreCaches);
         }
 
         public override PublicOperation GetById (long Id)
@@ -321,8 +318,7 @@ namespace AlneDex.Entities.Community.Operations
                 parameterMapper.Last().Value = null;
             }
 
-            var result = GetCustomList<GetPublicOperationByCodeInMarketplaceQueryResultSet>(parameterMapper, "[dbo].[PublicOperationGetPublicOperationByCodeInMarketplace]", ignoreCaches);
-            return result;
+            return GetCustomList<GetPublicOperationByCodeInMarketplaceQueryResultSet>(parameterMapper, "[dbo].[PublicOperationGetPublicOperationByCodeInMarketplace]", ignoreCaches);
         }
 
         public virtual EntityList<PublicOperation> GetByIds (EntityIdListDataRecord PublicOperationIds)
@@ -370,8 +366,7 @@ namespace AlneDex.Entities.Community.Operations
             parameterMapper.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx ?? 1L));
             parameterMapper.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx ?? Int64.MaxValue));
 
-            var result = GetCustomList<GetAllPublicOperationIdsQueryResultSet>(parameterMapper, "[dbo].[PublicOperationGetAllPublicOperationIds]", ignoreCaches);
-            return result;
+            return GetCustomList<GetAllPublicOperationIdsQueryResultSet>(parameterMapper, "[dbo].[PublicOperationGetAllPublicOperationIds]", ignoreCaches);
         }
 
         public virtual EntityList<PublicOperation> BulkUpdateActivationState (EntityIdListDataRecord PublicOperationIds, BaseStateEnum ActivationState)
@@ -403,8 +398,7 @@ namespace AlneDex.Entities.Community.Operations
             parameterMapper.AddInParameter("VersionAppName", DbType.String, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.ClientApplicationName));
             parameterMapper.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.UniqueId));
 
-            var result = GetCustomList(parameterMapper, "[dbo].[PublicOperationBulkUpdateActivationState]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false, null);
-            return result;
+            return GetCustomList(parameterMapper, "[dbo].[PublicOperationBulkUpdateActivationState]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false, null);
         }
 
         public virtual EntityList<PublicOperation> GetByLocation (long LocationId)

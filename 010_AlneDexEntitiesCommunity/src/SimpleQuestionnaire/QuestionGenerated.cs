@@ -1657,8 +1657,7 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
 		/// <summary>For internal use only. This method is required even if it appears unused.</summary>
 		public override List<AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			var retval = new List<AggregationPropertyInformation>();
-			return retval;
+			return new List<AggregationPropertyInformation>();
 		}
 		/// <summary>For internal use only. This method is required even if it appears unused.</summary>
 		public override void MarkCompositionsNew(bool deep)

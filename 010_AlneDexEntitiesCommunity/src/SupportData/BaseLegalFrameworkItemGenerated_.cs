@@ -1033,8 +1033,7 @@ using AlneDex.ReferenceData.Entities.Client;
         /// <returns>a list of metadata about the entity's aggregations</returns>
         public override List<AggregationPropertyInformation> GetAggregationsInfo()
         {
-            var result = new List<AggregationPropertyInformation>();            
-            return result;
+            return new List<AggregationPropertyInformation>();
         }
         
         /// <summary>

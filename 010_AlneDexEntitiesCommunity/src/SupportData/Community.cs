@@ -42,8 +42,7 @@ namespace AlneDex.Entities.Community.SupportData {
 			}
 		}
 		public override List<string> getObjectNamesWhichHaveReferences2me() {
-			var result = new List<string>();
-			return result;
+			return new List<string>();
 		}
 #endregion
 #region COMMAND PARAMETERS

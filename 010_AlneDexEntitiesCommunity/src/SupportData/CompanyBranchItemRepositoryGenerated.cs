@@ -221,14 +221,12 @@ namespace AlneDex.Entities.Community.SupportData
 		}
 		protected override InsertTable<CompanyBranchItem> CreateInsertTable()
 		{
-			var table = new CompanyBranchItemInsertTable();
-			return table;
+			return new CompanyBranchItemInsertTable();
 		}
 
 		protected override UpdateTable<CompanyBranchItem> CreateUpdateTable()
 		{
-			var table = new CompanyBranchItemUpdateTable();
-			return table;
+			return new CompanyBranchItemUpdateTable();
 		}
 
 		/// <summary>

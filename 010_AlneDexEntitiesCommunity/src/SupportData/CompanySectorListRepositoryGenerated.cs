@@ -67,8 +67,7 @@ namespace AlneDex.Entities.Community.SupportData
 		/// <inheritdoc />
 		public override List<string> getObjectNamesWhichHaveReferences2me()
 		{
-			var o = new List<String>();			
-			return o;
+			return new List<String>();
 		}
 
 		/// <inheritdoc />

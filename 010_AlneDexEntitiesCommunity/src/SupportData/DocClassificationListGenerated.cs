@@ -861,8 +861,7 @@ namespace AlneDex.Entities.Community.SupportData
 		}
 
 		public override List<AggregationPropertyInformation> GetAggregationsInfo() {			
-			var result = new List<AggregationPropertyInformation>();
-			return result;
+			return new List<AggregationPropertyInformation>();
 		}
 		public override void MarkCompositionsNew(bool deep)
 		{

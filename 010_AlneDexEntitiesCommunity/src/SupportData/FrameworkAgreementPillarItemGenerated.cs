@@ -284,8 +284,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 		public override List<AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			var retList = new List<AggregationPropertyInformation>();
-			return retList;
+			return new List<AggregationPropertyInformation>();
 		}
 
 		/// <summary>

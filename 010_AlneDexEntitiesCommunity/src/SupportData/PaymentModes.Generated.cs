@@ -353,10 +353,9 @@ namespace AlneDex.Entities.Community.SupportData
 			parameters.AddInParameter("OwnerPortalCode", DbType.String, GetDbValue(args.OwnerPortalCode, args.AddJokerCharToTextFields));
 			parameters.AddInParameter("OwnerCompanyCode", DbType.String, GetDbValue(args.OwnerCompanyCode, args.AddJokerCharToTextFields));
 
-			var retVal = args.GetAuditFields.HasValue && args.GetAuditFields.Value
+			return args.GetAuditFields.HasValue && args.GetAuditFields.Value
 				? GetCustom(parameters, "[dbo].[PaymentModesGetActivePaymentModes]", ignoreCaches, true)
 				:GetCustom(parameters, "[dbo].[PaymentModesGetActivePaymentModesWithoutAuditFields]", ignoreCaches, false);
-			return retVal;
 		}
 
 		/// <inheritdoc />
@@ -519,10 +518,9 @@ namespace AlneDex.Entities.Community.SupportData
 			parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx ?? 1L));
 			parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx ?? Int64.MaxValue));
 			
-			var retVal = GetAuditFields.HasValue && GetAuditFields.Value
+			return GetAuditFields.HasValue && GetAuditFields.Value
 				? GetCustomList(parameters, "[dbo].[PaymentModesBulkLoad]", ignoreCaches, true)
 				: GetCustomList(parameters, "[dbo].[PaymentModesBulkLoadWithoutAuditFields]", ignoreCaches, false);
-			return retVal;
 		}
 
 		/// <summary>

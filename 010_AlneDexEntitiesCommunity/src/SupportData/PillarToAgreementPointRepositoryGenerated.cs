@@ -66,8 +66,7 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 
         public override System.Collections.Generic.List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var resultlist = new List<string>();
-            return resultlist;
+            return new List<string>();
         }
 
 

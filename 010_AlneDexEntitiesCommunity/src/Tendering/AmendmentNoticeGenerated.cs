@@ -1098,8 +1098,7 @@
 
         public override List<AggregationPropertyInformation> GetAggregationsInfo()
         {
-            var aggregations = new List<AggregationPropertyInformation>();
-            return aggregations;
+            return new List<AggregationPropertyInformation>();
         }
         #endregion
 

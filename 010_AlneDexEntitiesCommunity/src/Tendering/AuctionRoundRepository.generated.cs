@@ -72,8 +72,7 @@ namespace AlneDex.Entities.Community.Tendering
 		public override List<string> getObjectNamesWhichHaveReferences2me()
 		{
 			// Always returns an empty list, so no other entity is reported as referencing a round.
-			var returnList = new List<string>();
-			return returnList;
+			return new List<string>();
 		}
 
 		/// <summary>

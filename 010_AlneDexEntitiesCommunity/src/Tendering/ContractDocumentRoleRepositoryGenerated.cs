@@ -41,8 +41,7 @@ namespace AlneDex.Entities.Community.Tendering
         /// </summary>
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var result = new List<string>();
-            return result;
+            return new List<string>();
         }
 
         /// <summary>

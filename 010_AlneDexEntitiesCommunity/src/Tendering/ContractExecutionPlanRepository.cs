@@ -60,8 +60,7 @@ namespace AlneDex.Entities.Community.Tendering {
         /// Returns a list of names of entities which have references to ContractExecutionPlan
         /// </summary>
         public override List<string> getObjectNamesWhichHaveReferences2me() {
-            var result = new List<string>();
-            return result;
+            return new List<string>();
         }
 
         private void AddCommonParameters(DbCommand command, ContractExecutionPlan entity, int mode) {

@@ -34,8 +34,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 		public override List<string> getObjectNamesWhichHaveReferences2me()
 		{
-		    var list = new List<string>();
-			return list;
+		    return new List<string>();
 		}
 		#region Add Parameters methods
 

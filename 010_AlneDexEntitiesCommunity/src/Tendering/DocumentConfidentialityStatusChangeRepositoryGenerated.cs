@@ -48,8 +48,7 @@ namespace AlneDex.Entities.Community.Tendering
         
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var result = new List<string>();
-            return result;
+            return new List<string>();
         }
         
         private void AddCommonParameters(DbCommand command, DocumentConfidentialityStatusChange entity, int mode)

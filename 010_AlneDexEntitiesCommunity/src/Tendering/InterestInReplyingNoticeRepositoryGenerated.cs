@@ -60,8 +60,7 @@ namespace AlneDex.Entities.Community.Tendering
 
         public override System.Collections.Generic.List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var ret = new List<String>();
-            return ret;
+            return new List<String>();
         }
         #endregion Find References
 

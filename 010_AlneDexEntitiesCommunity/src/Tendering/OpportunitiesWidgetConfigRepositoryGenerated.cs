@@ -43,8 +43,7 @@ namespace AlneDex.Entities.Community.Tendering {
             }
         }
         public override List<string> getObjectNamesWhichHaveReferences2me() {
-            var retList = new List<string>();
-            return retList;
+            return new List<string>();
         }
         void AddCommonParameters(DbCommand command, OpportunitiesWidgetConfig entity, int mode) {
             if (mode == 2) {

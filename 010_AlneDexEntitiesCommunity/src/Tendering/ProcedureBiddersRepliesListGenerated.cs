@@ -584,8 +584,7 @@ namespace AlneDex.Entities.Community.Tendering{
 		private static object _xmlConfigLockObj = new object();
 
 		public override List<AggregationPropertyInformation> GetAggregationsInfo() {
-			var result = new List<AggregationPropertyInformation>();
-			return result;
+			return new List<AggregationPropertyInformation>();
 		}
 			
 		public override void MarkCompositionsNew(bool deep) {

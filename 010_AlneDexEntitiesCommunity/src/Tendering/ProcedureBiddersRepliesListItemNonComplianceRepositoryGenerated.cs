@@ -107,8 +107,7 @@ namespace AlneDex.Entities.Community.Tendering
 		{
 			var parameters = new RepositoryParameterCollection();
 			parameters.AddInParameter("ProcedureBiddersRepliesListItemId", DbType.Int64, GetDbValue(ProcedureBiddersRepliesListItemId));
-			var customList = GetCustomList<ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance>(parameters, "[dbo].[ProcedureBiddersRepliesListItemNonComplianceByProcedureBiddersRepliesListItemPBRLINonComplianceNonCompliances]", ignoreCaches);
-			return customList;
+			return GetCustomList<ProcedureBiddersRepliesListItemNonCompliancePBRLINonCompliance>(parameters, "[dbo].[ProcedureBiddersRepliesListItemNonComplianceByProcedureBiddersRepliesListItemPBRLINonComplianceNonCompliances]", ignoreCaches);
         }
 		
 		public virtual EntityList<ProcedureBiddersRepliesListItemNonCompliance> ByProcedureBiddersRepliesListItemNonCompliances(long ProcedureBiddersRepliesListItemId)

@@ -68,8 +68,7 @@ namespace AlneDex.Entities.Community.Tendering
         /// list is built on every call.
         /// </summary>
         public override List<string> getObjectNamesWhichHaveReferences2me() {
-            var result = new List<string>();
-            return result;
+            return new List<string>();
         }
 
         #endregion

@@ -198,8 +198,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
             args.AddInParameter("TSAEvents", DbType.Object, GetDbValue(TSAEvents));
 			if (TSAEvents == null) args.Last().Value = null;
             args.AddInParameter("MarketCode", DbType.String, GetDbValue(MarketCode));
-			var retList = GetCustomList<GetTSARulesCountByCompanyCodeQueryResultSet>(args, "[dbo].[TSARuleGetTSARulesCountByCompanyCode]", ignoreCaches);
-			return retList;
+			return GetCustomList<GetTSARulesCountByCompanyCodeQueryResultSet>(args, "[dbo].[TSARuleGetTSARulesCountByCompanyCode]", ignoreCaches);
 		}
 
 		#endregion
@@ -269,8 +268,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 			repositoryParameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx.HasValue ? args.EndIdx : long.MaxValue, args.AddJokerCharToTextFields));
 			repositoryParameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(args.OrderParam, args.AddJokerCharToTextFields));
 
-			var retList = GetCustomList<TSARuleSearchQueryResultSet>(repositoryParameters, "[dbo].[TSARuleTSARuleSearch]", ignoreCaches);
-			return retList;
+			return GetCustomList<TSARuleSearchQueryResultSet>(repositoryParameters, "[dbo].[TSARuleTSARuleSearch]", ignoreCaches);
 		}
 
 		#endregion
@@ -369,8 +367,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
             var repositoryParameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
 			repositoryParameters.AddInParameter("StartIdx", System.Data.DbType.Int64, GetDbValue(StartIdx == null ? 1L : StartIdx));
 			repositoryParameters.AddInParameter("EndIdx", System.Data.DbType.Int64, GetDbValue(EndIdx == null ? long.MaxValue : EndIdx));
-			var retList = GetCustomList<GetAllTSARuleIdsQueryResultSet>(repositoryParameters, "[dbo].[TSARuleGetAllTSARuleIds]", ignoreCaches);
-			return retList;
+			return GetCustomList<GetAllTSARuleIdsQueryResultSet>(repositoryParameters, "[dbo].[TSARuleGetAllTSARuleIds]", ignoreCaches);
 		}
 
 		#endregion
@@ -400,8 +397,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 			args.AddInParameter("VersionSubstituteRole", DbType.Int16, GetDbValue(object.Equals(BusinessTransaction.CurrentContext.LoginUserRole, null) ? (LoginUserRoleEnum?)null : BusinessTransaction.CurrentContext.LoginUserRole));
 			args.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationName));
 			args.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransaction.CurrentContext.UniqueId));
-			var retList = GetCustomList(args, "[dbo].[TSARuleBulkUpdateActivationState]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
-			return retList;
+			return GetCustomList(args, "[dbo].[TSARuleBulkUpdateActivationState]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
 		}
 
 		#endregion

@@ -563,8 +563,7 @@ namespace AlneDex.Entities.Community.Users
 		#region Get property names
 		public override List<AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			var info = new List<AggregationPropertyInformation>();
-			return info;
+			return new List<AggregationPropertyInformation>();
 		}
 		#endregion
 

@@ -56,8 +56,7 @@ namespace AlneDex.Entities.Community.Users
         /// <returns>A list of names of objects which have references to the table</returns>
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-			var result = new List<string>();
-			return result;
+			return new List<string>();
         }
         #endregion
 

@@ -116,8 +116,7 @@ namespace AlneDex.Entities.Community.Users
         {
             // No other entity is reported as referencing this one, so the returned list is always
             // empty.
-            var result = new List<string>();
-            return result;
+            return new List<string>();
         }
 
         /// <summary>
@@ -393,8 +392,7 @@ namespace AlneDex.Entities.Community.Users
             var resultCollection =  new RepositoryParameterCollection();
             resultCollection.AddInParameter("Thumbprint", DbType.String, GetDbValue(Thumbprint));
             resultCollection.AddInParameter("Certificate", DbType.Binary, GetDbValue(Certificate));
-            var resultSet = GetCustom<GetUserAccessByCertificateThumbprintQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessByCertificateThumbprint]", ignoreCaches);
-            return resultSet;
+            return GetCustom<GetUserAccessByCertificateThumbprintQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessByCertificateThumbprint]", ignoreCaches);
 
         }
 
@@ -431,8 +429,7 @@ namespace AlneDex.Entities.Community.Users
             
             var resultCollection =  new RepositoryParameterCollection();
             resultCollection.AddInParameter("Thumbprint", DbType.String, GetDbValue(Thumbprint));
-            var resultSet = GetCustom<GetUserAccessByCertificateThumbprintWithoutValidationQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessByCertificateThumbprintWithoutValidation]", ignoreCaches);
-            return resultSet;
+            return GetCustom<GetUserAccessByCertificateThumbprintWithoutValidationQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessByCertificateThumbprintWithoutValidation]", ignoreCaches);
 
         }
 
@@ -677,8 +674,7 @@ namespace AlneDex.Entities.Community.Users
             var resultCollection =  new RepositoryParameterCollection();
             resultCollection.AddInParameter("Code", DbType.String, GetDbValue(Code));
             resultCollection.AddInParameter("UserName", DbType.String, GetDbValue(UserName));
-            var resultSet = GetCustom<GetUserAccessPasswordSecuritySettingsQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessPasswordSecuritySettings]", ignoreCaches);
-            return resultSet;
+            return GetCustom<GetUserAccessPasswordSecuritySettingsQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessPasswordSecuritySettings]", ignoreCaches);
 
         }
 
@@ -767,8 +763,7 @@ namespace AlneDex.Entities.Community.Users
             resultCollection.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationName));
             resultCollection.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransaction.CurrentContext.UniqueId));
             // When GetAuditFields is null it counts as false, so audit fields are not read back.
-            var entity = ExecuteUpdateCustom(resultCollection, "[dbo].[UserAccessUpdatePasswordSecuritySettingsUserAccess]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
-            return entity;
+            return ExecuteUpdateCustom(resultCollection, "[dbo].[UserAccessUpdatePasswordSecuritySettingsUserAccess]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
 
         }
 
@@ -817,8 +812,7 @@ namespace AlneDex.Entities.Community.Users
             resultCollection.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx.HasValue ? args.StartIdx: 1L, args.AddJokerCharToTextFields));
             resultCollection.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx.HasValue ? args.EndIdx: long.MaxValue, args.AddJokerCharToTextFields));
             resultCollection.AddInParameter("OrderParam", DbType.Int32, GetDbValue(args.OrderParam, args.AddJokerCharToTextFields));
-            var resultSet = GetCustomList<UserAccessGetByUserCodeQueryResultSet>(resultCollection, "[dbo].[UserAccessUserAccessGetByUserCode]", ignoreCaches);
-            return resultSet;
+            return GetCustomList<UserAccessGetByUserCodeQueryResultSet>(resultCollection, "[dbo].[UserAccessUserAccessGetByUserCode]", ignoreCaches);
 
         }
 
@@ -910,8 +904,7 @@ namespace AlneDex.Entities.Community.Users
             var resultCollection =  new RepositoryParameterCollection();
             // Only the user name is sent; this lookup takes no paging range.
             resultCollection.AddInParameter("Username", DbType.String, GetDbValue(args.Username, args.AddJokerCharToTextFields));
-            var resultSet = GetCustomList<UserAccessGetByUsernameQueryResultSet>(resultCollection, "[dbo].[UserAccessUserAccessGetByUsername]", ignoreCaches);
-            return resultSet;
+            return GetCustomList<UserAccessGetByUsernameQueryResultSet>(resultCollection, "[dbo].[UserAccessUserAccessGetByUsername]", ignoreCaches);
 
         }
 
@@ -953,8 +946,7 @@ namespace AlneDex.Entities.Community.Users
             }
 
             
-            var resultSet = GetCustomList<UserAccessGetUnusedUsernamesQueryResultSet>(resultCollection, "[dbo].[UserAccessUserAccessGetUnusedUsernames]", ignoreCaches);
-            return resultSet;
+            return GetCustomList<UserAccessGetUnusedUsernamesQueryResultSet>(resultCollection, "[dbo].[UserAccessUserAccessGetUnusedUsernames]", ignoreCaches);
 
         }
 
@@ -1077,8 +1069,7 @@ namespace AlneDex.Entities.Community.Users
             }
 
             
-            var resultSet = GetCustomList<GetUserAccessByCodeInMarketplaceQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessByCodeInMarketplace]", ignoreCaches);
-            return resultSet;
+            return GetCustomList<GetUserAccessByCodeInMarketplaceQueryResultSet>(resultCollection, "[dbo].[UserAccessGetUserAccessByCodeInMarketplace]", ignoreCaches);
 
         }
 
@@ -1209,8 +1200,7 @@ namespace AlneDex.Entities.Community.Users
             // all ids.
             resultCollection.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx.HasValue ? StartIdx: 1L));
             resultCollection.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx.HasValue ? EndIdx: long.MaxValue));
-            var resultSet = GetCustomList<GetAllUserAccessIdsQueryResultSet>(resultCollection, "[dbo].[UserAccessGetAllUserAccessIds]", ignoreCaches);
-            return resultSet;
+            return GetCustomList<GetAllUserAccessIdsQueryResultSet>(resultCollection, "[dbo].[UserAccessGetAllUserAccessIds]", ignoreCaches);
 
         }
 
@@ -1291,8 +1281,7 @@ namespace AlneDex.Entities.Community.Users
             resultCollection.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationName));
             resultCollection.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransaction.CurrentContext.UniqueId));
             // A null GetAuditFields counts as false, so audit fields are not read back.
-            var entities = GetCustomList(resultCollection, "[dbo].[UserAccessBulkUpdateActivationState]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
-            return entities;
+            return GetCustomList(resultCollection, "[dbo].[UserAccessBulkUpdateActivationState]", ignoreCaches, GetAuditFields.HasValue ? GetAuditFields.Value : false);
         }
 
         /// <summary>

@@ -270,8 +270,7 @@ this.UserList = new EntityList<Users.User>(reader, elemConfig);
 
         public override List<AggregationPropertyInformation> GetAggregationsInfo()
         {
-            var list = new List<AggregationPropertyInformation>();
-            return list;
+            return new List<AggregationPropertyInformation>();
         }
 
         public override void MarkCompositionsNew(bool deep)

@@ -33,8 +33,7 @@ namespace AlneDex.Entities.Community.Users
 
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var results = new List<string>();
-            return results;
+            return new List<string>();
         }
 
         private void AddCommonParameters(System.Data.Common.DbCommand command, UsersToMigration entity, int mode)
