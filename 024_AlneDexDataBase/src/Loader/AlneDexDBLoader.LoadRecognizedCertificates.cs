@@ -61,7 +61,7 @@ namespace AlneDex.DataBase.Loader
                 }
                 // A value of "0" in the file is stored as type 1; any other value, including an
                 // empty one, is stored as type 0.
-                createObject.CertificateType = (rootElement.GetElementsByTagName("certificateType")[0].InnerText == "0") ? (CertificateTypeDataContract)1 : 0;
+                createObject.CertificateType = (rootElement.GetElementsByTagName("certificateType")[0].InnerText == "0") ? CertificateTypeDataContract.CA : CertificateTypeDataContract.Normal;
                 createObject.OCSPLocation = rootElement.GetElementsByTagName("OCSPLocation")[0].InnerText;
                 // The element is spelt CRLAdress; the data file must use this exact name.
                 createObject.CRLAddress = rootElement.GetElementsByTagName("CRLAdress")[0].InnerText;
@@ -83,11 +83,11 @@ namespace AlneDex.DataBase.Loader
                     // four driver attributes are required.
                     if (driverNode.Attributes["os"].InnerText.CompareTo("mac") == 0)
                     {
-                        driversCreateObject.OperatingSystem = (OperatingSystemDataContract)1;
+                        driversCreateObject.OperatingSystem = OperatingSystemDataContract.Mac;
                     }
                     else
                     {
-                        driversCreateObject.OperatingSystem = (OperatingSystemDataContract)0;
+                        driversCreateObject.OperatingSystem = OperatingSystemDataContract.Linux;
                     }
                     if (driverNode.Attributes["manualPassword"].InnerText.CompareTo("true") == 0)
                     {
