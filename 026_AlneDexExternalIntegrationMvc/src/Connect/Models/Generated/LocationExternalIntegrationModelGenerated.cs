@@ -108,8 +108,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 	{
 		protected override bool OnValidate(LocationExternalIntegrationModel node)
 		{
-			var isValid = true;			
-			return isValid;
+			return true;
 		}
 	}
 

@@ -80,8 +80,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 	{
 		protected override bool OnValidate(LocationInstanceExternalIntegrationModel node)
 		{
-			var isValid = true;			
-			return isValid;
+			return true;
 		}
 	}
 

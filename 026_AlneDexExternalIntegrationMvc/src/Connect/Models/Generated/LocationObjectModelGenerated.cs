@@ -140,8 +140,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models.Generated
 	{
 		protected override bool OnValidate(LocationObjectModel node)
 		{
-			var isValid = true;			
-			return isValid;
+			return true;
 		}
 	}
 

@@ -12,8 +12,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models.Generated
 		/// </summary>
 		protected override bool OnValidate(AuctionDefinitionContractModel node)
 		{
-			var ret = true;
-			return ret;
+			return true;
 		}
 		
 	}
