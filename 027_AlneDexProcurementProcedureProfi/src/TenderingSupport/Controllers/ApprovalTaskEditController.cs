@@ -842,8 +842,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
 
         private long GetDocumentIdFromParentControler()
         {
-            var retVal = (long)CallParentControllerMethod("PrintToFile", null);
-            return retVal;   
+            return (long)CallParentControllerMethod("PrintToFile", null);   
         }
 
         /// <summary>

@@ -83,8 +83,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                     {
                         // Visibility is fixed to true here, so hiding this div has to be done
                         // elsewhere.
-                        var ret =  true ;
-                        return ret;
+                        return true;
                     }),
                     ParentElement = this._fdsApprovalAreaFielSet2,
                 };
@@ -202,8 +201,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                     CssClass = "ApprovalButtons",
                     IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() =>
                     {
-                        var ret =  true ;
-                        return ret;
+                        return true;
                     }),
                     ParentElement = this._fdsApprovalAreaFielSet2,
                 };
