@@ -49,8 +49,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
             if(ctrl == null)
                 throw new ArgumentNullException("ctrl");
 
-            var result = CreateMVCViewDateTimeBox(dataSource, setUpDataSource, ctrl);
-            return result;
+            return CreateMVCViewDateTimeBox(dataSource, setUpDataSource, ctrl);
         }
 
         public override MVCViewElement CreatePropertyBindedViewElement(
@@ -63,8 +62,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
             if(ctrl == null)
                 throw new ArgumentNullException("ctrl");
 
-            var result = CreateMVCViewDateTimeBox(dataSource, setUpDataSource, ctrl);
-            return result;
+            return CreateMVCViewDateTimeBox(dataSource, setUpDataSource, ctrl);
         }
 
         public MVCViewDateTimeBox CreateMVCViewDateTimeBox(

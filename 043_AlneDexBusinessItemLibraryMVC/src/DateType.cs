@@ -48,8 +48,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
             if(ctrl == null)
                 throw new ArgumentNullException("ctrl");
 
-            var result = CreateMVCViewDateBox(dataSource, setUpDataSource, ctrl);
-            return result;
+            return CreateMVCViewDateBox(dataSource, setUpDataSource, ctrl);
         }
 
         public override MVCViewElement CreatePropertyBindedViewElement(
@@ -62,8 +61,7 @@ namespace AlneDex.BusinessItemLibrary.MVC
             if(ctrl == null)
                 throw new ArgumentNullException("ctrl");
 
-            var result = CreateMVCViewDateBox(dataSource, setUpDataSource, ctrl);
-            return result;
+            return CreateMVCViewDateBox(dataSource, setUpDataSource, ctrl);
         }
 
         public MVCViewDateBox CreateMVCViewDateBox(
