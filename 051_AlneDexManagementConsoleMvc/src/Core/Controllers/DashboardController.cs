@@ -220,33 +220,30 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
         {
             // A single label instance is built here and shared as the AssociatedLabel of all four
             // filter selects of a widget item.
-            var result = new MVCViewLabel(null) { Id = string.Empty, Controller = this, Text = ManagementConsoleSentences.CoreMessages.DashboardFilter};
-            return result;
+            return new MVCViewLabel(null) { Id = string.Empty, Controller = this, Text = ManagementConsoleSentences.CoreMessages.DashboardFilter};
         }
 
         private MVCViewSpan InitializeNoneName(DashboardItemModel model)
         {
             // Every element id in this controller starts with the node name and an underscore. Two
             // nodes with the same name would therefore produce the same element ids.
-            var result = new MVCViewSpan(null) 
+            return new MVCViewSpan(null) 
                                 { Id = model.Node.Value.Name.Value + "_" + "NodeName", 
                                   Controller = this,
                                   Text = new StringValueWrapper(model.Node.Value.Name.Value) };
-            return result;
         }
 
         private MVCViewSpan InitializeRefreshDate(DashboardItemModel model)
         {
             // Both ValueNode and Text refer to the model's RefreshDate node, so the span shows
             // whatever value FillDashboardItem last stored there.
-            var result = new MVCViewSpan(null)
+            return new MVCViewSpan(null)
             {
                 Id = model.Node.Value.Name.Value + "_" + "RefreshDate",
                 Controller = this,
                 ValueNode = () => model.RefreshDate,
                 Text = model.RefreshDate
             };
-            return result;
         }
 
         /// <summary>
@@ -772,8 +769,7 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
         private MVCViewSpan InitializeEventReportingErrorCount(DashboardItemModel model)
         {
             string idPrefix = model.Node.Value.Name.Value + "_";
-            var result = new MVCViewSpan(null) { Id = idPrefix + "ErrorCount", Controller = this, Text = new IntValueWrapper(model.EventReportErrors.Value.Value) };
-            return result;
+            return new MVCViewSpan(null) { Id = idPrefix + "ErrorCount", Controller = this, Text = new IntValueWrapper(model.EventReportErrors.Value.Value) };
         }
 
         /// <summary>
@@ -783,8 +779,7 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
         private MVCViewSpan InitializeEventReportingWarningsCount(DashboardItemModel model)
         {
             string idPrefix = model.Node.Value.Name.Value + "_";
-            var result = new MVCViewSpan(null) { Id = idPrefix + "WarningCount", Controller = this, Text = new IntValueWrapper(model.EventReportWarnings.Value.Value) };
-            return result;
+            return new MVCViewSpan(null) { Id = idPrefix + "WarningCount", Controller = this, Text = new IntValueWrapper(model.EventReportWarnings.Value.Value) };
         }
 
 
@@ -855,9 +850,8 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
         private MVCViewSpan InitializeEventReportingText(DashboardItemModel model)
         {
             string idPrefix = model.Node.Value.Name.Value + "_";
-            var result = new MVCViewSpan(null) { Id = idPrefix + "EventReportingText", Controller = this,
+            return new MVCViewSpan(null) { Id = idPrefix + "EventReportingText", Controller = this,
                                                   Text = new StringValueWrapper( String.Format(ManagementConsoleSentences.CoreMessages.DashboardStatusNew.Value, model.EventReportErrors.Value.Value)) };
-            return result;
         }
 
         /// <summary>
@@ -867,13 +861,12 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
         private MVCViewSpan InitializeEventReportingText2(DashboardItemModel model)
         {
             string idPrefix = model.Node.Value.Name.Value + "_";
-            var result = new MVCViewSpan(null)
+            return new MVCViewSpan(null)
             {
                 Id = idPrefix + "EventReportingText2",
                 Controller = this,
                 Text = new StringValueWrapper(String.Format(ManagementConsoleSentences.CoreMessages.DashboardOfNew.Value, model.TotalEventReportErrors.Value.Value, model.EventReportWarnings.Value.Value))
             };
-            return result;
         }
 
         /// <summary>
@@ -882,13 +875,12 @@ namespace AlneDex.ManagementConsole.Mvc.Core.Controllers
         private MVCViewSpan InitializeEventReportingText3(DashboardItemModel model)
         {
             string idPrefix = model.Node.Value.Name.Value + "_";
-            var result = new MVCViewSpan(null)
+            return new MVCViewSpan(null)
             {
                 Id = idPrefix + "EventReportingText3",
                 Controller = this,
                 Text = new StringValueWrapper(String.Format(ManagementConsoleSentences.CoreMessages.DashboardOf.Value, model.TotalEventReportWarnings.Value.Value))
             };
-            return result;
         }
 
         #endregion // EventReporting Information

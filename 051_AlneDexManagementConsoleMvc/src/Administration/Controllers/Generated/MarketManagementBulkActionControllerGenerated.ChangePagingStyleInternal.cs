@@ -61,7 +61,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated {
                 this.Model.SearchCriteria.Value = new AlneDex.Mvc.Community.Administration.Models.MarketSearchQueryParametersModel();
             }
             // The reset always goes back to this fixed default sort order.
-            this.Model.SearchCriteria.Value.OrderParam.Value = ((AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract)(11));
+            this.Model.SearchCriteria.Value.OrderParam.Value = AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.VersionDateDESC;
             this.Model.PageNumber.Value = 0;
             this.Model.StartIndex.Value = 1;
             // The visible range is reset to the first page: it starts at 1 and ends at the

@@ -413,7 +413,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             // sort the user already chose survives a reload. This line reads SearchCriteria.Value
             // directly, so it assumes the criteria object is already present.
             if (!Model.SearchCriteria.Value.OrderParam.HasValue)
-                Model.SearchCriteria.Value.OrderParam.Value = (MarketSearchOrderParamDataContract)11;
+                Model.SearchCriteria.Value.OrderParam.Value = MarketSearchOrderParamDataContract.VersionDateDESC;
         }
     }
 }

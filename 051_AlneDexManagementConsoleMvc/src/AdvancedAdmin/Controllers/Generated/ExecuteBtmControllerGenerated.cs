@@ -906,8 +906,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		/// </summary>
 		protected override ExecuteBtmModel CreateModel()
 		{
-			var retModel = new ExecuteBtmModel(ExecuteBtmInitActionEnum.Index, _currentPerspective);
-			return retModel;
+			return new ExecuteBtmModel(ExecuteBtmInitActionEnum.Index, _currentPerspective);
 		}
 
 		////START OF REGULAR ACTIONS////

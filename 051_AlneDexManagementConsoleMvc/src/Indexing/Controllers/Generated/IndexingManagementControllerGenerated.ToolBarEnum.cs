@@ -144,13 +144,12 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
             // Selected is true only for the item whose text equals the current Database. With no
             // Database, or a value that matches no list entry, no option is marked. Matching is by
             // exact, case-sensitive string equality, so duplicate entries are all marked.
-            var viewOption = new MVCViewOption
+            return new MVCViewOption
             {
                 Text = itemDatabases,
                 Value = itemDatabases,
                 Selected = Model.Database.HasValue && Model.Database.Value.Equals(itemDatabases.Value)
             };
-            return viewOption;
         }
 
         MVCViewElement GetElement_selDatabases()
@@ -167,13 +166,12 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
         MVCViewOption GetOptionForTreeNodeSystemObjects(StringValueNode itemObject)
         {
             // Same rule as the database options, matched against SystemObject.
-            var viewOption = new MVCViewOption
+            return new MVCViewOption
             {
                 Text = itemObject,
                 Value = itemObject,
                 Selected = Model.SystemObject.HasValue && Model.SystemObject.Value.Equals(itemObject.Value)
             };
-            return viewOption;
         }
 
         MVCViewElement GetElement_selObject()
@@ -196,13 +194,12 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
         {
             // Checked follows the same exact-match rule against IndexMethod. With no IndexMethod
             // no radio button starts checked.
-            var viewRadio = new MVCViewRadioButton
+            return new MVCViewRadioButton
             {
                 Text = itemIndexMethod,
                 Value = itemIndexMethod,
                 Checked = Model.IndexMethod.HasValue && Model.IndexMethod.Value.Equals(itemIndexMethod.Value)
             };
-            return viewRadio;
         }
 
         bool? GetValueForTreeNodeCount()

@@ -487,8 +487,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Models.Generated
         {
             // No model-wide rule is checked here, so the result is always true; add rules in an
             // override.
-            var isValid = true;
-            return isValid;
+            return true;
         }
     }
     /// <summary>
