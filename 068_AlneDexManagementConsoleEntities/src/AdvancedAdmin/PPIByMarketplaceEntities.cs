@@ -479,8 +479,7 @@ namespace AlneDex.ManagementConsole.Entities.AdvancedAdmin
         }
         public override System.Collections.Generic.List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation> GetAggregationsInfo()
         {
-            var list = new System.Collections.Generic.List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation>();
-            return list;
+            return new System.Collections.Generic.List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation>();
         }
 
         public override void MarkCompositionsNew(bool deep)
