@@ -954,8 +954,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 
         public override List<AggregationPropertyInformation> GetAggregationsInfo()
         {
-			var aggregationsInfo = new List<AggregationPropertyInformation>();
-            return aggregationsInfo;
+			return new List<AggregationPropertyInformation>();
         }
 
         /// <summary>

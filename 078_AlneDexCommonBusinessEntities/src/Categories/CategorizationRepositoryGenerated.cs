@@ -31,8 +31,7 @@ namespace AlneDex.CommonBusiness.Entities.Categories
 
 		public override List<string> getObjectNamesWhichHaveReferences2me()
 		{
-			var l = new List<string>();
-			return l;
+			return new List<string>();
 		}
 
 		private void AddCommonParameters(DbCommand command, Categorization entity, int mode)

@@ -452,8 +452,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 
         public override List<AggregationPropertyInformation> GetAggregationsInfo()
         {
-            var aggregationsInfo = new List<AggregationPropertyInformation>();
-            return aggregationsInfo;
+            return new List<AggregationPropertyInformation>();
         }
         
         //Call MarkNew for all compositions

@@ -53,8 +53,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-           var lRes = new List<string>();
-           return lRes;
+           return new List<string>();
         }
 
         #region AddParams method

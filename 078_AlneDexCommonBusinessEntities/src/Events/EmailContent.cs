@@ -48,8 +48,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
 
 		public override List<string> getObjectNamesWhichHaveReferences2me()
 		{
-			var aList = new List<string>();
-			return aList;
+			return new List<string>();
 		}
 
 

@@ -303,8 +303,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         
 		public override List<AggregationPropertyInformation> GetAggregationsInfo()
 		{
-			var result = new List<AggregationPropertyInformation>();					
-			return result;
+			return new List<AggregationPropertyInformation>();
 		}
 		
 		#endregion

@@ -41,8 +41,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
         }
         public override List<string> getObjectNamesWhichHaveReferences2me()
         {
-            var result = new List<string> { };
-            return result;
+            return new List<string> { };
         }
         
         private void AddCommonParameters(DbCommand command, EventOwner entity, int mode)

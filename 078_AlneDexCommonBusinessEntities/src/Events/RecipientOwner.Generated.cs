@@ -483,8 +483,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
     /// <returns>AggregationPropertyInformation</returns>
     public override List<AggregationPropertyInformation> GetAggregationsInfo()
     {
-      var aggregationInfoList = new List<AggregationPropertyInformation>();
-      return aggregationInfoList;
+      return new List<AggregationPropertyInformation>();
     }
 
     /// <summary>

@@ -35,8 +35,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
 
 
 		public override List<string> getObjectNamesWhichHaveReferences2me() {
-			var list=	new List<string>();
-			return list;
+			return new List<string>();
 		}
 
 
