@@ -488,7 +488,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
         {
             // The action is fixed here rather than read from the current step, unlike the buyer
             // dossier version below.
-            ActionNameEnum actionName = (ActionNameEnum) 42;
+            ActionNameEnum actionName = ActionNameEnum.Request_CreateProcedure;
             ProcedureProfileHelper.ChangeDocumentAccordingToAction(ppi, request, actionName);
             // The base state is recomputed after the action so that it matches the new custom
             // state.

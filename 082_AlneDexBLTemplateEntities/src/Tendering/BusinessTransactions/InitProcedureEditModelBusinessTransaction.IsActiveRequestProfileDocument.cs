@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		/// </summary>
 		private static bool HasRegionName52(AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegion o)
 		{
-			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)o).Name == ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum)52)).ToString();
+			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)o).Name == ((object)AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.Request_Schedule).ToString();
 		}
 
 		private static bool IsRequestScheduleRegion(AlneDex.ProcurementProcedureProfile.MetaModel.RegionBase o)
@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		/// </summary>
 		private static bool HasSpecificDateMapping62(AlneDex.ProcurementProcedureProfile.MetaModel.ConfiguredDateItem i)
 		{
-			return ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.ConfiguredDateItemGenerated)i).Mapping).Equals((object)((AlneDex.ProcurementProcedureProfile.MetaModel.SpecificDateMapping)62));
+			return ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.ConfiguredDateItemGenerated)i).Mapping).Equals((object)AlneDex.ProcurementProcedureProfile.MetaModel.SpecificDateMapping.DueDateForBidMaintenanceTerm);
 		}
 
 		private static bool IsDateType63(AlneDex.Entities.Marketplace.Tendering.RequestDate a)
@@ -84,7 +84,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		/// </summary>
 		private static bool IsFinancialSettingsProperty46(AlneDex.ProcurementProcedureProfile.MetaModel.Property p)
 		{
-			return p.PropertyName == ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.RequestFinancialSettingsPropertyEnum)46)).ToString();
+			return p.PropertyName == ((object)AlneDex.ProcurementProcedureProfile.MetaModel.RequestFinancialSettingsPropertyEnum.Model_CurrentRequest_FinancialSettings_ComplianceWagesPercentage).ToString();
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		/// </summary>
 		private static bool IsDocumentRegion57(AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion o)
 		{
-			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion)o).Name == ((AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum)57);
+			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion)o).Name == AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.Request_Questionnaire;
 		}
 
 		private static long GetRequestId(AlneDex.Services.Marketplace.Contracts.Tendering.GetProcedureRequestsReferenceAndPublishingDateByPPIQueryResultSetDataContract item)
@@ -125,7 +125,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		private static bool IsDocumentRegion87(AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion o)
 		{
-			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion)o).Name == ((AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum)87);
+			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion)o).Name == AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.RequestAmendment_Questionnaire;
 		}
 
 		private static string GetPimRegistryName(AlneDex.Entities.Marketplace.TenderingSupport.PimRegistry item)
@@ -143,12 +143,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 		/// </summary>
 		private static bool HasRegionName57(AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegion obj)
 		{
-			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)obj).Name == ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum)57)).ToString();
+			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)obj).Name == ((object)AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.Request_Questionnaire).ToString();
 		}
 
 		private static bool HasRegionName87(AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegion obj)
 		{
-			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)obj).Name == ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum)87)).ToString();
+			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)obj).Name == ((object)AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.RequestAmendment_Questionnaire).ToString();
 		}
 
 		/// <summary>
@@ -176,7 +176,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		private static bool HasActionName10(AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataAction o)
 		{
-			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataActionGenerated)o).Name == ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.ActionNameEnum)10)).ToString();
+			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataActionGenerated)o).Name == ((object)AlneDex.ProcurementProcedureProfile.MetaModel.ActionNameEnum.BuyerDossier_RedirectToCreateRequestAmendment).ToString();
 		}
 
 		private bool IsAmendmentProfileDocument(AlneDex.ProcurementProcedureProfile.MetaModel.Document obj)
@@ -186,7 +186,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		private static bool HasRegionName98(AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegion o)
 		{
-			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)o).Name == ((object)((AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum)98)).ToString();
+			return ((AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaDataRegionGenerated)o).Name == ((object)AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.RequestAmendment_AmendmentRequestSchedule).ToString();
 		}
 
 		/// <summary>
@@ -324,7 +324,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		private static bool HasActionName1(AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentAction o)
 		{
-			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentAction)o).Name == ((AlneDex.ProcurementProcedureProfile.MetaModel.ActionNameEnum)1);
+			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentAction)o).Name == AlneDex.ProcurementProcedureProfile.MetaModel.ActionNameEnum.BuyerDossier_ApproveDossier;
 		}
 
 		private static bool IsRequestBudgetSettingsRegion(AlneDex.ProcurementProcedureProfile.MetaModel.RegionBase o)
@@ -377,7 +377,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
 		private static bool IsDocumentRegion60(AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion o)
 		{
-			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion)o).Name == ((AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum)60);
+			return ((AlneDex.ProcurementProcedureProfile.MetaModel.IDocumentRegion)o).Name == AlneDex.ProcurementProcedureProfile.MetaModel.RegionNameEnum.Request_Invitation;
 		}
 
 		private static bool IsFinancialSettingsRegion(AlneDex.ProcurementProcedureProfile.MetaModel.RegionBase o)
