@@ -42,8 +42,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         string contractUID ;
         protected override ActionResult CreateInternal()
         {
-            var ret = base.CreateInternal();
-            return ret;
+            return base.CreateInternal();
         }
 
         protected override void ProcessCreateBoundArguments()

@@ -263,8 +263,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated {
     [System.Serializable]
     public abstract class DataSheetContractExecutionPlanEditModelValidatorGenerated : NodeValidator<DataSheetContractExecutionPlanEditModel> {
         protected override bool OnValidate(DataSheetContractExecutionPlanEditModel node) {
-            var result = true;
-            return result;
+            return true;
         }
     }
     /// <summary>

@@ -23,8 +23,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
 		{
 			// Always true here, so a subclass that does not override this method never rejects a
 			// data sheet.
-			var passed = true;
-			return passed;
+			return true;
 		}
 	}
 }

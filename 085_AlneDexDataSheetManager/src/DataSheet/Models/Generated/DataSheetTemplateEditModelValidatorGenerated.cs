@@ -13,8 +13,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
         /// </summary>
         protected override bool OnValidate(DataSheetTemplateEditModel node)
         {
-            var isValid = true;
-            return isValid;
+            return true;
         }
     }
 }

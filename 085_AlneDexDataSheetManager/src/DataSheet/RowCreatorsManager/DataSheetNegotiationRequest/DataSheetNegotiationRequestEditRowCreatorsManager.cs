@@ -79,13 +79,12 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotia
             // Each creator gets the parent passed in, so the rows it builds sit under that parent
             // in the flat tree. Every creator holds a reference to the same model passed in rather
             // than to a copy.
-            var rowCreator = new DataSheetNegotiationRequestOutlineSectionEditRowCreator()
+            return new DataSheetNegotiationRequestOutlineSectionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetOutlineFlatTreeRowModel(rowModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -95,156 +94,142 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotia
             // together with the question value cast to the type the creator expects. If
             // rowModel.Question is null, reading Value throws; if Value has another type, the `as`
             // cast gives null and the row model is built with a null question.
-            var rowCreator = new DataSheetNegotiationRequestPriceListQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestPriceListQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as PriceListQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateMatrixChoiceQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestMatrixChoiceQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestMatrixChoiceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetMatrixChoiceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as MatrixChoiceQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateMultipleChoiceQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestMultipleChoiceQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestMultipleChoiceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetMultipleChoiceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as MultipleChoiceQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleAddressQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleAddressQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleAddressQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleAddressQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleAddressQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleAttachmentQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleAttachmentQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleAttachmentQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleAttachmentQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleAttachmentQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleDateQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleDateQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleDateQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleDateQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleDateQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleDateTimeQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleDateTimeQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleDateTimeQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleDateTimeQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleDateTimeQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
         protected override IMVCViewFlatTreeRowCreator CreateSingleEmailQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleEmailQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleEmailQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleEmailQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleEmailQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleLogicalQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleLogicalQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleLogicalQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleLogicalQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleLogicalQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleNumberQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleNumberQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleNumberQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleNumberQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleNumberQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleOpenQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleOpenQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleOpenQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleOpenQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleOpenQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSinglePriceQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSinglePriceQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSinglePriceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSinglePriceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SinglePriceQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleTimeDurationQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestSingleTimeDurationQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleTimeDurationQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleTimeDurationQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleTimeDurationQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleUrlQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator =new DataSheetNegotiationRequestSingleUrlQuestionEditRowCreator()
+            return new DataSheetNegotiationRequestSingleUrlQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleUrlQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleUrlQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateRequirementsQuestionRowCreator(BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
@@ -253,13 +238,12 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotia
             // so the question value is expected to be a PriceListQuestionModel here as well; with
             // any other value type the `as` cast passes null into the row model instead of
             // throwing.
-            var rowCreator = new DataSheetBuyerRequestRequirementsQuestionEditRowCreator()
+            return new DataSheetBuyerRequestRequirementsQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as PriceListQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         #endregion
@@ -273,12 +257,11 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotia
             // The header row is built with no ParentRow and takes the given node as its Tag
             // unwrapped, unlike the other rows, which wrap the business model in a new flat-tree
             // row model.
-            var rowCreator = new DataSheetNegotiationRequestFlatTreeHeaderEditRowCreator()
+            return new DataSheetNegotiationRequestFlatTreeHeaderEditRowCreator()
             {
                 Tag = headerNode,
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -295,13 +278,12 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotia
             // The header reuses the buyer-request price-list header creator. It wraps the already
             // built price-list question row model rather than the outline model, so it needs that
             // question row to exist first.
-            var rowCreator = new DataSheetBuyerRequestPriceListQuestionEditHeaderRowCreator
+            return new DataSheetBuyerRequestPriceListQuestionEditHeaderRowCreator
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetPriceListQuestionHeaderFlatTreeRowModel(rowModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         #endregion
@@ -313,20 +295,18 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetNegotia
         {
             // Item, chapter and requirement lines all use DataSheetLineFlatTreeRowModel. Only the
             // creator type decides how each line is edited.
-            var rowCreator = new DataSheetNegotiationRequestPriceListItemLineEditRowCreator()
+            return new DataSheetNegotiationRequestPriceListItemLineEditRowCreator()
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),Model = model, ParentRow = parentRow
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreatePriceListChapterLineRowCreator(BusinessItemLineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetNegotiationRequestPriceListChapterLineEditRowCreator()
+            return new DataSheetNegotiationRequestPriceListChapterLineEditRowCreator()
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel), Model = model, ParentRow = parentRow
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreatePriceListRequirementLineRowCreator(BusinessItemLineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)

@@ -102,14 +102,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
         {
             // The row model keeps both the outline item and its typed question, so the creator can
             // read either one.
-            var rowCreator = new DataSheetSupplierReplyMatrixChoiceQuestionEditRowCreator()
+            return new DataSheetSupplierReplyMatrixChoiceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetMatrixChoiceQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as MatrixChoiceQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateMultipleChoiceQuestionRowCreator(
@@ -117,14 +116,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplyMultipleChoiceQuestionEditRowCreator()
+            return new DataSheetSupplierReplyMultipleChoiceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetMultipleChoiceQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as MultipleChoiceQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleAddressQuestionRowCreator(
@@ -132,14 +130,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleAddressQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleAddressQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleAddressQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleAddressQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -148,14 +145,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleAttachmentQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleAttachmentQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleAttachmentQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleAttachmentQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateSingleDateQuestionRowCreator(
@@ -163,14 +159,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleDateQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleDateQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleDateQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleDateQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -179,14 +174,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleDateTimeQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleDateTimeQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleDateTimeQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleDateTimeQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -194,14 +188,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleEmailQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleEmailQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleEmailQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleEmailQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -210,14 +203,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleLogicalQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleLogicalQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleLogicalQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleLogicalQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -225,14 +217,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleNumberQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleNumberQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleNumberQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleNumberQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -241,14 +232,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleOpenQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleOpenQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleOpenQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleOpenQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -256,14 +246,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySinglePriceQuestionEditRowCreator()
+            return new DataSheetSupplierReplySinglePriceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSinglePriceQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SinglePriceQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -272,14 +261,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleTimeDurationQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleTimeDurationQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleTimeDurationQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleTimeDurationQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -287,14 +275,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplySingleUrlQuestionEditRowCreator()
+            return new DataSheetSupplierReplySingleUrlQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetSingleUrlQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as SingleUrlQuestionModel),
                 Model = model
             };
-            return rowCreator;
         }
 
 
@@ -306,27 +293,25 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
             IMVCViewFlatTreeRowCreator parentRow,
             DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplyPriceListQuestionEditRowCreator
+            return new DataSheetSupplierReplyPriceListQuestionEditRowCreator
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as PriceListQuestionModel),
                 Model = model,
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreateRequirementsQuestionRowCreator(
             BusinessItemOutlineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplyRequirementsQuestionEditRowCreator()
+            return new DataSheetSupplierReplyRequirementsQuestionEditRowCreator()
             {
                 Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel,
                     rowModel.Question.Value as PriceListQuestionModel),
                 ParentRow = parentRow,
                 Model = model,
             };
-            return rowCreator;
         }
 
         #endregion
@@ -399,25 +384,23 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
         {
             // Extra item lines use the same row model as ordinary item lines. The different
             // creator type is the only thing that sets them apart.
-            var rowCreator = new DataSheetSupplierReplyPriceListExtraItemLineEditRowCreator
+            return new DataSheetSupplierReplyPriceListExtraItemLineEditRowCreator
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
                 ParentRow = parentRow,
                 Model = model,
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreatePriceListItemLineRowCreator(BusinessItemLineModel rowModel,
             IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetSupplierReplyPriceListItemLineEditRowCreator
+            return new DataSheetSupplierReplyPriceListItemLineEditRowCreator
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
                 ParentRow = parentRow,
                 Model = model,
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreatePriceListChapterLineRowCreator(BusinessItemLineModel rowModel,
@@ -425,25 +408,23 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
         {
             // Chapter lines also use the plain line row model. Any grouping under a chapter comes
             // from the ParentRow links the caller passes.
-            var rowCreator = new DataSheetSupplierReplyPriceListChapterItemLineEditRowCreator
+            return new DataSheetSupplierReplyPriceListChapterItemLineEditRowCreator
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
                 ParentRow = parentRow,
                 Model = model,
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreatePriceListRequirementLineRowCreator(
             BusinessItemLineModel rowModel, IMVCViewFlatTreeRowCreator parentRow, DataSheetManagerModel model)
         {
-            var rowCreator = new DataSheetPriceListRequirementItemLineBaseEditRowCreator
+            return new DataSheetPriceListRequirementItemLineBaseEditRowCreator
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
                 ParentRow = parentRow,
                 Model = model,
             };
-            return rowCreator;
         }
 
         protected override IMVCViewFlatTreeRowCreator CreatePriceListGrandTotalLineRowCreator(
@@ -451,13 +432,12 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetSupplie
         {
             // The grand total line gets the same Tag, ParentRow and Model as any other line. It is
             // not linked to the lines it totals.
-            var rowCreator = new DataSheetSupplierReplyPriceListGrandTotalLineEditRowCreator
+            return new DataSheetSupplierReplyPriceListGrandTotalLineEditRowCreator
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
                 ParentRow = parentRow,
                 Model = model,
             };
-            return rowCreator;
         }
 
         #endregion

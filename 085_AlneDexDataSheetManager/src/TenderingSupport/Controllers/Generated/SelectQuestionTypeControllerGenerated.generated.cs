@@ -513,8 +513,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         public virtual MVCViewTableCell InitializeDetailsP2GenTable1Repeater1QuestionsRow1Cell2Element(MVCViewElement parent, PIMRegistryGetPIMRegistrysByNameQueryResultSetModelValueNode item, int rowIdxRepeater1)
         {
             // This is an empty spacer cell between the radio and its description.
-            var returnControl = new MVCViewTableCell() { Controller = this, Id = $"fdsDetailsP2Gen_tblTable1_rptRepeater1_rpteQuestions_trRow1_{rowIdxRepeater1}_tdCell2", CssClass = "Width20px", ParentElement = parent };
-            return returnControl;
+            return new MVCViewTableCell() { Controller = this, Id = $"fdsDetailsP2Gen_tblTable1_rptRepeater1_rpteQuestions_trRow1_{rowIdxRepeater1}_tdCell2", CssClass = "Width20px", ParentElement = parent };
         }
 
         public virtual MVCViewTableCell InitializeDetailsP2GenTable1Repeater1QuestionsRow1Cell3Element(MVCViewElement parent, PIMRegistryGetPIMRegistrysByNameQueryResultSetModelValueNode item, int rowIdxRepeater1)
