@@ -66,8 +66,7 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions.Base
 
             ProcessInfo processInfo = new ProcessInfo();
 
-            var transaction = new DataSheetBaseBusinessTransaction(appInfo, sessionInfo, processInfo);
-            return transaction;
+            return new DataSheetBaseBusinessTransaction(appInfo, sessionInfo, processInfo);
         }
 
         private Mock<DataSheetBaseBusinessTransaction> CreateTransactionMock()

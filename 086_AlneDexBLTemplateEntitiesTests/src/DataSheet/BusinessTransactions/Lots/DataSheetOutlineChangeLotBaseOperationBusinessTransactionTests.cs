@@ -79,14 +79,13 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions.Lots
 
             // The session runs as the system user and system company taken from the common
             // settings, not as a real logged-in user.
-            var trans = new DataSheetOutlineChangeLotBaseOperationBusinessTransaction(cai, new SessionInfo()
+            return new DataSheetOutlineChangeLotBaseOperationBusinessTransaction(cai, new SessionInfo()
             {
                 ResponsibleUser = CommonSettings.SystemUserCode,
                 LoggedCompanyCode = CommonSettings.SystemCompanyCode,
             },
             new ProcessInfo()
             );
-            return trans;
         }
 
         private Mock<DataSheetOutlineChangeLotBaseOperationBusinessTransaction> CreateTransactionMock()

@@ -53,8 +53,7 @@ namespace AlneDex.BLTemplate.Entities.Tests.DataSheet.BusinessTransactions.Secti
             SessionInfo sessionInfo = new SessionInfo {ResponsibleUser = CommonSettings.SystemUserCode, LoggedCompanyCode = CommonSettings.SystemCompanyCode};
             ProcessInfo processInfo = new ProcessInfo();
 
-            var transaction = new DataSheetOutlineSectionAddBaseOperationBusinessTransaction(appInfo, sessionInfo, processInfo);
-            return transaction;
+            return new DataSheetOutlineSectionAddBaseOperationBusinessTransaction(appInfo, sessionInfo, processInfo);
         }
 
         private Mock<DataSheetOutlineSectionAddBaseOperationBusinessTransaction> CreateTransactionMock()
