@@ -41,7 +41,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
         {
             Model.NewsItem.Value = new AlneDex.Mvc.Community.Directory.Models.NewsModel();
 
-            Model.NewsItem.Value.Type.Value = (AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract)0;
+            Model.NewsItem.Value.Type.Value = AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.QuickPost;
             Model.NewsItem.Value.PublishDate.Value = System.DateTime.UtcNow;
 
             Model.NewsItem.IsEnabled = true;
@@ -83,7 +83,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             Model.NewsItem.Value.Type.Value = this.UpdateTypeValue.Value;
 
             // Reset attached file or title
-            if (Model.NewsItem.Value.Type.Value.Value == (AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract)0)
+            if (Model.NewsItem.Value.Type.Value.Value == AlneDex.Services.Community.Contracts.Directory.CompanyNewsTypeDataContract.QuickPost)
             {
                 this.Model.NewsItem.Value.AttachedFileKey.Value = String.Empty;
                 this.Model.NewsItem.Value.AttachedFileName.Value = String.Empty;

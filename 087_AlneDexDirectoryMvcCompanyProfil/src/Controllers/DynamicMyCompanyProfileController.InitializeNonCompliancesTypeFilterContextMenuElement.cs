@@ -65,7 +65,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                 Model.CurrentNonComplianceTypeFilter.Value = (AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackTypeFilterDataContract)NonCompliancesTypeFilterType.Value;
             }
             catch {
-                Model.CurrentNonComplianceTypeFilter.Value = (AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackTypeFilterDataContract)0;
+                Model.CurrentNonComplianceTypeFilter.Value = AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackTypeFilterDataContract.All;
             }
             StringValueWrapper typeLabel = new StringValueWrapper(TranslatorManager.GetSentenceValue(string.Format("Community.Directory.CompanyFeedbackTypeFilter.{0}", Model.CurrentNonComplianceTypeFilter.Value.ToString()), SentenceTypeDataContract.Label, Model.CurrentNonComplianceTypeFilter.Value.ToString()));
             // The first flag marks the type filter as the one changed; the type label goes in the
@@ -116,7 +116,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             }
             catch
             {
-                Model.CurrentNonComplianceStateFilter.Value = (AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackStateFilterDataContract)0;
+                Model.CurrentNonComplianceStateFilter.Value = AlneDex.Services.Community.Contracts.Directory.CompanyFeedbackStateFilterDataContract.All;
             }
             StringValueWrapper typeLabel = new StringValueWrapper(TranslatorManager.GetSentenceValue(string.Format("Community.Directory.CompanyFeedbackStateFilter.{0}", Model.CurrentNonComplianceStateFilter.Value.ToString()), SentenceTypeDataContract.Label, Model.CurrentNonComplianceStateFilter.Value.ToString()));
             // The second flag marks the state filter as changed; the state label goes in the

@@ -95,12 +95,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		{
 			// The icon path goes through GenerateContentUrl, so it resolves against the
 			// application's content root rather than the current request path.
-			var __loc2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage((string) null)
+			return new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage((string) null)
 			{
 				Controller = this, Id = string.Format("fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteAddedVAT_trAddedVATRow_{0}_tdCell1_imgImgChange", rowIdxRepeaterChanges), ParentElement = parent, Source = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.GenerateContentUrl(@"Images\BusinessItemIcons\pencil--exclamation.png"))
-			}
-			;
-			return __loc2;
+			};
 		}
 
 		/// <summary>

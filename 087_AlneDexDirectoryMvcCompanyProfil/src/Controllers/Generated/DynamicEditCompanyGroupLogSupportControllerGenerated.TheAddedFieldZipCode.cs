@@ -166,7 +166,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// </summary>
         public virtual MVCViewImage InitializeChangesP2GenTableChangesRepeaterChangesRemovedZipCodeRemovedZipCodeRowCell1ImgChangeElement(MVCViewElement parent, CompanyGroupDetailModelValueNode item, int rowIdxRepeaterChanges)
         {
-            var element = new MVCViewImage(null)
+            return new MVCViewImage(null)
                               {
                                   Controller = this, 
                                   Id =
@@ -177,7 +177,6 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                       new StringValueWrapper(
                                       this.GenerateContentUrl("Images\\BusinessItemIcons\\pencil--exclamation.png")), 
                               };
-            return element;
         }
         /// <summary>
         /// The sentence span is added before the timestamp box, so the timestamp renders after the

@@ -114,14 +114,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// </summary>
         public virtual MVCViewImage InitializeChangesP2GenTableChangesRepeaterChangesChangedMemberApprovalStateChangedMemberApprovalStateRowCell1ImgChangeElement(MVCViewElement parent, CompanyGroupDetailModelValueNode item, int rowIdxRepeaterChanges)
         {
-            var __mvcViewImageFieldMemberApprovalState = new MVCViewImage(null)
+            return new MVCViewImage(null)
             {
                 Controller = this,
                 Id = string.Format("fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedMemberApprovalState_trChangedMemberApprovalStateRow_{0}_tdCell1_imgImgChange", rowIdxRepeaterChanges),
                 ParentElement = parent,
 			    Source = new StringValueWrapper(GenerateContentUrl("Images\\BusinessItemIcons\\pencil--exclamation.png"))
             };
-            return __mvcViewImageFieldMemberApprovalState;
         }
 
         /// <summary>

@@ -197,14 +197,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// </summary>
         public virtual MVCViewTableCell InitializeRowResponsibleNameCell3Element(MVCViewElement parent, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
         {
-            var element = new MVCViewTableCell
+            return new MVCViewTableCell
             {
                 Controller = this
                 , Id = String.Format("trRowResponsibleName_{0}_{1}_tdCell3", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater)
                 , CssClass = "Validation"
                 , ParentElement = parent
             };
-            return element;
         }
 
         /// <summary>

@@ -125,7 +125,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTableTrTitleRow = new MVCViewTableRow() {
                     Controller = this,
                     Id = "frmEditNewsForm_fdsEditNewsFieldset_tblLayoutTable_trTitleRow",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => Boolean.Equals((Model.NewsItem.Value.Type.Value.Value), (CompanyNewsTypeDataContract)1)),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Boolean.Equals((Model.NewsItem.Value.Type.Value.Value), CompanyNewsTypeDataContract.PressRelease)),
                     ParentElement = _frmEditNewsFormFdsEditNewsFieldsetTblLayoutTable,
                 };
                 // Cells are added in label, field, validation order, and that is the order in

@@ -124,14 +124,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     // Shown only when a location code is selected and State has a value, the same
                     // condition as the State span, so the break and the "State:" line always
                     // appear or disappear together.
-                    var mvcViewBreakline = new MVCViewBreakline(null)
+                    return new MVCViewBreakline(null)
                     {
                         Controller = this,
                         Id = $"brkLocationElement5br_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
                         IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentCompany.Value.Contact.Value.SelectedLocationCode.HasValue && Model.CurrentCompany.Value.Contact.Value.State.HasValue),
                         ParentElement = parent
                     };
-                    return mvcViewBreakline;
                 }
 
                 public virtual MVCViewSpan InitializeLocationElement5Element(MVCViewElement parent, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
@@ -178,14 +177,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     // matches the State check on the other break and span in this group. Province
                     // is never printed by any span here, so this break adds spacing without adding
                     // text.
-                    var mvcViewBreakline = new MVCViewBreakline(null)
+                    return new MVCViewBreakline(null)
                     {
                         Controller = this,
                         Id = $"brkLocationElement3br_{rowIdxFieldGroupsRepeater}_{rowIdxFieldsRepeater}",
                         IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentCompany.Value.Contact.Value.SelectedLocationCode.HasValue && Model.CurrentCompany.Value.Contact.Value.Province.HasValue),
                         ParentElement = parent
                     };
-                    return mvcViewBreakline;
                 }
 
         #endregion

@@ -61,12 +61,11 @@ Arguments = new MVCViewArgumentCollection(new[] {
 		/// </summary>
 		public virtual MVCViewBreakline InitializeMainFormFormContainerContentRowRightColumnCompaniesMayInterestYouDivCompaniesMayInterestYouRepeaterCompaniesMayInterestYouConditionalSupplierLogoBrElement(MVCViewElement parent, GetCompaniesMayInterestYouQueryResultSetModelValueNode item, int rowIdxCompaniesMayInterestYouRepeater) {
 				
-			var ret = new MVCViewBreakline(null) {
+			return new MVCViewBreakline(null) {
 Controller = this,
 Id = string.Format("frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divCompaniesMayInterestYouDiv_rptCompaniesMayInterestYouRepeater_rpteCompaniesMayInterestYouConditional_brkSupplierLogoBr_{0}", rowIdxCompaniesMayInterestYouRepeater),
 ParentElement = parent,
 };
-			return ret;
 		}
 
 		/// <summary>

@@ -136,13 +136,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 		{
 			// A line break per row keeps each market's checkbox, name and count on a line of their
 			// own.
-			var div = new MVCViewBreakline(null)
+			return new MVCViewBreakline(null)
 			{
 				Controller = this
 				   , Id = string.Format("frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_tblResultsGrid_trResultsRow_tdResultsFilters_divMarketSearchDiv_rptMarketSearchRepeater_rpteMarketSearchElements_brkMarketSearchBr_{0}", rowIdxMarketSearchRepeater)
 				   , ParentElement = parent
-				};
-			return div;				
+				};				
         }	
         public virtual void InitializeMainFormFormContainerContentRowLeftColumnResultsGridResultsRowResultsFiltersProfileSearchDivElement()
         {

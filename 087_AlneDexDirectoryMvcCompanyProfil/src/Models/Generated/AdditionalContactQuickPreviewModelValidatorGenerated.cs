@@ -12,8 +12,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
     	/// </summary>
     	protected override bool OnValidate(AdditionalContactQuickPreviewModel node)
 		{
-			var validatesSuccessfully = true;
-			return validatesSuccessfully;
+			return true;
 		}
 
     }

@@ -28,7 +28,6 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if (_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp == null)
             {  
                 #region Properties
-                var cmnctrlr = this;
                 // The sentence code names the top-row close button while this element is the
                 // bottom-row one, so both buttons share one translation entry.
                 var btnClosePopUp = new MVCViewButton("Directory.Operations.PublicOperationManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp");
@@ -81,7 +80,6 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if (_tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack == null)
             {  
                 #region Properties
-                var cmnctrlr = this;
                 var lnkBack = new MVCViewLink("Directory.Operations.PublicOperationManagementBulkAction.nullCancel");
                 lnkBack.Controller = this;
                 lnkBack.Id = "tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_lnkBack";
