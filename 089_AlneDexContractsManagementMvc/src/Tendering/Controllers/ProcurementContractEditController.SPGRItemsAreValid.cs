@@ -38,8 +38,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         /// <returns></returns>
         private bool SPGRItemsAreValid()
         {
-            var sPGRItemdata = true;
-            return sPGRItemdata;
+            return true;
         }
 
         /// <summary>

@@ -88,8 +88,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // Evaluated each time visibility is asked for. A null check value hides the
                     // box the same as false, and both the node's own visibility and the check must
                     // hold.
-                    var rvalS0 = Model.SIIFIntegration.Value.GeneralPurposeFreeInvestment.IsVisible && Model.SIIFIntegration.Value.GeneralPurposeFreeInvestmentCheck.HasValue && Equals(Model.SIIFIntegration.Value.GeneralPurposeFreeInvestmentCheck.Value, true);
-                    return rvalS0;
+                    return Model.SIIFIntegration.Value.GeneralPurposeFreeInvestment.IsVisible && Model.SIIFIntegration.Value.GeneralPurposeFreeInvestmentCheck.HasValue && Equals(Model.SIIFIntegration.Value.GeneralPurposeFreeInvestmentCheck.Value, true);
                 });
 				// The parent is whatever the cell 3 field holds at this moment. If that cell has
 				// not been initialized yet, the box gets a null parent and keeps it.
@@ -174,8 +173,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     // All four conditions must hold. A missing expense type, budget settings flag
                     // or participation check hides the row.
-                    var rvalS0 = Model.SIIFIntegration.Value.ExpenseType.HasValue && Model.HasBudgetSettingsDetails.HasValue && Equals(Model.HasBudgetSettingsDetails.Value, true) && Model.SIIFIntegration.Value.GeneralPurposeUnrestrictedCategories.IsVisible && Model.SIIFIntegration.Value.GeneralPurposeParticipationCheck.HasValue && Equals(Model.SIIFIntegration.Value.GeneralPurposeParticipationCheck.Value, true);
-                    return rvalS0;
+                    return Model.SIIFIntegration.Value.ExpenseType.HasValue && Model.HasBudgetSettingsDetails.HasValue && Equals(Model.HasBudgetSettingsDetails.Value, true) && Model.SIIFIntegration.Value.GeneralPurposeUnrestrictedCategories.IsVisible && Model.SIIFIntegration.Value.GeneralPurposeParticipationCheck.HasValue && Equals(Model.SIIFIntegration.Value.GeneralPurposeParticipationCheck.Value, true);
                 });
 				_trBudgetOriginGPUCRow.ParentElement = _tblBudgetOriginTable;
 				// The field must be set before the cells are built: cell 1 takes its ParentElement

@@ -21,7 +21,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual MVCViewImage InitializePendingImageByPercentageElement(MVCViewElement semaphoreColByPercentageColumn, GetContractExecutionPlansByProcurementContractUniqueIdentifierQueryResultSetModelValueNode item, int rowIdxContractExecutionPlansByPercentageGrid)
 		{
-			var returnElement = new MVCViewImage
+			return new MVCViewImage
 			{
 				Controller = this,
 				Id = "imgPendingImageByPercentage_" + rowIdxContractExecutionPlansByPercentageGrid,
@@ -30,7 +30,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = semaphoreColByPercentageColumn,
 				Source = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GenerateContentUrl("Images\\state_yellow.png")),
 			};
-			return returnElement;
 		}
 
 		/// <summary>
@@ -39,7 +38,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual MVCViewImage InitializeCanceledImageByPercentageElement(MVCViewElement semaphoreColByPercentageColumn, GetContractExecutionPlansByProcurementContractUniqueIdentifierQueryResultSetModelValueNode item, int rowIdxContractExecutionPlansByPercentageGrid)
 		{
-			var returnElement = new MVCViewImage
+			return new MVCViewImage
 			{
 				Controller = this,
 				Id = "imgCanceledImageByPercentage_" + rowIdxContractExecutionPlansByPercentageGrid,
@@ -48,7 +47,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = semaphoreColByPercentageColumn,
 				Source = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GenerateContentUrl("Images\\state_red.png")),
 			};
-			return returnElement;
 		}
 
 		public virtual MVCViewSpan InitializePlanReferenceSpanElement(MVCViewElement planReferenceColByPercentageColumn, GetContractExecutionPlansByProcurementContractUniqueIdentifierQueryResultSetModelValueNode item, int rowIdxContractExecutionPlansByPercentageGrid)

@@ -302,7 +302,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // One signed image per document row, in the same status column as the
             // missing-signature image.
-            var item2 = new MVCViewImage()
+            return new MVCViewImage()
             {
                 Controller = this,
                 Id = string.Format("tdSignatureStatusCol2Gen_imgImgIsSigned_{0}", rowIdxContractDocument),
@@ -314,7 +314,6 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 Title = new StringValueWrapper("Document Signed")
                 
             };
-			return item2;
         }
     }
 }
