@@ -87,7 +87,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
             // caller's parameters.
             if ((this.Input.PerpectiveName == null))
             {
-                this.Input.InitialSearchParameters.OrderParam = ((AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsIndexedSearchOrderParamDataContract)(1));
+                this.Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateDESC;
             }
             else
             {
@@ -95,7 +95,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
                 // name leaves both OrderParam and SelectedFolder untouched.
                 if ((this.Input.PerpectiveName.Equals("LastPresentedReplies")))
                 {
-                    this.Input.InitialSearchParameters.OrderParam = ((AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsIndexedSearchOrderParamDataContract)(1));
+                    this.Input.InitialSearchParameters.OrderParam = AlneDex.Services.Community.Contracts.Tendering.BusinessIndicatorsIndexedSearchOrderParamDataContract.OrderDateDESC;
                     // The folder name, label and code must all be "LastPresentedReplies" so that
                     // this selected folder matches the perspective that produced it.
                     this.Output.SelectedFolder = new Fenlalio.CommonLibrary.Entities.Common.Folder();
