@@ -88,11 +88,11 @@ using System.Data;
                     {
                         // Pack items found for the collected offer references are added with
                         // quantity 1 each, so packs are withdrawn along with the offers.
-                        var srvpacks = AlneDex.Entities.Marketplace.Catalogs.Offer.Repository.GetOfferPackItemsByOfferReferences(new AlneDex.Entities.Marketplace.Catalogs.GetOfferPackItemsByOfferReferencesQueryParameters { OfferReferences = new Fenlalio.CommonLibrary.Collections.StringListDataRecord(serviceProvision.ServiceItems.Select(o => o.OfferReference)) });
-                        foreach (var srvpack in srvpacks)
+                        var offerPackItems = AlneDex.Entities.Marketplace.Catalogs.Offer.Repository.GetOfferPackItemsByOfferReferences(new AlneDex.Entities.Marketplace.Catalogs.GetOfferPackItemsByOfferReferencesQueryParameters { OfferReferences = new Fenlalio.CommonLibrary.Collections.StringListDataRecord(serviceProvision.ServiceItems.Select(o => o.OfferReference)) });
+                        foreach (var offerPackItem in offerPackItems)
                         {
                             var service = new ServiceProvisionOfferItem();
-                            service.OfferReference = srvpack.Reference;
+                            service.OfferReference = offerPackItem.Reference;
                             service.Quantity = 1;
                             serviceProvision.ServiceItems.Add(service);
                         }

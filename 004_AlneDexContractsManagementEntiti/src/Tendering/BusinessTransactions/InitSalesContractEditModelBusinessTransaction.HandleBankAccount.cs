@@ -114,22 +114,22 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // types the percentage list stays empty but not null.
             if (Output.CurrentContract.ContractExecutionType != null && Output.CurrentContract.ContractExecutionType == ContractExecutionTypeEnum.ByPercentage)
             {
-                var cntrctExePlsnByPrctg = ContractExecutionPlan.Repository.GetContractExecutionPlansByProcurementContractUniqueIdentifier(
+                var contractExecutionPlans = ContractExecutionPlan.Repository.GetContractExecutionPlansByProcurementContractUniqueIdentifier(
                     Output.CurrentContract.UniqueIdentifier, Output.CurrentContract.ContractExecutionType.Value);
 
-                if (cntrctExePlsnByPrctg != null)
+                if (contractExecutionPlans != null)
                 {
                     // When validation returns true the plans are read again so the output reflects
                     // whatever state validation leaves behind, not the list read before it.
-                    if (validateContractexecutionPlanLines(cntrctExePlsnByPrctg))
+                    if (validateContractexecutionPlanLines(contractExecutionPlans))
                     {
-                        cntrctExePlsnByPrctg = ContractExecutionPlan.Repository.GetContractExecutionPlansByProcurementContractUniqueIdentifier(
+                        contractExecutionPlans = ContractExecutionPlan.Repository.GetContractExecutionPlansByProcurementContractUniqueIdentifier(
                             Output.CurrentContract.UniqueIdentifier, Output.CurrentContract.ContractExecutionType.Value);
                     }
 
-                    if (cntrctExePlsnByPrctg != null && cntrctExePlsnByPrctg.Count > 0)
+                    if (contractExecutionPlans != null && contractExecutionPlans.Count > 0)
 
-                        Output.ContractExecutionPlansByPercentage.AddRange(cntrctExePlsnByPrctg);
+                        Output.ContractExecutionPlansByPercentage.AddRange(contractExecutionPlans);
                 }
             }
 

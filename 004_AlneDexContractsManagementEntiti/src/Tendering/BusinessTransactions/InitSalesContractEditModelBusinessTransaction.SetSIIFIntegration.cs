@@ -67,9 +67,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
         {
             // The pillar list follows the same rule as the point list, keyed on the pillar code;
             // an empty cached list leaves the previous output value in place.
-            var pllLov = (SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.FrameworkAgreementPillar, BusinessTransaction.CurrentContext.LoginCompanyCode) as CustomListDataContract<FrameworkAgreementPillarItemDataContract>);
-            if (pllLov != null && pllLov.Items != null && pllLov.Items.Count > 0)
-                Output.FrameworkAgreementPillars = pllLov.Items;
+            var pillars = (SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.FrameworkAgreementPillar, BusinessTransaction.CurrentContext.LoginCompanyCode) as CustomListDataContract<FrameworkAgreementPillarItemDataContract>);
+            if (pillars != null && pillars.Items != null && pillars.Items.Count > 0)
+                Output.FrameworkAgreementPillars = pillars.Items;
         }
 
 
