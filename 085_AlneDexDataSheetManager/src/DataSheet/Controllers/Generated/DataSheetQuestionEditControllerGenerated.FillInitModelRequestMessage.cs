@@ -522,7 +522,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
     
 		// Generated elements and relations
 
-        private bool? ml()
+        private bool? IsCreateWithoutRegistryName()
             { return object.Equals(Model.CurrentPerspective, DataSheetQuestionEditPerspectiveEnum.Create) == true && !Model.SelectedPimRegistryName.HasValue; }
         
         
@@ -530,7 +530,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         /// True for either update perspective, and also in the create perspective once a registry
         /// name is selected. The create-without-registry case is the only one this leaves out.
         /// </summary>
-        private bool? mm()
+        private bool? IsUpdateOrRegistryNameSelected()
             { return object.Equals(Model.CurrentPerspective, DataSheetQuestionEditPerspectiveEnum.Update) == true || object.Equals(Model.CurrentPerspective, DataSheetQuestionEditPerspectiveEnum.UpdateForBuyerCatalog) == true || Model.SelectedPimRegistryName.HasValue; }
         
     }
