@@ -59,13 +59,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         /// </summary>
         public virtual MVCViewGrid InitializeAdditionalContactsElement(MVCViewElement parent, CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int  rowIdxFieldsRepeater, CompanyRegistryFieldGroupModelValueNode item, int  rowIdxFieldGroupsRepeater)
         {
-            var parameters = new en
+            var parameters = new AdditionalContactsGridParameters
             {
                 fieldsRepeaterItem = fieldsRepeaterItem,
                 rowIdxFieldsRepeater = rowIdxFieldsRepeater,
                 item = item,
                 rowIdxFieldGroupsRepeater = rowIdxFieldGroupsRepeater,
-                brg = this,
+                controller = this,
             };
             // One empty wrapper is shared by HelpText and Title below, so the grid renders with
             // neither a title nor help text.
@@ -140,7 +140,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             thEditAdditionalContactElement.Attributes.Add("style", "text-align:left;");
             parameters.grdAdditionalContacts.HeaderColumns.Add(thEditAdditionalContactElement);
 
-            var rowCreatorAdditionalContactsCreator = new MVCViewGridRowCreator<ContactModelValueNode>(parameters.brh);
+            var rowCreatorAdditionalContactsCreator = new MVCViewGridRowCreator<ContactModelValueNode>(parameters.CreateGridRow);
             // The collection is passed here as it stands now, unlike the ValueNode lambda above,
             // which reads it again on each call.
             parameters.grdAdditionalContacts.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ContactModelValueNode, ContactModel>(this.Model.CurrentCompany.Value.AdditionalContacts, rowCreatorAdditionalContactsCreator);

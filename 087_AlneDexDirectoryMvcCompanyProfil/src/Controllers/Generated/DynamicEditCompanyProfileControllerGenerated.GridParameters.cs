@@ -8,21 +8,21 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
     {
         /// <summary>
         /// What InitializeAdditionalContactsElement keeps for the additional contacts grid of one field: the repeater
-        /// items and indexes, the controller (brg) and the grid; brh makes each contact's row through the controller's
+        /// items and indexes, the controller and the grid; CreateGridRow makes each contact's row through the controller's
         /// BuildGridRowGrdAdditionalContactsGen.
         /// </summary>
-        private sealed class en
+        private sealed class AdditionalContactsGridParameters
         {
             public CompanyRegistryFieldModelValueNode fieldsRepeaterItem;
             public int rowIdxFieldsRepeater;
             public CompanyRegistryFieldGroupModelValueNode item;
             public int rowIdxFieldGroupsRepeater;
-            public DynamicEditCompanyProfileControllerGenerated brg;
+            public DynamicEditCompanyProfileControllerGenerated controller;
             public MVCViewGrid grdAdditionalContacts;
 
-            public MVCViewGridRow brh(int rowIdxAdditionalContacts, ContactModelValueNode additionalContactsItem)
+            public MVCViewGridRow CreateGridRow(int rowIdxAdditionalContacts, ContactModelValueNode additionalContactsItem)
             {
-                return brg.BuildGridRowGrdAdditionalContactsGen(grdAdditionalContacts, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater, rowIdxAdditionalContacts, additionalContactsItem);
+                return controller.BuildGridRowGrdAdditionalContactsGen(grdAdditionalContacts, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater, rowIdxAdditionalContacts, additionalContactsItem);
             }
         }
     }

@@ -228,9 +228,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                             && Model.Search.IsEnabled))
                 {
                     ///Set control id how we expect it in the generated html document
-                    var gnrrtdhtd = new MVCViewElementNodeIdentifier(Model.Search);
-                    gnrrtdhtd.Name = "txtSearchBox";
-                    Model.Search.NodeId = gnrrtdhtd;
+                    var searchNodeIdentifier = new MVCViewElementNodeIdentifier(Model.Search);
+                    searchNodeIdentifier.Name = "txtSearchBox";
+                    Model.Search.NodeId = searchNodeIdentifier;
                 }
                 
             }
