@@ -22,7 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
         protected override string GetFinancialDocumentStateName(object parameter0, object parameter1)
         {
             FinancialDocumentStateValueNode fds = (FinancialDocumentStateValueNode)parameter0;
-            FinancialDocumentStateByFinancialEntityValueNode fdsbfb = (FinancialDocumentStateByFinancialEntityValueNode)parameter1;
+            FinancialDocumentStateByFinancialEntityValueNode documentStateByFinancialEntity = (FinancialDocumentStateByFinancialEntityValueNode)parameter1;
             // Buyer is the fallback role when neither flag is true or known.
             FinancialDocumentStateHelper.CompanyGuarantingRole companyGuarantingRole = FinancialDocumentStateHelper.CompanyGuarantingRole.Buyer;
 
@@ -45,7 +45,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
 
             // The helper picks the document state for the resolved role; its Value is what is
             // shown.
-            return FinancialDocumentStateHelper.GetFinancialDocumentStateByCompanyRole(fds, fdsbfb, companyGuarantingRole).Value;
+            return FinancialDocumentStateHelper.GetFinancialDocumentStateByCompanyRole(fds, documentStateByFinancialEntity, companyGuarantingRole).Value;
         }
     }
 }

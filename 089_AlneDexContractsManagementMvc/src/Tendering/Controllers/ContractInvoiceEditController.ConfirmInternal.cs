@@ -213,8 +213,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 if (Model.CurrentInvoice.Value.Spreadsheets != null && Model.CurrentInvoice.Value.Spreadsheets.Any() &&
                     Model.CurrentInvoice.Value.Spreadsheets.Value.ChildNodesCount == 1 && IsInteroperabilityActive())
                 {
-                    var splds = Model.CurrentInvoice.Value.Spreadsheets.Value.First().Value;
-                    if (splds.State.Value == SpreadsheetStateDataContract.Created || splds.State.Value == SpreadsheetStateDataContract.PaymentDeadlineCreated)
+                    var firstSpreadsheet = Model.CurrentInvoice.Value.Spreadsheets.Value.First().Value;
+                    if (firstSpreadsheet.State.Value == SpreadsheetStateDataContract.Created || firstSpreadsheet.State.Value == SpreadsheetStateDataContract.PaymentDeadlineCreated)
                     {
                         // The validation runs only when the count returned by
                         // GetQtdInvoicesApproved is above 1. A count of 0 or 1 skips it.

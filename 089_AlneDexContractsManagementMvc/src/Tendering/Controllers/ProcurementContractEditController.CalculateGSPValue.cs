@@ -41,15 +41,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // skipped here even though the outer HasValue check already passed.
                 if (temp >= 0 && temp.HasValue)
                 {
-                    // gsp is the same field object that is written to, so assigning gsp.Value
+                    // generalSystemOfParticipations is the same field object that is written to, so assigning generalSystemOfParticipations.Value
                     // updates the model's total directly.
-                    var gsp = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
+                    var generalSystemOfParticipations = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
                     // Reads the running total as it stands after the earlier blocks. Each block
                     // depends on the ones before it, so each must read the current value at this
                     // point rather than a copy taken earlier.
                     var val1 = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations.Value;
                     var val2 = this.Model.SIIFIntegration.Value.ParticipationForEducation.Value;
-                    gsp.Value = val1 + val2;
+                    generalSystemOfParticipations.Value = val1 + val2;
                 }
             }
             
@@ -61,10 +61,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 var temp = this.Model.SIIFIntegration.Value.ParticipationForHealth.Value;
                 if (temp >= 0 && temp.HasValue)
                 {
-                    var gsp = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
+                    var generalSystemOfParticipations = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
                     var val1 = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations.Value;
                     var val2 = this.Model.SIIFIntegration.Value.ParticipationForHealth.Value;
-                    gsp.Value = val1 + val2;
+                    generalSystemOfParticipations.Value = val1 + val2;
                 }
             }
             
@@ -73,10 +73,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 var temp = this.Model.SIIFIntegration.Value.GeneralPurposeParticipation.Value;
                 if (temp >= 0 && temp.HasValue)
                 {
-                    var gsp = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
+                    var generalSystemOfParticipations = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
                     var val1 = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations.Value;
                     var val2 = this.Model.SIIFIntegration.Value.GeneralPurposeParticipation.Value;
-                    gsp.Value = val1 + val2;
+                    generalSystemOfParticipations.Value = val1 + val2;
                 }
             }
             
@@ -85,10 +85,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 var temp = this.Model.SIIFIntegration.Value.SpecialAllocations.Value;
                 if (temp >= 0 && temp.HasValue)
                 {
-                    var gsp = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
+                    var generalSystemOfParticipations = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
                     var val1 = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations.Value;
                     var val2 = this.Model.SIIFIntegration.Value.SpecialAllocations.Value;
-                    gsp.Value = val1 + val2;
+                    generalSystemOfParticipations.Value = val1 + val2;
                 }
             }
                 
@@ -98,10 +98,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // A component equal to 0 passes this check but leaves the total unchanged.
                 if (temp >= 0 && temp.HasValue)
                 {
-                    var gsp = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
+                    var generalSystemOfParticipations = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
                     var val1 = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations.Value;
                     var val2 = this.Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitation.Value;
-                    gsp.Value = val1 + val2;
+                    generalSystemOfParticipations.Value = val1 + val2;
                 }
 
             }
@@ -111,10 +111,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 var temp = this.Model.SIIFIntegration.Value.ComprehensiveEarlyChildhoodCare.Value;
                 if (temp >= 0 && temp.HasValue)
                 {
-                    var gsp = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
+                    var generalSystemOfParticipations = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations;
                     var val1 = this.Model.SIIFIntegration.Value.GeneralSystemOfParticipations.Value;
                     var val2 = this.Model.SIIFIntegration.Value.ComprehensiveEarlyChildhoodCare.Value;
-                    gsp.Value = val1 + val2;
+                    generalSystemOfParticipations.Value = val1 + val2;
                 }
 
             }

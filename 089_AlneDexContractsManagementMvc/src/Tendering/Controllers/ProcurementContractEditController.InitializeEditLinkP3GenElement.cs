@@ -23,7 +23,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         /// </summary>
         public override MVCViewLink InitializeEditLinkP3GenElement(MVCViewElement paymentRowEditColumn, AmortizationPlan item, int rowIdxAmortizantionPlanGrid)
         {
-            MVCViewLink _sprt_3036_31; _sprt_3036_31 = base.InitializeEditLinkP3GenElement(paymentRowEditColumn,item,rowIdxAmortizantionPlanGrid); if (Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification) && Model.FinancialSettings.Value.DefinePaymentPlan != null && Model.FinancialSettings.Value.DefinePaymentPlan.HasValue) 
+            MVCViewLink editLink; editLink = base.InitializeEditLinkP3GenElement(paymentRowEditColumn,item,rowIdxAmortizantionPlanGrid); if (Equals(Model.CurrentPerspective, ProcurementContractEditPerspectiveEnum.ProcurementContractModification) && Model.FinancialSettings.Value.DefinePaymentPlan != null && Model.FinancialSettings.Value.DefinePaymentPlan.HasValue) 
             {
                 
                 // The lock applies only in the modification perspective and only when defining a
@@ -40,11 +40,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     if (selectedInvoice != null && selectedInvoice.Value != null
                         && selectedInvoice.Value.BaseState.Value.Value != InvoiceStateDataContract.InPreparation)
                     {
-                        _sprt_3036_31.IsEnabled = false;
+                        editLink.IsEnabled = false;
                     }
                 }
             }
-            return _sprt_3036_31;
+            return editLink;
         }
         
         /**
@@ -55,14 +55,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         */
         public override MVCViewSpan InitializePaymentIdSpanElement(MVCViewElement paymentColColumn, AmortizationPlan item, int rowIdxAmortizantionPlanGrid)
         {
-            MVCViewSpan _sprt_77_19; _sprt_77_19 = base.InitializePaymentIdSpanElement(paymentColColumn,item,rowIdxAmortizantionPlanGrid);
+            MVCViewSpan paymentIdSpan; paymentIdSpan = base.InitializePaymentIdSpanElement(paymentColColumn,item,rowIdxAmortizantionPlanGrid);
             
             // The payment number is padded to three digits before it goes into the localized
             // label. For example, 7 becomes "007".
-            _sprt_77_19.Text = new StringValueWrapper(
+            paymentIdSpan.Text = new StringValueWrapper(
                 String.Format(BusinessLineSentences.TenderingMessages.AmortizationPlanPaymentLabel.Value,
                     item.Value.PaymentId.Value.Value.ToString("000")));
-            return _sprt_77_19;
+            return paymentIdSpan;
         }
 
         private void SortAmortizationPlanById()

@@ -79,12 +79,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             //if the string is the UpdateSelectedSPGRIntegrationItemsItemUI,
             //the node in selectedSPGRIntegrationItems is added or removed from the list
-            var findss = Model.SelectedSPGRIntegrationItems.Value.FirstOrDefault(o => o.Value == UpdateSelectedSPGRIntegrationItemsItemUI);
+            var foundItem = Model.SelectedSPGRIntegrationItems.Value.FirstOrDefault(o => o.Value == UpdateSelectedSPGRIntegrationItemsItemUI);
 
             // If the identifier is not in the selection list, it is added and becomes the only
             // ticked row; every other row is set to false. For example, with rows A, B and C and a
             // click on B, the ticks become A=false, B=true, C=false.
-            if (findss == null)
+            if (foundItem == null)
             {
                 Model.SelectedSPGRIntegrationItems.Value = new NodeBase<StringValueNode>();
                 Model.SelectedSPGRIntegrationItems.Value.AddChildNode(new StringValueNode(UpdateSelectedSPGRIntegrationItemsItemUI));
@@ -103,7 +103,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 // Clicking an already selected identifier removes it and sets every row's
                 // IsSelected to null, so no row keeps an explicit tick afterwards.
-                Model.SelectedSPGRIntegrationItems.Value.RemoveChildNode(findss);
+                Model.SelectedSPGRIntegrationItems.Value.RemoveChildNode(foundItem);
 
                 foreach (SPGRIntegrationItemModelValueNode value in Model.SPGRIntegration.Value.Items.Value)
                 {
@@ -171,9 +171,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // Items are matched by UniqueIdentifier only. This keeps at most one entry per
                 // identifier, so adding the same identifier twice replaces the entry instead of
                 // duplicating it.
-                var findss = Model.SPGRIntegration.Value.Items.Value.FirstOrDefault(o => o.Value.UniqueIdentifier.Value == spgrModel.CurrentSPGRIntegrationItem.Value.UniqueIdentifier.Value);
+                var foundItem = Model.SPGRIntegration.Value.Items.Value.FirstOrDefault(o => o.Value.UniqueIdentifier.Value == spgrModel.CurrentSPGRIntegrationItem.Value.UniqueIdentifier.Value);
 
-                if (findss == null)
+                if (foundItem == null)
                 {
                     Model.SPGRIntegration.Value.Items.Value.AddChildNode(spgrModel.CurrentSPGRIntegrationItem);
 
@@ -203,7 +203,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
                     // A replacement is a remove followed by an add, so the replaced item goes to
                     // the end of the list and no longer keeps its old row position.
-                    Model.SPGRIntegration.Value.Items.Value.RemoveChildNode(findss);
+                    Model.SPGRIntegration.Value.Items.Value.RemoveChildNode(foundItem);
                     Model.SPGRIntegration.Value.Items.Value.AddChildNode(spgrModel.CurrentSPGRIntegrationItem);
                 }
 

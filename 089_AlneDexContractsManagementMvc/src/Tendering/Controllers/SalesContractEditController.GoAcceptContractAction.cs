@@ -155,7 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         protected void InitializeContractRejectModal()
         {
             Model.CurrentContract.Value.ContractRejectionReason.Value = "";
-            MVCViewElement lbtn = new MVCViewButton(null) { Controller = this };
+            MVCViewElement button = new MVCViewButton(null) { Controller = this };
 
             MVCViewElementOpenNewModalSupportViewTrigger onclickBtnModalRejection = new MVCViewElementOpenNewModalSupportViewTrigger
             {
@@ -176,7 +176,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             using (HtmlTextWriter html = CreateHtmlTextWriter())
             {
                 html.Write("<script language=\"javascript\" type=\"text/javascript\"> ");
-                onclickBtnModalRejection.Render(lbtn, html, null);
+                onclickBtnModalRejection.Render(button, html, null);
                 html.Write("</script>");
             }
         }

@@ -36,21 +36,21 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                         && response.QueryResult != null
                         && response.QueryResult.Items != null && response.QueryResult.Items.Count > 0)
                     {
-                        foreach (SupplierWarrantiesDataContract scdc in response.QueryResult.Items)
+                        foreach (SupplierWarrantiesDataContract supplierWarranty in response.QueryResult.Items)
                         {
-                            if (scdc != null && scdc.Purposes != null && scdc.Purposes.ExistingEntities != null && scdc.Purposes.ExistingEntities.Items != null)
+                            if (supplierWarranty != null && supplierWarranty.Purposes != null && supplierWarranty.Purposes.ExistingEntities != null && supplierWarranty.Purposes.ExistingEntities.Items != null)
                             {
                                 // The flag is true when at least one non-null purpose is of the
                                 // seriousness-of-the-offer type.
-                                scdc.IsSeriousnessOfTheOffer =
-                                    scdc.Purposes.ExistingEntities.Items.Exists(purpose =>
+                                supplierWarranty.IsSeriousnessOfTheOffer =
+                                    supplierWarranty.Purposes.ExistingEntities.Items.Exists(purpose =>
                                         purpose != null
                                         && purpose.WarrantyPurposeType == WarrantyPurposeTypeDataContract.SeriousnessOfTheOffer);
                                 // Only purposes that are selected and have a value count. For
                                 // example, selected 100 and 50 plus an unselected 30 give 150.
                                 // With no such purposes the total is 0.
-                                scdc.TotalValue =
-                                        scdc.Purposes.ExistingEntities.Items.Where(purpose =>
+                                supplierWarranty.TotalValue =
+                                        supplierWarranty.Purposes.ExistingEntities.Items.Where(purpose =>
                                             purpose != null
                                             && purpose.IsSelected
                                             && purpose.Value.HasValue).Select(purpose =>
@@ -61,7 +61,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                             // warranty the seriousness flag and the total are not set here and
                             // keep what the service returned.
                             Model.SupplierWarrantiesModificationList.Value.AddChildNode(new SupplierWarrantiesModelValueNode(
-                                TenderingModelsAdapter.Transform(null, scdc)));
+                                TenderingModelsAdapter.Transform(null, supplierWarranty)));
                         }
                     }
                 }

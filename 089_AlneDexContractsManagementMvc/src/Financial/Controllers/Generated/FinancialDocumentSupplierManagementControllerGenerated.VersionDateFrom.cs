@@ -35,7 +35,7 @@ using System.Web.Mvc;
                 if (_dtmbVersionDateFrom == null)
                 {
                     var helpText = new StringValueWrapper(@"Status Date From");
-                    var crtlr = this;
+                    var controller = this;
                     // ValueNode reads the model each time it is evaluated, while Value holds the
                     // criterion as it was when the element was built.
                     var element = new MVCViewDateTimeBox(@"ContractsManagement.Financial.FinancialDocumentSupplierManagement.dtmbVersionDateFrom")
@@ -48,7 +48,7 @@ using System.Web.Mvc;
                         Title = helpText,
                         Value = Model.SearchCriteria.Value.VersionDateFrom,
                     };
-                    crtlr._dtmbVersionDateFrom = element;
+                    controller._dtmbVersionDateFrom = element;
                     // This runs after the field is assigned, because the element itself is passed
                     // in. The key is the model path with underscores in place of dots.
                     _dtmbVersionDateFrom.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbVersionDateFrom, "Model_SearchCriteria_VersionDateFrom"));
@@ -76,7 +76,7 @@ using System.Web.Mvc;
                 if (_dtmbVersionDateTo == null)
                 {
                     var helpText = new StringValueWrapper(@"To");
-                    var crtlr = this;
+                    var controller = this;
                     var element = new MVCViewDateTimeBox(@"ContractsManagement.Financial.FinancialDocumentSupplierManagement.dtmbVersionDateTo")
                     {
                         Controller = this,
@@ -87,7 +87,7 @@ using System.Web.Mvc;
                         Title = helpText,
                         Value = Model.SearchCriteria.Value.VersionDateTo,
                     };
-                    crtlr._dtmbVersionDateTo = element;
+                    controller._dtmbVersionDateTo = element;
                     // This runs after the field is assigned. The key is the model path for
                     // VersionDateTo, with underscores in place of dots.
                     _dtmbVersionDateTo.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(_dtmbVersionDateTo, "Model_SearchCriteria_VersionDateTo"));
@@ -110,7 +110,7 @@ using System.Web.Mvc;
                 if (_btnGoButton == null)
                 {
                     var helpText = new StringValueWrapper(@"Search");
-                    var crtlr = this;
+                    var controller = this;
                     var element = new MVCViewButton(@"ContractsManagement.Financial.FinancialDocumentSupplierManagement.btnGoButton")
                     {
                         Controller = this,
@@ -120,7 +120,7 @@ using System.Web.Mvc;
                         Title = helpText,
                         Text = helpText,
                     };
-                    crtlr._btnGoButton = element;
+                    controller._btnGoButton = element;
                     // The format values are passed to the client only when the button text is a
                     // format wrapper.
                     if (_btnGoButton.Text is StringFormatValueWrapper)

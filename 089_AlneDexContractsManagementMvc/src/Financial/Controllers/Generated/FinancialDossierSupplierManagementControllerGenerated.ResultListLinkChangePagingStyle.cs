@@ -28,7 +28,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             #region initialization
             // A single wrapper serves as help text, title and visible text, so all three always
             // show the same string.
-            StringValueWrapper hlpTextStrWrpHlpTEXT = new StringValueWrapper("Detail");
+            StringValueWrapper text = new StringValueWrapper("Detail");
             #endregion
             #region element creation
             // The id ends with the row index so each result row gets its own link id. For example,
@@ -38,9 +38,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     Controller = this,
                     Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDetailCol_lnkDetailColLink_{0}", rowIdxResultList),
                     ParentElement = detailColColumn,
-                    HelpText = hlpTextStrWrpHlpTEXT, 
-                    Title = hlpTextStrWrpHlpTEXT, 
-                    Text = hlpTextStrWrpHlpTEXT, 
+                    HelpText = text, 
+                    Title = text, 
+                    Text = text, 
                     OpenInNewWindow = new DelegateValueWrapper<bool>(() => false)};
             #endregion
             #region literal formatter wrapper for data-sentencevalues
@@ -104,15 +104,15 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // changes to the Model.
             if ((_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle == null)) {
                 // As in the detail link, one wrapper feeds help text, title and text.
-                StringValueWrapper hlpTextStrWrpHlpTEXT = new StringValueWrapper("Change paging style");
+                StringValueWrapper text = new StringValueWrapper("Change paging style");
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = new MVCViewLink("ContractsManagement.Financial.FinancialDossierSupplierManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle") {
                         Controller = this, 
                         Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle", 
                         IsVisible = new DelegateValueWrapper<bool?>(() => true), 
                         ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, 
-                        HelpText = hlpTextStrWrpHlpTEXT, 
-                        Title = hlpTextStrWrpHlpTEXT, 
-                        Text = hlpTextStrWrpHlpTEXT, 
+                        HelpText = text, 
+                        Title = text, 
+                        Text = text, 
                         OpenInNewWindow = new DelegateValueWrapper<bool>(() => false)};
                 // This has the same rule as the detail link. Each format value yields one entry,
                 // and missing values become empty strings.

@@ -22,7 +22,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             if ((this._grdGridOtherDocuments == null)) {
                 // One empty wrapper is shared by the grid's HelpText and Title, so both render
                 // empty.
-                Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper tmplt = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
                 ContractAttestationDocumentsControllerGenerated o = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid gridElement;
                 gridElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid("ContractsManagement.Tendering.ContractAttestationDocuments.grdGridOtherDocuments");
@@ -33,8 +33,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // at build time.
                 gridElement.ValueNode = () => Model.OtherDocumentsList;
                 gridElement.ParentElement = this._divOtherDocsP2GenTblOtherDocsTableTrRow2TdCell1;
-                gridElement.HelpText = tmplt;
-                gridElement.Title = tmplt;
+                gridElement.HelpText = emptyText;
+                gridElement.Title = emptyText;
                 gridElement.TableCssClass = "FenlalioGrid";
                 // Rows cannot be selected; editing happens through the controls inside each cell.
                 gridElement.IsSelectable = false;

@@ -152,63 +152,63 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// both places.
 						MVCViewGridColumn tdSpreadsheetSelectionCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thSpreadsheetSelectionCol", HeaderId = "grdSpreadsheetGrid_thSpreadsheetSelectionCol", Width=new System.Web.UI.WebControls.Unit("3%")};
 						trr.Columns.Add(tdSpreadsheetSelectionCol);
-						{ MVCViewCheckBox xctr = InitializeSpreadsheetCheckboxElement(tdSpreadsheetSelectionCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetSelectionCol.Elements.Add(xctr); }
+						{ MVCViewCheckBox element = InitializeSpreadsheetCheckboxElement(tdSpreadsheetSelectionCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetSelectionCol.Elements.Add(element); }
 						MVCViewGridColumn tdSpreadsheetCodeCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thSpreadsheetCodeCol", HeaderId = "grdSpreadsheetGrid_thSpreadsheetCodeCol", Width=new System.Web.UI.WebControls.Unit("10%")};
 						trr.Columns.Add(tdSpreadsheetCodeCol);
-						{ MVCViewTextBox xctr = InitializeSpreadsheetCodeValueTextBoxElement(tdSpreadsheetCodeCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetCodeCol.Elements.Add(xctr); }
+						{ MVCViewTextBox element = InitializeSpreadsheetCodeValueTextBoxElement(tdSpreadsheetCodeCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetCodeCol.Elements.Add(element); }
 						MVCViewGridColumn tdContributorTypeCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thContributorTypeCol", HeaderId = "grdSpreadsheetGrid_thContributorTypeCol", Width=new System.Web.UI.WebControls.Unit("10%")};
 						trr.Columns.Add(tdContributorTypeCol);
-						{ MVCViewLabel xctr = InitializeContributorTypeLabelElement(tdContributorTypeCol,  item ,rowIdxSpreadsheetGrid); tdContributorTypeCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeContributorTypeLabelElement(tdContributorTypeCol,  item ,rowIdxSpreadsheetGrid); tdContributorTypeCol.Elements.Add(element); }
 						MVCViewGridColumn tdSubtypeCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thSubtypeCol", HeaderId = "grdSpreadsheetGrid_thSubtypeCol", Width=new System.Web.UI.WebControls.Unit("10%")};
 						trr.Columns.Add(tdSubtypeCol);
-						{ MVCViewLabel xctr = InitializeSubtypeLabelElement(tdSubtypeCol,  item ,rowIdxSpreadsheetGrid); tdSubtypeCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeSubtypeLabelElement(tdSubtypeCol,  item ,rowIdxSpreadsheetGrid); tdSubtypeCol.Elements.Add(element); }
 						// Matches its header in having no width.
 						MVCViewGridColumn tdPaymentDeadlineCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thPaymentDeadlineCol", HeaderId = "grdSpreadsheetGrid_thPaymentDeadlineCol" };
 						trr.Columns.Add(tdPaymentDeadlineCol);
-						{ MVCViewDateBox xctr = InitializePaymentDeadlineDateBoxElement(tdPaymentDeadlineCol,  item ,rowIdxSpreadsheetGrid); tdPaymentDeadlineCol.Elements.Add(xctr); }
+						{ MVCViewDateBox element = InitializePaymentDeadlineDateBoxElement(tdPaymentDeadlineCol,  item ,rowIdxSpreadsheetGrid); tdPaymentDeadlineCol.Elements.Add(element); }
 						// This cell holds two labels, a highlight label and the plain period
 						// label, added in that order; the order is the order they render.
 						MVCViewGridColumn tdPeriodCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thPeriodCol", HeaderId = "grdSpreadsheetGrid_thPeriodCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdPeriodCol);
-						{ MVCViewLabel xctr = InitializePeriodLabelHighlightElement(tdPeriodCol,  item ,rowIdxSpreadsheetGrid); tdPeriodCol.Elements.Add(xctr); }
-						{ MVCViewLabel xctr = InitializePeriodLabelElement(tdPeriodCol,  item ,rowIdxSpreadsheetGrid); tdPeriodCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializePeriodLabelHighlightElement(tdPeriodCol,  item ,rowIdxSpreadsheetGrid); tdPeriodCol.Elements.Add(element); }
+						{ MVCViewLabel element = InitializePeriodLabelElement(tdPeriodCol,  item ,rowIdxSpreadsheetGrid); tdPeriodCol.Elements.Add(element); }
 						MVCViewGridColumn tdIBCCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thIBCCol", HeaderId = "grdSpreadsheetGrid_thIBCCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdIBCCol);
-						{ MVCViewLabel xctr = InitializeIBCLabelElement(tdIBCCol,  item ,rowIdxSpreadsheetGrid); tdIBCCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeIBCLabelElement(tdIBCCol,  item ,rowIdxSpreadsheetGrid); tdIBCCol.Elements.Add(element); }
 						MVCViewGridColumn tdHealthCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thHealthCol", HeaderId = "grdSpreadsheetGrid_thHealthCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdHealthCol);
-						{ MVCViewLabel xctr = InitializeHealthLabelElement(tdHealthCol,  item ,rowIdxSpreadsheetGrid); tdHealthCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeHealthLabelElement(tdHealthCol,  item ,rowIdxSpreadsheetGrid); tdHealthCol.Elements.Add(element); }
 						MVCViewGridColumn tdPensionCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thPensionCol", HeaderId = "grdSpreadsheetGrid_thPensionCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdPensionCol);
-						{ MVCViewLabel xctr = InitializePensionLabelElement(tdPensionCol,  item ,rowIdxSpreadsheetGrid); tdPensionCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializePensionLabelElement(tdPensionCol,  item ,rowIdxSpreadsheetGrid); tdPensionCol.Elements.Add(element); }
 						MVCViewGridColumn tdRisksCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thRisksCol", HeaderId = "grdSpreadsheetGrid_thRisksCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdRisksCol);
-						{ MVCViewLabel xctr = InitializeRisksLabelElement(tdRisksCol,  item ,rowIdxSpreadsheetGrid); tdRisksCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeRisksLabelElement(tdRisksCol,  item ,rowIdxSpreadsheetGrid); tdRisksCol.Elements.Add(element); }
 						MVCViewGridColumn tdSolidarityFundCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thSolidarityFundCol", HeaderId = "grdSpreadsheetGrid_thSolidarityFundCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdSolidarityFundCol);
-						{ MVCViewLabel xctr = InitializeSolidarityFundLabelElement(tdSolidarityFundCol,  item ,rowIdxSpreadsheetGrid); tdSolidarityFundCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeSolidarityFundLabelElement(tdSolidarityFundCol,  item ,rowIdxSpreadsheetGrid); tdSolidarityFundCol.Elements.Add(element); }
 						MVCViewGridColumn tdSubsistenceFundCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thSubsistenceFundCol", HeaderId = "grdSpreadsheetGrid_thSubsistenceFundCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdSubsistenceFundCol);
-						{ MVCViewLabel xctr = InitializeSubsistenceFundLabelElement(tdSubsistenceFundCol,  item ,rowIdxSpreadsheetGrid); tdSubsistenceFundCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeSubsistenceFundLabelElement(tdSubsistenceFundCol,  item ,rowIdxSpreadsheetGrid); tdSubsistenceFundCol.Elements.Add(element); }
 						// The seven state labels are all added to one cell in the order 0 to 6.
 						// Which ones show for a given spreadsheet depends on those initializers,
 						// not on this method.
 						MVCViewGridColumn tdSpreadsheetStateCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thSpreadsheetStateCol", HeaderId = "grdSpreadsheetGrid_thSpreadsheetStateCol", Width=new System.Web.UI.WebControls.Unit("10%")};
 						trr.Columns.Add(tdSpreadsheetStateCol);
-						{ MVCViewLabel xctr = InitializeSpreadsheetState0LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(xctr); }
-						{ MVCViewLabel xctr = InitializeSpreadsheetState1LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(xctr); }
-						{ MVCViewLabel xctr = InitializeSpreadsheetState2LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(xctr); }
-						{ MVCViewLabel xctr = InitializeSpreadsheetState3LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(xctr); }
-						{ MVCViewLabel xctr = InitializeSpreadsheetState4LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(xctr); }
-						{ MVCViewLabel xctr = InitializeSpreadsheetState5LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(xctr); }
-						{ MVCViewLabel xctr = InitializeSpreadsheetState6LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(xctr); }
+						{ MVCViewLabel element = InitializeSpreadsheetState0LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(element); }
+						{ MVCViewLabel element = InitializeSpreadsheetState1LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(element); }
+						{ MVCViewLabel element = InitializeSpreadsheetState2LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(element); }
+						{ MVCViewLabel element = InitializeSpreadsheetState3LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(element); }
+						{ MVCViewLabel element = InitializeSpreadsheetState4LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(element); }
+						{ MVCViewLabel element = InitializeSpreadsheetState5LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(element); }
+						{ MVCViewLabel element = InitializeSpreadsheetState6LabelElement(tdSpreadsheetStateCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetStateCol.Elements.Add(element); }
 						// Three validation links share this cell and render in the order added:
 						// automatic validation, manual validation, then no validation.
 						MVCViewGridColumn tdSpreadsheetValidationCol = new MVCViewGridColumn(trr,null) { Id="grdSpreadsheetGridtd_thSpreadsheetValidationCol", HeaderId = "grdSpreadsheetGrid_thSpreadsheetValidationCol", Width=new System.Web.UI.WebControls.Unit("5%")};
 						trr.Columns.Add(tdSpreadsheetValidationCol);
-						{ MVCViewLink xctr = InitializeSpreadsheetValidationLinkElement(tdSpreadsheetValidationCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetValidationCol.Elements.Add(xctr); }
-						{ MVCViewLink xctr = InitializeSpreadsheetValidationManualyLinkElement(tdSpreadsheetValidationCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetValidationCol.Elements.Add(xctr); }
-						{ MVCViewLink xctr = InitializeSpreadsheetNoValidationLinkElement(tdSpreadsheetValidationCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetValidationCol.Elements.Add(xctr); }
+						{ MVCViewLink element = InitializeSpreadsheetValidationLinkElement(tdSpreadsheetValidationCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetValidationCol.Elements.Add(element); }
+						{ MVCViewLink element = InitializeSpreadsheetValidationManualyLinkElement(tdSpreadsheetValidationCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetValidationCol.Elements.Add(element); }
+						{ MVCViewLink element = InitializeSpreadsheetNoValidationLinkElement(tdSpreadsheetValidationCol,  item ,rowIdxSpreadsheetGrid); tdSpreadsheetValidationCol.Elements.Add(element); }
 						// The lambda only defines how a row is built; no rows are created until
 						// the rows creator below runs it.
 						return trr; };

@@ -101,16 +101,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             if ((this._spnValueToPayEmpty == null))
             {
                 ContractInvoiceEditControllerGenerated me = this;
-                MVCViewSpan vvspan = new MVCViewSpan(null);
-                vvspan.Controller = this;
-                vvspan.Id = "spnValueToPayEmpty";
+                MVCViewSpan span = new MVCViewSpan(null);
+                span.Controller = this;
+                span.Id = "spnValueToPayEmpty";
                 // The test negates the amount box's own test, so the dash appears exactly when the
                 // box is hidden.
-                vvspan.IsVisible = new DelegateValueWrapper<Nullable<bool>>(delegate() {
+                span.IsVisible = new DelegateValueWrapper<Nullable<bool>>(delegate() {
                             return !this.Model.CurrentInvoice.Value.ValueToPay.HasValue;
                         });
-                vvspan.ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrValueToPayRowTdCell2;
-                me._spnValueToPayEmpty = vvspan;
+                span.ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrValueToPayRowTdCell2;
+                me._spnValueToPayEmpty = span;
                 this._spnValueToPayEmpty.Text = new StringValueWrapper("-");
                 // The text was just set to a plain string wrapper. This branch only matters if
                 // that text is later changed to a format wrapper.
@@ -211,14 +211,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // all three.
                 StringValueWrapper tooltipValueWrapper = new StringValueWrapper("Budget Item");
                 ContractInvoiceEditControllerGenerated me = this;
-                MVCViewSpan vvspan = new MVCViewSpan("ContractsManagement.Tendering.ContractInvoiceEdit.spnBudgetItemLabel");
-                vvspan.Controller = this;
-                vvspan.Id = "spnBudgetItemLabel";
-                vvspan.ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrBudgetItemRowTdCell1;
-                vvspan.HelpText = tooltipValueWrapper;
-                vvspan.Title = tooltipValueWrapper;
-                vvspan.Text = tooltipValueWrapper;
-                me._spnBudgetItemLabel = vvspan;
+                MVCViewSpan span = new MVCViewSpan("ContractsManagement.Tendering.ContractInvoiceEdit.spnBudgetItemLabel");
+                span.Controller = this;
+                span.Id = "spnBudgetItemLabel";
+                span.ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrBudgetItemRowTdCell1;
+                span.HelpText = tooltipValueWrapper;
+                span.Title = tooltipValueWrapper;
+                span.Text = tooltipValueWrapper;
+                me._spnBudgetItemLabel = span;
                 // The label text is a plain string wrapper, so no sentence-values attribute is
                 // written unless the text becomes a format wrapper.
                 if ((this._spnBudgetItemLabel.Text is StringFormatValueWrapper))

@@ -54,7 +54,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				/// The location button is disabled only in the ViewLocation perspective. Every
 				/// other perspective, including an unset one, enables it.
 				/// </summary>
-				private bool? cmb()
+				private bool? IsLocationButtonEnabled()
 				{
                     return !object.Equals(Model.CurrentPerspective, LocationEditInContractsManagementPerspectiveEnum.ViewLocation);
 				}
@@ -65,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				/// Same rule as the button: the identifier box can be edited in every perspective
 				/// except ViewLocation.
 				/// </summary>
-				private bool? cmv()
+				private bool? IsLocationUniqueIdentifierEnabled()
 				{
                     return !object.Equals(Model.CurrentPerspective, LocationEditInContractsManagementPerspectiveEnum.ViewLocation);
 				}

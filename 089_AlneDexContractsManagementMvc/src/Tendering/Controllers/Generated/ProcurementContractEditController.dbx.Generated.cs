@@ -31,151 +31,151 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// Reads a yes/no field of the current contract. Model.CurrentContract.Value must be a
 		/// ProcurementContractModelGenerated, or the cast throws InvalidCastException.
 		/// </summary>
-		INode dbx() {
+		INode GetEnvironmentObligationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).EnvironmentObligation;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dby( MetaObjectContextModelValueNode target ) {
+		static bool IsEnvironmentObligationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "EnvironmentObligation";
 		}
 		/// <summary>
 		/// Returns the radio-button group bound to EnvironmentObligation; it is null until that
 		/// field is assigned.
 		/// </summary>
-		MVCViewElement dbz() {
+		MVCViewElement GetEnvironmentObligationValueElement() {
 			return _rdbgEnvironmentObligationValue;
 		}
 
-		INode dck() {
+		INode GetEnvironmentalSustainabilityNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).EnvironmentalSustainability;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dcl( MetaObjectContextModelValueNode target ) {
+		static bool IsEnvironmentalSustainabilityField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "EnvironmentalSustainability";
 		}
-		MVCViewElement dcm() {
+		MVCViewElement GetEnvironmentalSustainabilityValueElement() {
 			return _rdbgEnvironmentalSustainabilityValue;
 		}
 
-		INode dda() {
+		INode GetPostConsumptionObligationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).PostConsumptionObligation;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool ddb( MetaObjectContextModelValueNode target ) {
+		static bool IsPostConsumptionObligationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "PostConsumptionObligation";
 		}
-		MVCViewElement ddc() {
+		MVCViewElement GetPostConsumptionObligationValueElement() {
 			return _rdbgPostConsumptionObligationValue;
 		}
 
-		INode ddn() {
+		INode GetReversionNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).Reversion;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool ddo( MetaObjectContextModelValueNode target ) {
+		static bool IsReversionField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "Reversion";
 		}
-		MVCViewElement ddp() {
+		MVCViewElement GetReversionValueElement() {
 			return _rdbgReversionValue;
 		}
 
 		/// <summary>
 		/// This field is linked to _rdbgAwardNoticeExtIntegrationRB, whose name does not match the
-		/// field's own, so a rename of either side has to keep the pairing in ded.
+		/// field's own, so a rename of either side has to keep the pairing in GetAwardNoticeExtIntegrationRBElement.
 		/// </summary>
-		INode deb() {
+		INode GetExternalPublicationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ExternalPublication;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dec( MetaObjectContextModelValueNode target ) {
+		static bool IsExternalPublicationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ExternalPublication";
 		}
-		MVCViewElement ded() {
+		MVCViewElement GetAwardNoticeExtIntegrationRBElement() {
 			return _rdbgAwardNoticeExtIntegrationRB;
 		}
 
-		INode def() {
+		INode GetExternalNationalPublicationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ExternalNationalPublication;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool deg( MetaObjectContextModelValueNode target ) {
+		static bool IsExternalNationalPublicationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ExternalNationalPublication";
 		}
-		MVCViewElement deh() {
+		MVCViewElement GetExternalNationalPublicationRBElement() {
 			return _rdbgExternalNationalPublicationRB;
 		}
 
 		/// <summary>
-		/// Linked to _rdbgAwardNoticeExtInternationalIntegrationRB in dem rather than to a group
+		/// Linked to _rdbgAwardNoticeExtInternationalIntegrationRB in GetAwardNoticeExtInternationalIntegrationRBElement rather than to a group
 		/// named after the field.
 		/// </summary>
-		INode dej() {
+		INode GetExternalJOUEPublicationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ExternalJOUEPublication;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dek( MetaObjectContextModelValueNode target ) {
+		static bool IsExternalJOUEPublicationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ExternalJOUEPublication";
 		}
-		MVCViewElement dem() {
+		MVCViewElement GetAwardNoticeExtInternationalIntegrationRBElement() {
 			return _rdbgAwardNoticeExtInternationalIntegrationRB;
 		}
 
 		/// <summary>
-		/// Linked to _rdbgExternalFormalizationIntegrationRB in deq.
+		/// Linked to _rdbgExternalFormalizationIntegrationRB in GetExternalFormalizationIntegrationRBElement.
 		/// </summary>
-		INode deo() {
+		INode GetExternalFormalizationPublicationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ExternalFormalizationPublication;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dep( MetaObjectContextModelValueNode target ) {
+		static bool IsExternalFormalizationPublicationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ExternalFormalizationPublication";
 		}
-		MVCViewElement deq() {
+		MVCViewElement GetExternalFormalizationIntegrationRBElement() {
 			return _rdbgExternalFormalizationIntegrationRB;
 		}
 
-		INode des() {
+		INode GetExternalFormalizationNationalPublicationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ExternalFormalizationNationalPublication;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool det( MetaObjectContextModelValueNode target ) {
+		static bool IsExternalFormalizationNationalPublicationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ExternalFormalizationNationalPublication";
 		}
-		MVCViewElement deu() {
+		MVCViewElement GetExternalFormalizationNationalPublicationRBElement() {
 			return _rdbgExternalFormalizationNationalPublicationRB;
 		}
 
 		/// <summary>
-		/// Linked to _rdbgExternalFormalizationJOUEIntegrationRB in dey.
+		/// Linked to _rdbgExternalFormalizationJOUEIntegrationRB in GetExternalFormalizationJOUEIntegrationRBElement.
 		/// </summary>
-		INode dew() {
+		INode GetExternalFormalizationJOUEPublicationNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ExternalFormalizationJOUEPublication;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dex( MetaObjectContextModelValueNode target ) {
+		static bool IsExternalFormalizationJOUEPublicationField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ExternalFormalizationJOUEPublication";
 		}
-		MVCViewElement dey() {
+		MVCViewElement GetExternalFormalizationJOUEIntegrationRBElement() {
 			return _rdbgExternalFormalizationJOUEIntegrationRB;
 		}
 
@@ -184,7 +184,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// result is false, and only a stored false yields true. Note the Value.Value read, which
 		/// assumes the inner value is present whenever HasValue is true.
 		/// </summary>
-		bool? dfa() {
+		bool? HasNoWriteAccessToContract() {
 			return Model.HasAccessToWriteContract.HasValue && !Model.HasAccessToWriteContract.Value.Value;
 		}
 
@@ -192,7 +192,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// Unlike the contract-field readers, this reads the edit model directly, so it needs no
 		/// CurrentContract cast.
 		/// </summary>
-		INode dfc() {
+		INode GetShowGroupedCompanyInformationNode() {
 			return (INode)Model.ShowGroupedCompanyInformation;
 		}
 
@@ -200,24 +200,24 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// A missing SupplierIsGroupedCompany node counts as false, so the grouped-company check
 		/// never returns null even though the return type allows it.
 		/// </summary>
-		bool? dfd() {
+		bool? IsSupplierGroupedCompany() {
 			return Model.SupplierIsGroupedCompany?.Value ?? false;
 		}
-		MVCViewElement dfe() {
+		MVCViewElement GetGroupedCompanyRadioElement() {
 			return _rdbgGroupedCompanyRadio;
 		}
 
 		/// <summary>
 		/// Fixed at false; no model state changes it.
 		/// </summary>
-		static bool dfp() {
+		static bool AlwaysFalse1() {
 			return false;
 		}
 
 		/// <summary>
-		/// Fixed at false, the same as dfp.
+		/// Fixed at false, the same as AlwaysFalse1.
 		/// </summary>
-		static bool dfq() {
+		static bool AlwaysFalse2() {
 			return false;
 		}
 
@@ -229,7 +229,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// a NewSupplier modification stops matching once a company name is entered, and the listed
 		/// work, rescission and supplier-change types never match.
 		/// </summary>
-		bool dgb() {
+		bool IsModificationTypeOtherOrIncomplete() {
 			// Each clause tests the modification for null before reading Type, and Type for null
 			// before reading Type.Value, so the && order is what keeps this from throwing;
 			// reordering a clause breaks that guard.
@@ -240,16 +240,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// ComplyWithMinimalPurchaseFromSmallProducers pairs with
 		/// _rdbgComplyWithMinimalPurchaseValue, a shortened group name.
 		/// </summary>
-		INode dgi() {
+		INode GetComplyWithMinimalPurchaseFromSmallProducersNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ComplyWithMinimalPurchaseFromSmallProducers;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dgj( MetaObjectContextModelValueNode target ) {
+		static bool IsComplyWithMinimalPurchaseFromSmallProducersField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ComplyWithMinimalPurchaseFromSmallProducers";
 		}
-		MVCViewElement dgk() {
+		MVCViewElement GetComplyWithMinimalPurchaseValueElement() {
 			return _rdbgComplyWithMinimalPurchaseValue;
 		}
 
@@ -257,36 +257,36 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 		/// HasItemsNotRelatedToTheArticle pairs with _rdbgHasItemsNotRelatedValue, a shortened
 		/// group name.
 		/// </summary>
-		INode dgm() {
+		INode GetHasItemsNotRelatedToTheArticleNode() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).HasItemsNotRelatedToTheArticle;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dgn( MetaObjectContextModelValueNode target ) {
+		static bool IsHasItemsNotRelatedToTheArticleField( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "HasItemsNotRelatedToTheArticle";
 		}
-		MVCViewElement dgo() {
+		MVCViewElement GetHasItemsNotRelatedValueElement() {
 			return _rdbgHasItemsNotRelatedValue;
 		}
 
-		INode dgq() {
+		INode GetProcessAssociatedWithSentenceT302Node() {
 			return (INode)( (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)Model.CurrentContract.Value ).ProcessAssociatedWithSentenceT302;
 		}
 		/// <summary>
 		/// Target MUST be a MetaObjectContextModelValueNode
 		/// </summary>
-		static bool dgr( MetaObjectContextModelValueNode target ) {
+		static bool IsProcessAssociatedWithSentenceT302Field( MetaObjectContextModelValueNode target ) {
 			return ( (MetaObjectContextModelGenerated)target.Value ).FieldName.Value == "ProcessAssociatedWithSentenceT302";
 		}
-		MVCViewElement dgs() {
+		MVCViewElement GetProcessAssociatedWithSentenceT302ValueElement() {
 			return _rdbgProcessAssociatedWithSentenceT302Value;
 		}
 
 		/// <summary>
 		/// Reads the edit model directly rather than the current contract.
 		/// </summary>
-		INode dgu() {
+		INode GetStandardDeliveryConditionNode() {
 			return (INode)Model.StandardDeliveryCondition;
 		}
 	}

@@ -103,10 +103,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         {
             // The widget is written straight into the response output, so the call order decides
             // the order of the markup sent to the client.
-            using (HtmlTextWriter wrtr = new HtmlTextWriter(
+            using (HtmlTextWriter writer = new HtmlTextWriter(
             this.ControllerContext.HttpContext.Response.Output))
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.Render(wrtr);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.Render(writer);
 
             }
         }
@@ -119,17 +119,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// </summary>
         protected virtual void WriteGridTitleFields()
         {
-            using (HtmlTextWriter wrtr = new HtmlTextWriter(
+            using (HtmlTextWriter writer = new HtmlTextWriter(
             this.ControllerContext.HttpContext.Response.Output))
             {
                 // The spans are written in this order, which is the order they appear in the
                 // response.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Render(wrtr);
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Render(wrtr);
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Render(wrtr);
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Render(wrtr);
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Render(wrtr);
-                _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText.Render(wrtr);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Render(writer);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Render(writer);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Render(writer);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Render(writer);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Render(writer);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText.Render(writer);
             }
         }
 
@@ -326,12 +326,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             SetGridState();
             // Only the title and the grid are written here; the caller adds any other markup, such
             // as the message panel, after them.
-            using (HtmlTextWriter wrtr =
+            using (HtmlTextWriter writer =
             new HtmlTextWriter(
             this.ControllerContext.HttpContext.Response.Output))
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Render(wrtr);
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Render(wrtr);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Render(writer);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Render(writer);
             }
         }
                /// <summary>

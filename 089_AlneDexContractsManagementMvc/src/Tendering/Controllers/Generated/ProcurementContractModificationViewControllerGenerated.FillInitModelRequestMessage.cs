@@ -118,12 +118,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// IsInModal is unwrapped twice with .Value, so it throws when either level holds no value;
         /// the result is the negation, true only outside a modal.
         /// </summary>
-        private bool? fnt()
+        private bool? IsOutsideModal()
         {
             return (!Model.IsInModal.Value.Value);
         }
         
-        private ToolBarEnum? fnu()
+        private ToolBarEnum? GetSelectedToolBarItem()
         {
             return GetToolBarSelectedItem();
         }
@@ -131,37 +131,37 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// folderName is ignored; the wrapper carries only the label.
         /// </summary>
-        private static Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> fnv(string folderName, string folderLabel)
+        private static Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> CreateFolderLabelWrapper(string folderName, string folderLabel)
         {
             return new StringValueWrapper(folderLabel);
         }
         
         /// <summary>
-        /// Constant false; changing it affects every place that calls fnx.
+        /// Constant false; changing it affects every place that calls AlwaysFalse1.
         /// </summary>
-        private static bool fnx()
+        private static bool AlwaysFalse1()
         {
             return false;
         }
         
-        private Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper fny()
+        private Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper GetPreviousContextUrl()
         {
             return Model.PreviousContextUrl;
         }
         
         /// <summary>
-        /// Constant false, separate from fnx, so either can change alone.
+        /// Constant false, separate from AlwaysFalse1, so either can change alone.
         /// </summary>
-        private static bool fon()
+        private static bool AlwaysFalse2()
         {
             return false;
         }
         
         /// <summary>
-        /// Same double unwrap as fnt but not negated; fnt and fpl are always opposite, so only one
+        /// Same double unwrap as IsOutsideModal but not negated; IsOutsideModal and IsInsideModal are always opposite, so only one
         /// of Back or ClosePopUp applies at a time.
         /// </summary>
-        private bool? fpl()
+        private bool? IsInsideModal()
         {
             return (Model.IsInModal.Value.Value);
         }

@@ -266,9 +266,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 _grdContractAttachments.HeaderColumns.Add(grdContractAttachments_thDetailColElement);
                 // The row creator must yield cells in the same order as the header columns added
                 // above: check, description, download, detail.
-                MVCViewGridRowCreator<DocumentModelValueNode> grdContractAttachmentsRowCreatorMethod = gge;
+                MVCViewGridRowCreator<DocumentModelValueNode> grdContractAttachmentsRowCreatorMethod = CreateContractAttachmentsGridRow;
                 // Rows come from the ContractAttachments collection as it is when this method
-                // runs. Each DocumentModelValueNode is passed to gge to build its row. Since the
+                // runs. Each DocumentModelValueNode is passed to CreateContractAttachmentsGridRow to build its row. Since the
                 // grid is created only once, replacing Model.ContractAttachments later does not
                 // update this row creator.
                 _grdContractAttachments.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<DocumentModelValueNode, DocumentModel>(Model.ContractAttachments, grdContractAttachmentsRowCreatorMethod);

@@ -37,7 +37,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsPrimaryExpression expression.
         /// </summary>
-        private bool? fxm()
+        private bool? IsProofOfDepositUploadPrimary()
         {
             // True only when financial settings exist, the deposit-proof flag is set and true, and
             // the contract State is "PendingApproval" or "Modified". A missing flag or any other
@@ -49,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating expression used in left part of assignment.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode fxp()
+        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetWarrantiesManagedBySupplierNode()
         {
             // Returns the settings node itself, not its value, so the caller can assign to it.
             // FinancialSettings must have a value here, as no HasValue check guards it.
@@ -59,7 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating expression used in left part of assignment.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode fxr()
+        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetInvoicesRegisteredBySupplierNode()
         {
             return (Model.CurrentContract.Value.FinancialSettings.Value.InvoicesRegisteredBySupplier);
         }
@@ -67,7 +67,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gdf()
+        private static bool IsVisibleAlwaysFalse1()
         {
             // Constant false, so the element using this expression is never shown.
             return (false);
@@ -76,7 +76,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gdg()
+        private static bool IsVisibleAlwaysFalse2()
         {
             return (false);
         }
@@ -84,7 +84,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gdt()
+        private static bool IsVisibleAlwaysFalse3()
         {
             return (false);
         }
@@ -92,7 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gdu()
+        private static bool IsVisibleAlwaysFalse4()
         {
             return (false);
         }
@@ -100,7 +100,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gdv()
+        private static bool IsVisibleAlwaysFalse5()
         {
             return (false);
         }
@@ -108,7 +108,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gdw()
+        private static bool IsVisibleAlwaysFalse6()
         {
             return (false);
         }
@@ -116,7 +116,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating expression used in left part of assignment.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode gej()
+        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetAdvancePayIndependentPropertyNode()
         {
             // Returns the node as the assignment target, with FinancialSettings again assumed
             // present.
@@ -126,7 +126,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool ges()
+        private static bool IsVisibleAlwaysFalse7()
         {
             return (false);
         }
@@ -134,7 +134,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gev()
+        private static bool IsVisibleAlwaysFalse8()
         {
             return (false);
         }
@@ -142,7 +142,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private bool? gew()
+        private bool? IsAdvancePaymentsDocumentVisible()
         {
             return ((bool?)(Model.AdvancePaymentsDocument != null && Model.AdvancePaymentsDocument.Value != null && Model.AdvancePaymentsDocument.Value.Description != null && Model.AdvancePaymentsDocument.Value.Description.Value != null && (Equals(Model.CurrentContract.Value.BaseState.Value, SalesContractStateDataContract.Signed))));
         }
@@ -150,7 +150,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating control file view wrapper.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow gge(int rowIdxContractAttachments, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item)
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow CreateContractAttachmentsGridRow(int rowIdxContractAttachments, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item)
         {
             // Builds one attachment grid row. The columns are, in order: selection, description,
             // download and detail. Each column's HeaderId must match a header cell in the grid,
@@ -235,7 +235,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool ggf()
+        private static bool IsVisibleAlwaysFalse9()
         {
             return (false);
         }
@@ -243,7 +243,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool ggg()
+        private static bool IsVisibleAlwaysFalse10()
         {
             return (false);
         }
@@ -251,7 +251,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool ggq()
+        private static bool IsVisibleAlwaysFalse11()
         {
             return (false);
         }
@@ -259,7 +259,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool ggr()
+        private static bool IsVisibleAlwaysFalse12()
         {
             return (false);
         }
@@ -267,7 +267,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool ggs()
+        private static bool IsVisibleAlwaysFalse13()
         {
             return (false);
         }
@@ -275,7 +275,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool ggz()
+        private static bool IsVisibleAlwaysFalse14()
         {
             return (false);
         }
@@ -283,7 +283,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private static bool gha()
+        private static bool IsVisibleAlwaysFalse15()
         {
             return (false);
         }
@@ -291,7 +291,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating expression used in left part of assignment.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode gij()
+        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetGeneralNationalBudgetCheckNode()
         {
             // Returns the integration node as the assignment target. SIIFIntegration must have a
             // value.
@@ -301,7 +301,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private bool? gik()
+        private bool? IsGeneralNationalBudgetCheckVisible()
         {
             // Shown only when the check node's own IsVisible flag is true and
             // HasBudgetSettingsDetails holds true. An unset HasBudgetSettingsDetails hides it.
@@ -311,7 +311,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating expression used in left part of assignment.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode gil()
+        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetGeneralNationalBudgetNode()
         {
             return (Model.SIIFIntegration.Value.GeneralNationalBudget);
         }
@@ -319,7 +319,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private bool? gim()
+        private bool? IsGeneralNationalBudgetVisible()
         {
             // The budget value shows in two cases: budget-settings details are known to be absent,
             // or details exist and the national budget check is ticked. If
@@ -331,7 +331,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating CurrentBoundElementExpression expression.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement gin()
+        private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement GetBudgetOriginGNBValueElement()
         {
             // The currency box is the element bound to the current value. It stays null until the
             // field is set elsewhere.
@@ -341,7 +341,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating expression used in left part of assignment.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode gip()
+        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetGeneralSystemOfParticipationsCheckNode()
         {
             return (Model.SIIFIntegration.Value.GeneralSystemOfParticipationsCheck);
         }
@@ -349,7 +349,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating IsVisibleExpression expression.
         /// </summary>
-        private bool? giq()
+        private bool? IsGeneralSystemOfParticipationsCheckVisible()
         {
             // Same rule as the national budget check: own IsVisible flag and
             // HasBudgetSettingsDetails equal to true.
@@ -359,7 +359,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///  Private method for evaluating expression used in left part of assignment.
         /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode gir()
+        private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetGeneralSystemOfParticipationsNode()
         {
             return (Model.SIIFIntegration.Value.GeneralSystemOfParticipations);
         }

@@ -32,13 +32,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         protected MVCViewRadioButtonGroup _rdbgCompanyRegisteredInSIIFValue;
         protected MVCViewTextBox _txtPCICodeValue;
 
-        private bool? gls()
+        private bool? IsComprehensiveEarlyChildhoodCareVisible()
         {
             // The early childhood care amount is shown only when its node is visible and its check
             // node is explicitly true; a null check value hides it the same way false does.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).ComprehensiveEarlyChildhoodCare).IsVisible && ((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).ComprehensiveEarlyChildhoodCareCheck).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).ComprehensiveEarlyChildhoodCareCheck).Value, true));
         }
-        private MVCViewElement glt()
+        private MVCViewElement GetBudgetOriginCECCValueElement()
         {
             return _cbxBudgetOriginCECCValue;
         }
@@ -48,144 +48,144 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// SIIFIntegration value. Every access casts that value to SIIFIntegrationModelGenerated,
         /// so it has to be that type, or a subtype, whenever these accessors run.
         /// </summary>
-        private INode glv()
+        private INode GetGeneralRoyaltySystemCheckNode()
         {
-            // Check node for the general royalty system; glw decides whether it is visible.
+            // Check node for the general royalty system; IsGeneralRoyaltySystemCheckVisible decides whether it is visible.
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).GeneralRoyaltySystemCheck;
         }
 
-        private bool? glw()
+        private bool? IsGeneralRoyaltySystemCheckVisible()
         {
             // Unlike the amount rules, the royalty check is gated by HasBudgetSettingsDetails on
             // the contract model rather than by a value inside the integration model, so it stays
             // hidden when that flag is null or false even if the node itself is visible.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).GeneralRoyaltySystemCheck).IsVisible && ((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).Value, true));
         }
-        private INode glx()
+        private INode GetGeneralRoyaltySystemNode()
         {
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).GeneralRoyaltySystem;
         }
 
-        private bool? gly()
+        private bool? IsGeneralRoyaltySystemVisible()
         {
             // The royalty amount needs two conditions: its own node is visible and the royalty
-            // check holds true. When the check is hidden by glw its stored value still decides
+            // check holds true. When the check is hidden by IsGeneralRoyaltySystemCheckVisible its stored value still decides
             // here, so both rules are needed to keep the box hidden.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).GeneralRoyaltySystem).IsVisible && ((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).GeneralRoyaltySystemCheck).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).GeneralRoyaltySystemCheck).Value, true));
         }
-        private MVCViewElement glz()
+        private MVCViewElement GetBudgetOriginGRSValueElement()
         {
             return _cbxBudgetOriginGRSValue;
         }
 
-        private INode gmb()
+        private INode GetOwnResourcesAGRICheckNode()
         {
-            // Check node for agricultural own resources; gmc decides whether it is visible.
+            // Check node for agricultural own resources; IsOwnResourcesAGRICheckVisible decides whether it is visible.
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesAGRICheck;
         }
 
-        private bool? gmc()
+        private bool? IsOwnResourcesAGRICheckVisible()
         {
             // Same gate as the royalty check: the agricultural own resources check is shown only
             // while the node is visible and HasBudgetSettingsDetails is exactly true.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesAGRICheck).IsVisible && ((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).Value, true));
         }
-        private INode gmd()
+        private INode GetOwnResourcesAGRINode()
         {
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesAGRI;
         }
 
-        private bool? gme()
+        private bool? IsOwnResourcesAGRIVisible()
         {
             // The agricultural own resources amount requires its node to be visible and
             // OwnResourcesAGRICheck to be exactly true; null or false hides it.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesAGRI).IsVisible && ((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesAGRICheck).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesAGRICheck).Value, true));
         }
-        private MVCViewElement gmf()
+        private MVCViewElement GetOwnResourcesAGRIValueElement()
         {
             return _cbxOwnResourcesAGRIValue;
         }
 
-        private INode gmh()
+        private INode GetCreditResourcesCheckNode()
         {
-            // Check node for credit resources; gmi decides whether it is visible.
+            // Check node for credit resources; IsCreditResourcesCheckVisible decides whether it is visible.
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).CreditResourcesCheck;
         }
 
-        private bool? gmi()
+        private bool? IsCreditResourcesCheckVisible()
         {
             // The credit resources check follows the HasBudgetSettingsDetails gate shared by the
             // other check nodes.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).CreditResourcesCheck).IsVisible && ((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).Value, true));
         }
-        private INode gmj()
+        private INode GetCreditResourcesNode()
         {
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).CreditResources;
         }
 
-        private bool? gmk()
+        private bool? IsCreditResourcesVisible()
         {
             // The credit resources amount is tied to CreditResourcesCheck being exactly true as
             // well as to its own node being visible.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).CreditResources).IsVisible && ((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).CreditResourcesCheck).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).CreditResourcesCheck).Value, true));
         }
-        private MVCViewElement gml()
+        private MVCViewElement GetBudgetOriginCreditResourcesValueElement()
         {
             return _cbxBudgetOriginCreditResourcesValue;
         }
 
-        private INode gmn()
+        private INode GetOwnResourcesCheckNode()
         {
-            // Check node for own resources; gmo decides whether it is visible.
+            // Check node for own resources; IsOwnResourcesCheckVisible decides whether it is visible.
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesCheck;
         }
 
-        private bool? gmo()
+        private bool? IsOwnResourcesCheckVisible()
         {
             // The own resources check follows the same HasBudgetSettingsDetails gate.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesCheck).IsVisible && ((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)base.Model.HasBudgetSettingsDetails).Value, true));
         }
-        private INode gmp()
+        private INode GetOwnResourcesNode()
         {
             return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResources;
         }
 
-        private bool? gmq()
+        private bool? IsOwnResourcesVisible()
         {
             // The own resources amount requires the OwnResources node to be visible and
             // OwnResourcesCheck to be exactly true.
             return new bool?(((NodeBase<INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResources).IsVisible && ((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesCheck).HasValue && object.Equals(((ValueNodeBase<bool?, INode>)((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)(((ValueNodeBase<AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModel, INode>)base.Model.SIIFIntegration).Value)).OwnResourcesCheck).Value, true));
         }
-        private MVCViewElement gmr()
+        private MVCViewElement GetBudgetOriginOwnResourcesValueElement()
         {
             return _cbxBudgetOriginOwnResourcesValue;
         }
 
-        private INode gnl()
+        private INode GetCompanyRegisterInSIIFNode()
         {
             // The registration node is read directly from the contract model, not from the
             // SIIFIntegration value.
             return base.Model.CompanyRegisterInSIIF;
         }
 
-        private MVCViewElement gnm()
+        private MVCViewElement GetCompanyRegisteredInSIIFValueElement()
         {
             return _rdbgCompanyRegisteredInSIIFValue;
         }
 
-        private static bool gom()
+        private static bool AlwaysFalse6()
         {
             // Constant false with no dependence on the model, so any rule that uses it never
             // changes with the contract's state.
             return false;
         }
 
-        private MVCViewElement gon()
+        private MVCViewElement GetPCICodeValueElement()
         {
             return _txtPCICodeValue;
         }
 
-        private bool? gow()
+        private bool? IsContractExecutionVisible()
         {
             var contractExecutionVisible = ((ValueNodeBase<bool?, INode>)base.Model.ContractExecutionVisible).Value;
             // Null counts as false: the result is true only when ContractExecutionVisible holds a

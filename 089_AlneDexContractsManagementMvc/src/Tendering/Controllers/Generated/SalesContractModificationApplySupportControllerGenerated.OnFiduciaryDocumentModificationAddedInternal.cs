@@ -515,7 +515,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             return this._fdsAttestationDocumentsFieldsetRegionP2GenDivModificationReplyEnvelopeIncludeIncModificationReplyEnvelope.IncludedController;
         }
         
-        private INode gsp() {
+        private INode GetShowGroupedCompanyInformationNode() {
             return this.Model.ShowGroupedCompanyInformation;
         }
         
@@ -523,7 +523,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         /// This returns false both when SupplierIsGroupedCompany is null and when its inner value
         /// is empty, so it never returns null despite the bool? type.
         /// </summary>
-        private bool? gsq() {
+        private bool? IsSupplierGroupedCompany() {
             var supplierIsGroupedCompany = 
                     this.Model.SupplierIsGroupedCompany;
             if ((((supplierIsGroupedCompany != null) 
@@ -533,7 +533,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             return false;
         }
         
-        private MVCViewElement gsr() {
+        private MVCViewElement GetGroupedCompanyRadioElement() {
             return this._rdbgGroupedCompanyRadio;
         }
     }

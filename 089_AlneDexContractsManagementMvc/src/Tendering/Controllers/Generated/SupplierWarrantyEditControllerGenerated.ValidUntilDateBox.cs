@@ -37,7 +37,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // An empty wrapper shared by HelpText and Title, so the field shows no tooltip or
             // help.
-            StringValueWrapper hsvw0 = new StringValueWrapper("");
+            StringValueWrapper text = new StringValueWrapper("");
 
             // The row index is appended to Id and Name so each grid row posts and renders as a
             // distinct field. Without it, rows would collide.
@@ -56,8 +56,8 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             }),
                         IsEnabled = false,
                         ParentElement = validationColColumn,
-                        HelpText = hsvw0,
-                        Title = hsvw0,
+                        HelpText = text,
+                        Title = text,
                         Value = item.HasValue ? item.Value.EndDate : null,
                         Pattern = MVCViewDateBox.DatePattern.ddmmyyyy,
                     };
@@ -86,7 +86,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // The same "Edit" wrapper serves as text, title and help text, so changing it changes
             // all three.
-            StringValueWrapper hsvw0 = new StringValueWrapper("Edit");
+            StringValueWrapper text = new StringValueWrapper("Edit");
 
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink
                 toReturn =
@@ -110,9 +110,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                        : false;
                             }),
                         ParentElement = editColColumn,
-                        HelpText = hsvw0,
-                        Title = hsvw0,
-                        Text = hsvw0,
+                        HelpText = text,
+                        Title = text,
+                        Text = text,
                         OpenInNewWindow = new DelegateValueWrapper<bool>(() =>
                         {
                             return false;
