@@ -145,7 +145,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			}
 			// As with the other sections, this single wrapper supplies HelpText, Title and Legend
 			// alike.
-			var tmp_StrX0dMP_SentenceaKpL = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Define bid value by bidder question");
+			var legendText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Define bid value by bidder question");
 			// The constructor key is the base sentence code. SentenceCode below is the same key
 			// with ".ScreenElementHelpText" appended.
 			this._fdsBidValueByBidderQuestionSection=new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet("BusinessLine.DataSheet.DataSheetQuestionEdit.fdsBidValueByBidderQuestionSection")
@@ -160,9 +160,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					return (Model.IsAddingBusinessItem.Value.Value==true || Model.IsEditingBusinessItem.Value.Value==true) && Model.SelectedPimRegistryName.HasValue && Model.SelectedPimRegistryName.Value=="BidValueByBidderQuestion"; 
 					}), 
 				 ParentElement=_tblQuestionEditRegionTrQuestionEditTdCell1, 
-				 HelpText = tmp_StrX0dMP_SentenceaKpL, 
-				 Title = tmp_StrX0dMP_SentenceaKpL, 
-				 Legend = tmp_StrX0dMP_SentenceaKpL, 
+				 HelpText = legendText, 
+				 Title = legendText, 
+				 Legend = legendText, 
 				 SentenceCode = "BusinessLine.DataSheet.DataSheetQuestionEdit.fdsBidValueByBidderQuestionSection.ScreenElementHelpText"
 			};
 			// The collection is created before the include is initialized and added, in the same

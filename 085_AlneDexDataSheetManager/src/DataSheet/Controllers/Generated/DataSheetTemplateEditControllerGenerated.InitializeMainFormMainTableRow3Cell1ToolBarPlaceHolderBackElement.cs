@@ -480,16 +480,16 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			
 			OnAfterInitializeElements();
 			
-			using (HtmlTextWriter htmw = CreateHtmlTextWriter())
+			using (HtmlTextWriter htmlWriter = CreateHtmlTextWriter())
 			{
-				_stpmStepManager.Render(htmw);
+				_stpmStepManager.Render(htmlWriter);
 				foreach (MVCViewStep step in _stpmStepManager.Steps)
 				{
 					// Each step's placeholder id is the step place's client id and the step's
 					// client id joined by an underscore. Only the current step gets
 					// "PlaceHolderDisplay"; every other step gets "PlaceHolderHidden", so exactly
 					// one step body is visible after the switch.
-					WriteSetCssClass(string.Format("{0}_{1}", _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace.ClientId, step.ClientId), step != _stpmStepManager.CurrentStep ? "PlaceHolderHidden" : "PlaceHolderDisplay", htmw);
+					WriteSetCssClass(string.Format("{0}_{1}", _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace.ClientId, step.ClientId), step != _stpmStepManager.CurrentStep ? "PlaceHolderHidden" : "PlaceHolderDisplay", htmlWriter);
 				}
 			}
 			return new EmptyResult();
@@ -509,12 +509,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			
 			OnAfterInitializeElements();
 			
-			using (HtmlTextWriter htmw = CreateHtmlTextWriter())
+			using (HtmlTextWriter htmlWriter = CreateHtmlTextWriter())
 			{
-				_stpmStepManager.Render(htmw);
+				_stpmStepManager.Render(htmlWriter);
 				foreach (MVCViewStep step in _stpmStepManager.Steps)
 				{
-					WriteSetCssClass(string.Format("{0}_{1}", _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace.ClientId, step.ClientId), step != _stpmStepManager.CurrentStep ? "PlaceHolderHidden" : "PlaceHolderDisplay", htmw);
+					WriteSetCssClass(string.Format("{0}_{1}", _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace.ClientId, step.ClientId), step != _stpmStepManager.CurrentStep ? "PlaceHolderHidden" : "PlaceHolderDisplay", htmlWriter);
 				}
 			}
 			return new EmptyResult();
@@ -534,12 +534,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			
 			OnAfterInitializeElements();
 			
-			using (HtmlTextWriter htmw = CreateHtmlTextWriter())
+			using (HtmlTextWriter htmlWriter = CreateHtmlTextWriter())
 			{
-				_stpmStepManager.Render(htmw);
+				_stpmStepManager.Render(htmlWriter);
 				foreach (MVCViewStep step in _stpmStepManager.Steps)
 				{
-					WriteSetCssClass(string.Format("{0}_{1}", _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace.ClientId, step.ClientId), step != _stpmStepManager.CurrentStep ? "PlaceHolderHidden" : "PlaceHolderDisplay", htmw);
+					WriteSetCssClass(string.Format("{0}_{1}", _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace.ClientId, step.ClientId), step != _stpmStepManager.CurrentStep ? "PlaceHolderHidden" : "PlaceHolderDisplay", htmlWriter);
 				}
 			}
 			return new EmptyResult();
@@ -554,9 +554,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			AvoidValidationSummary = true;
 			Model.StepManager.Validate(stepId);
 			InitializeStepManagerElement();
-			using (HtmlTextWriter htmw = CreateHtmlTextWriter())
+			using (HtmlTextWriter htmlWriter = CreateHtmlTextWriter())
 			{
-				_stpmStepManager.Render(htmw);
+				_stpmStepManager.Render(htmlWriter);
 			}
 			return new EmptyResult();
 		}

@@ -317,32 +317,32 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 			if ((this._lblQuestionContentGen == null)) {
 				// One wrapper instance serves as HelpText, Title and Text, so all three show the
 				// same "Question Content" string.
-				global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper test_val_q2f = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Question Content");
+				global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper text = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Question Content");
 				// The resource key is the ScreenCode followed by the element Id. Changing
 				// ScreenCode or the Id changes the key this label is looked up by.
 				this._lblQuestionContentGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.lblQuestionContentGen");
 				this._lblQuestionContentGen.Controller = this;
 				this._lblQuestionContentGen.Id = "lblQuestionContentGen";
 				this._lblQuestionContentGen.ParentElement = this._tblRenderElementTrRow1TdCell1;
-				this._lblQuestionContentGen.HelpText = test_val_q2f;
-				this._lblQuestionContentGen.Title = test_val_q2f;
-				this._lblQuestionContentGen.Text = test_val_q2f;
+				this._lblQuestionContentGen.HelpText = text;
+				this._lblQuestionContentGen.Title = text;
+				this._lblQuestionContentGen.Text = text;
 				// This branch runs only when the label text is a StringFormatValueWrapper. The
 				// formatted values are then passed to the page as a JSON attribute for client-side
 				// sentence building.
 				if ((this._lblQuestionContentGen.Text is global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
-					global::System.Collections.Generic.List<object> test_strVals_q2g = new global::System.Collections.Generic.List<object>();
-					global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper test_strFormVal_q2h = (this._lblQuestionContentGen.Text as global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
-					foreach (var test_fVal_q2i in test_strFormVal_q2h.Values) {
+					global::System.Collections.Generic.List<object> sentenceValues = new global::System.Collections.Generic.List<object>();
+					global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper formatWrapper = (this._lblQuestionContentGen.Text as global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
+					foreach (var formatValue in formatWrapper.Values) {
 						// Every entry gets an empty Key, and a value without HasValue becomes an
 						// empty string. For example, two values ("Cash", none) serialize as
 						// [{Key:"",Value:"Cash"},{Key:"",Value:""}]. The number and order of the
 						// values are kept.
-						test_strVals_q2g.Add(new { Key = string.Empty, Value = (test_fVal_q2i.HasValue ? test_fVal_q2i.Value : string.Empty) });
+						sentenceValues.Add(new { Key = string.Empty, Value = (formatValue.HasValue ? formatValue.Value : string.Empty) });
 					}
 					// The list is encoded for an HTML attribute rather than as raw JSON, so quotes
 					// in the values cannot end the attribute.
-					this._lblQuestionContentGen.Attributes["data-sentencevalues"] = global::Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(test_strVals_q2g);
+					this._lblQuestionContentGen.Attributes["data-sentencevalues"] = global::Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			}
 		}
@@ -363,7 +363,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 		public virtual void InitializeContentGenElement() {
 			if ((this._txtContentGen == null)) {
 				// The empty wrapper leaves the text box with an empty help text and title.
-				global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper test_val_q2j = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+				global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyText = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
 				// The key follows the same ScreenCode-plus-Id pattern as the label's.
 				this._txtContentGen = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.txtContentGen");
 				this._txtContentGen.Controller = this;
@@ -375,8 +375,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 					return this.Model.QuestionInEdition.Value.Content;
 				};
 				this._txtContentGen.ParentElement = this._tblRenderElementTrRow1TdCell2;
-				this._txtContentGen.HelpText = test_val_q2j;
-				this._txtContentGen.Title = test_val_q2j;
+				this._txtContentGen.HelpText = emptyText;
+				this._txtContentGen.Title = emptyText;
 				this._txtContentGen.DataFormat = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewDataFormatEnum.String;
 				// The box gets the current Content value once, here. ValueNode above is a lambda
 				// that reads Content again each time it runs, so it reflects any later change to
@@ -393,9 +393,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 					// The identifier wraps the Content node, and its Name is the text box's Name.
 					// This ties the model value to the "txtContentGen" field so both resolve to
 					// the same element. Both names must change together.
-					global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier test_nodeId_q2k = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.Content);
-					test_nodeId_q2k.Name = "txtContentGen";
-					this.Model.QuestionInEdition.Value.Content.NodeId = test_nodeId_q2k;
+					global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.Content);
+					nodeIdentifier.Name = "txtContentGen";
+					this.Model.QuestionInEdition.Value.Content.NodeId = nodeIdentifier;
 				}
 			}
 		}

@@ -364,14 +364,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// [{Key:"",Value:"A"},{Key:"",Value:""}].
 				if (_lblQuestionLabel.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _lblQuestionLabel.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _lblQuestionLabel.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_lblQuestionLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_lblQuestionLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				if (Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.Content != null && Model.QuestionInEdition.Value.Content.IsEnabled)
 				{
@@ -570,14 +570,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_spnBuyerAdditionalNotesGen.Text = emptyValue;
 				if (_spnBuyerAdditionalNotesGen.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _spnBuyerAdditionalNotesGen.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _spnBuyerAdditionalNotesGen.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_spnBuyerAdditionalNotesGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_spnBuyerAdditionalNotesGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			}
 		}
@@ -603,14 +603,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_spnBuyerNotes.Text = Model.QuestionInEdition.HasValue && (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).NotesWhenAsking.HasValue ? (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).NotesWhenAsking : null;
 				if (_spnBuyerNotes.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _spnBuyerNotes.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _spnBuyerNotes.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_spnBuyerNotes.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_spnBuyerNotes.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				ViewData["spnBuyerNotes"] = _spnBuyerNotes;
 			}
@@ -673,14 +673,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_spnSupplierAdditionalNotesGen.Text = emptyValue;
 				if (_spnSupplierAdditionalNotesGen.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _spnSupplierAdditionalNotesGen.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _spnSupplierAdditionalNotesGen.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_spnSupplierAdditionalNotesGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_spnSupplierAdditionalNotesGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			}
 		}
@@ -900,14 +900,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_spnBuyerAdditionalNotesBuyerSideGen.Text = emptyValue;
 				if (_spnBuyerAdditionalNotesBuyerSideGen.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _spnBuyerAdditionalNotesBuyerSideGen.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _spnBuyerAdditionalNotesBuyerSideGen.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_spnBuyerAdditionalNotesBuyerSideGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_spnBuyerAdditionalNotesBuyerSideGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			}
 		}
@@ -933,14 +933,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_spnBuyerNotesBuyerSide.Text = Model.QuestionInEdition.HasValue && (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).NotesWhenAsking.HasValue ? (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).NotesWhenAsking : null;
 				if (_spnBuyerNotesBuyerSide.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _spnBuyerNotesBuyerSide.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _spnBuyerNotesBuyerSide.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_spnBuyerNotesBuyerSide.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_spnBuyerNotesBuyerSide.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			}
 		}
@@ -1002,14 +1002,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_spnSupplierAdditionalNotesBuyerSideGen.Text = emptyValue;
 				if (_spnSupplierAdditionalNotesBuyerSideGen.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _spnSupplierAdditionalNotesBuyerSideGen.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _spnSupplierAdditionalNotesBuyerSideGen.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_spnSupplierAdditionalNotesBuyerSideGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_spnSupplierAdditionalNotesBuyerSideGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			}
 		}
@@ -1039,14 +1039,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				_spnSupplierNotesBuyerSide.Text = Model.QuestionInEdition.HasValue && (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).NotesWhenReplying.HasValue ? (Model.QuestionInEdition.Value as PaymentTermQuestionModelPropertyAccess).NotesWhenReplying : null;
 				if (_spnSupplierNotesBuyerSide.Text is StringFormatValueWrapper) 
 				{
-					List<object> sntVals = new List<object>();
-					StringFormatValueWrapper sntLbl = _spnSupplierNotesBuyerSide.Text as StringFormatValueWrapper;
-					foreach (IValueWrapper<string> val in sntLbl.Values)
+					List<object> sentenceValues = new List<object>();
+					StringFormatValueWrapper formatWrapper = _spnSupplierNotesBuyerSide.Text as StringFormatValueWrapper;
+					foreach (IValueWrapper<string> val in formatWrapper.Values)
 					{
-						sntVals.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
+						sentenceValues.Add(new { Key = string.Empty, Value = val.HasValue ? val.Value : string.Empty });
 					}
 					
-					_spnSupplierNotesBuyerSide.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sntVals);
+					_spnSupplierNotesBuyerSide.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				// Last NodeId assignment for NotesWhenReplying in a full build, because the
 				// buyer-side table is initialised after the supplier-side one; it keeps the text area's name.

@@ -45,11 +45,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// is replaced before this point.
 				if (_spnHelpextNoOptionalSpecsFound.Text is StringFormatValueWrapper) {
 				var values = new List<object>();
-				var strwrp = _spnHelpextNoOptionalSpecsFound.Text as StringFormatValueWrapper;
+				var formatWrapper = _spnHelpextNoOptionalSpecsFound.Text as StringFormatValueWrapper;
     				// Each placeholder becomes a pair with an empty key. A value wrapper without a
     				// value is written as an empty string, so the attribute keeps one entry per
     				// placeholder in order.
-    				foreach (IValueWrapper<string> s in strwrp.Values) {
+    				foreach (IValueWrapper<string> s in formatWrapper.Values) {
         				values.Add(new { Key = string.Empty, Value = s.HasValue ? s.Value : string.Empty});
     				}
     				_spnHelpextNoOptionalSpecsFound.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
@@ -107,8 +107,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				
 				if (_btnRemoveSelectedGen.Text is StringFormatValueWrapper) {
 				var values = new List<object>();
-				var strwrp = _btnRemoveSelectedGen.Text as StringFormatValueWrapper;
-    				foreach (IValueWrapper<string> s in strwrp.Values) {
+				var formatWrapper = _btnRemoveSelectedGen.Text as StringFormatValueWrapper;
+    				foreach (IValueWrapper<string> s in formatWrapper.Values) {
         				values.Add(new { Key = string.Empty, Value = s.HasValue ? s.Value : string.Empty});
     				}
     				_btnRemoveSelectedGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
@@ -168,8 +168,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				
 				if (_btnAddRequirementGen.Text is StringFormatValueWrapper) {
 				var values = new List<object>();
-				var strwrp = _btnAddRequirementGen.Text as StringFormatValueWrapper;
-    				foreach (IValueWrapper<string> s in strwrp.Values) {
+				var formatWrapper = _btnAddRequirementGen.Text as StringFormatValueWrapper;
+    				foreach (IValueWrapper<string> s in formatWrapper.Values) {
         				values.Add(new { Key = string.Empty, Value = s.HasValue ? s.Value : string.Empty});
     				}
     				_btnAddRequirementGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
@@ -270,8 +270,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				
 				if (_lblDefineSpecificCategoryGen.Text is StringFormatValueWrapper) {
 				var values = new List<object>();
-				var strwrp = _lblDefineSpecificCategoryGen.Text as StringFormatValueWrapper;
-    				foreach (IValueWrapper<string> s in strwrp.Values) {
+				var formatWrapper = _lblDefineSpecificCategoryGen.Text as StringFormatValueWrapper;
+    				foreach (IValueWrapper<string> s in formatWrapper.Values) {
         				values.Add(new { Key = string.Empty, Value = s.HasValue ? s.Value : string.Empty});
     				}
     				_lblDefineSpecificCategoryGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);

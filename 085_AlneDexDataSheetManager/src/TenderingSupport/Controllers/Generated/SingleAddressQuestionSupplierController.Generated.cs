@@ -48,7 +48,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			{
 				// This empty wrapper is shared as both help text and title, so the box shows
 				// neither.
-				StringValueWrapper _sdummy_ = new StringValueWrapper("");				var ctrl = this;
+				StringValueWrapper text = new StringValueWrapper("");				var ctrl = this;
 				var _txtAdditionalStreetNameAnswerField_ = new MVCViewTextBox("BusinessLine.TenderingSupport.SingleAddressQuestionSupplier.txtAdditionalStreetNameAnswerField")
 				{
 					Controller = this,
@@ -57,8 +57,8 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					ValueNode = () => Model.SingleAddressQuestionInEdition.Value.AddressAdditionalStreetNameAnswer,
 					IsEnabled = (!Model.CurrentPerspective.Equals(SingleAddressQuestionSupplierPerspectiveEnum.View)) || ((Model.SingleAddressQuestionInEdition.Value.IsEditable.HasValue) && (Model.SingleAddressQuestionInEdition.Value.IsEditable.Value.Equals(true))) ? Model.SingleAddressQuestionInEdition.IsEnabled : false,
 					AvoidValueBinding = BooleanValueWrapper.TRUE,
-					HelpText = _sdummy_,
-					Title = _sdummy_,
+					HelpText = text,
+					Title = text,
 					DataFormat = MVCViewDataFormatEnum.Text_Alpha_And_Spaces,
 					Value = Model.SingleAddressQuestionInEdition.Value.AddressAdditionalStreetNameAnswer,
 					MaxLength = 400,
@@ -176,14 +176,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(_lblTownCityGen == null)
 			{
 				// The same literal text serves as label text, help text and title.
-				StringValueWrapper _sdummy_ = new StringValueWrapper("Town / City: ");				_lblTownCityGen = new MVCViewLabel("BusinessLine.TenderingSupport.SingleAddressQuestionSupplier.lblTownCityGen")
+				StringValueWrapper text = new StringValueWrapper("Town / City: ");				_lblTownCityGen = new MVCViewLabel("BusinessLine.TenderingSupport.SingleAddressQuestionSupplier.lblTownCityGen")
 				{
 					Controller = this,
 					Id = "lblTownCityGen",
 					ParentElement = this._tblQuestionInnerContainerTrCityNameAnswerContainerTdCell1,
-					HelpText = _sdummy_,
-					Title = _sdummy_,
-					Text = _sdummy_,
+					HelpText = text,
+					Title = text,
+					Text = text,
 				};
 				// Only a formatted text gets its values serialised into data-sentencevalues. Null
 				// or empty values become empty strings. A plain literal like this one skips the

@@ -284,20 +284,20 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             // The link's OnClick trigger list receives the dialog trigger at the end, so clicking
             // opens the create dialog.
             MVCViewLink addLink = CreateContextMenuOptionLink("addSection", AddSection, optionsMenu);
-            var trggr = addLink.OnClick;
-            var popUpTrggr = new MVCViewElementOpenPageInModalDialogBoxTrigger
+            var onClickTriggers = addLink.OnClick;
+            var popUpTrigger = new MVCViewElementOpenPageInModalDialogBoxTrigger
             {
                 AreaName = ctrl.AreaName,
                 ControllerName = "DataSheetSectionEdit",
                 ActionName = "Create"
             };
-            popUpTrggr.DialogHeight = 350;
-            popUpTrggr.DialogWidth = 500;
-            popUpTrggr.ShowTitle = true;
-            popUpTrggr.ModalClose = true;
-            popUpTrggr.IframeScrollBar = true;
-            popUpTrggr.ModalDialogId = "DataSheetSectionEditModal";
-            popUpTrggr.Arguments = new MVCViewArgumentCollection
+            popUpTrigger.DialogHeight = 350;
+            popUpTrigger.DialogWidth = 500;
+            popUpTrigger.ShowTitle = true;
+            popUpTrigger.ModalClose = true;
+            popUpTrigger.IframeScrollBar = true;
+            popUpTrigger.ModalDialogId = "DataSheetSectionEditModal";
+            popUpTrigger.Arguments = new MVCViewArgumentCollection
             {
                        new MVCViewArgument
                        {
@@ -348,22 +348,22 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             };
             // The controller must be an MVCInstanceControllerBase whose ModelKey is a string
             // wrapper; otherwise the casts yield null and this line throws.
-            popUpTrggr.CallBackUrl = MVCHelper.CreateUrl(((ctrl as MVCInstanceControllerBase).ModelKey as ValueWrapper<string>).Value
+            popUpTrigger.CallBackUrl = MVCHelper.CreateUrl(((ctrl as MVCInstanceControllerBase).ModelKey as ValueWrapper<string>).Value
                          , ctrl.AreaName
                          , ctrl.ControllerName
                          , "OnOutlineChanged"
                          , true
                          , true);
-            trggr.Add(popUpTrggr);
+            onClickTriggers.Add(popUpTrigger);
         }
 
         public void CreateAddQuestionContextMenuOption(MVCViewContextMenu optionsMenu)
         {
             var ctrl = optionsMenu.Controller;
             MVCViewLink addLink = CreateContextMenuOptionLink("addQuestion", AddQuestion, optionsMenu);
-            var trggr = addLink.OnClick;
+            var onClickTriggers = addLink.OnClick;
             // The question dialog is larger than the section dialog to fit more fields.
-            var popUpTrggr = new MVCViewElementOpenPageInModalDialogBoxTrigger
+            var popUpTrigger = new MVCViewElementOpenPageInModalDialogBoxTrigger
             {
                 AreaName = ctrl.AreaName,
                 ControllerName = "DataSheetQuestionEdit",
@@ -375,7 +375,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 DialogWidth = 750,
                 IframeScrollBar = true
             };
-            popUpTrggr.Arguments = new MVCViewArgumentCollection
+            popUpTrigger.Arguments = new MVCViewArgumentCollection
             {
                        new MVCViewArgument
                        {
@@ -455,33 +455,33 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                         }
             };
             // Questions report back through OnQuestionChanged instead of OnOutlineChanged.
-            popUpTrggr.CallBackUrl = MVCHelper.CreateUrl(((ctrl as MVCInstanceControllerBase).ModelKey as ValueWrapper<string>).Value
+            popUpTrigger.CallBackUrl = MVCHelper.CreateUrl(((ctrl as MVCInstanceControllerBase).ModelKey as ValueWrapper<string>).Value
                          , ctrl.AreaName
                          , ctrl.ControllerName
                          , "OnQuestionChanged"
                          , true
                          , true);
-            trggr.Add(popUpTrggr);
+            onClickTriggers.Add(popUpTrigger);
         }
 
         public void CreateEditSectionButton(MVCViewTableRow optionsRow)
         {
             var ctrl = optionsRow.Controller;
             MVCViewButton editQuestBtn = CreateOptionButton("editSection", EditSection, optionsRow);
-            var trggr = editQuestBtn.OnClick;
-            var popUpTrggr = new MVCViewElementOpenPageInModalDialogBoxTrigger
+            var onClickTriggers = editQuestBtn.OnClick;
+            var popUpTrigger = new MVCViewElementOpenPageInModalDialogBoxTrigger
             {
                 AreaName = ctrl.AreaName,
                 ControllerName = "DataSheetSectionEdit",
                 ActionName = "Update"
             };
-            popUpTrggr.DialogHeight = 350;
-            popUpTrggr.DialogWidth = 500;
-            popUpTrggr.IframeScrollBar = true;
-            popUpTrggr.ShowTitle = true;
-            popUpTrggr.ModalClose = true;
-            popUpTrggr.ModalDialogId = "DataSheetSectionEditModal";
-            popUpTrggr.Arguments = new MVCViewArgumentCollection
+            popUpTrigger.DialogHeight = 350;
+            popUpTrigger.DialogWidth = 500;
+            popUpTrigger.IframeScrollBar = true;
+            popUpTrigger.ShowTitle = true;
+            popUpTrigger.ModalClose = true;
+            popUpTrigger.ModalDialogId = "DataSheetSectionEditModal";
+            popUpTrigger.Arguments = new MVCViewArgumentCollection
             {
                        new MVCViewArgument
                        {
@@ -525,13 +525,13 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                             Value = this.Model.AmendmentUniqueIdentifier
                        }
             };
-            popUpTrggr.CallBackUrl = MVCHelper.CreateUrl(((ctrl as MVCInstanceControllerBase).ModelKey as ValueWrapper<string>).Value
+            popUpTrigger.CallBackUrl = MVCHelper.CreateUrl(((ctrl as MVCInstanceControllerBase).ModelKey as ValueWrapper<string>).Value
                          , ctrl.AreaName
                          , ctrl.ControllerName
                          , "OnOutlineChanged"
                          , true
                          , true);
-            trggr.Add(popUpTrggr);
+            onClickTriggers.Add(popUpTrigger);
         }
     }
 }
