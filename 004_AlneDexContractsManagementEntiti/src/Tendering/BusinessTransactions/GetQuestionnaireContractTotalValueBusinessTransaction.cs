@@ -59,16 +59,16 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                     foreach (var dataSheetDivision in bdData.DataSheetDivisions) {
                         foreach (var outline in dataSheetDivision.Outlines) {
                             if (outline.Type.Value == OutlineTypeEnum.Question) {
-                                PriceListQuestion plq = null;
+                                PriceListQuestion priceListQuestion = null;
                                 switch (outline.BusinessItem.GetQuestionType()) {
                                     case BusinessItemPimTypeEnum.PriceListQuestion:
                                         var buyerRepository = (PriceListQuestionBuyerRepository) PriceListQuestion.BuyerRepository;
-                                        plq = buyerRepository.ConvertFromBusinessItemWithoutLines(outline.BusinessItem);
+                                        priceListQuestion = buyerRepository.ConvertFromBusinessItemWithoutLines(outline.BusinessItem);
                                         // The price of the total line is added here unless
                                         // CountToTotal is true, in which case GetQuestionTotalValue
                                         // is added below instead, so each question counts once.
-                                        var totalLineValue = plq.TotalLine.Values.FirstOrDefault(bilv => bilv.PropertyType == BusinessItemLineValuePropertyTypeEnum.Price);
-                                        if (totalLineValue != null && !(plq.CountToTotal ?? false)) {
+                                        var totalLineValue = priceListQuestion.TotalLine.Values.FirstOrDefault(bilv => bilv.PropertyType == BusinessItemLineValuePropertyTypeEnum.Price);
+                                        if (totalLineValue != null && !(priceListQuestion.CountToTotal ?? false)) {
                                             if (totalLineValue.NumericValue.HasValue) {
                                                 totalValue += totalLineValue.NumericValue.Value;
                                             }
@@ -76,16 +76,16 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                                         break;
                                     case BusinessItemPimTypeEnum.SimpleHtmlQuestion:
                                         // When the converted question is not a PriceListQuestion,
-                                        // plq stays null and the question adds nothing.
-                                        plq = outline.BusinessItem.ConvertToQuestionBuyerSide() as PriceListQuestion;
+                                        // priceListQuestion stays null and the question adds nothing.
+                                        priceListQuestion = outline.BusinessItem.ConvertToQuestionBuyerSide() as PriceListQuestion;
                                         break;
                                 }
                                 // Only questions whose CountToTotal is set and true add their
                                 // computed value. A null CountToTotal counts as false.
-                                if (plq != null) {
-                                    if (plq.CountToTotal.HasValue) {
-                                        if (plq.CountToTotal.Value) {
-                                            totalValue += plq.GetQuestionTotalValue();
+                                if (priceListQuestion != null) {
+                                    if (priceListQuestion.CountToTotal.HasValue) {
+                                        if (priceListQuestion.CountToTotal.Value) {
+                                            totalValue += priceListQuestion.GetQuestionTotalValue();
                                         }
 
                                     }

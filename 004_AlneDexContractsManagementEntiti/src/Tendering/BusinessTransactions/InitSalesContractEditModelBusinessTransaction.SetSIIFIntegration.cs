@@ -58,9 +58,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             // logged-in company, and is loaded only when the link has a point code. The soft cast
             // leaves the output untouched if the cached entry is missing, of another type, or
             // empty.
-            var frLov = (SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.FrameworkAgreementPoint, BusinessTransaction.CurrentContext.LoginCompanyCode) as CustomListDataContract<FrameworkAgreementPointItemDataContract>);
-            if (frLov != null && frLov.Items != null && frLov.Items.Count > 0)
-                Output.FrameworkAgreementPoints = frLov.Items;
+            var points = (SupportDataItemCacheManager.Instance.Get(SupportDataTypeDataContract.FrameworkAgreementPoint, BusinessTransaction.CurrentContext.LoginCompanyCode) as CustomListDataContract<FrameworkAgreementPointItemDataContract>);
+            if (points != null && points.Items != null && points.Items.Count > 0)
+                Output.FrameworkAgreementPoints = points.Items;
         }
 
         if (!string.IsNullOrEmpty(Output.SIIFIntegration.AgreementPillarCode))

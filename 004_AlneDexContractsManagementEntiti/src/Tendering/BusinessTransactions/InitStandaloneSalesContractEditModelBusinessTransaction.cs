@@ -140,8 +140,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             {
                 // The billing account only holds a company code, so the company record is looked
                 // up to get a display name.
-                var cmp = AlneDex.Entities.Marketplace.References.CompanyRefGenerated.Repository.GetCompanyRefByCode(Output.CurrentContract.BillingAccount.ClientCompanyCode);
-                Output.BillingAccountName = cmp.Name;
+                var company = AlneDex.Entities.Marketplace.References.CompanyRefGenerated.Repository.GetCompanyRefByCode(Output.CurrentContract.BillingAccount.ClientCompanyCode);
+                Output.BillingAccountName = company.Name;
             }
 
             // Contracts without a currency of their own show the portal's default currency, the

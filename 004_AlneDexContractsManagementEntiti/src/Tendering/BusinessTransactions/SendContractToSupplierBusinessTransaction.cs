@@ -444,8 +444,8 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 						#endregion
 
 						#region Create Receipt
-						CreateReceiptHelper nCr = new CreateReceiptHelper();
-						nCr.SendContractReceipt(Input.Contract, Input.Contract.CatalogName);
+						CreateReceiptHelper receiptHelper = new CreateReceiptHelper();
+						receiptHelper.SendContractReceipt(Input.Contract, Input.Contract.CatalogName);
 						#endregion
 					}
 
