@@ -250,7 +250,7 @@ namespace AlneDex.Tests
         /// <summary>
         /// Static: the recognized certificates of RecognizedCertificates.xml are stored (with their drivers) through 033's
         /// certificate knowledge base, which hands each one's XML to the receiver (stubs/Receiver on 8077), and the countries
-        /// of the reference data (the 249 of 9_referencedata_112a.sql) go to the receiver's core service.
+        /// of the reference data (the 249 of 9_referencedata_worldcountries.sql) go to the receiver's core service.
         /// </summary>
         [Test]
         public void LoadRecognizedCertificates_StoresEachThroughTheKnowledgeBase_WhichHandsItToTheReceiver()

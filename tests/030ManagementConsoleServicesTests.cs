@@ -127,7 +127,7 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// The indexing service (005) claims the oldest log record waiting to be indexed (`NIELog` of the CommonDataBaseName
-        /// database, 9_globalsearch_112e.sql): it stores it Running from now and answers its id.
+        /// database, 9_globalsearch_indexing.sql): it stores it Running from now and answers its id.
         /// </summary>
         [Test]
         public void IndexingService_MarkLogEntry2Index_StoresTheOldestWaitingRecordRunning_AndAnswersItsId()
@@ -266,7 +266,7 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// The AdvancedAdmin service's GetAllDeployedApplicationInfoByCache (on 005's web root) answers the deployed
-        /// applications that hold the cache instance (DeployedApplicationInfoGetAllByCache, 9_console_112f.sql), with their
+        /// applications that hold the cache instance (DeployedApplicationInfoGetAllByCache, 9_console_deployedapplications.sql), with their
         /// URL and front-end flag, and that instance.
         /// </summary>
         [Test]

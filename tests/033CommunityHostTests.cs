@@ -999,7 +999,7 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// PublishNegotiationRoundNotice stores the round's notice with clones of its contract notice's managing authority and
-        /// of the invited parties given, each numbered by the party counter (CounterGetNextValue, 9_common_112f.sql).
+        /// of the invited parties given, each numbered by the party counter (CounterGetNextValue, 9_common_counters.sql).
         /// </summary>
         [Test]
         public void TenderingService_PublishNegotiationRoundNotice_NumbersItsClonedPartiesByThePartyCounter()
@@ -1220,7 +1220,7 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// CreateUserAccess stores the request's certificate with its thumbprint (`BusinessCertificate`, 9_certificatekb_112e.sql;
+        /// CreateUserAccess stores the request's certificate with its thumbprint (`BusinessCertificate`, 9_certificatekb_businesscertificates.sql;
         /// no user access uses one of its thumbprint) and a certificate access of the user of that code, pointing at it;
         /// RemoveUserAccess by that thumbprint deletes both.
         /// </summary>
@@ -1492,7 +1492,7 @@ namespace AlneDex.Tests
 
         /// <summary>
         /// A company of PT (as 024's loader stores its country) answers its business card with its country's name, from the
-        /// countries of 9_referencedata_112a.sql, and its member's user edit model (whose types of documents the host asks of
+        /// countries of 9_referencedata_worldcountries.sql, and its member's user edit model (whose types of documents the host asks of
         /// itself on 8081, and its languages of the translator's stand-in).
         /// </summary>
         [Test]
@@ -2219,8 +2219,8 @@ namespace AlneDex.Tests
         /// The community global search's IndexItems by each method the console sends, on a page of three stored balance points
         /// whose middle one the global index holds (its stand-in, stubs/GlobalIndex on 8073, as 033's Web.config names it):
         /// NotIndexed (the console's search) counts the two others and logs none, NotIndexedSubmit logs those two, ById the one
-        /// asked, and AllSubmit pages each framework entity's ids through its GetAll&lt;E&gt;Ids (9_documents_112b.sql,
-        /// 9_messages_112c.sql, 9_globalsearch_112e.sql and _112f.sql) and logs them all, a stored receipt's too.
+        /// asked, and AllSubmit pages each framework entity's ids through its GetAll&lt;E&gt;Ids (9_documents_tagupdates.sql,
+        /// 9_messages_publicmessages.sql, 9_globalsearch_indexing.sql and 9_globalsearch_systemobjectids.sql) and logs them all, a stored receipt's too.
         /// </summary>
         [Test]
         public void GlobalsearchService_IndexItems_CountsOrLogsAsEachMethodSays_LeavingOutTheIndexedIds_AndAllLogsTheFrameworksEntitiesStoredIds()

@@ -1,6 +1,6 @@
 -- What 082's tendering transactions read of the framework's messages: the message boxes (by
 -- address) and their messages, as the paid documents widget and a notice's messages before interest
--- (9_tendering_097c.sql) read them. Only the columns used.
+-- (9_tendering_noticemessages.sql) read them. Only the columns used.
 CREATE TABLE IF NOT EXISTS MessageBox (
   Id BIGINT AUTO_INCREMENT PRIMARY KEY,
   Address VARCHAR(512)

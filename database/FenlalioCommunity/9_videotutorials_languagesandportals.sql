@@ -5,7 +5,7 @@
 DELIMITER ;;
 
 -- VideoTutorialSearch_2 (words to search given): each tutorial with its language, in the order of OrderParam as
--- VideoTutorialSearch_1 (9_videotutorials_077.sql), else by id.
+-- VideoTutorialSearch_1 (9_videotutorials_search.sql), else by id.
 DROP PROCEDURE IF EXISTS VideoTutorialVideoTutorialSearch_2;;
 CREATE PROCEDURE VideoTutorialVideoTutorialSearch_2(Message TEXT, PageId TEXT, Description TEXT, State INT, Portal BIGINT, Language TEXT,
   StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)

@@ -1,6 +1,6 @@
 -- Issue 97: the document templates' search (AdministrativeDocumentTemplateSearchQuery) by the filters that name
 -- its dossier template (the template's AdministrativeDossierTemplate: its name, code and country), as the search of
--- 9_administrativedocuments_081.sql takes them. Whether a company's dossier holds the template (AdministrativeDossierId,
+-- 9_administrativedocuments_templatesearch.sql takes them. Whether a company's dossier holds the template (AdministrativeDossierId,
 -- Status, Added, DocumentsAddedCount and the filters Added, DocumentsAddedCount, LessThanXDocuments,
 -- MoreThanXDocuments) no table here holds: those stay NULL and unapplied.
 

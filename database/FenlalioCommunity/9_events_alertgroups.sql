@@ -3,7 +3,7 @@
 -- which the event dispatcher (052) asks for: an e-mail content's name and subject by language name no
 -- column of the alert group.
 
--- The e-mail contents' tables (EmailContent, EmailContent_Resources) are 9_emailtemplates_072.sql's, where
+-- The e-mail contents' tables (EmailContent, EmailContent_Resources) are 9_emailtemplates_templatesandcontents.sql's, where
 -- 024's loader stores them.
 
 DELIMITER ;;

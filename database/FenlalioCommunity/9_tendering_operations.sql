@@ -236,7 +236,7 @@ CREATE PROCEDURE ContractNoticeGetActiveOpportunitiesCount(CompanyIds LONGTEXT, 
       COLUMNS (Value VARCHAR(256) PATH '$.Value')) j))$$
 
 -- The notices of the contracting authority of that code, as its WithoutAuditFields twin in
--- 9_services_064.sql answers them.
+-- 9_services_operations.sql answers them.
 DROP PROCEDURE IF EXISTS ContractNoticeGetAllContractsForCompany$$
 CREATE PROCEDURE ContractNoticeGetAllContractsForCompany(CompanyCode TEXT)
   SELECT t.* FROM ContractNotice t WHERE t.ContractingAuthorityCompanyCode = CompanyCode ORDER BY t.PersistOrder, t.Id$$

@@ -16,7 +16,7 @@ DROP PROCEDURE IF EXISTS LocationLocationSearchByAddressWithoutAuditFields;;
 CREATE PROCEDURE LocationLocationSearchByAddressWithoutAuditFields(Address TEXT, StartIdx BIGINT, EndIdx BIGINT)
   CALL LocationLocationSearchByAddress(Address, StartIdx, EndIdx);;
 
--- SearchLocations (with audit fields): the same search as without them (9_usersearches_067.sql).
+-- SearchLocations (with audit fields): the same search as without them (9_usersearches_indicatorsandmembers.sql).
 DROP PROCEDURE IF EXISTS LocationSearchLocations;;
 CREATE PROCEDURE LocationSearchLocations(CompanyCode TEXT, LocationCode TEXT, Address TEXT, ZipCode TEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT)

@@ -41,7 +41,7 @@ CREATE PROCEDURE AnnualPurchasingPlanSupplierSupplierAnnualPurchasingPla_1433a3d
       AND (GlobalValueTo IS NULL OR t.BudgetGlobalValue <= GlobalValueTo)) p
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 
--- NeedsSupplierSearch: the needs (Type Need, 0, as 9_plans_071.sql's count reads them) of the plan APPId, with
+-- NeedsSupplierSearch: the needs (Type Need, 0, as 9_plans_supplierplans.sql's count reads them) of the plan APPId, with
 -- QuickSearch as generated and one of the comma separated CategoryCodes in their categories when given; by id.
 DROP PROCEDURE IF EXISTS AnnualPurchasingPlanNASupplierNeedsSupplierSearch_1;;
 CREATE PROCEDURE AnnualPurchasingPlanNASupplierNeedsSupplierSearch_1(APPId BIGINT, QuickSearch TEXT, CategoryCodes TEXT,

@@ -1,4 +1,4 @@
--- What the global search's indexing reads and writes beyond 9_globalsearch_059.sql: the management console's
+-- What the global search's indexing reads and writes beyond 9_globalsearch_entitylog.sql: the management console's
 -- MarkLogEntry2Index (030 on 005) claims the oldest waiting log record (NIELog) and stores it Running; the community
 -- global search's IndexItems (022 on 033) pages the ids of the framework's entities it indexes (alert groups, home page
 -- alerts, platform external items, receipts), as the generated GetAll<E>Ids do.

@@ -1,7 +1,7 @@
 -- Issue 105: company reads whose generated ones answered NULL for columns that the company's row, or a row it
 -- references, holds, with the parameters, result columns and order of the generated ones: a group's members
 -- (its GroupShare rows: CompanyGroupCompanies the group, CompanyGroup the member, as
--- CompanyGetCompaniesFromCompanyGroupById in 9_companies_059.sql), a company's country (its country of origin),
+-- CompanyGetCompaniesFromCompanyGroupById in 9_companies_groupmembers.sql), a company's country (its country of origin),
 -- main categorization system, responsible user (PrimaryContact) and its type's profile (CompanyType,
 -- CompanyTypeProfile); a registry field's attributes (CompanyAttribute.CustomFieldId, the field's Id, or FieldName, its
 -- name, as Company.GetCompanyAttribute sets them).
@@ -39,7 +39,7 @@ CREATE PROCEDURE CompanyGetCompanyMainCategorizationSystemCode(CompanyCode TEXT)
   ORDER BY t.PersistOrder, t.Id;;
 
 -- GetCompanyResponsibleUser: the company of LogicalId with its responsible user's code and login (NULL for a
--- company without one), as ...ByCompanyCode in 9_companies_101.sql.
+-- company without one), as ...ByCompanyCode in 9_companies_responsibleusers.sql.
 DROP PROCEDURE IF EXISTS CompanyGetCompanyResponsibleUser;;
 CREATE PROCEDURE CompanyGetCompanyResponsibleUser(LogicalId TEXT)
   SELECT t.SecretKey AS CompanySecretKey, t.Code AS CompanyCode, t.Name AS CompanyName, u.Code AS UserCode,

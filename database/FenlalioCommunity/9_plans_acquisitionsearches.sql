@@ -3,7 +3,7 @@
 -- SupplierAnnualPurchasingPlanNASearch) set applied where the generated ones took them and applied none (or only
 -- LocationCode), and with the result columns the rows hold filled where the generated ones answered NULL. A row
 -- belongs to the plan (AnnualPurchasingPlanSupplier) of its AnnualPurchasingPlanSupplierAPPId; an acquisition is a
--- row of Type Acquisition (TypeLOVEnum, 1), a need one of Type Need (0), as 9_plans_071.sql and 9_plans_071b.sql
+-- row of Type Acquisition (TypeLOVEnum, 1), a need one of Type Need (0), as 9_plans_supplierplans.sql and 9_plans_shortnames.sql
 -- read them.
 --
 -- AccessType, OwnerPortalCode and OwnerCompanyCode ("the acquisition needs access type / owner portal code / owner
@@ -38,7 +38,7 @@ CREATE FUNCTION AnnualPurchasingPlanNASupplierSubProcedureTypeName(Code TEXT, Ac
 -- AcquisitionsSupplierSearch (_1, whose twin _2, used when CategoryCodes is given, calls it): the acquisitions of
 -- the plan of APPId, with QuickSearch in their description or operation name, of one of the ProceduresTypes (a list,
 -- as JSON [{"Value":...}]) as their sub procedure type and with one of the comma separated CategoryCodes in their
--- categories (each when given), as their count SupplierAcquisitionsSearchTotalRows (9_plans_071b.sql) counts them;
+-- categories (each when given), as their count SupplierAcquisitionsSearchTotalRows (9_plans_shortnames.sql) counts them;
 -- each with its sub procedure type's name in the list AccessType/OwnerPortalCode/OwnerCompanyCode choose. By id.
 DROP PROCEDURE IF EXISTS AnnualPurchasingPlanNASupplierAcquisitionsSupplierSearch_1;;
 CREATE PROCEDURE AnnualPurchasingPlanNASupplierAcquisitionsSupplierSearch_1(APPId BIGINT, QuickSearch TEXT, ProceduresTypes LONGTEXT,
@@ -73,7 +73,7 @@ CREATE PROCEDURE AnnualPurchasingPlanNASupplierAcquisitionsSupplierSearch_2(APPI
 -- GetAcquisitionsSupplierByAPPId: the acquisitions of the plan of APPId (each acquisition's id as AcquisitionId, its
 -- operation's reference and name as Reference and OpName), each with its sub procedure type's name in the list
 -- AccessType/OwnerPortalCode/OwnerCompanyCode choose; in their stored order, as GetNeedsSupplierByAPPId
--- (9_plans_077.sql) answers the plan's needs.
+-- (9_plans_needs.sql) answers the plan's needs.
 DROP PROCEDURE IF EXISTS AnnualPurchasingPlanNASupplierGetAcquisitionsSupplierByAPPId;;
 CREATE PROCEDURE AnnualPurchasingPlanNASupplierGetAcquisitionsSupplierByAPPId(APPId BIGINT, AccessType INT, OwnerPortalCode TEXT,
   OwnerCompanyCode TEXT, StartIdx BIGINT, EndIdx BIGINT)

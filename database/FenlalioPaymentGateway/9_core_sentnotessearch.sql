@@ -1,5 +1,5 @@
 -- The sent payment notes' indexed search of 047's Core service (on 093), _1 and _2 (with
--- AllWords2Search): the page of the payment notes' searches (9_core_067.sql), with the receiving and
+-- AllWords2Search): the page of the payment notes' searches (9_core_searches.sql), with the receiving and
 -- paying accounts' names and the proof documents' count; Code is taken and not applied, as there.
 
 DELIMITER ;;

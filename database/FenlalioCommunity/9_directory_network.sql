@@ -4,7 +4,7 @@
 DELIMITER $$
 
 -- DirectoryCompanySearchCountQuery (_1 to _8, one per list filter given or not, as the search's): the
--- number of companies that DirectoryCompanySearchQuery of the same filters answers (9_searches_067.sql).
+-- number of companies that DirectoryCompanySearchQuery of the same filters answers (9_searches_companyfilters.sql).
 DROP PROCEDURE IF EXISTS CompanyDirectoryCompanySearchCountQuery_1$$
 CREATE PROCEDURE CompanyDirectoryCompanySearchCountQuery_1(QuickSearch TEXT, CountryCodes LONGTEXT, CategoryCodes LONGTEXT,
   MarketIds LONGTEXT, IsBuyer BOOLEAN, IsSupplier BOOLEAN, IsOther BOOLEAN, FilterByActivationState BOOLEAN)
