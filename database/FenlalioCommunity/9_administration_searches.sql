@@ -1,4 +1,4 @@
--- Issue 97: the administration's searches whose filters name no column of the entity: the terms of use by their
+-- The administration's searches whose filters name no column of the entity: the terms of use by their
 -- published version (the latest of their TermsOfUseVersion rows of Status Published, 1: its number, Name, and its
 -- PublishDate), the terms of use acceptances (TermsOfUseLog rows, which TermsOfUse's repository reads), and the skins
 -- of a company, market or portal (Company.Skin, Market.DefaultSkin, Portal.DefaultSkin).

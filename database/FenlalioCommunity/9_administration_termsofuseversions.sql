@@ -1,4 +1,4 @@
--- Issue 77: the versions of a terms of use (its TermsOfUseVersion rows: each version's number as Name, its
+-- The versions of a terms of use (its TermsOfUseVersion rows: each version's number as Name, its
 -- publish date and status).
 
 DELIMITER ;;

@@ -1,4 +1,4 @@
--- Issue 85: the document templates of a country's dossier templates (the template's AdministrativeDossierTemplate
+-- The document templates of a country's dossier templates (the template's AdministrativeDossierTemplate
 -- of CountryCode), each with its family (AdministrativeDocumentTemplateFamily) and the codes of the templates it
 -- is related to (AdministrativeDocumentTemplateDocumentRelation), none for another country. Whether a procedure,
 -- a contract or a company's dossier holds the template (Status, DocumentTemplateSelected, the amendment, contract

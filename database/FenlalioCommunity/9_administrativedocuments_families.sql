@@ -1,4 +1,4 @@
--- Issue 105: the document templates of a list of codes with the name of their family
+-- The document templates of a list of codes with the name of their family
 -- (AdministrativeDocumentTemplateFamily), and the dossier templates' searches with their country (CountryCode, the
 -- column their Country filter is applied to). As generated otherwise (parameters, filters, order); what a
 -- procedure, a contract or a company's dossier holds of a template (Status, DocumentTemplateSelected, ...) and a

@@ -1,4 +1,4 @@
--- Issue 77: the document templates last created, each with its dossier template (the template's
+-- The document templates last created, each with its dossier template (the template's
 -- AdministrativeDossierTemplate: its id, code, name and country). Whether a company's dossier holds a document
 -- of the template and how many (Status, Added, DocumentsAddedCount, and the filters on them) no table here
 -- holds: they stay NULL.

@@ -1,4 +1,4 @@
--- Issue 81: the document templates' search and the templates a template may be related to, whose filters name
+-- The document templates' search and the templates a template may be related to, whose filters name
 -- no column of the template: each with its dossier template (the template's AdministrativeDossierTemplate: its
 -- name, code and country). Whether a procedure or a company's dossier holds the template (Status,
 -- DocumentTemplateSelected, AddedOnAmendment, RemovedOnAmendment, Month, Year) no table here holds: they stay

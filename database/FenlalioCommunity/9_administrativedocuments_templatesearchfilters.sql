@@ -1,4 +1,4 @@
--- Issue 97: the document templates' search (AdministrativeDocumentTemplateSearchQuery) by the filters that name
+-- The document templates' search (AdministrativeDocumentTemplateSearchQuery) by the filters that name
 -- its dossier template (the template's AdministrativeDossierTemplate: its name, code and country), as the search of
 -- 9_administrativedocuments_templatesearch.sql takes them. Whether a company's dossier holds the template (AdministrativeDossierId,
 -- Status, Added, DocumentsAddedCount and the filters Added, DocumentsAddedCount, LessThanXDocuments,

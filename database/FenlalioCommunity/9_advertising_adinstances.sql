@@ -1,4 +1,4 @@
--- Issue 105: the ad instances' searches with their target category (the code of the category the instance
+-- The ad instances' searches with their target category (the code of the category the instance
 -- targets, TargetCategoryCode, which the searches' order enums name as the column they sort by) and the name of the
 -- file they display (FileToDisplay, a Document, whose file record holds the name, as InitAdInstanceEditModel reads
 -- FileToDisplay.Name); and an instance's target companies (the companies of AdInstanceTargetCompanies), not the

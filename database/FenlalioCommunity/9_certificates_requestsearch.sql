@@ -1,4 +1,4 @@
--- Issue 97: the certificate requests' search, whose filters and result columns name the request's values under
+-- The certificate requests' search, whose filters and result columns name the request's values under
 -- other names: its state (RequestState: the request's CertificateRequestState), its date (Date: when it was made,
 -- CreateDate) and its user's name (Name: the DisplayName of the request's User).
 

@@ -1,4 +1,4 @@
--- Issue 108: the cipher key pairs of the query's id, document reference, unique identifier and type, each when given (a
+-- The cipher key pairs of the query's id, document reference, unique identifier and type, each when given (a
 -- query's NULL is any), as GetCipherPublicKey and GetCipherPrivateKey ask them by a document without its reference.
 
 DELIMITER ;;

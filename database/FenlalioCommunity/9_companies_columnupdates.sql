@@ -1,4 +1,4 @@
--- Issue 108: updates of a company's column, as the generator's <E>Update<E><Column> ones: that column of the
+-- Updates of a company's column, as the generator's <E>Update<E><Column> ones: that column of the
 -- company's row set (its version counted) and the row answered.
 
 DELIMITER ;;

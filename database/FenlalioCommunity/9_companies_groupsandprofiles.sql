@@ -1,4 +1,4 @@
--- Issue 105: company reads whose generated ones answered NULL for columns that the company's row, or a row it
+-- Company reads whose generated ones answered NULL for columns that the company's row, or a row it
 -- references, holds, with the parameters, result columns and order of the generated ones: a group's members
 -- (its GroupShare rows: CompanyGroupCompanies the group, CompanyGroup the member, as
 -- CompanyGetCompaniesFromCompanyGroupById in 9_companies_groupmembers.sql), a company's country (its country of origin),

@@ -1,4 +1,4 @@
--- Issue 97: company searches with each filter their callers set applied where the generated ones took it
+-- Company searches with each filter their callers set applied where the generated ones took it
 -- and applied none (a user's companies, by Membership, whose Company and User are their Ids).
 
 DELIMITER ;;

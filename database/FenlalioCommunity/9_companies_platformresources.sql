@@ -1,4 +1,4 @@
--- Issue 109: the platform resources' update and delete by id, which 036's repository saves a stored resource
+-- The platform resources' update and delete by id, which 036's repository saves a stored resource
 -- through (SaveCompanyPlatformResource's SaveEntities, CancelServices), and their read by resource names that
 -- CancelServices reaches.
 

@@ -1,4 +1,4 @@
--- Issue 85: the update of the company platform resources that ServiceProvision changes (a Provision
+-- The update of the company platform resources that ServiceProvision changes (a Provision
 -- of a resource the company already has in that marketplace, Suspend, Reactivate, Cancel and
 -- TerminateImmediately), through SaveCompanyPlatformResource.
 

@@ -1,4 +1,4 @@
--- Issue 104: the read of the platform resources of several companies that 022's
+-- The read of the platform resources of several companies that 022's
 -- CompanyGetActiveResourcesInPortal (and 010's UserService) reach through 036's repository.
 
 DELIMITER ;;

@@ -1,4 +1,4 @@
--- Issue 81: the company read that 022's ServiceProvision and a company's first membership
+-- The company read that 022's ServiceProvision and a company's first membership
 -- (MembershipCreateAndUpdateUserAccess) reach, whose parameter names no column of the entity
 -- (CompanyMarketplaceConfigurations holds codes: Company, Portal, MarketplaceConfiguration), and the
 -- insert of the company platform resources ServiceProvision stores.

@@ -1,4 +1,4 @@
--- Issue 101: company reads whose generated ones answered NULL for the columns that a row referencing the
+-- Company reads whose generated ones answered NULL for the columns that a row referencing the
 -- company holds: its responsible user (PrimaryContact, a User; its login the UserName of the user's
 -- UserAccess), the company's contact (its Contact, the contact whose CompanyContact is the company) and that
 -- user's contact (the contact whose UserContact is the user).

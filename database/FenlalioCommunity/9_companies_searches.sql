@@ -1,4 +1,4 @@
--- Issue 97: the rest of the company searches with each filter their callers set applied where the generated
+-- The rest of the company searches with each filter their callers set applied where the generated
 -- ones took it and applied none, as 9_companies_membersearch.sql does (a user's companies by Membership, whose
 -- Company and User are their Ids; a company's marketplaces by CompanyMarketplaceConfigurations, the company's
 -- and the marketplace configuration's codes).

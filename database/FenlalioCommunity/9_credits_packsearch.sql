@@ -1,4 +1,4 @@
--- Issue 82: the credit packs' search (and its last modified read), with each pack's price (CurrencyValue), currency
+-- The credit packs' search (and its last modified read), with each pack's price (CurrencyValue), currency
 -- (CurrencyCode) and state.
 
 DELIMITER ;;

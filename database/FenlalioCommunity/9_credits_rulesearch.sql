@@ -1,4 +1,4 @@
--- Issue 77: the credit rules' search, with each rule's event (the name of its BTM) and its last change.
+-- The credit rules' search, with each rule's event (the name of its BTM) and its last change.
 
 DELIMITER ;;
 

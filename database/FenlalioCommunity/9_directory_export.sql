@@ -1,4 +1,4 @@
--- Issue 105: the directory's export read, whose generated one answered NULL for what the profile's company
+-- The directory's export read, whose generated one answered NULL for what the profile's company
 -- (Owner) and its ratings (CompanyRatings, by Profile) hold or count, with the generated one's rows and result
 -- columns: WebSitesNumber and ExpertiseNumber stay NULL (no table holds a company's web sites or expertises).
 

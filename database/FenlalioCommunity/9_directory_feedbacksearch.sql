@@ -1,4 +1,4 @@
--- Issue 105: the company feedbacks' search with the names of the companies of their codes (the author's,
+-- The company feedbacks' search with the names of the companies of their codes (the author's,
 -- CompanyAuthorCode, and the selected one's, SelectedCompany), and whether a feedback exists. As generated
 -- otherwise (parameters, filters, order).
 

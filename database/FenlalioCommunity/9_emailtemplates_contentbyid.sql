@@ -1,4 +1,4 @@
--- Issue 77: an e-mail content by its id, from the EmailContent rows (9_emailtemplates_templatesandcontents.sql).
+-- An e-mail content by its id, from the EmailContent rows (9_emailtemplates_templatesandcontents.sql).
 
 DELIMITER ;;
 

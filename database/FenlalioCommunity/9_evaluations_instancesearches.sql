@@ -1,4 +1,4 @@
--- Issue 97: company evaluation searches with the filters their callers (033's simple questionnaire service) set
+-- Company evaluation searches with the filters their callers (033's simple questionnaire service) set
 -- applied where the generated ones took them and applied none: an instance's Side (the side of its questionnaire,
 -- CompanyEvaluationQuestionnaire by QuestionnaireUniqueIdentifier, which the searches also answer) and the
 -- active questionnaires' scopes a user has access to (HasAccessToPublicScope: SharedEvaluation, 1;

@@ -1,4 +1,4 @@
--- Issue 105: whether company evaluation instances of a questionnaire exist (CompanyEvaluationInstance by its
+-- Whether company evaluation instances of a questionnaire exist (CompanyEvaluationInstance by its
 -- QuestionnaireUniqueIdentifier), one row, and the questionnaires' search with that flag for each questionnaire
 -- (HasEvaluation). As generated otherwise (parameters, filters, order).
 

@@ -1,4 +1,4 @@
--- Issue 97: the business events of an event box by its address, whose generated read took its filters and applied
+-- The business events of an event box by its address, whose generated read took its filters and applied
 -- none: the box's address (the events' BusinessEventBox, BusinessEventBoxEvents, and its Address: 'MP:' and a
 -- procedure's PPI, 'CP:' and a company's code), the author (AuthorCompanyCode and AuthorLoginName, which the
 -- events' writers fill with the login company and the responsible user), the others' events and an event name

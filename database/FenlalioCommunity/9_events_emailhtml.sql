@@ -1,4 +1,4 @@
--- Issue 105: the events service's reads of an e-mail content's and an e-mail template's HTML (078's EmailContent
+-- The events service's reads of an e-mail content's and an e-mail template's HTML (078's EmailContent
 -- and EmailTemplate, 9_emailtemplates_templatesandcontents.sql), through which the event dispatcher (052) reads an e-mail's HTML in a
 -- language, with the generated ones' parameters and result columns.
 

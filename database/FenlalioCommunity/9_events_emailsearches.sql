@@ -1,4 +1,4 @@
--- Issue 101: the e-mail templates' and contents' indexed searches (the management screens' lists), with the generated
+-- The e-mail templates' and contents' indexed searches (the management screens' lists), with the generated
 -- ones' parameters, result columns and paging, applying their filters (Language: a row of that default language or
 -- with a text in it, EmailTemplate_Resources and EmailContent_Resources) and ordering by the screens' orders too.
 

@@ -1,4 +1,4 @@
--- Issue 97: event subscription searches with the filters their callers set applied where the generated ones
+-- Event subscription searches with the filters their callers set applied where the generated ones
 -- took them and applied none: UserCode (a subscription whose owners, EventOwner, hold that key) and
 -- EventNameList (the event names of the list, JSON rows of Value, one of which the subscription's name is);
 -- the business events of a box by its address; the event catalogs by a text in their name or description.

@@ -1,5 +1,5 @@
 
--- Issue 97: the interests' searches, with each filter its callers set applied where the generated ones took
+-- The interests' searches, with each filter its callers set applied where the generated ones took
 -- it and applied none (the owner company, creation day, target price, procedure profile, market, location,
 -- buyer, categories and VAT).
 

@@ -1,4 +1,4 @@
--- Issue 97: the locations' searches by street address (StreetAddress), which the generated ones took
+-- The locations' searches by street address (StreetAddress), which the generated ones took
 -- and did not apply.
 
 DELIMITER ;;

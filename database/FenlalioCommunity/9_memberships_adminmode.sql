@@ -1,4 +1,4 @@
--- Issue 97: the membership searches of the companies an administrative membership reaches in admin mode (its
+-- The membership searches of the companies an administrative membership reaches in admin mode (its
 -- portals, marketplaces and companies, which CompanySearchQueryInAdminMode copies from it) and of the pending
 -- access requests, with each filter their callers set applied where the generated ones took it and applied none.
 -- A company is in a portal by CompanyPortals (OwnerId the company, ItemId the portal) and in a marketplace by

@@ -1,4 +1,4 @@
--- Issue 115: a message by its id, read with its attachments and their files (GetMessageById), and a stored document
+-- A message by its id, read with its attachments and their files (GetMessageById), and a stored document
 -- updated (a message's attachments stored before the message are stored on it: SendPublicMessageToContractNotice).
 
 DELIMITER ;;

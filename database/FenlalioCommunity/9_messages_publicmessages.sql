@@ -1,4 +1,4 @@
--- Issue 112: the framework's messages (036 MessageRepository, MessageTemplateRepository) as the community host's jobs
+-- The framework's messages (036 MessageRepository, MessageTemplateRepository) as the community host's jobs
 -- read and store them: a public message by its id (GetPublicMessageById, InitPublicMessageDisplayModel), a message's
 -- identifying fields (GetPublicMessageInfoById), the ids that indexing lists (IndexItems of Message and MessageTemplate)
 -- and a new message (the notice's public messages: CreateContractNoticePublicMessage, AddMessageToContractNotice,

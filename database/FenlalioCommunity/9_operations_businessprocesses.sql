@@ -1,4 +1,4 @@
--- Issue 77: operations reads that answer their columns from the rows: the business processes with their
+-- Operations reads that answer their columns from the rows: the business processes with their
 -- markets (the BusinessProcessMarkets link), the operation types' search with their reference (the code an
 -- operation type is indexed and validated by).
 

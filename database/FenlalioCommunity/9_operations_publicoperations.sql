@@ -1,4 +1,4 @@
--- Issue 105: the public operations' search with the name of their owner company (the company of OwnerCompanyCode,
+-- The public operations' search with the name of their owner company (the company of OwnerCompanyCode,
 -- the column the search's owner filter is applied to) and the street address and zip code of their location (the
 -- Location of LocationUniqueIdentifier, which the search answers beside them). As generated otherwise (parameters,
 -- filters, order).

@@ -1,4 +1,4 @@
--- Issue 97: the suppliers' annual purchasing plans' acquisition and need searches (AnnualPurchasingPlanNASupplier) with
+-- The suppliers' annual purchasing plans' acquisition and need searches (AnnualPurchasingPlanNASupplier) with
 -- the filters their callers (033's AppService: AcquisitionsSupplierSearch, GetAcquisitionsSupplierByAPPId,
 -- SupplierAnnualPurchasingPlanNASearch) set applied where the generated ones took them and applied none (or only
 -- LocationCode), and with the result columns the rows hold filled where the generated ones answered NULL. A row

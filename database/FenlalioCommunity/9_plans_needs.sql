@@ -1,4 +1,4 @@
--- Issue 77: a read of the suppliers' annual purchasing plans that answers its columns from the rows. A plan's
+-- A read of the suppliers' annual purchasing plans that answers its columns from the rows. A plan's
 -- needs are its AnnualPurchasingPlanNASupplier rows of Type Need (TypeLOVEnum, 0).
 
 DELIMITER ;;

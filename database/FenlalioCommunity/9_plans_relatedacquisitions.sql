@@ -1,4 +1,4 @@
--- Issue 108: GetContractNoticeRelatedAcquisitions (name shortened to 64 characters): the links of the plan of APPId
+-- GetContractNoticeRelatedAcquisitions (name shortened to 64 characters): the links of the plan of APPId
 -- between a notice's PPI and an acquisition, of the PPI and of the acquisition each when given (NULL: any), as
 -- SaveContractNoticeRelatedAquisition reads a PPI's links to replace them and GetAcquisitionRelatedNotices an
 -- acquisition's notices.

@@ -1,4 +1,4 @@
--- Issue 97: supplier annual purchasing plan searches with the filters their callers (033's plan service) set
+-- Supplier annual purchasing plan searches with the filters their callers (033's plan service) set
 -- applied where the generated ones took them and applied none: a plan's acquisitions and needs
 -- (AnnualPurchasingPlanNASupplier) by the plan they belong to (AnnualPurchasingPlanSupplierAPPId), and the plans
 -- by the location of one of their acquisitions and needs and by their global value (BudgetGlobalValue); a

@@ -1,4 +1,4 @@
--- Issue 71 (more names): the suppliers' annual purchasing plans' reads and delete that 033's operations
+-- The suppliers' annual purchasing plans' reads and delete that 033's operations
 -- reach and whose parameters name no column of their entity (names shortened to MariaDB's 64 characters, as
 -- the data layer shortens them). A published plan has BaseState Published (AppStateEnum, 1); a plan's
 -- acquisitions are its AnnualPurchasingPlanNASupplier rows of Type Acquisition (TypeLOVEnum, 1).

@@ -1,4 +1,4 @@
--- Issue 71: the suppliers' annual purchasing plans' reads that 033's operations reach and whose
+-- The suppliers' annual purchasing plans' reads that 033's operations reach and whose
 -- parameters name no column of their entity, written from their names, parameters and result sets. A
 -- published plan has BaseState Published (AppStateEnum, 1); a plan's needs are its
 -- AnnualPurchasingPlanNASupplier rows of Type Need (TypeLOVEnum, 0).

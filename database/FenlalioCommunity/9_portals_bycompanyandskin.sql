@@ -1,5 +1,5 @@
 -- The portals' reads and updates that 033's operations reach and whose parameters name no column of
--- the portal (issue 71): by a company's portals (CompanyPortals), a marketplace configuration of the
+-- the portal: by a company's portals (CompanyPortals), a marketplace configuration of the
 -- portal (MarketplaceConfiguration.PortalMarketplaces), a skin (the portal's DefaultSkin) and the
 -- applications' base addresses (ApplicationBaseAddress) a realm names.
 

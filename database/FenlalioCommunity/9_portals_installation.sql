@@ -1,4 +1,4 @@
--- The installation's portal and its marketplace's configuration (issue 78), as the settings of 033's
+-- The installation's portal and its marketplace's configuration, as the settings of 033's
 -- Web.config name them: PortalCode Public, MarketPlaceName and DefaultMarketPlaceName Default,
 -- MarketPlaceDefault its base URL (the fallback of a membership and a user context without a configuration).
 CREATE TABLE IF NOT EXISTS MarketplaceConfiguration (

@@ -1,4 +1,4 @@
--- Issue 112: the installation's countries, ISO 3166-1 (alpha-2 code, English short name), as locations of the
+-- The installation's countries, ISO 3166-1 (alpha-2 code, English short name), as locations of the
 -- reference data (ReferenceDataItem Type 4, no parent), in the version and norm 024's loader gives a company's
 -- country ("1", "VRT-GEO"), which 033's and 024's location cache reads.
 INSERT INTO ReferenceDataItem (Type, Code, Version, Norm, Description) VALUES

@@ -1,4 +1,4 @@
--- Issue 71 (more names): reads of more operations that 033 serves (applications, administration,
+-- Reads of more operations that 033 serves (applications, administration,
 -- credits, tendering) whose parameters name no column of their entity (names shortened to MariaDB's 64
 -- characters, as the data layer shortens them; a WithoutAuditFields twin of the same parameters calls this one).
 

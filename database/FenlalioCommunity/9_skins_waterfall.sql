@@ -1,4 +1,4 @@
--- Issue 108: the skin that the waterfall (010's GetSkinByWaterfallSteps) reads, by whichever of its keys the
+-- The skin that the waterfall (010's GetSkinByWaterfallSteps) reads, by whichever of its keys the
 -- caller gives (its code, or its id with a null code), and the installation's skin FenlalioSkin1, which that
 -- waterfall's last step and 039's sign-in name: active, before and after login (PreOrPostLogin Preandpostloginskin).
 CREATE TABLE IF NOT EXISTS Skin (

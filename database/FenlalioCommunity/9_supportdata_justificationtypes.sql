@@ -1,4 +1,4 @@
--- Issue 81: the support data service's (022) read of justification types of contract by ids, whose parameter
+-- The support data service's (022) read of justification types of contract by ids, whose parameter
 -- names no column of the item. Lists of values arrive as JSON ([{"Value":..}] or [{"Id":..}]).
 
 DELIMITER ;;

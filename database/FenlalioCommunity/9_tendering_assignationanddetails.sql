@@ -1,4 +1,4 @@
--- Issue 77: tendering reads (assignation history, contract detail, bidders' replies list) that answer their
+-- Tendering reads (assignation history, contract detail, bidders' replies list) that answer their
 -- columns from the rows their entity's row leads to. Names shortened to MariaDB's 64 characters, as the data
 -- layer shortens them.
 

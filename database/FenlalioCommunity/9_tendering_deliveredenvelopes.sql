@@ -1,4 +1,4 @@
--- Issue 108: the envelopes delivered to a notice, of the reply given, or of every reply where none is given (NULL), as
+-- The envelopes delivered to a notice, of the reply given, or of every reply where none is given (NULL), as
 -- SendEnvelopeInfoToContractNotice reads a notice's envelopes (ContractNoticeDeliveredEnvelopeRepository's read of the
 -- notice alone) to update a reply's envelope. (Its twin with audit fields, of the same first 64 characters, calls it.)
 

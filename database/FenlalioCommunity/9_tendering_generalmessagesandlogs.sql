@@ -1,4 +1,4 @@
--- Issue 109: what three of the community's tendering transactions read and store: a message's attachments (the
+-- What three of the community's tendering transactions read and store: a message's attachments (the
 -- public messages of a notice, GetContractNoticeGeneralPublicMessages) and the business transaction logs
 -- (PersistBTLogList), kept as the POT database keeps them.
 

@@ -1,4 +1,4 @@
--- Issue 97: the public messages of a contract notice that a supplier sees before showing interest (the
+-- The public messages of a contract notice that a supplier sees before showing interest (the
 -- opportunity's detail and the contract notice's view), by the notice and the portal their callers set; the
 -- generated read applied the notice only and answered NULL for every column of the message.
 

@@ -1,4 +1,4 @@
--- Issue 71: the tendering reads and updates that 033's operations reach and whose parameters name no
+-- The tendering reads and updates that 033's operations reach and whose parameters name no
 -- column of their entity (contract notices, amendments, auctions, awards, contract details and their
 -- plans, invoices and modifications, replies' documents, bidders' lists, the opportunities widget, TSA
 -- rules of a notice, approvals and a public operation's rides), written from their names, parameters

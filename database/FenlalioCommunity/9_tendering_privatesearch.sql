@@ -1,5 +1,5 @@
 
--- Issue 97: the contract notices' private and indexed searches, with each filter its callers set applied where the
+-- The contract notices' private and indexed searches, with each filter its callers set applied where the
 -- generated ones took it and applied none (the notice's buyer, its fiscal id, description, categories,
 -- country, state, dates and the starred ones). Lists arrive as JSON ([{"Value": ...}]).
 

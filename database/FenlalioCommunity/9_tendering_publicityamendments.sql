@@ -1,4 +1,4 @@
--- Issue 105: the publicity amendments' search, whose generated one answered NULL for the name of each
+-- The publicity amendments' search, whose generated one answered NULL for the name of each
 -- amendment's company (BuyerCompany), with the generated one's parameters, filters, paging and order.
 
 DELIMITER ;;

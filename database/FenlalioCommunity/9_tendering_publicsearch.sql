@@ -1,4 +1,4 @@
--- Issue 97: the contract notices' public search, with each filter its callers set applied where the
+-- The contract notices' public search, with each filter its callers set applied where the
 -- generated one took it and applied none (the notice's reference, country, authority, dates, state and
 -- categories). Lists arrive as JSON ([{"Value": ...}]).
 

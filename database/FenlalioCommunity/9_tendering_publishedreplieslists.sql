@@ -1,4 +1,4 @@
--- Issue 118: a published replies list's envelopes (the marketplace's new copies, which 033's PublishRepliesList stores
+-- A published replies list's envelopes (the marketplace's new copies, which 033's PublishRepliesList stores
 -- with their documents, Document.EnvelopeDocumentsId) and its submission receipts' attachments, pointed at the
 -- receipt's stored documents (FenlalioReceiptAttachment.ItemId).
 CREATE TABLE IF NOT EXISTS FenlalioReceiptAttachment (

@@ -1,4 +1,4 @@
--- Issue 115: a bidders replies list item's received envelopes (the framework's Envelope, linked to the item through
+-- A bidders replies list item's received envelopes (the framework's Envelope, linked to the item through
 -- ProcedureBiddersRepliesListItemReceivedEnvelopes), which the generated
 -- ProcedureBiddersRepliesListItemByProcedureBiddersRepliesListItemReceivedEnvelopes reads from this table by that
 -- link, and their documents (Document.EnvelopeDocumentsId), as ChangeDocumentConfidentialityStatus reads them.

@@ -1,4 +1,4 @@
--- Issue 81: the bidders' replies list reads whose names share their first 64 characters with another's
+-- The bidders' replies list reads whose names share their first 64 characters with another's
 -- (names longer than 64 characters under the data layer's short name: first 55, '_', 8 hex of the MD5),
 -- each answering from its own rows.
 

@@ -1,4 +1,4 @@
--- Issue 71 (names shortened to 64 characters that the first scan missed): the tendering reads and updates
+-- Names shortened to 64 characters: the tendering reads and updates
 -- that 033's operations reach and whose parameters name no column of their entity (awarded contracts,
 -- contract details' documents and modifications, execution plans, invoices, notices' access lists, due
 -- dates, dates, envelopes and direct invitations, public operations, negotiation round notices),

@@ -1,4 +1,4 @@
--- Issue 105: tendering reads whose generated procedure answered NULL for columns that their stored rows hold,
+-- Tendering reads whose generated procedure answered NULL for columns that their stored rows hold,
 -- each answering them from those rows (the generated procedure's name, parameters, filters and result columns
 -- kept); a contract detail's execution documents are its documents, not the detail. A column that no row holds
 -- stays NULL.

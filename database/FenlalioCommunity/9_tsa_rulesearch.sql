@@ -1,4 +1,4 @@
--- Issue 97: the TSA rules' indexed search (TSARuleIndexedSearch_1, and _2 with AllWords2Search), whose filters
+-- The TSA rules' indexed search (TSARuleIndexedSearch_1, and _2 with AllWords2Search), whose filters
 -- Provider and EventUniqueId name no column of the rule: as the rules' search (TSARuleSearch, 9_searches_joinedvalues.sql)
 -- answers them, each rule with its provider.
 

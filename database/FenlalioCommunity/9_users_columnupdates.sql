@@ -1,4 +1,4 @@
--- Issue 108: updates of a user's and a certificate request's column, as the generator's <E>Update<E><Column>
+-- Updates of a user's and a certificate request's column, as the generator's <E>Update<E><Column>
 -- ones: that column of the row set (its version counted) and the row answered.
 
 DELIMITER ;;

@@ -1,4 +1,4 @@
--- Issue 101: the users' reads that answered NULL for a user's login or contact, with the parameters, result
+-- The users' reads that answered NULL for a user's login or contact, with the parameters, result
 -- columns and paging of the generated ones: a user's login is its first UserAccess's UserName (and its access
 -- type that access's AccessType), its contact its first Contact (UserContact), its name its DisplayName.
 

@@ -1,5 +1,5 @@
 -- The users', memberships' and user accesses' reads and updates that 033's operations reach and whose
--- parameters name no column of the entity (issue 71). A user is a member of a company by a Membership
+-- parameters name no column of the entity. A user is a member of a company by a Membership
 -- row (User, Company); an active membership is one Accepted (0) or Active (6); a user's user name is
 -- that of its UserAccess (User), its e-mail address and phones those of its Contact (UserContact);
 -- a company's responsible user is its PrimaryContact. Lists arrive as JSON ([{"Value": ...}]).

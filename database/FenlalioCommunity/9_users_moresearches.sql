@@ -1,4 +1,4 @@
--- Issue 97: the rest of the user searches with each filter their callers set applied where the generated ones
+-- The rest of the user searches with each filter their callers set applied where the generated ones
 -- took it and applied none, as 9_users_searches.sql does for UserSearch and UserManagementSearch (a user's login, its
 -- first Contact's fields, its ID cards' numbers and the companies it is a member of by Membership).
 

@@ -1,4 +1,4 @@
--- Issue 105: users' reads whose generated ones answered NULL for what the user's row, or a row that references
+-- Users' reads whose generated ones answered NULL for what the user's row, or a row that references
 -- it, holds, with the parameters, result columns and order of the generated ones: a user's full name
 -- (CompleteName), default marketplace address, contact (its first Contact, UserContact) and identity card
 -- (its IDCard's Number, UserIDCard).

@@ -1,4 +1,4 @@
--- Issue 105: the blocking and password policies' searches with the names of the companies, portals and
+-- The blocking and password policies' searches with the names of the companies, portals and
 -- marketplaces their link tables hold (BlockingPolicyCompanies, PasswordPolicyCompanies, PasswordPolicyPortals,
 -- PasswordPolicyMarketplaces; the same links their filters go through), and the password policies' total.
 -- As generated otherwise (parameters, filters, order).

@@ -1,4 +1,4 @@
--- Issue 97: user searches with each filter their callers set applied where the generated ones took it
+-- User searches with each filter their callers set applied where the generated ones took it
 -- and applied none: a user's login (its UserAccess's UserName), its contact's fields (its first Contact,
 -- UserContact: e-mail, phone, fax, street address, zip code, province, country), its ID card's number
 -- (IDCard, UserIDCard) and the companies it is a member of (Membership, whose Company and User are their

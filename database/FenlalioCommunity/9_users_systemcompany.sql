@@ -1,4 +1,4 @@
--- The installation's system company and its administrator (issue 82), as the settings name them:
+-- The installation's system company and its administrator, as the settings name them:
 -- SystemCompanyCode SYSTEM (every program's; the loader logs in as it) and 033's SystemAdminUserCode
 -- SYSTEMADMIN, its primary contact and active member. It has no marketplace configuration, so a partner
 -- company's creation asks no marketplace's CRM (which no host serves) for the lead.

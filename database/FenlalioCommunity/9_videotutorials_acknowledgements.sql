@@ -1,4 +1,4 @@
--- Issue 105: whether a user has acknowledged a video tutorial (its VideoTutorialAcknowledge rows), one row
+-- Whether a user has acknowledged a video tutorial (its VideoTutorialAcknowledge rows), one row
 -- answering true or false, where the generated read answered NULL once per acknowledgement.
 
 DELIMITER ;;

@@ -1,4 +1,4 @@
--- Issue 105: the video tutorials' reads that answered NULL for what their rows hold, with the generated ones'
+-- The video tutorials' reads that answered NULL for what their rows hold, with the generated ones'
 -- parameters, filters, result columns and paging: a tutorial's language is its LanguageCode, its portals the
 -- portals of its VideoTutorialPortals links (OwnerId the tutorial, ItemId the portal).
 

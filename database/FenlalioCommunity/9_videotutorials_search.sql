@@ -1,4 +1,4 @@
--- Issue 77: the video tutorials' search (without words to search), with each tutorial's language (the code
+-- The video tutorials' search (without words to search), with each tutorial's language (the code
 -- of its Language, a culture).
 
 DELIMITER ;;

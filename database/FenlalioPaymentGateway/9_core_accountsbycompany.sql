@@ -1,4 +1,4 @@
--- Issue 97: the accounts' search by company of 047's Core service (on 093), with the company and the
+-- The accounts' search by company of 047's Core service (on 093), with the company and the
 -- user applied where the generated one took them and applied none: an account's parties (Party, whose
 -- AccountParty is its account's Id) name them, a company's party by CompanyCode, a user's by UserCode.
 
