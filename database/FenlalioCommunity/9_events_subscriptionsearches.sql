@@ -5,17 +5,17 @@
 
 DELIMITER ;;
 
--- The page (in the temporary table EventSubscriptionPage097b) of the subscriptions by the generated searches'
+-- The page (in the temporary table EventSubscriptionPage) of the subscriptions by the generated searches'
 -- filters and by UserCode and EventNameList when given, with the searches' result columns. In the order of OrderParam (Name 0 .. VersionDate 13,
 -- as generated: Name, Name, JobType, BeginDate, EndDate, ActivationState and VersionDate, each ascending at an even value,
 -- descending at the next; the community search's LastModifiedDesc 14 the last change, newest first), else by id.
-DROP PROCEDURE IF EXISTS EventSubscriptionSearch097b;;
-CREATE PROCEDURE EventSubscriptionSearch097b(Name TEXT, Description TEXT, EventName TEXT, EventNameList LONGTEXT,
+DROP PROCEDURE IF EXISTS EventSubscriptionSearchPage;;
+CREATE PROCEDURE EventSubscriptionSearchPage(Name TEXT, Description TEXT, EventName TEXT, EventNameList LONGTEXT,
   BeginDate DATETIME(6), EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT,
   OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  DROP TEMPORARY TABLE IF EXISTS EventSubscriptionPage097b;
-  CREATE TEMPORARY TABLE EventSubscriptionPage097b AS
+  DROP TEMPORARY TABLE IF EXISTS EventSubscriptionPage;
+  CREATE TEMPORARY TABLE EventSubscriptionPage AS
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.Id, t.Name, t.Description, NULL AS Event, t.BeginDate, t.EndDate, t.ActivationState AS State, t.JobType,
       t.Name AS EventName,
@@ -41,107 +41,107 @@ BEGIN
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx;
 END;;
 
--- The searches, each through EventSubscriptionSearch097b (Search without EventName and EventNameList, the
+-- The searches, each through EventSubscriptionSearchPage (Search without EventName and EventNameList, the
 -- community one without EventNameList, IndexedSearch with Target, NULL, as generated).
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_1;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_1(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_1;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_1(Name TEXT, Description TEXT, EventName TEXT,
   EventNameList LONGTEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
     g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_2;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_2(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_2;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_2(Name TEXT, Description TEXT, EventName TEXT,
   EventNameList LONGTEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
     g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_3;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_3(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_3;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_3(Name TEXT, Description TEXT, EventName TEXT,
   EventNameList LONGTEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
     g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearchCommunity_4;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearchCommunity_4(Name TEXT, Description TEXT, EventName TEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, NULL, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionIndexedSearch_4;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionIndexedSearch_4(Name TEXT, Description TEXT, EventName TEXT,
   EventNameList LONGTEXT, BeginDate DATETIME(6),
   EndDate DATETIME(6), JobType INT, State INT, UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
+  CALL EventSubscriptionSearchPage(Name, Description, EventName, EventNameList, BeginDate, EndDate, JobType, State,
     UserCode, StartIdx, EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, NULL AS Target,
     g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionSearch_1;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionSearch_1(AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT,
   WordsToExclude2Search TEXT, Name TEXT, Description TEXT, BeginDate DATETIME(6), EndDate DATETIME(6), JobType INT, State INT,
   UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, NULL, NULL, BeginDate, EndDate, JobType, State, UserCode, StartIdx,
+  CALL EventSubscriptionSearchPage(Name, Description, NULL, NULL, BeginDate, EndDate, JobType, State, UserCode, StartIdx,
     EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 DROP PROCEDURE IF EXISTS EventSubscriptionEventSubscriptionSearch_2;;
 CREATE PROCEDURE EventSubscriptionEventSubscriptionSearch_2(AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT,
   WordsToExclude2Search TEXT, Name TEXT, Description TEXT, BeginDate DATETIME(6), EndDate DATETIME(6), JobType INT, State INT,
   UserCode TEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
 BEGIN
-  CALL EventSubscriptionSearch097b(Name, Description, NULL, NULL, BeginDate, EndDate, JobType, State, UserCode, StartIdx,
+  CALL EventSubscriptionSearchPage(Name, Description, NULL, NULL, BeginDate, EndDate, JobType, State, UserCode, StartIdx,
     EndIdx, OrderParam, AllWords2Search);
   SELECT g.Id, g.Name, g.Description, g.Event, g.BeginDate, g.EndDate, g.State, g.JobType, g.EventName, g.RowNumber, g.TotalRows,
-    g.HasMoreEntities FROM EventSubscriptionPage097b g ORDER BY g.RowNumber;
+    g.HasMoreEntities FROM EventSubscriptionPage g ORDER BY g.RowNumber;
 END;;
 
 

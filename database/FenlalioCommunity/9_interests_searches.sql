@@ -13,8 +13,8 @@ DELIMITER ;;
 -- MainCategoryLocation, a buyer of name like Buyer, a category of code like CategoryCode and like
 -- MainCategoryCALVALIO, and the words, each when given; each with its owner's VAT. InAdminMode and
 -- IsSystemAdministrator say who searches and name no column. In the order of OrderParam, else by id.
-DROP PROCEDURE IF EXISTS InterestSearch097;;
-CREATE PROCEDURE InterestSearch097(InAdminMode BOOLEAN, IsSystemAdministrator BOOLEAN, Code TEXT, Reference TEXT, Title TEXT, Description TEXT, Scope INT,
+DROP PROCEDURE IF EXISTS InterestSearchPage;;
+CREATE PROCEDURE InterestSearchPage(InAdminMode BOOLEAN, IsSystemAdministrator BOOLEAN, Code TEXT, Reference TEXT, Title TEXT, Description TEXT, Scope INT,
   State INT, CreatedBy TEXT, CreatedOn DATETIME(6), CreateDateFrom DATETIME(6), CreateDateTo DATETIME(6), TargetPriceBetween DECIMAL(28,8),
   BusinessProcess TEXT, Country TEXT, Buyer TEXT, CategoryCode TEXT, Market TEXT, ProcedureProfileType TEXT, MainCategoryCALVALIO TEXT,
   MainCategoryLocation TEXT, VAT TEXT, CreationType INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
@@ -62,7 +62,7 @@ CREATE PROCEDURE InterestInterestSearch_1(InAdminMode BOOLEAN, IsSystemAdministr
   State INT, CreatedBy TEXT, CreatedOn DATETIME(6), CreateDateFrom DATETIME(6), CreateDateTo DATETIME(6), TargetPriceBetween DECIMAL(28,8),
   BusinessProcess TEXT, Country TEXT, Buyer TEXT, CategoryCode TEXT, Market TEXT, ProcedureProfileType TEXT, MainCategoryCALVALIO TEXT,
   MainCategoryLocation TEXT, VAT TEXT, CreationType INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL InterestSearch097(InAdminMode, IsSystemAdministrator, Code, Reference, Title, Description, Scope, State, CreatedBy, CreatedOn, CreateDateFrom,
+  CALL InterestSearchPage(InAdminMode, IsSystemAdministrator, Code, Reference, Title, Description, Scope, State, CreatedBy, CreatedOn, CreateDateFrom,
     CreateDateTo, TargetPriceBetween, BusinessProcess, Country, Buyer, CategoryCode, Market, ProcedureProfileType, MainCategoryCALVALIO,
     MainCategoryLocation, VAT, CreationType, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS InterestInterestSearch_2;;
@@ -70,7 +70,7 @@ CREATE PROCEDURE InterestInterestSearch_2(InAdminMode BOOLEAN, IsSystemAdministr
   State INT, CreatedBy TEXT, CreatedOn DATETIME(6), CreateDateFrom DATETIME(6), CreateDateTo DATETIME(6), TargetPriceBetween DECIMAL(28,8),
   BusinessProcess TEXT, Country TEXT, Buyer TEXT, CategoryCode TEXT, Market TEXT, ProcedureProfileType TEXT, MainCategoryCALVALIO TEXT,
   MainCategoryLocation TEXT, VAT TEXT, CreationType INT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL InterestSearch097(InAdminMode, IsSystemAdministrator, Code, Reference, Title, Description, Scope, State, CreatedBy, CreatedOn, CreateDateFrom,
+  CALL InterestSearchPage(InAdminMode, IsSystemAdministrator, Code, Reference, Title, Description, Scope, State, CreatedBy, CreatedOn, CreateDateFrom,
     CreateDateTo, TargetPriceBetween, BusinessProcess, Country, Buyer, CategoryCode, Market, ProcedureProfileType, MainCategoryCALVALIO,
     MainCategoryLocation, VAT, CreationType, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 
@@ -106,8 +106,8 @@ CREATE PROCEDURE InterestInterestLastModifiedObjects(CompanyCode TEXT, UserCode 
 -- ProcedureProfileName, whose price range (and currency) holds BasePrice and a location that is RequestCountry,
 -- each when given; each with its tender country; by id. RequestUniqueIdentifier names the published request,
 -- whose values its callers send in the others.
-DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish097;;
-CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT,
+DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublishPage;;
+CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublishPage(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT,
   CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT c.Code AS CompanyCode, c.Name AS CompanyName, c.CountryTenderCode AS CountryCode, c.CountryTenderVersion AS CountryVersion,
@@ -133,15 +133,15 @@ CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish097(RequestUnique
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_1;;
 CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_1(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
+  CALL InterestCompanySearchWithInterestsAfterPublishPage(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
 DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_2;;
 CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_2(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
+  CALL InterestCompanySearchWithInterestsAfterPublishPage(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
 DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_3;;
 CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_3(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
+  CALL InterestCompanySearchWithInterestsAfterPublishPage(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
 DROP PROCEDURE IF EXISTS InterestCompanySearchWithInterestsAfterPublish_4;;
 CREATE PROCEDURE InterestCompanySearchWithInterestsAfterPublish_4(RequestUniqueIdentifier TEXT, CompanyCode2ExcludeFromResults TEXT, QuickSearch TEXT, MarketCode TEXT, ProcedureProfileName TEXT, BasePrice DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry TEXT, CategoryCodes LONGTEXT, CompanyName TEXT, VAT TEXT, DUNS TEXT, CountryCode TEXT, CountryCodeChilds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL InterestCompanySearchWithInterestsAfterPublish097(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
+  CALL InterestCompanySearchWithInterestsAfterPublishPage(RequestUniqueIdentifier, CompanyCode2ExcludeFromResults, QuickSearch, MarketCode, ProcedureProfileName, BasePrice, BasePriceCurrency, RequestCountry, CategoryCodes, CompanyName, VAT, DUNS, CountryCode, CountryCodeChilds, StartIdx, EndIdx);;
 
 DELIMITER ;

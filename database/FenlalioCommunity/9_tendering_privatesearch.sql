@@ -16,8 +16,8 @@ DELIMITER ;;
 -- so), and CompanyData, ProcedureData and SelectedCompanyCodes, through the search index, into ContractNoticeIds;
 -- CompanyCode, Region and the Dr/Joue publishing dates name no column of the notice, and the repository refuses
 -- the estimated opening dates. In the order of OrderParam, else by id.
-DROP PROCEDURE IF EXISTS ContractNoticePrivateSearch097;;
-CREATE PROCEDURE ContractNoticePrivateSearch097(ContractNoticeIds LONGTEXT, Buyer TEXT, BuyerFiscalId TEXT, RequestReference TEXT,
+DROP PROCEDURE IF EXISTS ContractNoticePrivateSearchPage;;
+CREATE PROCEDURE ContractNoticePrivateSearchPage(ContractNoticeIds LONGTEXT, Buyer TEXT, BuyerFiscalId TEXT, RequestReference TEXT,
   RequestName TEXT, RequestDescription TEXT, Categories LONGTEXT, Country TEXT, RequestType TEXT, RequestStatus INT, Market TEXT,
   PublishDateFrom DATETIME(6), PublishDateTo DATETIME(6), RepliesDeadlineFrom DATETIME(6), RepliesDeadlineTo DATETIME(6),
   Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
@@ -73,7 +73,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_1(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticePrivateSearch_2;;
@@ -84,7 +84,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_2(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticePrivateSearch_3;;
@@ -95,7 +95,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_3(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticePrivateSearch_4;;
@@ -106,7 +106,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_4(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticePrivateSearch_5;;
@@ -117,7 +117,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_5(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticePrivateSearch_6;;
@@ -128,7 +128,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_6(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticePrivateSearch_7;;
@@ -139,7 +139,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_7(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticePrivateSearch_8;;
@@ -150,7 +150,7 @@ CREATE PROCEDURE ContractNoticeContractNoticePrivateSearch_8(CompanyCode TEXT, B
   PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6), EstimatedOpeningDateFrom DATETIME(6),
   EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT,
   AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
+  CALL ContractNoticePrivateSearchPage(NULL, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription, Categories, Country,
     RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo, Starred, FavoriteIds,
     StartIdx, EndIdx, OrderParam, AllWords2Search);;
 
@@ -162,7 +162,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_1(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_2;;
@@ -173,7 +173,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_2(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_3;;
@@ -184,7 +184,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_3(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_4;;
@@ -195,7 +195,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_4(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_5;;
@@ -206,7 +206,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_5(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_6;;
@@ -217,7 +217,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_6(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_7;;
@@ -228,7 +228,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_7(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_8;;
@@ -239,7 +239,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_8(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_9;;
@@ -250,7 +250,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_9(ContractNoticeIds LO
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_10;;
@@ -261,7 +261,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_10(ContractNoticeIds L
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_11;;
@@ -272,7 +272,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_11(ContractNoticeIds L
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_12;;
@@ -283,7 +283,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_12(ContractNoticeIds L
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_13;;
@@ -294,7 +294,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_13(ContractNoticeIds L
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_14;;
@@ -305,7 +305,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_14(ContractNoticeIds L
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_15;;
@@ -316,7 +316,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_15(ContractNoticeIds L
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractIndexedSearchQuery_16;;
@@ -327,7 +327,7 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_16(ContractNoticeIds L
   PublishDateDrFrom DATETIME(6), PublishDateDrTo DATETIME(6), PublishDateJoueFrom DATETIME(6), PublishDateJoueTo DATETIME(6),
   EstimatedOpeningDateFrom DATETIME(6), EstimatedOpeningDateTo DATETIME(6), Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT,
   EndIdx BIGINT, OrderParam INT, AllWords2Search TEXT)
-  CALL ContractNoticePrivateSearch097(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
+  CALL ContractNoticePrivateSearchPage(ContractNoticeIds, Buyer, BuyerFiscalId, RequestReference, RequestName, RequestDescription,
     Categories, Country, RequestType, RequestStatus, Market, PublishDateFrom, PublishDateTo, RepliesDeadlineFrom, RepliesDeadlineTo,
     Starred, FavoriteIds, StartIdx, EndIdx, OrderParam, AllWords2Search);;
 
@@ -335,8 +335,8 @@ CREATE PROCEDURE ContractNoticeContractIndexedSearchQuery_16(ContractNoticeIds L
 -- ContractSearchQuery_1 and _2: as generated, and the notices with Description like RequestDescription and, when
 -- Starred, its id in FavoriteIds (not in it when Starred is false), each when given; each with its authority's
 -- name. CompanyCode names the searching company, no column of the notice.
-DROP PROCEDURE IF EXISTS ContractSearchQuery097;;
-CREATE PROCEDURE ContractSearchQuery097(CompanyCode TEXT, AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT, WordsToExclude2Search TEXT, UniqueIdentifier TEXT, ContractUniqueIdentifier TEXT, Market TEXT, DueDateForReceivingReplies TEXT, BuyerDossierUniqueIdentifier TEXT, RequestDescription TEXT, ManagingAuthorityCompanyCode TEXT, Starred BOOLEAN,
+DROP PROCEDURE IF EXISTS ContractSearchQueryPage;;
+CREATE PROCEDURE ContractSearchQueryPage(CompanyCode TEXT, AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT, WordsToExclude2Search TEXT, UniqueIdentifier TEXT, ContractUniqueIdentifier TEXT, Market TEXT, DueDateForReceivingReplies TEXT, BuyerDossierUniqueIdentifier TEXT, RequestDescription TEXT, ManagingAuthorityCompanyCode TEXT, Starred BOOLEAN,
   FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT t.UniqueIdentifier AS UniqueIdentifier, t.Market AS Market, t.BuyerDossierUniqueIdentifier AS BuyerDossierUniqueIdentifier, t.Description AS RequestDescription, t.ManagingAuthorityCompanyCode AS ManagingAuthorityCompanyCode, c.Name AS ManagingAuthorityCompanyName, t.ProcedureCountryCode AS ProcedureCountryCode, NULL AS RegionCode, ROW_NUMBER() OVER (ORDER BY CASE WHEN OrderParam = 0 THEN t.UniqueIdentifier END, CASE WHEN OrderParam = 1 THEN t.UniqueIdentifier END DESC, CASE WHEN OrderParam = 2 THEN t.Market END, CASE WHEN OrderParam = 3 THEN t.Market END DESC, CASE WHEN OrderParam = 8 THEN t.BuyerDossierUniqueIdentifier END, CASE WHEN OrderParam = 9 THEN t.BuyerDossierUniqueIdentifier END DESC, CASE WHEN OrderParam = 14 THEN t.ManagingAuthorityCompanyCode END, CASE WHEN OrderParam = 15 THEN t.ManagingAuthorityCompanyCode END DESC, CASE WHEN OrderParam = 18 THEN t.ProcedureCountryCode END, CASE WHEN OrderParam = 19 THEN t.ProcedureCountryCode END DESC, t.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows FROM ContractNotice t LEFT JOIN Company c ON c.Code = t.ManagingAuthorityCompanyCode
@@ -347,10 +347,10 @@ CREATE PROCEDURE ContractSearchQuery097(CompanyCode TEXT, AllWords2Search TEXT, 
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 DROP PROCEDURE IF EXISTS ContractNoticeContractSearchQuery_1;;
 CREATE PROCEDURE ContractNoticeContractSearchQuery_1(CompanyCode TEXT, AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT, WordsToExclude2Search TEXT, UniqueIdentifier TEXT, ContractUniqueIdentifier TEXT, Market TEXT, DueDateForReceivingReplies TEXT, BuyerDossierUniqueIdentifier TEXT, RequestDescription TEXT, ManagingAuthorityCompanyCode TEXT, Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  CALL ContractSearchQuery097(CompanyCode, AllWords2Search, ExactPhrase2Search, OneOrMoreWords2Search, WordsToExclude2Search, UniqueIdentifier, ContractUniqueIdentifier, Market, DueDateForReceivingReplies, BuyerDossierUniqueIdentifier, RequestDescription, ManagingAuthorityCompanyCode, Starred, FavoriteIds, StartIdx, EndIdx, OrderParam);;
+  CALL ContractSearchQueryPage(CompanyCode, AllWords2Search, ExactPhrase2Search, OneOrMoreWords2Search, WordsToExclude2Search, UniqueIdentifier, ContractUniqueIdentifier, Market, DueDateForReceivingReplies, BuyerDossierUniqueIdentifier, RequestDescription, ManagingAuthorityCompanyCode, Starred, FavoriteIds, StartIdx, EndIdx, OrderParam);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractSearchQuery_2;;
 CREATE PROCEDURE ContractNoticeContractSearchQuery_2(CompanyCode TEXT, AllWords2Search TEXT, ExactPhrase2Search TEXT, OneOrMoreWords2Search TEXT, WordsToExclude2Search TEXT, UniqueIdentifier TEXT, ContractUniqueIdentifier TEXT, Market TEXT, DueDateForReceivingReplies TEXT, BuyerDossierUniqueIdentifier TEXT, RequestDescription TEXT, ManagingAuthorityCompanyCode TEXT, Starred BOOLEAN, FavoriteIds LONGTEXT, StartIdx BIGINT, EndIdx BIGINT, OrderParam INT)
-  CALL ContractSearchQuery097(CompanyCode, AllWords2Search, ExactPhrase2Search, OneOrMoreWords2Search, WordsToExclude2Search, UniqueIdentifier, ContractUniqueIdentifier, Market, DueDateForReceivingReplies, BuyerDossierUniqueIdentifier, RequestDescription, ManagingAuthorityCompanyCode, Starred, FavoriteIds, StartIdx, EndIdx, OrderParam);;
+  CALL ContractSearchQueryPage(CompanyCode, AllWords2Search, ExactPhrase2Search, OneOrMoreWords2Search, WordsToExclude2Search, UniqueIdentifier, ContractUniqueIdentifier, Market, DueDateForReceivingReplies, BuyerDossierUniqueIdentifier, RequestDescription, ManagingAuthorityCompanyCode, Starred, FavoriteIds, StartIdx, EndIdx, OrderParam);;
 
 
 -- ContractNoticeGetByInterestFilters_1 to _4 (the marketplace's interest screen, through the companies gateway):
@@ -361,8 +361,8 @@ CREATE PROCEDURE ContractNoticeContractSearchQuery_2(CompanyCode TEXT, AllWords2
 -- RequestOnlinePublishingDate from PublishDateFrom to PublishDateTo, DueDateForReceivingReplies from
 -- ReplyDeadlineFrom to ReplyDeadlineTo and the words, each when given; by id. CompanyCode names the interested
 -- company, no column of the notice.
-DROP PROCEDURE IF EXISTS ContractNoticeGetByInterestFilters097;;
-CREATE PROCEDURE ContractNoticeGetByInterestFilters097(CategoryCodes LONGTEXT, CompanyCode TEXT, MarketId BIGINT, ProcedureProfileCode LONGTEXT, MaxPriceValue DECIMAL(28,8), MinPriceValue DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry LONGTEXT, RequestRegion LONGTEXT, BuyerCodes LONGTEXT, BuyerId LONGTEXT, Description TEXT, Region TEXT, RequestType TEXT, PublishDateFrom DATETIME(6), PublishDateTo DATETIME(6), ReplyDeadlineFrom DATETIME(6), ReplyDeadlineTo DATETIME(6), AllWords2Search TEXT, StartIdx BIGINT, EndIdx BIGINT)
+DROP PROCEDURE IF EXISTS ContractNoticeGetByInterestFiltersPage;;
+CREATE PROCEDURE ContractNoticeGetByInterestFiltersPage(CategoryCodes LONGTEXT, CompanyCode TEXT, MarketId BIGINT, ProcedureProfileCode LONGTEXT, MaxPriceValue DECIMAL(28,8), MinPriceValue DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry LONGTEXT, RequestRegion LONGTEXT, BuyerCodes LONGTEXT, BuyerId LONGTEXT, Description TEXT, Region TEXT, RequestType TEXT, PublishDateFrom DATETIME(6), PublishDateTo DATETIME(6), ReplyDeadlineFrom DATETIME(6), ReplyDeadlineTo DATETIME(6), AllWords2Search TEXT, StartIdx BIGINT, EndIdx BIGINT)
   WITH RECURSIVE i AS (
     SELECT c.Id, c.CategoryRefDataCode, n.Id AS NoticeId FROM ContractNotice n JOIN CategorizationItem c ON c.CategorizationItems = n.Category
     UNION ALL SELECT c.Id, c.CategoryRefDataCode, i.NoticeId FROM i JOIN CategorizationItem c ON c.CategorizationItemItems = i.Id)
@@ -402,15 +402,15 @@ CREATE PROCEDURE ContractNoticeGetByInterestFilters097(CategoryCodes LONGTEXT, C
   WHERE p.RowNumber BETWEEN StartIdx AND EndIdx ORDER BY p.RowNumber;;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetByInterestFilters_1;;
 CREATE PROCEDURE ContractNoticeContractNoticeGetByInterestFilters_1(CategoryCodes LONGTEXT, CompanyCode TEXT, MarketId BIGINT, ProcedureProfileCode LONGTEXT, MaxPriceValue DECIMAL(28,8), MinPriceValue DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry LONGTEXT, RequestRegion LONGTEXT, BuyerCodes LONGTEXT, BuyerId LONGTEXT, Description TEXT, Region TEXT, RequestType TEXT, PublishDateFrom DATETIME(6), PublishDateTo DATETIME(6), ReplyDeadlineFrom DATETIME(6), ReplyDeadlineTo DATETIME(6), AllWords2Search TEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL ContractNoticeGetByInterestFilters097(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
+  CALL ContractNoticeGetByInterestFiltersPage(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetByInterestFilters_2;;
 CREATE PROCEDURE ContractNoticeContractNoticeGetByInterestFilters_2(CategoryCodes LONGTEXT, CompanyCode TEXT, MarketId BIGINT, ProcedureProfileCode LONGTEXT, MaxPriceValue DECIMAL(28,8), MinPriceValue DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry LONGTEXT, RequestRegion LONGTEXT, BuyerCodes LONGTEXT, BuyerId LONGTEXT, Description TEXT, Region TEXT, RequestType TEXT, PublishDateFrom DATETIME(6), PublishDateTo DATETIME(6), ReplyDeadlineFrom DATETIME(6), ReplyDeadlineTo DATETIME(6), AllWords2Search TEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL ContractNoticeGetByInterestFilters097(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
+  CALL ContractNoticeGetByInterestFiltersPage(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetByInterestFilters_3;;
 CREATE PROCEDURE ContractNoticeContractNoticeGetByInterestFilters_3(CategoryCodes LONGTEXT, CompanyCode TEXT, MarketId BIGINT, ProcedureProfileCode LONGTEXT, MaxPriceValue DECIMAL(28,8), MinPriceValue DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry LONGTEXT, RequestRegion LONGTEXT, BuyerCodes LONGTEXT, BuyerId LONGTEXT, Description TEXT, Region TEXT, RequestType TEXT, PublishDateFrom DATETIME(6), PublishDateTo DATETIME(6), ReplyDeadlineFrom DATETIME(6), ReplyDeadlineTo DATETIME(6), AllWords2Search TEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL ContractNoticeGetByInterestFilters097(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
+  CALL ContractNoticeGetByInterestFiltersPage(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
 DROP PROCEDURE IF EXISTS ContractNoticeContractNoticeGetByInterestFilters_4;;
 CREATE PROCEDURE ContractNoticeContractNoticeGetByInterestFilters_4(CategoryCodes LONGTEXT, CompanyCode TEXT, MarketId BIGINT, ProcedureProfileCode LONGTEXT, MaxPriceValue DECIMAL(28,8), MinPriceValue DECIMAL(28,8), BasePriceCurrency TEXT, RequestCountry LONGTEXT, RequestRegion LONGTEXT, BuyerCodes LONGTEXT, BuyerId LONGTEXT, Description TEXT, Region TEXT, RequestType TEXT, PublishDateFrom DATETIME(6), PublishDateTo DATETIME(6), ReplyDeadlineFrom DATETIME(6), ReplyDeadlineTo DATETIME(6), AllWords2Search TEXT, StartIdx BIGINT, EndIdx BIGINT)
-  CALL ContractNoticeGetByInterestFilters097(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
+  CALL ContractNoticeGetByInterestFiltersPage(CategoryCodes, CompanyCode, MarketId, ProcedureProfileCode, MaxPriceValue, MinPriceValue, BasePriceCurrency, RequestCountry, RequestRegion, BuyerCodes, BuyerId, Description, Region, RequestType, PublishDateFrom, PublishDateTo, ReplyDeadlineFrom, ReplyDeadlineTo, AllWords2Search, StartIdx, EndIdx);;
 
 DELIMITER ;
