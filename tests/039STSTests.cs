@@ -79,7 +79,7 @@ namespace AlneDex.Tests
         }
 
         /// <summary>
-        /// Issue 21's job: a screen of a web application (063's POT screen) opened with no session
+        /// A screen of a web application (063's POT screen) opened with no session
         /// sends the browser through the STS's issue.aspx to its sign-in page; the user's sign-in
         /// (community users service on 8081) brings the token back to the application, whose
         /// session then calls the POT service as that user.
