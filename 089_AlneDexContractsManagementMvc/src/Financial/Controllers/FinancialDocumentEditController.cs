@@ -109,11 +109,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
                     // The buyer and supplier ids are resolved from the code of the party's owner,
                     // not from the party itself. The same request object is reused for the
                     // supplier below.
-                    Model.CurrentDocument.Value.BuyerCompanyId.Value = (long)(resp.QueryResult.Id);
+                    Model.CurrentDocument.Value.BuyerCompanyId.Value = resp.QueryResult.Id;
 
                     req.Code = Model.CurrentFinancialDossier.Value.Supplier.Value.ReferencedParty.Value.Owner.Value.Code.Value;
                     resp = client.GetCompanyRefByCode(req);
-                    Model.CurrentDocument.Value.SupplierCompanyId.Value = (long)(resp.QueryResult.Id);
+                    Model.CurrentDocument.Value.SupplierCompanyId.Value = resp.QueryResult.Id;
 
                 }
 
@@ -560,7 +560,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
                     // The supplier is changed only when the code resolves to a company.
                     if (resp != null && resp.QueryResult != null)
                     {
-                        Model.CurrentDocument.Value.SupplierCompanyId.Value = (long)(resp.QueryResult.Id);
+                        Model.CurrentDocument.Value.SupplierCompanyId.Value = resp.QueryResult.Id;
                         Model.SearchSupplierName.Value = resp.QueryResult.Name;
 
                         Model.Supplier.Value = ReferencesModelsAdapter.Transform(null, resp.QueryResult);

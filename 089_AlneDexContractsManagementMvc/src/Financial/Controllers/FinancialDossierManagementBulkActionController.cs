@@ -39,7 +39,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
         {
             ServiceInvoker invoker = new ServiceInvoker(delegate (FinancialServiceClient client, Fenlalio.CommonLibrary.Collections.CustomList<long> selectedIds) {
                 FinancialDossierCancelRequestMessage request = new FinancialDossierCancelRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
-                ((AlneDex.ContractsManagement.Services.Contracts.Financial.Generated.FinancialDossierCancelRequestMessageGenerated)(request)).FinancialDossierIds = new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(selectedIds);
+                request.FinancialDossierIds = new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(selectedIds);
                 client.FinancialDossierCancel(request);
             });
             // The first message is shown on success, the second when nothing is selected.
@@ -54,7 +54,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
             long notReadyFinishDossiersCount = 0L;
             ServiceInvoker invoker = new ServiceInvoker(delegate (FinancialServiceClient client, Fenlalio.CommonLibrary.Collections.CustomList<long> selectedIds) {
                 FinancialDossierFinishRequestMessage request = new FinancialDossierFinishRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
-                ((AlneDex.ContractsManagement.Services.Contracts.Financial.Generated.FinancialDossierFinishRequestMessageGenerated)(request)).FinancialDossierIds = new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(selectedIds);
+                request.FinancialDossierIds = new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(selectedIds);
                 FinancialDossierFinishResponseMessage response = client.FinancialDossierFinish(request);
                 if ((!ReferenceEquals(response, null)))
                 {
@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Render(this.CreateHtmlTextWriter());
                 // Keeps the current page only when the results exceed one grid page; otherwise
                 // page 0 is used.
-                int selectedPageNumber = base.Model.MatchingResult.Value.ChildNodesCount > DEFAULT_GRID_PAGE_SIZE ? ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.PageNumber).Value.Value : 0;
+                int selectedPageNumber = base.Model.MatchingResult.Value.ChildNodesCount > DEFAULT_GRID_PAGE_SIZE ? base.Model.PageNumber.Value.Value : 0;
                 this.RefreshMatchingResultsGrid(selectedPageNumber);
                 // With nothing finished, the success message from the shared invoker does not
                 // apply, so the panel is reset to just the warning.

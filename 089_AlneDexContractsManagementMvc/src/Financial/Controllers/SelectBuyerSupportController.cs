@@ -90,7 +90,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers
             if (this.Model.PageNumberBuyerSearch.HasValue && _grdBuyers.ActivePaginator != null)
             {
                 _grdBuyers.ActivePaginator.CurrentPage = this.Model.PageNumberBuyerSearch.Value.Value;
-                _grdBuyers.ActivePaginator.PageSize = (int)DEFAULT_GRID_PAGE_SIZE;
+                _grdBuyers.ActivePaginator.PageSize = DEFAULT_GRID_PAGE_SIZE;
             }
         }
 

@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 if (this.Model.StartIndex.HasValue)
                 {
-                    prcPrms.StartIdx = this.Model.StartIndex.Value.HasValue ? (long?)this.Model.StartIndex.Value.Value : null;
+                    prcPrms.StartIdx = this.Model.StartIndex.Value.HasValue ? this.Model.StartIndex.Value.Value : null;
                 }
                 else
                 {
@@ -193,7 +193,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 }
                 if (this.Model.EndIndex.HasValue)
                 {
-                    prcPrms.EndIdx = this.Model.EndIndex.Value.HasValue ? (long?)this.Model.EndIndex.Value.Value : null;
+                    prcPrms.EndIdx = this.Model.EndIndex.Value.HasValue ? this.Model.EndIndex.Value.Value : null;
                 }
                 else
                 {

@@ -193,13 +193,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             {
                 this.Model.AccountsSearchStartIndex.Value = 1;
             }
-            queryParameters.StartIdx = (long?)this.Model.AccountsSearchStartIndex.Value;
+            queryParameters.StartIdx = this.Model.AccountsSearchStartIndex.Value;
             
             if(this.Model.AccountsSearchEndIndex.HasValue == false)
             {
                 this.Model.AccountsSearchEndIndex.Value = Int32.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"]);
             }
-            queryParameters.EndIdx = (long?)this.Model.AccountsSearchEndIndex.Value;
+            queryParameters.EndIdx = this.Model.AccountsSearchEndIndex.Value;
         }
         #endregion
 

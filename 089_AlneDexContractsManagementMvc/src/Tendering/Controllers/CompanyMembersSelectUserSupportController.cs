@@ -192,7 +192,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 			// Decide the pagination to be displayed in the last query
             if (Model.UsersToAddStartIndex.HasValue)
             {
-                req.QueryParameters.StartIdx = (long?)Model.UsersToAddStartIndex.Value;
+                req.QueryParameters.StartIdx = Model.UsersToAddStartIndex.Value;
             }
             else
             {
@@ -201,7 +201,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 
             if (Model.UsersToAddEndIndex.HasValue)
             {
-                req.QueryParameters.EndIdx = (long?)Model.UsersToAddEndIndex.Value;
+                req.QueryParameters.EndIdx = Model.UsersToAddEndIndex.Value;
             }
             else
             {

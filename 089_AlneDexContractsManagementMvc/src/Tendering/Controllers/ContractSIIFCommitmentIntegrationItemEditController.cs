@@ -106,7 +106,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         ((ValueNodeBase<SIIFIntegrationItemModel, INode>)this.Model.CurrentSIIFIntegrationItem).Value = new SIIFIntegrationItemModel();
         // Filtering has to happen after AllBudgetItems is filled, and before the related item is
         // looked up, because the lookup searches only FilteredBudgetItems.
-        if (this.Model.CurrentSIIFCommitmentIntegrationItem != null && ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).HasValue)
+        if (this.Model.CurrentSIIFCommitmentIntegrationItem != null && this.Model.CurrentSIIFCommitmentIntegrationItem.HasValue)
           this.GetFilteredBudgetItemsByCommitmentType();
         // A saved RelatedBudgetItemId that is missing from the filtered list leaves
         // CurrentSIIFIntegrationItem as the empty model created just above.
@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           long? nullable = ((ValueNodeBase<System.Nullable<long>, INode>)((SIIFCommitmentIntegrationItemModelGenerated)((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).Value).RelatedBudgetItemId).Value;
           if (nullable.HasValue && this.Model.FilteredBudgetItems != null && ((ValueNodeBase<NodeBase<SIIFIntegrationItemModelValueNode>, NodeBase<SIIFIntegrationItemModelValueNode>>)this.Model.FilteredBudgetItems).Value != null && ((ValueNodeBase<NodeBase<SIIFIntegrationItemModelValueNode>, NodeBase<SIIFIntegrationItemModelValueNode>>)this.Model.FilteredBudgetItems).Value.ChildNodesCount > 0)
           {
-            NodeBase<SIIFIntegrationItemModelValueNode> allItems = ((ValueNodeBase<NodeBase<SIIFIntegrationItemModelValueNode>, NodeBase<SIIFIntegrationItemModelValueNode>>)this.Model.FilteredBudgetItems).Value;
+            NodeBase<SIIFIntegrationItemModelValueNode> allItems = this.Model.FilteredBudgetItems.Value;
             // Every candidate item's Id is read with .Value.Value, so the list must not hold an
             // item without an Id.
             Func<SIIFIntegrationItemModelValueNode, bool> predicate = o => ((ValueNodeBase<System.Nullable<long>, INode>)((MVCEntityModelBase) ((ValueNodeBase<SIIFIntegrationItemModel, INode>) o).Value).Id).Value.Value == ((ValueNodeBase<System.Nullable<long>, INode>)((SIIFCommitmentIntegrationItemModelGenerated) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) this.Model.CurrentSIIFCommitmentIntegrationItem).Value).RelatedBudgetItemId).Value.Value;
@@ -146,13 +146,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           // BaseState is one of 10, 51 to 55 or 57. The same rule is repeated in
           // GetProcurementContractModelInformation and ChangeSelectedOptionInternal, so all three
           // must change together.
-          if (commitmentType.Value == (CommitmentTypeDataContract) 0 || commitmentType.Value == (CommitmentTypeDataContract) 2)
+          if (commitmentType.Value == 0 || commitmentType.Value == (CommitmentTypeDataContract) 2)
           {
             // BaseState is read with .Value without a HasValue check, so this path expects the
             // contract to carry a base state.
             System.Nullable<ProcurementContractStateDataContract> baseState = ((ValueNodeBase<System.Nullable<ProcurementContractStateDataContract>, INode>)((ProcurementContractModelGenerated)((ValueNodeBase<ProcurementContractModel, INode>)modelInstance.CurrentContract).Value).BaseState).Value;
             if (baseState.Value == (ProcurementContractStateDataContract) 10 || baseState.Value == (ProcurementContractStateDataContract) 57 || baseState.Value == (ProcurementContractStateDataContract) 51 || baseState.Value == (ProcurementContractStateDataContract) 52 || baseState.Value == (ProcurementContractStateDataContract) 53 || baseState.Value == (ProcurementContractStateDataContract) 54 || baseState.Value == (ProcurementContractStateDataContract) 55)
-              ((ValueNodeBase<System.Nullable<bool>, INode>)this.Model.ValueToReleaseIsVisible).Value = new System.Nullable<bool>(true);
+              this.Model.ValueToReleaseIsVisible.Value = new System.Nullable<bool>(true);
           }
         }
         // When the contract's SPGR items node is visible, all options stay. Otherwise option 2 is
@@ -245,9 +245,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         mvcInstanceModelBase = this.GetModelInstance<MVCInstanceModelBase>((string) this.Model.ContractModelKey);
       if (mvcInstanceModelBase != null && mvcInstanceModelBase is AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel)
       {
-        AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel modelInstance = this.GetModelInstance<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>(((ValueNodeBase<string, INode>)this.Model.ContractModelKey).Value);
+        AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel modelInstance = this.GetModelInstance<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>(this.Model.ContractModelKey.Value);
         // Repeats the lookup made on the line above with the same key and type.
-        modelInstance = this.GetModelInstance<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>(((ValueNodeBase<string, INode>)this.Model.ContractModelKey).Value);
+        modelInstance = this.GetModelInstance<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>(this.Model.ContractModelKey.Value);
         if (modelInstance != null)
         {
           SIIFCommitmentIntegrationItemModelValueNode valueNode1 = this.Model.CurrentSIIFCommitmentIntegrationItem;
@@ -266,10 +266,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           {
             System.Nullable<ProcurementContractStateDataContract> baseState = ((ValueNodeBase<System.Nullable<ProcurementContractStateDataContract>, INode>)((ProcurementContractModelGenerated)((ValueNodeBase<ProcurementContractModel, INode>)modelInstance.CurrentContract).Value).BaseState).Value;
             if (baseState.Value == (ProcurementContractStateDataContract) 10 || baseState.Value == (ProcurementContractStateDataContract) 57 || baseState.Value == (ProcurementContractStateDataContract) 51 || baseState.Value == (ProcurementContractStateDataContract) 52 || baseState.Value == (ProcurementContractStateDataContract) 53 || baseState.Value == (ProcurementContractStateDataContract) 54 || baseState.Value == (ProcurementContractStateDataContract) 55)
-              ((ValueNodeBase<System.Nullable<bool>, INode>)this.Model.ValueToReleaseIsVisible).Value = new System.Nullable<bool>(true);
+              this.Model.ValueToReleaseIsVisible.Value = new System.Nullable<bool>(true);
           }
         }
-        ((NodeBase<INode>) this.Model.CurrentSIIFCommitmentIntegrationItem).IsEnabled = true;
+        this.Model.CurrentSIIFCommitmentIntegrationItem.IsEnabled = true;
       }
       else
       {
@@ -285,7 +285,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           SIIFCommitmentIntegrationItemModelValueNode itemModelValueNode = Enumerable.FirstOrDefault<SIIFCommitmentIntegrationItemModelValueNode>((IEnumerable<SIIFCommitmentIntegrationItemModelValueNode>) valueNode2, predicate);
           ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) valueNode1).Value = itemModelValueNode == null ? (SIIFCommitmentIntegrationItemModel) null : ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) itemModelValueNode).Value;
         }
-        ((NodeBase<INode>) this.Model.CurrentSIIFCommitmentIntegrationItem).IsEnabled = true;
+        this.Model.CurrentSIIFCommitmentIntegrationItem.IsEnabled = true;
       }
     }
 
@@ -446,7 +446,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           // no commitment type throws here instead of being compared.
           return ((ValueNodeBase<System.Nullable<CommitmentTypeDataContract>, INode>) ((SIIFCommitmentIntegrationItemModelGenerated) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) o).Value).CommitmentType).Value.Value == ((ValueNodeBase<System.Nullable<CommitmentTypeDataContract>, INode>) ((SIIFCommitmentIntegrationItemModelGenerated) ((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>) this.Model.CurrentSIIFCommitmentIntegrationItem).Value).CommitmentType).Value.Value;
         };
-        if (Enumerable.FirstOrDefault<SIIFCommitmentIntegrationItemModelValueNode>((IEnumerable<SIIFCommitmentIntegrationItemModelValueNode>) allItems, predicate) != null)
+        if (Enumerable.FirstOrDefault<SIIFCommitmentIntegrationItemModelValueNode>(allItems, predicate) != null)
         {
           this.AddMessageToPanel(MessageType.Error, AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SIIFIntegrationCodeWasAlreadyAdded.Value);
           return false;
@@ -473,7 +473,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
           MVCInstanceModelBase mvcInstanceModelBase = this.GetModelInstance<MVCInstanceModelBase>((string) this.Model.ContractModelKey);
           if (mvcInstanceModelBase != null && mvcInstanceModelBase is AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel)
           {
-            AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel modelInstance = this.GetModelInstance<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>(((ValueNodeBase<string, INode>)this.Model.ContractModelKey).Value);
+            AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel modelInstance = this.GetModelInstance<AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel>(this.Model.ContractModelKey.Value);
             bool valueToReleaseIsVisible = false;
             System.Nullable<CommitmentTypeDataContract> commitmentType = ((ValueNodeBase<System.Nullable<CommitmentTypeDataContract>, INode>)((SIIFCommitmentIntegrationItemModelGenerated)((ValueNodeBase<SIIFCommitmentIntegrationItemModel, INode>)this.Model.CurrentSIIFCommitmentIntegrationItem).Value).CommitmentType).Value;
             // HasValue checks are made here before BaseState is read, unlike the other two copies
@@ -484,7 +484,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
               System.Nullable<ProcurementContractStateDataContract> procurementContractState = ((ValueNodeBase<System.Nullable<ProcurementContractStateDataContract>, INode>)((ProcurementContractModelGenerated)((ValueNodeBase<ProcurementContractModel, INode>)modelInstance.CurrentContract).Value).BaseState).Value;
               valueToReleaseIsVisible = procurementContractState.Value == (ProcurementContractStateDataContract) 10 || procurementContractState.Value == (ProcurementContractStateDataContract) 57 || procurementContractState.Value == (ProcurementContractStateDataContract) 51 || procurementContractState.Value == (ProcurementContractStateDataContract) 52 || procurementContractState.Value == (ProcurementContractStateDataContract) 53 || procurementContractState.Value == (ProcurementContractStateDataContract) 54 || procurementContractState.Value == (ProcurementContractStateDataContract) 55;
             }
-            ((ValueNodeBase<System.Nullable<bool>, INode>)this.Model.ValueToReleaseIsVisible).Value = new System.Nullable<bool>(valueToReleaseIsVisible);
+            this.Model.ValueToReleaseIsVisible.Value = new System.Nullable<bool>(valueToReleaseIsVisible);
           }
         }
         // Filtering must come after the type has been stored, because the filter reads the type
@@ -496,7 +496,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
         HtmlTextWriter htmlTextWriter = this.CreateHtmlTextWriter();
         try
         {
-          ((MVCViewElement) this._fdsSIIFCommitmentIntegrationItem).Render(htmlTextWriter);
+          this._fdsSIIFCommitmentIntegrationItem.Render(htmlTextWriter);
         }
         finally
         {
@@ -504,7 +504,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             htmlTextWriter.Dispose();
         }
       }
-      return (ActionResult) new EmptyResult();
+      return new EmptyResult();
     }
 
     /// <summary>
@@ -519,7 +519,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
       if (commitmentType.GetValueOrDefault() == (CommitmentTypeDataContract) 0 && commitmentType.HasValue)
       {
         // With type 0 and no budget items loaded, the filtered list is left as it was.
-        if (((ValueNodeBase<NodeBase<SIIFIntegrationItemModelValueNode>, NodeBase<SIIFIntegrationItemModelValueNode>>)this.Model.AllBudgetItems).Value.ChildNodesCount <= 0)
+        if (this.Model.AllBudgetItems.Value.ChildNodesCount <= 0)
           return;
         ((ValueNodeBase<NodeBase<SIIFIntegrationItemModelValueNode>, NodeBase<SIIFIntegrationItemModelValueNode>>)this.Model.FilteredBudgetItems).Value.AddRange(Enumerable.Where<SIIFIntegrationItemModelValueNode>((IEnumerable<SIIFIntegrationItemModelValueNode>) ((ValueNodeBase<NodeBase<SIIFIntegrationItemModelValueNode>, NodeBase<SIIFIntegrationItemModelValueNode>>)this.Model.AllBudgetItems).Value, (Func<SIIFIntegrationItemModelValueNode, bool>) (i =>
         {

@@ -28,14 +28,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
     using Newtonsoft.Json;
     public class ProcurementContractModificationEditSupportController : AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated.ProcurementContractModificationEditSupportControllerGenerated {
         public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep {
-            get { return ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel)(Model.CurrentStep.Value)); }
+            get { return Model.CurrentStep.Value; }
             set { Model.CurrentStep.Value = value; }
         }
         public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel CurrentDocument {
-            get { return ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel)(Model.CurrentProcurementContractModification.Value)); }
+            get { return Model.CurrentProcurementContractModification.Value; }
         }
         public override Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode TaskApprovalModelKey {
-            get { return ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode)(Model.TaskApprovalModelKey)); }
+            get { return Model.TaskApprovalModelKey; }
             set { Model.TaskApprovalModelKey.Value = value.Value; }
         }
         /// <summary>
@@ -100,7 +100,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
                     try {
                         AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage request = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage(CurrentUserContext);
                         request.UniqueIdentifier = Model.CurrentProcurementContractModification.Value.UniqueIdentifier.Value;
-                        AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage requestMessage = ((AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage)(request));
+                        AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationGetContractModificationForTerminateContractRequestMessage requestMessage = request;
                         AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractModificationGetContractModificationForTerminateContractResponseMessage responseMessage = client.ProcurementContractModificationGetContractModificationForTerminateContract(requestMessage);
                         if (responseMessage != null && responseMessage.QueryResult != null) {
                             // A null response or a null query result leaves the model untouched,
@@ -371,7 +371,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers {
                     // Id value. A document without an Id would throw when the comparison reads its
                     // value.
                     Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode documentNode = Model.ModificationMinute.Value.FirstOrDefault(new Func<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode, System.Boolean>(delegate(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode d) {
-                        return ((Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase)(d.Value)).Id.Value.Value == node.Value.Value;
+                        return d.Value.Id.Value.Value == node.Value.Value;
                     }));
                     if (documentNode != null) {
                         this.Model.ModificationMinute.Value.RemoveChildNode(documentNode);

@@ -60,7 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                     {
 
                         GetLastContractModificationByContractUniqueIdentifierAndModificationTypeRequestMessage request =
-                                                                       new GetLastContractModificationByContractUniqueIdentifierAndModificationTypeRequestMessage((IRequestCaller)CurrentUserContext)
+                                                                       new GetLastContractModificationByContractUniqueIdentifierAndModificationTypeRequestMessage(CurrentUserContext)
                                                                        {
                                                                            ContractUniqueIdentifier = (string)this.Model.CurrentModification.Value.ProcurementContractUniqueIdentifier,
                                                                            ProcurementContractModificationType = ProcurementContractModificationTypeDataContract.Renovation

@@ -270,7 +270,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
 			// CheckAvailability has already shown the reason.
 			if (CheckAvailability(DownloadDocumentDocumentId.Value))
 			{
-				string url = Fenlalio.CommonLibrary.MvcLib.Helpers.ArchiveHelper.GetRetrieveFileURL((long)DownloadDocumentDocumentId.Value, false, false, null);
+				string url = Fenlalio.CommonLibrary.MvcLib.Helpers.ArchiveHelper.GetRetrieveFileURL(DownloadDocumentDocumentId.Value, false, false, null);
 				using (HtmlTextWriter writer = CreateHtmlTextWriter())
 				{
 					WriteRedirectToUrl(writer, url, true, false, false);

@@ -158,14 +158,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     var oldValueWrapper = item.Value.OldValue;
                     oldValueWrapper.Value =
-                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.ExpenseTypeEnum." + item.Value.OldValue.Value.ToString(), (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.TechnicalSentence);
+                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.ExpenseTypeEnum." + item.Value.OldValue.Value.ToString(), SentenceTypeDataContract.TechnicalSentence);
                 }
 
                 if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                 {
                     var newValueWrapper = item.Value.NewValue;
                     newValueWrapper.Value =
-                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.ExpenseTypeEnum." + item.Value.NewValue.Value.ToString(), (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.TechnicalSentence);
+                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.ExpenseTypeEnum." + item.Value.NewValue.Value.ToString(), SentenceTypeDataContract.TechnicalSentence);
                 }
             }
             else if (propType == ContractDetailModificationDetailFieldTypeDataContract.BudgetSource)
@@ -176,14 +176,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     var oldValueWrapper = item.Value.OldValue;
                     oldValueWrapper.Value =
-                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.BudgetOriginEnum." + item.Value.OldValue.Value.ToString(), (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.TechnicalSentence);
+                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.BudgetOriginEnum." + item.Value.OldValue.Value.ToString(), SentenceTypeDataContract.TechnicalSentence);
                 }
 
                 if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                 {
                     var newValueWrapper = item.Value.NewValue;
                     newValueWrapper.Value =
-                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.BudgetOriginEnum." + item.Value.NewValue.Value.ToString(), (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.TechnicalSentence);
+                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.ExternalIntegration.BudgetOriginEnum." + item.Value.NewValue.Value.ToString(), SentenceTypeDataContract.TechnicalSentence);
                 }
             }
             else if (propType == ContractDetailModificationDetailFieldTypeDataContract.BIBasedPoints)
@@ -299,14 +299,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 {
                     var oldValueWrapper = item.Value.OldValue;
                     oldValueWrapper.Value =
-                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.Tendering.DurationTypeLov." + item.Value.OldValue.Value.ToString(), (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.TechnicalSentence);
+                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.Tendering.DurationTypeLov." + item.Value.OldValue.Value.ToString(), SentenceTypeDataContract.TechnicalSentence);
                 }
 
                 if (item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
                 {
                     var newValueWrapper = item.Value.NewValue;
                     newValueWrapper.Value =
-                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.Tendering.DurationTypeLov." + item.Value.NewValue.Value.ToString(), (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.TechnicalSentence);
+                        Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("Marketplace.Tendering.DurationTypeLov." + item.Value.NewValue.Value.ToString(), SentenceTypeDataContract.TechnicalSentence);
                 }
             }
 
@@ -326,7 +326,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
             // The field label is looked up by the raw target field name, not by propType. This
             // means it works even when the name did not parse as a field type.
             var targetFieldText = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("CommonLibrary.Common.ContractDetailModificationDetailFieldType." +
-                item.Value.TargetFieldName.Value.ToString(), (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.TechnicalSentence);
+                item.Value.TargetFieldName.Value.ToString(), SentenceTypeDataContract.TechnicalSentence);
 
             // If there is no translation, the raw field name is shown so the message never has an
             // empty label.
@@ -349,7 +349,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers
                 // The Item message shows only ExtraInfo, which holds the code. The old and new
                 // values are ignored. The sentence has a built-in default text, which is used when
                 // no translation exists.
-                changedOtherFieldSpan.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Format(Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.RequestAmendmentView.spnTheSPGRItemChangedGen@", (Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract)SentenceTypeDataContract.Generated, "The CDP with code {0} was changed"), item.Value.ExtraInfo.Value));
+                changedOtherFieldSpan.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Format(Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.RequestAmendmentView.spnTheSPGRItemChangedGen@", SentenceTypeDataContract.Generated, "The CDP with code {0} was changed"), item.Value.ExtraInfo.Value));
             }
             else if (item.Value.OldValue != null && !string.IsNullOrEmpty(item.Value.OldValue.Value) && item.Value.NewValue != null &&
                      !string.IsNullOrEmpty(item.Value.NewValue.Value))

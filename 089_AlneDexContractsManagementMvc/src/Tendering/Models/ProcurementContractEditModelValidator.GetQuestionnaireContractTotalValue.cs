@@ -26,7 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models
             if (contract != null)
                 contractTotalValue = (decimal)contract.Value.ContractValue.Value;
             else if (contractModification != null)
-                contractTotalValue = (decimal)contractModification.Value.ModificationValue.Value.Value;
+                contractTotalValue = contractModification.Value.ModificationValue.Value.Value;
 
             // The service client is disposed when this block ends, including when the call throws.
             using (ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient client = new ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient())

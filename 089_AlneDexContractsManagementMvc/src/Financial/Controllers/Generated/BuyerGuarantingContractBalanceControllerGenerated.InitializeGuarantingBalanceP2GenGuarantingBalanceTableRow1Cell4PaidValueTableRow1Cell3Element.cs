@@ -272,7 +272,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				BeforeModelInstanciation();
 				// Falls back to the BuyerGuarantingContractWithPlafond perspective when none was
 				// requested.
-				Model = new BuyerGuarantingContractBalanceModel(initAction: BuyerGuarantingContractBalanceInitActionEnum.Index, perspective: (BuyerGuarantingContractBalancePerspectiveEnum)(_currentPerspective != null ? _currentPerspective.GetValueOrDefault() : BuyerGuarantingContractBalancePerspectiveEnum.BuyerGuarantingContractWithPlafond));
+				Model = new BuyerGuarantingContractBalanceModel(initAction: BuyerGuarantingContractBalanceInitActionEnum.Index, perspective: _currentPerspective != null ? _currentPerspective.GetValueOrDefault() : BuyerGuarantingContractBalancePerspectiveEnum.BuyerGuarantingContractWithPlafond);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				SetModelDefaultValues();

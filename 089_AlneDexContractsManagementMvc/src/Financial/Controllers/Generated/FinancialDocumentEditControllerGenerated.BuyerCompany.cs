@@ -169,7 +169,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 if (this.Model.CurrentDocument.HasValue && this.Model.CurrentDocument.Value.BuyerCompanyId != null && this.Model.CurrentDocument.Value.BuyerCompanyId.IsEnabled)
 				{
 			
-					var identifier = new MVCViewElementNodeIdentifier((INode)this.Model.CurrentDocument.Value.BuyerCompanyId);
+					var identifier = new MVCViewElementNodeIdentifier(this.Model.CurrentDocument.Value.BuyerCompanyId);
 					identifier.Name = "hdnBuyerCompanyHidden";
 					this.Model.CurrentDocument.Value.BuyerCompanyId.NodeId = identifier;
 				}

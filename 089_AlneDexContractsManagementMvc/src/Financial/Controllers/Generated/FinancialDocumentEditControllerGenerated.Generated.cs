@@ -121,7 +121,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
         /// </summary>
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetDocumentDateNode() {
             Fenlalio.CommonLibrary.MvcLib.TreeModel.INode node;
-            node = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentModelGenerated)(this.Model.CurrentDocument.Value)).IssueDate;
+            node = this.Model.CurrentDocument.Value.IssueDate;
             return node;
         }
         
@@ -135,7 +135,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
         /// </summary>
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetPaymentPeriodInDaysNode() {
             Fenlalio.CommonLibrary.MvcLib.TreeModel.INode node;
-            node = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentModelGenerated)(this.Model.CurrentDocument.Value)).PaymentPeriodInDays;
+            node = this.Model.CurrentDocument.Value.PaymentPeriodInDays;
             return node;
         }
         

@@ -414,17 +414,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // changing either.
             if((this.Model.StartIndexBuyerSearch.HasValue == false))
             {
-                this.Model.StartIndexBuyerSearch.Value = ((int?)(1));
+                this.Model.StartIndexBuyerSearch.Value = 1;
             }
             if((this.Model.EndIndexBuyerSearch.HasValue == false))
             {
-                this.Model.EndIndexBuyerSearch.Value = ((int?)(10));
+                this.Model.EndIndexBuyerSearch.Value = 10;
             }
             // A new document defaults to an advance payment. A value already posted, including
             // false, is left as it is, because only a missing value is replaced.
             if((this.Model.CurrentDocument.Value.AdvancePayment.HasValue == false))
             {
-                this.Model.CurrentDocument.Value.AdvancePayment.Value = ((bool?)(true));
+                this.Model.CurrentDocument.Value.AdvancePayment.Value = true;
             }
             // Invoice conditions default to InProgress and the state defaults to Preparation, so
             // an unsaved document is never sent without a status.
@@ -435,7 +435,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // The page number is zero-based, unlike the 1-based start index above.
             if((this.Model.PageNumberBuyerSearch.HasValue == false))
             {
-                this.Model.PageNumberBuyerSearch.Value = ((int?)(0));
+                this.Model.PageNumberBuyerSearch.Value = 0;
             }
             // Only an empty state is filled, so a document loaded in another state keeps it.
             if((this.Model.CurrentDocument.Value.State.HasValue == false))
@@ -447,7 +447,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // otherwise.
             if((this.Model.IsAssociatedToFinancialDossier.HasValue == false))
             {
-                this.Model.IsAssociatedToFinancialDossier.Value = ((bool?)(true));
+                this.Model.IsAssociatedToFinancialDossier.Value = true;
             }
         }
         

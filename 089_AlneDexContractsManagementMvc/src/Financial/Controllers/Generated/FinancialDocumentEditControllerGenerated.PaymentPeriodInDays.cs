@@ -48,7 +48,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                                       				Controller = this,
                                       				Id = "nbxPaymentPeriodInDays",
                                       				Name = "nbxPaymentPeriodInDays",
-                                      				ValueNode = () =>((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays,
+                                      				ValueNode = () =>Model.CurrentDocument.Value.PaymentPeriodInDays,
                                       				IsEnabled = !Model.IsAssociatedToFinancialDossier.Value.Value,
                                       				ParentElement = _fdsDocumentInformationP2GenTblDocumentInformationTableTrRow4TdCell2TblPaymentPeriodInDaysTableTrRow1TdCell1,
                                     					HelpText = __Most_Outter_Variable_Test,
@@ -59,17 +59,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				this._nbxPaymentPeriodInDays = _nbxPaymentPeriodInDays;
 				// Int mask: the box accepts whole days only.
 				_nbxPaymentPeriodInDays.MaskType = NumberDataMask.Int;
-				_nbxPaymentPeriodInDays.Value = ((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays;
+				_nbxPaymentPeriodInDays.Value = Model.CurrentDocument.Value.PaymentPeriodInDays;
 														// Limits are copied only when the model node exists
 														// and carries a bound; with no bound the box keeps
 														// its own default limit on that side.
 														if (((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays != null && ((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays.MinValue != null && ((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays.MinValue.HasValue)
 				{
-					_nbxPaymentPeriodInDays.MinValue = ((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays.MinValue;
+					_nbxPaymentPeriodInDays.MinValue = Model.CurrentDocument.Value.PaymentPeriodInDays.MinValue;
 				}
 				if (((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays != null && ((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays.MaxValue != null && ((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays.MaxValue.HasValue)
 				{
-					_nbxPaymentPeriodInDays.MaxValue = ((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays.MaxValue;
+					_nbxPaymentPeriodInDays.MaxValue = Model.CurrentDocument.Value.PaymentPeriodInDays.MaxValue;
 				}
 				// On change, the page calls ChangedPaymentPeriodInDays by Ajax GET and blocks the
 				// form until the reply arrives, so other input cannot be sent with a stale period.
@@ -104,9 +104,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				{
 					// The identifier carries the element name so later model changes can be
 					// matched to this box on the page.
-					var paymentPeriodInDays = new MVCViewElementNodeIdentifier(((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays);
+					var paymentPeriodInDays = new MVCViewElementNodeIdentifier(Model.CurrentDocument.Value.PaymentPeriodInDays);
 					paymentPeriodInDays.Name = "nbxPaymentPeriodInDays";
-					((FinancialDocumentModelGenerated)Model.CurrentDocument.Value).PaymentPeriodInDays.NodeId = paymentPeriodInDays;
+					Model.CurrentDocument.Value.PaymentPeriodInDays.NodeId = paymentPeriodInDays;
 				}
 				// Passes the service action key for the change call together with the box, so that
 				// action's configuration can be applied to this element.

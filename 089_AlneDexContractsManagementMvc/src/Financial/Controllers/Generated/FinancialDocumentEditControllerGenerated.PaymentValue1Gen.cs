@@ -132,7 +132,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                             && (this.Model.CurrentDocument.Value.Amount.MinValue != null))
                             && ((IValueWrapper)(this.Model.CurrentDocument.Value.Amount.MinValue)).HasValue))
                 {
-                    ((MvcViewCurrencyBox)(this._cbxPaymentValue1Gen)).MinValue = this.Model.CurrentDocument.Value.Amount.MinValue;
+                    this._cbxPaymentValue1Gen.MinValue = this.Model.CurrentDocument.Value.Amount.MinValue;
                 }
                 // The maximum limit follows the same three checks as the minimum, so either limit
                 // can be set without the other.
@@ -140,7 +140,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                             && (this.Model.CurrentDocument.Value.Amount.MaxValue != null))
                             && ((IValueWrapper)(this.Model.CurrentDocument.Value.Amount.MaxValue)).HasValue))
                 {
-                    ((MvcViewCurrencyBox)(this._cbxPaymentValue1Gen)).MaxValue = this.Model.CurrentDocument.Value.Amount.MaxValue;
+                    this._cbxPaymentValue1Gen.MaxValue = this.Model.CurrentDocument.Value.Amount.MaxValue;
                 }
                 // The node is tagged only when a document is present and its Amount exists and is
                 // enabled; a disabled Amount keeps whatever NodeId it already had.

@@ -151,7 +151,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					Controller = this,
 					Id = @"frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnClosePopUp",
 	
-					IsVisible = new DelegateValueWrapper<bool?>(() => ((ValueWrapper<bool?>)this.Model.DisplayViewAsPopup).Value.Value||IsSupportController),
+					IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.DisplayViewAsPopup.Value.Value||IsSupportController),
 	
 					ParentElement = _frmMainFormTblMainTableTrRow1TdCell1TbToolBar,
 					HelpText = helpText,

@@ -152,7 +152,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		var entityValue = this.Model.DisplayAdvancedParams;
 		if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode)
 		{
-		((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode)entityValue).Value = targetValue;
+		entityValue.Value = targetValue;
 		}
 		else
 		{
@@ -235,7 +235,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		var entityValue = this.Model.CurrentPagingStyle;
 		if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode)
 		{
-		((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode)entityValue).Value = targetValue;
+		entityValue.Value = targetValue;
 		}
 		else
 		{
@@ -290,7 +290,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		var entityValue = this.Model.SearchCriteria.Value.OrderParam;
 		if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)
 		{
-		((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)entityValue).Value = targetValue;
+		entityValue.Value = targetValue;
 		}
 		else
 		{
@@ -599,7 +599,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			var entityValue = this.Model.SearchCriteria.Value.OrderParam;
 			if (entityValue is Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)
 			{
-			((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNodeBase<AlneDex.Services.Marketplace.Contracts.Tendering.FinancialDocumentSearchOrderParamDataContract>)entityValue).Value = targetValue;
+			entityValue.Value = targetValue;
 			}
 			else
 			{

@@ -206,7 +206,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			MVCViewTextBox localElement = new MVCViewTextBox("ContractsManagement.Financial.FinancialDocumentManagementBulkAction.txtAllWords2Search");
 			localElement.Controller = this;
 			localElement.Id = "txtAllWords2Search";
-			((MVCViewNamedElement) localElement).Name = "txtAllWords2Search"; ;
+			localElement.Name = "txtAllWords2Search"; ;
 			localElement.ValueNode = () => this.Model.SearchCriteria.Value.AllWords2Search;
 			localElement.HelpText = associatedLabelText;
 			localElement.Title = associatedLabelText;
@@ -252,7 +252,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			MVCViewTextBox localElement = new MVCViewTextBox("ContractsManagement.Financial.FinancialDocumentManagementBulkAction.txtAllWords2SearchAdvanced");
 			localElement.Controller = this;
 			localElement.Id = "txtAllWords2SearchAdvanced";
-			((MVCViewNamedElement) localElement).Name = "txtAllWords2SearchAdvanced"; ;
+			localElement.Name = "txtAllWords2SearchAdvanced"; ;
 			// Binds to the same AllWords2Search node as txtAllWords2Search, so the simple box and
 			// the advanced box edit one shared value.
 			localElement.ValueNode = () => this.Model.SearchCriteria.Value.AllWords2Search;

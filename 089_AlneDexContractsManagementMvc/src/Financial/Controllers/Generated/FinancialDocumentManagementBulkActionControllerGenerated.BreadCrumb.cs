@@ -79,7 +79,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         new MVCViewArgument
                         {
                             Name = "orderParam",
-                            Value = new StringValueWrapper(((FinancialDocumentSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.ToString())
+                            Value = new StringValueWrapper(this.Model.SearchCriteria.Value.OrderParam.ToString())
                         },
                         new MVCViewArgument
                         {
@@ -206,11 +206,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 MVCViewLabel currentScreenLabel = new MVCViewLabel("ContractsManagement.Financial.FinancialDocumentManagementBulkAction.BreadCrumb");
                 currentScreenLabel.Controller = this;
                 currentScreenLabel.CssClass = "BreadCrumbLabel";
-                currentScreenLabel.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Financial Document Management")));
+                currentScreenLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Financial Document Management");
                 this._breadcrumb._list.Add(currentScreenLabel);
                 MVCViewLink ancestor_link = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb");
                 ancestor_link.Controller = this;
-                ancestor_link.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Configuration Manager")));
+                ancestor_link.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Configuration Manager");
                 ancestor_link.CssClass = "BreadCrumbLink";
                 this._breadcrumb._list.Add(ancestor_link);
                 // ReleaseName "BusinessLine", AreaName "Tendering" and ControllerName
@@ -229,7 +229,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         {
                             MVCViewLink ancestor_link2 = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb");
                             ancestor_link2.Controller = this;
-                            ancestor_link2.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(" Work Area")));
+                            ancestor_link2.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(" Work Area");
                             ancestor_link2.CssClass = "BreadCrumbLink";
                             this._breadcrumb._list.Add(ancestor_link2);
                             // Likewise, "Marketplace" + "Common" + "WorkArea" gives the code

@@ -396,7 +396,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				
                 // When no perspective is supplied, it falls back to FinancialDocumentConfirm. The
                 // init action is always FinancialDocumentConfirm.
-                Model = new AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementBulkActionModel(FinancialDocumentManagementBulkActionInitActionEnum.FinancialDocumentConfirm, (FinancialDocumentManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : FinancialDocumentManagementBulkActionPerspectiveEnum.FinancialDocumentConfirm));
+                Model = new AlneDex.ContractsManagement.Mvc.Financial.Models.FinancialDocumentManagementBulkActionModel(FinancialDocumentManagementBulkActionInitActionEnum.FinancialDocumentConfirm, _currentPerspective.HasValue ? _currentPerspective.Value : FinancialDocumentManagementBulkActionPerspectiveEnum.FinancialDocumentConfirm);
 				
 				AfterModelInstanciation();
 				

@@ -98,7 +98,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // The row's node value is cast to the generated result model to read its Id. A
                 // node holding any other type throws InvalidCastException here. prevCtxLbl and
                 // prevCtxUrl carry the current page name and URL to the target view.
-                MVCViewArgumentCollection temp_args = new MVCViewArgumentCollection(new []{ new MVCViewArgument() { Name = "id", Value = ((FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).Id }, new MVCViewArgument() { Name = "prevCtxLbl", Value = this.Model.CurrentPageName }, new MVCViewArgument() { Name = "prevCtxUrl", Value = this.Model.CurrentUrl } });
+                MVCViewArgumentCollection temp_args = new MVCViewArgumentCollection(new []{ new MVCViewArgument() { Name = "id", Value = item.Value.Id }, new MVCViewArgument() { Name = "prevCtxLbl", Value = this.Model.CurrentPageName }, new MVCViewArgument() { Name = "prevCtxUrl", Value = this.Model.CurrentUrl } });
                 // The URL points to the View action of FinancialDocumentEdit in the Financial
                 // area, with the three arguments above.
                 result.Href = new StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(null, AREA_NAME, "FinancialDocumentEdit", "View", temp_args));

@@ -70,17 +70,17 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			// The cast exposes the paging and filter members of the search criteria. It needs
 			// SearchCriteria.Value to be of that generated type, or it throws an
 			// InvalidCastException.
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartIdx.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("StartIdx={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx);
+				sb.AppendFormat("StartIdx={0}", Model.SearchCriteria.Value.StartIdx);
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndIdx.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("EndIdx={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx);
+				sb.AppendFormat("EndIdx={0}", Model.SearchCriteria.Value.EndIdx);
 				first = false;
 			}
 			
@@ -98,10 +98,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OrderParam.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("OrderParam={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam);
+				sb.AppendFormat("OrderParam={0}", Model.SearchCriteria.Value.OrderParam);
 				first = false;
 			}
 			
@@ -112,80 +112,80 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Name.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Name)));
+				sb.AppendFormat("Name={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Name)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateFrom.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateFrom.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateFrom)));
+				sb.AppendFormat("IssueDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateFrom)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateTo.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.IssueDateTo.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).IssueDateTo)));
+				sb.AppendFormat("IssueDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.IssueDateTo)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Supplier.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Supplier.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Supplier)));
+				sb.AppendFormat("Supplier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Supplier)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).AmountMin.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AmountMin.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("AmountMin={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).AmountMin);
+				sb.AppendFormat("AmountMin={0}", Model.SearchCriteria.Value.AmountMin);
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).AmountMax.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AmountMax.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("AmountMax={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).AmountMax);
+				sb.AppendFormat("AmountMax={0}", Model.SearchCriteria.Value.AmountMax);
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
+				sb.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).FinancialDossierUniqueReference.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.FinancialDossierUniqueReference.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).FinancialDossierUniqueReference)));
+				sb.AppendFormat("FinancialDossierUniqueReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.FinancialDossierUniqueReference)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State)));
+				sb.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateFrom.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateFrom.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateFrom)));
+				sb.AppendFormat("VersionDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateFrom)));
 				first = false;
 			}
 			
-			if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateTo.HasValue)
+			if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.VersionDateTo.HasValue)
 			{
 				sb.Append(first ? '?' : '&');
-				sb.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).VersionDateTo)));
+				sb.AppendFormat("VersionDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.VersionDateTo)));
 				first = false;
 			}
 			

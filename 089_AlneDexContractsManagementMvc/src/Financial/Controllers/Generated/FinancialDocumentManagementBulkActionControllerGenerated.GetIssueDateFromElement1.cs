@@ -228,7 +228,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             
             // The amount cell is right-aligned through an inline style. The cast gives access to
             // Attributes on the base element type.
-            var _newMatchingResultTdAmountCol = new MVCViewGridColumn(_newMatchingResultRow) { Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thAmountCol", HeaderId = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thAmountCol", Width = new System.Web.UI.WebControls.Unit("5%") }            ;             ((MVCViewElement)_newMatchingResultTdAmountCol).Attributes.Add("style", "text-align:right;");
+            var _newMatchingResultTdAmountCol = new MVCViewGridColumn(_newMatchingResultRow) { Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thAmountCol", HeaderId = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thAmountCol", Width = new System.Web.UI.WebControls.Unit("5%") }            ;             _newMatchingResultTdAmountCol.Attributes.Add("style", "text-align:right;");
             
             _newMatchingResultRow.Columns.Add(_newMatchingResultTdAmountCol);
             

@@ -165,7 +165,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				{
 					// The enum is boxed and compared with Object.Equals, so only an exact
 					// FinancialDocumentConfirm value makes the button visible.
-					return (Boolean?)(Object.Equals(this.GetPageModel().CurrentPerspective, FinancialDocumentManagementBulkActionPerspectiveEnum.FinancialDocumentConfirm));
+					return Object.Equals(this.GetPageModel().CurrentPerspective, FinancialDocumentManagementBulkActionPerspectiveEnum.FinancialDocumentConfirm);
 				});
 				btn_top_financial_document_confirmElement.ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
 				btn_top_financial_document_confirmElement.HelpText = _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopFinancialDocumentConfirmTextWrapper;
@@ -249,7 +249,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				btn_top_financial_document_rejectElement.IsVisible = new DelegateValueWrapper<Boolean?>(() =>
 				{
 					// Only an exact FinancialDocumentReject value makes the button visible.
-					return (Boolean?)(Object.Equals(this.GetPageModel().CurrentPerspective, FinancialDocumentManagementBulkActionPerspectiveEnum.FinancialDocumentReject));
+					return Object.Equals(this.GetPageModel().CurrentPerspective, FinancialDocumentManagementBulkActionPerspectiveEnum.FinancialDocumentReject);
 				});
 				btn_top_financial_document_rejectElement.ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
 				btn_top_financial_document_rejectElement.HelpText = _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopFinancialDocumentRejectTextWrapper;

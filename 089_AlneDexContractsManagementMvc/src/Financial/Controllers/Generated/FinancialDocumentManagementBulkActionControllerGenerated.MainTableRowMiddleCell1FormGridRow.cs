@@ -122,7 +122,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                                                                 },
                                             new MVCViewArgument {
                                                                 Name = "orderParam",
-                                                                Value = new StringValueWrapper(((FinancialDocumentSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.ToString())
+                                                                Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())
                                                                 },
                                             new MVCViewArgument {
                                                                 Name = "searchExecuted",

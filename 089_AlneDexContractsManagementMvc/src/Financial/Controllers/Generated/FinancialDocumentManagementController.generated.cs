@@ -29,7 +29,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // The null check makes this method idempotent: calling it again keeps the existing
             // link and adds no second OnClick trigger. The cast to object makes it a reference
             // comparison, so an overloaded == on the element type is not used.
-            if ((object)_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack == null)
+            if (_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack == null)
             {
                 var common617891251 = new StringValueWrapper("Back");
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
@@ -77,7 +77,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // context URL the link returns to that URL, otherwise it goes to the all-options
                 // view. A URL that appears only after the link exists does not change the trigger
                 // already added.
-                if ((object)Model.PreviousContextUrl != null)
+                if (Model.PreviousContextUrl != null)
                 {
                     _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.OnClick.Add(new MVCViewElementRedirectToRefererTrigger{ Controller = this, Referer = () =>
                                                  {
@@ -96,7 +96,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void InitializeMainTableRowMiddleElement()
         {
-            if ((object)_tblMainTableTrRowMiddle == null)
+            if (_tblMainTableTrRowMiddle == null)
             {
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
                 var mvcViewTableRow10711 = new MVCViewTableRow(null);
@@ -116,7 +116,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void InitializeMainTableRowMiddleCell1Element()
         {
-            if ((object)_tblMainTableTrRowMiddleTdCell1 == null)
+            if (_tblMainTableTrRowMiddleTdCell1 == null)
             {
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
                 var mvcViewTableCell10791 = new MVCViewTableCell(null);
@@ -139,7 +139,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void InitializeMainTableRowMiddleCell1FormElement()
         {
-            if ((object)_tblMainTableTrRowMiddleTdCell1TblForm == null)
+            if (_tblMainTableTrRowMiddleTdCell1TblForm == null)
             {
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
                 var mvcViewTable11332 = new MVCViewTable(null);
@@ -171,7 +171,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void InitializeMainTableRowMiddleCell1FormBetweenTitleAndSearchWidgetRowElement()
         {
-            if ((object)_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRow == null)
+            if (_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRow == null)
             {
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
                 var mvcViewTableRow12201 = new MVCViewTableRow(null);
@@ -189,7 +189,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void InitializeMainTableRowMiddleCell1FormBetweenTitleAndSearchWidgetRowBetweenTitleAndSearchWidgetCellElement()
         {
-            if ((object)_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell == null)
+            if (_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell == null)
             {
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
                 var mvcViewTableCell12281 = new MVCViewTableCell(null);
@@ -208,7 +208,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void InitializeMainTableRowMiddleCell1FormBetweenTitleAndSearchWidgetRowBetweenTitleAndSearchWidgetCellGuarantingBalanceElement()
         {
-            if ((object)_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalance == null)
+            if (_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalance == null)
             {
                 var common809826203 = new StringValueWrapper("Guaranting Balance");
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
@@ -225,7 +225,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // new; the null check runs first so HasValue and Value are never read from a
                     // null reference, and a buyer whose contract is still new sees no balance
                     // panel.
-                    return ((object)Model.BuyerGuarantingContract != null && Model.BuyerGuarantingContract.HasValue && !Model.BuyerGuarantingContract.Value.IsNew);
+                    return (Model.BuyerGuarantingContract != null && Model.BuyerGuarantingContract.HasValue && !Model.BuyerGuarantingContract.Value.IsNew);
                 }
                 );
                 mvcViewFieldSet12361.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCell;
@@ -246,7 +246,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         public virtual void InitializeMainTableRowMiddleCell1FormBetweenTitleAndSearchWidgetRowBetweenTitleAndSearchWidgetCellGuarantingBalanceGuarantingBalanceTableElement()
         {
-            if ((object)_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTable == null)
+            if (_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTable == null)
             {
                 FinancialDocumentManagementControllerGenerated parent613242333 = this;
                 var mvcViewTable12521 = new MVCViewTable(null);

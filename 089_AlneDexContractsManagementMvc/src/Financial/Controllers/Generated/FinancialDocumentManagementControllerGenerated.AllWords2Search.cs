@@ -65,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // The "{0}" format puts the currency code through the string format wrapper
                 // instead of showing it as raw text, so the same sentence-value mechanism used for
                 // translated text can also describe this span.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell4TblPaidValueTableTrRow1TdCell3SpnCurrency.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}"), Values = new CustomList<IValueWrapper<String>>(new IValueWrapper<String>[] { (((AlneDex.Mvc.Marketplace.Guaranting.Models.BuyerGuarantingContractModel)Model.BuyerGuarantingContract.Value).PlafondCurrencyCode) }) };
+                _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell4TblPaidValueTableTrRow1TdCell3SpnCurrency.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}"), Values = new CustomList<IValueWrapper<String>>(new IValueWrapper<String>[] { (Model.BuyerGuarantingContract.Value.PlafondCurrencyCode) }) };
                 // This check always passes because Text was just set to a
                 // StringFormatValueWrapper; it only keeps the sentence-values step tied to
                 // formatted text.

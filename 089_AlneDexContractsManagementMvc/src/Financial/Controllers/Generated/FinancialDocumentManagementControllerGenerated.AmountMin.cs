@@ -61,7 +61,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
                 // From here on AmountMin must be non-null, because it is dereferenced without the
                 // checks used above.
-                MVCViewElementNodeIdentifier val_19 = new MVCViewElementNodeIdentifier((INode)Model.SearchCriteria.Value.AmountMin);
+                MVCViewElementNodeIdentifier val_19 = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AmountMin);
                 val_19.Name = "nbxAmountMin";
                 Model.SearchCriteria.Value.AmountMin.NodeId = val_19;
                 MVCViewLabel val_9 = new MVCViewLabel("ContractsManagement.Financial.FinancialDocumentManagement.nbxAmountMin") { Id = "AmountMinLabel", Controller = this, Text = val_19.Label };
@@ -101,7 +101,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     this._nbxAmountMax.MaxValue = Model.SearchCriteria.Value.AmountMax.MaxValue;
                 }
 
-                MVCViewElementNodeIdentifier val_19 = new MVCViewElementNodeIdentifier((INode)Model.SearchCriteria.Value.AmountMax);
+                MVCViewElementNodeIdentifier val_19 = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AmountMax);
                 val_19.Name = "nbxAmountMax";
                 Model.SearchCriteria.Value.AmountMax.NodeId = val_19;
                 MVCViewLabel val_9 = new MVCViewLabel("ContractsManagement.Financial.FinancialDocumentManagement.nbxAmountMax") { Id = "AmountMaxLabel", Controller = this, Text = val_19.Label };

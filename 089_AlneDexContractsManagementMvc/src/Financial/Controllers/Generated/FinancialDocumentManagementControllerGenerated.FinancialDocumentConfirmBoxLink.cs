@@ -57,7 +57,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     formatValueFunctions.Add(new 
                     {
                       Name = string.Empty,
-                      Value = ((IValueWrapper)formatVariable).HasValue ? formatVariable.Value : string.Empty
+                      Value = formatVariable.HasValue ? formatVariable.Value : string.Empty
                     });
                 }
                  this._lnkFinancialDocumentConfirmBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(formatValueFunctions);
@@ -119,7 +119,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     formatValueFunctions.Add(new 
                     {
                       Name = string.Empty,
-                      Value = ((IValueWrapper)formatVariable).HasValue ? formatVariable.Value : string.Empty
+                      Value = formatVariable.HasValue ? formatVariable.Value : string.Empty
                     });
                 }
                  this._lnkFinancialDocumentRejectBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(formatValueFunctions);
@@ -177,7 +177,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     formatValueFunctions.Add(new 
                     {
                       Name = string.Empty,
-                      Value = ((IValueWrapper)formatVariable).HasValue ? formatVariable.Value : string.Empty
+                      Value = formatVariable.HasValue ? formatVariable.Value : string.Empty
                     });
                 }
                  this._lnkFinancialDocumentCancelBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(formatValueFunctions);

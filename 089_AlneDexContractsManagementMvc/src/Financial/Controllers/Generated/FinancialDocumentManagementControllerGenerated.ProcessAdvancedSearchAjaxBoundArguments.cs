@@ -47,7 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             this.Model.SearchCriteria.Value.VersionDateTo.Value = this._advancedSearchAjaxVersionDateTo;
         }
 
-        [System.Web.Mvc.AcceptVerbsAttribute(((System.Web.Mvc.HttpVerbs)(System.Web.Mvc.HttpVerbs.Get | System.Web.Mvc.HttpVerbs.Post)))]
+        [System.Web.Mvc.AcceptVerbsAttribute((System.Web.Mvc.HttpVerbs.Get | System.Web.Mvc.HttpVerbs.Post))]
         public ActionResult Folder(
                     FinancialDocumentManagementPerspectiveEnum? perspective,
                     string folderName,
@@ -117,7 +117,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
         /// </summary>
         protected virtual void ProcessFolderBoundArguments() {}
 
-        [System.Web.Mvc.AcceptVerbsAttribute(((System.Web.Mvc.HttpVerbs)(System.Web.Mvc.HttpVerbs.Get | System.Web.Mvc.HttpVerbs.Post)))]
+        [System.Web.Mvc.AcceptVerbsAttribute((System.Web.Mvc.HttpVerbs.Get | System.Web.Mvc.HttpVerbs.Post))]
         public ActionResult DeleteFolder(
                     FinancialDocumentManagementPerspectiveEnum? perspective,
                     string folderName,
@@ -238,9 +238,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
         protected virtual ActionResult ToggleAdvancedSearchInternal() {
             // A null DisplayAdvancedParams is treated as false, so toggling a never-set flag
             // shows the advanced parameters.
-            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value.HasValue == false) ? (true) : (bool?)(!(this.Model.DisplayAdvancedParams.Value.Value));
+            this.Model.DisplayAdvancedParams.Value = (this.Model.DisplayAdvancedParams.Value.HasValue == false) ? (true) : !(this.Model.DisplayAdvancedParams.Value.Value);
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
-            this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = (bool)this.Model.DisplayAdvancedParams.Value.Value;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;
             this.WriteSearchWidget();
             return new EmptyResult();
         }
@@ -258,7 +258,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             else {
                 this.Model.CurrentPagingStyle.Value = 0;
             }
-            this.RefreshMatchingResultsGrid((int)this.Model.PageNumber.Value.Value);
+            this.RefreshMatchingResultsGrid(this.Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 

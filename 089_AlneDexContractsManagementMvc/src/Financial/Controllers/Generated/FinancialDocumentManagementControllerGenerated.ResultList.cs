@@ -252,7 +252,7 @@ if(this.Model.MatchingResult.Value != null)
 			{
 				headerColumnElement.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (((FinancialDocumentSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.NameDesc)
+			else if (this.Model.SearchCriteria.Value.OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.NameDesc)
 			{
 				headerColumnElement.OrderByButton.CssClass = "OrderByButtonDESC";
 			}
@@ -265,7 +265,7 @@ if(this.Model.MatchingResult.Value != null)
 			{
 				headerColumnElement8.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (((FinancialDocumentSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.IssueDateDesc)
+			else if (this.Model.SearchCriteria.Value.OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.IssueDateDesc)
 			{
 				headerColumnElement8.OrderByButton.CssClass = "OrderByButtonDESC";
 			}
@@ -278,7 +278,7 @@ if(this.Model.MatchingResult.Value != null)
 			{
 				headerColumnElement12.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (((FinancialDocumentSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.NameDesc)
+			else if (this.Model.SearchCriteria.Value.OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.NameDesc)
 			{
 				headerColumnElement12.OrderByButton.CssClass = "OrderByButtonDESC";
 			}
@@ -291,7 +291,7 @@ if(this.Model.MatchingResult.Value != null)
 			{
 				headerColumnElement16.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (((FinancialDocumentSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.AmountDesc)
+			else if (this.Model.SearchCriteria.Value.OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.AmountDesc)
 			{
 				headerColumnElement16.OrderByButton.CssClass = "OrderByButtonDESC";
 			}
@@ -304,7 +304,7 @@ if(this.Model.MatchingResult.Value != null)
 			{
 				headerColumnElement31.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (((FinancialDocumentSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.FinancialDossierUniqueReferenceDesc)
+			else if (this.Model.SearchCriteria.Value.OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.FinancialDossierUniqueReferenceDesc)
 			{
 				headerColumnElement31.OrderByButton.CssClass = "OrderByButtonDESC";
 			}
@@ -317,7 +317,7 @@ if(this.Model.MatchingResult.Value != null)
 			{
 				headerColumnElement38.OrderByButton.CssClass = "OrderByButtonASC";
 			}
-			else if (((FinancialDocumentSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.VersionDateDesc)
+			else if (this.Model.SearchCriteria.Value.OrderParam.Value == FinancialDocumentSearchOrderParamDataContract.VersionDateDesc)
 			{
 				headerColumnElement38.OrderByButton.CssClass = "OrderByButtonDESC";
 			}
@@ -435,7 +435,7 @@ if(this.Model.MatchingResult.Value != null)
 			if(Model.MatchingResult != null && Model.MatchingResult.IsEnabled)
 			{
 			// This cast throws InvalidCastException if MatchingResult does not implement INode.
-			MVCViewElementNodeIdentifier grdResultListModelValueNodeNodeId = new MVCViewElementNodeIdentifier((Fenlalio.CommonLibrary.MvcLib.TreeModel.INode)Model.MatchingResult);
+			MVCViewElementNodeIdentifier grdResultListModelValueNodeNodeId = new MVCViewElementNodeIdentifier(Model.MatchingResult);
 			grdResultListModelValueNodeNodeId.Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList";
 			Model.MatchingResult.NodeId = grdResultListModelValueNodeNodeId;
 			}

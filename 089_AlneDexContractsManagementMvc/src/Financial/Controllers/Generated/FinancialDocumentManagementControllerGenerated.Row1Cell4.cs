@@ -35,7 +35,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
                 // The cast fails at runtime if ExtraPlafondCalculated does not implement
                 // INumericValueWrapper. A null model value passes through as null.
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell2CbxExtraConsumed.Value = (Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper)this.Model.ExtraPlafondCalculated;
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell2CbxExtraConsumed.Value = this.Model.ExtraPlafondCalculated;
                 // A limit is copied only when the model value exists and carries that limit.
                 // Otherwise the box keeps its own default bound. The maximum below follows the
                 // same rule.

@@ -320,7 +320,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             if (this._givenPerspective.HasValue) {
                 this.Model.CurrentPerspective = this._givenPerspective.Value;
             }
-            ((FinancialDocumentSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).AllWords2Search.Value = this._indexAllWords2Search;
+            this.Model.SearchCriteria.Value.AllWords2Search.Value = this._indexAllWords2Search;
             // Null arguments are copied as null on purpose; SetModelDefaultValues fills them in
             // afterwards.
             this.Model.PageNumber.Value = this._indexPageNumber;
@@ -328,7 +328,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             ((FinancialDocumentSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndIdx.Value = this._indexEndIdx;
             this.Model.CurrentPagingStyle.Value = this._indexCurrentPagingStyle;
             this.Model.DisplayAdvancedParams.Value = this._indexDisplayAdvancedParams;
-            ((FinancialDocumentSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OrderParam.Value = this._indexOrderParam;
+            this.Model.SearchCriteria.Value.OrderParam.Value = this._indexOrderParam;
             this.Model.SearchExecuted.Value = this._indexSearchExecuted;
             ((FinancialDocumentSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name.Value = this._indexName;
             ((FinancialDocumentSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).IssueDateFrom.Value = this._indexIssueDateFrom;

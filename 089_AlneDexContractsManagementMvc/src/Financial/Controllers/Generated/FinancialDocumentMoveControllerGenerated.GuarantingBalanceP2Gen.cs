@@ -70,7 +70,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // ParentElement.
                 this._fdsGuarantingBalanceP2Gen.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeGuarantingBalanceP2GenTableElement();
-                this._fdsGuarantingBalanceP2Gen.ChildElements.Add((MVCViewElement)this._fdsGuarantingBalanceP2GenTblTable );
+                this._fdsGuarantingBalanceP2Gen.ChildElements.Add(this._fdsGuarantingBalanceP2GenTblTable );
                             }
         }
 
@@ -97,7 +97,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // table as its parent, so the table field must already be set.
                 this._fdsGuarantingBalanceP2GenTblTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeGuarantingBalanceP2GenTableRow1Element();
-                this._fdsGuarantingBalanceP2GenTblTable.ChildElements.Add((MVCViewElement)this._fdsGuarantingBalanceP2GenTblTableTrRow1 );
+                this._fdsGuarantingBalanceP2GenTblTable.ChildElements.Add(this._fdsGuarantingBalanceP2GenTblTableTrRow1 );
                             }
         }
 
@@ -154,7 +154,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					};
                 this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeAvailablePlafondGenElement();
-                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell1.ChildElements.Add((MVCViewElement)this._lblAvailablePlafondGen );
+                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell1.ChildElements.Add(this._lblAvailablePlafondGen );
                             }
         }
 
@@ -222,7 +222,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					};
                 this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeAvailablePlafondElement();
-                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell2.ChildElements.Add((MVCViewElement)this._cbxAvailablePlafond );
+                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell2.ChildElements.Add(this._cbxAvailablePlafond );
                             }
         }
 
@@ -311,7 +311,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					};
                 this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell3.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeRequiredPlafondGenElement();
-                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell3.ChildElements.Add((MVCViewElement)this._lblRequiredPlafondGen );
+                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell3.ChildElements.Add(this._lblRequiredPlafondGen );
                             }
         }
 
@@ -377,7 +377,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // has a collection to go into.
                 this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell4.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeRequiredPlafondElement();
-                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell4.ChildElements.Add((MVCViewElement)this._cbxRequiredPlafond );
+                this._fdsGuarantingBalanceP2GenTblTableTrRow1TdCell4.ChildElements.Add(this._cbxRequiredPlafond );
                             }
         }
 

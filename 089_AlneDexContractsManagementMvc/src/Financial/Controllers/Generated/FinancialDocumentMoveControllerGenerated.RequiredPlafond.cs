@@ -128,7 +128,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					var textValues = new System.Collections.Generic.List<object>();
 					foreach (IValueWrapper<string> item in (_btnAddGen.Text as StringFormatValueWrapper).Values)
 					{
-						textValues.Add(new { id = string.Empty, value = ((IValueWrapper)item).HasValue ? item.Value : string.Empty });
+						textValues.Add(new { id = string.Empty, value = item.HasValue ? item.Value : string.Empty });
 					}
 				
 					_btnAddGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(textValues);

@@ -39,7 +39,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // The last part of this name is the same string as the Id below. Change both
                 // together.
                 MVCViewLink _lnkLinkChangePagingStyle = new MVCViewLink("ContractsManagement.Financial.FinancialDocumentSupplierManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle");
-                _lnkLinkChangePagingStyle.Controller = (MVCControllerBase)this;
+                _lnkLinkChangePagingStyle.Controller = this;
                 _lnkLinkChangePagingStyle.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle";
                 _lnkLinkChangePagingStyle.IsVisible = (IValueWrapper<bool?>)new DelegateValueWrapper<bool?>((Func<bool?>)(() => new bool?(true)));
                 // This copies the grid field as it is right now. If the grid has not been
@@ -62,13 +62,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     StringFormatValueWrapper linkText = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<string> item in linkText.Values)
                     {
-                        sentenceValues.Add((object)new
+                        sentenceValues.Add(new
                         {
                             Name = string.Empty,
                             Value = item.HasValue ? item.Value : string.Empty
                         });
                     }
-                    ((MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
+                    _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
                 }
                 // This posts in the background and blocks the form, so the user cannot submit
                 // again until the call returns.
@@ -91,25 +91,25 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         // they are never rebuilt, so later model changes are not reflected.
                         // Form-element arguments use lambdas instead, so their element field is
                         // read only when the lambda runs.
-                        Name = "perspective",Value = (IMVCViewArgumentValue) new StringValueWrapper(base.Model.CurrentPerspective.ToString())},
+                        Name = "perspective",Value = new StringValueWrapper(base.Model.CurrentPerspective.ToString())},
                     new MVCViewArgument()
                     {
-                        Name = "initAction",Value = (IMVCViewArgumentValue) new StringValueWrapper(base.Model.InitAction.ToString())},
+                        Name = "initAction",Value = new StringValueWrapper(base.Model.InitAction.ToString())},
                     new MVCViewArgument()
                     {
                         Name = "allWords2Search",Value = (IMVCViewArgumentValue) new MVCViewFormElementArgumentValue() { Element = () => (MVCViewElement) this._txtAllWords2SearchAdvanced }},
                     new MVCViewArgument()
                     {
-                        Name = "pageNumber",Value = (IMVCViewArgumentValue) new StringValueWrapper(base.Model.PageNumber.ToString())},
+                        Name = "pageNumber",Value = new StringValueWrapper(base.Model.PageNumber.ToString())},
                     new MVCViewArgument()
                     {
-                        Name = "startIndex",Value = (IMVCViewArgumentValue) new StringValueWrapper(base.Model.StartIndex.ToString())},
+                        Name = "startIndex",Value = new StringValueWrapper(base.Model.StartIndex.ToString())},
                     new MVCViewArgument()
                     {
-                        Name = "endIndex",Value = (IMVCViewArgumentValue) new StringValueWrapper(base.Model.EndIndex.ToString())},
+                        Name = "endIndex",Value = new StringValueWrapper(base.Model.EndIndex.ToString())},
                     new MVCViewArgument()
                     {
-                        Name = "currentPagingStyle",Value = (IMVCViewArgumentValue) new StringValueWrapper(base.Model.CurrentPagingStyle.ToString())},
+                        Name = "currentPagingStyle",Value = new StringValueWrapper(base.Model.CurrentPagingStyle.ToString())},
                     new MVCViewArgument()
                     {
                         Name = "displayAdvancedParams",Value = (IMVCViewArgumentValue) new MVCViewLiteralArgumentValue((object) "$('#trAdvancedSearchParams').is(':visible')")
@@ -125,7 +125,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         Name = "orderParam",Value = (IMVCViewArgumentValue) new StringValueWrapper(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryParametersModelGenerated) ((ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentSearchQueryParametersModel, INode>) base.Model.SearchCriteria).Value).OrderParam.ToString())},
                     new MVCViewArgument()
                     {
-                        Name = "searchExecuted",Value = (IMVCViewArgumentValue) new StringValueWrapper(base.Model.SearchExecuted.ToString())},
+                        Name = "searchExecuted",Value = new StringValueWrapper(base.Model.SearchExecuted.ToString())},
                     new MVCViewArgument()
                     {
                         Name = "name",Value = (IMVCViewArgumentValue) new MVCViewFormElementArgumentValue() { Element = () => (MVCViewElement) this._txtName }},
@@ -163,10 +163,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 ((MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle).OnClick.Add((MVCViewElementTrigger)_newTrigger);
                 // The key must match the trigger's ControllerName and ActionName joined by a dot.
                 // Keep it in step if either one is renamed.
-                base.GetServiceActionConfiguration((IList<string>)new string[]
+                base.GetServiceActionConfiguration(new string[]
                 {
                     "FinancialDocumentSupplierManagementBulkAction.ChangePagingStyle"
-                }, (MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle);
+                }, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle);
             }
         }
         public virtual void InitializeMainTableRowMiddleCell1FormFormSeparator2Element()
@@ -178,7 +178,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 MVCViewTableRow _trFormSeparator2 = new MVCViewTableRow((string)null);
                 _trFormSeparator2.Controller = (MVCControllerBase)this;
                 _trFormSeparator2.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator2";
-                _trFormSeparator2.ParentElement = (MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblForm;
+                _trFormSeparator2.ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm;
                 // The field is assigned before Cells is created and before the cell initializer
                 // runs, because the next lines reach the row only through this field.
                 newController._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = _trFormSeparator2;

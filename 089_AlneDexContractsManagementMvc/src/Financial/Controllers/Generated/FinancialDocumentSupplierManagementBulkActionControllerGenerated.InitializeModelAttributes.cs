@@ -200,7 +200,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
 				// When no perspective is passed, the model defaults to the FinancialDocumentCancel
 				// perspective; the init action is always FinancialDocumentCancel here.
-				Model = new FinancialDocumentSupplierManagementBulkActionModel(FinancialDocumentSupplierManagementBulkActionInitActionEnum.FinancialDocumentCancel, (FinancialDocumentSupplierManagementBulkActionPerspectiveEnum)(_currentPerspective.HasValue ?  _currentPerspective.Value : FinancialDocumentSupplierManagementBulkActionPerspectiveEnum.FinancialDocumentCancel)) ;
+				Model = new FinancialDocumentSupplierManagementBulkActionModel(FinancialDocumentSupplierManagementBulkActionInitActionEnum.FinancialDocumentCancel, _currentPerspective.HasValue ?  _currentPerspective.Value : FinancialDocumentSupplierManagementBulkActionPerspectiveEnum.FinancialDocumentCancel) ;
 				AfterModelInstanciation();
 
 				// The attribute trees must be created before the bound arguments are applied,

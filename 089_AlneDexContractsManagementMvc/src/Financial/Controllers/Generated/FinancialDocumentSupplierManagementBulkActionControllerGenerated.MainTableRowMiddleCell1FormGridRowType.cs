@@ -212,7 +212,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			chkCheck.Controller = this;
 			;
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_CheckCol.Elements)).Add(chkCheck);
+			_CheckCol.Elements.Add(chkCheck);
 			hdfRowValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewHidden(null);
 			hdfRowValue.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCheck_{0}_chkCheck_hdfRowValue", rowIdxResultList);
 			;
@@ -222,7 +222,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			hdfRowValue.Controller = this;
 			;
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_CheckCol.Elements)).Add(hdfRowValue);
+			_CheckCol.Elements.Add(hdfRowValue);
 			_NameCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_NameCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thNameCol";
 			_NameCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thNameCol";
@@ -231,7 +231,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_NameCol);
 			MatchingResultNameElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListNameColMatchingResultNameElement(_NameCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_NameCol.Elements)).Add(MatchingResultNameElement);
+			_NameCol.Elements.Add(MatchingResultNameElement);
 			_IssueDateCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_IssueDateCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thIssueDateCol";
 			_IssueDateCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thIssueDateCol";
@@ -240,7 +240,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_IssueDateCol);
 			MatchingResultIssueDateElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListIssueDateColMatchingResultIssueDateElement(_IssueDateCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_IssueDateCol.Elements)).Add(MatchingResultIssueDateElement);
+			_IssueDateCol.Elements.Add(MatchingResultIssueDateElement);
 			_BuyerCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_BuyerCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thBuyerCol";
 			_BuyerCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thBuyerCol";
@@ -249,7 +249,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_BuyerCol);
 			MatchingResultBuyerElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListBuyerColMatchingResultBuyerElement(_BuyerCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_BuyerCol.Elements)).Add(MatchingResultBuyerElement);
+			_BuyerCol.Elements.Add(MatchingResultBuyerElement);
 			_AmountCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_AmountCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thAmountCol";
 			_AmountCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thAmountCol";
@@ -260,7 +260,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_AmountCol);
 			MatchingResultAmountElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListAmountColMatchingResultAmountElement(_AmountCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_AmountCol.Elements)).Add(MatchingResultAmountElement);
+			_AmountCol.Elements.Add(MatchingResultAmountElement);
 			_AmountCurrencyCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_AmountCurrencyCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thAmountCurrencyCol";
 			_AmountCurrencyCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thAmountCurrencyCol";
@@ -269,7 +269,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_AmountCurrencyCol);
 			AmountCurrencyElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListAmountCurrencyColAmountCurrencyElement(_AmountCurrencyCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_AmountCurrencyCol.Elements)).Add(AmountCurrencyElement);
+			_AmountCurrencyCol.Elements.Add(AmountCurrencyElement);
 			_TypeCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_TypeCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thTypeCol";
 			_TypeCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thTypeCol";
@@ -278,7 +278,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_TypeCol);
 			MatchingResultTypeElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListTypeColMatchingResultTypeElement(_TypeCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_TypeCol.Elements)).Add(MatchingResultTypeElement);
+			_TypeCol.Elements.Add(MatchingResultTypeElement);
 			_FinancialDossierUniqueReferenceCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_FinancialDossierUniqueReferenceCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thFinancialDossierUniqueReferenceCol";
 			_FinancialDossierUniqueReferenceCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thFinancialDossierUniqueReferenceCol";
@@ -287,7 +287,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_FinancialDossierUniqueReferenceCol);
 			MatchingResultFinancialDossierUniqueReferenceElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListFinancialDossierUniqueReferenceColMatchingResultFinancialDossierUniqueReferenceElement(_FinancialDossierUniqueReferenceCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_FinancialDossierUniqueReferenceCol.Elements)).Add(MatchingResultFinancialDossierUniqueReferenceElement);
+			_FinancialDossierUniqueReferenceCol.Elements.Add(MatchingResultFinancialDossierUniqueReferenceElement);
 			_StateCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_StateCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thStateCol";
 			_StateCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thStateCol";
@@ -296,7 +296,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_StateCol);
 			StatusElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListStateColStatusElement(_StateCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_StateCol.Elements)).Add(StatusElement);
+			_StateCol.Elements.Add(StatusElement);
 			_VersionDateCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_VersionDateCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thVersionDateCol";
 			_VersionDateCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thVersionDateCol";
@@ -305,7 +305,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_VersionDateCol);
 			MatchingResultVersionDateElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListVersionDateColMatchingResultVersionDateElement(_VersionDateCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_VersionDateCol.Elements)).Add(MatchingResultVersionDateElement);
+			_VersionDateCol.Elements.Add(MatchingResultVersionDateElement);
 			_DetailCol = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn(@_GridRow, null);
 			_DetailCol.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultListtd_thDetailCol";
 			_DetailCol.HeaderId = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_thDetailCol";
@@ -314,7 +314,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			;
 			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridColumn>)(@_GridRow.Columns)).Add(_DetailCol);
 			DetailColLinkElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(_DetailCol, item, rowIdxResultList);
-			((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(_DetailCol.Elements)).Add(DetailColLinkElement);
+			_DetailCol.Elements.Add(DetailColLinkElement);
 			return _GridRow;
 		}
 

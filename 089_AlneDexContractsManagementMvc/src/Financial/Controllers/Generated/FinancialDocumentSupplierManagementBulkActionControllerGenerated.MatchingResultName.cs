@@ -45,7 +45,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                Controller   =  this,
                Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdNameCol_spnMatchingResultName_" + rowIdxResultList, 
-               ValueNode = ((Func<INode>)(() => item.Value.Name)),
+               ValueNode = () => item.Value.Name,
                ParentElement = nameColColumn,
             };
             
@@ -83,7 +83,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                Controller   =  this,
                Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdIssueDateCol_spnMatchingResultIssueDate_" + rowIdxResultList, 
-               ValueNode = ((Func<INode>)(() => item.Value.IssueDate)),
+               ValueNode = () => item.Value.IssueDate,
                ParentElement = issueDateColColumn,
             };
             
@@ -114,7 +114,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                Controller   =  this,
                Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdBuyerCol_spnMatchingResultBuyer_" + rowIdxResultList, 
-               ValueNode = ((Func<INode>)(() => item.Value.Buyer)),
+               ValueNode = () => item.Value.Buyer,
                ParentElement = buyerColColumn,
             };
             

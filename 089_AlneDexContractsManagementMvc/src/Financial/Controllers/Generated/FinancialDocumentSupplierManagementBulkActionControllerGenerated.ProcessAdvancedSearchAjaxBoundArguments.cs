@@ -298,7 +298,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper();
             // The cast assumes SearchCriteria is an MVCManSearchQueryParametersModelBase; any
             // other type throws here.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (string)((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search + "' (");
+            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (string)Model.SearchCriteria.Value.AllWords2Search + "' (");
             UpdateSearchWidget();
             
             WriteFieldsPartial();

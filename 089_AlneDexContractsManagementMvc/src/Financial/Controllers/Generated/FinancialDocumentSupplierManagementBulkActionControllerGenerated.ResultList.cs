@@ -41,7 +41,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
 
             this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList = new MVCViewGrid(getFullElementId("tblMainTable", "trRowMiddle", "tdCell1", "tblForm", "trGridRow", "tdCell1", "grdResultList"));
-            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Controller = (MVCControllerBase)this;
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Controller = this;
             // online-Code (before InitializeElement)
             // online-Code (after InitializeElement)
             this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList";
@@ -134,7 +134,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             nameColHeaderColumnViewGrid.Text = new StringValueWrapper("Document Ref.");
             nameColHeaderColumnViewGrid.DisplayOrderBy = true;
             nameColHeaderColumnViewGrid.OrderByButton = new MVCViewButton(null);
-            nameColHeaderColumnViewGrid.OrderByButton.Controller = (MVCControllerBase)this;
+            nameColHeaderColumnViewGrid.OrderByButton.Controller = this;
             // A non-breaking space gives the sort button visible content. The direction is shown
             // only through the CSS class assigned near the end of this method.
             nameColHeaderColumnViewGrid.OrderByButton.Text = new StringValueWrapper("&nbsp;");
@@ -265,7 +265,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             issueDateColHeaderColumnViewGrid.Text = new StringValueWrapper("Document Date");
             issueDateColHeaderColumnViewGrid.DisplayOrderBy = true;
             issueDateColHeaderColumnViewGrid.OrderByButton = new MVCViewButton(null);
-            issueDateColHeaderColumnViewGrid.OrderByButton.Controller = (MVCControllerBase)this;
+            issueDateColHeaderColumnViewGrid.OrderByButton.Controller = this;
             issueDateColHeaderColumnViewGrid.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 
 
@@ -404,7 +404,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             amountColHeaderColumnViewGrid.Text = new StringValueWrapper("Amount");
             amountColHeaderColumnViewGrid.DisplayOrderBy = true;
             amountColHeaderColumnViewGrid.OrderByButton = new MVCViewButton(null);
-            amountColHeaderColumnViewGrid.OrderByButton.Controller = (MVCControllerBase)this;
+            amountColHeaderColumnViewGrid.OrderByButton.Controller = this;
             amountColHeaderColumnViewGrid.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 
 
@@ -561,7 +561,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             financialDossierUniqueReferenceColHeaderColumnViewGrid.Text = new StringValueWrapper("Financial Dossier");
             financialDossierUniqueReferenceColHeaderColumnViewGrid.DisplayOrderBy = true;
             financialDossierUniqueReferenceColHeaderColumnViewGrid.OrderByButton = new MVCViewButton(null);
-            financialDossierUniqueReferenceColHeaderColumnViewGrid.OrderByButton.Controller = (MVCControllerBase)this;
+            financialDossierUniqueReferenceColHeaderColumnViewGrid.OrderByButton.Controller = this;
             financialDossierUniqueReferenceColHeaderColumnViewGrid.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 
 
@@ -698,7 +698,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             versionDateColHeaderColumnViewGrid.Text = new StringValueWrapper("Status Date");
             versionDateColHeaderColumnViewGrid.DisplayOrderBy = true;
             versionDateColHeaderColumnViewGrid.OrderByButton = new MVCViewButton(null);
-            versionDateColHeaderColumnViewGrid.OrderByButton.Controller = (MVCControllerBase)this;
+            versionDateColHeaderColumnViewGrid.OrderByButton.Controller = this;
             versionDateColHeaderColumnViewGrid.OrderByButton.Text = new StringValueWrapper("&nbsp;");
 
 

@@ -246,7 +246,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             // gets no service configuration.
             this.GetServiceActionConfiguration(new[] {
                 "FinancialDocumentSupplierManagementBulkAction.QuickSearchAjax"
-            }, (MVCViewElement)this._btnGoButton);
+            }, this._btnGoButton);
         }
         /// <summary>
         /// Creates the dropdown only on first call, so repeated calls reuse the same instance. The

@@ -63,7 +63,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     formatWrapper.Add(new {colidx = string.Empty, value = text.HasValue ? text.Value : string.Empty});
                 }
-                ((MVCViewElement)__result).Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
+                __result.Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
             }
             // ----- CallBack the setup of the element
             if ((((ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentSearchQueryResultSetModel, INode>)item).HasValue &&
@@ -73,11 +73,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // The node identifier is attached only when the row exists and the reference node
                 // is present and enabled. Its Name is the same string as the span Id, which links
                 // the model node back to this row's element.
-                var filterNode = new MVCViewElementNodeIdentifier((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value)).FinancialDossierUniqueReference);
+                var filterNode = new MVCViewElementNodeIdentifier(item.Value.FinancialDossierUniqueReference);
                 filterNode.Name = $@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdFinancialDossierUniqueReferenceCol_spnMatchingResultFinancialDossierUniqueReference_{rowIdxResultList}";
-                (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value)).FinancialDossierUniqueReference.NodeId = filterNode;
+                item.Value.FinancialDossierUniqueReference.NodeId = filterNode;
             }
-            return (MVCViewSpan)__result;
+            return __result;
         }
 
         /// <summary>
@@ -102,9 +102,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     formatWrapper.Add(new {colidx = string.Empty, value = text.HasValue ? text.Value : string.Empty});
                 }
-                ((MVCViewElement)__result).Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
+                __result.Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
             }
-            return (MVCViewSpan)__result;
+            return __result;
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     formatWrapper.Add(new {colidx = string.Empty, value = text.HasValue ? text.Value : string.Empty});
                 }
-                ((MVCViewElement)__result).Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
+                __result.Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
             }
             // ----- CallBack the setup of the element
             if ((((ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDocumentSearchQueryResultSetModel, INode>)item).HasValue &&
@@ -150,11 +150,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 // The date node gets an identifier only when it exists and is enabled. The Name
                 // mirrors the span Id for this row.
-                var filterNode = new MVCViewElementNodeIdentifier((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value)).VersionDate);
+                var filterNode = new MVCViewElementNodeIdentifier(item.Value.VersionDate);
                 filterNode.Name = $@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdVersionDateCol_spnMatchingResultVersionDate_{rowIdxResultList}";
-                (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value)).VersionDate.NodeId = filterNode;
+                item.Value.VersionDate.NodeId = filterNode;
             }
-            return (MVCViewSpan)__result;
+            return __result;
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     formatWrapper.Add(new {colidx = string.Empty, value = text.HasValue ? text.Value : string.Empty});
                 }
-                ((MVCViewElement)__result).Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
+                __result.Attributes[@"data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatWrapper);
             }
             // The id selects the document. prevCtxLbl and prevCtxUrl carry this page's name and
             // URL so the view can offer a way back. enteredAsSupplier is always the literal
@@ -191,7 +191,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             var routeValues = new MVCViewArgumentCollection(new MVCViewArgument[] 
                         { 
                                     new MVCViewArgument() {
-                                                Name = @"id", 			Value = (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value)).Id
+                                                Name = @"id", 			Value = item.Value.Id
                                     }, 
                                     new MVCViewArgument() {
                                                 Name = @"prevCtxLbl", 			Value = base.Model.CurrentPageName

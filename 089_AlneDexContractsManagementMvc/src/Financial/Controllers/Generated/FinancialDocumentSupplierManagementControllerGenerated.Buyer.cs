@@ -40,9 +40,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // A single empty wrapper is shared by HelpText and Title, so both start out as the
                 // same empty text object.
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper stringWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated local = ((AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated)(this));
+                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated local = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox tempMvcTextBox1 = new MVCViewTextBox("ContractsManagement.Financial.FinancialDocumentSupplierManagement.txtBuyer");
-                tempMvcTextBox1.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                tempMvcTextBox1.Controller = this;
                 tempMvcTextBox1.Id = "txtBuyer";
                 tempMvcTextBox1.Name = "txtBuyer";
                 // ValueNode is a lambda, so it reads Model.SearchCriteria.Value.Buyer each time it
@@ -66,7 +66,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 importedNodeId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Buyer");
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tempLabel1 = new MVCViewLabel("ContractsManagement.Financial.FinancialDocumentSupplierManagementBulkAction.txtBuyer");
                 tempLabel1.Id = "BuyerLabel";
-                tempLabel1.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                tempLabel1.Controller = this;
                 tempLabel1.Text = importedNodeId.Label;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tempLabel = tempLabel1;
                 _txtBuyer.AssociatedLabel = tempLabel;
@@ -85,9 +85,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if ((_nbxAmountMin == null))
             {
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper stringWrapper1 = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated local1 = ((AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated)(this));
+                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated local1 = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox tempMvcTextBox2 = new MvcViewNumericBox("ContractsManagement.Financial.FinancialDocumentSupplierManagement.nbxAmountMin");
-                tempMvcTextBox2.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                tempMvcTextBox2.Controller = this;
                 tempMvcTextBox2.Id = "nbxAmountMin";
                 tempMvcTextBox2.Name = "nbxAmountMin";
                 tempMvcTextBox2.ValueNode = (() => (Model.SearchCriteria.Value.AmountMin));
@@ -123,7 +123,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 Model.SearchCriteria.Value.AmountMin.NodeId = importedNodeId1;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tempLabel3 = new MVCViewLabel("ContractsManagement.Financial.FinancialDocumentSupplierManagement.nbxAmountMin");
                 tempLabel3.Id = "AmountMinLabel";
-                tempLabel3.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                tempLabel3.Controller = this;
                 // The label takes whatever Label the new node identifier carries, because this
                 // method never assigns one.
                 tempLabel3.Text = importedNodeId1.Label;
@@ -143,9 +143,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             if ((_nbxAmountMax == null))
             {
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper stringWrapper2 = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated local2 = ((AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated)(this));
+                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated local2 = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox tempMvcTextBox3 = new MvcViewNumericBox("ContractsManagement.Financial.FinancialDocumentSupplierManagement.nbxAmountMax");
-                tempMvcTextBox3.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                tempMvcTextBox3.Controller = this;
                 tempMvcTextBox3.Id = "nbxAmountMax";
                 tempMvcTextBox3.Name = "nbxAmountMax";
                 tempMvcTextBox3.ValueNode = (() => (Model.SearchCriteria.Value.AmountMax));
@@ -179,7 +179,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 Model.SearchCriteria.Value.AmountMax.NodeId = importedNodeId2;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tempLabel5 = new MVCViewLabel("ContractsManagement.Financial.FinancialDocumentSupplierManagement.nbxAmountMax");
                 tempLabel5.Id = "AmountMaxLabel";
-                tempLabel5.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                tempLabel5.Controller = this;
                 // Label is not assigned on this node identifier, so the label text is whatever the
                 // identifier holds by default.
                 tempLabel5.Text = importedNodeId2.Label;

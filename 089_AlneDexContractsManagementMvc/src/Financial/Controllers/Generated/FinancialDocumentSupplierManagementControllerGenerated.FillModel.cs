@@ -23,94 +23,94 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		{
             // The casts to the Generated response type read the same part that the null check
             // reads through the derived type, so both refer to one response object.
-            if (resp.MatchingResult != null && ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).MatchingResult.Count > 0)
+            if (resp.MatchingResult != null && resp.MatchingResult.Count > 0)
 		    {
 		        // Transform receives the model's current value as its first argument, so the
 		        // adapter can build on that value rather than starting from nothing.
-		        Model.MatchingResult.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.MatchingResult.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).MatchingResult);
+		        Model.MatchingResult.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.MatchingResult.Value, resp.MatchingResult);
 		    	// OriginalValue is set after Value, so it holds the transformed result and not the
 		    	// raw response data.
 		    	Model.MatchingResult.OriginalValue = Model.MatchingResult.Value;
 		    }
 		    if (resp.SearchCriteria != null)
 		    {
-		        Model.SearchCriteria.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.SearchCriteria.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).SearchCriteria);
+		        Model.SearchCriteria.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.SearchCriteria.Value, resp.SearchCriteria);
 		    	Model.SearchCriteria.OriginalValue = Model.SearchCriteria.Value;
 		    }
 		    // Scalar parts such as flags and paging values are copied only when they are non-null.
 		    // A null in the response keeps whatever the model already held.
 		    if (resp.DisplayAdvancedParams != null)
 		    {
-		        Model.DisplayAdvancedParams.Value = ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).DisplayAdvancedParams;
+		        Model.DisplayAdvancedParams.Value = resp.DisplayAdvancedParams;
 		    	Model.DisplayAdvancedParams.OriginalValue = Model.DisplayAdvancedParams.Value;
 		    }
 		    if (resp.SearchExecuted != null)
 		    {
-		        Model.SearchExecuted.Value = ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).SearchExecuted;
+		        Model.SearchExecuted.Value = resp.SearchExecuted;
 		    	Model.SearchExecuted.OriginalValue = Model.SearchExecuted.Value;
 		    }
 		    if (resp.PageNumber != null)
 		    {
-		        Model.PageNumber.Value = ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).PageNumber;
+		        Model.PageNumber.Value = resp.PageNumber;
 		    	Model.PageNumber.OriginalValue = Model.PageNumber.Value;
 		    }
 		    if (resp.StartIndex != null)
 		    {
-		        Model.StartIndex.Value = ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).StartIndex;
+		        Model.StartIndex.Value = resp.StartIndex;
 		    	Model.StartIndex.OriginalValue = Model.StartIndex.Value;
 		    }
 		    if (resp.EndIndex != null)
 		    {
-		        Model.EndIndex.Value = ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).EndIndex;
+		        Model.EndIndex.Value = resp.EndIndex;
 		    	Model.EndIndex.OriginalValue = Model.EndIndex.Value;
 		    }
 		    if (resp.CurrentPagingStyle != null)
 		    {
-		        Model.CurrentPagingStyle.Value = ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).CurrentPagingStyle;
+		        Model.CurrentPagingStyle.Value = resp.CurrentPagingStyle;
 		    	Model.CurrentPagingStyle.OriginalValue = Model.CurrentPagingStyle.Value;
 		    }
 		    if (resp.CustomSearchMode != null)
 		    {
-		        Model.CustomSearchMode.Value = ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).CustomSearchMode;
+		        Model.CustomSearchMode.Value = resp.CustomSearchMode;
 		    	Model.CustomSearchMode.OriginalValue = Model.CustomSearchMode.Value;
 		    }
 		    if (resp.SelectedFolder != null)
 		    {
 		        // Folder values go through the common adapter rather than the tendering one, which
 		        // differs from the results and criteria above.
-		        Model.SelectedFolder.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(Model.SelectedFolder.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).SelectedFolder);
+		        Model.SelectedFolder.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(Model.SelectedFolder.Value, resp.SelectedFolder);
 		    	Model.SelectedFolder.OriginalValue = Model.SelectedFolder.Value;
 		    }
-		    if (resp.FinancialDocumentTypes != null && ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).FinancialDocumentTypes.Count > 0)
+		    if (resp.FinancialDocumentTypes != null && resp.FinancialDocumentTypes.Count > 0)
 		    {
-		        Model.FinancialDocumentTypes.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.FinancialDocumentTypes.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).FinancialDocumentTypes);
+		        Model.FinancialDocumentTypes.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.FinancialDocumentTypes.Value, resp.FinancialDocumentTypes);
 		    	Model.FinancialDocumentTypes.OriginalValue = Model.FinancialDocumentTypes.Value;
 		    }
-		    if (resp.FinancialDocumentStates != null && ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).FinancialDocumentStates.Count > 0)
+		    if (resp.FinancialDocumentStates != null && resp.FinancialDocumentStates.Count > 0)
 		    {
-		        Model.FinancialDocumentStates.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.FinancialDocumentStates.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).FinancialDocumentStates);
+		        Model.FinancialDocumentStates.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.FinancialDocumentStates.Value, resp.FinancialDocumentStates);
 		    	Model.FinancialDocumentStates.OriginalValue = Model.FinancialDocumentStates.Value;
 		    }
-		    if (resp.ExtraFolders != null && ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).ExtraFolders.Count > 0)
+		    if (resp.ExtraFolders != null && resp.ExtraFolders.Count > 0)
 		    {
-		        Model.ExtraFolders.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(Model.ExtraFolders.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).ExtraFolders);
+		        Model.ExtraFolders.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(Model.ExtraFolders.Value, resp.ExtraFolders);
 		    	Model.ExtraFolders.OriginalValue = Model.ExtraFolders.Value;
 		    }
-		    if (resp.CustomQueryResult != null && ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).CustomQueryResult.Count > 0)
+		    if (resp.CustomQueryResult != null && resp.CustomQueryResult.Count > 0)
 		    {
 		        // The custom query output and its columns are copied independently. If one list is
 		        // empty and the other is not, only the non-empty one replaces the model value.
-		        Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).CustomQueryResult);
+		        Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryResult.Value, resp.CustomQueryResult);
 		    	Model.CustomQueryResult.OriginalValue = Model.CustomQueryResult.Value;
 		    }
-		    if (resp.CustomQueryColumns != null && ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).CustomQueryColumns.Count > 0)
+		    if (resp.CustomQueryColumns != null && resp.CustomQueryColumns.Count > 0)
 		    {
-		        Model.CustomQueryColumns.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryColumns.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).CustomQueryColumns);
+		        Model.CustomQueryColumns.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(Model.CustomQueryColumns.Value, resp.CustomQueryColumns);
 		    	Model.CustomQueryColumns.OriginalValue = Model.CustomQueryColumns.Value;
 		    }
-		    if (resp.FinancialDocumentStateByFinancialEntity != null && ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).FinancialDocumentStateByFinancialEntity.Count > 0)
+		    if (resp.FinancialDocumentStateByFinancialEntity != null && resp.FinancialDocumentStateByFinancialEntity.Count > 0)
 		    {
-		        Model.FinancialDocumentStateByFinancialEntity.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.FinancialDocumentStateByFinancialEntity.Value, ((InitFinancialDocumentSupplierManagementModelResponseMessageGenerated)resp).FinancialDocumentStateByFinancialEntity);
+		        Model.FinancialDocumentStateByFinancialEntity.Value = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.FinancialDocumentStateByFinancialEntity.Value, resp.FinancialDocumentStateByFinancialEntity);
 		    	Model.FinancialDocumentStateByFinancialEntity.OriginalValue = Model.FinancialDocumentStateByFinancialEntity.Value;
 		    }
 

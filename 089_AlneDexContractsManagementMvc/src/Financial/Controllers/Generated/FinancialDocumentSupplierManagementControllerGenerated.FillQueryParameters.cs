@@ -109,7 +109,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             }
             if (Model.StartIndex.HasValue)
             {
-                queryPrms.StartIdx = (long?)Model.StartIndex.Value;
+                queryPrms.StartIdx = Model.StartIndex.Value;
             }
             else
             {
@@ -118,7 +118,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             }
             if (Model.EndIndex.HasValue)
             {
-                queryPrms.EndIdx = (long?)Model.EndIndex.Value;
+                queryPrms.EndIdx = Model.EndIndex.Value;
             }
             else
             {

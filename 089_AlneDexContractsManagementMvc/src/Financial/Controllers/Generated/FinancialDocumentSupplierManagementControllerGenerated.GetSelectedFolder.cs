@@ -269,7 +269,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             if (!String.IsNullOrWhiteSpace(sort)) {
                 Model.StartIndex.Value = null;
                 Model.EndIndex.Value = null;
-                Model.SearchCriteria.Value.OrderParam.Value = (FinancialDocumentSearchOrderParamDataContract)GetSortOrder<FinancialDocumentSearchOrderParamDataContract>(sort);
+                Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<FinancialDocumentSearchOrderParamDataContract>(sort);
             }
             this.PerformSearch(false);
             this.InitializeFieldsPartial();

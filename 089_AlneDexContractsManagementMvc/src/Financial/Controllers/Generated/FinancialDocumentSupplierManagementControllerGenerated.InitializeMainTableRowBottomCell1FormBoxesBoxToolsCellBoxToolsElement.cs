@@ -27,7 +27,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // The single empty wrapper is shared by HelpText and Title. Title is then replaced
                 // with its own "Tools" wrapper below, so only HelpText keeps the shared instance.
                 StringValueWrapper watermarkExpression = new StringValueWrapper("");
-                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated sender = (AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated)this;
+                AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated.FinancialDocumentSupplierManagementControllerGenerated sender = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _instance = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget("ContractsManagement.Financial.FinancialDocumentSupplierManagement.tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxToolsCell_boxBoxTools");
                 _instance.Controller = this;
                 _instance.Id = ("tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxToolsCell_boxBoxTools");

@@ -198,7 +198,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 this.BeforeModelInstanciation();
                 // the Model object is created
-                this.Model = new FinancialDocumentSupplierManagementModel(FinancialDocumentSupplierManagementInitActionEnum.Index, this._currentPerspective.HasValue ? (FinancialDocumentSupplierManagementPerspectiveEnum)this._currentPerspective.Value : FinancialDocumentSupplierManagementPerspectiveEnum.LastModified);
+                this.Model = new FinancialDocumentSupplierManagementModel(FinancialDocumentSupplierManagementInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : FinancialDocumentSupplierManagementPerspectiveEnum.LastModified);
                 this.AfterModelInstanciation();
 
                 // runs basic initializations

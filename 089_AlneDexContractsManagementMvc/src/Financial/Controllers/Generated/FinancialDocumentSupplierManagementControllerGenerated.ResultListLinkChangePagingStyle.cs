@@ -35,12 +35,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 		        {
 			        Controller = this, 
 			        Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle",					
-			        IsVisible = new DelegateValueWrapper<bool?>(() => (bool?)true), 
+			        IsVisible = new DelegateValueWrapper<bool?>(() => true), 
 			        ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList,			        
 			        HelpText = hasText,
 			        Title = hasText,
 			        Text = hasText,
-					OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => (Boolean)false),					
+					OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => false),					
 		        };
 
 

@@ -33,7 +33,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReference.Id = string.Format( "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdFinancialDossierUniqueReferenceCol_spnMatchingResultFinancialDossierUniqueReference_{0}", rowIdxResultList);
             // ValueNode is a delegate, so the model value is read when it is needed rather than
             // copied now.
-            financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReference.ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).FinancialDossierUniqueReference;
+            financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReference.ValueNode = () => item.Value.FinancialDossierUniqueReference;
             // The span is attached to the reference column element of the current row.
             financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReference.ParentElement = financialDossierUniqueReferenceColColumn;
             // The text is set only when both the row and its reference are present. Otherwise it
@@ -63,11 +63,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // row.
             if(item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).FinancialDossierUniqueReference!=null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).FinancialDossierUniqueReference.IsEnabled)
             {
-            var financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReferenceNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).FinancialDossierUniqueReference);
+            var financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReferenceNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.FinancialDossierUniqueReference);
             // This must stay identical to the Id format above. If the two differ, the model node
             // no longer points at the rendered span.
             financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReferenceNodeId.Name = string.Format ("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdFinancialDossierUniqueReferenceCol_spnMatchingResultFinancialDossierUniqueReference_{0}", rowIdxResultList);
-            ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).FinancialDossierUniqueReference.NodeId =  financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReferenceNodeId;
+            item.Value.FinancialDossierUniqueReference.NodeId =  financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReferenceNodeId;
             }
              // The span is returned even when the row has no value; only its text is null then.
              return financialDossierUniqueReferenceColResultListSpnMatchingResultFinancialDossierUniqueReference;
@@ -123,7 +123,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // "_spnMatchingResultVersionDate_0".
             versionDateColResultListSpnMatchingResultVersionDate.Id = string.Format( "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdVersionDateCol_spnMatchingResultVersionDate_{0}", rowIdxResultList);
             // ValueNode is a delegate, so the date node is read when it is needed.
-            versionDateColResultListSpnMatchingResultVersionDate.ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).VersionDate;
+            versionDateColResultListSpnMatchingResultVersionDate.ValueNode = () => item.Value.VersionDate;
             // The span is attached to the version date column element of the current row.
             versionDateColResultListSpnMatchingResultVersionDate.ParentElement = versionDateColColumn;
             // The date is shown only when both the row and its date are present, and is null
@@ -148,10 +148,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // matches the span Id for this row. A disabled date gets no node id.
             if(item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).VersionDate!=null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).VersionDate.IsEnabled)
             {
-            var versionDateColResultListSpnMatchingResultVersionDateNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).VersionDate);
+            var versionDateColResultListSpnMatchingResultVersionDateNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.VersionDate);
             // This must stay identical to the span Id format above.
             versionDateColResultListSpnMatchingResultVersionDateNodeId.Name = string.Format ("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdVersionDateCol_spnMatchingResultVersionDate_{0}", rowIdxResultList);
-            ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).VersionDate.NodeId =  versionDateColResultListSpnMatchingResultVersionDateNodeId;
+            item.Value.VersionDate.NodeId =  versionDateColResultListSpnMatchingResultVersionDateNodeId;
             }
              // The span is returned even when the date is absent.
              return versionDateColResultListSpnMatchingResultVersionDate;
@@ -191,7 +191,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                      detailColResultListLnkDetailColLink.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_detailColResultListLnkDetailColLinkvalues);
                   }
             var detailColResultListLnkDetailColLinkTriggerArgsArguments = new [] {
-                new MVCViewArgument{ Name = "id", Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDocumentSearchQueryResultSetModelGenerated)item.Value).Id}
+                new MVCViewArgument{ Name = "id", Value = item.Value.Id}
                 ,new MVCViewArgument{ Name = "prevCtxLbl", Value = this.Model.CurrentPageName}
                 ,new MVCViewArgument{ Name = "prevCtxUrl", Value = this.Model.CurrentUrl}
                 , new MVCViewArgument { Name = "enteredAsSupplier", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue("true") }

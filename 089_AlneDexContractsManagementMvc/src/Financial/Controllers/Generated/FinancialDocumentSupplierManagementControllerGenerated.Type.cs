@@ -54,7 +54,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 _Label.Id = "TypeLabel";
                 _Label.Controller = this;
                 _Label.Text = _MVCViewSelect8.Label;
-                var _LabelAssociate = (MVCViewLabel)_Label;
+                var _LabelAssociate = _Label;
                 // _selType is read here, not _selType1, so this line depends on the assignment to
                 // the field above having already run.
                 _selType.AssociatedLabel = _LabelAssociate;
@@ -93,7 +93,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 _Label.Id = "FinancialDossierUniqueReferenceLabel";
                 _Label.Controller = this;
                 _Label.Text = _MVCViewTextBox8.Label;
-                var _LabelAssociate = (MVCViewLabel)_Label;
+                var _LabelAssociate = _Label;
                 // Uses the field assigned above, so that assignment must come first or this line
                 // would dereference null.
                 _txtFinancialDossierUniqueReference.AssociatedLabel = _LabelAssociate;
@@ -133,7 +133,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 _Label.Id = "StateLabel";
                 _Label.Controller = this;
                 _Label.Text = _MVCViewSelect10.Label;
-                var _LabelAssociate = (MVCViewLabel)_Label;
+                var _LabelAssociate = _Label;
                 // Relies on _selState having been set from _selState1 earlier in this block.
                 _selState.AssociatedLabel = _LabelAssociate;
                 ViewData["selState"] = _selState;

@@ -226,7 +226,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // ValueNode is a deferred lambda, read later against whatever Model.CurrentDossier
                 // holds at that time. Unlike Text below it does no HasValue check, and the direct
                 // cast throws if the value is missing or is not a FinancialDossierModel.
-                fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2SpnReference22.ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierModel)this.Model.CurrentDossier.Value).UniqueIdentifier;
+                fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2SpnReference22.ValueNode = () => this.Model.CurrentDossier.Value.UniqueIdentifier;
                 fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2SpnReference22.ParentElement = _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2;
                 controller21._fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2SpnReference = fdsContractIdentificationP2GenTblContractIdentificationTableTrRow1TdCell2SpnReference22;
                 // Text stays null when there is no current dossier or its UniqueIdentifier has no

@@ -35,12 +35,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             amountCurrencyElement = new MVCViewSpan(((string)(null))) {
                 Controller = ((MVCControllerBase)(this)),
                 Id = string.Format("grdFinancialDocumentsListP2Gen_tdAmountCurrencyCol_spnAmountCurrency_{0}", rowIdxFinancialDocumentsList),
-                ValueNode = ((Func<INode>)(() => item.Value.AmountCurrencyCode)),
+                ValueNode = () => item.Value.AmountCurrencyCode,
                 ParentElement = amountCurrencyColColumn
             };
             // An empty row or a currency code without a value leaves Text null instead of passing
             // an empty wrapper through.
-            amountCurrencyElement.Text = ((IValueWrapper<string>)(((item.HasValue && item.Value.AmountCurrencyCode.HasValue) ? item.Value.AmountCurrencyCode : null)));
+            amountCurrencyElement.Text = ((item.HasValue && item.Value.AmountCurrencyCode.HasValue) ? item.Value.AmountCurrencyCode : null);
             // Only a format-style text carries sentence values; each part goes into
             // data-sentencevalues with an empty key, and a part without a value is written as an
             // empty string, so the client always gets one entry per part.
@@ -55,7 +55,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             // A node id is attached only to an enabled currency node; a disabled or absent node
             // keeps whatever NodeId it had and is not tied to this span.
             if ((item.HasValue && (!(object.ReferenceEquals(item.Value.AmountCurrencyCode, null)) && item.Value.AmountCurrencyCode.IsEnabled))) {
-                nodeIdentifier = new MVCViewElementNodeIdentifier(((INode)(item.Value.AmountCurrencyCode)));
+                nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.AmountCurrencyCode);
                 // The node name must match the span Id built above, so both use the same format
                 // string and row index.
                 nodeIdentifier.Name = string.Format("grdFinancialDocumentsListP2Gen_tdAmountCurrencyCol_spnAmountCurrency_{0}", rowIdxFinancialDocumentsList);
@@ -82,12 +82,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             // The resource key is built from item.Value.Type.Value only when the row has a value;
             // the Text assignment below guards for a missing value too.
             typeElement = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDocumentType." + item.Value.Type.Value : null) {
-                Controller = ((MVCControllerBase)(this)),
+                Controller = this,
                 Id = string.Format("tdTypeColP2Gen_spnFinancialDocumentType_{0}", rowIdxFinancialDocumentsList),
-                ValueNode = ((Func<INode>)(() => item.Value.Type)),
+                ValueNode = () => item.Value.Type,
                 ParentElement = typeColColumn
             };
-            typeElement.Text = ((IValueWrapper<string>)(((item.HasValue && item.Value.Type.HasValue) ? item.Value.Type : null)));
+            typeElement.Text = ((item.HasValue && item.Value.Type.HasValue) ? item.Value.Type : null);
             if ((typeElement.Text is StringFormatValueWrapper)) {
                 textSentenceItems = new List<object>();
                 sentenceElementTextWrapper = (typeElement.Text as StringFormatValueWrapper);
@@ -99,7 +99,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             // Same rule as the currency cell: only an enabled Type node gets a node id named after
             // this row's span.
             if ((item.HasValue && (!(object.ReferenceEquals(item.Value.Type, null)) && item.Value.Type.IsEnabled))) {
-                nodeIdentifier = new MVCViewElementNodeIdentifier(((INode)(item.Value.Type)));
+                nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Type);
                 nodeIdentifier.Name = string.Format("tdTypeColP2Gen_spnFinancialDocumentType_{0}", rowIdxFinancialDocumentsList);
                 item.Value.Type.NodeId = nodeIdentifier;
             }
@@ -165,7 +165,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             StringFormatValueWrapper sentenceElementTextWrapper;
             // The trailing "@" is part of the link's resource key and is kept exactly as written.
             detailElement = new MVCViewLink("ContractsManagement.Financial.FinancialDossierDisplay.lnkDetailP3Gen@") {
-                Controller = ((MVCControllerBase)(this)),
+                Controller = this,
                 Id = string.Format("lnkDetailP3Gen_{0}", rowIdxFinancialDocumentsList),
                 ParentElement = detailColColumn,
                 HelpText = ((IValueWrapper<string>)(Detail)),
@@ -187,7 +187,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             // Clicking goes to FinancialDocumentEdit.View for this row's document and passes the
             // current URL and page name, so the edit page can link back to this dossier.
             detailElement.OnClick.Add(new MVCViewElementRedirectToActionTrigger() {
-                Controller = ((MVCControllerBase)(this)),
+                Controller = this,
                 AreaName = AREA_NAME,
                 ControllerName = "FinancialDocumentEdit",
                 ActionName = "View",
@@ -196,13 +196,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
                             // Reads item.Value.Id without a HasValue check, so the row is expected
                             // to hold a document.
                             Name = "id",
-                            Value = ((IMVCViewArgumentValue)(item.Value.Id))},
+                            Value = item.Value.Id},
                         new MVCViewArgument() {
                             Name = "prevCtxUrl",
-                            Value = ((IMVCViewArgumentValue)(this.Model.CurrentUrl))},
+                            Value = this.Model.CurrentUrl},
                         new MVCViewArgument() {
                             Name = "prevCtxLbl",
-                            Value = ((IMVCViewArgumentValue)(this.Model.CurrentPageName))}})
+                            Value = this.Model.CurrentPageName}})
             });
             // Applies the service action configuration for FinancialDocumentEdit.View to the link
             // after its click trigger is added.

@@ -29,9 +29,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             {
                 this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null)
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow2_tdCell1_tblContent_trMain_tdCell1",
-                        ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMain)),
+                        ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMain,
                 };
                 // ChildElements is created before the step placeholder is built, because the
                 // placeholder is added to it right after its initializer returns.
@@ -53,9 +53,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // parent.
                 this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStepsPlaceHolder()
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow2_tdCell1_tblContent_trMain_tdCell1_stphStepPlace",
-                        ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1)),
+                        ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1,
                 };
                 // The placeholder finds its step manager by this Id string, so it has to match the
                 // Id given to the step manager element.
@@ -81,9 +81,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // be initialized first or the row is left without a parent.
                 this._frmMainFormTblMainTableTrRow3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null)
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow3",
-                        ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblMainTable)),
+                        ParentElement = this._frmMainFormTblMainTable,
                 };
                 _frmMainFormTblMainTableTrRow3.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                 InitializeMainFormMainTableRow3Cell1Element();
@@ -102,9 +102,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // called; InitializeMainFormMainTableRow3Element assigns it before calling here.
                 this._frmMainFormTblMainTableTrRow3TdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null)
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow3_tdCell1",
-                        ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblMainTableTrRow3)),
+                        ParentElement = this._frmMainFormTblMainTableTrRow3,
                 };
                 _frmMainFormTblMainTableTrRow3TdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 InitializeMainFormMainTableRow3Cell1ToolBarPlaceholderElement();
@@ -124,10 +124,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // still null this line throws a NullReferenceException.
                 this._frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholder = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ToolBarEnum>("")
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow3_tdCell1_tbToolBarPlaceholder",
                         CssClass = "ToolBarPlaceHolder",
-                        ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblMainTableTrRow3TdCell1)),
+                        ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1,
                         DefaultSelected = this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.DefaultSelected,
                         Selected = this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Selected,
                         ReleaseName = "ContractsManagement",
@@ -170,7 +170,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopPreviousStepButtonSentence1 = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Previous Step");
                 this._frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopPreviousStepButton = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("ContractsManagement.Financial.FinancialDossierDisplay.btnTopPreviousStepButton")
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow3_tdCell1_tbToolBarPlaceholder_btnTopPreviousStepButton",
                         ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholder)),
                         HelpText = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<String>)(_frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopPreviousStepButtonSentence1)),
@@ -229,7 +229,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper _frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopDorviFenButtonSentence1 = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Next Step");
                 this._frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopDorviFenButton = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("ContractsManagement.Financial.FinancialDossierDisplay.btnTopDorviFenButton")
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow3_tdCell1_tbToolBarPlaceholder_btnTopDorviFenButton",
                         ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholder)),
                         HelpText = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<String>)(_frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnTopDorviFenButtonSentence1)),
@@ -281,7 +281,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // distinct Ids.
                 this._frmMainFormTblMainTableTrRow3TdCell1TbToolBarPlaceholderBtnClosePopUp = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("ContractsManagement.Financial.FinancialDossierDisplay.frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnClosePopUp")
                 {
-                        Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)),
+                        Controller = this,
                         Id = "frmMainForm_tblMainTable_trRow3_tdCell1_tbToolBarPlaceholder_btnClosePopUp",
                         IsVisible = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<bool>>)(new DelegateValueWrapper<System.Nullable<bool>>(() =>
                         {

@@ -120,12 +120,12 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					Controller = this, 
 					Id = "txtReservePlafondModifier1Gen", 
 					Name = "txtReservePlafondModifier1Gen", 
-					ValueNode = () => ((FinancialDossierModelGenerated)this.Model.CurrentDossier.Value).ReservedPlafondModifier, 
+					ValueNode = () => this.Model.CurrentDossier.Value.ReservedPlafondModifier, 
 					IsEnabled = object.Equals(this.Model.CurrentPerspective, FinancialDossierDisplayPerspectiveEnum.UpdateFinancialDossier), 
 					ParentElement = this._fdsGuarantingConditionsP2GenTblConditionsTableTrRow1TdCell1TblConditionsTable1TrRow6TdCell2TblTable1TrRow1TdCell1, 
 					HelpText = helpTextAndTitle, 
 					Title = helpTextAndTitle, 
-					Value = ((FinancialDossierModelGenerated)this.Model.CurrentDossier.Value).ReservedPlafondModifier
+					Value = this.Model.CurrentDossier.Value.ReservedPlafondModifier
 				};
 				// A node id linking the model property to this text box's Name is attached only
 				// when a dossier is present, the property exists and the property is enabled. In

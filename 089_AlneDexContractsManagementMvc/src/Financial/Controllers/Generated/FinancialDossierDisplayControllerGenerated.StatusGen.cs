@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 {
                     Controller = this,
                     Id = "fdsContractIdentificationP2Gen_tblContractIdentificationTable_trRow6_tdCell2_spnActivationState",
-                    ValueNode= () => { return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState; },
+                    ValueNode= () => { return Model.CurrentDossier.Value.ActivationState; },
                     ParentElement = _fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2
                 };
                 // Text takes the ActivationState node itself, not a string, and is left null when
@@ -137,11 +137,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // true. A disabled or null state keeps whatever NodeId it already had.
                 if(Model.CurrentDossier.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier nodeIdentifier_fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2SpnActivationState = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState);
+                    MVCViewElementNodeIdentifier nodeIdentifier_fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2SpnActivationState = new MVCViewElementNodeIdentifier(Model.CurrentDossier.Value.ActivationState);
                     // The identifier's Name is set to the span's Id, so the state node's NodeId
                     // points at this page element.
                     nodeIdentifier_fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2SpnActivationState.Name = "fdsContractIdentificationP2Gen_tblContractIdentificationTable_trRow6_tdCell2_spnActivationState";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).ActivationState.NodeId = nodeIdentifier_fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2SpnActivationState;
+                    Model.CurrentDossier.Value.ActivationState.NodeId = nodeIdentifier_fdsContractIdentificationP2GenTblContractIdentificationTableTrRow6TdCell2SpnActivationState;
                 }
             }
         }

@@ -61,7 +61,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 					this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpGeneralInfo.ChildElements.Add(this._fdsGuarantingConditionsP2Gen);
 				}
 
-				((MVCViewStep)this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpGeneralInfo).AssociatedLabel = new MVCViewLabel("ContractsManagement.Financial.FinancialDossierDisplay.frmMainForm_tblMainTable_trRow2_tdCell1_tblContent_trMain_tdCell1_stphStepPlace_stpGeneralInfo")
+				this._frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlaceStpGeneralInfo.AssociatedLabel = new MVCViewLabel("ContractsManagement.Financial.FinancialDossierDisplay.frmMainForm_tblMainTable_trRow2_tdCell1_tblContent_trMain_tdCell1_stphStepPlace_stpGeneralInfo")
 				{
 					Id = "GeneralInfoLabel",
 					Controller = this,

@@ -131,7 +131,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
                 BeforeModelInstanciation();
                 // When no perspective was passed, this path falls back to Deactivate, as the
                 // non-storage path below does.
-                this.Model = new FinancialDossierManagementBulkActionModel(FinancialDossierManagementBulkActionInitActionEnum.Deactivate, ((_currentPerspective.HasValue) ? ((FinancialDossierManagementBulkActionPerspectiveEnum)_currentPerspective.Value) : FinancialDossierManagementBulkActionPerspectiveEnum.Deactivate));
+                this.Model = new FinancialDossierManagementBulkActionModel(FinancialDossierManagementBulkActionInitActionEnum.Deactivate, ((_currentPerspective.HasValue) ? _currentPerspective.Value : FinancialDossierManagementBulkActionPerspectiveEnum.Deactivate));
                 AfterModelInstanciation();
 
                 this.InitializeModelAttributes();
@@ -159,7 +159,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
                 // decides when the fields captured above are copied onto the model. That is why
                 // every argument is first stored in a controller field instead of being applied
                 // directly.
-                this.InitializeModel(true, (Action)ProcessDeactivateBoundArguments, null, null);
+                this.InitializeModel(true, ProcessDeactivateBoundArguments, null, null);
 
                 // The page name is set only on this path. With storage enabled, CurrentPageName
                 // keeps whatever the model constructor gives it.

@@ -277,9 +277,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             InitializeMainFormElement();
             // DisplayAdvancedParams is a nullable node, so the search widget keeps its own default
             // when no value was supplied. Only an explicit true or false overrides it.
-            if (((ValueNodeBase<bool?, INode>)(Model.DisplayAdvancedParams)).Value != null)
+            if (Model.DisplayAdvancedParams.Value != null)
             {
-                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = ((ValueNodeBase<bool?, INode>)(Model.DisplayAdvancedParams)).Value.Value;
+                _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = Model.DisplayAdvancedParams.Value.Value;
             }
             // SetGridState runs before the visibility lines, after the main form has been
             // initialized, so the elements it touches already exist.

@@ -77,9 +77,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
             // The criteria value is cast to the generated query model to reach the
             // dossier-specific filters. nameof still yields only the bare member name, e.g.
             // "OrderParam", which is the key the cancel action reads.
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OrderParam.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OrderParam.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.OrderParam),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OrderParam);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.OrderParam),this.Model.SearchCriteria.Value.OrderParam);
                 isFirstParam = false;
             }
             // This keeps whether a search had run, so the target can tell an empty result from a
@@ -89,78 +89,78 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
                 sb.AppendFormat("{0}={1}", nameof(this.Model.SearchExecuted),this.Model.SearchExecuted);
                 isFirstParam = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UniqueIdentifier.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.UniqueIdentifier),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.UniqueIdentifier),this.Model.SearchCriteria.Value.UniqueIdentifier);
                 isFirstParam = false;
             }
             // Buyer and Supplier are sent as whatever their values print as, not as display names.
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Buyer.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Buyer.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.Buyer),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Buyer);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.Buyer),this.Model.SearchCriteria.Value.Buyer);
                 isFirstParam = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Supplier.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Supplier.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.Supplier),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Supplier);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.Supplier),this.Model.SearchCriteria.Value.Supplier);
                 isFirstParam = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcurementContractUniqueIdentifier.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcurementContractUniqueIdentifier);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier),this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier);
                 isFirstParam = false;
             }
             // Each range bound is independent. A set minimum with no maximum sends only the Min
             // key, e.g. "&PaymentValueMin=100" when only the minimum is 100.
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaymentValueMin.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PaymentValueMin.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaymentValueMin),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaymentValueMin);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaymentValueMin),this.Model.SearchCriteria.Value.PaymentValueMin);
                 isFirstParam = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaymentValueMax.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PaymentValueMax.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaymentValueMax),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaymentValueMax);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaymentValueMax),this.Model.SearchCriteria.Value.PaymentValueMax);
                 isFirstParam = false;
             }
             // The paid range follows the same rule as the payment range: only the bounds that are
             // set are sent.
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaidValueMin.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PaidValueMin.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaidValueMin),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaidValueMin);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaidValueMin),this.Model.SearchCriteria.Value.PaidValueMin);
                 isFirstParam = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaidValueMax.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.PaidValueMax.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaidValueMax),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).PaidValueMax);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.PaidValueMax),this.Model.SearchCriteria.Value.PaidValueMax);
                 isFirstParam = false;
             }
             // The reserved amount bounds are likewise sent one by one, each only when set.
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ReservedPlafondAmountMin.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ReservedPlafondAmountMin.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.ReservedPlafondAmountMin),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ReservedPlafondAmountMin);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.ReservedPlafondAmountMin),this.Model.SearchCriteria.Value.ReservedPlafondAmountMin);
                 isFirstParam = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ReservedPlafondAmountMax.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.ReservedPlafondAmountMax.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.ReservedPlafondAmountMax),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ReservedPlafondAmountMax);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.ReservedPlafondAmountMax),this.Model.SearchCriteria.Value.ReservedPlafondAmountMax);
                 isFirstParam = false;
             }
             // The used amount bounds are likewise sent one by one, each only when set.
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UsedPlafondMin.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UsedPlafondMin.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.UsedPlafondMin),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UsedPlafondMin);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.UsedPlafondMin),this.Model.SearchCriteria.Value.UsedPlafondMin);
                 isFirstParam = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UsedPlafondMax.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.UsedPlafondMax.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.UsedPlafondMax),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UsedPlafondMax);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.UsedPlafondMax),this.Model.SearchCriteria.Value.UsedPlafondMax);
                 isFirstParam = false;
             }
             // State is written last. A new filter added after this point lands at the end of the
             // query without changing the order of the existing keys.
-            if (this.Model.SearchCriteria.HasValue && ((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).State.HasValue) {
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.State.HasValue) {
                 sb.Append(isFirstParam ? '?' : '&');
-                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.State),((FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).State);
+                sb.AppendFormat("{0}={1}", nameof(this.Model.SearchCriteria.Value.State),this.Model.SearchCriteria.Value.State);
                 isFirstParam = false;
             }
             // Without the perspective or any filters, the result is just the path followed by

@@ -319,7 +319,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         /// </summary>
         private UrlValueWrapper InitializeMainTableRowMiddleCell1Btnfd7bbcd1943c4d2RedirectUrl()
         {
-            return (UrlValueWrapper)this.Model.PreviousContextUrl;
+            return this.Model.PreviousContextUrl;
         }
 
         /// <summary>

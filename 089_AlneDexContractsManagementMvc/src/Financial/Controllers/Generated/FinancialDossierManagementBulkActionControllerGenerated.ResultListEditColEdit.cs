@@ -165,7 +165,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 
 			// Applies the configuration registered for the "FinancialDossierDisplay.Update"
 			// service action to this link.
-			base.GetServiceActionConfiguration((IList<System.String>)new string[] { "FinancialDossierDisplay.Update" }, editColElementInstance);
+			base.GetServiceActionConfiguration(new string[] { "FinancialDossierDisplay.Update" }, editColElementInstance);
 
 						return editColElementInstance;
 
@@ -231,7 +231,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			})));
 			// Applies the configuration registered for the "FinancialDossierDisplay.Index" service
 			// action to this link.
-			base.GetServiceActionConfiguration((IList<System.String>)new string[] { "FinancialDossierDisplay.Index" }, detailColElementInstance);
+			base.GetServiceActionConfiguration(new string[] { "FinancialDossierDisplay.Index" }, detailColElementInstance);
 
 
 						return detailColElementInstance;

@@ -150,7 +150,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 						new MVCViewArgument()
 						{
 							Name = "orderParam",
-							Value = new StringValueWrapper(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.ToString())
+							Value = new StringValueWrapper(this.Model.SearchCriteria.Value.OrderParam.ToString())
 						},
 						new MVCViewArgument()
 						{

@@ -51,7 +51,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         Title = otherValue};
                 // Integer mask, so the box accepts whole numbers only.
                 this._nbxUsedPlafondMin.MaskType = NumberDataMask.Integer;
-                this._nbxUsedPlafondMin.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin;
+                this._nbxUsedPlafondMin.Value = base.Model.SearchCriteria.Value.UsedPlafondMin;
                 // A limit is copied only when the wrapper exists, the bound object is not null and
                 // it holds a value. If any of these fails, the box keeps whatever minimum it had
                 // by default rather than taking an empty limit.
@@ -59,7 +59,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MinValue != null)
                             && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MinValue)).HasValue))
                 {
-                    this._nbxUsedPlafondMin.MinValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MinValue;
+                    this._nbxUsedPlafondMin.MinValue = base.Model.SearchCriteria.Value.UsedPlafondMin.MinValue;
                 }
                 // Same three checks for the upper limit. The minimum and maximum are decided
                 // separately, so a range open at one end still has its other end applied.
@@ -67,14 +67,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MaxValue != null)
                             && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MaxValue)).HasValue))
                 {
-                    this._nbxUsedPlafondMin.MaxValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.MaxValue;
+                    this._nbxUsedPlafondMin.MaxValue = base.Model.SearchCriteria.Value.UsedPlafondMin.MaxValue;
                 }
                 // The node identifier ties the search criteria field to this element by the name
                 // "nbxUsedPlafondMin". It is attached back onto the wrapper so the field can be
                 // traced to the box that edits it.
-                MVCViewElementNodeIdentifier usedPlafondMinNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin);
+                MVCViewElementNodeIdentifier usedPlafondMinNodeId = new MVCViewElementNodeIdentifier(base.Model.SearchCriteria.Value.UsedPlafondMin);
                 usedPlafondMinNodeId.Name = "nbxUsedPlafondMin";
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMin.NodeId = usedPlafondMinNodeId;
+                base.Model.SearchCriteria.Value.UsedPlafondMin.NodeId = usedPlafondMinNodeId;
                 // The label text comes from the node identifier, so the identifier has to be
                 // created before the label is built. The label takes the same resource key as the
                 // box.
@@ -111,14 +111,14 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         HelpText = otherValue,
                         Title = otherValue};
                 this._nbxUsedPlafondMax.MaskType = NumberDataMask.Integer;
-                this._nbxUsedPlafondMax.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax;
+                this._nbxUsedPlafondMax.Value = base.Model.SearchCriteria.Value.UsedPlafondMax;
                 // The minimum limit is applied only when the wrapper, the bound and its value are
                 // all present.
                 if (((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax != default(Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper)) 
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MinValue != null)
                             && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MinValue)).HasValue))
                 {
-                    this._nbxUsedPlafondMax.MinValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MinValue;
+                    this._nbxUsedPlafondMax.MinValue = base.Model.SearchCriteria.Value.UsedPlafondMax.MinValue;
                 }
                 // The maximum limit is applied only when the wrapper, the bound and its value are
                 // all present.
@@ -126,13 +126,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                             && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MaxValue != null)
                             && ((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MaxValue)).HasValue))
                 {
-                    this._nbxUsedPlafondMax.MaxValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.MaxValue;
+                    this._nbxUsedPlafondMax.MaxValue = base.Model.SearchCriteria.Value.UsedPlafondMax.MaxValue;
                 }
                 // The node identifier must exist before the label below, which takes its text from
                 // usedPlafondMaxNodeId.Label.
-                MVCViewElementNodeIdentifier usedPlafondMaxNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax);
+                MVCViewElementNodeIdentifier usedPlafondMaxNodeId = new MVCViewElementNodeIdentifier(base.Model.SearchCriteria.Value.UsedPlafondMax);
                 usedPlafondMaxNodeId.Name = "nbxUsedPlafondMax";
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(base.Model.SearchCriteria.Value)).UsedPlafondMax.NodeId = usedPlafondMaxNodeId;
+                base.Model.SearchCriteria.Value.UsedPlafondMax.NodeId = usedPlafondMaxNodeId;
                 MVCViewLabel UsedPlafondMaxLabel = new MVCViewLabel("ContractsManagement.Financial.FinancialDossierManagement.nbxUsedPlafondMax") {
                         Id = "UsedPlafondMaxLabel",
                         Controller = this,

@@ -72,7 +72,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // Add every element of the string to the localization stack
                     foreach (var toStringSource in localizedStringObject.Values)
                     {
-                        localizationData.Add(new { PropertyName = "", PropertyValue = ((IValueWrapper)toStringSource).HasValue ? toStringSource.Value : "" });
+                        localizationData.Add(new { PropertyName = "", PropertyValue = toStringSource.HasValue ? toStringSource.Value : "" });
                     }
 
                     // The list is stored as JSON in the data-sentencevalues attribute, encoded for
@@ -152,7 +152,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // Add every element of the string to the localization stack
                     foreach (var toStringSource in localizedStringObject.Values)
                     {
-                        localizationData.Add(new { PropertyName = "", PropertyValue = ((IValueWrapper)toStringSource).HasValue ? toStringSource.Value : "" });
+                        localizationData.Add(new { PropertyName = "", PropertyValue = toStringSource.HasValue ? toStringSource.Value : "" });
                     }
 
                     this._lnkActivePerspectiveBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(localizationData);
@@ -221,7 +221,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // Add every element of the string to the localization stack
                     foreach (var toStringSource in localizedStringObject.Values)
                     {
-                        localizationData.Add(new { PropertyName = "", PropertyValue = ((IValueWrapper)toStringSource).HasValue ? toStringSource.Value : "" });
+                        localizationData.Add(new { PropertyName = "", PropertyValue = toStringSource.HasValue ? toStringSource.Value : "" });
                     }
 
                     this._lnkInactivePerspectiveBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(localizationData);
@@ -290,7 +290,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                     // Add every element of the string to the localization stack
                     foreach (var toStringSource in localizedStringObject.Values)
                     {
-                        localizationData.Add(new { PropertyName = "", PropertyValue = ((IValueWrapper)toStringSource).HasValue ? toStringSource.Value : "" });
+                        localizationData.Add(new { PropertyName = "", PropertyValue = toStringSource.HasValue ? toStringSource.Value : "" });
                     }
 
                     this._lnkHistoryPerspectiveBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(localizationData);

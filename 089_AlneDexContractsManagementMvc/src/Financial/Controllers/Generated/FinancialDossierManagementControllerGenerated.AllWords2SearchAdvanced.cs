@@ -55,10 +55,10 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // while Value below holds the node as it stood during initialization. The cast is
                 // to the common search base type, so this box works for any search model derived
                 // from it.
-                _newObject.ValueNode = () => { return ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(this.Model.SearchCriteria.Value)).AllWords2Search; };
+                _newObject.ValueNode = () => { return this.Model.SearchCriteria.Value.AllWords2Search; };
                 _newObject.HelpText = _titleCssClassValueWrapper;
                 _newObject.Title = _titleCssClassValueWrapper;
-                _newObject.Value = ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(this.Model.SearchCriteria.Value)).AllWords2Search;
+                _newObject.Value = this.Model.SearchCriteria.Value.AllWords2Search;
                 // The free-text box takes at most 80 characters; the four other boxes in this
                 // class allow 100.
                 _newObject.MaxLength = 80;
@@ -71,9 +71,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // The node id wraps the same AllWords2Search node that the box is bound to.
                 // Assigning it back to that node's NodeId links the criteria field to this element
                 // by name, so the two must keep the same Name.
-                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(this.Model.SearchCriteria.Value)).AllWords2Search);
+                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search);
                 _nodeId.Name = "txtAllWords2SearchAdvanced";
-                ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(this.Model.SearchCriteria.Value)).AllWords2Search.NodeId = _nodeId;
+                this.Model.SearchCriteria.Value.AllWords2Search.NodeId = _nodeId;
                 // This text is the label shown to the user; the label element below reuses the
                 // same wrapper instance rather than a copy of its text.
                 _nodeId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
@@ -117,19 +117,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // FinancialDossierSearchQueryParametersModelGenerated; any other type throws
                 // InvalidCastException here, both when the delegate runs and when Value is set
                 // below.
-                _newObject.ValueNode = () => { return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier; };
+                _newObject.ValueNode = () => { return this.Model.SearchCriteria.Value.UniqueIdentifier; };
                 _newObject.HelpText = _titleCssClassValueWrapper;
                 _newObject.Title = _titleCssClassValueWrapper;
-                _newObject.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier;
+                _newObject.Value = this.Model.SearchCriteria.Value.UniqueIdentifier;
                 // Dossier IDs are limited to 100 characters.
                 _newObject.MaxLength = 100;
                 _txtUniqueIdentifier = _newObject;
 
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeId;
                 _nodeId = null;
-                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier);
+                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.UniqueIdentifier);
                 _nodeId.Name = "txtUniqueIdentifier";
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).UniqueIdentifier.NodeId = _nodeId;
+                this.Model.SearchCriteria.Value.UniqueIdentifier.NodeId = _nodeId;
                 // Shown as "Financial Dossier ID".
                 _nodeId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Financial Dossier ID");
 				
@@ -166,19 +166,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 _newObject.Name = "txtBuyer";
                 // Bound to the Buyer criterion, which is labelled "Contracting Company" on screen.
                 // The cast assumes the financial dossier search model.
-                _newObject.ValueNode = () => { return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Buyer; };
+                _newObject.ValueNode = () => { return this.Model.SearchCriteria.Value.Buyer; };
                 _newObject.HelpText = _titleCssClassValueWrapper;
                 _newObject.Title = _titleCssClassValueWrapper;
-                _newObject.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Buyer;
+                _newObject.Value = this.Model.SearchCriteria.Value.Buyer;
                 // Input is limited to 100 characters.
                 _newObject.MaxLength = 100;
                 _txtBuyer = _newObject;
 
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeId;
                 _nodeId = null;
-                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Buyer);
+                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Buyer);
                 _nodeId.Name = "txtBuyer";
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Buyer.NodeId = _nodeId;
+                this.Model.SearchCriteria.Value.Buyer.NodeId = _nodeId;
                 _nodeId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Contracting Company");
 				
 				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _viewElementAssociatedLabel2;
@@ -214,19 +214,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 _newObject.Name = "txtSupplier";
                 // Bound to the Supplier criterion, labelled "Supplier Company" on screen. The cast
                 // assumes the financial dossier search model.
-                _newObject.ValueNode = () => { return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Supplier; };
+                _newObject.ValueNode = () => { return this.Model.SearchCriteria.Value.Supplier; };
                 _newObject.HelpText = _titleCssClassValueWrapper;
                 _newObject.Title = _titleCssClassValueWrapper;
-                _newObject.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Supplier;
+                _newObject.Value = this.Model.SearchCriteria.Value.Supplier;
                 // Input is limited to 100 characters.
                 _newObject.MaxLength = 100;
                 _txtSupplier = _newObject;
 
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeId;
                 _nodeId = null;
-                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Supplier);
+                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Supplier);
                 _nodeId.Name = "txtSupplier";
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Supplier.NodeId = _nodeId;
+                this.Model.SearchCriteria.Value.Supplier.NodeId = _nodeId;
                 _nodeId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Supplier Company");
 				
 				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _viewElementAssociatedLabel2;
@@ -263,19 +263,19 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // Bound to ProcurementContractUniqueIdentifier, which is shown as "Contract
                 // Reference" and is separate from the dossier's own UniqueIdentifier. The cast
                 // assumes the financial dossier search model.
-                _newObject.ValueNode = () => { return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcurementContractUniqueIdentifier; };
+                _newObject.ValueNode = () => { return this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier; };
                 _newObject.HelpText = _titleCssClassValueWrapper;
                 _newObject.Title = _titleCssClassValueWrapper;
-                _newObject.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcurementContractUniqueIdentifier;
+                _newObject.Value = this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier;
                 // Input is limited to 100 characters.
                 _newObject.MaxLength = 100;
                 _txtProcurementContractUniqueIdentifier = _newObject;
 
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeId;
                 _nodeId = null;
-                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcurementContractUniqueIdentifier);
+                _nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier);
                 _nodeId.Name = "txtProcurementContractUniqueIdentifier";
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).ProcurementContractUniqueIdentifier.NodeId = _nodeId;
+                this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.NodeId = _nodeId;
                 _nodeId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Contract Reference");
 				
 				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _viewElementAssociatedLabel2;

@@ -111,7 +111,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated {
 				AvoidEncode = true
 			}, new MVCViewArgument {
 				Name = "orderParam",
-				Value = new StringValueWrapper(((FinancialDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.ToString()),
+				Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString()),
 			}, new MVCViewArgument {
 				Name = "searchExecuted",
 				Value = new StringValueWrapper(Model.SearchExecuted.ToString()),

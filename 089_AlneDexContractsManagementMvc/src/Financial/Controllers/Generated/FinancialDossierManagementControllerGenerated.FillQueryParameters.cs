@@ -98,7 +98,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // The perspective is applied after the advanced criteria, so for Active and Inactive
             // it overwrites any State the user picked; History filters on FinancialDossierState
             // instead and leaves the chosen State in place.
-            switch ((FinancialDossierManagementPerspectiveEnum)Model.CurrentPerspective)
+            switch (Model.CurrentPerspective)
             {
                 case FinancialDossierManagementPerspectiveEnum.Active:
                     queryPrms.State = BaseStateDataContract.Active;
@@ -133,7 +133,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // Without an explicit end index the page size comes from the DefaultGridPageSize
                 // app setting; int.Parse throws if that setting is missing or not a number, e.g.
                 // "20" gives EndIdx 20 and a first page of rows 1 to 20.
-                queryPrms.EndIdx = (long?)int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+                queryPrms.EndIdx = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
         }
 

@@ -298,7 +298,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
         {
             // A null DisplayAdvancedParams is treated as false, so toggling a never-set flag
             // shows the advanced parameters.
-            this.Model.DisplayAdvancedParams.Value =  this.Model.DisplayAdvancedParams.Value.HasValue ?  !this.Model.DisplayAdvancedParams.Value.Value : (Nullable<bool>)true;
+            this.Model.DisplayAdvancedParams.Value =  this.Model.DisplayAdvancedParams.Value.HasValue ?  !this.Model.DisplayAdvancedParams.Value.Value : true;
             this.InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
             // DisplayAdvancedParams always has a value at this point.
             _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = this.Model.DisplayAdvancedParams.Value.Value;

@@ -35,13 +35,13 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.FinancialDossierState");
             // The span's key is the screen-code prefix plus the row's state value, so each state
             // gets its own translated label; the prefix must match the code registered just above.
-            var result = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDossierState." + ((Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).FinancialDossierState : null) {
+            var result = new MVCViewSpan(item.HasValue ? "Marketplace.Tendering.FinancialDossierState." + item.Value.FinancialDossierState : null) {
                     Controller = this,
                     Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdActivationStateCol_spnStateSpan_{0}", rowIdxResultList),
                     IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => {
                         // Visibility is re-evaluated from the row on each read, so the span stays
                         // hidden whenever the row has no dossier state.
-                        return !(((Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).FinancialDossierState == null);
+                        return !(item.Value.FinancialDossierState == null);
                     }),
                     ParentElement = activationStateColColumn};
             // Text is null when the row is empty or has no state, which pairs with the visibility
@@ -80,7 +80,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                         // Shown only when the signed-in company is the row's buyer and the model's
                         // buyer-guarantee flag is true; both conditions are read each time
                         // visibility is asked for.
-                        return UserContext.CurrentUserContext.CurrentCompanyCode == ((Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).Buyer.Value && Model.IsBuyerGuarantingContractActive.Value == true;
+                        return UserContext.CurrentUserContext.CurrentCompanyCode == item.Value.Buyer.Value && Model.IsBuyerGuarantingContractActive.Value == true;
                     }),
                     ParentElement = editColColumn,
                     HelpText = helpAndTitleValue,
@@ -101,7 +101,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             }
             // Clicking redirects to the display controller's Update action with the dossier id and
             // the current page's URL and name, so the edit screen can offer a way back.
-            result.OnClick.Add(new MVCViewElementRedirectToActionTrigger(){ Controller = this, AreaName = AREA_NAME, ControllerName = "FinancialDossierDisplay", ActionName = "Update", Arguments = new MVCViewArgumentCollection(new MVCViewArgument{Name="id",Value = ((Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).Id},new MVCViewArgument{Name="prevCtxUrl",Value = Model.CurrentUrl},new MVCViewArgument{Name="prevCtxLbl",Value = Model.CurrentPageName})});
+            result.OnClick.Add(new MVCViewElementRedirectToActionTrigger(){ Controller = this, AreaName = AREA_NAME, ControllerName = "FinancialDossierDisplay", ActionName = "Update", Arguments = new MVCViewArgumentCollection(new MVCViewArgument{Name="id",Value = item.Value.Id},new MVCViewArgument{Name="prevCtxUrl",Value = Model.CurrentUrl},new MVCViewArgument{Name="prevCtxLbl",Value = Model.CurrentPageName})});
             // Applies the configuration for the Update service action to the link, keyed by the
             // same controller and action the trigger targets.
             this.GetServiceActionConfiguration(new List<string>{"FinancialDossierDisplay.Update"}, result);
@@ -136,7 +136,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             }
             // The same id and return-context arguments as the edit link, in a different order, are
             // used to build a plain href to the display Index action.
-            var arguments = new MVCViewArgumentCollection(new MVCViewArgument{Name="id",Value = ((Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).Id},new MVCViewArgument{Name="prevCtxLbl",Value = Model.CurrentPageName},new MVCViewArgument{Name="prevCtxUrl",Value = Model.CurrentUrl});
+            var arguments = new MVCViewArgumentCollection(new MVCViewArgument{Name="id",Value = item.Value.Id},new MVCViewArgument{Name="prevCtxLbl",Value = Model.CurrentPageName},new MVCViewArgument{Name="prevCtxUrl",Value = Model.CurrentUrl});
             // The detail link navigates by href, while the edit link uses a click trigger.
             result.Href = new StringValueWrapper(MVCHelper.CreateUrl((string)null, AREA_NAME, "FinancialDossierDisplay", "Index", arguments));
             // Applies the configuration for the Index service action, matching the action in the

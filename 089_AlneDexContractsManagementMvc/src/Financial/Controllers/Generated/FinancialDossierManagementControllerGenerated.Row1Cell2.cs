@@ -41,7 +41,7 @@ public abstract partial class FinancialDossierManagementControllerGenerated : Co
 				Controller = this,
 				Id = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance_tblGuarantingBalanceTable_trRow1_tdCell1_tblTotalPlafondTable_trRow1_tdCell2_cbxTotalPlafond",
 				Name = @"tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance_tblGuarantingBalanceTable_trRow1_tdCell1_tblTotalPlafondTable_trRow1_tdCell2_cbxTotalPlafond",
-				ValueNode = () => ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal,
+				ValueNode = () => Model.BuyerGuarantingContract.Value.PlafondTotal,
 				IsEnabled = false,
 				ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell1TblTotalPlafondTableTrRow1TdCell2,
 				HelpText = titleHelpTextValueWrapper,
@@ -51,29 +51,29 @@ public abstract partial class FinancialDossierManagementControllerGenerated : Co
 			// the element counts as created from here on and a second call returns at the null
 			// check above.
 			_tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell1TblTotalPlafondTableTrRow1TdCell2CbxTotalPlafond = newElement;
-			newElement.Value = ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal;
+			newElement.Value = Model.BuyerGuarantingContract.Value.PlafondTotal;
 			// Bounds are copied only when the model node exists and carries a value, so an absent
 			// MinValue leaves the box's own default lower bound in place rather than clearing it.
 			if(((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal != null && ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.MinValue != null && ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.MinValue.HasValue)
 			{
-				newElement.MinValue = ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.MinValue;
+				newElement.MinValue = Model.BuyerGuarantingContract.Value.PlafondTotal.MinValue;
 			}
 			// Same rule as the lower bound: with no MaxValue on the node the box keeps its default
 			// upper bound.
 			if(((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal != null && ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.MaxValue != null && ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.MaxValue.HasValue)
 			{
-				newElement.MaxValue = ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.MaxValue;
+				newElement.MaxValue = Model.BuyerGuarantingContract.Value.PlafondTotal.MaxValue;
 			}
 			// The node is linked back to the element only while the contract holds a value and the
 			// ceiling node is enabled; a disabled node gets no NodeId even though the box is still
 			// built.
 			if(Model.BuyerGuarantingContract.HasValue && ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal != null && ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.IsEnabled)
 			{
-				var nodeIdentifier_newElement = new MVCViewElementNodeIdentifier(((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal);
+				var nodeIdentifier_newElement = new MVCViewElementNodeIdentifier(Model.BuyerGuarantingContract.Value.PlafondTotal);
 				// This name matches the element's Id and Name, so the node identifier and the
 				// rendered control refer to the same string.
 				nodeIdentifier_newElement.Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance_tblGuarantingBalanceTable_trRow1_tdCell1_tblTotalPlafondTable_trRow1_tdCell2_cbxTotalPlafond";
-				((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondTotal.NodeId = nodeIdentifier_newElement;
+				Model.BuyerGuarantingContract.Value.PlafondTotal.NodeId = nodeIdentifier_newElement;
 			}
 		}
 	}
@@ -117,7 +117,7 @@ public abstract partial class FinancialDossierManagementControllerGenerated : Co
 			// The text is a "{0}" format over the currency code wrapper, so the span shows the
 			// code alone, for example "EUR" for a code of EUR, and follows the wrapper rather than
 			// a copied string.
-			this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell1TblTotalPlafondTableTrRow1TdCell3SpnCurrency.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}"), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { ((BuyerGuarantingContractModelGenerated)Model.BuyerGuarantingContract.Value).PlafondCurrencyCode }) };;
+			this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell1TblTotalPlafondTableTrRow1TdCell3SpnCurrency.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}"), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { Model.BuyerGuarantingContract.Value.PlafondCurrencyCode }) };;
 
 			// Always true right after the assignment above; the data attribute is therefore always
 			// written when the span is first built.

@@ -157,9 +157,9 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // no null check. BuyerGuarantingContract and its Value must both be set before this
             // runs, or a NullReferenceException is thrown. A Value of any other type throws
             // InvalidCastException.
-            spnCurrencyFormatValues.Add(((AlneDex.Mvc.Marketplace.Guaranting.Models.Generated.BuyerGuarantingContractModelGenerated)(this.Model.BuyerGuarantingContract.Value)).PlafondCurrencyCode);
+            spnCurrencyFormatValues.Add(this.Model.BuyerGuarantingContract.Value.PlafondCurrencyCode);
             spnCurrencyFormatValueWrapper.Values = spnCurrencyFormatValues;
-            this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell3SpnCurrency.Text = ((IValueWrapper<string>)(spnCurrencyFormatValueWrapper));
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell3SpnCurrency.Text = spnCurrencyFormatValueWrapper;
             if ((this._tblMainTableTrRowMiddleTdCell1TblFormTrBetweenTitleAndSearchWidgetRowTdBetweenTitleAndSearchWidgetCellFdsGuarantingBalanceTblGuarantingBalanceTableTrRow1TdCell3TblExtraConsumedAmountTableTrRow1TdCell3SpnCurrency.Text is StringFormatValueWrapper))
             {
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trBetweenTitleAndSearchWidgetRow_tdBetweenTitleAndSearchWidgetCell_fdsGuarantingBalance_tblGuarantingBalanceTable_trRow1_tdCell3_tblExtraConsumedAmountTable_trRow1_tdCell3_spnCurrencyEmptyValue = new List<object>();

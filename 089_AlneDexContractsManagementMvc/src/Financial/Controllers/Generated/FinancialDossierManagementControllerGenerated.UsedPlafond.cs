@@ -196,7 +196,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             // The text is the activation state node only when both the row and the state carry a
             // value; otherwise it is null, so an empty state yields no text rather than an empty
             // wrapper.
-            activationState.Text = (IValueWrapper<string>)(item.HasValue && item.Value.ActivationState.HasValue ? item.Value.ActivationState : null);
+            activationState.Text = item.HasValue && item.Value.ActivationState.HasValue ? item.Value.ActivationState : null;
             // Only a format wrapper carries sentence parts; a plain value wrapper or null skips
             // this block and leaves no data-sentencevalues attribute.
             if (activationState.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)

@@ -73,7 +73,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 },
                 new MVCViewArgument {
                     Name = "orderParam",
-                    Value = new StringValueWrapper( ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.ToString() )
+                    Value = new StringValueWrapper( Model.SearchCriteria.Value.OrderParam.ToString() )
                 },
                 new MVCViewArgument {
                     Name = "searchExecuted",

@@ -65,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 				FinancialDossierSearchRequestMessage requestMessage = new FinancialDossierSearchRequestMessage((IRequestCaller)UserContext.CurrentUserContext);
 				requestMessage.QueryParameters = new FinancialDossierSearchQueryParametersDataContract();
 				this.FillQueryParameters(requestMessage.QueryParameters);
-				if (this.ValidateSearchParameters((EntityDataContract)requestMessage.QueryParameters))
+				if (this.ValidateSearchParameters(requestMessage.QueryParameters))
 				{
 					FinancialDossierSearchResponseMessage searchResult = financialServiceClient.FinancialDossierSearch(requestMessage);
 					queryResult = searchResult.QueryResult;
@@ -82,7 +82,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			this.Model.CustomQueryColumns.Value = this.Model.SelectedFolder.Value.Query.Value.ResultColumns.Value;
 			using (QuerybuilderServiceClient client = new QuerybuilderServiceClient())
 			{
-				ExecuteQueryRequestMessage requestMessage = new ExecuteQueryRequestMessage((IRequestCaller)this.CurrentUserContext);
+				ExecuteQueryRequestMessage requestMessage = new ExecuteQueryRequestMessage(this.CurrentUserContext);
 				requestMessage.Columns = QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryColumns.Value);
 				requestMessage.QueryText = this.Model.SelectedFolder.Value.Query.Value.QuerySQL.Value;
 				requestMessage.HasPagingLogic = true;
@@ -113,11 +113,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			if (this.Model.SelectedFolder.HasValue || this.Model.DisplayAdvancedParams.HasValue && this.Model.DisplayAdvancedParams.Value.Value)
 			{
 				if (this.Model.SearchCriteria.Value.UniqueIdentifier.HasValue)
-					queryPrms.UniqueIdentifier = string.Format("%{0}%", (object)this.Model.SearchCriteria.Value.UniqueIdentifier.Value.Trim());
+					queryPrms.UniqueIdentifier = string.Format("%{0}%", this.Model.SearchCriteria.Value.UniqueIdentifier.Value.Trim());
 				if (this.Model.SearchCriteria.Value.Buyer.HasValue)
-					queryPrms.Buyer = string.Format("%{0}%", (object)this.Model.SearchCriteria.Value.Buyer.Value.Trim());
+					queryPrms.Buyer = string.Format("%{0}%", this.Model.SearchCriteria.Value.Buyer.Value.Trim());
 				if (this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.HasValue)
-					queryPrms.ProcurementContractUniqueIdentifier = string.Format("%{0}%", (object)this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.Value.Trim());
+					queryPrms.ProcurementContractUniqueIdentifier = string.Format("%{0}%", this.Model.SearchCriteria.Value.ProcurementContractUniqueIdentifier.Value.Trim());
 				queryPrms.PaymentValueMin = this.Model.SearchCriteria.Value.PaymentValueMin.Value;
 				queryPrms.PaymentValueMax = this.Model.SearchCriteria.Value.PaymentValueMax.Value;
 				queryPrms.PaidValueMin = this.Model.SearchCriteria.Value.PaidValueMin.Value;
@@ -145,7 +145,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			{
 				FinancialDossierSearchQueryParametersDataContract parametersDataContract1 = queryPrms;
 				int? nullable = this.Model.StartIndex.Value;
-				long? nullable1 = nullable.HasValue ? new long?((long)nullable.GetValueOrDefault()) : new long?();
+				long? nullable1 = nullable.HasValue ? new long?(nullable.GetValueOrDefault()) : new long?();
 				parametersDataContract1.StartIdx = nullable1;
 			}
 			else
@@ -154,11 +154,11 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
 			{
 				FinancialDossierSearchQueryParametersDataContract parametersDataContract1 = queryPrms;
 				int? nullable = this.Model.EndIndex.Value;
-				long? nullable1 = nullable.HasValue ? new long?((long)nullable.GetValueOrDefault()) : new long?();
+				long? nullable1 = nullable.HasValue ? new long?(nullable.GetValueOrDefault()) : new long?();
 				parametersDataContract1.EndIdx = nullable1;
 			}
 			else
-				queryPrms.EndIdx = new long?((long)int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]));
+				queryPrms.EndIdx = new long?(int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]));
 		}
 	}
 	#endregion

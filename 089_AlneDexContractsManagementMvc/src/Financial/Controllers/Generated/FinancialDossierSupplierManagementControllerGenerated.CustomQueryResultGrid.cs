@@ -76,11 +76,11 @@ public abstract partial class FinancialDossierSupplierManagementControllerGenera
       		var emptyValue = new StringValueWrapper("");
       		FinancialDossierSupplierManagementControllerGenerated controller = this;
       		MVCViewDynamicGrid mvcViewDynamicGrid = new MVCViewDynamicGrid("ContractsManagement.Financial.FinancialDossierSupplierManagement.grdCustomQueryResultGrid");
-      		mvcViewDynamicGrid.Controller = ((MVCControllerBase) this);
+      		mvcViewDynamicGrid.Controller = this;
       		mvcViewDynamicGrid.Id = "grdCustomQueryResultGrid";
       		// The value node is resolved through a lambda, so it always points at the model's
       		// current result node.
-      		mvcViewDynamicGrid.ValueNode = ((Func<INode>)(() => base.Model.CustomQueryResult));
+      		mvcViewDynamicGrid.ValueNode = () => base.Model.CustomQueryResult;
       		// The delegate is read whenever visibility is checked, so the grid follows the current
       		// custom search mode rather than its value at build time.
       		mvcViewDynamicGrid.IsVisible = ((IValueWrapper<bool?>)new DelegateValueWrapper<bool?>((Func<bool?>)(() => ((ValueNodeBase<bool?, INode>) base.Model.CustomSearchMode).Value.Value)));
@@ -98,7 +98,7 @@ public abstract partial class FinancialDossierSupplierManagementControllerGenera
 
       		// Paginators are added only when a result exists, since both take its child count and
       		// more-rows flag.
-      		if(((ValueNodeBase<NodeBase<QueryResultRowModelValueNode>, NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).Value != null)   {
+      		if(base.Model.CustomQueryResult.Value != null)   {
           		// Both paginators post back to the same page action; the view arguments are
           		// captured at creation time.
           		MVCViewNumberedPaginatorGrid paginator_1 = new MVCViewNumberedPaginatorGrid(((ValueNodeBase<NodeBase<QueryResultRowModelValueNode>, NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).Value.ChildNodesCount, ((ValueNodeBase<NodeBase<QueryResultRowModelValueNode>, NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).Value.HasMoreChildNodes, (MVCViewElement) this._grdCustomQueryResultGrid);
@@ -129,7 +129,7 @@ public abstract partial class FinancialDossierSupplierManagementControllerGenera
       		if (!object.ReferenceEquals((object) base.Model.CustomQueryResult, (object) null) && (((NodeBase<NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).IsEnabled)) {
           		MVCViewElementNodeIdentifier viewElementNodeIdentifier = new MVCViewElementNodeIdentifier((INode) base.Model.CustomQueryResult);
           		viewElementNodeIdentifier.Name = "grdCustomQueryResultGrid";
-          		((NodeBase<NodeBase<QueryResultRowModelValueNode>>) base.Model.CustomQueryResult).NodeId = viewElementNodeIdentifier;
+          		base.Model.CustomQueryResult.NodeId = viewElementNodeIdentifier;
       		}
       }
   }

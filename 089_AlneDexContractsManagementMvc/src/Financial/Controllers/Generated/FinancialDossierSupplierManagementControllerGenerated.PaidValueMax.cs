@@ -191,7 +191,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                // Passes the QuickSearchAjax action name so the service action configuration for
                // that action is applied to this button. This runs after the trigger is added and
                // the button is stored in ViewData.
-               this.GetServiceActionConfiguration((IList<string>) new string[]
+               this.GetServiceActionConfiguration(new string[]
                {
                		@"FinancialDossierSupplierManagement.QuickSearchAjax"               
                },this._btnGoButton);

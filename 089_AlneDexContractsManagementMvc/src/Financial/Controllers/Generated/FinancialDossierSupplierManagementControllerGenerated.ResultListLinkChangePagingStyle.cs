@@ -67,7 +67,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
             MVCViewArgumentCollection viewArgCollection = new MVCViewArgumentCollection(new MVCViewArgument[] {
                         new MVCViewArgument() {
                             Name = "id", 
-                            Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryResultSetModelGenerated)(item.Value)).Id}, 
+                            Value = item.Value.Id}, 
                         new MVCViewArgument() {
                             Name = "prevCtxLbl", 
                             Value = Model.CurrentPageName}, 
@@ -182,7 +182,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                                                 AvoidCommas = true}}, 
                                         new MVCViewArgument() {
                                             Name = "orderParam", 
-                                            Value = new StringValueWrapper(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).OrderParam.ToString())}, 
+                                            Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())}, 
                                         new MVCViewArgument() {
                                             Name = "searchExecuted", 
                                             Value = new StringValueWrapper(Model.SearchExecuted.ToString())}, 

@@ -1132,7 +1132,7 @@ namespace AlneDex.ContractsManagement.Mvc.Financial.Controllers.Generated
                 // A missing perspective falls back to the enum's default value, so the model is
                 // never built with a null perspective here. CreateModel passes the nullable value
                 // through unchanged.
-                Model = new SelectFinancialDossierModel(SelectFinancialDossierInitActionEnum.Index, (SelectFinancialDossierPerspectiveEnum)(this._currentPerspective.HasValue ? this._currentPerspective.Value : new SelectFinancialDossierPerspectiveEnum()));
+                Model = new SelectFinancialDossierModel(SelectFinancialDossierInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : new SelectFinancialDossierPerspectiveEnum());
                 this.AfterModelInstanciation();
 				// Attributes are initialised before the default values are applied, so
 				// SetModelDefaultValues can rely on the results node already holding an empty

@@ -415,7 +415,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					{
 						lblSearchFor2GenTextStringFormatJsonValues.Add(new
 						{
-							Description = (string)string.Empty,
+							Description = string.Empty,
 							Value = lblSearchFor2GenTextStringFormatValueWrapperValue.HasValue ? lblSearchFor2GenTextStringFormatValueWrapperValue.Value : string.Empty
 						});
 					}
@@ -535,7 +535,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					{
 						btnCancelAndClose2GenTextStringFormatJsonValues.Add(new
 						{
-							Description = (string)string.Empty,
+							Description = string.Empty,
 							Value = btnCancelAndClose2GenTextStringFormatValueWrapperValue.HasValue ? btnCancelAndClose2GenTextStringFormatValueWrapperValue.Value : string.Empty
 						});
 					}
@@ -571,7 +571,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					{
 						btnSearchTextStringFormatJsonValues.Add(new
 						{
-							Description = (string)string.Empty,
+							Description = string.Empty,
 							Value = btnSearchTextStringFormatValueWrapperValue.HasValue ? btnSearchTextStringFormatValueWrapperValue.Value : string.Empty
 						});
 					}
@@ -712,7 +712,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					spnNameTextStringFormatJsonValues.Add(new
 					{
-						Description = (string)string.Empty,
+						Description = string.Empty,
 						Value = spnNameTextStringFormatValueWrapperValue.HasValue ? spnNameTextStringFormatValueWrapperValue.Value : string.Empty
 					});
 				}
@@ -775,7 +775,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					lnkSelect5P3GenTextStringFormatJsonValues.Add(new
 					{
-						Description = (string)string.Empty,
+						Description = string.Empty,
 						Value = lnkSelect5P3GenTextStringFormatValueWrapperValue.HasValue ? lnkSelect5P3GenTextStringFormatValueWrapperValue.Value : string.Empty
 					});
 				}

@@ -797,7 +797,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             // Each default is applied only when the value is unset, so values already present on
             // the model, for example from storage, are kept.
             if ((this.Model.BusinessItemConfigName.HasValue == false)) {
-                this.Model.BusinessItemConfigName.Value = ((string)("GlobalItem"));
+                this.Model.BusinessItemConfigName.Value = "GlobalItem";
             }
             if ((this.Model.ContractOriginType.HasValue == false)) {
                 this.Model.ContractOriginType.Value = default(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentSourceTypeDataContract);
@@ -805,64 +805,64 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             if ((this.Model.NumberOfItemsPerPage.HasValue == false)) {
                 // A page size of 50 is used only when none is set. The grid indices default to 1
                 // and 10 and the page number to 1, each independently of the others.
-                this.Model.NumberOfItemsPerPage.Value = ((int?)(50));
+                this.Model.NumberOfItemsPerPage.Value = 50;
             }
             if ((this.Model.GridEndIndex.HasValue == false)) {
-                this.Model.GridEndIndex.Value = ((int?)(10));
+                this.Model.GridEndIndex.Value = 10;
             }
             if ((this.Model.HasMoreHistory.HasValue == false)) {
-                this.Model.HasMoreHistory.Value = ((bool?)(false));
+                this.Model.HasMoreHistory.Value = false;
             }
             if ((this.Model.ViewAddressDetails.HasValue == false)) {
-                this.Model.ViewAddressDetails.Value = ((bool?)(false));
+                this.Model.ViewAddressDetails.Value = false;
             }
             if ((this.Model.DefinePaymentEditable.HasValue == false)) {
-                this.Model.DefinePaymentEditable.Value = ((bool?)(false));
+                this.Model.DefinePaymentEditable.Value = false;
             }
             if ((this.Model.SupplierBusinessCardName.HasValue == false)) {
-                this.Model.SupplierBusinessCardName.Value = ((string)("Standard"));
+                this.Model.SupplierBusinessCardName.Value = "Standard";
             }
             if ((this.Model.HasReplyReference.HasValue == false)) {
-                this.Model.HasReplyReference.Value = ((bool?)(false));
+                this.Model.HasReplyReference.Value = false;
             }
             if ((this.Model.GridStartIndex.HasValue == false)) {
-                this.Model.GridStartIndex.Value = ((int?)(1));
+                this.Model.GridStartIndex.Value = 1;
             }
             if ((this.Model.ReplyReference.HasValue == false)) {
-                this.Model.ReplyReference.Value = ((string)("N/A"));
+                this.Model.ReplyReference.Value = "N/A";
             }
             if ((this.Model.CheckTimestampBalance.HasValue == false)) {
-                this.Model.CheckTimestampBalance.Value = ((bool?)(false));
+                this.Model.CheckTimestampBalance.Value = false;
             }
             if ((this.Model.DisclaimerAgreement.HasValue == false)) {
-                this.Model.DisclaimerAgreement.Value = ((bool?)(false));
+                this.Model.DisclaimerAgreement.Value = false;
             }
             if ((this.Model.FromSendToSupplier.HasValue == false)) {
-                this.Model.FromSendToSupplier.Value = ((bool?)(false));
+                this.Model.FromSendToSupplier.Value = false;
             }
             if ((this.Model.FinancialSettingsGeneralEditable.HasValue == false)) {
-                this.Model.FinancialSettingsGeneralEditable.Value = ((bool?)(false));
+                this.Model.FinancialSettingsGeneralEditable.Value = false;
             }
             if ((this.Model.IsOnPrintMode.HasValue == false)) {
-                this.Model.IsOnPrintMode.Value = ((bool?)(false));
+                this.Model.IsOnPrintMode.Value = false;
             }
             if ((this.Model.TaskOwnersValidation.HasValue == false)) {
-                this.Model.TaskOwnersValidation.Value = ((bool?)(false));
+                this.Model.TaskOwnersValidation.Value = false;
             }
             if ((this.Model.SelectedDocumentFormat.HasValue == false)) {
                 this.Model.SelectedDocumentFormat.Value = default(Fenlalio.CommonLibrary.Services.Contracts.Common.DocumentFormatDataContract);
             }
             if ((this.Model.BuyerDossierReference.HasValue == false)) {
-                this.Model.BuyerDossierReference.Value = ((string)("N/A"));
+                this.Model.BuyerDossierReference.Value = "N/A";
             }
             if ((this.Model.CalledByInstanceName.HasValue == false)) {
-                this.Model.CalledByInstanceName.Value = ((string)("ProcurementContract"));
+                this.Model.CalledByInstanceName.Value = "ProcurementContract";
             }
             if ((this.Model.GridPageNumber.HasValue == false)) {
-                this.Model.GridPageNumber.Value = ((int?)(1));
+                this.Model.GridPageNumber.Value = 1;
             }
             if ((this.Model.BusinessOperationName.HasValue == false)) {
-                this.Model.BusinessOperationName.Value = ((string)("N/A"));
+                this.Model.BusinessOperationName.Value = "N/A";
             }
         }
         
@@ -887,10 +887,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             this.Model.ContractFinalDocuments.Value.InitializeChildNodes();
             this.Model.ContractTemplateMessage.Value = ((string)(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode()));
             this.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierModel();
-            ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)(this.Model.CurrentDossier.Value)).Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
+            this.Model.CurrentDossier.Value.Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
             this.Model.FinancialEntity.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefModel();
             this.Model.BuyerGuarantingContract.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.BuyerGuarantingContractModel();
-            ((AlneDex.Mvc.Marketplace.Guaranting.Models.Generated.BuyerGuarantingContractModelGenerated)(this.Model.BuyerGuarantingContract.Value)).Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
+            this.Model.BuyerGuarantingContract.Value.Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
             this.Model.FoundContracts.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractSearchQueryResultSetModelValueNode>();
             this.Model.FoundContracts.Value.InitializeChildNodes();
             this.Model.ContractExecutionDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetExecutionDocumentsByProcurementContractUniqueIdentifierQueryResultSetModelValueNode>();

@@ -61,7 +61,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // is never read. An empty list also leaves every row unticked.
                 _grdOffersFilter_tdCheck_Col_chkCheck.IsChecked = this.Model.SelectedOffersToCancel.HasValue && 
                     this.Model.SelectedOffersToCancel.Value.Any(obj => obj.Value.Equals(
-                    ((OffersGetAllOffersByCatalogIdAndCompanyCodeQueryResultSetModelGenerated)item.Value).Id.
+                    item.Value.Id.
                     Value));
                 _grdOffersFilter_tdCheck_Col_chkCheck.Controller = this;
                 _grdOffersFilter_tdCheck_Col.Elements.Add(_grdOffersFilter_tdCheck_Col_chkCheck);

@@ -34,7 +34,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // The reply is cast to its generated base type for every read, so a reply that does
             // not derive from InitCancelServicesModelResponseMessageGenerated throws an
             // InvalidCastException on this first access, before anything is written to the model.
-            if ((((InitCancelServicesModelResponseMessageGenerated)resp).CompanyCode != null))
+            if ((resp.CompanyCode != null))
             {
                 ((ValueNodeBase<string, INode>)(this.Model.CompanyCode)).Value = ((InitCancelServicesModelResponseMessageGenerated)resp).CompanyCode;
                 ((ValueNodeBase<string, INode>)(this.Model.CompanyCode)).OriginalValue = ((ValueNodeBase<string, INode>)(this.Model.CompanyCode)).Value;
@@ -64,17 +64,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
             // A reply with no CatalogId keeps whatever catalog the model already has selected, so
             // the selection is never reset to null here.
-            if (((InitCancelServicesModelResponseMessageGenerated)resp).CatalogId.HasValue)
+            if (resp.CatalogId.HasValue)
             {
                 ((ValueNodeBase<long?, INode>)(this.Model.CatalogId)).Value = ((InitCancelServicesModelResponseMessageGenerated)resp).CatalogId;
                 ((ValueNodeBase<long?, INode>)(this.Model.CatalogId)).OriginalValue = ((ValueNodeBase<long?, INode>)(this.Model.CatalogId)).Value;
             }
-            if (((InitCancelServicesModelResponseMessageGenerated)resp).PriceListId.HasValue)
+            if (resp.PriceListId.HasValue)
             {
                 ((ValueNodeBase<long?, INode>)(this.Model.PriceListId)).Value = ((InitCancelServicesModelResponseMessageGenerated)resp).PriceListId;
                 ((ValueNodeBase<long?, INode>)(this.Model.PriceListId)).OriginalValue = ((ValueNodeBase<long?, INode>)(this.Model.PriceListId)).Value;
             }
-            if ((((InitCancelServicesModelResponseMessageGenerated)resp).OfferName != null))
+            if ((resp.OfferName != null))
             {
                 ((ValueNodeBase<string, INode>)(this.Model.OfferName)).Value = ((InitCancelServicesModelResponseMessageGenerated)resp).OfferName;
                 ((ValueNodeBase<string, INode>)(this.Model.OfferName)).OriginalValue = ((ValueNodeBase<string, INode>)(this.Model.OfferName)).Value;
@@ -105,9 +105,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Each id becomes one Int64ValueNode, added in the order the reply lists them. A
                 // repeated id gives a repeated child node, because nothing here checks for
                 // duplicates.
-                foreach (long itemSelectedOffers in ((InitCancelServicesModelResponseMessageGenerated)resp).SelectedOffers.Items)
+                foreach (long itemSelectedOffers in resp.SelectedOffers.Items)
                 {
-                    ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)(this.Model.SelectedOffers)).Value.AddChildNode(new Int64ValueNode(itemSelectedOffers));
+                    this.Model.SelectedOffers.Value.AddChildNode(new Int64ValueNode(itemSelectedOffers));
                 }
             }
             // Same replace-then-add handling as SelectedOffers. With a non-empty reply the node
@@ -119,25 +119,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)(this.Model.SelectedOffersToCancel)).OriginalValue = ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)(this.Model.SelectedOffersToCancel)).Value;
                 // As with SelectedOffers, each id becomes one child node in reply order, and a
                 // repeated id is added again.
-                foreach (long itemSelectedOffersToCancel in ((InitCancelServicesModelResponseMessageGenerated)resp).SelectedOffersToCancel.Items)
+                foreach (long itemSelectedOffersToCancel in resp.SelectedOffersToCancel.Items)
                 {
-                    ((ValueNodeBase<NodeBase<Int64ValueNode>, NodeBase<Int64ValueNode>>)(this.Model.SelectedOffersToCancel)).Value.AddChildNode(new Int64ValueNode(itemSelectedOffersToCancel));
+                    this.Model.SelectedOffersToCancel.Value.AddChildNode(new Int64ValueNode(itemSelectedOffersToCancel));
                 }
             }
             // The three grid paging values are checked one by one, so a reply may update some of
             // them and leave the others at their earlier values. The page number, start index and
             // end index are not checked against each other.
-            if (((InitCancelServicesModelResponseMessageGenerated)resp).GridOffersPageNumber.HasValue)
+            if (resp.GridOffersPageNumber.HasValue)
             {
                 ((ValueNodeBase<int?, INode>)(this.Model.GridOffersPageNumber)).Value = ((InitCancelServicesModelResponseMessageGenerated)resp).GridOffersPageNumber;
                 ((ValueNodeBase<int?, INode>)(this.Model.GridOffersPageNumber)).OriginalValue = ((ValueNodeBase<int?, INode>)(this.Model.GridOffersPageNumber)).Value;
             }
-            if (((InitCancelServicesModelResponseMessageGenerated)resp).GridOffersStartIndex.HasValue)
+            if (resp.GridOffersStartIndex.HasValue)
             {
                 ((ValueNodeBase<int?, INode>)(this.Model.GridOffersStartIndex)).Value = ((InitCancelServicesModelResponseMessageGenerated)resp).GridOffersStartIndex;
                 ((ValueNodeBase<int?, INode>)(this.Model.GridOffersStartIndex)).OriginalValue = ((ValueNodeBase<int?, INode>)(this.Model.GridOffersStartIndex)).Value;
             }
-            if (((InitCancelServicesModelResponseMessageGenerated)resp).GridOffersEndIndex.HasValue)
+            if (resp.GridOffersEndIndex.HasValue)
             {
                 ((ValueNodeBase<int?, INode>)(this.Model.GridOffersEndIndex)).Value = ((InitCancelServicesModelResponseMessageGenerated)resp).GridOffersEndIndex;
                 ((ValueNodeBase<int?, INode>)(this.Model.GridOffersEndIndex)).OriginalValue = ((ValueNodeBase<int?, INode>)(this.Model.GridOffersEndIndex)).Value;
@@ -158,7 +158,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // renaming the member changes the string sent to the service.
             if ((this.Model.InitAction == CancelServicesInitActionEnum.Index))
             {
-                ((InitCancelServicesModelRequestMessageGenerated)req).ControllerInitActionName = CancelServicesInitActionEnum.Index.ToString();
+                req.ControllerInitActionName = CancelServicesInitActionEnum.Index.ToString();
             }
         }
 

@@ -30,7 +30,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		{
 			return new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption(null)
 			{
-				Text = ((AlneDex.Mvc.Community.Administrativedocuments.Models.Generated.AdministrativeDocumentTemplateFamilyModelGenerated)item.Value).Name, 
+				Text = item.Value.Name, 
 				Value = item.Value.Id, 
 				Selected = base.Model.SelectedFamily.HasValue && base.Model.SelectedFamily.Value.Equals(item.Value.Id.Value)
 			};

@@ -155,7 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 Controller = this,
                                    Id = String.Format("divAdministrativeDocument_{0}_spnAdministrativeDocumentTemplateDocumentTemplateName", rowIdxAdministrativeDocumentTemplate),
-                                   ValueNode = () => { return (INode)item.Value.DocumentTemplateName; },
+                                   ValueNode = () => { return item.Value.DocumentTemplateName; },
                                    ParentElement = parent,
             };
             // Text stays null when the row has no value or the name has no value, so an empty row

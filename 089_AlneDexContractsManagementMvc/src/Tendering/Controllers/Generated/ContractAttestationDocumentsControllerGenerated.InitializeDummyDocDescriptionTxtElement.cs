@@ -355,7 +355,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			    // A missing perspective falls back to Default here, while View and Modification
 			    // fall back to their own perspective, so the same URL without a Perspective
 			    // parameter opens differently per action.
-			    Model = new ContractAttestationDocumentsModel(ContractAttestationDocumentsInitActionEnum.Index, (ContractAttestationDocumentsPerspectiveEnum)(_currentPerspective ?? ContractAttestationDocumentsPerspectiveEnum.Default));               
+			    Model = new ContractAttestationDocumentsModel(ContractAttestationDocumentsInitActionEnum.Index, _currentPerspective ?? ContractAttestationDocumentsPerspectiveEnum.Default);               
                 AfterModelInstanciation();
                 
                 InitializeModelAttributes();
@@ -447,7 +447,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 BeforeModelInstanciation();
 			    // Without a Perspective parameter the View action opens in the View perspective.
-			    Model = new ContractAttestationDocumentsModel(ContractAttestationDocumentsInitActionEnum.View, (ContractAttestationDocumentsPerspectiveEnum)(_currentPerspective ?? ContractAttestationDocumentsPerspectiveEnum.View));               
+			    Model = new ContractAttestationDocumentsModel(ContractAttestationDocumentsInitActionEnum.View, _currentPerspective ?? ContractAttestationDocumentsPerspectiveEnum.View);               
                 AfterModelInstanciation();
                 
                 InitializeModelAttributes();
@@ -527,7 +527,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 BeforeModelInstanciation();
 			    // Without a Perspective parameter the Modification action opens in the
 			    // Modification perspective.
-			    Model = new ContractAttestationDocumentsModel(ContractAttestationDocumentsInitActionEnum.Modification, (ContractAttestationDocumentsPerspectiveEnum)(_currentPerspective ?? ContractAttestationDocumentsPerspectiveEnum.Modification));               
+			    Model = new ContractAttestationDocumentsModel(ContractAttestationDocumentsInitActionEnum.Modification, _currentPerspective ?? ContractAttestationDocumentsPerspectiveEnum.Modification);               
                 AfterModelInstanciation();
                 
                 InitializeModelAttributes();

@@ -427,7 +427,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         // aligned.
                         sentenceValues.Add(new { code = "", value = valueItem.HasValue ? valueItem.Value : string.Empty });
                     }
-                    ((MVCViewElement)_spnHereIsAListOfDocumentsYouCanAsGen).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+                    _spnHereIsAListOfDocumentsYouCanAsGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
             }
         }

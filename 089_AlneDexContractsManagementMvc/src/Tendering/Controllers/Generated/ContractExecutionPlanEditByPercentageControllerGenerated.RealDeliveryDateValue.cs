@@ -141,13 +141,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // is replaced by a StringFormatValueWrapper; it then serialises each format value
                 // into data-sentencevalues, substituting an empty string for any value that has
                 // none.
-                if (((object)(this._lblExpectedExecutionLabel.Text as StringFormatValueWrapper) != null))
+                if ((this._lblExpectedExecutionLabel.Text as StringFormatValueWrapper != null))
                 {
                     List<object> values = new List<object>();
                     StringFormatValueWrapper text1 = this._lblExpectedExecutionLabel.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<string> s in text1.Values)
                     {
-                        values.Add(new { name = string.Empty, value = ((IValueWrapper)s).HasValue ? s.Value : string.Empty});
+                        values.Add(new { name = string.Empty, value = s.HasValue ? s.Value : string.Empty});
                     }
                     this._lblExpectedExecutionLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(values);
                 }

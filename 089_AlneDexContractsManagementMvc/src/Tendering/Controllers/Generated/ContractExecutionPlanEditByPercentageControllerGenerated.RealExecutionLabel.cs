@@ -102,7 +102,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     {
                         jsonSentenceValues.Add(new {
                                     Name = string.Empty,
-                                    Value = (((IValueWrapper)g).HasValue ? g.Value : string.Empty)});
+                                    Value = (g.HasValue ? g.Value : string.Empty)});
                     }
                     this._lblRealExecutionLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(jsonSentenceValues);
                 }
@@ -280,7 +280,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     {
                         jsonSentenceValues.Add(new {
                                     Name = string.Empty,
-                                    Value = (((IValueWrapper)g).HasValue ? g.Value : string.Empty)});
+                                    Value = (g.HasValue ? g.Value : string.Empty)});
                     }
                     this._lblPlanDescriptionLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(jsonSentenceValues);
                 }

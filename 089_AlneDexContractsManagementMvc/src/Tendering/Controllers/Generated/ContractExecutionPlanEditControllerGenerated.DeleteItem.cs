@@ -301,7 +301,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 Model.RemoveIds.OriginalValue = Model.RemoveIds.Value;
                 foreach (var item in resp.RemoveIds.Items)
                 {
-                    Model.RemoveIds.Value.AddChildNode(new Int64ValueNode((long) item));
+                    Model.RemoveIds.Value.AddChildNode(new Int64ValueNode(item));
                 }
             }
             if (resp.Description != null)

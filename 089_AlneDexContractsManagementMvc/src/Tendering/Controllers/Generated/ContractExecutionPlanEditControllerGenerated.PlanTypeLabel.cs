@@ -137,7 +137,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     {
                         // A value with no content becomes an empty string, so the list always has
                         // as many entries as there are format values.
-                        sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { Key = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
                     }
                     // The list is serialized for use inside an HTML attribute, which passes the
                     // sentence values to the page.
@@ -192,7 +192,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     List<object> sentenceValues = new List<object>();
                     foreach (IValueWrapper<string> value in lblPlanTypeValueFormat.Values)
                     {
-                        sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { Key = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
                     }
                     _lblPlanTypeValue.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
@@ -295,7 +295,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     List<object> sentenceValues = new List<object>();
                     foreach (IValueWrapper<string> value in lblPlanStateLabelFormat.Values)
                     {
-                        sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { Key = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
                     }
                     _lblPlanStateLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }

@@ -29,7 +29,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     result.Id = string.Format("spnbilItemCode_{0}", rowIdxPlannedItemReception);
     // A lambda, so the bound field is read from item when the element asks for it, not when the
     // span is built.
-    result.ValueNode = ()=>((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineItemCode;
+    result.ValueNode = ()=>item.Value.BusinessItemLineItemCode;
     result.ParentElement = itemColColumn;
 	
 	// When item has no value, or the code field has none, the text stays null and no node id is
@@ -53,11 +53,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     // disabled fields get no tree identifier.
     if(item.HasValue && !object.ReferenceEquals(((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineItemCode, null) && ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineItemCode.IsEnabled)
     {
-        var viewElementTreeNodeIdentifier = new MVCViewElementNodeIdentifier(((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineItemCode);
+        var viewElementTreeNodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.BusinessItemLineItemCode);
         // The node name matches the span id, which ties the model field to this element in the
         // page's element tree.
         viewElementTreeNodeIdentifier.Name = string.Format("spnbilItemCode_{0}", rowIdxPlannedItemReception);
-        ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineItemCode.NodeId = viewElementTreeNodeIdentifier;
+        item.Value.BusinessItemLineItemCode.NodeId = viewElementTreeNodeIdentifier;
     }
 	return result;
     }
@@ -72,7 +72,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     // Id and node name share the "spnbilItemDescription_" prefix with the row index; changing one
     // without the other breaks the link between field and element.
     result.Id = string.Format("spnbilItemDescription_{0}", rowIdxPlannedItemReception);
-    result.ValueNode = ()=>((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineDescription;
+    result.ValueNode = ()=>item.Value.BusinessItemLineDescription;
     result.ParentElement = descriptionColColumn;
 	
 	result.Text = item.HasValue && ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineDescription.HasValue ? ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineDescription
@@ -90,9 +90,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     // Only a present, enabled description field is tagged with a node identifier.
     if(item.HasValue && !object.ReferenceEquals(((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineDescription, null) && ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineDescription.IsEnabled)
     {
-        var viewElementTreeNodeIdentifier = new MVCViewElementNodeIdentifier(((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineDescription);
+        var viewElementTreeNodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.BusinessItemLineDescription);
         viewElementTreeNodeIdentifier.Name = string.Format("spnbilItemDescription_{0}", rowIdxPlannedItemReception);
-        ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineDescription.NodeId = viewElementTreeNodeIdentifier;
+        item.Value.BusinessItemLineDescription.NodeId = viewElementTreeNodeIdentifier;
     }
 	return result;
     }
@@ -106,7 +106,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     result.Controller = this;    
     // For example, row 0 gives "spnbilItemUnit_0", reused below as the node name.
     result.Id = string.Format("spnbilItemUnit_{0}", rowIdxPlannedItemReception);
-    result.ValueNode = ()=>((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineUnit;
+    result.ValueNode = ()=>item.Value.BusinessItemLineUnit;
     result.ParentElement = unitColColumn;
 	
 	result.Text = item.HasValue && ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineUnit.HasValue ? ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineUnit
@@ -124,9 +124,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     // Only a present, enabled unit field is tagged with a node identifier.
     if(item.HasValue && !object.ReferenceEquals(((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineUnit, null) && ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineUnit.IsEnabled)
     {
-        var viewElementTreeNodeIdentifier = new MVCViewElementNodeIdentifier(((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineUnit);
+        var viewElementTreeNodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.BusinessItemLineUnit);
         viewElementTreeNodeIdentifier.Name = string.Format("spnbilItemUnit_{0}", rowIdxPlannedItemReception);
-        ((GetBusinessItemLinesByProcurementContractIdQueryResultSetModelGenerated)item.Value).BusinessItemLineUnit.NodeId = viewElementTreeNodeIdentifier;
+        item.Value.BusinessItemLineUnit.NodeId = viewElementTreeNodeIdentifier;
     }
 	return result;
     }

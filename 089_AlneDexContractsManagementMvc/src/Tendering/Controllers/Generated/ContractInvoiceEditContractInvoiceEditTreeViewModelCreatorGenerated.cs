@@ -49,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // one.
             if (ParentModel.ContractInvoiceEditTreeViewModelKey.HasValue)
             {
-                ((AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated.ApprovalWorkflowInstanceTreeViewControllerGenerated)includeElement.IncludedController).ModelKey = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(ParentModel.ContractInvoiceEditTreeViewModelKey.Value);
+                includeElement.IncludedController.ModelKey = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(ParentModel.ContractInvoiceEditTreeViewModelKey.Value);
             }
 
             if (includeElement.IncludedController.Model == null)
@@ -87,7 +87,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // parent's values.
             includeElement.IncludedController.OnAfterModelBinds();
             includeElement.IncludedController.OnBeforeInitializeElements();
-            ((AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated.ApprovalWorkflowInstanceTreeViewControllerGenerated)includeElement.IncludedController).InitializeWorkflowInstanceElement();
+            includeElement.IncludedController.InitializeWorkflowInstanceElement();
             includeElement.IncludedController.OnAfterInitializeElements();
         }
         /// <summary>

@@ -50,7 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 req.MarkAsPaid = _updateMarkAsPaid;
                 req.ShowSpreadsheets = _updateShowSpreadsheets;
                 req.ProcurementContractDocUniqueName = _updateProcurementContractDocUniqueName;
-                ((InitContractInvoiceEditModelRequestMessageGenerated)req).ControllerInitActionName = ContractInvoiceEditInitActionEnum.Update.ToString();
+                req.ControllerInitActionName = ContractInvoiceEditInitActionEnum.Update.ToString();
             }
             // View sends the document and contract identifiers but no approval or payment flags,
             // so the service receives no approve or mark-as-paid request.
@@ -60,7 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 req.ContractUniqueIdentifier = _viewContractUniqueIdentifier;
                 req.IsBuyerSide = _viewIsBuyerSide;
                 req.ShowSpreadsheets = _viewShowSpreadsheets;
-                ((InitContractInvoiceEditModelRequestMessageGenerated)req).ControllerInitActionName = ContractInvoiceEditInitActionEnum.View.ToString();
+                req.ControllerInitActionName = ContractInvoiceEditInitActionEnum.View.ToString();
             }
             // Create sends no document identifier because the invoice does not yet exist; only the
             // owning contract and the side and spreadsheet flags are passed.
@@ -69,7 +69,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 req.ContractUniqueIdentifier = _createContractUniqueIdentifier;
                 req.IsBuyerSide = _createIsBuyerSide;
                 req.ShowSpreadsheets = _createShowSpreadsheets;
-                ((InitContractInvoiceEditModelRequestMessageGenerated)req).ControllerInitActionName = ContractInvoiceEditInitActionEnum.Create.ToString();
+                req.ControllerInitActionName = ContractInvoiceEditInitActionEnum.Create.ToString();
             }
         }
 
@@ -85,67 +85,67 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Each invoice case first checks CurrentInvoice.HasValue, so while no invoice is
                 // loaded every invoice path resolves to null instead of throwing.
                 case "Model_CurrentInvoice_ObligedInvoiceElectronically":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ObligedInvoiceElectronically;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.ObligedInvoiceElectronically;
                 break; 
                 case "Model_CurrentInvoice_CUFECode":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).CUFECode;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.CUFECode;
                 break; 
                 case "Model_CurrentInvoice_PaymentPlanValue":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).PaymentPlanValue;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.PaymentPlanValue;
                 break; 
                 case "Model_CurrentInvoice_InvoiceNumber":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).InvoiceNumber;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.InvoiceNumber;
                 break; 
                 case "Model_CurrentInvoice_ExpectedInvoiceIssueDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ExpectedInvoiceIssueDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.ExpectedInvoiceIssueDate;
                 break; 
                 case "Model_CurrentInvoice_IssueDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).IssueDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.IssueDate;
                 break; 
                 case "Model_CurrentInvoice_DueDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).DueDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.DueDate;
                 break; 
                 case "Model_CurrentInvoice_ExpectedTotalValue":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ExpectedTotalValue;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.ExpectedTotalValue;
                 break; 
                 case "Model_CurrentInvoice_NetValue":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).NetValue;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.NetValue;
                 break; 
                 case "Model_CurrentInvoice_TotalValue":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).TotalValue;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.TotalValue;
                 break; 
                 case "Model_CurrentInvoice_Notes":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).Notes;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.Notes;
                 break; 
                 case "Model_CurrentInvoice_OriginalDeliveryDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).OriginalDeliveryDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.OriginalDeliveryDate;
                 break; 
                 case "Model_CurrentInvoice_CaseNumber":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).CaseNumber;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.CaseNumber;
                 break; 
                 case "Model_CurrentInvoice_OriginalReceptionDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).OriginalReceptionDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.OriginalReceptionDate;
                 break; 
                 case "Model_CurrentInvoice_PaymentEstimatedDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).PaymentEstimatedDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.PaymentEstimatedDate;
                 break; 
                 case "Model_CurrentInvoice_AmortizationPercentage":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationPercentage;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.AmortizationPercentage;
                 break; 
                 case "Model_CurrentInvoice_AmortizationValue":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.AmortizationValue;
                 break; 
                 case "Model_CurrentInvoice_ValueToPay":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ValueToPay;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.ValueToPay;
                 break; 
                 case "Model_CurrentInvoice_AssociatedBudgetItemId":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AssociatedBudgetItemId;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.AssociatedBudgetItemId;
                 break; 
                 case "Model_CurrentInvoice_AssociatedExecutionPlanItemName":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AssociatedExecutionPlanItemName;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.AssociatedExecutionPlanItemName;
                 break; 
                 case "Model_CurrentInvoice_ApprovalState":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ApprovalState;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.ApprovalState;
                 break; 
                 // This path reads straight from the model and, unlike every other case, does not
                 // depend on a current invoice being present.
@@ -153,25 +153,25 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 result = Model.ApprovalInformation;
                 break; 
                 case "Model_CurrentInvoice_ApprovalDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ApprovalDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.ApprovalDate;
                 break; 
                 case "Model_CurrentInvoice_RejectReason":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).RejectReason;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.RejectReason;
                 break; 
                 case "Model_CurrentInvoice_IsPaid":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).IsPaid;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.IsPaid;
                 break; 
                 case "Model_CurrentInvoice_RealPaymentDate":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).RealPaymentDate;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.RealPaymentDate;
                 break; 
                 case "Model_CurrentInvoice_SupplierAttachments":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).SupplierAttachments;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.SupplierAttachments;
                 break; 
                 case "Model_CurrentInvoice_Spreadsheets":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).Spreadsheets;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.Spreadsheets;
                 break; 
                 case "Model_CurrentInvoice_BuyerAttachments":
-                if (Model.CurrentInvoice.HasValue) result = ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).BuyerAttachments;
+                if (Model.CurrentInvoice.HasValue) result = Model.CurrentInvoice.Value.BuyerAttachments;
                 break; 
             }
             // Any unmatched path, or an invoice that has no value, leaves result null, and the
@@ -184,7 +184,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // Unlike the path resolver, this does not test CurrentInvoice.HasValue, so callers
             // must only use it once an invoice is loaded.
-            return ( (ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ObligedInvoiceElectronically;
+            return Model.CurrentInvoice.Value.ObligedInvoiceElectronically;
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // The box is built only once per controller. Later calls find the field set and return
             // without touching it, so changes to the model after the first call do not reach
             // MinValue, MaxValue or NodeId.
-            if ((object)this._nbxAmortizationPercentageValue == null) {
+            if (this._nbxAmortizationPercentageValue == null) {
                 StringValueWrapper tooltipWrapper = new StringValueWrapper("");
                 ContractInvoiceEditControllerGenerated thisReference = this;
                 MvcViewNumericBox mvcViewNumericBoxLocal = new MvcViewNumericBox("ContractsManagement.Tendering.ContractInvoiceEdit.nbxAmortizationPercentageValue") {
@@ -55,7 +55,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         // This delegate reads the model each time it runs, so the bound node
                         // follows any later replacement of CurrentInvoice. The Value set below is
                         // taken once, at build time.
-                        return ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).AmortizationPercentage;
+                        return this.Model.CurrentInvoice.Value.AmortizationPercentage;
                     }
 , 
                     IsEnabled = false, 
@@ -71,7 +71,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // separate span, spnAmortizationPercentageSymbol.
                 _nbxAmortizationPercentageValue.MaskType = NumberDataMask.Percentage;
                 
-                this._nbxAmortizationPercentageValue.Value = ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).AmortizationPercentage;
+                this._nbxAmortizationPercentageValue.Value = this.Model.CurrentInvoice.Value.AmortizationPercentage;
 
                 // A bound is copied only when the model defines one. Without a bound the box keeps
                 // its own default for MinValue.
@@ -89,9 +89,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 if (this.Model.CurrentInvoice.HasValue && ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).AmortizationPercentage != null && ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).AmortizationPercentage.IsEnabled) {
                     // The identifier wraps the model node and takes the element name, which links
                     // the node back to this box.
-                    MVCViewElementNodeIdentifier _nbxAmortizationPercentageValue_nodeId_LobrireToble = new MVCViewElementNodeIdentifier(((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).AmortizationPercentage);
+                    MVCViewElementNodeIdentifier _nbxAmortizationPercentageValue_nodeId_LobrireToble = new MVCViewElementNodeIdentifier(this.Model.CurrentInvoice.Value.AmortizationPercentage);
                     _nbxAmortizationPercentageValue_nodeId_LobrireToble.Name = "nbxAmortizationPercentageValue";
-                    ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).AmortizationPercentage.NodeId = _nbxAmortizationPercentageValue_nodeId_LobrireToble;
+                    this.Model.CurrentInvoice.Value.AmortizationPercentage.NodeId = _nbxAmortizationPercentageValue_nodeId_LobrireToble;
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual void InitializeAmortizationPercentageSymbolElement() {
             // Built once per controller, like the other elements.
-            if ((object)this._spnAmortizationPercentageSymbol == null) {
+            if (this._spnAmortizationPercentageSymbol == null) {
 				ContractInvoiceEditControllerGenerated thisReference = this;
 				// No resource key is passed, so the text comes only from the literal assigned
 				// below.
@@ -117,7 +117,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
 				// This branch runs only when Text holds a StringFormatValueWrapper. It then writes
 				// the format arguments into data-sentencevalues.
-				if ((object)this._spnAmortizationPercentageSymbol.Text is StringFormatValueWrapper) {
+				if (this._spnAmortizationPercentageSymbol.Text is StringFormatValueWrapper) {
 					var localSentenceValues = new List<object>();
 					StringFormatValueWrapper stringFormat = (object)_spnAmortizationPercentageSymbol.Text as StringFormatValueWrapper;
 					foreach(var valueWrapper in stringFormat.Values){
@@ -138,7 +138,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         public virtual void InitializeBuyerInformationFieldsetGenericContractInformationAmortizationPercentageRowValidationElement() {
             // Empty cell with the "Validation" class. It completes the third column of the
             // percentage row.
-            if ((object)this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationPercentageRowTdValidation == null) {
+            if (this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationPercentageRowTdValidation == null) {
                 ContractInvoiceEditControllerGenerated thisReference = this;
                 MVCViewTableCell mvcViewTableCellLocal = new MVCViewTableCell(null) {
                     Controller = this, 
@@ -155,7 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
         public virtual void InitializeBuyerInformationFieldsetGenericContractInformationAmortizationValueRowElement() {
             // The row and its cells are created once. A second call does not add cells again.
-            if ((object)this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRow == null) {
+            if (this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRow == null) {
                 ContractInvoiceEditControllerGenerated thisReference = this;
                 MVCViewTableRow mvcViewTableRowLocal = new MVCViewTableRow(null) {
                     Controller = this, 
@@ -184,7 +184,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
         public virtual void InitializeBuyerInformationFieldsetGenericContractInformationAmortizationValueRowCell1Element() {
             // Label cell, the first column of the amortization value row.
-            if ((object)this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRowTdCell1 == null) {
+            if (this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRowTdCell1 == null) {
                 ContractInvoiceEditControllerGenerated thisReference = this;
                 MVCViewTableCell mvcViewTableCellLocal = new MVCViewTableCell(null) {
                     Controller = this, 
@@ -205,7 +205,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual void InitializeAmortizationValueLabelElement() {
             // Built once per controller.
-            if ((object)this._spnAmortizationValueLabel == null) {
+            if (this._spnAmortizationValueLabel == null) {
 				// One wrapper serves as text, tooltip and help text. The literal is paired with
 				// the resource key passed to the span constructor.
 				StringValueWrapper tooltipWrapper = new StringValueWrapper("Amortization Value");
@@ -223,7 +223,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                 // Same sentence-value handling as the percentage symbol. It applies only when Text
                 // is a StringFormatValueWrapper.
-                if ((object)this._spnAmortizationValueLabel.Text is StringFormatValueWrapper) {
+                if (this._spnAmortizationValueLabel.Text is StringFormatValueWrapper) {
                     var localSentenceValues = new List<object>();
                     StringFormatValueWrapper stringFormat = (object)_spnAmortizationValueLabel.Text as StringFormatValueWrapper;
                     foreach(var valueWrapper in stringFormat.Values){
@@ -241,7 +241,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
         public virtual void InitializeBuyerInformationFieldsetGenericContractInformationAmortizationValueRowCell2Element() {
             // Field cell, the second column of the amortization value row.
-            if ((object)this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRowTdCell2 == null) {
+            if (this._fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRowTdCell2 == null) {
                 ContractInvoiceEditControllerGenerated thisReference = this;
                 MVCViewTableCell mvcViewTableCellLocal = new MVCViewTableCell(null) {
                     Controller = this, 

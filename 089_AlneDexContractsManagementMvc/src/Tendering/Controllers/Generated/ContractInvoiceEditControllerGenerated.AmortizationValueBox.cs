@@ -38,33 +38,33 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // check above makes repeated calls do nothing.
                 controller._cbxAmortizationValueBox = element;
                 // Value holds the same node that ValueNode returns, so both read one model object.
-                _cbxAmortizationValueBox.Value = ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue;
+                _cbxAmortizationValueBox.Value = Model.CurrentInvoice.Value.AmortizationValue;
                 // MinValue is copied only when the value object exists and its MinValue holds a
                 // number, so an unset limit leaves the box's own default untouched instead of
                 // overwriting it with null.
                 if (((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue != null && ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.MinValue != null && ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.MinValue.HasValue)
                 {
-                    _cbxAmortizationValueBox.MinValue = ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.MinValue;
+                    _cbxAmortizationValueBox.MinValue = Model.CurrentInvoice.Value.AmortizationValue.MinValue;
                 }
 
                 // Same guard as for MinValue: an absent maximum leaves the box unbounded from
                 // above.
                 if (((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue != null && ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.MaxValue != null && ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.MaxValue.HasValue)
                 {
-                    _cbxAmortizationValueBox.MaxValue = ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.MaxValue;
+                    _cbxAmortizationValueBox.MaxValue = Model.CurrentInvoice.Value.AmortizationValue.MaxValue;
                 }
 
                 // The currency comes from the contract rather than from the amount itself, so
                 // every amount on the invoice shows in the contract currency.
-                _cbxAmortizationValueBox.CurrencyCode = ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).ContractCurrencyCode;
+                _cbxAmortizationValueBox.CurrencyCode = Model.CurrentInvoice.Value.ContractCurrencyCode;
                 // NodeId is assigned only when an invoice is present, AmortizationValue is
                 // non-null and the value is enabled; a disabled or missing value keeps whatever
                 // node id it already had.
                 if (this.Model.CurrentInvoice.HasValue && !ReferenceEquals(((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue, null) && ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.IsEnabled)
                 {
-                    var cbxAmortizationValueBoxNodeId = new MVCViewElementNodeIdentifier(((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue);
+                    var cbxAmortizationValueBoxNodeId = new MVCViewElementNodeIdentifier(Model.CurrentInvoice.Value.AmortizationValue);
                     cbxAmortizationValueBoxNodeId.Name = "cbxAmortizationValueBox";
-                    ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.NodeId = cbxAmortizationValueBoxNodeId;
+                    Model.CurrentInvoice.Value.AmortizationValue.NodeId = cbxAmortizationValueBoxNodeId;
                 }
             }
         }
@@ -81,7 +81,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "spnAmortizationValueEmpty",
-                    IsVisible = new DelegateValueWrapper<Boolean?>(() => ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).AmortizationValue.HasValue == false),
+                    IsVisible = new DelegateValueWrapper<Boolean?>(() => Model.CurrentInvoice.Value.AmortizationValue.HasValue == false),
                     ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRowTdCell2
                 };
                 controller._spnAmortizationValueEmpty = element;

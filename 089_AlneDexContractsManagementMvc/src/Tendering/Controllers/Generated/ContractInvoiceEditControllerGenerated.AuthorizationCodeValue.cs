@@ -46,10 +46,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 this._spnAuthorizationCodeValue.Controller = this;
                 this._spnAuthorizationCodeValue.Id = "spnAuthorizationCodeValue";
                 this._spnAuthorizationCodeValue.ValueNode = () => {
-                    return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)(base.Model.CurrentInvoice.Value)).AuthorizationCode;
+                    return base.Model.CurrentInvoice.Value.AuthorizationCode;
                 };
                 this._spnAuthorizationCodeValue.IsVisible = new DelegateValueWrapper<bool?>(() => {
-                    return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)(base.Model.CurrentInvoice.Value)).AuthorizationCode.HasValue;
+                    return base.Model.CurrentInvoice.Value.AuthorizationCode.HasValue;
                     });
                 this._spnAuthorizationCodeValue.ParentElement = this._fdsSupplierInformationFieldsetTblGenericContractInformationTrAuthorizationCodeRowTdCell2;
                 // Text is assigned only when an invoice is present and its code has a value;
@@ -76,9 +76,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                             && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)(base.Model.CurrentInvoice.Value)).AuthorizationCode.IsEnabled)) {
                     // The identifier wraps the model field and is named after the span, which
                     // links the field back to "spnAuthorizationCodeValue".
-                    MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)(base.Model.CurrentInvoice.Value)).AuthorizationCode);
+                    MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(base.Model.CurrentInvoice.Value.AuthorizationCode);
                     identifier.Name = "spnAuthorizationCodeValue";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)(base.Model.CurrentInvoice.Value)).AuthorizationCode.NodeId = identifier;
+                    base.Model.CurrentInvoice.Value.AuthorizationCode.NodeId = identifier;
                 }
             }
         }
@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // This is the exact negation of the value span's visibility test. Exactly one of
                 // the two spans shows: the code, or the dash when the code has no value.
                 this._spnAuthorizationCodeEmpty.IsVisible = new DelegateValueWrapper<bool?>(() => {
-                    return !(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)(base.Model.CurrentInvoice.Value)).AuthorizationCode.HasValue);
+                    return !(base.Model.CurrentInvoice.Value.AuthorizationCode.HasValue);
                     });
                 this._spnAuthorizationCodeEmpty.ParentElement = this._fdsSupplierInformationFieldsetTblGenericContractInformationTrAuthorizationCodeRowTdCell2;
                 // A plain StringValueWrapper, not a format wrapper, so the sentence-values block
@@ -138,7 +138,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 this._trExpectedInvoiceIssueDateRow.IsVisible = new DelegateValueWrapper<bool?>(() => {
                     // IsPaymentPlan.Value.Value unwraps a nullable bool, so it throws if the flag
                     // has no value. The && means it is read only when the date field is visible.
-                    return (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)(base.Model.CurrentInvoice.Value)).ExpectedInvoiceIssueDate.IsVisible && base.Model.IsPaymentPlan.Value.Value);
+                    return (base.Model.CurrentInvoice.Value.ExpectedInvoiceIssueDate.IsVisible && base.Model.IsPaymentPlan.Value.Value);
                     });
                 this._trExpectedInvoiceIssueDateRow.ParentElement = this._fdsSupplierInformationFieldsetTblGenericContractInformation;
                 this._trExpectedInvoiceIssueDateRow.Cells = new MVCViewTableCellCollection();

@@ -174,7 +174,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					Controller = this,
 					Id = "divBuyerAttachmentsGridActions",
-					IsVisible = new DelegateValueWrapper<bool?>(() => { return base.Model.BuyerInformationEditable != null && base.Model.BuyerInformationEditable.Value != null? base.Model.BuyerInformationEditable.Value.Value : (bool)false;}),
+					IsVisible = new DelegateValueWrapper<bool?>(() => { return base.Model.BuyerInformationEditable != null && base.Model.BuyerInformationEditable.Value != null? base.Model.BuyerInformationEditable.Value.Value : false;}),
 					ParentElement = this._fdsBuyerInformationFieldset
 				};
 				// The collection must exist before the buttons are added, and each button is

@@ -170,7 +170,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // this span shows data rather than a translatable caption.
                 this._spnStateValue = new MVCViewSpan(null)
                 {
-                    Controller = this, Id = "spnStateValue", ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)base.Model.CurrentInvoice.Value).State, ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrStateRowTdCell2,
+                    Controller = this, Id = "spnStateValue", ValueNode = () => base.Model.CurrentInvoice.Value.State, ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrStateRowTdCell2,
                 };
                 // Text is only set from State when both CurrentInvoice and State have values,
                 // otherwise it is null. The ValueNode lambda above casts CurrentInvoice.Value
@@ -195,9 +195,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // other.
                 if (base.Model.CurrentInvoice.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)base.Model.CurrentInvoice.Value).State, null) && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)base.Model.CurrentInvoice.Value).State.IsEnabled)
                 {
-                    var __idt = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)base.Model.CurrentInvoice.Value).State);
+                    var __idt = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.CurrentInvoice.Value.State);
                     __idt.Name = "spnStateValue";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)base.Model.CurrentInvoice.Value).State.NodeId = __idt;
+                    base.Model.CurrentInvoice.Value.State.NodeId = __idt;
                 }
             }
         }

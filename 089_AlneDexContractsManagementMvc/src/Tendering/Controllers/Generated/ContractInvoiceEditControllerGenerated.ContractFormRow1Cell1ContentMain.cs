@@ -170,7 +170,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "fdsSupplierInformationFieldset_tblGenericContractInformation_trPaymentIdRow",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => ((ContractInvoiceModelGenerated)Model.CurrentInvoice.Value).PaymentId.HasValue),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.CurrentInvoice.Value.PaymentId.HasValue),
                     ParentElement = this._fdsSupplierInformationFieldsetTblGenericContractInformation,
                 };
                 // The row has three cells in order: label, value, and validation message.

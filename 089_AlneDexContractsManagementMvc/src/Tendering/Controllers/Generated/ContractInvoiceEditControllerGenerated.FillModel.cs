@@ -160,7 +160,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
             else
             {
-                DecimalPlaces = new int?(((int)(resp.DecimalPlaces.GetValueOrDefault())));
+                DecimalPlaces = new int?(resp.DecimalPlaces.GetValueOrDefault());
             }
             // When the response carries no decimal places, Model.DecimalPlaces keeps whatever it
             // held before this call.

@@ -128,7 +128,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ContractInvoiceEditControllerGenerated t = this;
 				var elem = new MVCViewSpan("ContractsManagement.Tendering.ContractInvoiceEdit.spnOriginalReceptionDateLabel")
 				{
-					Controller = (MVCControllerBase)this,
+					Controller = this,
 					Id = @"spnOriginalReceptionDateLabel",
 					ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrOriginalReceptionDateRowTdCell1,
 					HelpText = __text,
@@ -196,11 +196,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// false" binds to the whole && chain and changes nothing.
 				var elem = new MVCViewDateTimeBox("ContractsManagement.Tendering.ContractInvoiceEdit.dtmbOriginalReceptionDateValue")
 				{
-					Controller = (MVCControllerBase)this,
+					Controller = this,
 					Id = @"dtmbOriginalReceptionDateValue",
 					Name = @"dtmbOriginalReceptionDateValue",
 					ValueNode = () => base.Model.CurrentInvoice.Value.OriginalReceptionDate,
-					IsEnabled = base.Model.HasAccessToWriteInvoice.HasValue && base.Model.HasAccessToWriteInvoice.Value.Value && base.Model.CurrentInvoice.Value.OriginalReceptionDate.IsEnabled && !object.Equals((AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceStateDataContract?)base.Model.CurrentInvoice.Value.BaseState.Value, (AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceStateDataContract?)AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceStateDataContract.Cancelled) ? true : false,
+					IsEnabled = base.Model.HasAccessToWriteInvoice.HasValue && base.Model.HasAccessToWriteInvoice.Value.Value && base.Model.CurrentInvoice.Value.OriginalReceptionDate.IsEnabled && !object.Equals(base.Model.CurrentInvoice.Value.BaseState.Value, (AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceStateDataContract?)AlneDex.Services.Marketplace.Contracts.Tendering.InvoiceStateDataContract.Cancelled) ? true : false,
 					ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrOriginalReceptionDateRowTdCell2,
 					HelpText = __helpText,
 					Title = __helpText,
@@ -306,7 +306,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ContractInvoiceEditControllerGenerated t = this;
 				var elem = new MVCViewSpan("ContractsManagement.Tendering.ContractInvoiceEdit.spnPaymentEstimatedDateLabel")
 				{
-					Controller = (MVCControllerBase)this,
+					Controller = this,
 					Id = @"spnPaymentEstimatedDateLabel",
 					ParentElement = this._fdsBuyerInformationFieldsetTblGenericContractInformationTrPaymentEstimatedDateRowTdCell1,
 					HelpText = __text,

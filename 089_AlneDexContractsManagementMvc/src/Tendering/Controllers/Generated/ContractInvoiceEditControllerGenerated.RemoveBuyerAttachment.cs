@@ -72,7 +72,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Links the button to the ContractInvoiceEdit.RemoveDocuments service action
             // configuration.
             this.GetServiceActionConfiguration(new List<string> {"ContractInvoiceEdit.RemoveDocuments"},
-               (MVCViewElement) this._btnRemoveBuyerAttachment);
+               this._btnRemoveBuyerAttachment);
          }
       }
 

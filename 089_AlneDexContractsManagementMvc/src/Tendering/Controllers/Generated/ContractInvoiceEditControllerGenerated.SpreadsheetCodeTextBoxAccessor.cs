@@ -61,7 +61,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             public Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetPaymentDeadlineNode() {
                 // The cast requires item.Value to be a SpreadsheetModelGenerated. Any other value
                 // type throws InvalidCastException rather than returning null.
-                return ((SpreadsheetModelGenerated)item.Value).PaymentDeadline;
+                return item.Value.PaymentDeadline;
             }
 
             public Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement GetDateBox() {

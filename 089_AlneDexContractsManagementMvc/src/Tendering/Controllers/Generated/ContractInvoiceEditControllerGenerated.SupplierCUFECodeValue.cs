@@ -52,7 +52,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 viewElementLocal0.Name = "txtSupplierCUFECodeValue";
                 // ValueNode is a lambda and reads the model when it is invoked, while Value below
                 // is copied once at initialization.
-                viewElementLocal0.ValueNode = () => ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).@CUFECode;
+                viewElementLocal0.ValueNode = () => this.Model.CurrentInvoice.Value.@CUFECode;
                 // The box is editable only while CUFEState is null, has no value, or holds false,
                 // and the invoice base state is none of Submitted, Paid, Rejected, Cancelled or
                 // Archived. Both halves must hold, so a Draft invoice with CUFEState true stays
@@ -72,7 +72,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 viewElementLocal0.HelpText = logicalExpression0;
                 viewElementLocal0.Title = logicalExpression0;
                 viewElementLocal0.DataFormat = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewDataFormatEnum.String;
-                viewElementLocal0.Value = ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).@CUFECode;
+                viewElementLocal0.Value = this.Model.CurrentInvoice.Value.@CUFECode;
                 // Input is limited to 96 characters.
                 viewElementLocal0.MaxLength = 96;
                 // The field is assigned before the style attribute is added, because the next line
@@ -82,7 +82,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // The node id is set only when an invoice is loaded and its CUFECode node exists.
                 // This guard comes after the enabled and value reads above, which have already
                 // dereferenced the same node, so it protects only this block.
-                if ((this.Model.CurrentInvoice.HasValue && (((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).@CUFECode != null))) {
+                if ((this.Model.CurrentInvoice.HasValue && (this.Model.CurrentInvoice.Value.@CUFECode != null))) {
                     // Only an enabled CUFECode node gets an identifier, so a disabled node is left
                     // without a NodeId that ties it back to the text box.
                     if ((((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).@CUFECode.IsEnabled == true)) {
@@ -90,7 +90,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                         // The node identifier name matches the element Id and Name, which keeps
                         // the model node and the rendered input tied to the same key.
                         nodeIdentifer0.@Name = "txtSupplierCUFECodeValue";
-                        ((ContractInvoiceModelGenerated)this.Model.CurrentInvoice.Value).@CUFECode.NodeId = nodeIdentifer0;
+                        this.Model.CurrentInvoice.Value.@CUFECode.NodeId = nodeIdentifer0;
                     }
                 }
             }

@@ -96,7 +96,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {            
             // Casts the current item to the generated model type; this throws if Value is null or
             // of another type.
-            return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFCommitmentIntegrationItemModelGenerated)Model.CurrentSIIFCommitmentIntegrationItem.Value).CommitmentType;
+            return Model.CurrentSIIFCommitmentIntegrationItem.Value.CommitmentType;
         }
         private bool? IsEditOrCreatePerspective()
         {            
@@ -107,7 +107,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         private MVCViewElement GetOptionsToSelectRadioButtonGroup()
         {            
-            return (MVCViewElement)_rdbgOptionsToSelectRadioButton;
+            return _rdbgOptionsToSelectRadioButton;
         }
         /// <summary>
         /// Builds one radio button per commitment type value. The element key, the text and the

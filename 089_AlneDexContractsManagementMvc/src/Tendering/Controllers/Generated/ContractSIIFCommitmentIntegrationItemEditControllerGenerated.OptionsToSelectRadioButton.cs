@@ -39,7 +39,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 
                 this._rdbgOptionsToSelectRadioButton.Id = "rdbgOptionsToSelectRadioButton";
                 this._rdbgOptionsToSelectRadioButton.Name = "rdbgOptionsToSelectRadioButton";
-                this._rdbgOptionsToSelectRadioButton.ValueNode = () => ((SIIFCommitmentIntegrationItemModelGenerated)this.Model.CurrentSIIFCommitmentIntegrationItem.Value).CommitmentType;
+                this._rdbgOptionsToSelectRadioButton.ValueNode = () => this.Model.CurrentSIIFCommitmentIntegrationItem.Value.CommitmentType;
                 // The group is shown only in the Edit and Create perspectives. The View
                 // perspective uses the label defined further down in its place.
                 this._rdbgOptionsToSelectRadioButton.IsVisible = new DelegateValueWrapper<bool?>(() => 
@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // binds the model node to this element.
                 if(this.Model.CurrentSIIFCommitmentIntegrationItem.HasValue && !object.ReferenceEquals(((SIIFCommitmentIntegrationItemModelGenerated)this.Model.CurrentSIIFCommitmentIntegrationItem.Value).CommitmentType, null) && ((SIIFCommitmentIntegrationItemModelGenerated)this.Model.CurrentSIIFCommitmentIntegrationItem.Value).CommitmentType.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier __innerOptionsToSelectRadioButtonNodeId = new MVCViewElementNodeIdentifier(((SIIFCommitmentIntegrationItemModelGenerated)this.Model.CurrentSIIFCommitmentIntegrationItem.Value).CommitmentType);
+                    MVCViewElementNodeIdentifier __innerOptionsToSelectRadioButtonNodeId = new MVCViewElementNodeIdentifier(this.Model.CurrentSIIFCommitmentIntegrationItem.Value.CommitmentType);
                     __innerOptionsToSelectRadioButtonNodeId.Name = "rdbgOptionsToSelectRadioButton";
                     this.Model.CurrentSIIFCommitmentIntegrationItem.Value.CommitmentType.NodeId = __innerOptionsToSelectRadioButtonNodeId;
                 }

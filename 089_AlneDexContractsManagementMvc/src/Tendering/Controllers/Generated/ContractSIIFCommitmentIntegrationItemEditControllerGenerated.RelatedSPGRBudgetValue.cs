@@ -39,13 +39,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // an empty SPGRItems list yields a dropdown with no options.
                 _selRelatedSPGRBudgetValue = new MVCViewSelect("ContractsManagement.Tendering.ContractSIIFCommitmentIntegrationItemEdit.selRelatedSPGRBudgetValue")
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "selRelatedSPGRBudgetValue",
                     Name = "selRelatedSPGRBudgetValue",
                     ValueNode = () => Model.CurrentSIIFCommitmentIntegrationItem.Value.RelatedSPGRBudgetItemId,
 
                     IsEnabled = Object.Equals(Model.CurrentPerspective, ContractSIIFCommitmentIntegrationItemEditPerspectiveEnum.Edit) || Object.Equals(Model.CurrentPerspective, ContractSIIFCommitmentIntegrationItemEditPerspectiveEnum.Create),
-                    ParentElement = (MVCViewElement)_trRelatedSPGRBudgetRowTdCell2,
+                    ParentElement = _trRelatedSPGRBudgetRowTdCell2,
                     HelpText = help,
 							        Title = help,
                     LoadMSDropdownScript = false,
@@ -87,7 +87,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			if (_trRelatedSPGRBudgetRowTdCell3 == null)
 				_trRelatedSPGRBudgetRowTdCell3 = new MVCViewTableCell(null)
 				{
-					Controller = (MVCControllerBase)this,
+					Controller = this,
 					Id = "trRelatedSPGRBudgetRow_tdCell3",
 					CssClass = "Validation",
 					ParentElement = (MVCViewElement)_trRelatedSPGRBudgetRow
@@ -110,11 +110,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // missing type from throwing, and it simply hides the row.
                 _trRelatedSPGRBudgetUsedValueRow = new MVCViewTableRow(null)
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "trRelatedSPGRBudgetUsedValueRow",
                     IsVisible = new DelegateValueWrapper<bool?>(() => (Object.Equals(Model.CurrentPerspective, ContractSIIFCommitmentIntegrationItemEditPerspectiveEnum.View) && (Model.CurrentSIIFCommitmentIntegrationItem.Value.CommitmentType != null && Model.CurrentSIIFCommitmentIntegrationItem.Value.CommitmentType.Value != null && Object.Equals(Model.CurrentSIIFCommitmentIntegrationItem.Value.CommitmentType.Value, CommitmentTypeDataContract.Vendor)))),
 
-                    ParentElement = (MVCViewElement)_fdsSIIFCommitmentIntegrationItemTblSIIFCommitmentIntegrationItemTable
+                    ParentElement = _fdsSIIFCommitmentIntegrationItemTblSIIFCommitmentIntegrationItemTable
                 };
 
                 // Cells are created in label, field, validation order, and that order is the
@@ -141,10 +141,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 _trRelatedSPGRBudgetUsedValueRowTdCell1 = new MVCViewTableCell(null)
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "trRelatedSPGRBudgetUsedValueRow_tdCell1",
                     CssClass = "Label",
-                    ParentElement = (MVCViewElement)_trRelatedSPGRBudgetUsedValueRow
+                    ParentElement = _trRelatedSPGRBudgetUsedValueRow
                 };
 
                 // The child collection must exist before the label is added to it.
@@ -167,9 +167,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                 _lblRelatedSPGRBudgetUsedValueLabel = new MVCViewLabel("ContractsManagement.Tendering.ContractSIIFCommitmentIntegrationItemEdit.lblRelatedSPGRBudgetUsedValueLabel")
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "lblRelatedSPGRBudgetUsedValueLabel",
-                    ParentElement = (MVCViewElement)_trRelatedSPGRBudgetUsedValueRowTdCell1,
+                    ParentElement = _trRelatedSPGRBudgetUsedValueRowTdCell1,
                     HelpText = help,
 		            Title = help,
                     Text = help
@@ -205,10 +205,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             {
                 _trRelatedSPGRBudgetUsedValueRowTdCell2 = new MVCViewTableCell(null)
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "trRelatedSPGRBudgetUsedValueRow_tdCell2",
                     CssClass = "Field",
-                    ParentElement = (MVCViewElement)_trRelatedSPGRBudgetUsedValueRow
+                    ParentElement = _trRelatedSPGRBudgetUsedValueRow
                 };
 
                 // The child collection is created before the field element is initialized and

@@ -45,7 +45,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // ValueNode.
                 element.ValueNode = () => 
 {
-return ((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationItem).Value).Balance; 
+return (this.Model.CurrentSIIFIntegrationItem).Value.Balance; 
 }
 ;
                 // Enabled state is computed once, when the element is first created. A perspective
@@ -57,7 +57,7 @@ return ((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationIte
 
                 this._cbxSIIFIntegrationItemBalanceTextbox = element;
 
-                _cbxSIIFIntegrationItemBalanceTextbox.Value = ((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationItem).Value).Balance;
+                _cbxSIIFIntegrationItemBalanceTextbox.Value = (this.Model.CurrentSIIFIntegrationItem).Value.Balance;
                 // The bound is copied only when the Balance node exists and its MinValue carries a
                 // value. Otherwise the box keeps its own default minimum.
                 if (((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationItem).Value).Balance != null && ((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationItem).Value).Balance.MinValue != null && this.Model.CurrentSIIFIntegrationItem.Value.Balance.MinValue.HasValue)
@@ -73,7 +73,7 @@ return ((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationIte
                     MVCViewElementNodeIdentifier _identifier1_0_0_0 = new MVCViewElementNodeIdentifier(((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationItem).Value).Balance);
                     _identifier1_0_0_0.Name = "cbxSIIFIntegrationItemBalanceTextbox";
 
-                    ((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationItem).Value).Balance.NodeId = _identifier1_0_0_0;
+                    (this.Model.CurrentSIIFIntegrationItem).Value.Balance.NodeId = _identifier1_0_0_0;
                 }
             }
            
@@ -178,7 +178,7 @@ return ((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationIte
                 // node.
                 element.IsVisible = (new DelegateValueWrapper<bool?>(() => 
 {
-return !(((SIIFIntegrationItemModelGenerated)(this.Model.CurrentSIIFIntegrationItem).Value).ItemType == null) && ((this.Model.CurrentSIIFIntegrationItem ).Value.ItemType).Value.HasValue; 
+return !((this.Model.CurrentSIIFIntegrationItem).Value.ItemType == null) && ((this.Model.CurrentSIIFIntegrationItem ).Value.ItemType).Value.HasValue; 
 }
 ));
                 element.ParentElement = this._fdsSIIFIntegrationItemTblSIIFIntegrationItemTable;

@@ -43,7 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// parent link to be set.
 				_btnLocationButton = new MVCViewButton()
 				{
-					Controller = (MVCControllerBase) this,
+					Controller = this,
 					Id = "btnLocationButton",
 					ParentElement = _lkpLocation
 				};
@@ -112,7 +112,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		{
 			var span = new MVCViewSpan()
 			{
-				Controller = (MVCControllerBase) this,
+				Controller = this,
 				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationCode_{0}", rowIdxAutoCompleteLocation),
 				ValueNode = () => item.Value.Code,
 				ParentElement = parent
@@ -150,7 +150,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		{
 			var span = new MVCViewSpan()
 			{
-				Controller = (MVCControllerBase) this,
+				Controller = this,
 				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnLocationSeparator_{0}", rowIdxAutoCompleteLocation),
 				ParentElement = parent
 			};
@@ -177,7 +177,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		{
 			var span = new MVCViewSpan()
 			{
-				Controller = (MVCControllerBase) this,
+				Controller = this,
 				Id = string.Format("lkpLocation_acplAutoCompleteLocation_spnItemLocationName_{0}", rowIdxAutoCompleteLocation),
 				ValueNode = () => item.Value.Description,
 				ParentElement = parent
@@ -214,7 +214,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_tblContentTableTrRowLocationTdCell3 = new MVCViewTableCell()
 				{
-					Controller = (MVCControllerBase) this,
+					Controller = this,
 					Id = "tblContentTable_trRowLocation_tdCell3",
 					CssClass = "Validation",
 					ParentElement = _tblContentTableTrRowLocation
@@ -232,7 +232,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_tblContentTableTrRowCountry = new MVCViewTableRow()
 				{
-					Controller = (MVCControllerBase) this,
+					Controller = this,
 					Id = "tblContentTable_trRowCountry",
 					ParentElement = _tblContentTable
 				};
@@ -254,7 +254,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				_tblContentTableTrRowCountryTdCell1 = new MVCViewTableCell()
 				{
-					Controller = (MVCControllerBase) this,
+					Controller = this,
 					Id = "tblContentTable_trRowCountry_tdCell1",
 					CssClass = "Label",
 					ParentElement = _tblContentTableTrRowCountry
@@ -280,7 +280,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// the label receives as its text.
 				_lblCountryLabel = new MVCViewLabel(@"ContractsManagement.Tendering.LocationEditInContractsManagement.lblCountryLabel")
 				{
-					Controller = (MVCControllerBase) this,
+					Controller = this,
 					Id = "lblCountryLabel",
 					ParentElement = _tblContentTableTrRowCountryTdCell1,
 					HelpText = value,

@@ -56,7 +56,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // The value node is read each time it is evaluated, so it follows whatever
                 // location the model holds then. The Value below is a one-time snapshot taken now.
                 newElement.ValueNode = (() => {
-                    return ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeDegrees;
+                    return this.Model.CurrentLocation.Value.LongitudeDegrees;
                 });
                 // The box is disabled only in the ViewLocation perspective and editable in every
                 // other one. object.Equals compares by value, so a boxed perspective still
@@ -65,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 newElement.ParentElement = this._tblContentTableTrGeoLocationHeadersTdCell2TblGeoLocationTableTrRow3TdCell2;
                 newElement.HelpText = wrappedString1934;
                 newElement.Title = wrappedString1934;
-                newElement.Value = ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeDegrees;
+                newElement.Value = this.Model.CurrentLocation.Value.LongitudeDegrees;
                 // Entry is limited to 100 characters.
                 newElement.MaxLength = 100;
                 // The field is set before the node identifier is attached, so the box is already
@@ -81,7 +81,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                             // The identifier name equals the element Id and Name, so the model
                             // node and the text box are linked by that one name.
                             newNodeIdentifier.Name = "txtLongitudeDegressGen";
-                            ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeDegrees.NodeId = newNodeIdentifier;
+                            this.Model.CurrentLocation.Value.LongitudeDegrees.NodeId = newNodeIdentifier;
                         }
                     }
                 }
@@ -126,14 +126,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 newElement.Id = "txtLongitudeMinutesGen";
                 newElement.Name = "txtLongitudeMinutesGen";
                 newElement.ValueNode = (() => {
-                    return ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeMinutes;
+                    return this.Model.CurrentLocation.Value.LongitudeMinutes;
                 });
                 // The box is editable in every perspective except ViewLocation.
                 newElement.IsEnabled = !object.Equals(this.Model.CurrentPerspective, LocationEditInContractsManagementPerspectiveEnum.ViewLocation);
                 newElement.ParentElement = this._tblContentTableTrGeoLocationHeadersTdCell2TblGeoLocationTableTrRow3TdCell3;
                 newElement.HelpText = wrappedString1935;
                 newElement.Title = wrappedString1935;
-                newElement.Value = ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeMinutes;
+                newElement.Value = this.Model.CurrentLocation.Value.LongitudeMinutes;
                 newElement.MaxLength = 100;
                 instance._txtLongitudeMinutesGen = newElement;
                 // An identifier is attached only for an existing, non-null and enabled minutes
@@ -143,7 +143,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                         if (((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeMinutes.IsEnabled) {
                             MVCViewElementNodeIdentifier newNodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeMinutes);
                             newNodeIdentifier.Name = "txtLongitudeMinutesGen";
-                            ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeMinutes.NodeId = newNodeIdentifier;
+                            this.Model.CurrentLocation.Value.LongitudeMinutes.NodeId = newNodeIdentifier;
                         }
                     }
                 }
@@ -183,14 +183,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 newElement.Id = "txtLongitudeSecondsGen";
                 newElement.Name = "txtLongitudeSecondsGen";
                 newElement.ValueNode = (() => {
-                    return ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeSeconds;
+                    return this.Model.CurrentLocation.Value.LongitudeSeconds;
                 });
                 // The box is editable in every perspective except ViewLocation.
                 newElement.IsEnabled = !object.Equals(this.Model.CurrentPerspective, LocationEditInContractsManagementPerspectiveEnum.ViewLocation);
                 newElement.ParentElement = this._tblContentTableTrGeoLocationHeadersTdCell2TblGeoLocationTableTrRow3TdCell4;
                 newElement.HelpText = wrappedString1936;
                 newElement.Title = wrappedString1936;
-                newElement.Value = ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeSeconds;
+                newElement.Value = this.Model.CurrentLocation.Value.LongitudeSeconds;
                 newElement.MaxLength = 100;
                 instance._txtLongitudeSecondsGen = newElement;
                 // An identifier is attached only for an existing, non-null and enabled seconds
@@ -200,7 +200,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                         if (((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeSeconds.IsEnabled) {
                             MVCViewElementNodeIdentifier newNodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeSeconds);
                             newNodeIdentifier.Name = "txtLongitudeSecondsGen";
-                            ((AlneDex.Mvc.Community.Common.Models.Generated.LocationModelGenerated)(this.Model.CurrentLocation.Value)).LongitudeSeconds.NodeId = newNodeIdentifier;
+                            this.Model.CurrentLocation.Value.LongitudeSeconds.NodeId = newNodeIdentifier;
                         }
                     }
                 }

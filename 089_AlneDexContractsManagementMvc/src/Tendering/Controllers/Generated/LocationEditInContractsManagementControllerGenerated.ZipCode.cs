@@ -50,7 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// seen through ValueNode only.
 				resCreatoZipCode.ValueNode = (() => 
 				{
- return ((LocationModelGenerated)(this.Model.CurrentLocation.Value)).ZipCode; 
+ return this.Model.CurrentLocation.Value.ZipCode; 
 });
 				// The textbox is read-only only in the ViewLocation perspective. object.Equals
 				// returns false when CurrentPerspective is null, so a missing perspective leaves
@@ -62,7 +62,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				resCreatoZipCode.Title = valWrapperHelp;
 				// This requires CurrentLocation to hold a LocationModelGenerated when the textbox
 				// is built. A value of another type makes the cast throw.
-				resCreatoZipCode.Value = ((LocationModelGenerated)(this.Model.CurrentLocation.Value)).ZipCode;
+				resCreatoZipCode.Value = this.Model.CurrentLocation.Value.ZipCode;
 				// Input is capped at 50 characters.
 				resCreatoZipCode.MaxLength = 50;
 				// The field must be assigned before the next line, which reads _txtZipCode instead
@@ -77,13 +77,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				if(((Model.CurrentLocation.HasValue) && (((LocationModelGenerated)(this.Model.CurrentLocation.Value)).ZipCode != null))  && ((LocationModelGenerated)(this.Model.CurrentLocation.Value)).ZipCode.IsEnabled) {
 				// The identifier carries the same Name as the textbox and the label's sentence
 				// code. This ties the model node to the input and to its label text.
-				var zipCodenodeid = new MVCViewElementNodeIdentifier(((LocationModelGenerated)(this.Model.CurrentLocation.Value)).ZipCode);
+				var zipCodenodeid = new MVCViewElementNodeIdentifier(this.Model.CurrentLocation.Value.ZipCode);
 				zipCodenodeid.Name = "txtZipCode";
 				// This is the literal label text attached to the identifier, next to the sentence
 				// code below.
 				zipCodenodeid.Label = new StringValueWrapper("ZIP Code");
 				zipCodenodeid.SentenceCode = new StringValueWrapper("ContractsManagement.Tendering.LocationEditInContractsManagement.lblZIPCodeGen");
-				((LocationModelGenerated)(this.Model.CurrentLocation.Value)).ZipCode.NodeId = zipCodenodeid; }
+				this.Model.CurrentLocation.Value.ZipCode.NodeId = zipCodenodeid; }
 			}
 			
 		}

@@ -116,7 +116,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     // evaluated; support controllers show Close even when not a
                                     // pop-up.
                                     return
-                    ((ValueWrapper<bool?>)this.Model.DisplayViewAsPopup).Value.Value || this.IsSupportController
+                    this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController
                                    ;
                                 }
                                 ),

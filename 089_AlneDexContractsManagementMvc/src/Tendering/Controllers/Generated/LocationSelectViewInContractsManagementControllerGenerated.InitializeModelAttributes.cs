@@ -50,7 +50,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 // A new model replaces any stored one on every Search. With no perspective in the
                 // request, it falls back to the Search perspective, whereas CreateModel passes
                 // _currentPerspective through unchanged.
-                Model = new LocationSelectViewInContractsManagementModel(LocationSelectViewInContractsManagementInitActionEnum.Search, (_currentPerspective.HasValue ? (LocationSelectViewInContractsManagementPerspectiveEnum)_currentPerspective.Value : LocationSelectViewInContractsManagementPerspectiveEnum.Search));
+                Model = new LocationSelectViewInContractsManagementModel(LocationSelectViewInContractsManagementInitActionEnum.Search, (_currentPerspective.HasValue ? _currentPerspective.Value : LocationSelectViewInContractsManagementPerspectiveEnum.Search));
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 SetModelDefaultValues();

@@ -41,7 +41,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			// creating a new one on each request.
 			if (ParentModel.AttestationDocumentsModelKey.HasValue)
 			{
-            	((MVCInstanceControllerBase)includeElement.IncludedController).ModelKey = new StringValueWrapper(ParentModel.AttestationDocumentsModelKey.Value);
+            	includeElement.IncludedController.ModelKey = new StringValueWrapper(ParentModel.AttestationDocumentsModelKey.Value);
 			}
 
 			//Avoid re-initializing the model... very helpful in such cases, such as the paginargin state which is different in the model for each request, but must not be reset.
@@ -49,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{								
 				((MVCInstanceControllerBase<ContractAttestationDocumentsModel>)includeElement.IncludedController).AvoidCallingInitTransaction = false;
 
-				((MVCInstanceControllerBase<ContractAttestationDocumentsModel>)includeElement.IncludedController).AvoidInitializingElements = true;
+				includeElement.IncludedController.AvoidInitializingElements = true;
 
 			    // Exactly one entry action runs: View for the view perspective, Modification for
 			    // the modification perspective, Index for every other perspective.
@@ -89,17 +89,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			// from the contract itself.
 			if (ParentModel.CurrentPerspective.Equals(ProcurementContractEditPerspectiveEnum.ProcurementContractModification)) {
 	
-				includeElement.IncludedController.Model.Result.SetAttributeValue(((ProcurementContractModificationModelGenerated)ParentModel.CurrentProcurementContractModification.Value).AttestationDocs.Value);
+				includeElement.IncludedController.Model.Result.SetAttributeValue(ParentModel.CurrentProcurementContractModification.Value.AttestationDocs.Value);
 				
 			} else {
 				
-				includeElement.IncludedController.Model.Result.SetAttributeValue(((ProcurementContractModelGenerated)ParentModel.CurrentContract.Value).AttestationDocs.Value);
+				includeElement.IncludedController.Model.Result.SetAttributeValue(ParentModel.CurrentContract.Value.AttestationDocs.Value);
 				
 			}            
 			
 			includeElement.IncludedController.Model.RequestAttestationDocs.SetAttributeValue(ParentModel.RequestAttestationDocs.Value);
 			
-			includeElement.IncludedController.Model.ContractUniqueIdentifier.SetAttributeValue(((ProcurementContractModelGenerated)ParentModel.CurrentContract.Value).UniqueIdentifier.Value);            
+			includeElement.IncludedController.Model.ContractUniqueIdentifier.SetAttributeValue(ParentModel.CurrentContract.Value.UniqueIdentifier.Value);            
 			
 			includeElement.IncludedController.Model.AdministrativeDocumentTemplateList.SetAttributeValue(ParentModel.AdministrativeDocumentAttestationTemplateList.Value);            
 			includeElement.IncludedController.Model.AdministrativeDocumentTemplateListAux.SetAttributeValue(ParentModel.AdministrativeDocumentAttestationTemplateListAux.Value);            
@@ -139,12 +139,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			// parent's current data.
 			includeElement.IncludedController.OnAfterModelBinds();
 
-            ((MVCControllerBase)includeElement.IncludedController).OnBeforeInitializeElements();
+            includeElement.IncludedController.OnBeforeInitializeElements();
 
             //plus additional includes/elements/micro-controllers inside that one
 			includeElement.IncludedController.InitializeAdminDocsP2GenElement();
 
-			((MVCControllerBase)includeElement.IncludedController).OnAfterInitializeElements();
+			includeElement.IncludedController.OnAfterInitializeElements();
 
 			
         }

@@ -714,12 +714,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             base.Model.ContractTemplateMessage.Value = (string)new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
 
             base.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierModel();
-            ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)base.Model.CurrentDossier.Value).Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
+            base.Model.CurrentDossier.Value.Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
 
             base.Model.FinancialEntity.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefModel();
 
             base.Model.BuyerGuarantingContract.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.BuyerGuarantingContractModel();
-            ((AlneDex.Mvc.Marketplace.Guaranting.Models.Generated.BuyerGuarantingContractModelGenerated)base.Model.BuyerGuarantingContract.Value).Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
+            base.Model.BuyerGuarantingContract.Value.Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
             
             base.Model.FoundContracts.Value = new NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractSearchQueryResultSetModelValueNode>();
             base.Model.FoundContracts.Value.InitializeChildNodes();

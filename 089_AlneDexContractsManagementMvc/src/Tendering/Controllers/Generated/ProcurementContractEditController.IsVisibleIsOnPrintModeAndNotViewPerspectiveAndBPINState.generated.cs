@@ -312,7 +312,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // True only when the contract is InProgress and the start-execution button flag is
             // true. A missing button flag compares unequal to true and gives false. Assumes
             // CurrentContract and its BaseState hold values.
-            bool value = Equals(((ProcurementContractModelGenerated)Model.CurrentContract.Value).BaseState.Value, ProcurementContractStateDataContract.InProgress) && Model.IsVisibleStartExecutionButton.Value == true;
+            bool value = Equals(Model.CurrentContract.Value.BaseState.Value, ProcurementContractStateDataContract.InProgress) && Model.IsVisibleStartExecutionButton.Value == true;
             return value;
         }
         
@@ -334,7 +334,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // Reads the execution type node of the current contract; CurrentContract must hold a
             // value.
-            return ((ProcurementContractModelGenerated)Model.CurrentContract.Value).ContractExecutionType;
+            return Model.CurrentContract.Value.ContractExecutionType;
         }
         
         /// <summary>
@@ -347,7 +347,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             
             // Ordinal, case-sensitive match on the field name: any other name, including a
             // difference in case, returns false.
-            if(((MetaObjectContextModelValueNode)target).Value.FieldName.Value == "ContractExecutionType")
+            if(target.Value.FieldName.Value == "ContractExecutionType")
             {
                 return true;
             }

@@ -39,11 +39,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             // "spnInvoiceNrSpan_3".
             retControl.Id = string.Format("spnInvoiceNrSpan_{0}", rowIdxContractInvoiceGrid);
 
-            retControl.ValueNode = () => ((ContractInvoiceModelGenerated)item.Value).InvoiceNumber;
+            retControl.ValueNode = () => item.Value.InvoiceNumber;
             // Visibility is a delegate, so it is evaluated when read rather than now, and follows
             // later changes to the invoice number. It reads item.Value without checking
             // item.HasValue, unlike the Text assignment below.
-            retControl.IsVisible = new DelegateValueWrapper<bool?>(() => ((ContractInvoiceModelGenerated)item.Value).InvoiceNumber.HasValue);
+            retControl.IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.InvoiceNumber.HasValue);
             retControl.ParentElement = invoiceNumberColColumn;
 
             // Text is taken once, at build time, and stays null when the row or its invoice number
@@ -66,9 +66,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             // the name matches the span id so client and server refer to the same element.
             if (item.HasValue && ((ContractInvoiceModelGenerated)item.Value).InvoiceNumber != null && ((ContractInvoiceModelGenerated)item.Value).InvoiceNumber.IsEnabled)
             {
-                var spnInvoiceNrSpan_identifier = new MVCViewElementNodeIdentifier(((ContractInvoiceModelGenerated)item.Value).InvoiceNumber);
+                var spnInvoiceNrSpan_identifier = new MVCViewElementNodeIdentifier(item.Value.InvoiceNumber);
                 spnInvoiceNrSpan_identifier.Name = string.Format("spnInvoiceNrSpan_{0}", rowIdxContractInvoiceGrid);
-                ((ContractInvoiceModelGenerated)item.Value).InvoiceNumber.NodeId = spnInvoiceNrSpan_identifier;
+                item.Value.InvoiceNumber.NodeId = spnInvoiceNrSpan_identifier;
             }
 
             return retControl;
@@ -83,7 +83,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             retControl.Controller = this;
             retControl.Id = string.Format("spnInvoiceNrEmpty_{0}", rowIdxContractInvoiceGrid);
 
-            retControl.IsVisible = new DelegateValueWrapper<bool?>(() => !((ContractInvoiceModelGenerated)item.Value).InvoiceNumber.HasValue);
+            retControl.IsVisible = new DelegateValueWrapper<bool?>(() => !item.Value.InvoiceNumber.HasValue);
             retControl.ParentElement = invoiceNumberColColumn;
 
             // A plain string wrapper is not a format wrapper, so the block below never adds
@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             // Id and Name carry the same row-indexed value.
             retControl.Name = string.Format("dtmbExpectedInvoiceIssueDateBox2_{0}", rowIdxContractInvoiceGrid);
 
-            retControl.ValueNode = () => ((ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate;
+            retControl.ValueNode = () => item.Value.ExpectedInvoiceIssueDate;
             // The box is always disabled on this page; the value is only shown, never edited.
             retControl.IsEnabled = false;
             retControl.ParentElement = expectedInvoiceIssueDateColumn;
@@ -124,7 +124,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             retControl.Title = htmlHelpText;
             // Unlike the spans, this reads item.Value without checking item.HasValue, so it
             // assumes the row holds a value.
-            retControl.Value = ((ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate;
+            retControl.Value = item.Value.ExpectedInvoiceIssueDate;
             retControl.Pattern = MVCViewDateBox.DatePattern.LongPattern;
             // The check runs once here and its result is wrapped as a fixed boolean, so later
             // model changes do not update it.
@@ -132,11 +132,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
             if (item.HasValue && ((ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate != null && ((ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate.IsEnabled)
             {
-                var dtmbExpectedInvoiceIssueDateBox2_txt_identifier = new MVCViewElementNodeIdentifier(((ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate);
+                var dtmbExpectedInvoiceIssueDateBox2_txt_identifier = new MVCViewElementNodeIdentifier(item.Value.ExpectedInvoiceIssueDate);
                 // The identifier name has a "_txt" infix and so differs from the box id; row 0
                 // gives "dtmbExpectedInvoiceIssueDateBox2_txt_0".
                 dtmbExpectedInvoiceIssueDateBox2_txt_identifier.Name = string.Format("dtmbExpectedInvoiceIssueDateBox2_txt_{0}", rowIdxContractInvoiceGrid);
-                ((ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate.NodeId = dtmbExpectedInvoiceIssueDateBox2_txt_identifier;
+                item.Value.ExpectedInvoiceIssueDate.NodeId = dtmbExpectedInvoiceIssueDateBox2_txt_identifier;
             }
 
             return retControl;
@@ -173,9 +173,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             // Only an enabled code node is tied to this span for validation.
             if (item.HasValue && ((ContractInvoiceModelGenerated)item.Value).AuthorizationCode != null && ((ContractInvoiceModelGenerated)item.Value).AuthorizationCode.IsEnabled)
             {
-                var spnAuthorizationCodeSpan_identifier = new MVCViewElementNodeIdentifier(((ContractInvoiceModelGenerated)item.Value).AuthorizationCode);
+                var spnAuthorizationCodeSpan_identifier = new MVCViewElementNodeIdentifier(item.Value.AuthorizationCode);
                 spnAuthorizationCodeSpan_identifier.Name = string.Format("spnAuthorizationCodeSpan_{0}", rowIdxContractInvoiceGrid);
-                ((ContractInvoiceModelGenerated)item.Value).AuthorizationCode.NodeId = spnAuthorizationCodeSpan_identifier;
+                item.Value.AuthorizationCode.NodeId = spnAuthorizationCodeSpan_identifier;
             }
             return retControl;
         }
@@ -189,7 +189,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             retControl.Controller = this;
             retControl.Id = string.Format("spnAuthorizationCodeEmpty_{0}", rowIdxContractInvoiceGrid);
 
-            retControl.IsVisible = new DelegateValueWrapper<bool?>(() => !((ContractInvoiceModelGenerated)item.Value).AuthorizationCode.HasValue);
+            retControl.IsVisible = new DelegateValueWrapper<bool?>(() => !item.Value.AuthorizationCode.HasValue);
             retControl.ParentElement = authorizationCodeColColumn;
 
             retControl.Text = new StringValueWrapper("-");

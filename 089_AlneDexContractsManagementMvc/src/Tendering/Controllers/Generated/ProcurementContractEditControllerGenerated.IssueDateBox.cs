@@ -62,7 +62,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	    	element.Pattern = MVCViewDateBox.DatePattern.Full;
 		
 
-		MVCViewDateTimeBox dateElement = (MVCViewDateTimeBox) element;
+		MVCViewDateTimeBox dateElement = element;
  		// Working-hours validation is keyed by the model path "item_IssueDate", which must match
  		// the name the base controller expects.
  		dateElement.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dateElement, "item_IssueDate"));
@@ -116,7 +116,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	    	element.Pattern = MVCViewDateBox.DatePattern.Full;
 		
 
-		MVCViewDateTimeBox dateElement = (MVCViewDateTimeBox) element;
+		MVCViewDateTimeBox dateElement = element;
  		dateElement.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dateElement, "item_OriginalReceptionDate"));
 
 					

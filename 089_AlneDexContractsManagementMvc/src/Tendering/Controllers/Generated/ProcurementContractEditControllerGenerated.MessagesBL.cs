@@ -97,7 +97,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // A node id is attached only when the list exists and is enabled; a null or
                 // disabled list leaves the repeater without a node identifier, while the element
                 // creator is still set.
-                if ((((object)(this.Model.ConfirmMessages)) != null)
+                if ((this.Model.ConfirmMessages != null)
                             && this.Model.ConfirmMessages.IsEnabled)
                 {
                     Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier ValueNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.ConfirmMessages);
@@ -131,7 +131,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                 foreach (var _argument in _sentenceArguments.Values)
                 {
-                    _arguments.Add(new { type = string.Empty, value = (((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(_argument)).HasValue ? _argument.Value : string.Empty) });
+                    _arguments.Add(new { type = string.Empty, value = (_argument.HasValue ? _argument.Value : string.Empty) });
                 }
                 spnMessagesSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_arguments);
             }
@@ -198,7 +198,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                     foreach (var _argument in _sentenceArguments.Values)
                     {
-                        _arguments.Add(new { type = string.Empty, value = (((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(_argument)).HasValue ? _argument.Value : string.Empty) });
+                        _arguments.Add(new { type = string.Empty, value = (_argument.HasValue ? _argument.Value : string.Empty) });
                     }
                     this._spnProceedSpan2.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_arguments);
                 }
@@ -233,7 +233,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                     foreach (var _argument in _sentenceArguments.Values)
                     {
-                        _arguments.Add(new { type = string.Empty, value = (((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(_argument)).HasValue ? _argument.Value : string.Empty) });
+                        _arguments.Add(new { type = string.Empty, value = (_argument.HasValue ? _argument.Value : string.Empty) });
                     }
                     this._btnValidForConclusionConfirmationCancelButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_arguments);
                 }
@@ -269,7 +269,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
                     foreach (var _argument in _sentenceArguments.Values)
                     {
-                        _arguments.Add(new { type = string.Empty, value = (((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(_argument)).HasValue ? _argument.Value : string.Empty) });
+                        _arguments.Add(new { type = string.Empty, value = (_argument.HasValue ? _argument.Value : string.Empty) });
                     }
                     this._btnValidForConclusionConfirmationConfirmButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_arguments);
                 }

@@ -10,7 +10,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             // InitializeElements runs before the view is built so the rendered page has its
             // elements ready; frmData is not read here, and the view gets the current Model cast
             // to ProcurementContractEditModel.
-            return base.View(this.ViewName, ((AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractEditModel)(base.Model)));
+            return base.View(this.ViewName, base.Model);
         }
         
         /// <summary>

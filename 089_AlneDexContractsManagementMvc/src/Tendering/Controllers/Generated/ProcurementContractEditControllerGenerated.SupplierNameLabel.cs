@@ -139,7 +139,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 Id = $"lblSupplierAccountTypeLabel_{rowIdxAwardedSupplierBankInformationGrid}",
                 ValueNode = () => item.Value.AccountType,
                 ParentElement = supplierAccountTypeColColumn,
-                Text = (IValueWrapper<string>)(item.HasValue && item.Value.AccountType.HasValue ? item.Value.AccountType : null)
+                Text = item.HasValue && item.Value.AccountType.HasValue ? item.Value.AccountType : null
             };
     
             

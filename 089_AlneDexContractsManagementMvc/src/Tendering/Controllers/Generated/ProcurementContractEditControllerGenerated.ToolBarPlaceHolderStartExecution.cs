@@ -39,7 +39,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // and registers the button only once; the OnClick trigger, the service action
             // configuration and the registration all sit inside the guard, so a second call cannot
             // add a duplicate postback handler.
-            if ((object)this._tbToolBarPlaceHolderBtnStartExecution == null) {
+            if (this._tbToolBarPlaceHolderBtnStartExecution == null) {
                 var tbToolBarPlaceHolderBtnStartExecution_LabelkeyValue = new StringValueWrapper(@"Start Execution");
                 this._tbToolBarPlaceHolderBtnStartExecution =  new MVCViewButton("ContractsManagement.Tendering.ProcurementContractEdit.btnStartExecution") {
                  Controller = this,
@@ -85,7 +85,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // Same build-once guard as the other toolbar buttons: the trigger and registration
             // happen only on the first call.
-            if ((object)this._tbToolBarPlaceHolderBtnEditModification == null) {
+            if (this._tbToolBarPlaceHolderBtnEditModification == null) {
                 var tbToolBarPlaceHolderBtnEditModification_LabelkeyValue = new StringValueWrapper(@"Edit");
                 this._tbToolBarPlaceHolderBtnEditModification =  new MVCViewButton("ContractsManagement.Tendering.ProcurementContractEdit.btnEditModification") {
                  Controller = this,
@@ -121,7 +121,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // Same build-once guard; this button posts only the form to RejectModification, with
             // no item or price-list data.
-            if ((object)this._tbToolBarPlaceHolderBtnRejectModification == null) {
+            if (this._tbToolBarPlaceHolderBtnRejectModification == null) {
                 var tbToolBarPlaceHolderBtnRejectModification_LabelkeyValue = new StringValueWrapper(@"Reject Modification");
                 this._tbToolBarPlaceHolderBtnRejectModification =  new MVCViewButton("ContractsManagement.Tendering.ProcurementContractEdit.btnRejectModification") {
                  Controller = this,
@@ -153,7 +153,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         public virtual void InitializeToolBarPlaceHolderFinishModificationElement()
         {
-            if ((object)this._tbToolBarPlaceHolderBtnFinishModification == null) {
+            if (this._tbToolBarPlaceHolderBtnFinishModification == null) {
                 // The label says Publish, but the button is wired to the FinishModification action
                 // and the FinishModification configuration key; the label and the action name must
                 // be changed separately.
@@ -203,7 +203,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         public virtual void InitializeToolBarPlaceHolderSendModificationToSupplierElement()
         {
-            if ((object)this._tbToolBarPlaceHolderBtnSendModificationToSupplier == null) {
+            if (this._tbToolBarPlaceHolderBtnSendModificationToSupplier == null) {
                 var tbToolBarPlaceHolderBtnSendModificationToSupplier_LabelkeyValue = new StringValueWrapper(@"Send To Supplier");
                 this._tbToolBarPlaceHolderBtnSendModificationToSupplier =  new MVCViewButton("ContractsManagement.Tendering.ProcurementContractEdit.btnSendModificationToSupplier") {
                  Controller = this,
@@ -249,7 +249,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         }
         public virtual void InitializeToolBarPlaceHolderSaveModificationElement()
         {
-            if ((object)this._tbToolBarPlaceHolderBtnSaveModification == null) {
+            if (this._tbToolBarPlaceHolderBtnSaveModification == null) {
                 var tbToolBarPlaceHolderBtnSaveModification_LabelkeyValue = new StringValueWrapper(@"Save Modification");
                 this._tbToolBarPlaceHolderBtnSaveModification =  new MVCViewButton("ContractsManagement.Tendering.ProcurementContractEdit.btnSaveModification") {
                  Controller = this,

@@ -38,10 +38,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             int appendMark = 0;
             // Every SearchCriteria branch checks HasValue before the cast. Without that check,
             // reading Value when no criteria are set would throw.
-            if (Model.SearchCriteria.HasValue && ((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(((MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search)));
+                sb.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.AllWords2Search)));
                 appendMark=0;
             }
             // PageNumber, CurrentPagingStyle, DisplayAdvancedParams and SearchExecuted come from
@@ -56,16 +56,16 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // This cast assumes SearchCriteria holds a
             // ProcurementContractSearchQueryParametersModelGenerated. Any other runtime type makes
             // the cast throw here.
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartIdx.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("StartIdx={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx);
+                sb.AppendFormat("StartIdx={0}", Model.SearchCriteria.Value.StartIdx);
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndIdx.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("EndIdx={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx);
+                sb.AppendFormat("EndIdx={0}", Model.SearchCriteria.Value.EndIdx);
                 appendMark=0;
             }
             if (Model.CurrentPagingStyle.HasValue )
@@ -80,10 +80,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 sb.AppendFormat("DisplayAdvancedParams={0}", Model.DisplayAdvancedParams);
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OrderParam.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("OrderParam={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam);
+                sb.AppendFormat("OrderParam={0}", Model.SearchCriteria.Value.OrderParam);
                 appendMark=0;
             }
             if (Model.SearchExecuted.HasValue )
@@ -92,52 +92,52 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 sb.AppendFormat("SearchExecuted={0}", Model.SearchExecuted);
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference)));
+                sb.AppendFormat("Reference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SupplierName.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.SupplierName.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("SupplierName={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SupplierName)));
+                sb.AppendFormat("SupplierName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.SupplierName)));
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OperationName.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("OperationName={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName)));
+                sb.AppendFormat("OperationName={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OperationName)));
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerDossierReference.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerDossierReference.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("BuyerDossierReference={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerDossierReference)));
+                sb.AppendFormat("BuyerDossierReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerDossierReference)));
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueFrom.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ValueFrom.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("ValueFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueFrom);
+                sb.AppendFormat("ValueFrom={0}", Model.SearchCriteria.Value.ValueFrom);
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueTo.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ValueTo.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("ValueTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueTo);
+                sb.AppendFormat("ValueTo={0}", Model.SearchCriteria.Value.ValueTo);
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
+                sb.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 appendMark=0;
             }
-            if (Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BaseState.HasValue)
+            if (Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BaseState.HasValue)
             {
                 sb.Append(appendMark==1 ? '?' : '&');
-                sb.AppendFormat("BaseState={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BaseState);
+                sb.AppendFormat("BaseState={0}", Model.SearchCriteria.Value.BaseState);
                 appendMark=0;
             }
             

@@ -43,7 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // the button through this field, so they must stay after this line.
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration = viewElement;
                 // Text
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration.Text = ((IValueWrapper<string>)(new StringValueWrapper("Suspend From Integration")));
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration.Text = new StringValueWrapper("Suspend From Integration");
                 // ParseSentenceModels
                 if ((_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration.Text is StringFormatValueWrapper))
                 {
@@ -59,9 +59,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     WordForm = string.Empty,
                                     Value = ((value.HasValue ? value.Value : string.Empty))});
                     }
-                    ((MVCViewElement)(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
+                    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
                 }
-                MVCViewElementTriggerCollection triggerCollection = ((MVCViewElement)(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration)).OnClick;
+                MVCViewElementTriggerCollection triggerCollection = _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSuspendFromIntegration.OnClick;
                 // CallActionTrigger
                 MVCViewElementCallActionTrigger callActionTrigger = new MVCViewElementCallActionTrigger();
                 callActionTrigger.AreaName = AREA_NAME;
@@ -124,7 +124,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // all read it back through the field.
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration = viewElement;
                 // Text
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration.Text = ((IValueWrapper<string>)(new StringValueWrapper("Unsuspend From Integration")));
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration.Text = new StringValueWrapper("Unsuspend From Integration");
                 // ParseSentenceModels
                 if ((_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration.Text is StringFormatValueWrapper))
                 {
@@ -136,9 +136,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     WordForm = string.Empty,
                                     Value = ((value.HasValue ? value.Value : string.Empty))});
                     }
-                    ((MVCViewElement)(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
+                    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
                 }
-                MVCViewElementTriggerCollection triggerCollection = ((MVCViewElement)(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration)).OnClick;
+                MVCViewElementTriggerCollection triggerCollection = _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopUnsuspendFromIntegration.OnClick;
                 // CallActionTrigger
                 MVCViewElementCallActionTrigger callActionTrigger = new MVCViewElementCallActionTrigger();
                 callActionTrigger.AreaName = AREA_NAME;
@@ -196,7 +196,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Title
                 ((MVCViewElement)(viewElement)).Title = ((IValueWrapper<string>)(valueWrapper));
                 // Text
-                viewElement.Text = ((IValueWrapper<string>)(valueWrapper));
+                viewElement.Text = valueWrapper;
                 // Unlike the suspend buttons, the field is set after Text. The sentence-value
                 // block below reads the text through the field, so it must stay after this line.
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp = viewElement;
@@ -211,14 +211,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     WordForm = string.Empty,
                                     Value = ((value.HasValue ? value.Value : string.Empty))});
                     }
-                    ((MVCViewElement)(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
+                    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
                 }
                 // JavascriptMethodCallTrigger
                 MVCViewElementJavascriptMethodCallTrigger trigger = new MVCViewElementJavascriptMethodCallTrigger();
                 // The click only calls this client-side function by name. No server action is
                 // called, and no service configuration is looked up for this button.
                 trigger.MethodName = "CloseModalSupportView";
-                ((MVCViewElement)(viewElement)).OnClick.Add(trigger);
+                viewElement.OnClick.Add(trigger);
             }
         }
 
@@ -243,7 +243,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Title
                 ((MVCViewElement)(viewElement)).Title = ((IValueWrapper<string>)(valueWrapper));
                 // Text
-                viewElement.Text = ((IValueWrapper<string>)(valueWrapper));
+                viewElement.Text = valueWrapper;
                 // The delegate always gives false, so Cancel always opens in the same window.
                 viewElement.OpenInNewWindow = ((IValueWrapper<bool>)(new DelegateValueWrapper<System.Boolean>(() => ((bool)(false)))));
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack = viewElement;
@@ -258,19 +258,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                     WordForm = string.Empty,
                                     Value = ((value.HasValue ? value.Value : string.Empty))});
                     }
-                    ((MVCViewElement)(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
+                    _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(items);
                 }
-                MVCViewElementTriggerCollection triggerCollection = ((MVCViewElement)(_tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack)).OnClick;
+                MVCViewElementTriggerCollection triggerCollection = _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.OnClick;
                 // ProcessRedirectionAction
                 MVCViewElementRedirectToRefererTrigger trigger = new MVCViewElementRedirectToRefererTrigger();
-                trigger.Controller = ((MVCControllerBase)(this));
+                trigger.Controller = this;
                 // The referer is read through a delegate, so PreviousContextUrl is taken from the
                 // model when the trigger runs, not when the link is built.
                 trigger.Referer = new Func<Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper>(() => base.Model.PreviousContextUrl);
                 // The contract list Index of this area is set as the fallback action, used in
                 // place of the referer URL.
                 trigger.FallBackAction = new MVCViewElementRedirectToActionTrigger() {
-                        Controller = ((MVCControllerBase)(this)),
+                        Controller = this,
                         AreaName = AREA_NAME,
                         ControllerName = "ProcurementContractManagement",
                         ActionName = "Index",

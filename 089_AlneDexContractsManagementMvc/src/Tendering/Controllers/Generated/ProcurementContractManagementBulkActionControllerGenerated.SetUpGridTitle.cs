@@ -50,14 +50,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
         {
             // 0 selects the long list and 1 the pager; any other value leaves the grid's current
             // style unchanged.
-            if ((Int32?)Model.CurrentPagingStyle.Value == 0)
+            if (Model.CurrentPagingStyle.Value == 0)
             {
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.LONG_LIST);
             }
             else
             {
-                if ((Int32?)Model.CurrentPagingStyle.Value == 1)
+                if (Model.CurrentPagingStyle.Value == 1)
                 {
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.PAGER);

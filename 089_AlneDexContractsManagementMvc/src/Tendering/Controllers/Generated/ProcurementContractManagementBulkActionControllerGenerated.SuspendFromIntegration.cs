@@ -80,7 +80,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // A missing perspective falls back to SelectedPerspective.
                 Model = new ProcurementContractManagementBulkActionModel(
                     ProcurementContractManagementBulkActionInitActionEnum.SuspendFromIntegration,
-                    _currentPerspective.HasValue ? ((ProcurementContractManagementBulkActionPerspectiveEnum)(_currentPerspective.Value)) : ProcurementContractManagementBulkActionPerspectiveEnum.SelectedPerspective);
+                    _currentPerspective.HasValue ? _currentPerspective.Value : ProcurementContractManagementBulkActionPerspectiveEnum.SelectedPerspective);
                 this.AfterModelInstanciation();
                 InitializeModelAttributes();
                 // Arguments are applied after InitializeModelAttributes, so they can overwrite its

@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchQueryResultSetDataContract> matchingResult = null;
 				// The request carries the current user context as its caller and starts with an
 				// empty parameter object that FillQueryParameters then populates.
-				AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchRequestMessage __request = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchRequestMessage((Fenlalio.CommonLibrary.SOA.IRequestCaller)Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext){QueryParameters=new AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchQueryParametersDataContract()};
+				AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchRequestMessage __request = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext){QueryParameters=new AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchQueryParametersDataContract()};
 				this.FillQueryParameters(__request.QueryParameters);
 				// When validation fails, MatchingResult is left exactly as it was, neither cleared
 				// nor refreshed.

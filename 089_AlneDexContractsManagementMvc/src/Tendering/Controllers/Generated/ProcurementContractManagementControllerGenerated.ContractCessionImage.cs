@@ -84,7 +84,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // above, so that the service action settings apply to the action this link actually
             // opens.
             GetServiceActionConfiguration(new string[1] { "ProcurementContractEdit.Update" } , resultItem);
-            return (MVCViewLink) resultItem;
+            return resultItem;
         }
 
                            /// <summary>
@@ -136,7 +136,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // This must stay in step with the View trigger above, for the same reason as the edit
             // link.
             GetServiceActionConfiguration(new string[1] { "ProcurementContractEdit.View" } , resultItem);
-            return (MVCViewLink) resultItem;
+            return resultItem;
         }
 
                            /// <summary>
@@ -162,7 +162,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 ,Source = new StringValueWrapper(GenerateContentUrl(@"Images\Icons\document-share.png"))
             };
 
-            return (MVCViewImage) r;
+            return r;
         }
 
   

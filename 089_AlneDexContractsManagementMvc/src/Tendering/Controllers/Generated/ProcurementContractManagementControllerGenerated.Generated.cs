@@ -31,12 +31,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Parses the configured page size on every reset, so a missing or non-numeric
             // "DefaultGridPageSize" setting throws here. With a setting of 20, the first page
             // spans indexes 1 to 20.
-            this.Model.EndIndex.Value = ((System.Nullable<System.Int32>)System.Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]));
+            this.Model.EndIndex.Value = System.Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             this.Model.CustomQueryResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNode>();
             // The search runs before SearchExecuted is reset, so the folder's results load even
             // though the flag then reads false.
             this.PerformCustomSearch();
-            this.Model.SearchExecuted.Value = ((System.Nullable<System.Boolean>)false);
+            this.Model.SearchExecuted.Value = false;
             this.InitializeFieldsPartial();
             // Shows the first page of the custom search results that were just loaded.
             this.RefreshCustomSearchGrid(0);
@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             this.CleanUpTitleFields();
             // The grid title is replaced after CleanUpTitleFields so that the cleanup does not
             // clear it.
-            this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = ((IValueWrapper<System.String>)new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("CUSTOM SEARCH"));
+            this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("CUSTOM SEARCH");
             // Writes the fields after all the state changes above, so the partial reflects the
             // reset model.
             this.WriteFieldsPartial();

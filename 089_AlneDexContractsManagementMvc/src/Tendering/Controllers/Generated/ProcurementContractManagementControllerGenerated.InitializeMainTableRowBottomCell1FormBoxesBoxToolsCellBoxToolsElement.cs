@@ -505,13 +505,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // already hold that type or a subclass. InitializeModelAttributes assigns a
             // ProcurementContractSearchQueryParametersModel for this purpose. If the value is null
             // here, the access throws; if it is another type, the cast throws.
-            AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchOrderParamDataContract? Model_SearchCriteria_OrderParam_Value78 = ((ProcurementContractSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).OrderParam.Value;
+            AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractSearchOrderParamDataContract? Model_SearchCriteria_OrderParam_Value78 = Model.SearchCriteria.Value.OrderParam.Value;
             // Only an unset order is replaced, so a sort the user already chose survives. The
             // default depends on the folder name, so CurrentPerspective must be set before this
             // runs for the folder to get its own order.
             if ((Model_SearchCriteria_OrderParam_Value78 == null))
             {
-                ((ProcurementContractSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).OrderParam.Value = GetDefaultSearchOrderByFolder(Model.CurrentPerspective.ToString());
+                Model.SearchCriteria.Value.OrderParam.Value = GetDefaultSearchOrderByFolder(Model.CurrentPerspective.ToString());
             }
         }
         

@@ -59,11 +59,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// NodeId it already had.
 				if (Model.CurrentProcurementContractModification.HasValue && !object.ReferenceEquals(((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).EnvironmentObligationEndDate, null) && ((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).EnvironmentObligationEndDate.IsEnabled)
 				{
-					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).EnvironmentObligationEndDate);
+					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(Model.CurrentProcurementContractModification.Value.EnvironmentObligationEndDate);
 					// The "_txt" suffix gives the identifier's name and is set on the model node,
 					// so it links the model node to this box by name.
 					nodeId.Name = "dtmbEnvironmentObligationEndDateValueP2Gen_txt";
-					((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).EnvironmentObligationEndDate.NodeId = nodeId;
+					Model.CurrentProcurementContractModification.Value.EnvironmentObligationEndDate.NodeId = nodeId;
 				}
 				
 				// The box is registered under the key "EnvironmentObligationEndDateValueP2Gen".

@@ -63,11 +63,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		                    ((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).PostConsumptionObligation is object && 
 		                    ((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).PostConsumptionObligation.IsEnabled)
 			    {
-			         var identifier = new MVCViewElementNodeIdentifier(((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).PostConsumptionObligation);
+			         var identifier = new MVCViewElementNodeIdentifier(Model.CurrentProcurementContractModification.Value.PostConsumptionObligation);
                      // The identifier takes the radio group's Name, which ties the model node to
                      // this element.
                      identifier.Name = "rdbgPostConsumptionObligationValueP2Gen";
-			         ((ProcurementContractModificationModelGenerated)Model.CurrentProcurementContractModification.Value).PostConsumptionObligation.NodeId = identifier;
+			         Model.CurrentProcurementContractModification.Value.PostConsumptionObligation.NodeId = identifier;
 			    }
                 // The registration key leaves out the type prefix of the element Id.
                 this.AddViewElementInstance("PostConsumptionObligationValueP2Gen", this._rdbgPostConsumptionObligationValueP2Gen);

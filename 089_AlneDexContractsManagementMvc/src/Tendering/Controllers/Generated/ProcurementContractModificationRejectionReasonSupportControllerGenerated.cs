@@ -384,7 +384,7 @@ ParentElement = _divWarning2DivTblmodalContentTableReasonTrrow1TdCell2
                 // 250 matches the length limit the screen enforces for the rejection reason.
                 _txaRejectionReasion.MaxLength = 250;
                 _txaRejectionReasion.ValueMode = RenderValueMode.Textbox;
-                _txaRejectionReasion.Rows = new ShortValueWrapper((short)4);
+                _txaRejectionReasion.Rows = new ShortValueWrapper(4);
                 
                 // The node identifier is attached only when the log exists, the reason node is not
                 // null and the node is enabled. This lets validation messages on the node be tied
@@ -596,35 +596,35 @@ ParentElement = _divWarning2DivTblmodalContentTableReasonTrrow1TdCell2
             if (!Model.ContractOriginType.HasValue)
                 Model.ContractOriginType.Value = DataSheetDocumentSourceTypeDataContract.UserSelectDocument;
             if (!Model.NumberOfItemsPerPage.HasValue)
-                Model.NumberOfItemsPerPage.Value = (int?) (50);
+                Model.NumberOfItemsPerPage.Value = 50;
             if (!Model.GridEndIndex.HasValue)
-                Model.GridEndIndex.Value = (int?) (10);
+                Model.GridEndIndex.Value = 10;
             if (!Model.HasMoreHistory.HasValue)
-                Model.HasMoreHistory.Value = (bool?) (false);
+                Model.HasMoreHistory.Value = false;
             if (!Model.ViewAddressDetails.HasValue)
-                Model.ViewAddressDetails.Value = (bool?) (false);
+                Model.ViewAddressDetails.Value = false;
             if (!Model.DefinePaymentEditable.HasValue)
-                Model.DefinePaymentEditable.Value = (bool?) (false);
+                Model.DefinePaymentEditable.Value = false;
             if (!Model.SupplierBusinessCardName.HasValue)
                 Model.SupplierBusinessCardName.Value = @"Standard";
             if (!Model.HasReplyReference.HasValue)
-                Model.HasReplyReference.Value = (bool?) (false);
+                Model.HasReplyReference.Value = false;
             if (!Model.GridStartIndex.HasValue)
-                Model.GridStartIndex.Value = (int?) (1);
+                Model.GridStartIndex.Value = 1;
             if (!Model.ReplyReference.HasValue)
                 Model.ReplyReference.Value = @"N/A";
             if (!Model.CheckTimestampBalance.HasValue)
-                Model.CheckTimestampBalance.Value = (bool?) (false);
+                Model.CheckTimestampBalance.Value = false;
             if (!Model.DisclaimerAgreement.HasValue)
-                Model.DisclaimerAgreement.Value = (bool?) (false);
+                Model.DisclaimerAgreement.Value = false;
             if (!Model.FromSendToSupplier.HasValue)
-                Model.FromSendToSupplier.Value = (bool?) (false);
+                Model.FromSendToSupplier.Value = false;
             if (!Model.FinancialSettingsGeneralEditable.HasValue)
-                Model.FinancialSettingsGeneralEditable.Value = (bool?) (false);
+                Model.FinancialSettingsGeneralEditable.Value = false;
             if (!Model.IsOnPrintMode.HasValue)
-                Model.IsOnPrintMode.Value = (bool?) (false);
+                Model.IsOnPrintMode.Value = false;
             if (!Model.TaskOwnersValidation.HasValue)
-                Model.TaskOwnersValidation.Value = (bool?) (false);
+                Model.TaskOwnersValidation.Value = false;
             if (!Model.SelectedDocumentFormat.HasValue)
                 Model.SelectedDocumentFormat.Value = (DocumentFormatDataContract?) (DocumentFormatDataContract.Unspecified);
             if (!Model.BuyerDossierReference.HasValue)
@@ -632,7 +632,7 @@ ParentElement = _divWarning2DivTblmodalContentTableReasonTrrow1TdCell2
             if (!Model.CalledByInstanceName.HasValue)
                 Model.CalledByInstanceName.Value = @"ProcurementContract";
             if (!Model.GridPageNumber.HasValue)
-                Model.GridPageNumber.Value = (int?) (1);
+                Model.GridPageNumber.Value = 1;
             if (!Model.BusinessOperationName.HasValue)
                 Model.BusinessOperationName.Value = @"N/A";
 		}

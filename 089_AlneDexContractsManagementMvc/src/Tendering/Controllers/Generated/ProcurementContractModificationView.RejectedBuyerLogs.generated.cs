@@ -63,7 +63,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 this._lblRejectedBuyerLogLabel.Id = "lblRejectedBuyerLogLabel";
                 this._lblRejectedBuyerLogLabel.CssClass = "Label0 LineHeigth11";
                 this._lblRejectedBuyerLogLabel.ParentElement = this._trRejectedBuyerLogsRowTdCell1;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)(this._lblRejectedBuyerLogLabel)).Text = helpAndTitleLiteral;
+                this._lblRejectedBuyerLogLabel.Text = helpAndTitleLiteral;
                 this._lblRejectedBuyerLogLabel.HelpText = helpAndTitleLiteral;
                 this._lblRejectedBuyerLogLabel.Title = helpAndTitleLiteral;
                 // Text here is a plain StringValueWrapper, so this branch only runs if the type
@@ -143,7 +143,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 this._rptRejectedBuyerLogs.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode, string>(this.Model.RejectedByBuyerLogs, this_rptRejectedBuyerLogsCreatorLambda);
                 // A node id is attached only when the collection exists and is enabled. A null or
                 // disabled collection still gets a repeater, but it carries no identifier.
-                if (((((object)(this.Model.RejectedByBuyerLogs)) != null) 
+                if (((this.Model.RejectedByBuyerLogs != null) 
                             && this.Model.RejectedByBuyerLogs.IsEnabled)) {
                     Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier rptRejectedBuyerLogsMVCViewElementNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.RejectedByBuyerLogs);
                     rptRejectedBuyerLogsMVCViewElementNodeIdentifier.Name = "rptRejectedBuyerLogs";
@@ -166,13 +166,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             };
             this_rptRejectedBuyerLogsItemValueElement.CssClass = "HelpTextPageTitle ";
             this_rptRejectedBuyerLogsItemValueElement.ParentElement = parent;
-            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)(this_rptRejectedBuyerLogsItemValueElement)).Text = ((item.HasValue ? item : null));
+            this_rptRejectedBuyerLogsItemValueElement.Text = ((item.HasValue ? item : null));
             // This holds only if the item node itself is a StringFormatValueWrapper. In that case
             // its format arguments are written into data-sentencevalues, following the same
             // pattern as the label.
-            if ((((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)(this_rptRejectedBuyerLogsItemValueElement)).Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
+            if ((this_rptRejectedBuyerLogsItemValueElement.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
                 System.Collections.Generic.List<object> sentenceValues = new System.Collections.Generic.List<object>();
-                Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper valueWrapper = ((((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)(this_rptRejectedBuyerLogsItemValueElement)).Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper));
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper valueWrapper = ((this_rptRejectedBuyerLogsItemValueElement.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper));
                 foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> item2 in valueWrapper.Values) {
                     sentenceValues.Add(new {
                         OldValue = string.Empty, 
@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             // The node id is set only for an item that is not null and is enabled. Note that the
             // HasValue check above already dereferences the item, so a null item fails there
             // before reaching this test.
-            if (((((object)(item)) != null) 
+            if (((item != null) 
                         && item.IsEnabled)) {
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier MVCViewElementNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item);
                 MVCViewElementNodeIdentifier.Name = string.Format("spnRejectedBuyerLogValue_{0}", rowIdxRejectedBuyerLogs);
@@ -250,7 +250,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 this._lblRejectedBuyerLogReasonLabel.Id = "lblRejectedBuyerLogReasonLabel";
                 this._lblRejectedBuyerLogReasonLabel.CssClass = "Label0 LineHeigth11";
                 this._lblRejectedBuyerLogReasonLabel.ParentElement = this._trRejectedBuyerLogReasonRowTdCell1;
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)(this._lblRejectedBuyerLogReasonLabel)).Text = helpAndTitleLiteral;
+                this._lblRejectedBuyerLogReasonLabel.Text = helpAndTitleLiteral;
                 this._lblRejectedBuyerLogReasonLabel.HelpText = helpAndTitleLiteral;
                 this._lblRejectedBuyerLogReasonLabel.Title = helpAndTitleLiteral;
                 if ((this._lblRejectedBuyerLogReasonLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {

@@ -75,7 +75,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         public virtual MVCViewSpan InitializeAcknowledgedSupplierLogValueElement(MVCViewElement parent, StringValueNode item, int rowIdxAcknowledgedSupplierLogs) 
         {
             MVCViewSpan spnAcknowledgedSupplierLogValueElement;
-            spnAcknowledgedSupplierLogValueElement = new MVCViewSpan { Controller = this,  Id = string.Format("spnAcknowledgedSupplierLogValue_{0}", rowIdxAcknowledgedSupplierLogs), ValueNode = (Func<INode>) delegate { return item;}, CssClass = "HelpTextPageTitle " , ParentElement = parent};
+            spnAcknowledgedSupplierLogValueElement = new MVCViewSpan { Controller = this,  Id = string.Format("spnAcknowledgedSupplierLogValue_{0}", rowIdxAcknowledgedSupplierLogs), ValueNode = delegate { return item;}, CssClass = "HelpTextPageTitle " , ParentElement = parent};
             // An entry without a value leaves the span text null rather than showing the empty
             // node.
             spnAcknowledgedSupplierLogValueElement.Text = (item.HasValue ? item : null);

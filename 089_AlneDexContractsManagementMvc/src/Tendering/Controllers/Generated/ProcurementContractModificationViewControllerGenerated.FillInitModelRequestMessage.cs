@@ -50,13 +50,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     {
                         // The cast to the generated base type reaches the member as declared
                         // there, even if the derived model hides it.
-                        node = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(Model.CurrentModification.Value)).UniqueIdentifier;
+                        node = Model.CurrentModification.Value.UniqueIdentifier;
                     }
                     break;
                 case "Model_CurrentModification_ProcurementContractUniqueIdentifier":
                     if ((Model.CurrentModification.HasValue == true))
                     {
-                        node = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(Model.CurrentModification.Value)).ProcurementContractUniqueIdentifier;
+                        node = Model.CurrentModification.Value.ProcurementContractUniqueIdentifier;
                     }
                     break;
                 case "Model_CancelReason":
@@ -65,19 +65,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 case "Model_CurrentModification_HasSupplierWorkflow":
                     if ((Model.CurrentModification.HasValue == true))
                     {
-                        node = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(Model.CurrentModification.Value)).HasSupplierWorkflow;
+                        node = Model.CurrentModification.Value.HasSupplierWorkflow;
                     }
                     break;
                 case "Model_CurrentModification_ApprovalDate":
                     if ((Model.CurrentModification.HasValue == true))
                     {
-                        node = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(Model.CurrentModification.Value)).ApprovalDate;
+                        node = Model.CurrentModification.Value.ApprovalDate;
                     }
                     break;
                 case "Model_CurrentModification_ModificationPurpose":
                     if ((Model.CurrentModification.HasValue == true))
                     {
-                        node = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(Model.CurrentModification.Value)).ModificationPurpose;
+                        node = Model.CurrentModification.Value.ModificationPurpose;
                     }
                     break;
                 case "Model_ModificationDocuments":

@@ -109,7 +109,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
               item.NodeId = nodeIdentifier;
             }
          }
-         return (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)result;
+         return result;
       }
       /// <summary>
       ///brkAcknowledgedBuyerLogBreak mVCViewBreakline 
@@ -120,7 +120,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
           result.Controller = this;
           result.Id = String.Format("brkAcknowledgedBuyerLogBreak_{0}",rowIdxAcknowledgedBuyerLogs) ;
           result.ParentElement = parent;
-          return (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline)result;
+          return result;
       }
       /// <summary>
       ///divActionsDiv  mVCViewDiv 
@@ -160,7 +160,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // view is opened as a modal. The delegate reads IsInModal.Value.Value unguarded, so
             // that node and its value are expected to be populated whenever visibility is
             // evaluated.
-            this._btnCancelButton.IsVisible =new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<System.Boolean>>( delegate() { return (System.Nullable<System.Boolean>)(base.Model.IsInModal.Value.Value);}); 
+            this._btnCancelButton.IsVisible =new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<System.Boolean>>( delegate() { return base.Model.IsInModal.Value.Value;}); 
             this._btnCancelButton.ParentElement = this._divActionsDiv;
             this._btnCancelButton.CssClass = @"btn btn-link pull-right";
             this._btnCancelButton.HelpText =  localStringValueWrapper_2;
@@ -391,7 +391,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
            {
                BeforeModelInstanciation();
                // A missing perspective falls back to the enum's default value rather than null.
-               this.Model = new ProcurementContractModificationViewModel(ProcurementContractModificationViewInitActionEnum.View, _currentPerspective.HasValue ? (ProcurementContractModificationViewPerspectiveEnum)_currentPerspective.Value : default(ProcurementContractModificationViewPerspectiveEnum));
+               this.Model = new ProcurementContractModificationViewModel(ProcurementContractModificationViewInitActionEnum.View, _currentPerspective.HasValue ? _currentPerspective.Value : default(ProcurementContractModificationViewPerspectiveEnum));
                AfterModelInstanciation();
                InitializeModelAttributes();
                ProcessViewBoundArguments();

@@ -60,7 +60,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             tdCell1.Id = string.Format("rptModificationDetail_rpteRemovedBusinessItem_trRemovedBusinessItemRow_{0}_tdCell1", rowIdxModificationDetail);
             tdCell1.ParentElement = parent;
             tdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-            MVCViewImage imgRemovedBusinessItem = ((MVCViewImage)(InitializeModificationDetailRemovedBusinessItemRemovedBusinessItemRowCell1ImgRemovedBusinessItemElement(tdCell1, item, rowIdxModificationDetail)));
+            MVCViewImage imgRemovedBusinessItem = InitializeModificationDetailRemovedBusinessItemRemovedBusinessItemRowCell1ImgRemovedBusinessItemElement(tdCell1, item, rowIdxModificationDetail);
             tdCell1.ChildElements.Add(imgRemovedBusinessItem);
 
             return tdCell1;
@@ -92,7 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             tdCell2.Id = string.Format("rptModificationDetail_rpteRemovedBusinessItem_trRemovedBusinessItemRow_{0}_tdCell2", rowIdxModificationDetail);
             tdCell2.ParentElement = parent;
             tdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-            MVCViewSpan spnRemovedBusinessItemGen = ((MVCViewSpan)(InitializeRemovedBusinessItemGenElement(tdCell2, item, rowIdxModificationDetail)));
+            MVCViewSpan spnRemovedBusinessItemGen = InitializeRemovedBusinessItemGenElement(tdCell2, item, rowIdxModificationDetail);
             tdCell2.ChildElements.Add(spnRemovedBusinessItemGen);
 
             return tdCell2;
@@ -140,9 +140,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             trChangedFieldDocumentConfidentialityRow.Id = string.Format("rptModificationDetail_rpteChangedFieldDocumentConfidentiality_trChangedFieldDocumentConfidentialityRow_{0}", rowIdxModificationDetail);
             trChangedFieldDocumentConfidentialityRow.ParentElement = parent;
             trChangedFieldDocumentConfidentialityRow.Cells = new MVCViewTableCellCollection();
-            MVCViewTableCell trChangedFieldDocumentConfidentialityRowTdCell1 = ((MVCViewTableCell)(InitializeModificationDetailChangedFieldDocumentConfidentialityChangedFieldDocumentConfidentialityRowCell1Element(trChangedFieldDocumentConfidentialityRow, item, rowIdxModificationDetail)));
+            MVCViewTableCell trChangedFieldDocumentConfidentialityRowTdCell1 = InitializeModificationDetailChangedFieldDocumentConfidentialityChangedFieldDocumentConfidentialityRowCell1Element(trChangedFieldDocumentConfidentialityRow, item, rowIdxModificationDetail);
             trChangedFieldDocumentConfidentialityRow.Cells.Add(trChangedFieldDocumentConfidentialityRowTdCell1);
-            MVCViewTableCell trChangedFieldDocumentConfidentialityRowTdCell2 = ((MVCViewTableCell)(InitializeModificationDetailChangedFieldDocumentConfidentialityChangedFieldDocumentConfidentialityRowCell2Element(trChangedFieldDocumentConfidentialityRow, item, rowIdxModificationDetail)));
+            MVCViewTableCell trChangedFieldDocumentConfidentialityRowTdCell2 = InitializeModificationDetailChangedFieldDocumentConfidentialityChangedFieldDocumentConfidentialityRowCell2Element(trChangedFieldDocumentConfidentialityRow, item, rowIdxModificationDetail);
             trChangedFieldDocumentConfidentialityRow.Cells.Add(trChangedFieldDocumentConfidentialityRowTdCell2);
 
             return trChangedFieldDocumentConfidentialityRow;
@@ -155,7 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             tdCell1.Id = string.Format("rptModificationDetail_rpteChangedFieldDocumentConfidentiality_trChangedFieldDocumentConfidentialityRow_{0}_tdCell1", rowIdxModificationDetail);
             tdCell1.ParentElement = parent;
             tdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-            MVCViewImage imgChange = ((MVCViewImage)(InitializeModificationDetailChangedFieldDocumentConfidentialityChangedFieldDocumentConfidentialityRowCell1ImgChangeElement(tdCell1, item, rowIdxModificationDetail)));
+            MVCViewImage imgChange = InitializeModificationDetailChangedFieldDocumentConfidentialityChangedFieldDocumentConfidentialityRowCell1ImgChangeElement(tdCell1, item, rowIdxModificationDetail);
             tdCell1.ChildElements.Add(imgChange);
 
             return tdCell1;
@@ -183,7 +183,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             tdCell2.Id = string.Format("rptModificationDetail_rpteChangedFieldDocumentConfidentiality_trChangedFieldDocumentConfidentialityRow_{0}_tdCell2", rowIdxModificationDetail);
             tdCell2.ParentElement = parent;
             tdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-            MVCViewSpan spnChangedFieldDocumentConfidentialityField = ((MVCViewSpan)(InitializeChangedFieldDocumentConfidentialityFieldElement(tdCell2, item, rowIdxModificationDetail)));
+            MVCViewSpan spnChangedFieldDocumentConfidentialityField = InitializeChangedFieldDocumentConfidentialityFieldElement(tdCell2, item, rowIdxModificationDetail);
             tdCell2.ChildElements.Add(spnChangedFieldDocumentConfidentialityField);
 
             return tdCell2;
@@ -235,12 +235,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // true and HasRejectedBySupplierLogs is set to true. If either wrapper is
                     // null, holds no value, or is false, the lambda falls through to the final
                     // false and the table is hidden.
-                    if((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(this.Model.CurrentModification.Value)).HasSupplierWorkflow != null))
+                    if((this.Model.CurrentModification.Value.HasSupplierWorkflow != null))
                     {
-                        bool? currentCheckRuleValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(this.Model.CurrentModification.Value)).HasSupplierWorkflow.Value;
+                        bool? currentCheckRuleValue = this.Model.CurrentModification.Value.HasSupplierWorkflow.Value;
                         if(currentCheckRuleValue.HasValue)
                         {
-                            bool? innerCheckValue = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)(this.Model.CurrentModification.Value)).HasSupplierWorkflow.Value;
+                            bool? innerCheckValue = this.Model.CurrentModification.Value.HasSupplierWorkflow.Value;
                             // innerCheckValue.Value cannot throw here because the HasValue check
                             // just above guarantees a value. The logs wrapper is tested only after
                             // the workflow flag is known to be true.

@@ -144,12 +144,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             
             // The first cell holds the plus icon for an added field or document.
             var tableCell_0 = InitializeModificationDetailAddedFieldDocumentAddedFieldDocumentRowCell1Element(result, item, rowIdxModificationDetail);
-            ((CustomList<MVCViewTableCell>)result.Cells).Add(tableCell_0);
+            result.Cells.Add(tableCell_0);
             
             // The second cell holds the descriptive text span. Swapping these two adds would swap
             // the columns.
             var tableCell_1 = InitializeModificationDetailAddedFieldDocumentAddedFieldDocumentRowCell2Element(result, item, rowIdxModificationDetail);
-            ((CustomList<MVCViewTableCell>)result.Cells).Add(tableCell_1);
+            result.Cells.Add(tableCell_1);
             
         	return result;
         }
@@ -294,11 +294,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             
             // The first cell shows the change icon.
             var tableCell_0 = InitializeModificationDetailChangedFieldDocumentChangedFieldDocumentRowCell1Element(result, item, rowIdxModificationDetail);
-            ((CustomList<MVCViewTableCell>)result.Cells).Add(tableCell_0);
+            result.Cells.Add(tableCell_0);
             
             // The second cell shows the change sentence span.
             var tableCell_1 = InitializeModificationDetailChangedFieldDocumentChangedFieldDocumentRowCell2Element(result, item, rowIdxModificationDetail);
-            ((CustomList<MVCViewTableCell>)result.Cells).Add(tableCell_1);
+            result.Cells.Add(tableCell_1);
             
         	return result;
         }
@@ -437,11 +437,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             
             // The first cell holds the remove icon.
             var tableCell_0 = InitializeModificationDetailRemovedFieldDocumentRemovedFieldDocumentRowCell1Element(result, item, rowIdxModificationDetail);
-            ((CustomList<MVCViewTableCell>)result.Cells).Add(tableCell_0);
+            result.Cells.Add(tableCell_0);
             
             // The second cell holds the removed-field text.
             var tableCell_1 = InitializeModificationDetailRemovedFieldDocumentRemovedFieldDocumentRowCell2Element(result, item, rowIdxModificationDetail);
-            ((CustomList<MVCViewTableCell>)result.Cells).Add(tableCell_1);
+            result.Cells.Add(tableCell_1);
             
         	return result;
         }

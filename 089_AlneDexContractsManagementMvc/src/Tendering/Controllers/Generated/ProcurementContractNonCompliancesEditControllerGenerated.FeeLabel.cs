@@ -67,7 +67,7 @@ MVCViewSelect _newView = new MVCViewSelect("ContractsManagement.Tendering.Procur
 				_newView.ValueNode = () => Model.CurrentNonCompliance.Value.Type;
 				// In the View perspective the drop-down is rendered but disabled; every other
 				// perspective, including an unset one, leaves it editable.
-				_newView.IsEnabled = !Equals((object)Model.CurrentPerspective, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractNonCompliancesEditPerspectiveEnum.View);
+				_newView.IsEnabled = !Equals(Model.CurrentPerspective, AlneDex.ContractsManagement.Mvc.Tendering.Models.ProcurementContractNonCompliancesEditPerspectiveEnum.View);
 				_newView.ParentElement = this._trPenalizationRowTdCell2;
 				_newView.HelpText = text_enumw;
 				_newView.Title = text_enumw;

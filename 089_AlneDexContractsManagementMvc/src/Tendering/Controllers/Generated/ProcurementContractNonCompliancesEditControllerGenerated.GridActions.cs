@@ -174,7 +174,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                                         // ProcurementContractNonComplianceModelGenerated and
                                         // throws InvalidCastException otherwise.
                                         Name = "docsIds",
-                                        Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractNonComplianceModelGenerated)(this.Model.CurrentNonCompliance.Value)).AdministrativeActFilesIds
+                                        Value = this.Model.CurrentNonCompliance.Value.AdministrativeActFilesIds
                                     }}),
                             CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, "ProcurementContractNonCompliancesEdit", "OnDocumentUploaded", false),
                         });

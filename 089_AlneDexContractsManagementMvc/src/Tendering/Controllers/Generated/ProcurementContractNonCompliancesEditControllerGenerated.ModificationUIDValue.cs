@@ -17,7 +17,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // at that moment.
                 this._spnModificationUIDValue.ValueNode = () =>
                     {
-                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier;
+                        return this.Model.CurrentContractModification.Value.UniqueIdentifier;
                     };
                 // ParentElement reads the cell field as it is now. If this method runs before the
                 // cell is initialized, the parent stays null.
@@ -48,11 +48,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // already had.
                 if ((((this.Model.CurrentContractModification).HasValue && null != ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier) && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier.IsEnabled))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentContractModification.Value.UniqueIdentifier);
                     // Name repeats the span Id so the model node and the span can be matched by
                     // the same string. If the Id above changes, change this name with it.
                     _nodeIdentifierToAssign.Name = "spnModificationUIDValue";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).UniqueIdentifier.NodeId = _nodeIdentifierToAssign;
+                    this.Model.CurrentContractModification.Value.UniqueIdentifier.NodeId = _nodeIdentifierToAssign;
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // happens, not as it is during initialization.
                 this._spnProcurementContractUIDValue.ValueNode = () =>
                     {
-                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier;
+                        return this.Model.CurrentContractModification.Value.ProcurementContractUniqueIdentifier;
                     };
                 this._spnProcurementContractUIDValue.ParentElement = this._trProcurementContractUIDRowTdCell2;
                 // Text is null when the modification or its ProcurementContractUniqueIdentifier
@@ -199,9 +199,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // is kept equal to the span Id.
                 if ((((this.Model.CurrentContractModification).HasValue && null != ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier) && ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier.IsEnabled))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nodeIdentifierToAssign = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentContractModification.Value.ProcurementContractUniqueIdentifier);
                     _nodeIdentifierToAssign.Name = "spnProcurementContractUIDValue";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationModel)(this.Model.CurrentContractModification.Value)).ProcurementContractUniqueIdentifier.NodeId = _nodeIdentifierToAssign;
+                    this.Model.CurrentContractModification.Value.ProcurementContractUniqueIdentifier.NodeId = _nodeIdentifierToAssign;
                 }
             }
         }

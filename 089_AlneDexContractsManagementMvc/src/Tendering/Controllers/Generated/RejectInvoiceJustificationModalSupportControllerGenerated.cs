@@ -151,7 +151,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// this check runs only in the browser, so RejectInvoice can still be reached with
 				// an empty or missing justification.
 				this._scrDisableOkButtonWithouJustification = new MVCViewScript(null) { Controller = this, Id = "scrDisableOkButtonWithouJustification", ParentElement = this._frmMainFormDeleteMembers, Text = new StringValueWrapper("$(function() {                $(document).ready(function(){                                                   document.getElementById('btnOkGenJustification').disabled = true;                                                 });               function disablebutton()                {                    var justification = document.getElementById('txaJustificationTArea');                    var button = document.getElementById('btnOkGenJustification');                     if(justification.value === ''){button.disabled = true; }                     else {button.disabled = false;}                }                              document.getElementById('txaJustificationTArea').addEventListener('input', () => disablebutton());})") };
-				((MVCViewScript)this._scrDisableOkButtonWithouJustification).AddAttributes[new StringValueWrapper("type")] = new StringValueWrapper("text/javascript");
+				this._scrDisableOkButtonWithouJustification.AddAttributes[new StringValueWrapper("type")] = new StringValueWrapper("text/javascript");
 			}
 		}
 		public virtual void InitializeMainFormDeleteMembersRejectJustificationFieldSetElement()
@@ -323,7 +323,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					BlockForm = true,
 					Method = HttpVerbs.Get
 				};
-				clickTriggerList.Add((MVCViewElementTrigger)clickClickTrigger0);
+				clickTriggerList.Add(clickClickTrigger0);
 				// Applies the service action configuration registered under this key to the
 				// button.
 				this.GetServiceActionConfiguration(new string[] { "RejectInvoiceJustificationModalSupport.CloseModal" }, _btnCloseGenJustification);
@@ -365,7 +365,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						new MVCViewArgument() { Name = "justification", Value = new MVCViewFormElementArgumentValue() { Element = () => { return this._txaJustificationTArea; }, AddEncodeUri = true } }
 					})
 				};
-				clickTriggerList.Add((MVCViewElementTrigger)clickClickTrigger0);
+				clickTriggerList.Add(clickClickTrigger0);
 				this.GetServiceActionConfiguration(new string[] { "RejectInvoiceJustificationModalSupport.RejectInvoice" }, _btnOkGenJustification);
 			}
 		}

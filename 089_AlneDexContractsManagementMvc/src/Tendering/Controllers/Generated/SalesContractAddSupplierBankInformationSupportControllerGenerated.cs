@@ -149,7 +149,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // takes this field as its ParentElement.
                 this._frmMainForm = new MVCViewForm(null){Controller = this, Id = "frmMainForm", ChildElements = new MVCViewElementCollection<MVCViewElement>()};
                 this.InitializeAddSupplierBankInformationFieldsetElement();
-                this._frmMainForm.ChildElements.Add((MVCViewElement)this._fdsAddSupplierBankInformationFieldset);
+                this._frmMainForm.ChildElements.Add(this._fdsAddSupplierBankInformationFieldset);
                 // The view reads the root of the tree from ViewData under this key.
                 this.ViewData["frmMainForm"] = this._frmMainForm;
             }
@@ -166,9 +166,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // In each container, a child is initialised and then added straight away. The
                 // order of the Add calls is the order in which the elements render.
                 this.InitializeMainTableElement();
-                this._fdsAddSupplierBankInformationFieldset.ChildElements.Add((MVCViewElement)this._tblMainTable);
+                this._fdsAddSupplierBankInformationFieldset.ChildElements.Add(this._tblMainTable);
                 this.InitializeActionsDivElement();
-                this._fdsAddSupplierBankInformationFieldset.ChildElements.Add((MVCViewElement)this._divActionsDiv);
+                this._fdsAddSupplierBankInformationFieldset.ChildElements.Add(this._divActionsDiv);
             }
         }
         public virtual void InitializeMainTableElement()
@@ -180,13 +180,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._tblMainTable = new MVCViewTable(null){Controller = this, Id = "tblMainTable", CssClass = "Form", ParentElement = this._fdsAddSupplierBankInformationFieldset};
                 this._tblMainTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierNameRowElement();
-                this._tblMainTable.ChildElements.Add((MVCViewElement)this._trSupplierNameRow);
+                this._tblMainTable.ChildElements.Add(this._trSupplierNameRow);
                 this.InitializeSupplierBankNameRowElement();
-                this._tblMainTable.ChildElements.Add((MVCViewElement)this._trSupplierBankNameRow);
+                this._tblMainTable.ChildElements.Add(this._trSupplierBankNameRow);
                 this.InitializeSupplierAccountTypeRowElement();
-                this._tblMainTable.ChildElements.Add((MVCViewElement)this._trSupplierAccountTypeRow);
+                this._tblMainTable.ChildElements.Add(this._trSupplierAccountTypeRow);
                 this.InitializeSupplierAccountNumberRowElement();
-                this._tblMainTable.ChildElements.Add((MVCViewElement)this._trSupplierAccountNumberRow);
+                this._tblMainTable.ChildElements.Add(this._trSupplierAccountNumberRow);
             }
         }
         public virtual void InitializeSupplierNameRowElement()
@@ -212,7 +212,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierNameRowTdCell1 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierNameRow_tdCell1", CssClass = "Label", ParentElement = this._trSupplierNameRow};
                 this._trSupplierNameRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierNameLabelElement();
-                this._trSupplierNameRowTdCell1.ChildElements.Add((MVCViewElement)this._lblSupplierNameLabel);
+                this._trSupplierNameRowTdCell1.ChildElements.Add(this._lblSupplierNameLabel);
             }
         }
         public virtual void InitializeSupplierNameLabelElement()
@@ -247,7 +247,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierNameRowTdCell2 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierNameRow_tdCell2", CssClass = "Field", ParentElement = this._trSupplierNameRow};
                 this._trSupplierNameRowTdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierNameValueElement();
-                this._trSupplierNameRowTdCell2.ChildElements.Add((MVCViewElement)this._txtSupplierNameValue);
+                this._trSupplierNameRowTdCell2.ChildElements.Add(this._txtSupplierNameValue);
             }
         }
         public virtual void InitializeSupplierNameValueElement()
@@ -298,7 +298,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierBankNameRowTdCell1 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierBankNameRow_tdCell1", CssClass = "Label", ParentElement = this._trSupplierBankNameRow};
                 this._trSupplierBankNameRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierBankNameLabelElement();
-                this._trSupplierBankNameRowTdCell1.ChildElements.Add((MVCViewElement)this._lblSupplierBankNameLabel);
+                this._trSupplierBankNameRowTdCell1.ChildElements.Add(this._lblSupplierBankNameLabel);
             }
         }
         public virtual void InitializeSupplierBankNameLabelElement()
@@ -326,7 +326,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierBankNameRowTdCell2 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierBankNameRow_tdCell2", CssClass = "Field", ParentElement = this._trSupplierBankNameRow};
                 this._trSupplierBankNameRowTdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierBankNameValueElement();
-                this._trSupplierBankNameRowTdCell2.ChildElements.Add((MVCViewElement)this._txtSupplierBankNameValue);
+                this._trSupplierBankNameRowTdCell2.ChildElements.Add(this._txtSupplierBankNameValue);
             }
         }
         public virtual void InitializeSupplierBankNameValueElement()
@@ -375,7 +375,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierAccountTypeRowTdCell1 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierAccountTypeRow_tdCell1", CssClass = "Label", ParentElement = this._trSupplierAccountTypeRow};
                 this._trSupplierAccountTypeRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierAccountTypeLabelElement();
-                this._trSupplierAccountTypeRowTdCell1.ChildElements.Add((MVCViewElement)this._lblSupplierAccountTypeLabel);
+                this._trSupplierAccountTypeRowTdCell1.ChildElements.Add(this._lblSupplierAccountTypeLabel);
             }
         }
         public virtual void InitializeSupplierAccountTypeLabelElement()
@@ -403,7 +403,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierAccountTypeRowTdCell2 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierAccountTypeRow_tdCell2", CssClass = "Field", ParentElement = this._trSupplierAccountTypeRow};
                 this._trSupplierAccountTypeRowTdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierAccountTypeValueElement();
-                this._trSupplierAccountTypeRowTdCell2.ChildElements.Add((MVCViewElement)this._selSupplierAccountTypeValue);
+                this._trSupplierAccountTypeRowTdCell2.ChildElements.Add(this._selSupplierAccountTypeValue);
             }
         }
         public virtual void InitializeSupplierAccountTypeValueElement()
@@ -466,7 +466,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierAccountNumberRowTdCell1 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierAccountNumberRow_tdCell1", CssClass = "Label", ParentElement = this._trSupplierAccountNumberRow};
                 this._trSupplierAccountNumberRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierAccountNumberLabelElement();
-                this._trSupplierAccountNumberRowTdCell1.ChildElements.Add((MVCViewElement)this._lblSupplierAccountNumberLabel);
+                this._trSupplierAccountNumberRowTdCell1.ChildElements.Add(this._lblSupplierAccountNumberLabel);
             }
         }
         public virtual void InitializeSupplierAccountNumberLabelElement()
@@ -494,7 +494,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._trSupplierAccountNumberRowTdCell2 = new MVCViewTableCell(null){Controller = this, Id = "trSupplierAccountNumberRow_tdCell2", CssClass = "Field", ParentElement = this._trSupplierAccountNumberRow};
                 this._trSupplierAccountNumberRowTdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSupplierAccountNumberValueElement();
-                this._trSupplierAccountNumberRowTdCell2.ChildElements.Add((MVCViewElement)this._txtSupplierAccountNumberValue);
+                this._trSupplierAccountNumberRowTdCell2.ChildElements.Add(this._txtSupplierAccountNumberValue);
             }
         }
         public virtual void InitializeSupplierAccountNumberValueElement()
@@ -530,9 +530,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._divActionsDiv = new MVCViewDiv(null){Controller = this, Id = "divActionsDiv", ParentElement = this._fdsAddSupplierBankInformationFieldset};
                 this._divActionsDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 this.InitializeSaveButtonElement();
-                this._divActionsDiv.ChildElements.Add((MVCViewElement)this._btnSaveButton);
+                this._divActionsDiv.ChildElements.Add(this._btnSaveButton);
                 this.InitializeCancelButtonElement();
-                this._divActionsDiv.ChildElements.Add((MVCViewElement)this._btnCancelButton);
+                this._divActionsDiv.ChildElements.Add(this._btnCancelButton);
             }
         }
         public virtual void InitializeSaveButtonElement()

@@ -63,7 +63,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ApprovalWorkflowInstanceTreeViewModelGenerated)includeElement.IncludedController.Model).Team.SetAttributeValue(ParentModel.Team.Value, true);
 		((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ApprovalWorkflowInstanceTreeViewModelGenerated)includeElement.IncludedController.Model).TaskOwnersValidation.SetAttributeValue(ParentModel.TaskOwnersValidation.Value, true);
 
-			((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ApprovalWorkflowInstanceTreeViewModelGenerated)includeElement.IncludedController.Model).SaveTeam.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper( false).Value, true);
+			includeElement.IncludedController.Model.SaveTeam.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper( false).Value, true);
 			
 		   
 			// The lifecycle hooks run in the same order a standalone request would use, with
@@ -71,7 +71,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			includeElement.IncludedController.OnAfterModelBinds();
 			includeElement.IncludedController.OnBeforeInitializeElements();
 
- 			((AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated.ApprovalWorkflowInstanceTreeViewControllerGenerated)includeElement.IncludedController).InitializeWorkflowInstanceElement();
+ 			includeElement.IncludedController.InitializeWorkflowInstanceElement();
 			
 
 			includeElement.IncludedController.OnAfterInitializeElements();

@@ -287,7 +287,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The model creator gets the Model reference current when this element is first
                 // built. Because the null guard builds the element only once, a Model set later is
                 // not passed to a new creator unless CleanElements has cleared the fields first.
-                _incSalesContractEditTreeView.ModelCreator = (IMVCIncludeModelCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.ApprovalWorkflowInstanceTreeViewController, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ApprovalWorkflowInstanceTreeViewModel, SalesContractEditModel>)new SalesContractEditSalesContractEditTreeViewModelCreator(this.Model);
+                _incSalesContractEditTreeView.ModelCreator = new SalesContractEditSalesContractEditTreeViewModelCreator(this.Model);
             }
         }
 
@@ -501,17 +501,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
             if (!Model.HasAuxFiles.HasValue)
             {
-                Model.HasAuxFiles.Value = (bool)false;
+                Model.HasAuxFiles.Value = false;
             }
             if (!Model.TaskOwnersValidation.HasValue)
             {
-                Model.TaskOwnersValidation.Value = (bool)false;
+                Model.TaskOwnersValidation.Value = false;
             }
             if (!Model.AllowDocumentSelection.HasValue)
             {
                 // Document selection is on by default. Auxiliary files and task owner validation
                 // are off by default.
-                Model.AllowDocumentSelection.Value = (bool)true;
+                Model.AllowDocumentSelection.Value = true;
             }
         }
 
@@ -534,7 +534,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             Model.ContractAttachmentsSelection.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
             Model.ContractAttachmentsSelection.Value.InitializeChildNodes();
             Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierModel();
-            ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.FinancialDossierModelGenerated)Model.CurrentDossier.Value).Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
+            Model.CurrentDossier.Value.Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
             Model.FinancialEntity.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefModel();
             Model.SupplierGuarantingContract.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.SupplierGuarantingContractModel();
             Model.GuarantingConditions.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingConditionModel();
@@ -617,7 +617,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					if(!Request.IsAjaxRequest())
 					{
 						InitializeElements();
-						actionResult = View(ViewName, (SalesContractEditModel)this.Model);
+						actionResult = View(ViewName, this.Model);
 					}
 				}
 			}
@@ -627,7 +627,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				if(!Request.IsAjaxRequest())
 				{
 					InitializeElements();
-					actionResult = View(ViewName, (SalesContractEditModel)this.Model);
+					actionResult = View(ViewName, this.Model);
 				}
 			}
 			return actionResult;
@@ -639,7 +639,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // buttons already in place.
             InitializeElements();
             this.InitializeViewActions();
-            return View(ViewName, (SalesContractEditModel)this.Model);
+            return View(ViewName, this.Model);
         }
 		/// <summary>
 		/// Process Index Bound Arguments
@@ -682,7 +682,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					if(!Request.IsAjaxRequest())
 					{
 						InitializeElements();
-						actionResult = View(ViewName, (SalesContractEditModel)this.Model);
+						actionResult = View(ViewName, this.Model);
 					}
 				}
 			}
@@ -692,7 +692,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				if(!Request.IsAjaxRequest())
 				{
 					InitializeElements();
-					actionResult = View(ViewName, (SalesContractEditModel)this.Model);
+					actionResult = View(ViewName, this.Model);
 				}
 			}
 			return actionResult;
@@ -702,7 +702,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             InitializeElements();
             this.InitializeViewActions();
-            return View(ViewName, (SalesContractEditModel)this.Model);
+            return View(ViewName, this.Model);
         }
         /// <summary>
         /// Controller Action for View Cancel
@@ -737,7 +737,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					if(!Request.IsAjaxRequest())
 					{
 						InitializeElements();
-						actionResult = View(ViewName, (SalesContractEditModel)this.Model);
+						actionResult = View(ViewName, this.Model);
 					}
 				}
 			}
@@ -747,7 +747,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				if(!Request.IsAjaxRequest())
 				{
 					InitializeElements();
-					actionResult = View(ViewName, (SalesContractEditModel)this.Model);
+					actionResult = View(ViewName, this.Model);
 				}
 			}
 			return actionResult;
@@ -757,7 +757,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             InitializeElements();
             this.InitializeViewActions();
-            return View(ViewName, (SalesContractEditModel)this.Model);
+            return View(ViewName, this.Model);
         }
 
 		/// <summary>

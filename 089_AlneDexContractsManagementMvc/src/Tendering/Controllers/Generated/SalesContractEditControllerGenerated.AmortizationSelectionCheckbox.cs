@@ -44,7 +44,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 
             // Text is the PaymentId wrapper only when both the row and the id have a value.
             // Otherwise it is null, and the format-wrapper branch below is skipped.
-            paymentIdSpan.Text = ((global::Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(item.HasValue && item.Value.PaymentId.HasValue ? item.Value.PaymentId : null));
+            paymentIdSpan.Text = item.HasValue && item.Value.PaymentId.HasValue ? item.Value.PaymentId : null;
             // When the text is a StringFormatValueWrapper, its values are written as JSON into the
             // data-sentencevalues attribute. Each entry has an empty Key, and a value with no
             // content becomes an empty string, so the list keeps one entry per format value.

@@ -62,9 +62,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Id, which ties the model node back to this element.
             if (item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).InvoiceNumber != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).InvoiceNumber.IsEnabled)
             {
-                MVCViewElementNodeIdentifier nodeId_NrSpan = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).InvoiceNumber);
+                MVCViewElementNodeIdentifier nodeId_NrSpan = new MVCViewElementNodeIdentifier(item.Value.InvoiceNumber);
                 nodeId_NrSpan.Name = string.Format("spnInvoiceNrSpan_{0}", rowIdxContractInvoiceGrid);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).InvoiceNumber.NodeId = nodeId_NrSpan;
+                item.Value.InvoiceNumber.NodeId = nodeId_NrSpan;
             }
             return NrSpan;
         }
@@ -78,7 +78,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InvoiceNrEmptyElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
             InvoiceNrEmptyElement.Controller = this;
             InvoiceNrEmptyElement.Id = string.Format("spnInvoiceNrEmpty_{0}", rowIdxContractInvoiceGrid);
-            InvoiceNrEmptyElement.IsVisible = new DelegateValueWrapper<bool?>(() => !((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).InvoiceNumber.HasValue);
+            InvoiceNrEmptyElement.IsVisible = new DelegateValueWrapper<bool?>(() => !item.Value.InvoiceNumber.HasValue);
             InvoiceNrEmptyElement.ParentElement = invoiceNumberColColumn;
             MVCViewSpan NrEmpty = InvoiceNrEmptyElement;
             // A fixed dash is used as the text, so the column is never blank.
@@ -141,9 +141,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // span's Id.
             if (item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).AuthorizationCode != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).AuthorizationCode.IsEnabled)
             {
-                MVCViewElementNodeIdentifier nodeId_Code_Span = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).AuthorizationCode);
+                MVCViewElementNodeIdentifier nodeId_Code_Span = new MVCViewElementNodeIdentifier(item.Value.AuthorizationCode);
                 nodeId_Code_Span.Name = string.Format("spnAuthorizationCodeSpan_{0}", rowIdxContractInvoiceGrid);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).AuthorizationCode.NodeId = nodeId_Code_Span;
+                item.Value.AuthorizationCode.NodeId = nodeId_Code_Span;
             }
             return Code_Span;
         }
@@ -157,7 +157,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan AuthorizationCodeEmptyElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
             AuthorizationCodeEmptyElement.Controller = this;
             AuthorizationCodeEmptyElement.Id = string.Format("spnAuthorizationCodeEmpty_{0}", rowIdxContractInvoiceGrid);
-            AuthorizationCodeEmptyElement.IsVisible = new DelegateValueWrapper<bool?>(() => !((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).AuthorizationCode.HasValue);
+            AuthorizationCodeEmptyElement.IsVisible = new DelegateValueWrapper<bool?>(() => !item.Value.AuthorizationCode.HasValue);
             AuthorizationCodeEmptyElement.ParentElement = authorizationCodeColColumn;
             MVCViewSpan Code_Empty = AuthorizationCodeEmptyElement;
             // The fixed dash text marks the missing code.
@@ -194,7 +194,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             ExpectedInvoiceIssueDateBox2Element.Name = string.Format("dtmbExpectedInvoiceIssueDateBox2_{0}", rowIdxContractInvoiceGrid);
             // ValueNode reads the item lazily, while Value below is copied from the node at build
             // time.
-            ExpectedInvoiceIssueDateBox2Element.ValueNode = (() => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate);
+            ExpectedInvoiceIssueDateBox2Element.ValueNode = (() => item.Value.ExpectedInvoiceIssueDate);
             // The box is always disabled here, so the date is shown but cannot be edited in this
             // grid.
             ExpectedInvoiceIssueDateBox2Element.IsEnabled = false;
@@ -202,7 +202,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             ExpectedInvoiceIssueDateBox2Element.HelpText = dtmbExpectedInvoiceIssueDateBox2ElementHelpTextWrapper;
             ExpectedInvoiceIssueDateBox2Element.Title = dtmbExpectedInvoiceIssueDateBox2ElementHelpTextWrapper;
             // Unlike the spans, this read has no item.HasValue guard.
-            ExpectedInvoiceIssueDateBox2Element.Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate;
+            ExpectedInvoiceIssueDateBox2Element.Value = item.Value.ExpectedInvoiceIssueDate;
             // The DateTime pattern shows both date and time.
             ExpectedInvoiceIssueDateBox2Element.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateTime;
             MVCViewDateTimeBox dtmbExpectedInvoiceIssueDateBox2 = ExpectedInvoiceIssueDateBox2Element;
@@ -211,11 +211,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             dtmbExpectedInvoiceIssueDateBox2.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(dtmbExpectedInvoiceIssueDateBox2, "item_ExpectedInvoiceIssueDate"));
             if (item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate.IsEnabled)
             {
-                MVCViewElementNodeIdentifier nodeId_Dtm_ExpectedInvoiceIssueDate = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate);
+                MVCViewElementNodeIdentifier nodeId_Dtm_ExpectedInvoiceIssueDate = new MVCViewElementNodeIdentifier(item.Value.ExpectedInvoiceIssueDate);
                 // The node id name uses a "_txt_" infix, so it differs from the box Id, unlike the
                 // spans where the two match.
                 nodeId_Dtm_ExpectedInvoiceIssueDate.Name = string.Format("dtmbExpectedInvoiceIssueDateBox2_txt_{0}", rowIdxContractInvoiceGrid);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ContractInvoiceModelGenerated)item.Value).ExpectedInvoiceIssueDate.NodeId = nodeId_Dtm_ExpectedInvoiceIssueDate;
+                item.Value.ExpectedInvoiceIssueDate.NodeId = nodeId_Dtm_ExpectedInvoiceIssueDate;
             }
             return dtmbExpectedInvoiceIssueDateBox2;
         }

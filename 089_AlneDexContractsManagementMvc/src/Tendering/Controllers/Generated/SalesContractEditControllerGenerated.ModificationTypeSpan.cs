@@ -92,7 +92,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			};
 			// The working-hours flag is evaluated for this box under the field key
 			// "item_CreationDate", and the result is stored as a wrapped boolean.
-			modificationDate.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours((MVCViewDateTimeBox)modificationDate, "item_CreationDate"));
+			modificationDate.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(modificationDate, "item_CreationDate"));
 			#endregion
 			// The NodeId is set only for an enabled CreationDate node on a row with a value; a
 			// disabled date still renders but gets no node identifier from this method.
@@ -130,7 +130,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				Pattern = MVCViewDateTimeBox.DatePattern.DateTime,
 			};
 			// The working-hours flag is evaluated under the field key "item_ApprovalDate".
-			modificationApprovalDate.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours((MVCViewDateTimeBox)modificationApprovalDate, "item_ApprovalDate"));
+			modificationApprovalDate.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(modificationApprovalDate, "item_ApprovalDate"));
 			#endregion
 			// As with the creation date, the NodeId is set only for an enabled ApprovalDate node,
 			// and its name also carries the "_txt_" part.

@@ -166,7 +166,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				var value = spnSIIFPCICodeSpanValue.Text as StringFormatValueWrapper;
 				foreach (IValueWrapper<string> v in value.Values)
 				{
-					dataSentenceValues.Add(new { text = string.Empty, value = ((IValueWrapper)v).HasValue ? v.Value : string.Empty });
+					dataSentenceValues.Add(new { text = string.Empty, value = v.HasValue ? v.Value : string.Empty });
 				}
 				spnSIIFPCICodeSpanValue.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(dataSentenceValues);
 			}

@@ -38,19 +38,19 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// the same SIIF member, or the returned node and the evaluated condition describe
 		/// different fields.
 		/// </summary>
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginGPUCValue_VisibilityVariable1_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).GeneralPurposeUnrestrictedCategoriesCheck; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginGPUCValue_VisibilityVariable1_1() { return Model.SIIFIntegration.Value.GeneralPurposeUnrestrictedCategoriesCheck; }
 		/// <summary>
 		/// True only when the SIIF check node is visible and HasBudgetSettingsDetails holds a value
 		/// whose inner Value equals true. object.Equals compares boxed values, so an unset or null
 		/// inner value gives false instead of throwing. Example: check visible and budget settings
 		/// true gives true, even when the check itself is unticked.
 		/// </summary>
-		private bool? _cbxBudgetOriginGPUCValue_VisibilityVariable1_2() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).GeneralPurposeUnrestrictedCategoriesCheck.IsVisible && Model.HasBudgetSettingsDetails.HasValue && object.Equals(Model.HasBudgetSettingsDetails.Value.Value, true); }
+		private bool? _cbxBudgetOriginGPUCValue_VisibilityVariable1_2() { return Model.SIIFIntegration.Value.GeneralPurposeUnrestrictedCategoriesCheck.IsVisible && Model.HasBudgetSettingsDetails.HasValue && object.Equals(Model.HasBudgetSettingsDetails.Value.Value, true); }
 		/// <summary>
 		/// Returns the category node, not the check node. The matching _2 condition reads the
 		/// visibility of this node together with the value of the check.
 		/// </summary>
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginGPUCValue_VisibilityVariable2_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).GeneralPurposeUnrestrictedCategories; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginGPUCValue_VisibilityVariable2_1() { return Model.SIIFIntegration.Value.GeneralPurposeUnrestrictedCategories; }
 		/// <summary>
 		/// True only when the category node is visible and its paired check node holds a value
 		/// equal to true. A visible category with the check unset or false gives false. The
@@ -65,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// Same pattern as GPUC: the node read by the budget-settings condition for special
 		/// allocations.
 		/// </summary>
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginSAValue_VisibilityVariable1_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).SpecialAllocationsCheck; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginSAValue_VisibilityVariable1_1() { return Model.SIIFIntegration.Value.SpecialAllocationsCheck; }
 		/// <summary>
 		/// Requires the SpecialAllocations check to be visible and HasBudgetSettingsDetails to be
 		/// true.
@@ -79,7 +79,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#endregion
 		#region _cbxBudgetOriginIRValue
 		private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement _cbxBudgetOriginIRValue_VisibilityExpression() { return _cbxBudgetOriginIRValue; }
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginIRValue_VisibilityVariable1_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).IndigenousReservesCheck; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginIRValue_VisibilityVariable1_1() { return Model.SIIFIntegration.Value.IndigenousReservesCheck; }
 		/// <summary>
 		/// Requires the IndigenousReserves check to be visible and HasBudgetSettingsDetails to be
 		/// true.
@@ -93,7 +93,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#endregion
 		#region _cbxBudgetOriginSFPValue
 		private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement _cbxBudgetOriginSFPValue_VisibilityExpression() { return _cbxBudgetOriginSFPValue; }
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginSFPValue_VisibilityVariable1_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).SchoolFeedingProgramsCheck; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginSFPValue_VisibilityVariable1_1() { return Model.SIIFIntegration.Value.SchoolFeedingProgramsCheck; }
 		/// <summary>
 		/// Requires the SchoolFeedingPrograms check to be visible and HasBudgetSettingsDetails to
 		/// be true.
@@ -107,7 +107,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#endregion
 		#region _cbxBudgetOriginMBMRValue
 		private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement _cbxBudgetOriginMBMRValue_VisibilityExpression() { return _cbxBudgetOriginMBMRValue; }
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginMBMRValue_VisibilityVariable1_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).MunicipalitiesBanksMagdalenaRiverCheck; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginMBMRValue_VisibilityVariable1_1() { return Model.SIIFIntegration.Value.MunicipalitiesBanksMagdalenaRiverCheck; }
 		/// <summary>
 		/// Requires the MunicipalitiesBanksMagdalenaRiver check to be visible and
 		/// HasBudgetSettingsDetails to be true.
@@ -122,7 +122,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		#endregion
 		#region _cbxBudgetOriginDWBSValue
 		private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement _cbxBudgetOriginDWBSValue_VisibilityExpression() { return _cbxBudgetOriginDWBSValue; }
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginDWBSValue_VisibilityVariable1_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).DrinkingWaterAndBasicSanitationCheck; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginDWBSValue_VisibilityVariable1_1() { return Model.SIIFIntegration.Value.DrinkingWaterAndBasicSanitationCheck; }
 		/// <summary>
 		/// Requires the DrinkingWaterAndBasicSanitation check to be visible and
 		/// HasBudgetSettingsDetails to be true.
@@ -136,7 +136,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		private bool? _cbxBudgetOriginDWBSValue_VisibilityVariable2_2() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).DrinkingWaterAndBasicSanitation.IsVisible && ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).DrinkingWaterAndBasicSanitationCheck.HasValue && object.Equals(((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).DrinkingWaterAndBasicSanitationCheck.Value.Value, true); }
 		#endregion
 		#region _cbxBudgetOriginECCValue
-		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginECCValue_VisibilityVariable1_1() { return ((AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated.SIIFIntegrationModelGenerated)Model.SIIFIntegration.Value).ComprehensiveEarlyChildhoodCareCheck; }
+		private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode _cbxBudgetOriginECCValue_VisibilityVariable1_1() { return Model.SIIFIntegration.Value.ComprehensiveEarlyChildhoodCareCheck; }
 		/// <summary>
 		/// Requires the ComprehensiveEarlyChildhoodCare check to be visible and
 		/// HasBudgetSettingsDetails to be true.

@@ -187,10 +187,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
         private bool? IsContractExecutionVisible()
         {
-            var contractExecutionVisible = ((ValueNodeBase<bool?, INode>)base.Model.ContractExecutionVisible).Value;
+            var contractExecutionVisible = base.Model.ContractExecutionVisible.Value;
             // Null counts as false: the result is true only when ContractExecutionVisible holds a
             // value and that value is true, and the returned bool? always has a value.
-            return new bool?(contractExecutionVisible.HasValue && ((ValueNodeBase<bool?, INode>)base.Model.ContractExecutionVisible).Value.Value);
+            return new bool?(contractExecutionVisible.HasValue && base.Model.ContractExecutionVisible.Value.Value);
         }
     }
 }

@@ -83,7 +83,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             includeElement.IncludedController.Model.RequestIdentifier.SetAttributeValue(ParentModel.RequestIdentifier.Value, true, false);
             // The casts assume the parent's modification, contract and request values hold these
             // model types; a different type throws InvalidCastException.
-            includeElement.IncludedController.Model.CurrentEnvelope.SetAttributeValue(((SalesContractModificationModel)ParentModel.SalesContractModificationApply.Value).ContractReplyEnvelopes.Value, true, false);
+            includeElement.IncludedController.Model.CurrentEnvelope.SetAttributeValue(ParentModel.SalesContractModificationApply.Value.ContractReplyEnvelopes.Value, true, false);
             includeElement.IncludedController.Model.QuestionnaireLocked.SetAttributeValue(ParentModel.QuestionnaireLocked.Value, true, false);
             includeElement.IncludedController.Model.ConfidentialityDisclaimerShown.SetAttributeValue(ParentModel.ConfidentialityDisclaimerShown.Value, true, false);
             includeElement.IncludedController.Model.ConfidentialityDisclaimerText.SetAttributeValue(ParentModel.ConfidentialityDisclaimerText.Value, true, false);
@@ -102,7 +102,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     Values = new CustomList<IValueWrapper<string>>()
                     {
                         ParentModel.ProcedureRequestUID,
-                        ((SalesContractModel)ParentModel.CurrentContract.Value).UniqueIdentifier,
+                        ParentModel.CurrentContract.Value.UniqueIdentifier,
                     },
                 }.Value,
                 true, false);
@@ -112,7 +112,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             includeElement.IncludedController.Model.CheckTimestampBalance.SetAttributeValue(ParentModel.CheckTimestampBalance.Value, true, false);
             includeElement.IncludedController.Model.Market.SetAttributeValue(ParentModel.Market.Value, true, false);
             includeElement.IncludedController.Model.IsContractModification.SetAttributeValue(new BooleanValueWrapper(true).Value, true, false);
-            includeElement.IncludedController.Model.SalesContractStateText.SetAttributeValue(((SalesContractModel)ParentModel.CurrentContract.Value).State.Value, true, false);
+            includeElement.IncludedController.Model.SalesContractStateText.SetAttributeValue(ParentModel.CurrentContract.Value.State.Value, true, false);
             includeElement.IncludedController.Model.IsFromSalesContractModification.SetAttributeValue(new BooleanValueWrapper(true).Value, true, false);
 
             // Runs after all values are set so the hooks see the parent's settings; the documents

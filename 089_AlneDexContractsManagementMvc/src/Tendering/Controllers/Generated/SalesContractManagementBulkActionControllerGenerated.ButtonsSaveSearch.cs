@@ -126,7 +126,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
 					   ,
 					   new MVCViewArgument() {
 						   Name = "orderParam",
-						   Value = new StringValueWrapper(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).OrderParam.ToString())
+						   Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())
 					   }
 					   ,
 					   new MVCViewArgument() {

@@ -25,7 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 foreach(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in  (matchingResultStartDateElement.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values) {
                     sentenceValues.Add(new  {
                             Name = string.Empty, 
-                            Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)wrapper).HasValue? wrapper.Value: string.Empty
+                            Value = wrapper.HasValue? wrapper.Value: string.Empty
                     });
                 }
                 // SerializeToHtmlAttribute is used so the JSON can sit inside an HTML attribute
@@ -49,7 +49,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 foreach(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in  (matchingResultEndDateElement.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values) {
                     sentenceValues.Add(new  {
                             Name = string.Empty, 
-                            Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)wrapper).HasValue? wrapper.Value: string.Empty
+                            Value = wrapper.HasValue? wrapper.Value: string.Empty
                     });
                 }
                 matchingResultEndDateElement.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -74,7 +74,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                 foreach(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in  (matchingResultBillingAccountNameElement.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper).Values) {
                     sentenceValues.Add(new  {
                             Name = string.Empty, 
-                            Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)wrapper).HasValue? wrapper.Value: string.Empty
+                            Value = wrapper.HasValue? wrapper.Value: string.Empty
                     });
                 }
                 matchingResultBillingAccountNameElement.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);

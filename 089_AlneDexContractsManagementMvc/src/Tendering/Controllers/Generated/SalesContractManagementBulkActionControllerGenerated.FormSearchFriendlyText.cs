@@ -43,7 +43,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // it follows the model at render time. object.Equals against a boxed true returns
                 // false for both false and null, so the label stays hidden unless the flag is
                 // exactly true.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => (System.Nullable<bool>)object.Equals(this.Model.SearchExecuted.Value.Value, true));
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => object.Equals(this.Model.SearchExecuted.Value.Value, true));
                 // This reads the title cell field as it stands now. If the title cell has not been
                 // built yet, the span keeps a null parent, so the cell has to be initialized
                 // first.
@@ -110,7 +110,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // This uses the same rule as the "Filtering over: " label, so the label and this
                 // ")" appear together. The grid title between them has no visibility rule and
                 // shows either way.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => (System.Nullable<bool>)object.Equals(this.Model.SearchExecuted.Value.Value, true));
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => object.Equals(this.Model.SearchExecuted.Value.Value, true));
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
                 owner._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(")");
@@ -182,7 +182,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // The search-executed rule sits on this table, which holds both the summary cell
                 // and the buttons cell. The row and cell around it have no visibility rule set
                 // here.
-                _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => (System.Nullable<bool>)object.Equals(this.Model.SearchExecuted.Value.Value, true));
+                _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable.IsVisible = new DelegateValueWrapper<System.Nullable<bool>>(() => object.Equals(this.Model.SearchExecuted.Value.Value, true));
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
                 owner._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();

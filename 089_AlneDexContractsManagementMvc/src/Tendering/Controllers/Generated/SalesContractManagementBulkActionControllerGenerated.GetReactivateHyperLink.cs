@@ -54,18 +54,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // SalesContractSearchQueryParametersModelGenerated. Each check first tests
             // SearchCriteria.HasValue, so the cast and the property read only happen when criteria
             // are present.
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartIdx.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
                 // StartIdx and EndIdx are emitted independently of each other. The link can
                 // therefore carry one bound of the index range without the other.
-                result.AppendFormat("StartIdx={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx);
+                result.AppendFormat("StartIdx={0}", Model.SearchCriteria.Value.StartIdx);
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndIdx.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("EndIdx={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx);
+                result.AppendFormat("EndIdx={0}", Model.SearchCriteria.Value.EndIdx);
                 hasParameterInQuery = false;
             }
             if(Model.CurrentPagingStyle.HasValue)
@@ -85,10 +85,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 result.AppendFormat("DisplayAdvancedParams={0}", Model.DisplayAdvancedParams);
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OrderParam.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("OrderParam={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam);
+                result.AppendFormat("OrderParam={0}", Model.SearchCriteria.Value.OrderParam);
                 hasParameterInQuery = false;
             }
             if(Model.SearchExecuted.HasValue)
@@ -99,100 +99,100 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 result.AppendFormat("SearchExecuted={0}", Model.SearchExecuted);
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Reference.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Reference)));
+                result.AppendFormat("Reference={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Reference)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerAccountName.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BuyerAccountName.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BuyerAccountName)));
+                result.AppendFormat("BuyerAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BuyerAccountName)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OperationName.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OperationName)));
+                result.AppendFormat("OperationName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OperationName)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateFrom.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
                 // The four date bounds use the default DateTime format of the current culture. For
                 // example, in an en-US culture, StartDateFrom becomes something like
                 // "StartDateFrom=1/2/2020 12:00:00 AM". The spaces, slashes and colons are written
                 // as they are, so the receiving binder must parse the same culture's format.
-                result.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom)));
+                result.AppendFormat("StartDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateFrom)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.StartDateTo.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo)));
+                result.AppendFormat("StartDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.StartDateTo)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateFrom.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom)));
+                result.AppendFormat("EndDateFrom={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateFrom)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.EndDateTo.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo)));
+                result.AppendFormat("EndDateTo={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.EndDateTo)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.BillingAccountName.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName)));
+                result.AppendFormat("BillingAccountName={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.BillingAccountName)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PaymentConditions.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.PaymentConditions.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("PaymentConditions={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PaymentConditions);
+                result.AppendFormat("PaymentConditions={0}", Model.SearchCriteria.Value.PaymentConditions);
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueFrom.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ValueFrom.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
                 // ValueFrom and ValueTo are formatted under the current culture. The decimal
                 // separator therefore depends on that culture: 1234.5 is written as "1234.5" in
                 // en-US and as "1234,5" in a culture that uses a comma.
-                result.AppendFormat("ValueFrom={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueFrom);
+                result.AppendFormat("ValueFrom={0}", Model.SearchCriteria.Value.ValueFrom);
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueTo.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.ValueTo.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("ValueTo={0}", ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ValueTo);
+                result.AppendFormat("ValueTo={0}", Model.SearchCriteria.Value.ValueTo);
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.Type.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
                 // Type and State are written by name in the same way as CurrentPagingStyle. A
                 // renamed enum member changes the link text.
-                result.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
+                result.AppendFormat("Type={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.State.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
-                result.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State)));
+                result.AppendFormat("State={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 hasParameterInQuery = false;
             }
-            if(Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OpportunityDossierUniqueIdentifier.HasValue)
+            if(Model.SearchCriteria.HasValue && Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier.HasValue)
             {
                 result.Append(hasParameterInQuery == true ? '?' : '&');
                 // OpportunityDossierUniqueIdentifier is appended last. Parameter order does not
                 // matter to query binding, but keeping this order keeps generated links
                 // comparable.
-                result.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OpportunityDossierUniqueIdentifier)));
+                result.AppendFormat("OpportunityDossierUniqueIdentifier={0}", System.Web.HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.OpportunityDossierUniqueIdentifier)));
                 hasParameterInQuery = false;
             }
             // Returns a path with no leading slash, so it resolves relative to wherever it is

@@ -36,11 +36,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     Id = "tblMainTable_trRowTop_tdCell1",
                     ParentElement = this._tblMainTableTrRowTop,
                 };
-                ((MVCViewCompositeElement<MVCViewElement>)(this._tblMainTableTrRowTopTdCell1)).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                this._tblMainTableTrRowTopTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // The toolbar must be built before it is added, otherwise a null child would be
                 // placed in the collection.
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersElement();
-                ((MVCViewCompositeElement<MVCViewElement>)(this._tblMainTableTrRowTopTdCell1)).ChildElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders);
+                this._tblMainTableTrRowTopTdCell1.ChildElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders);
             }
         }
         
@@ -80,7 +80,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // would be inserted.
                 this.InitializeMainTableRowTopCell1PerpectiveFoldersBackElement();
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.LeftElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack);
-                ((MVCViewElement)(this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders)).Instructions.Add(new MVCViewLiteralElement(null)
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new MVCViewLiteralElement(null)
                 {
                     Content = "<script> if(history.length == 1) $(\'#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack\').hide(); </script>",
                 });

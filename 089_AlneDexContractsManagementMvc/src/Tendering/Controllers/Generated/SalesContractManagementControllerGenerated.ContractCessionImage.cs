@@ -55,7 +55,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ctlLink.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdViewContractCol_lnkViewContract_{0}", rowIdxResultList);
 				// Shown only when the row has a PPI value; the standalone link uses the negated
 				// test, so exactly one of the two detail links is visible in each row.
-				ctlLink.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryResultSetModelGenerated)item.Value).PPI.HasValue);
+				ctlLink.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => item.Value.PPI.HasValue);
 				ctlLink.ParentElement = viewContractColColumn;
 				ctlLink.HelpText = ___stringWrapperLinkViewContractHelpText;
 				ctlLink.Title = ___stringWrapperLinkViewContractHelpText;
@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// The target action reads the contract by this argument name, so it has to
 						// match the parameter name of SalesContractEdit.View.
 						Name = "docUniqueIdentifier",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryResultSetModelGenerated)item.Value).UniqueIdentifier
+						Value = item.Value.UniqueIdentifier
 					}
 				});
 				// The detail view is built as a URL in the Tendering area; this link always
@@ -125,7 +125,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ctlLink.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdViewContractCol_lnkViewStandaloneContract_{0}", rowIdxResultList);
 				// Inverse of the tendering link's condition: rows with no PPI value get this link,
 				// so the two links must keep opposite tests on the same field.
-				ctlLink.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => !((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryResultSetModelGenerated)item.Value).PPI.HasValue);
+				ctlLink.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => !item.Value.PPI.HasValue);
 				ctlLink.ParentElement = viewContractColColumn;
 				ctlLink.HelpText = ___stringWrapperLinkViewStandaloneContractHelpText;
 				ctlLink.Title = ___stringWrapperLinkViewStandaloneContractHelpText;
@@ -155,7 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// Must match the parameter name expected by
 						// StandaloneSalesContractEdit.View.
 						Name = "docUniqueIdentifier",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryResultSetModelGenerated)item.Value).UniqueIdentifier
+						Value = item.Value.UniqueIdentifier
 					}
 				});
 				// Standalone contracts open in StandaloneSalesContractEdit instead of

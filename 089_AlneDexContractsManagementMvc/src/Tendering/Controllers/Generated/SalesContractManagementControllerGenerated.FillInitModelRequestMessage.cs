@@ -122,7 +122,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             using (AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient serviceClient = new AlneDex.ContractsManagement.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 CustomListDataContract<SalesContractSearchQueryResultSetDataContract> queryResult = null;
-                SalesContractSearchRequestMessage req = new SalesContractSearchRequestMessage((IRequestCaller) UserContext.CurrentUserContext);
+                SalesContractSearchRequestMessage req = new SalesContractSearchRequestMessage(UserContext.CurrentUserContext);
 
                 req.QueryParameters = new SalesContractSearchQueryParametersDataContract();
                 FillQueryParameters(req.QueryParameters);
@@ -152,7 +152,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
             using (QuerybuilderServiceClient servClient = new QuerybuilderServiceClient())
             {
-                ExecuteQueryRequestMessage reqMsg = new ExecuteQueryRequestMessage( (IRequestCaller) CurrentUserContext);
+                ExecuteQueryRequestMessage reqMsg = new ExecuteQueryRequestMessage( CurrentUserContext);
 
                 reqMsg.Columns = QuerybuilderModelsAdapter.Transform(Model.CustomQueryColumns.Value);
                 reqMsg.QueryText = this.Model.SelectedFolder.Value.Query.Value.QuerySQL.Value;

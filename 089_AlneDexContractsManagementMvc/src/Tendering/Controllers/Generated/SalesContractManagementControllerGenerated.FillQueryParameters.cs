@@ -116,22 +116,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                     break;
             }
             if (this.Model.StartIndex.HasValue) {
-                queryPrms.StartIdx = ((System.Nullable<long>)(this.Model.StartIndex.Value));
+                queryPrms.StartIdx = this.Model.StartIndex.Value;
             }
             else {
                 // Without a start index the query starts at row 1, so indices are 1-based;
                 // together with EndIdx they bound an inclusive row range, e.g. 1..20.
-                queryPrms.StartIdx = ((System.Nullable<long>)(1));
+                queryPrms.StartIdx = 1;
             }
             if (this.Model.EndIndex.HasValue) {
-                queryPrms.EndIdx = ((System.Nullable<long>)(this.Model.EndIndex.Value));
+                queryPrms.EndIdx = this.Model.EndIndex.Value;
             }
             else {
                 // Used only when the model carries no end index; the configured
                 // "DefaultGridPageSize" value becomes the last row, so with a page size of 20 and
                 // start 1 the first 20 rows are requested. A missing or non-numeric setting makes
                 // int.Parse throw here, which fails the whole search.
-                queryPrms.EndIdx = ((System.Nullable<long>)(int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"])));
+                queryPrms.EndIdx = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
         }
         

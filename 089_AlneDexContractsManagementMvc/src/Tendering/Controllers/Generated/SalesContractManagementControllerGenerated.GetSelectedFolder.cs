@@ -155,7 +155,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
 
             // The cast of the page number throws if it has no value.
-            RefreshMatchingResultsGrid((int)Model.PageNumber.Value.Value);
+            RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 
@@ -261,7 +261,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 
             InitializeFieldsPartial();
             // A missing page number falls back to the first page.
-            RefreshMatchingResultsGrid((int)(Model.PageNumber.Value.HasValue ? Model.PageNumber.Value.Value : 0));
+            RefreshMatchingResultsGrid(Model.PageNumber.Value.HasValue ? Model.PageNumber.Value.Value : 0);
             return new EmptyResult();
         }
         #endregion Matching Result Grid
@@ -285,7 +285,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             }
 
             // The cast of the page number throws if it has no value.
-            RefreshCustomSearchGrid((int)Model.PageNumber.Value.Value);
+            RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
             return new EmptyResult();
         }
 

@@ -30,9 +30,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		    {
 		        _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = new MVCViewToolBarWidget<PerpectiveFoldersEnum>(@"")
 		        {
-		            Controller = (MVCControllerBase)this,
+		            Controller = this,
 		            Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders",
-		            ParentElement = (MVCViewElement)this._tblMainTableTrRowTopTdCell1,
+		            ParentElement = this._tblMainTableTrRowTopTdCell1,
 		            DefaultSelected = PerpectiveFoldersEnum.CreateTopButton,
 		            Selected = () => GetPerpectiveFoldersSelectedItem(),
 		            DefaultSelectedFolderName = "LastModified",
@@ -88,10 +88,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        StringValueWrapper btnCreateTopButtonText = new StringValueWrapper(@"Create");
 		        _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton = new MVCViewButton("ContractsManagement.Tendering.SalesContractManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton")
 		        {
-		            Controller = (MVCControllerBase)this,
+		            Controller = this,
 		            Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnCreateTopButton",
 		            CssClass = @"btn btn-secondary btn-sm",
-		            ParentElement = (MVCViewElement)this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
+		            ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
 		            HelpText = btnCreateTopButtonText,
 		            Title = btnCreateTopButtonText,
 		            Text = btnCreateTopButtonText
@@ -113,7 +113,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        }
 		        this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton.OnClick.Add(new MVCViewElementRedirectToActionTrigger
 		        {
-		            Controller = (MVCControllerBase)this,
+		            Controller = this,
 		            AreaName = AREA_NAME,
 		            ControllerName = "StandaloneSalesContractEdit",
 		            ActionName = "Create",
@@ -133,7 +133,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        // Looks up the service action configuration for StandaloneSalesContractEdit.Create
 		        // and applies it to the button, so the button follows whatever that action's
 		        // configuration allows.
-		        this.GetServiceActionConfiguration((IList<string>)new[]{@"StandaloneSalesContractEdit.Create"}, this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton);
+		        this.GetServiceActionConfiguration(new[]{@"StandaloneSalesContractEdit.Create"}, this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton);
 		    }
 		}
 		/// <summary>
@@ -146,10 +146,10 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		        StringValueWrapper btnClosePopUpText = new StringValueWrapper(@"Close");
 		        _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp = new MVCViewButton("ContractsManagement.Tendering.SalesContractManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp")
 		        {
-		            Controller = (MVCControllerBase)this,
+		            Controller = this,
 		            Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp",
 		            IsVisible = new DelegateValueWrapper<bool?>(() => (Model.DisplayViewAsPopup.Value.Value) || IsSupportController),
-		            ParentElement = (MVCViewElement)this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
+		            ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
 		            HelpText = btnClosePopUpText,
 		            Title = btnClosePopUpText,
 		            Text = btnClosePopUpText

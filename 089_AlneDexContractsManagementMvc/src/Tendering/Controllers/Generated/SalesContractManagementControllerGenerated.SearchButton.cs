@@ -95,7 +95,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						new MVCViewArgument{ Name = "endIndex", Value = new StringValueWrapper((Model.EndIndex).ToString())},
 						new MVCViewArgument{ Name = "currentPagingStyle", Value = new StringValueWrapper((Model.CurrentPagingStyle).ToString())},
 						new MVCViewArgument{ Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')") { AvoidCommas = true}, AvoidEncode = true},
-						new MVCViewArgument{ Name = "orderParam", Value = new StringValueWrapper((((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractSearchQueryParametersModelGenerated)(Model.SearchCriteria).Value).OrderParam).ToString())},
+						new MVCViewArgument{ Name = "orderParam", Value = new StringValueWrapper(((Model.SearchCriteria).Value.OrderParam).ToString())},
 						new MVCViewArgument{ Name = "searchExecuted", Value = new StringValueWrapper((Model.SearchExecuted).ToString())},
 						new MVCViewArgument{ Name = "reference", Value = new MVCViewFormElementArgumentValue { Element = () => _txtReference, AddEncodeUri = true }},
 						new MVCViewArgument{ Name = "buyerAccountName", Value = new MVCViewFormElementArgumentValue { Element = () => _txtBuyerAccountName, AddEncodeUri = true }},

@@ -46,18 +46,18 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this._dtmbStartDateFrom.Name = "dtmbStartDateFrom";
 				// ValueNode is a lambda, so it reads the criteria each time it runs, while Value
 				// below is captured once at initialization.
-				this._dtmbStartDateFrom.ValueNode = () => ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom;
+				this._dtmbStartDateFrom.ValueNode = () => Model.SearchCriteria.Value.StartDateFrom;
 				this._dtmbStartDateFrom.HelpText = label;
 				this._dtmbStartDateFrom.Title = label;
-				this._dtmbStartDateFrom.Value = ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom;
+				this._dtmbStartDateFrom.Value = Model.SearchCriteria.Value.StartDateFrom;
 				// Working-hours validation is asked for after Id, Name and Value are set, in case
 				// the check reads them. The string key follows the Model_SearchCriteria_<Property>
 				// pattern and has to match the property being bound.
 				_dtmbStartDateFrom.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbStartDateFrom, "Model_SearchCriteria_StartDateFrom"));
 				MVCViewElementNodeIdentifier __identifier = null;
-				__identifier = new MVCViewElementNodeIdentifier(((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom);
+				__identifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.StartDateFrom);
 				__identifier.Name = "dtmbStartDateFrom";
-				((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateFrom.NodeId = __identifier;
+				Model.SearchCriteria.Value.StartDateFrom.NodeId = __identifier;
 				__identifier.Label = new StringValueWrapper("Start Date From");
 				// The label gets the same resource key as the box, and its Text reuses the
 				// identifier's wrapper instance, not a separate copy of "Start Date From".
@@ -85,15 +85,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this._dtmbStartDateTo.Controller = this;
 				this._dtmbStartDateTo.Id = "dtmbStartDateTo";
 				this._dtmbStartDateTo.Name = "dtmbStartDateTo";
-				this._dtmbStartDateTo.ValueNode = () => ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo;
+				this._dtmbStartDateTo.ValueNode = () => Model.SearchCriteria.Value.StartDateTo;
 				this._dtmbStartDateTo.HelpText = label;
 				this._dtmbStartDateTo.Title = label;
-				this._dtmbStartDateTo.Value = ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo;
+				this._dtmbStartDateTo.Value = Model.SearchCriteria.Value.StartDateTo;
 				_dtmbStartDateTo.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbStartDateTo, "Model_SearchCriteria_StartDateTo"));
 				MVCViewElementNodeIdentifier __identifier = null;
-				__identifier = new MVCViewElementNodeIdentifier(((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo);
+				__identifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.StartDateTo);
 				__identifier.Name = "dtmbStartDateTo";
-				((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartDateTo.NodeId = __identifier;
+				Model.SearchCriteria.Value.StartDateTo.NodeId = __identifier;
 				__identifier.Label = new StringValueWrapper("Start Date To");
 				MVCViewLabel label0 = new MVCViewLabel(@"ContractsManagement.Tendering.SalesContractManagement.dtmbStartDateTo");
 				label0.Id = "StartDateToLabel";
@@ -117,15 +117,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this._dtmbEndDateFrom.Controller = this;
 				this._dtmbEndDateFrom.Id = "dtmbEndDateFrom";
 				this._dtmbEndDateFrom.Name = "dtmbEndDateFrom";
-				this._dtmbEndDateFrom.ValueNode = () => ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom;
+				this._dtmbEndDateFrom.ValueNode = () => Model.SearchCriteria.Value.EndDateFrom;
 				this._dtmbEndDateFrom.HelpText = label;
 				this._dtmbEndDateFrom.Title = label;
-				this._dtmbEndDateFrom.Value = ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom;
+				this._dtmbEndDateFrom.Value = Model.SearchCriteria.Value.EndDateFrom;
 				_dtmbEndDateFrom.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbEndDateFrom, "Model_SearchCriteria_EndDateFrom"));
 				MVCViewElementNodeIdentifier __identifier = null;
-				__identifier = new MVCViewElementNodeIdentifier(((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom);
+				__identifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.EndDateFrom);
 				__identifier.Name = "dtmbEndDateFrom";
-				((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateFrom.NodeId = __identifier;
+				Model.SearchCriteria.Value.EndDateFrom.NodeId = __identifier;
 				__identifier.Label = new StringValueWrapper("End Date From");
 				MVCViewLabel label0 = new MVCViewLabel(@"ContractsManagement.Tendering.SalesContractManagement.dtmbEndDateFrom");
 				label0.Id = "EndDateFromLabel";
@@ -149,15 +149,15 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this._dtmbEndDateTo.Controller = this;
 				this._dtmbEndDateTo.Id = "dtmbEndDateTo";
 				this._dtmbEndDateTo.Name = "dtmbEndDateTo";
-				this._dtmbEndDateTo.ValueNode = () => ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo;
+				this._dtmbEndDateTo.ValueNode = () => Model.SearchCriteria.Value.EndDateTo;
 				this._dtmbEndDateTo.HelpText = label;
 				this._dtmbEndDateTo.Title = label;
-				this._dtmbEndDateTo.Value = ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo;
+				this._dtmbEndDateTo.Value = Model.SearchCriteria.Value.EndDateTo;
 				_dtmbEndDateTo.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbEndDateTo, "Model_SearchCriteria_EndDateTo"));
 				MVCViewElementNodeIdentifier __identifier = null;
-				__identifier = new MVCViewElementNodeIdentifier(((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo);
+				__identifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.EndDateTo);
 				__identifier.Name = "dtmbEndDateTo";
-				((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndDateTo.NodeId = __identifier;
+				Model.SearchCriteria.Value.EndDateTo.NodeId = __identifier;
 				__identifier.Label = new StringValueWrapper("End Date To");
 				MVCViewLabel label0 = new MVCViewLabel(@"ContractsManagement.Tendering.SalesContractManagement.dtmbEndDateTo");
 				label0.Id = "EndDateToLabel";
@@ -183,17 +183,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				this._txtBillingAccountName.Controller = this;
 				this._txtBillingAccountName.Id = "txtBillingAccountName";
 				this._txtBillingAccountName.Name = "txtBillingAccountName";
-				this._txtBillingAccountName.ValueNode = () => ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName;
+				this._txtBillingAccountName.ValueNode = () => Model.SearchCriteria.Value.BillingAccountName;
 				this._txtBillingAccountName.HelpText = label;
 				this._txtBillingAccountName.Title = label;
-				this._txtBillingAccountName.Value = ((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName;
+				this._txtBillingAccountName.Value = Model.SearchCriteria.Value.BillingAccountName;
 				// Input is limited to 100 characters; for example, a 120-character name cannot be
 				// fully entered in the box.
 				this._txtBillingAccountName.MaxLength = 100;
 				MVCViewElementNodeIdentifier __identifier = null;
-				__identifier = new MVCViewElementNodeIdentifier(((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName);
+				__identifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.BillingAccountName);
 				__identifier.Name = "txtBillingAccountName";
-				((SalesContractSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).BillingAccountName.NodeId = __identifier;
+				Model.SearchCriteria.Value.BillingAccountName.NodeId = __identifier;
 				// The visible label "Billing Company" differs from the property name
 				// BillingAccountName, so searching the code for one will not find the other.
 				__identifier.Label = new StringValueWrapper("Billing Company");

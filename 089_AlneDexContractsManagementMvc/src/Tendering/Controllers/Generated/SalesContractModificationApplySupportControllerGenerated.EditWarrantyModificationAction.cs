@@ -80,7 +80,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// The server action binds this argument by name, so renaming it here
 						// requires renaming the action parameter too.
 						Name = "warrantyUniqueIdentifier",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated) (item).Value).UniqueIdentifier,
+						Value = (item).Value.UniqueIdentifier,
 					}})
             });
 
@@ -174,22 +174,22 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// places; a null CurrentCurrency or CurrentContract fails the casts before
 						// the dialog is built.
 						Name = "docUniqueIdentifier",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated) (item).Value).UniqueIdentifier,
+						Value = (item).Value.UniqueIdentifier,
 						}, new MVCViewArgument {
 						Name = "contractUniqueIdentifier",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated) (item).Value).ContractUniqueIdentifier,
+						Value = (item).Value.ContractUniqueIdentifier,
 						}, new MVCViewArgument {
 						Name = "isBuyerSide",
 						Value = new BooleanValueWrapper(false),
 						}, new MVCViewArgument {
 						Name = "isSeriousnessOfTheOffer",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated) (item).Value).IsSeriousnessOfTheOffer,
+						Value = (item).Value.IsSeriousnessOfTheOffer,
 						}, new MVCViewArgument {
 						Name = "currencyCode",
-						Value = ((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.CurrencyRefDataModelGenerated) (Model.CurrentCurrency).Value).Code,
+						Value = (Model.CurrentCurrency).Value.Code,
 						}, new MVCViewArgument {
 						Name = "totalDecimalPlaces",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractModelGenerated) (Model.CurrentContract).Value).TotalDecimalPlaces,
+						Value = (Model.CurrentContract).Value.TotalDecimalPlaces,
 						}}),
                 CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, CONTROLLER_NAME, "SupplierWarrantyModificationUpdated", false)
             });
@@ -276,7 +276,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// The send action expects the warranty id under warrantyIdentifier, unlike
 						// the edit action's warrantyUniqueIdentifier.
 						Name = "warrantyIdentifier",
-						Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated) (item).Value).UniqueIdentifier,
+						Value = (item).Value.UniqueIdentifier,
 					}})
             });
 

@@ -42,7 +42,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     				Name = "rdbgGroupedCompanyRadio",
     				ValueNode = () => Model.ShowGroupedCompanyInformation,
     									
-    				IsVisible = (IValueWrapper<Boolean?>)(new DelegateValueWrapper<Boolean?>(() => Model.SupplierIsGroupedCompany?.Value ?? false)),
+    				IsVisible = new DelegateValueWrapper<Boolean?>(() => Model.SupplierIsGroupedCompany?.Value ?? false),
     				ParentElement = _fdsSupplierBankInformationFieldsetRegionP2Gen,
     				HelpText = defStrValueWrapper,
     				Title = defStrValueWrapper
@@ -110,7 +110,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
     				Controller = this, 
     				
     				Id  = "fdsSupplierBankInformationFieldsetRegionP2Gen_brkGroupSeparator",
-    				IsVisible = (IValueWrapper<Boolean?>)(new DelegateValueWrapper<Boolean?>(() => Model.SupplierIsGroupedCompany?.Value ?? false)),
+    				IsVisible = new DelegateValueWrapper<Boolean?>(() => Model.SupplierIsGroupedCompany?.Value ?? false),
     				ParentElement = _fdsSupplierBankInformationFieldsetRegionP2Gen,
     			};
 

@@ -68,7 +68,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 var sentencevalues = new List<object>();
                 var formatWrapper = _res.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> val in formatWrapper.Values)
-                    sentencevalues.Add(new { id = String.Empty, value = ((IValueWrapper)val).HasValue ? val.Value : string.Empty });
+                    sentencevalues.Add(new { id = String.Empty, value = val.HasValue ? val.Value : string.Empty });
                 _res.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentencevalues);
             }
             return _res;

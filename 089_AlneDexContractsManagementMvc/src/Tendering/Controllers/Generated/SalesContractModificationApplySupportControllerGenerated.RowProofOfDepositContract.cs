@@ -24,7 +24,7 @@ public virtual void InitializeFinancialSettingsProofsFieldsetRegionP2GenElement(
   if (this._fdsFinancialSettingsProofsFieldsetRegionP2Gen == null) {
     MVCViewFieldSet _local1;
     this._fdsFinancialSettingsProofsFieldsetRegionP2Gen = _local1 = new MVCViewFieldSet("ContractsManagement.Tendering.SalesContractModificationApply.fdsFinancialSettingsProofsFieldsetRegionP2Gen");
-    _local1.Controller = ((MVCControllerBase)this);
+    _local1.Controller = this;
     _local1.Id = "fdsFinancialSettingsProofsFieldsetRegionP2Gen";
     // The whole fieldset is shown or hidden by the ProofOfDeposit node's visibility, read fresh on
     // each evaluation. There is no null check, so an empty contract modification or missing
@@ -33,7 +33,7 @@ public virtual void InitializeFinancialSettingsProofsFieldsetRegionP2GenElement(
     // This region is nested in the first cell of the main content table's first row; that cell
     // must already be initialised, because this only copies the current field value and null would
     // leave the fieldset without a parent.
-    _local1.ParentElement = (MVCViewElement)this._fdsSalesContractModificationApplyFieldsetTblMainContentTrRow1TdCell1;
+    _local1.ParentElement = this._fdsSalesContractModificationApplyFieldsetTblMainContentTrRow1TdCell1;
     _local1.SentenceCode = "ContractsManagement.Tendering.SalesContractModificationApply.fdsFinancialSettingsProofsFieldsetRegionP2Gen";
     this._fdsFinancialSettingsProofsFieldsetRegionP2Gen.Legend = (IValueWrapper<string>)new StringValueWrapper("Financial Settings - Proofs");
     ((MVCViewCompositeElement<MVCViewElement>)this._fdsFinancialSettingsProofsFieldsetRegionP2Gen).ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -76,16 +76,16 @@ public virtual void InitializeRowProofOfDepositContractElement() {
     this._trRowProofOfDepositContract = _local1 = new MVCViewTableRow((string)null);
     _local1.Controller = ((MVCControllerBase)this);
     _local1.Id = "trRowProofOfDepositContract";
-    _local1.ParentElement = (MVCViewElement)this._fdsFinancialSettingsProofsFieldsetRegionP2GenTblFinancialSettingsProofsTable;
+    _local1.ParentElement = this._fdsFinancialSettingsProofsFieldsetRegionP2GenTblFinancialSettingsProofsTable;
     this._trRowProofOfDepositContract.Cells = new MVCViewTableCellCollection();
     // Cells follow the Label, Field, Validation layout set by their CssClass values; the order of
     // Add calls fixes their column positions.
     this.InitializeRowProofOfDepositContractCell1Element();
-    ((CustomList<MVCViewTableCell>)this._trRowProofOfDepositContract.Cells).Add(this._trRowProofOfDepositContractTdCell1);
+    this._trRowProofOfDepositContract.Cells.Add(this._trRowProofOfDepositContractTdCell1);
     this.InitializeRowProofOfDepositContractCell2Element();
-    ((CustomList<MVCViewTableCell>)this._trRowProofOfDepositContract.Cells).Add(this._trRowProofOfDepositContractTdCell2);
+    this._trRowProofOfDepositContract.Cells.Add(this._trRowProofOfDepositContractTdCell2);
     this.InitializeRowProofOfDepositContractProofOfDepositContractCell3Element();
-    ((CustomList<MVCViewTableCell>)this._trRowProofOfDepositContract.Cells).Add(this._trRowProofOfDepositContractTdProofOfDepositContractCell3);
+    this._trRowProofOfDepositContract.Cells.Add(this._trRowProofOfDepositContractTdProofOfDepositContractCell3);
     base.AddViewElementInstance("RowProofOfDepositContract", (IMVCViewElement)this._trRowProofOfDepositContract);
   }
 }
@@ -114,7 +114,7 @@ public virtual void InitializeProofOfDepositContractLabelElement() {
     StringValueWrapper _helpText = new StringValueWrapper("Proof of the deposit");
     MVCViewLabel _local1;
     this._lblProofOfDepositContractLabel = _local1 = new MVCViewLabel("ContractsManagement.Tendering.SalesContractModificationApply.lblProofOfDepositContractLabel");
-    _local1.Controller = ((MVCControllerBase)this);
+    _local1.Controller = this;
     _local1.Id = "lblProofOfDepositContractLabel";
     _local1.ParentElement = (MVCViewElement)this._trRowProofOfDepositContractTdCell1;
     _local1.HelpText = (IValueWrapper<string>)_helpText;
@@ -163,7 +163,7 @@ public virtual void InitializeProofOfDepositContractRadioElement() {
     this._rdbgProofOfDepositContractRadio = _local1 = new MVCViewRadioButtonGroup("ContractsManagement.Tendering.SalesContractModificationApply.rdbgProofOfDepositContractRadioFalseText") {
       Name = "rdbgProofOfDepositContractRadio"
     };
-    _local1.Controller = ((MVCControllerBase)this);
+    _local1.Controller = this;
     _local1.Id = "rdbgProofOfDepositContractRadio";
     // ValueNode is a delegate, so the model is read each time it is called rather than captured
     // now; the same applies to the IsVisible delegate on the fieldset.
@@ -204,7 +204,7 @@ public virtual void InitializeRowProofOfDepositContractProofOfDepositContractCel
     _local1.Controller = ((MVCControllerBase)this);
     _local1.Id = "trRowProofOfDepositContract_tdProofOfDepositContractCell3";
     _local1.CssClass = "Validation";
-    _local1.ParentElement = (MVCViewElement)this._trRowProofOfDepositContract;
+    _local1.ParentElement = this._trRowProofOfDepositContract;
     base.AddViewElementInstance("RowProofOfDepositContractProofOfDepositContractCell3", (IMVCViewElement)this._trRowProofOfDepositContractTdProofOfDepositContractCell3);
   }
 }

@@ -47,7 +47,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
              Method=System.Web.Mvc.HttpVerbs.Post,
          
              Arguments = new MVCViewArgumentCollection(
-                 new MVCViewArgument { Name = "identifierToAdd", Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)(item.Value)).UniqueIdentifier }
+                 new MVCViewArgument { Name = "identifierToAdd", Value = item.Value.UniqueIdentifier }
                  ),
              });
          // Applies the service action configuration for the removal action to this checkbox, so

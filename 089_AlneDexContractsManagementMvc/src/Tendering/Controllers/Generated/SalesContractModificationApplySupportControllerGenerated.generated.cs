@@ -56,7 +56,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 	            // Visible only when the apply value has financial settings, a proof-of-deposit
 	            // flag, and that flag is true; any missing level yields false rather than
 	            // throwing, because each HasValue is checked before its Value is read.
-	            _trRowProofOfDepositDocuments.IsVisible = new DelegateValueWrapper<Boolean?>(() => { return (Boolean?)(Model.SalesContractModificationApply.Value.FinancialSettings.HasValue && Model.SalesContractModificationApply.Value.FinancialSettings.Value.ProofOfDeposit.HasValue && Model.SalesContractModificationApply.Value.FinancialSettings.Value.ProofOfDeposit.Value.Value); });
+	            _trRowProofOfDepositDocuments.IsVisible = new DelegateValueWrapper<Boolean?>(() => { return Model.SalesContractModificationApply.Value.FinancialSettings.HasValue && Model.SalesContractModificationApply.Value.FinancialSettings.Value.ProofOfDeposit.HasValue && Model.SalesContractModificationApply.Value.FinancialSettings.Value.ProofOfDeposit.Value.Value; });
 	            // The fieldset table field is not built here; if it has not been initialized
 	            // first, the row's parent is null.
 	            _trRowProofOfDepositDocuments.ParentElement = this._fdsFinancialSettingsProofsFieldsetRegionP2GenTblFinancialSettingsProofsTable;
@@ -234,13 +234,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             lnkLinkDocumentNameP2Gen.Id = String.Format("lnkLinkDocumentNameP2Gen_{0}", rowIdxProofOfDepositDocumentsModificationGrid);
             // Each link is visible only when the model's HasProofOfDepositDocumentModification
             // flag is present and true; a null or unset flag hides every link in the grid.
-            lnkLinkDocumentNameP2Gen.IsVisible = new DelegateValueWrapper<Boolean?>(() => { return (Boolean?)(this.Model.HasProofOfDepositDocumentModification != null && this.Model.HasProofOfDepositDocumentModification.HasValue && this.Model.HasProofOfDepositDocumentModification.Value.Value); });
+            lnkLinkDocumentNameP2Gen.IsVisible = new DelegateValueWrapper<Boolean?>(() => { return this.Model.HasProofOfDepositDocumentModification != null && this.Model.HasProofOfDepositDocumentModification.HasValue && this.Model.HasProofOfDepositDocumentModification.Value.Value; });
             lnkLinkDocumentNameP2Gen.ParentElement = documentNameColumn;
             // Unlike the description span, this reads item.Value without a HasValue check, so the
             // item must carry a value when a link is built.
             lnkLinkDocumentNameP2Gen.Text = item.Value.Name;
             // The delegate always returns false, so the link never opens a new window.
-            lnkLinkDocumentNameP2Gen.OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => { return (Boolean)(false); });
+            lnkLinkDocumentNameP2Gen.OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => { return false; });
             
             MVCViewLink lnkLinkDocumentNameP2Gen_2= lnkLinkDocumentNameP2Gen;
             // Same placeholder handling as the description span: missing arguments become empty

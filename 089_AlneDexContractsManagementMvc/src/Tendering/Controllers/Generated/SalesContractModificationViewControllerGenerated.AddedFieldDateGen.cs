@@ -120,7 +120,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // "x" serialise as [{"Name":"","Value":"x"},{"Name":"","Value":""}].
                     spnAddedFieldDateGen_SentenceValues.Add(new {
                         Name = string.Empty, 
-                        Value = (((IValueWrapper)(spnAddedFieldDateGen_ValuesValueWrapper)).HasValue ? 
+                        Value = (spnAddedFieldDateGen_ValuesValueWrapper.HasValue ? 
                                 spnAddedFieldDateGen_ValuesValueWrapper.Value : 
                                 string.Empty)
                     });
@@ -219,7 +219,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // order of Values so they line up with the sentence placeholders.
                     spnChangedFieldDateGen_SentenceValues.Add(new {
                         Name = string.Empty, 
-                        Value = (((IValueWrapper)(spnChangedFieldDateGen_ValuesValueWrapper)).HasValue ? 
+                        Value = (spnChangedFieldDateGen_ValuesValueWrapper.HasValue ? 
                                 spnChangedFieldDateGen_ValuesValueWrapper.Value : 
                                 string.Empty)
                     });

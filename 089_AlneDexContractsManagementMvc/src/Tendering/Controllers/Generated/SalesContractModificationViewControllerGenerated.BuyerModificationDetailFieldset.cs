@@ -89,7 +89,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                         object spnContractChangeStateForSVTSWI = new
 						{
 							Label = string.Empty,
-							Value = ((IValueWrapper)spnContractChangeStateForSVTMLTEMP).HasValue ? spnContractChangeStateForSVTMLTEMP.Value : string.Empty
+							Value = spnContractChangeStateForSVTMLTEMP.HasValue ? spnContractChangeStateForSVTMLTEMP.Value : string.Empty
 						};
 						spnContractChangeStateForSVTML.Add(spnContractChangeStateForSVTSWI);
 		            }

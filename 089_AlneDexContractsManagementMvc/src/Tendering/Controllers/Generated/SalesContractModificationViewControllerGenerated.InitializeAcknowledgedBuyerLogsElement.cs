@@ -360,7 +360,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // A missing perspective is cast from 0, so the model always gets some perspective
                 // value instead of failing on a null conversion.
-                this.Model = new SalesContractModificationViewModel(SalesContractModificationViewInitActionEnum.View,((SalesContractModificationViewPerspectiveEnum)((int)(_currentPerspective.HasValue?_currentPerspective.Value:(int)0))));
+                this.Model = new SalesContractModificationViewModel(SalesContractModificationViewInitActionEnum.View,((SalesContractModificationViewPerspectiveEnum)((int)(_currentPerspective.HasValue?_currentPerspective.Value:0))));
                 this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 ProcessViewBoundArguments();

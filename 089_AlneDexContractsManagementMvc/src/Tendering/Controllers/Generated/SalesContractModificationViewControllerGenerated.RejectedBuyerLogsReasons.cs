@@ -31,13 +31,13 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				{
 					var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater
 					{
-						Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+						Controller = this,
 						Id = "rptRejectedBuyerLogsReasons",
 						ValueNode = () => Model.RejectedByBuyerLogsReason,
 					};
 					// Reads the parent cell field as it stands now, so that cell should be
 					// initialized before this method runs or the repeater gets no parent.
-					newElement.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (_trRejectedBuyerLogReasonRowTdCell2);
+					newElement.ParentElement = _trRejectedBuyerLogReasonRowTdCell2;
 					current._rptRejectedBuyerLogsReasons = newElement;
 				}
 
@@ -49,24 +49,24 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					{
 						var element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElement(_rptRejectedBuyerLogsReasons, rowIdxRejectedBuyerLogsReasons)
 						{
-							Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+							Controller = this,
 						};
 						var repeaterElement = element;
 
 						var repeaterElementItem = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElementItem(repeaterElement)
 						{
 						};
-						repeaterElementItem.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (repeaterElement);
+						repeaterElementItem.ParentElement = repeaterElement;
 						repeaterElement.Items.Add(repeaterElementItem);
 
 						// The span is added before the break, so each reason renders followed by
 						// its own line break; swapping these two adds puts the break above the
 						// text.
 						var valueElement = InitializeRejectedBuyerLogReasonValueElement(repeaterElementItem, item, rowIdxRejectedBuyerLogsReasons);
-						repeaterElementItem.Elements.Add((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (valueElement));
+						repeaterElementItem.Elements.Add(valueElement);
 
 						var breakElement = InitializeRejectedBuyerLogReasonBreakElement(repeaterElementItem, item, rowIdxRejectedBuyerLogsReasons);
-						repeaterElementItem.Elements.Add((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (breakElement));
+						repeaterElementItem.Elements.Add(breakElement);
 
 						return element;
 					});
@@ -80,7 +80,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				if ((Model.RejectedByBuyerLogsReason) != (null) && ((Model.RejectedByBuyerLogsReason).IsEnabled))
 				{
 					var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.RejectedByBuyerLogsReason) { Name = "rptRejectedBuyerLogsReasons" };
-					(Model.RejectedByBuyerLogsReason).NodeId = (Fenlalio.CommonLibrary.MvcLib.TreeModel.INodeIdentifier) (nodeIdentifier);
+					(Model.RejectedByBuyerLogsReason).NodeId = nodeIdentifier;
 				}
 			}
 		}
@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		{
 			var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan
 			{
-				Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+				Controller = this,
 				Id = string.Format("spnRejectedBuyerLogReasonValue_{0}", rowIdxRejectedBuyerLogsReasons),
 				ValueNode = () => item,
 				CssClass = "HelpTextPageTitle ",
@@ -118,7 +118,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			{
 				// The node name matches the span Id, which ties the value node to this row's span.
 				var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item) { Name = string.Format("spnRejectedBuyerLogReasonValue_{0}", rowIdxRejectedBuyerLogsReasons) };
-				(item).NodeId = (Fenlalio.CommonLibrary.MvcLib.TreeModel.INodeIdentifier) (nodeIdentifier);
+				(item).NodeId = nodeIdentifier;
 			}
 			return current;
 		}
@@ -129,7 +129,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		{
 			var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline
 			{
-				Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+				Controller = this,
 				Id = string.Format("brkRejectedBuyerLogReasonBreak_{0}", rowIdxRejectedBuyerLogsReasons),
 			};
 			newElement.ParentElement = parent;
@@ -148,12 +148,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				var current = this;
 				var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable
 				{
-					Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+					Controller = this,
 					Id = "fdsSupplierModificationDetailFieldset_tblAcknowledgedBuyerLogsTable",
 					CssClass = "Form PaddingTop15",
 					IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((Model.HasAcknowledgeByBuyerLogs) != (null) && (Model.HasAcknowledgeByBuyerLogs.Value == true))),
 				};
-				newElement.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (_fdsSupplierModificationDetailFieldset);
+				newElement.ParentElement = _fdsSupplierModificationDetailFieldset;
 				// The field is assigned before the row is built because the row takes this field
 				// as its parent; moving this line below the row call leaves the row without a
 				// parent.
@@ -178,11 +178,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				var current = this;
 				var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow
 				{
-					Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+					Controller = this,
 					Id = "trAcknowledgedBuyerSupplierLogsRow",
 				};
 				// Depends on the table field being set first by the table initializer.
-				newElement.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (_fdsSupplierModificationDetailFieldsetTblAcknowledgedBuyerLogsTable);
+				newElement.ParentElement = _fdsSupplierModificationDetailFieldsetTblAcknowledgedBuyerLogsTable;
 				current._trAcknowledgedBuyerSupplierLogsRow = newElement;
 
 				_trAcknowledgedBuyerSupplierLogsRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
@@ -202,11 +202,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				var current = this;
 				var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
 				{
-					Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+					Controller = this,
 					Id = "trAcknowledgedBuyerSupplierLogsRow_tdCell1",
 					CssClass = "Label pull-top ",
 				};
-				newElement.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (_trAcknowledgedBuyerSupplierLogsRow);
+				newElement.ParentElement = _trAcknowledgedBuyerSupplierLogsRow;
 				current._trAcknowledgedBuyerSupplierLogsRowTdCell1 = newElement;
 
 				_trAcknowledgedBuyerSupplierLogsRowTdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
@@ -228,14 +228,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// view.
 				var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("ContractsManagement.Tendering.SalesContractModificationView.lblAcknowledgedBuyerSupplierLogLabel")
 				{
-					Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+					Controller = this,
 					Id = "lblAcknowledgedBuyerSupplierLogLabel",
 					CssClass = "Label0 LineHeigth11",
 					HelpText = title,
 					Text = title,
 					Title = title,
 				};
-				newElement.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (_trAcknowledgedBuyerSupplierLogsRowTdCell1);
+				newElement.ParentElement = _trAcknowledgedBuyerSupplierLogsRowTdCell1;
 				current._lblAcknowledgedBuyerSupplierLogLabel = newElement;
 
 				// Handles a label text that is a format wrapper, turning its values into the
@@ -258,11 +258,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				var current = this;
 				var newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
 				{
-					Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) (this),
+					Controller = this,
 					Id = "trAcknowledgedBuyerSupplierLogsRow_tdCell2",
 					CssClass = "Field",
 				};
-				newElement.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement) (_trAcknowledgedBuyerSupplierLogsRow);
+				newElement.ParentElement = _trAcknowledgedBuyerSupplierLogsRow;
 				// The repeater cell spans two columns.
 				newElement.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(2);
 				// Assigned before the repeater is initialized because the repeater takes this cell

@@ -171,7 +171,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// The node identifier is attached only when a modification is present, its State
 				// is non-null and IsEnabled is exactly true; a null or false IsEnabled leaves
 				// State without a NodeId.
-				if ((this.Model.CurrentModification.HasValue && ((object)this.Model.CurrentModification.Value.State != null)))
+				if ((this.Model.CurrentModification.HasValue && (this.Model.CurrentModification.Value.State != null)))
 				{
 					if ((this.Model.CurrentModification.Value.State.IsEnabled == true))
 					{

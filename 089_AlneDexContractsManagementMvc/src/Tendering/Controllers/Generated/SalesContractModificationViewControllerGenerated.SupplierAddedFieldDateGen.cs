@@ -106,7 +106,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                              };
             // The sentence values are only written when the span text is a format wrapper; any
             // other text type leaves the span without a data-sentencevalues attribute.
-            if ((object)result.Text is StringFormatValueWrapper)
+            if (result.Text is StringFormatValueWrapper)
             {
                 var values = new System.Collections.Generic.List<object>();
                 var formatValueWrapper = (object)result.Text as StringFormatValueWrapper;
@@ -117,7 +117,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // Values. A value with no content becomes an empty string, so the count of
                     // entries still equals the count of placeholders: three values with the second
                     // unset give "a", "", "c".
-                    values.Add(new{key=string.Empty,value=((IValueWrapper)subValueWrapper).HasValue ? subValueWrapper.Value : string.Empty});
+                    values.Add(new{key=string.Empty,value=subValueWrapper.HasValue ? subValueWrapper.Value : string.Empty});
                 }
                 // This is serialized with the HTML-attribute helper because the JSON goes inside
                 // an attribute value, not a script block.
@@ -212,7 +212,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                              };
             // This is the same rule as for the added-date span: values are sent only for a format
             // wrapper, in order, with unset values written as empty strings.
-            if ((object)result.Text is StringFormatValueWrapper)
+            if (result.Text is StringFormatValueWrapper)
             {
                 var values = new System.Collections.Generic.List<object>();
                 var formatValueWrapper = (object)result.Text as StringFormatValueWrapper;
@@ -220,7 +220,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     // The keys are empty, so position is the only link between a value and its
                     // placeholder. An unset value must still take up a slot.
-                    values.Add(new{key=string.Empty,value=((IValueWrapper)subValueWrapper).HasValue ? subValueWrapper.Value : string.Empty});
+                    values.Add(new{key=string.Empty,value=subValueWrapper.HasValue ? subValueWrapper.Value : string.Empty});
                 }
                 result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(values);
             }

@@ -193,14 +193,14 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // A node id is attached only when SupplierDetails exists and is enabled. Otherwise
                 // the node keeps whatever NodeId it already had.
                 if ((!object.ReferenceEquals(base.Model.SupplierDetails, null) 
-                            && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationDetailModelValueNode>>)(base.Model.SupplierDetails)).IsEnabled))
+                            && base.Model.SupplierDetails.IsEnabled))
                 {
                     Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier rawNodeIdentifier;
                     rawNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.SupplierDetails);
                     // The name must match the repeater Id set above, so the node and the view
                     // element share one identifier.
                     rawNodeIdentifier.Name = "rptSupplierModificationDetail";
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModificationDetailModelValueNode>>)(base.Model.SupplierDetails)).NodeId = rawNodeIdentifier;
+                    base.Model.SupplierDetails.NodeId = rawNodeIdentifier;
                 }
             }
         }

@@ -54,9 +54,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // Child order sets render order: Upload first, then Remove. Both use pull-right,
                 // so how they appear on screen depends on the CSS.
                 InitializeUploadDocumentElement();
-                this._divGridActions.ChildElements.Add((MVCViewElement)this._btnUploadDocument);
+                this._divGridActions.ChildElements.Add(this._btnUploadDocument);
                 InitializeRemoveDocumentElement();
-                this._divGridActions.ChildElements.Add((MVCViewElement)this._btnRemoveDocument);
+                this._divGridActions.ChildElements.Add(this._btnRemoveDocument);
             }
         }
 
@@ -218,9 +218,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 this._divActionsDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
                 InitializeCancelGenElement();
-                this._divActionsDiv.ChildElements.Add((MVCViewElement)this._btnCancelGen);
+                this._divActionsDiv.ChildElements.Add(this._btnCancelGen);
                 InitializeConfirmGenElement();
-                this._divActionsDiv.ChildElements.Add((MVCViewElement)this._btnConfirmGen);
+                this._divActionsDiv.ChildElements.Add(this._btnConfirmGen);
             }
         }
 

@@ -394,7 +394,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                     Value = ((SalesContractModelGenerated)(Model.CurrentContract.Value)).ContractRejectionReason,
                     MaxLength = 1200,
                     ValueMode = RenderValueMode.IgnoreTranslationTags,
-                    Rows = new ShortValueWrapper(((short)(4)))
+                    Rows = new ShortValueWrapper(4)
                 };
                 _txaProceedCancelationReasonReason.AddAttributes[((IValueWrapper<string>)(new StringValueWrapper("style")))] = ((IValueWrapper<string>)(new StringValueWrapper("width: 277px; height: 140px; resize: none;margin-left: 10px; margin-bottom:10px;")));
                 // The node id ties the model value to the posted field name. Without it, the
@@ -564,7 +564,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
             Model.ContractAttachmentsSelection.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
             Model.ContractAttachmentsSelection.Value.InitializeChildNodes();
             Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.FinancialDossierModel();
-            ((FinancialDossierModelGenerated)(Model.CurrentDossier.Value)).Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
+            Model.CurrentDossier.Value.Balance.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingBalanceModel();
             Model.FinancialEntity.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefModel();
             Model.SupplierGuarantingContract.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.SupplierGuarantingContractModel();
             Model.GuarantingConditions.Value = new AlneDex.Mvc.Marketplace.Guaranting.Models.GuarantingConditionModel();

@@ -175,7 +175,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                            // CurrentContract.Value is not a SalesContractModelGenerated, and the
                            // member access fails when it is null.
                            Name = "docsIds",
-                           Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractModelGenerated)this.Model.CurrentContract.Value).AttachmentsIds,
+                           Value = this.Model.CurrentContract.Value.AttachmentsIds,
                        }
                     },
                     CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(this.Model.ModelKey.Value, AREA_NAME, "StandaloneSalesContractEdit", "OnContractAttachmentAdded", false)

@@ -31,7 +31,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         {
             // Reading this.Model.AllowChanges.Value.Value and CurrentContract.Value on the lines
             // below needs both to be present, or building the lookup fails.
-            if ((object)_lkpBillingClient == null)
+            if (_lkpBillingClient == null)
             {
                 this._lkpBillingClient = new MVCViewLookup()
                 {
@@ -126,7 +126,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual void InitializeBillingClientHiddenElement()
         {
-            if ((object)_hdnBillingClientHidden == null)
+            if (_hdnBillingClientHidden == null)
             {
                 this._hdnBillingClientHidden = new MVCViewHidden()
                 {
@@ -157,7 +157,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual void InitializeBillingClientTextElement()
         {
-            if ((object)_txtBillingClientText == null)
+            if (_txtBillingClientText == null)
             {
                 // One empty wrapper serves as both the help text and the title.
                 var _stringValueWrapper_txtBillingClientText_HelpText_c18e16b3_34b2_4b6b_81ee_d3ef9925262b = new StringValueWrapper("");
@@ -188,7 +188,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual void InitializeBillingClientButtonElement()
         {
-            if ((object)_btnBillingClientButton == null)
+            if (_btnBillingClientButton == null)
             {
                 this._btnBillingClientButton = new MVCViewButton()
                 {

@@ -94,7 +94,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                         // Arguments without a value are sent as empty strings, so the serialized
                         // array always has one entry per format argument and keeps positional
                         // alignment; Reference is always empty here.
-                        spnBillingStartDateGenSentenceValues.Add(new {Reference=string.Empty, Value=(((IValueWrapper)value).HasValue ? value.Value : string.Empty)});
+                        spnBillingStartDateGenSentenceValues.Add(new {Reference=string.Empty, Value=(value.HasValue ? value.Value : string.Empty)});
                     }
                     // Serialized with the HTML-attribute helper because the JSON is placed inside
                     // an attribute value rather than a script block.
@@ -231,7 +231,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated {
                     List<object> spnBillingEndDateGenSentenceValues = new List<object>();
                     StringFormatValueWrapper valueWrapper174 = (_spnBillingEndDateGen.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> value in valueWrapper174.Values) {
-                        spnBillingEndDateGenSentenceValues.Add(new {Reference=string.Empty, Value=(((IValueWrapper)value).HasValue ? value.Value : string.Empty)});
+                        spnBillingEndDateGenSentenceValues.Add(new {Reference=string.Empty, Value=(value.HasValue ? value.Value : string.Empty)});
                     }
                     _spnBillingEndDateGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(spnBillingEndDateGenSentenceValues);
                 }

@@ -156,7 +156,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "fdsGeneralInformationFieldset_tblGenericContractInformation_trTrustCompanyRow",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => {return Model.CurrentWarranty.Value.WarrantyType.IsVisible && !Model.IsSeriousnessOfTheOffer.Value.Value && Model.CurrentWarranty.Value.WarrantyType.Value == WarrantyTypeDataContract.TrustCompany ? (bool?)Model.CurrentWarranty.Value.SupportDataUniqueIdentifier.IsVisible : false; }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => {return Model.CurrentWarranty.Value.WarrantyType.IsVisible && !Model.IsSeriousnessOfTheOffer.Value.Value && Model.CurrentWarranty.Value.WarrantyType.Value == WarrantyTypeDataContract.TrustCompany ? Model.CurrentWarranty.Value.SupportDataUniqueIdentifier.IsVisible : false; }),
                     ParentElement = _fdsGeneralInformationFieldsetTblGenericContractInformation
                 };
                 // The cells collection must exist before the child initializers run, because each

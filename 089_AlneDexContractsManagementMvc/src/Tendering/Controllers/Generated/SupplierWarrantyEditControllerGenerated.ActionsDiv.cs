@@ -25,7 +25,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// has a CancelReason value.
 				this._trCancelationReasonRow.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() =>
 					{
-						return (System.Nullable<bool>)(this.Model.CurrentWarranty.HasValue && this.Model.CurrentWarranty.Value.CancelReason.HasValue);
+						return this.Model.CurrentWarranty.HasValue && this.Model.CurrentWarranty.Value.CancelReason.HasValue;
 					});
 				this._trCancelationReasonRow.ParentElement = this._fdsGeneralInformationFieldsetTblAuthorsTable;
 				this._trCancelationReasonRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
@@ -110,7 +110,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// With no current warranty, or a warranty without a CancelReason, the span gets a
 				// null text instead of an empty string. The row's visibility rule normally hides
 				// it in the second case.
-				this._spnCancelationReasonLabelValue.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String>)(((this.Model.CurrentWarranty.HasValue && this.Model.CurrentWarranty.Value.CancelReason.HasValue) ? this.Model.CurrentWarranty.Value.CancelReason : null));
+				this._spnCancelationReasonLabelValue.Text = ((this.Model.CurrentWarranty.HasValue && this.Model.CurrentWarranty.Value.CancelReason.HasValue) ? this.Model.CurrentWarranty.Value.CancelReason : null);
 				// If the label is a sentence, we need the different values as attributes in order to customize them
 				if((this._spnCancelationReasonLabelValue.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
 				{
@@ -164,7 +164,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// Model at render time.
 				this._btnConfirmButton.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() =>
 					{
-						return (System.Nullable<bool>)(this.Model.ConfirmButtonAvailable.HasValue && this.Model.ConfirmButtonAvailable.Value.Value);
+						return this.Model.ConfirmButtonAvailable.HasValue && this.Model.ConfirmButtonAvailable.Value.Value;
 					});
 				this._btnConfirmButton.ParentElement = this._divActionsDiv;
 				_CustomizationLabelWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Confirm ");
@@ -216,7 +216,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// can be visible at once.
 				this._btnConfirmModificationButton.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(() =>
 					{
-						return (System.Nullable<bool>)(this.Model.ConfirmModificationButtonAvailable.HasValue && this.Model.ConfirmModificationButtonAvailable.Value.Value);
+						return this.Model.ConfirmModificationButtonAvailable.HasValue && this.Model.ConfirmModificationButtonAvailable.Value.Value;
 					});
 				this._btnConfirmModificationButton.ParentElement = this._divActionsDiv;
 				_CustomizationLabelWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Confirm ");

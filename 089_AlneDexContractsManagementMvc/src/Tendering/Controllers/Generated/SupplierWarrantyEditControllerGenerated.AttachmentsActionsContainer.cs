@@ -102,7 +102,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 						// A value with no content is written as an empty string rather than null.
 						// For example, two values "A" and an empty wrapper give [{Key:"",
 						// Value:"A"}, {Key:"", Value:""}].
-						values.Add(new { Key = string.Empty, Value = ((IValueWrapper)singleValue).HasValue ? singleValue.Value : string.Empty });
+						values.Add(new { Key = string.Empty, Value = singleValue.HasValue ? singleValue.Value : string.Empty });
 					}
 					
 					// The list is serialized through the HTML-attribute helper because the JSON is
@@ -174,7 +174,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 					
 					foreach(var singleValue in originalText.Values)
 					{
-						values.Add(new { Key = string.Empty, Value = ((IValueWrapper)singleValue).HasValue ? singleValue.Value : string.Empty });
+						values.Add(new { Key = string.Empty, Value = singleValue.HasValue ? singleValue.Value : string.Empty });
 					}
 					
 					_btnRemoveDocument.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);

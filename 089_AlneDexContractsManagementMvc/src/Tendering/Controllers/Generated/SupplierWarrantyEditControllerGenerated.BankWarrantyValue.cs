@@ -26,7 +26,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         StringValueWrapper varHelpText = new StringValueWrapper("");
         SupplierWarrantyEditControllerGenerated varControllerLocal = this;
         MVCViewTextBox varTxtBankWarrantyValue = new MVCViewTextBox("ContractsManagement.Tendering.SupplierWarrantyEdit.txtBankWarrantyValue");
-        varTxtBankWarrantyValue.Controller = ((global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+        varTxtBankWarrantyValue.Controller = this;
         varTxtBankWarrantyValue.Id = "txtBankWarrantyValue";
         varTxtBankWarrantyValue.Name = "txtBankWarrantyValue";
         MVCViewTextBox varValueNodeVariable0 = varTxtBankWarrantyValue;
@@ -75,7 +75,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         StringValueWrapper varHelpText = new StringValueWrapper(" *");
         SupplierWarrantyEditControllerGenerated varControllerLocal = this;
         MVCViewSpan varSpanRequiredBankWarranty = new MVCViewSpan("ContractsManagement.Tendering.SupplierWarrantyEdit.spnspanRequiredBankWarranty");
-        varSpanRequiredBankWarranty.Controller = ((global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+        varSpanRequiredBankWarranty.Controller = this;
         varSpanRequiredBankWarranty.Id = "spnspanRequiredBankWarranty";
         varSpanRequiredBankWarranty.CssClass = "RedText";
         MVCViewSpan varValueNodeVariable1 = varSpanRequiredBankWarranty;
@@ -120,7 +120,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       {
         SupplierWarrantyEditControllerGenerated varControllerLocal = this;
         MVCViewTableCell varFdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdValidation = new MVCViewTableCell();
-        varFdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdValidation.Controller = ((global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+        varFdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdValidation.Controller = this;
         varFdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRowTdValidation.Id = "fdsGeneralInformationFieldset_tblGenericContractInformation_trBankWarrantyRow_tdValid" +
             "ation";
         // The "Validation" class marks this cell as the place where validation messages for the
@@ -140,7 +140,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       {
         SupplierWarrantyEditControllerGenerated varControllerLocal = this;
         MVCViewTableRow varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRow = new MVCViewTableRow();
-        varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRow.Controller = ((global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+        varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRow.Controller = this;
         varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRow.Id = "fdsGeneralInformationFieldset_tblGenericContractInformation_trWarrantySubTypeRow";
         MVCViewTableRow varValueNodeVariable2 = varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRow;
         // Visibility is a delegate, so it is evaluated each time it is read rather than once at
@@ -187,7 +187,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       {
         SupplierWarrantyEditControllerGenerated varControllerLocal = this;
         MVCViewTableCell varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell1 = new MVCViewTableCell();
-        varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell1.Controller = ((global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+        varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell1.Controller = this;
         varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell1.Id = "fdsGeneralInformationFieldset_tblGenericContractInformation_trWarrantySubTypeRow_td" +
             "Cell1";
         varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell1.CssClass = "Label";
@@ -210,7 +210,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         StringValueWrapper varHelpText = new StringValueWrapper("Warranty Sub-Type");
         SupplierWarrantyEditControllerGenerated varControllerLocal = this;
         MVCViewSpan varWarrantySubTypeLabel = new MVCViewSpan("ContractsManagement.Tendering.SupplierWarrantyEdit.spnWarrantySubTypeLabel");
-        varWarrantySubTypeLabel.Controller = ((global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+        varWarrantySubTypeLabel.Controller = this;
         varWarrantySubTypeLabel.Id = "spnWarrantySubTypeLabel";
         // The label's parent is the label cell, so Cell1 has to be built first for this reference
         // to be set.
@@ -245,7 +245,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
       {
         SupplierWarrantyEditControllerGenerated varControllerLocal = this;
         MVCViewTableCell varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell2 = new MVCViewTableCell();
-        varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell2.Controller = ((global::Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+        varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell2.Controller = this;
         varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell2.Id = "fdsGeneralInformationFieldset_tblGenericContractInformation_trWarrantySubTypeRow_td" +
             "Cell2";
         varFdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRowTdCell2.CssClass = "Field";

@@ -157,7 +157,7 @@ public abstract partial class SupplierWarrantyEditControllerGenerated :
 			Id = "spnCreatedByValue",
 			CssClass = "HelpTextPageTitle MarginRight5 FloatLeft",
 			ParentElement = _trCreatedByRowTdCell2,
-			Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(this.Model.CurrentWarranty.HasValue && this.Model.CurrentWarranty.Value.CreateWarrantyUserCode.HasValue ? this.Model.CurrentWarranty.Value.CreateWarrantyUserCode : null),
+			Text = this.Model.CurrentWarranty.HasValue && this.Model.CurrentWarranty.Value.CreateWarrantyUserCode.HasValue ? this.Model.CurrentWarranty.Value.CreateWarrantyUserCode : null,
 		};
 		
 		if (_spnCreatedByValue.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {

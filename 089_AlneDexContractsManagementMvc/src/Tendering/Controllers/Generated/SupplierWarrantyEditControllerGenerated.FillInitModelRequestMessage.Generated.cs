@@ -91,64 +91,64 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // Every CurrentWarranty field follows the same rule: an empty CurrentWarranty
                     // yields null instead of dereferencing Value. The cast exposes the generated
                     // members of the warranty model.
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).IsApproved : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.IsApproved : (object)null;
                     break;
                 case "Model_CurrentWarranty_RejectReason":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).RejectReason : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.RejectReason : (object)null;
                     break;
                 case "Model_CurrentWarranty_Reference":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).Reference : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.Reference : (object)null;
                     break;
                 case "Model_CurrentWarranty_WarrantyNumber":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).WarrantyNumber : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.WarrantyNumber : (object)null;
                     break;
                 case "Model_CurrentWarranty_WarrantyType":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).WarrantyType : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.WarrantyType : (object)null;
                     break;
                 case "Model_CurrentWarranty_InsuranceCompany":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).InsuranceCompany : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.InsuranceCompany : (object)null;
                     break;
                 case "Model_CurrentWarranty_InsurancePolicyNumber":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).InsurancePolicyNumber : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.InsurancePolicyNumber : (object)null;
                     break;
                 case "Model_CurrentWarranty_InsuredCompany":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).InsuredCompany : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.InsuredCompany : (object)null;
                     break;
                 case "Model_CurrentWarranty_InsuredBeneficiary":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).InsuredBeneficiary : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.InsuredBeneficiary : (object)null;
                     break;
                 case "Model_CurrentWarranty_SupportDataUniqueIdentifier":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).SupportDataUniqueIdentifier : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.SupportDataUniqueIdentifier : (object)null;
                     break;
                 case "Model_CurrentWarranty_Entity":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).Entity : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.Entity : (object)null;
                     break;
                 case "Model_CurrentWarranty_Bank":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).Bank : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.Bank : (object)null;
                     break;
                 case "Model_CurrentWarranty_WarrantySubType":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).WarrantySubType : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.WarrantySubType : (object)null;
                     break;
                 case "Model_CurrentWarranty_CertificateNumber":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).CertificateNumber : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.CertificateNumber : (object)null;
                     break;
                 case "Model_CurrentWarranty_CreateWarrantyDate":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).CreateWarrantyDate : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.CreateWarrantyDate : (object)null;
                     break;
                 case "Model_CurrentWarranty_CancelDate":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).CancelDate : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.CancelDate : (object)null;
                     break;
                 case "Model_WarrantyPurposesAuxList":
                     attribute = Model.WarrantyPurposesAuxList;
                     break;
                 case "Model_CurrentWarranty_SupplierAttachments":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).SupplierAttachments : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.SupplierAttachments : (object)null;
                     break;
                 case "Model_CurrentWarranty_WarrantyModifications":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).WarrantyModifications : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.WarrantyModifications : (object)null;
                     break;
                 case "Model_CurrentWarranty_Purposes":
-                    attribute = Model.CurrentWarranty.HasValue ? ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).Purposes : (object)null;
+                    attribute = Model.CurrentWarranty.HasValue ? Model.CurrentWarranty.Value.Purposes : (object)null;
                     break;
             }
             
@@ -167,7 +167,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
         /// </summary>
         private INode GetApproveRadioButtonGroupDataNode()
 		{
-			return ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).IsApproved;
+			return Model.CurrentWarranty.Value.IsApproved;
 		}
 		    
 		private MVCViewElement GetApproveRadioButtonViewElement()
@@ -180,7 +180,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		private INode GetWarrantyTypeRadioButtonGroupDataNode()
 		{
-			return ((SupplierWarrantiesModelGenerated)Model.CurrentWarranty.Value).WarrantyType;
+			return Model.CurrentWarranty.Value.WarrantyType;
 		}
 		
 		/// <summary>

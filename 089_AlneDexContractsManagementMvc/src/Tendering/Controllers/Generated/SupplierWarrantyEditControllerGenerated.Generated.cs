@@ -37,9 +37,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			// initializer fills; reversing the pair would add null. The text box is added before
 			// the marker so the asterisk renders after the input.
 			InitializeInsuranceCompanyValueElement();
-			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceCompanyRowTdCell2.ChildElements.Add((MVCViewElement)(_txtInsuranceCompanyValue));
+			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceCompanyRowTdCell2.ChildElements.Add(_txtInsuranceCompanyValue);
 			InitializespanRequiredInsuranceCompanyElement();
-			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceCompanyRowTdCell2.ChildElements.Add((MVCViewElement)(_spnspanRequiredInsuranceCompany));
+			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceCompanyRowTdCell2.ChildElements.Add(_spnspanRequiredInsuranceCompany);
 			
         }
 
@@ -65,7 +65,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceCompanyRowTdCell2, 
 				HelpText = hasHelpText, 
 				Title = hasHelpText, 
-				Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsuranceCompany, 
+				Value = this.Model.CurrentWarranty.Value.InsuranceCompany, 
 				MaxLength = 150, 
 				};		    if ((this.Model.CurrentWarranty.HasValue == true && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsuranceCompany != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsuranceCompany.IsEnabled == true))
 			    {
@@ -73,9 +73,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// InsuranceCompany node exists and is enabled; disabled or missing nodes keep
 				// whatever NodeId they already had. The Name matches the text box Name so the node
 				// and the posted field share one key.
-				var nodeId_txtInsuranceCompanyValue = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsuranceCompany) { 
+				var nodeId_txtInsuranceCompanyValue = new MVCViewElementNodeIdentifier(this.Model.CurrentWarranty.Value.InsuranceCompany) { 
 					Name="txtInsuranceCompanyValue"};
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsuranceCompany.NodeId = nodeId_txtInsuranceCompanyValue;
+				this.Model.CurrentWarranty.Value.InsuranceCompany.NodeId = nodeId_txtInsuranceCompanyValue;
 			    }
                         
         }
@@ -97,7 +97,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				Controller = this, 
 				Id = "spnspanRequiredInsuranceCompany", 
 				CssClass = "RedText", 
-				IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(()=>((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).WarrantyType.IsEnabled), 
+				IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>(()=>this.Model.CurrentWarranty.Value.WarrantyType.IsEnabled), 
 
 				ParentElement = _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceCompanyRowTdCell2, 
 				HelpText = hasHelpText, 
@@ -161,7 +161,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				ParentElement = _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRow, 
 				};			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 			InitializeInsurancePolicyNumberLabelElement();
-			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell1.ChildElements.Add((MVCViewElement)(_spnInsurancePolicyNumberLabel));
+			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell1.ChildElements.Add(_spnInsurancePolicyNumberLabel);
 			
         }
 
@@ -216,9 +216,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 			// Same order rule as the company cell: the policy-number box first, then its required
 			// marker, each initialized before it is added.
 			InitializeInsurancePolicyNumberValueElement();
-			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell2.ChildElements.Add((MVCViewElement)(_txtInsurancePolicyNumberValue));
+			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell2.ChildElements.Add(_txtInsurancePolicyNumberValue);
 			InitializespanRequiredPolicyNumberElement();
-			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell2.ChildElements.Add((MVCViewElement)(_spnspanRequiredPolicyNumber));
+			_fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell2.ChildElements.Add(_spnspanRequiredPolicyNumber);
 			
         }
 

@@ -50,17 +50,17 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // ValueNode is a delegate, so it resolves CurrentWarranty on each read. Value
                     // below is captured once at construction and keeps pointing at the node of the
                     // warranty current at that moment.
-                    return ((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsurancePolicyNumber;
+                    return this.Model.CurrentWarranty.Value.InsurancePolicyNumber;
                 }
                 ;
                 // Enabled state follows the warranty type node, not the policy number node, so the
                 // number can be edited only while the type can. It is read once here and does not
                 // change if the type's state changes later.
-                _txtInsurancePolicyNumberValue.IsEnabled = ((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).WarrantyType.IsEnabled;
+                _txtInsurancePolicyNumberValue.IsEnabled = this.Model.CurrentWarranty.Value.WarrantyType.IsEnabled;
                 _txtInsurancePolicyNumberValue.ParentElement = _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell2;
                 _txtInsurancePolicyNumberValue.HelpText = _StringValueWrapper;
                 _txtInsurancePolicyNumberValue.Title = _StringValueWrapper;
-                _txtInsurancePolicyNumberValue.Value = ((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsurancePolicyNumber;
+                _txtInsurancePolicyNumberValue.Value = this.Model.CurrentWarranty.Value.InsurancePolicyNumber;
                 // Input is limited to 100 characters.
                 _txtInsurancePolicyNumberValue.MaxLength = 100;
                 // The node identifier is attached only when a current warranty exists, its policy
@@ -68,9 +68,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // identifier linking it to this text box's name.
                 if ((this.Model.CurrentWarranty.HasValue && (((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsurancePolicyNumber != null)) && ((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsurancePolicyNumber.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier _MVCViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsurancePolicyNumber);
+                    MVCViewElementNodeIdentifier _MVCViewElementNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentWarranty.Value.InsurancePolicyNumber);
                     _MVCViewElementNodeIdentifier.Name = "txtInsurancePolicyNumberValue";
-                    ((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).InsurancePolicyNumber.NodeId = _MVCViewElementNodeIdentifier;
+                    this.Model.CurrentWarranty.Value.InsurancePolicyNumber.NodeId = _MVCViewElementNodeIdentifier;
                 }
             }
         }
@@ -91,7 +91,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // change together so the asterisk never marks a box that can't be edited.
                 _spnspanRequiredPolicyNumber.IsVisible = new DelegateValueWrapper<bool?>(delegate ()
                 {
-                    return ((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).WarrantyType.IsEnabled;
+                    return this.Model.CurrentWarranty.Value.WarrantyType.IsEnabled;
                 }
                 );
                 _spnspanRequiredPolicyNumber.ParentElement = _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRowTdCell2;
@@ -153,9 +153,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     // WarrantyTypeDataContract.Insurance. IsSeriousnessOfTheOffer.Value.Value is
                     // read without a null check, so an unset flag throws when visibility is
                     // evaluated rather than hiding the row.
-                    if (((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).WarrantyType.IsVisible && !this.Model.IsSeriousnessOfTheOffer.Value.Value)
+                    if (this.Model.CurrentWarranty.Value.WarrantyType.IsVisible && !this.Model.IsSeriousnessOfTheOffer.Value.Value)
                     {
-                        _local = object.Equals(((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).WarrantyType.Value, WarrantyTypeDataContract.Insurance);
+                        _local = object.Equals(this.Model.CurrentWarranty.Value.WarrantyType.Value, WarrantyTypeDataContract.Insurance);
                     }
                     else
                     {

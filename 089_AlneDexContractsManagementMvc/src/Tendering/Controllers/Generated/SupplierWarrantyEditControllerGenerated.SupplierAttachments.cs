@@ -146,7 +146,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 MVCViewGridRowCreator<DocumentModelValueNode> _tblgrdSupplierAttachmentsRowCreator = (rowIdxSupplierAttachments, item) =>
                 {
                     var _tblgrdSupplierAttachmentsRow = new MVCViewGridRow(_grdSupplierAttachments, rowIdxSupplierAttachments, null);
-                    _tblgrdSupplierAttachmentsRow.Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)this;
+                    _tblgrdSupplierAttachmentsRow.Controller = this;
                     // Rows share the grid's visibility wrapper. When the grid is hidden its rows
                     // are hidden too, under the same rules.
                     _tblgrdSupplierAttachmentsRow.IsVisible = _grdSupplierAttachments.IsVisible;

@@ -59,9 +59,9 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                          // binding happens only when the warranty exists and the node is enabled.
                          // A disabled node gets no NodeId and is therefore not bound from the
                          // post.
-                         var nodeId = new MVCViewElementNodeIdentifier( ( ( AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated ) this.Model.CurrentWarranty.Value ).SupportDataUniqueIdentifier);
+                         var nodeId = new MVCViewElementNodeIdentifier( this.Model.CurrentWarranty.Value.SupportDataUniqueIdentifier);
                          nodeId.Name = "selTrustCompany";
-                         ( ( AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated ) this.Model.CurrentWarranty.Value ).SupportDataUniqueIdentifier.NodeId =nodeId;
+                         this.Model.CurrentWarranty.Value.SupportDataUniqueIdentifier.NodeId =nodeId;
                     }
                 }
         }
@@ -82,7 +82,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                     _spnspanRequiredTrustCompany = 
                         new MVCViewSpan("ContractsManagement.Tendering.SupplierWarrantyEdit.spnspanRequiredTrustCompany")
                         { Controller = this,Id = "spnspanRequiredTrustCompany",IsVisible= new DelegateValueWrapper<bool?>(
-                            () => ( ( AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated ) this.Model.CurrentWarranty.Value ).WarrantyType.IsEnabled),
+                            () => this.Model.CurrentWarranty.Value.WarrantyType.IsEnabled),
                             ParentElement=_fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRowTdCell2,
                             HelpText = helpText, Title = title, Text = text,CssClass = "RedText" };
                     //

@@ -31,7 +31,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 _rptWarrantyPurposes.Controller = this;
                 _rptWarrantyPurposes.Id = "rptWarrantyPurposes";
                 _rptWarrantyPurposes.ValueNode = () =>
-                ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)base.Model.CurrentWarranty.Value).Purposes;
+                base.Model.CurrentWarranty.Value.Purposes;
                 _rptWarrantyPurposes.ParentElement = this._trWarrantyPurposeRowTdCell2;
                 // The field is set before the element creator is built because each row element
                 // captures this._rptWarrantyPurposes as its owning repeater.
@@ -66,12 +66,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                 // values and refreshes map back to it; it is only assigned when the node exists
                 // and is enabled.
                 if (this.Model.CurrentWarranty.HasValue
-                            && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)base.Model.CurrentWarranty.Value).Purposes != null
+                            && base.Model.CurrentWarranty.Value.Purposes != null
                             && ((this.Model.CurrentWarranty.Value.Purposes.IsEnabled)))
                 {
-                    global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier13 = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)base.Model.CurrentWarranty.Value).Purposes);
+                    global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier13 = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.CurrentWarranty.Value.Purposes);
                     identifier13.Name = ("rptWarrantyPurposes");
-                    ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SupplierWarrantiesModelGenerated)base.Model.CurrentWarranty.Value).Purposes.NodeId = identifier13;
+                    base.Model.CurrentWarranty.Value.Purposes.NodeId = identifier13;
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
                             // The purpose is identified by its UniqueIdentifier rather than the
                             // row index, so the server action does not depend on row order.
                             Name = "purposeIdentifier",
-                            Value = item.HasValue ? ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).UniqueIdentifier : null
+                            Value = item.HasValue ? item.Value.UniqueIdentifier : null
                         }
                 })
             });
@@ -123,12 +123,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // The IsSelected node gets an identifier only when the item and its node exist and the
             // node is enabled; a disabled checkbox is left without a node id.
             if (item.HasValue
-                        && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).IsSelected != null
+                        && item.Value.IsSelected != null
                         && ((item.Value.IsSelected.IsEnabled)))
             {
-                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier12 = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).IsSelected);
+                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier12 = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.IsSelected);
                 identifier12.Name = string.Format("chkWarrantyPurpose_{0}", rowIdxWarrantyPurposes);
-                ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).IsSelected.NodeId = identifier12;
+                item.Value.IsSelected.NodeId = identifier12;
             }
             // Lets the base class apply the service action configuration for
             // OnWarrantyPurposeSelect to this checkbox.
@@ -146,11 +146,11 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             this.IncludedScreenCodes.AddIfNew("Marketplace.Tendering.WarrantyPurposeType");
             // The resource key is the type value appended to the screen code, read only when the
             // item has a value.
-            global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element_id = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? ("Marketplace.Tendering.WarrantyPurposeType." + ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType.Value.ToString()) : null);
+            global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element_id = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? ("Marketplace.Tendering.WarrantyPurposeType." + item.Value.WarrantyPurposeType.Value.ToString()) : null);
             element_id.Controller = this;
             element_id.Id = string.Format("spnPurposeType_{0}", rowIdxWarrantyPurposes);
             element_id.ValueNode = () =>
-                ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType;
+                item.Value.WarrantyPurposeType;
             element_id.ParentElement = parent;
             // Falls back to null text when the item or its type has no value.
             var __tempstrvarinWarrantyPurposes = (item.HasValue && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType.HasValue ? ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType : null);
@@ -170,12 +170,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
             // Same rule as the checkbox: the type node only receives an identifier when it exists
             // and is enabled, and its name matches the label id.
             if (item.HasValue
-						 && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType != null
+						 && item.Value.WarrantyPurposeType != null
 						 && ((item.Value.WarrantyPurposeType.IsEnabled)))
             {
-                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier11 = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType);
+                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier11 = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.WarrantyPurposeType);
                 identifier11.Name = string.Format("spnPurposeType_{0}", rowIdxWarrantyPurposes);
-                ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.WarrantyPurposeModelGenerated)item.Value).WarrantyPurposeType.NodeId = identifier11;
+                item.Value.WarrantyPurposeType.NodeId = identifier11;
             }
             return element_id;
         }

@@ -141,12 +141,12 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Controllers.Generated
 				// the box is not tied back to the model by name.
 				if (this.Model.CurrentWarranty.HasValue && !ReferenceEquals(((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).Reference, null) && ((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).Reference.IsEnabled)
 				{
-					var warrantyReferenceValueNameValue = new MVCViewElementNodeIdentifier(((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).Reference);
+					var warrantyReferenceValueNameValue = new MVCViewElementNodeIdentifier(this.Model.CurrentWarranty.Value.Reference);
 					// This name must match the textbox Name above, "txtWarrantyReferenceValue", so
 					// the posted field resolves to the Reference node. Renaming one without the
 					// other breaks the binding.
 					warrantyReferenceValueNameValue.Name = "txtWarrantyReferenceValue";
-					((SupplierWarrantiesModelGenerated)this.Model.CurrentWarranty.Value).Reference.NodeId = warrantyReferenceValueNameValue;
+					this.Model.CurrentWarranty.Value.Reference.NodeId = warrantyReferenceValueNameValue;
 				}
 			}
 		}

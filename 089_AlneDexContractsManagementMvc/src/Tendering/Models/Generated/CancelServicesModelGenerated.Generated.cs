@@ -135,7 +135,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated {
                 // Dirty if any of the fourteen child nodes is dirty. A new node field must be
                 // listed here, or its edits go unnoticed. The casts need non-null fields.
                 return  base.IsDirty ||
-                        ((NodeBase<INode>)this._companyCode).IsDirty ||
+                        this._companyCode.IsDirty ||
                         ((NodeBase<CatalogGetAllCatalogsByNameAndCompanyCodeQueryResultSetModelValueNode>)this._catalogs).IsDirty ||
                         ((NodeBase<PriceListModelValueNode>)this._priceLists).IsDirty ||
                         ((NodeBase<PriceListModelValueNode>)this._catalogPriceLists).IsDirty ||

@@ -264,20 +264,20 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
             if(CurrentAmortizationPlan.HasValue)
             {
                 // The cast assumes the plan value derives from AmortizationPlanModelGenerated.
-                AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated propertyContainer = (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated)CurrentAmortizationPlan.Value;
+                AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated propertyContainer = CurrentAmortizationPlan.Value;
                 DecimalValueNode valueNode = propertyContainer.PaymentPlanUpdateValue;
                 // The lambda reads CurrentAmortizationPlan.Value again each time it runs, so a
                 // plan set later is used. The field is required only while it exists, is enabled
                 // and is still empty; once filled, the flag turns false.
-                valueNode.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => { AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated currentContainer = (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated)CurrentAmortizationPlan.Value; return currentContainer.PaymentPlanUpdateValue != null && currentContainer.PaymentPlanUpdateValue.IsEnabled && currentContainer.PaymentPlanUpdateValue.HasValue == false; });
+                valueNode.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => { AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated currentContainer = CurrentAmortizationPlan.Value; return currentContainer.PaymentPlanUpdateValue != null && currentContainer.PaymentPlanUpdateValue.IsEnabled && currentContainer.PaymentPlanUpdateValue.HasValue == false; });
             }
 
             // This applies the same rule as above to AmortizationUpdateValue.
             if(CurrentAmortizationPlan.HasValue)
             {
-                AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated propertyContainer = (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated)CurrentAmortizationPlan.Value;
+                AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated propertyContainer = CurrentAmortizationPlan.Value;
                 DecimalValueNode valueNode = propertyContainer.AmortizationUpdateValue;
-                valueNode.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => { AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated currentContainer = (AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated)CurrentAmortizationPlan.Value; return currentContainer.AmortizationUpdateValue != null && currentContainer.AmortizationUpdateValue.IsEnabled && currentContainer.AmortizationUpdateValue.HasValue == false; });
+                valueNode.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => { AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AmortizationPlanModelGenerated currentContainer = CurrentAmortizationPlan.Value; return currentContainer.AmortizationUpdateValue != null && currentContainer.AmortizationUpdateValue.IsEnabled && currentContainer.AmortizationUpdateValue.HasValue == false; });
             }
         }
     }

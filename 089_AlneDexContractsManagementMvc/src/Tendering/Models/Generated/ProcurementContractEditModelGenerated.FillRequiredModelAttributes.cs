@@ -27,7 +27,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			// other answers.
 			if (CurrentContract.HasValue)
 			{
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModelGenerated)CurrentContract.Value).Reference.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return true; });
+				CurrentContract.Value.Reference.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return true; });
 			}
 			// Required exactly while the sale date is enabled, so enabling or disabling the field
 			// switches the requirement with it.
@@ -237,7 +237,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			// loaded.
 			if (CurrentProcurementContractModification.HasValue)
 			{
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractModificationModelGenerated)CurrentProcurementContractModification.Value).ModificationPurpose.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return true; });
+				CurrentProcurementContractModification.Value.ModificationPurpose.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return true; });
 			}
 			// The modification's own end date, separate from the contract's ContractEndDate,
 			// required exactly while it is enabled.
@@ -274,7 +274,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			// present.
 			if (CurrentModificationLog.HasValue)
 			{
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ModificationRejectionLogModelGenerated)CurrentModificationLog.Value).Reason.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return true; });
+				CurrentModificationLog.Value.Reason.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => { return true; });
 			}
 		}
 	}

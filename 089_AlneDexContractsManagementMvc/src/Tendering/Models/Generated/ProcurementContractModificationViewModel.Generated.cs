@@ -162,7 +162,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			}
 			protected set
 			{
-			  _currentModification = (ProcurementContractModificationModelValueNode)value;
+			  _currentModification = value;
 			}
 		}
 		
@@ -175,7 +175,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			}
 			protected set
 			{
-			  _currentStep = (StepMetaDataModelValueNode)value;
+			  _currentStep = value;
 			}
 		}
 		
@@ -189,7 +189,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_pPIId = (Int64ValueNode)value;
+				_pPIId = value;
 			}
 		}
 		
@@ -202,7 +202,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			}
 			protected set
 			{
-			  _team = (ProcedureTeamModelValueNode)value;
+			  _team = value;
 			}
 		}
 		
@@ -216,7 +216,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_approvalWorkflowUniqueIdentifier = (StringValueNode)value;
+				_approvalWorkflowUniqueIdentifier = value;
 			}
 		}
 		
@@ -230,7 +230,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_procedureHookName = (StringValueNode)value;
+				_procedureHookName = value;
 			}
 		}
 		
@@ -244,7 +244,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_documentType = (StringValueNode)value;
+				_documentType = value;
 			}
 		}
 		
@@ -258,7 +258,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_taskOwnersValidation = (BooleanValueNode)value;
+				_taskOwnersValidation = value;
 			}
 		}
 		
@@ -272,7 +272,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_contractModelKey = (StringValueNode)value;
+				_contractModelKey = value;
 			}
 		}
 		
@@ -285,7 +285,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			}
 			protected set
 			{
-			  _modificationDocuments = (DocumentModelValueNodeCollectionValueNode)value;
+			  _modificationDocuments = value;
 			}
 		}
 		
@@ -299,7 +299,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_processCodeBuyer = (StringValueNode)value;
+				_processCodeBuyer = value;
 			}
 		}
 		
@@ -313,7 +313,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_processCodeSupplier = (StringValueNode)value;
+				_processCodeSupplier = value;
 			}
 		}
 		
@@ -326,7 +326,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			}
 			protected set
 			{
-			  _modificationValues = (GetModificationValuesByModificationIdQueryResultSetModelValueNodeCollectionValueNode)value;
+			  _modificationValues = value;
 			}
 		}
 		
@@ -339,7 +339,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			}
 			protected set
 			{
-			  _buyerDetails = (ProcurementContractModificationDetailModelValueNodeCollectionValueNode)value;
+			  _buyerDetails = value;
 			}
 		}
 		
@@ -352,7 +352,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			}
 			protected set
 			{
-			  _supplierDetails = (ProcurementContractModificationDetailModelValueNodeCollectionValueNode)value;
+			  _supplierDetails = value;
 			}
 		}
 		
@@ -366,7 +366,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_hasCancelReason = (BooleanValueNode)value;
+				_hasCancelReason = value;
 			}
 		}
 		
@@ -380,7 +380,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_cancelReason = (StringValueNode)value;
+				_cancelReason = value;
 			}
 		}
 		
@@ -394,7 +394,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_hasRejectedBySupplierLogs = (BooleanValueNode)value;
+				_hasRejectedBySupplierLogs = value;
 			}
 		}
 		
@@ -408,7 +408,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_rejectedBySupplierLogs = (StringValueNodeCollection)value;
+				_rejectedBySupplierLogs = value;
 			}
 		}
 		
@@ -422,7 +422,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_hasAcknowledgeBySupplierLogs = (BooleanValueNode)value;
+				_hasAcknowledgeBySupplierLogs = value;
 			}
 		}
 		
@@ -436,7 +436,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_acknowledgeBySupplierLogs = (StringValueNodeCollection)value;
+				_acknowledgeBySupplierLogs = value;
 			}
 		}
 		
@@ -450,7 +450,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_hasRejectedByBuyerLogs = (BooleanValueNode)value;
+				_hasRejectedByBuyerLogs = value;
 			}
 		}
 		
@@ -464,7 +464,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_rejectedByBuyerLogs = (StringValueNodeCollection)value;
+				_rejectedByBuyerLogs = value;
 			}
 		}
 		
@@ -478,7 +478,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_rejectedByBuyerLogsReason = (StringValueNodeCollection)value;
+				_rejectedByBuyerLogsReason = value;
 			}
 		}
 		
@@ -492,7 +492,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_hasAcknowledgeByBuyerLogs = (BooleanValueNode)value;
+				_hasAcknowledgeByBuyerLogs = value;
 			}
 		}
 		
@@ -506,7 +506,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_acknowledgeByBuyerLogs = (StringValueNodeCollection)value;
+				_acknowledgeByBuyerLogs = value;
 			}
 		}
 		
@@ -520,7 +520,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_eProcurementProfileUniqueName = (StringValueNode)value;
+				_eProcurementProfileUniqueName = value;
 			}
 		}
 		
@@ -534,7 +534,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_procurementContractUniqueName = (StringValueNode)value;
+				_procurementContractUniqueName = value;
 			}
 		}
 		
@@ -548,7 +548,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_isInModal = (BooleanValueNode)value;
+				_isInModal = value;
 			}
 		}
 		
@@ -562,7 +562,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			
 			protected set
 			{
-				_procurementContractModificationEditTreeViewModelKey = (StringValueNode)value;
+				_procurementContractModificationEditTreeViewModelKey = value;
 			}
 		}
 		

@@ -234,13 +234,13 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 			// nothing is marked required. Each flag is a delegate that always returns true, so due
 			// date, type and value are unconditionally required.
 			if(CurrentNonCompliance.HasValue) {
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractNonComplianceModelGenerated)CurrentNonCompliance.Value).DueDate.IsRequiredAttribute = new DelegateValueWrapper<bool>((() => true));
+				CurrentNonCompliance.Value.DueDate.IsRequiredAttribute = new DelegateValueWrapper<bool>((() => true));
 			}
 			if(CurrentNonCompliance.HasValue) {
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractNonComplianceModelGenerated)CurrentNonCompliance.Value).Type.IsRequiredAttribute = new DelegateValueWrapper<bool>((() => true));
+				CurrentNonCompliance.Value.Type.IsRequiredAttribute = new DelegateValueWrapper<bool>((() => true));
 			}
 			if(CurrentNonCompliance.HasValue) {
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ProcurementContractNonComplianceModelGenerated)CurrentNonCompliance.Value).Value.IsRequiredAttribute = new DelegateValueWrapper<bool>((() => true));
+				CurrentNonCompliance.Value.Value.IsRequiredAttribute = new DelegateValueWrapper<bool>((() => true));
 			}
 		}
 	}

@@ -1761,7 +1761,7 @@ namespace AlneDex.ContractsManagement.Mvc.Tendering.Models.Generated
 			// contract to work on.
 			if (this.CurrentContract.HasValue)
 			{
-				((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.SalesContractModelGenerated)(this.CurrentContract.Value)).Reference.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() =>
+				this.CurrentContract.Value.Reference.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() =>
 				{
 					// The flag is a delegate rather than a plain bool, so it is evaluated each
 					// time it is read. Here it always yields true.
