@@ -188,7 +188,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             // arrive while its datasource is null, and the reverse.
             if (btOutput.CompanyIdText != null)
             {
-                dc.CompanyIdText = (string)btOutput.CompanyIdText;
+                dc.CompanyIdText = btOutput.CompanyIdText;
             }
             if (btOutput.CompanyIdAutoCompleteDatasource != null)
             {
@@ -196,7 +196,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
             }
             if (btOutput.MarketIdText != null)
             {
-                dc.MarketIdText = (string)btOutput.MarketIdText;
+                dc.MarketIdText = btOutput.MarketIdText;
             }
             if (btOutput.MarketIdAutoCompleteDatasource != null)
             {

@@ -300,7 +300,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 				}
 				// Casting to object forces a plain reference null check, so any overloaded == on
 				// the collection type is not used.
-				if ((object)ent.HTMLLoginCode != null)
+				if (ent.HTMLLoginCode != null)
 				{
 					// The cast turns the entity's multi-language collection into the contract's
 					// collection type. It only runs when a value exists, so the contract keeps its

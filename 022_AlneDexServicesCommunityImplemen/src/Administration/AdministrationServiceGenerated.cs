@@ -55,7 +55,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (MarketSearchByCodeOrNameResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			// The response is built inside both using blocks, so it is complete before either the
@@ -93,7 +93,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (PortalGetAllResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			// Reached only when execute and both transforms have succeeded.
@@ -127,7 +127,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (InitSkinManagementBulkActionModelResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -161,7 +161,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (SystemNotificationRecipientActivateResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -191,7 +191,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (GetSkinPortalsResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -220,7 +220,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (InitPortalLookupModelResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -250,7 +250,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (GetTermsOfUseByNameResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -279,7 +279,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (PortalGetByCodeResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -308,7 +308,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (HasAssociatedSkinsResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -337,7 +337,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (GetSkinFooterItemsResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -371,7 +371,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (CUDTermsOfUseResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -400,7 +400,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (GetSkinByWaterfallStepsResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -431,7 +431,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (MarketActivateResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;
@@ -462,7 +462,7 @@ namespace AlneDex.Services.Community.Implementation.Administration
 					businessTransaction.Execute();
 					
 					// Convert response back to anonymous, because record were transformed inside business transaction already
-					result = (SkinMenuDeactivateResponseMessage)AdministrationServiceAdapter.Transform(businessTransaction.Output);
+					result = AdministrationServiceAdapter.Transform(businessTransaction.Output);
 				}
 			
 			return result;

@@ -81,7 +81,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				}			
 												
 				//Setting primitive fields
-				ent.Id = ((Generated.EldeDexLoggingDataContractGenerated)dc).Id;
+				ent.Id = dc.Id;
 				// The version number is copied back so the entity carries the concurrency version
 				// the client last saw.
 				ent.VersionNumber = dc.VersionNumber;
@@ -114,7 +114,7 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				    
 				// Code is copied only when present, so the contract keeps its default when the
 				// entity has no code.
-				if(((RecognizedCertificateIssuersGenerated)ent).Code != null)
+				if(ent.Code != null)
 				{
 					((Generated.RecognizedCertificateIssuersDataContractGenerated)dc).Code = ((RecognizedCertificateIssuersGenerated)ent).Code;
 				}                					
@@ -197,28 +197,28 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 						
 				// CertificateType is converted by another Transform overload on this class, chosen
 				// by its type.
-				if(((RecognizedCertificateGenerated)ent).CertificateType != null)
+				if(ent.CertificateType != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).CertificateType = Transform(((RecognizedCertificateGenerated)ent).CertificateType);
 				}                					
 				
 				// The optional text fields and the validity dates are copied only when set.
-				if(((RecognizedCertificateGenerated)ent).OCSPLocation != null)
+				if(ent.OCSPLocation != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).OCSPLocation = ((RecognizedCertificateGenerated)ent).OCSPLocation;
 				}                					
 				
-				if(((RecognizedCertificateGenerated)ent).CRLAddress != null)
+				if(ent.CRLAddress != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).CRLAddress = ((RecognizedCertificateGenerated)ent).CRLAddress;
 				}                					
 				
-				if(((RecognizedCertificateGenerated)ent).ValidFrom != null)
+				if(ent.ValidFrom != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).ValidFrom = ((RecognizedCertificateGenerated)ent).ValidFrom;
 				}                					
 				
-				if(((RecognizedCertificateGenerated)ent).ValidTo != null)
+				if(ent.ValidTo != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).ValidTo = ((RecognizedCertificateGenerated)ent).ValidTo;
 				}                					
@@ -244,26 +244,26 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 				((Generated.RecognizedCertificateDataContractGenerated)dc).KeyEncipherment = ((RecognizedCertificateGenerated)ent).KeyEncipherment;
 				// These null checks only have an effect if the three settings are nullable. Unset
 				// values leave the contract's defaults in place.
-				if(((RecognizedCertificateGenerated)ent).RequiresPassword != null)
+				if(ent.RequiresPassword != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).RequiresPassword = ((RecognizedCertificateGenerated)ent).RequiresPassword;
 				}                								
-				if(((RecognizedCertificateGenerated)ent).AllowOther != null)
+				if(ent.AllowOther != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).AllowOther = ((RecognizedCertificateGenerated)ent).AllowOther;
 				}                								
-				if(((RecognizedCertificateGenerated)ent).ValidateEntireChain != null)
+				if(ent.ValidateEntireChain != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).ValidateEntireChain = ((RecognizedCertificateGenerated)ent).ValidateEntireChain;
 				}                								
 				
 				// OtherValidationMessage and LoginWithCertificateWithoutProperValidation follow
 				// the same copy-only-when-set rule.
-				if(((RecognizedCertificateGenerated)ent).OtherValidationMessage != null)
+				if(ent.OtherValidationMessage != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).OtherValidationMessage = ((RecognizedCertificateGenerated)ent).OtherValidationMessage;
 				}                					
-				if(((RecognizedCertificateGenerated)ent).LoginWithCertificateWithoutProperValidation != null)
+				if(ent.LoginWithCertificateWithoutProperValidation != null)
 				{
 					((Generated.RecognizedCertificateDataContractGenerated)dc).LoginWithCertificateWithoutProperValidation = ((RecognizedCertificateGenerated)ent).LoginWithCertificateWithoutProperValidation;
 				}                								

@@ -182,11 +182,11 @@ namespace AlneDex.Services.Community.Implementation.Certificatekb
 			{
 				// The cast expects the list Transform to return an object of CustomList type; if
 				// it returns another EntityList subtype the cast throws InvalidCastException.
-				btInput.EntitiesToCreate = (CustomList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate>)Transform(dc.EntitiesToCreate);
+				btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			}
 			if (dc.EntitiesToUpdate != null)
 			{
-				btInput.EntitiesToUpdate = (CustomList<AlneDex.Entities.Community.Certificatekb.RecognizedCertificate>)Transform(dc.EntitiesToUpdate);
+				btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			}
 			if (dc.EntitiesToDelete != null)
 			{

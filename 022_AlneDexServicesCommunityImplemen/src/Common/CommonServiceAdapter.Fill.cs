@@ -15,7 +15,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             // why callers go through Transform. Fields copied without a guard, such as
             // ErrorMessageId here, are copied even when null. Guarded fields leave the input's own
             // default in place when they are absent.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.GetErrorMessagesRequestMessageGenerated)dc).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.GetErrorMessagesBusinessTransactionInputGenerated)btInput).GetAuditFields = ((AlneDex.Services.Community.Contracts.Common.Generated.GetErrorMessagesRequestMessageGenerated)dc).GetAuditFields;
             }
@@ -44,7 +44,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             // When the action name is absent, the input keeps its default instead of being set to
             // null.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.InitAdminPODashboardModelRequestMessageGenerated)dc).ControllerInitActionName != null)
+            if (dc.ControllerInitActionName != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.InitAdminPODashboardModelBusinessTransactionInputGenerated)btInput).ControllerInitActionName = ((AlneDex.Services.Community.Contracts.Common.Generated.InitAdminPODashboardModelRequestMessageGenerated)dc).ControllerInitActionName;
             }
@@ -74,7 +74,7 @@ namespace AlneDex.Services.Community.Implementation.Common
 
             // Audit fields are copied only when present. ExternalTransactionId above is always
             // copied, even when it is null.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.ExternalIntegrationIdentifierGetByExternalTransactionIdRequestMessageGenerated)dc).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.ExternalIntegrationIdentifierGetByExternalTransactionIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((AlneDex.Services.Community.Contracts.Common.Generated.ExternalIntegrationIdentifierGetByExternalTransactionIdRequestMessageGenerated)dc).GetAuditFields;
             }
@@ -152,7 +152,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             ((AlneDex.Entities.Community.Common.BusinessTransactions.PhoneGetCompanyMobilePhonesByCompanyCodeBusinessTransactionInputGenerated)btInput).CompanyCode = ((AlneDex.Services.Community.Contracts.Common.Generated.PhoneGetCompanyMobilePhonesByCompanyCodeRequestMessageGenerated)dc).CompanyCode;
 
             // CompanyCode is always copied. Audit fields are copied only when present.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.PhoneGetCompanyMobilePhonesByCompanyCodeRequestMessageGenerated)dc).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.PhoneGetCompanyMobilePhonesByCompanyCodeBusinessTransactionInputGenerated)btInput).GetAuditFields = ((AlneDex.Services.Community.Contracts.Common.Generated.PhoneGetCompanyMobilePhonesByCompanyCodeRequestMessageGenerated)dc).GetAuditFields;
             }
@@ -226,7 +226,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             ((AlneDex.Entities.Community.Common.BusinessTransactions.PhoneGetCompanyPhoneNumbersByCompanyCodeBusinessTransactionInputGenerated)btInput).CompanyCode = ((AlneDex.Services.Community.Contracts.Common.Generated.PhoneGetCompanyPhoneNumbersByCompanyCodeRequestMessageGenerated)dc).CompanyCode;
 
             // CompanyCode is always copied. Audit fields are copied only when present.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.PhoneGetCompanyPhoneNumbersByCompanyCodeRequestMessageGenerated)dc).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.PhoneGetCompanyPhoneNumbersByCompanyCodeBusinessTransactionInputGenerated)btInput).GetAuditFields = ((AlneDex.Services.Community.Contracts.Common.Generated.PhoneGetCompanyPhoneNumbersByCompanyCodeRequestMessageGenerated)dc).GetAuditFields;
             }
@@ -284,12 +284,12 @@ namespace AlneDex.Services.Community.Implementation.Common
             // Both lists go through the matching Transform overload and are then cast to
             // CustomList. If that overload ever returns another list type, the cast throws
             // InvalidCastException at run time instead of failing at compile time.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierRequestMessageGenerated)dc).EntitiesToCreate != null)
+            if (dc.EntitiesToCreate != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.CUDExternalIntegrationIdentifierBusinessTransactionInputGenerated)btInput).EntitiesToCreate = (Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.ExternalIntegrationIdentifier>)Transform(((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierRequestMessageGenerated)dc).EntitiesToCreate);
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierRequestMessageGenerated)dc).EntitiesToUpdate != null)
+            if (dc.EntitiesToUpdate != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.CUDExternalIntegrationIdentifierBusinessTransactionInputGenerated)btInput).EntitiesToUpdate = (Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.ExternalIntegrationIdentifier>)Transform(((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierRequestMessageGenerated)dc).EntitiesToUpdate);
             }
@@ -297,7 +297,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             // Only the Items of the delete wrapper are handed on, not the wrapper itself. A delete
             // set that is present but empty therefore arrives as an empty Items value, not as
             // null.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierRequestMessageGenerated)dc).EntitiesToDelete != null)
+            if (dc.EntitiesToDelete != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.CUDExternalIntegrationIdentifierBusinessTransactionInputGenerated)btInput).EntitiesToDelete = ((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierRequestMessageGenerated)dc).EntitiesToDelete?.Items;
             }
@@ -325,12 +325,12 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             // Each field is guarded on its own, so either one can be absent without affecting the
             // other.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationEditModelRequestMessageGenerated)dc).LocationUniqueIdentifier != null)
+            if (dc.LocationUniqueIdentifier != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.InitLocationEditModelBusinessTransactionInputGenerated)btInput).LocationUniqueIdentifier = ((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationEditModelRequestMessageGenerated)dc).LocationUniqueIdentifier;
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationEditModelRequestMessageGenerated)dc).ControllerInitActionName != null)
+            if (dc.ControllerInitActionName != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.InitLocationEditModelBusinessTransactionInputGenerated)btInput).ControllerInitActionName = ((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationEditModelRequestMessageGenerated)dc).ControllerInitActionName;
             }
@@ -359,19 +359,19 @@ namespace AlneDex.Services.Community.Implementation.Common
             // Create and update entries are converted one by one through the overload and must
             // yield a CustomList, or the cast throws. Each of the three sets is checked on its
             // own, so a request may carry any mix of create, update and delete.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.CUDFileBaseConfigurationsRequestMessageGenerated)dc).EntitiesToCreate != null)
+            if (dc.EntitiesToCreate != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.CUDFileBaseConfigurationsBusinessTransactionInputGenerated)btInput).EntitiesToCreate = (Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.FileBaseConfigurations>)Transform(((AlneDex.Services.Community.Contracts.Common.Generated.CUDFileBaseConfigurationsRequestMessageGenerated)dc).EntitiesToCreate);
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.CUDFileBaseConfigurationsRequestMessageGenerated)dc).EntitiesToUpdate != null)
+            if (dc.EntitiesToUpdate != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.CUDFileBaseConfigurationsBusinessTransactionInputGenerated)btInput).EntitiesToUpdate = (Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.FileBaseConfigurations>)Transform(((AlneDex.Services.Community.Contracts.Common.Generated.CUDFileBaseConfigurationsRequestMessageGenerated)dc).EntitiesToUpdate);
             }
 
             // As with the integration identifiers, deletes are passed on as the raw Items of the
             // wrapper. No conversion step is applied to them.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.CUDFileBaseConfigurationsRequestMessageGenerated)dc).EntitiesToDelete != null)
+            if (dc.EntitiesToDelete != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.CUDFileBaseConfigurationsBusinessTransactionInputGenerated)btInput).EntitiesToDelete = ((AlneDex.Services.Community.Contracts.Common.Generated.CUDFileBaseConfigurationsRequestMessageGenerated)dc).EntitiesToDelete?.Items;
             }
@@ -397,7 +397,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         /// </summary>
         public static void Fill(AlneDex.Entities.Community.Common.BusinessTransactions.BTMGetBillableBTMsBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Common.BTMGetBillableBTMsRequestMessage dc)
         {
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.BTMGetBillableBTMsRequestMessageGenerated)dc).BTMName != null)
+            if (dc.BTMName != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.BTMGetBillableBTMsBusinessTransactionInputGenerated)btInput).BTMName = ((AlneDex.Services.Community.Contracts.Common.Generated.BTMGetBillableBTMsRequestMessageGenerated)dc).BTMName;
             }
@@ -405,12 +405,12 @@ namespace AlneDex.Services.Community.Implementation.Common
             // StartIdx and EndIdx are copied independently. A request may give one bound without
             // the other, and the missing bound keeps the input's default. Nothing here checks that
             // StartIdx is not greater than EndIdx.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.BTMGetBillableBTMsRequestMessageGenerated)dc).StartIdx != null)
+            if (dc.StartIdx != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.BTMGetBillableBTMsBusinessTransactionInputGenerated)btInput).StartIdx = ((AlneDex.Services.Community.Contracts.Common.Generated.BTMGetBillableBTMsRequestMessageGenerated)dc).StartIdx;
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.BTMGetBillableBTMsRequestMessageGenerated)dc).EndIdx != null)
+            if (dc.EndIdx != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.BTMGetBillableBTMsBusinessTransactionInputGenerated)btInput).EndIdx = ((AlneDex.Services.Community.Contracts.Common.Generated.BTMGetBillableBTMsRequestMessageGenerated)dc).EndIdx;
             }
@@ -462,19 +462,19 @@ namespace AlneDex.Services.Community.Implementation.Common
 
             // Description is always copied, even when it is null. The paging bounds and OrderParam
             // are copied only when present, and each is checked on its own.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.GetByDescriptionRequestMessageGenerated)dc).StartIdx != null)
+            if (dc.StartIdx != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.GetByDescriptionBusinessTransactionInputGenerated)btInput).StartIdx = ((AlneDex.Services.Community.Contracts.Common.Generated.GetByDescriptionRequestMessageGenerated)dc).StartIdx;
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.GetByDescriptionRequestMessageGenerated)dc).EndIdx != null)
+            if (dc.EndIdx != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.GetByDescriptionBusinessTransactionInputGenerated)btInput).EndIdx = ((AlneDex.Services.Community.Contracts.Common.Generated.GetByDescriptionRequestMessageGenerated)dc).EndIdx;
             }
 
             // OrderParam is not copied by reference. It is rebuilt through its own Transform
             // overload, so the input gets an entity-side object, not the contract instance.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.GetByDescriptionRequestMessageGenerated)dc).OrderParam != null)
+            if (dc.OrderParam != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.GetByDescriptionBusinessTransactionInputGenerated)btInput).OrderParam = Transform(((AlneDex.Services.Community.Contracts.Common.Generated.GetByDescriptionRequestMessageGenerated)dc).OrderParam);
             }
@@ -502,41 +502,41 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             // Every optional part of the sample mail is guarded on its own. SendTo, further down,
             // is the one field copied without a check, so a null SendTo reaches the input as null.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).ItemId != null)
+            if (dc.ItemId != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).ItemId = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).ItemId;
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).SendSampleType != null)
+            if (dc.SendSampleType != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).SendSampleType = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).SendSampleType;
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).LanguageCode != null)
+            if (dc.LanguageCode != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).LanguageCode = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).LanguageCode;
             }
 
             ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).SendTo = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).SendTo;
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).HtmlCode != null)
+            if (dc.HtmlCode != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).HtmlCode = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).HtmlCode;
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).TitleHtmlCode != null)
+            if (dc.TitleHtmlCode != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).TitleHtmlCode = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).TitleHtmlCode;
             }
 
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).TemplateId != null)
+            if (dc.TemplateId != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).TemplateId = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).TemplateId;
             }
 
             // CssStyle is unwrapped to its Items rather than copied as the wrapper object. When
             // CssStyle is absent, the input keeps whatever value its constructor gave it.
-            if (((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).CssStyle != null)
+            if (dc.CssStyle != null)
             {
                 ((AlneDex.Entities.Community.Common.BusinessTransactions.SendSampleEmailToBusinessTransactionInputGenerated)btInput).CssStyle = ((AlneDex.Services.Community.Contracts.Common.Generated.SendSampleEmailToRequestMessageGenerated)dc).CssStyle?.Items;
             }

@@ -20,7 +20,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             btInput.Id = dc.Id;
             // The cast to the generated contract reads the nullable property itself, so HasValue
             // can tell an omitted flag apart from an explicit false.
-            if ((((AlneDex.Services.Community.Contracts.Common.Generated.LocationGetByIdRequestMessageGenerated)(dc)).GetAuditFields.HasValue))
+            if ((dc.GetAuditFields.HasValue))
             {
                 btInput.GetAuditFields = dc.GetAuditFields;
             }
@@ -49,26 +49,26 @@ namespace AlneDex.Services.Community.Implementation.Common
         public static void Fill(AlneDex.Entities.Community.Common.BusinessTransactions.GetCipherPrivateKeyBusinessTransactionInput btInput, AlneDex.Services.Community.Contracts.Common.GetCipherPrivateKeyRequestMessage dc)
         {
             // A missing Id leaves btInput.Id untouched rather than setting it to null.
-            if ((((AlneDex.Services.Community.Contracts.Common.Generated.GetCipherPrivateKeyRequestMessageGenerated)(dc)).Id.HasValue))
+            if ((dc.Id.HasValue))
             {
                 btInput.Id = dc.Id;
             }
-            if ((((AlneDex.Services.Community.Contracts.Common.Generated.GetCipherPrivateKeyRequestMessageGenerated)(dc)).UserCode != null))
+            if ((dc.UserCode != null))
             {
                 btInput.UserCode = dc.UserCode;
             }
-            if ((((AlneDex.Services.Community.Contracts.Common.Generated.GetCipherPrivateKeyRequestMessageGenerated)(dc)).DocumentUID != null))
+            if ((dc.DocumentUID != null))
             {
                 btInput.DocumentUID = dc.DocumentUID;
             }
             // DocumentType passes through VortalreceiverServiceAdapter.Transform because the
             // contract type differs from the transaction type. The check on HasValue keeps an
             // unset value away from that conversion.
-            if ((((AlneDex.Services.Community.Contracts.Common.Generated.GetCipherPrivateKeyRequestMessageGenerated)(dc)).DocumentType.HasValue))
+            if ((dc.DocumentType.HasValue))
             {
                 btInput.DocumentType = VortalreceiverServiceAdapter.Transform(dc.DocumentType);
             }
-            if ((((AlneDex.Services.Community.Contracts.Common.Generated.GetCipherPrivateKeyRequestMessageGenerated)(dc)).PPI != null))
+            if ((dc.PPI != null))
             {
                 btInput.PPI = dc.PPI;
             }
@@ -113,7 +113,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             // The Ids reference is assigned directly and not copied, so the input and the request
             // share the same collection. Later changes to either one are seen through both.
             btInput.Ids = dc.Ids;
-            if ((((AlneDex.Services.Community.Contracts.Common.Generated.GetLocationsByUniqueIdentifiersRequestMessageGenerated)(dc)).GetAuditFields.HasValue))
+            if ((dc.GetAuditFields.HasValue))
             {
                 btInput.GetAuditFields = dc.GetAuditFields;
             }
@@ -162,7 +162,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.QueryResult != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.EmailGetCompanyEmailByCompanyCodeResponseMessageGenerated)(dc)).QueryResult = Transform(btOutput.QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
         
@@ -187,11 +187,11 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.CreatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationMessageResponseMessageGenerated)(dc)).CreatedEntities = Transform(btOutput.CreatedEntities);
+                dc.CreatedEntities = Transform(btOutput.CreatedEntities);
             }
             if ((btOutput.UpdatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationMessageResponseMessageGenerated)(dc)).UpdatedEntities = Transform(btOutput.UpdatedEntities);
+                dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
             }
         }
         
@@ -212,7 +212,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.QueryResult != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.GetErrorMessagesResponseMessageGenerated)(dc)).QueryResult = Transform(btOutput.QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 
@@ -256,7 +256,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.QueryResult != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.GetExternalIdentifierByInternalCodesResponseMessageGenerated)(dc)).QueryResult = Transform(btOutput.QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
         
@@ -277,11 +277,11 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.CreatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDErrorMessageResponseMessageGenerated)(dc)).CreatedEntities = Transform(btOutput.CreatedEntities);
+                dc.CreatedEntities = Transform(btOutput.CreatedEntities);
             }
             if ((btOutput.UpdatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDErrorMessageResponseMessageGenerated)(dc)).UpdatedEntities = Transform(btOutput.UpdatedEntities);
+                dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
             }
         }
         
@@ -305,7 +305,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         /// </summary>
         public static void Fill(AlneDex.Services.Community.Contracts.Common.SaveLocationResponseMessage dc, AlneDex.Entities.Community.Common.BusinessTransactions.SaveLocationBusinessTransactionOuput btOutput)
         {
-            ((AlneDex.Services.Community.Contracts.Common.Generated.SaveLocationResponseMessageGenerated)(dc)).UpdateLocation = Transform(btOutput.UpdateLocation);
+            dc.UpdateLocation = Transform(btOutput.UpdateLocation);
         }
         
         /// <summary>
@@ -328,7 +328,7 @@ namespace AlneDex.Services.Community.Implementation.Common
             // emails.
             if ((btOutput.QueryResult != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.EmailGetCompanyEmailsByCompanyCodeResponseMessageGenerated)(dc)).QueryResult = TransformToEmailContactAttributeGroup(btOutput.QueryResult);
+                dc.QueryResult = TransformToEmailContactAttributeGroup(btOutput.QueryResult);
             }
         }
         
@@ -349,7 +349,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.QueryResult != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.PhoneGetCompanyFaxByCompanyCodeResponseMessageGenerated)(dc)).QueryResult = Transform(btOutput.QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
         
@@ -370,11 +370,11 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.CreatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDContactResponseMessageGenerated)(dc)).CreatedEntities = Transform(btOutput.CreatedEntities);
+                dc.CreatedEntities = Transform(btOutput.CreatedEntities);
             }
             if ((btOutput.UpdatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDContactResponseMessageGenerated)(dc)).UpdatedEntities = Transform(btOutput.UpdatedEntities);
+                dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
             }
         }
         
@@ -397,7 +397,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         /// </summary>
         public static void Fill(AlneDex.Services.Community.Contracts.Common.GetAllActiveLanguagesResponseMessage dc, AlneDex.Entities.Community.Common.BusinessTransactions.GetAllActiveLanguagesBusinessTransactionOuput btOutput)
         {
-            ((AlneDex.Services.Community.Contracts.Common.Generated.GetAllActiveLanguagesResponseMessageGenerated)(dc)).Languages = new CustomListDataContract<Fenlalio.Translator.Services.Contracts.Core.GetAllActiveVerticalLanguagesQueryResultSetDataContract>(btOutput.Languages);
+            dc.Languages = new CustomListDataContract<Fenlalio.Translator.Services.Contracts.Core.GetAllActiveVerticalLanguagesQueryResultSetDataContract>(btOutput.Languages);
         }
 
         /// <summary>
@@ -438,11 +438,11 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.CreatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierResponseMessageGenerated)(dc)).CreatedEntities = Transform(btOutput.CreatedEntities);
+                dc.CreatedEntities = Transform(btOutput.CreatedEntities);
             }
             if ((btOutput.UpdatedEntities != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.CUDExternalIntegrationIdentifierResponseMessageGenerated)(dc)).UpdatedEntities = Transform(btOutput.UpdatedEntities);
+                dc.UpdatedEntities = Transform(btOutput.UpdatedEntities);
             }
         }
         
@@ -483,7 +483,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.QueryResult != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.GetExternalIntegrationIdentifiersResponseMessageGenerated)(dc)).QueryResult = Transform(btOutput.QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 
@@ -504,7 +504,7 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.QueryResult != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.LocationGetByIdResponseMessageGenerated)(dc)).QueryResult = Transform(btOutput.QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
         
@@ -530,27 +530,27 @@ namespace AlneDex.Services.Community.Implementation.Common
         {
             if ((btOutput.LocationsSearchResults != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationSelectViewModelResponseMessageGenerated)(dc)).LocationsSearchResults = Transform(btOutput.LocationsSearchResults);
+                dc.LocationsSearchResults = Transform(btOutput.LocationsSearchResults);
             }
             // The selected location list is wrapped in a new CustomListDataContract<string> so the
             // collection type matches the data contract.
             if ((btOutput.SelectedLocation != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationSelectViewModelResponseMessageGenerated)(dc)).SelectedLocation = new CustomListDataContract<string>(btOutput.SelectedLocation);
+                dc.SelectedLocation = new CustomListDataContract<string>(btOutput.SelectedLocation);
             }
             // The start index, end index and page number are copied as given. This method does not
             // check that the start is at or below the end.
             if ((btOutput.LocationsStartIdx != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationSelectViewModelResponseMessageGenerated)(dc)).LocationsStartIdx = btOutput.LocationsStartIdx;
+                dc.LocationsStartIdx = btOutput.LocationsStartIdx;
             }
             if ((btOutput.LocationsEndIdx != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationSelectViewModelResponseMessageGenerated)(dc)).LocationsEndIdx = btOutput.LocationsEndIdx;
+                dc.LocationsEndIdx = btOutput.LocationsEndIdx;
             }
             if ((btOutput.LocationsPageNumber != null))
             {
-                ((AlneDex.Services.Community.Contracts.Common.Generated.InitLocationSelectViewModelResponseMessageGenerated)(dc)).LocationsPageNumber = btOutput.LocationsPageNumber;
+                dc.LocationsPageNumber = btOutput.LocationsPageNumber;
             }
         }
     }

@@ -26,23 +26,23 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 // A positive Id marks the entity as already existing, so it is handled as an
                 // update; an Id of zero or below leaves it in its default state as a new entity.
                 if (dc.Id > 0) {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
                 
                 // Nullable fields are copied only when set, so a null in the contract leaves the
                 // new entity's default value in place rather than assigning null.
                 if(dc.DocumentReference != null) {
-                    ((CipherKeyPairGenerated)ent).DocumentReference = dc.DocumentReference;
+                    ent.DocumentReference = dc.DocumentReference;
                 }
                 
                 if(dc.DocumentUID != null) {
-                    ((CipherKeyPairGenerated)ent).DocumentUID = dc.DocumentUID;
+                    ent.DocumentUID = dc.DocumentUID;
                 }
                 
                 // The document type goes through the shared receiver adapter because the contract
                 // and the entity use different types for it.
                 if(dc.DocumentType != null) {
-                    ((CipherKeyPairGenerated)ent).DocumentType = VortalreceiverServiceAdapter.Transform(dc.DocumentType);
+                    ent.DocumentType = VortalreceiverServiceAdapter.Transform(dc.DocumentType);
                 }
                 
                 ((CipherKeyPairGenerated)ent).PublicKey = dc.PublicKey;
@@ -84,7 +84,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 // over anything the shared helper might write to the same members.
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 
-                dc.GlobalId = ((GeneralConfigurationGenerated)ent).GlobalId;
+                dc.GlobalId = ent.GlobalId;
                 
                 // ObjectId and Description are optional and are left unset when the entity holds
                 // null. GlobalId and Value are always copied.
@@ -92,7 +92,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                     dc.ObjectId = ((GeneralConfigurationGenerated)ent).ObjectId;
                 }
                 
-                dc.Value = ((GeneralConfigurationGenerated)ent).Value;
+                dc.Value = ent.Value;
                 
                 if(((GeneralConfigurationGenerated)ent).Description != null) {
                     dc.Description = ((GeneralConfigurationGenerated)ent).Description;
@@ -103,7 +103,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 // The name is fully qualified because this partial class has the same name as the
                 // library adapter, so an unqualified Transform would resolve to the overloads in
                 // this class.
-                dc.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(((GeneralConfigurationGenerated)ent).ActivationState);
+                dc.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.ActivationState);
             }
 
             return dc;
@@ -128,19 +128,19 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 ent.InternalUID = dc.InternalUID;
                 // See the CipherKeyPair mapping: a positive Id means existing, otherwise new.
                 if (dc.Id > 0) {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
                 
                 ((GeneralConfigurationGenerated)ent).GlobalId = dc.GlobalId;
                 
                 if(dc.ObjectId != null) {
-                    ((GeneralConfigurationGenerated)ent).ObjectId = dc.ObjectId;
+                    ent.ObjectId = dc.ObjectId;
                 }
                 
                 ((GeneralConfigurationGenerated)ent).Value = dc.Value;
                 
                 if(dc.Description != null) {
-                    ((GeneralConfigurationGenerated)ent).Description = dc.Description;
+                    ent.Description = dc.Description;
                 }
                 
                 ent.Id = dc.Id;
@@ -168,11 +168,11 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 dc.InternalUID = ent.InternalUID;
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 
-                dc.Location = ((ResizedImageGenerated)ent).Location;
+                dc.Location = ent.Location;
                 
-                dc.ImageKey = ((ResizedImageGenerated)ent).ImageKey;
+                dc.ImageKey = ent.ImageKey;
                 
-                dc.ImageName = ((ResizedImageGenerated)ent).ImageName;
+                dc.ImageName = ent.ImageName;
                 
                 dc.Id = ent.Id;
                 
@@ -199,7 +199,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 ent = new ResizedImage();
                 ent.InternalUID = dc.InternalUID;
                 if (dc.Id > 0) {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
                 
                 ((ResizedImageGenerated)ent).Location = dc.Location;
@@ -211,7 +211,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 ent.Id = dc.Id;
                 
                 if(dc.OwnerCompanyId != null) {
-                    ((ResizedImageGenerated)ent).OwnerCompanyId = dc.OwnerCompanyId;
+                    ent.OwnerCompanyId = dc.OwnerCompanyId;
                 }
             }
             return ent;
@@ -235,13 +235,13 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 dc.InternalUID = ent.InternalUID;
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 
-                dc.GlobalId = ((GeneralConfigurationGenerated)ent).GlobalId;
+                dc.GlobalId = ent.GlobalId;
                 
                 if(((GeneralConfigurationGenerated)ent).ObjectId != null) {
                     dc.ObjectId = ((GeneralConfigurationGenerated)ent).ObjectId;
                 }
                 
-                dc.Value = ((GeneralConfigurationGenerated)ent).Value;
+                dc.Value = ent.Value;
                 
                 if(((GeneralConfigurationGenerated)ent).Description != null) {
                     dc.Description = ((GeneralConfigurationGenerated)ent).Description;
@@ -249,7 +249,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 
                 dc.Id = ent.Id;
                 
-                dc.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(((GeneralConfigurationGenerated)ent).ActivationState);
+                dc.ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(ent.ActivationState);
                 
                 // This must stay in step with the VersionNumber assignment in the reverse
                 // Transform, or a round trip loses the version.
@@ -274,19 +274,19 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 ent = new GeneralConfiguration();
                 ent.InternalUID = dc.InternalUID;
                 if (dc.Id > 0) {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
                 
                 ((GeneralConfigurationGenerated)ent).GlobalId = dc.GlobalId;
                 
                 if(dc.ObjectId != null) {
-                    ((GeneralConfigurationGenerated)ent).ObjectId = dc.ObjectId;
+                    ent.ObjectId = dc.ObjectId;
                 }
                 
                 ((GeneralConfigurationGenerated)ent).Value = dc.Value;
                 
                 if(dc.Description != null) {
-                    ((GeneralConfigurationGenerated)ent).Description = dc.Description;
+                    ent.Description = dc.Description;
                 }
                 
                 ent.Id = dc.Id;
@@ -316,11 +316,11 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 dc.InternalUID = ent.InternalUID;
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 
-                dc.Location = ((ResizedImageGenerated)ent).Location;
+                dc.Location = ent.Location;
                 
-                dc.ImageKey = ((ResizedImageGenerated)ent).ImageKey;
+                dc.ImageKey = ent.ImageKey;
                 
-                dc.ImageName = ((ResizedImageGenerated)ent).ImageName;
+                dc.ImageName = ent.ImageName;
                 
                 dc.Id = ent.Id;
                 
@@ -348,7 +348,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 ent = new ResizedImage();
                 ent.InternalUID = dc.InternalUID;
                 if (dc.Id > 0) {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
                 
                 ((ResizedImageGenerated)ent).Location = dc.Location;
@@ -360,7 +360,7 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 ent.Id = dc.Id;
                 
                 if(dc.OwnerCompanyId != null) {
-                    ((ResizedImageGenerated)ent).OwnerCompanyId = dc.OwnerCompanyId;
+                    ent.OwnerCompanyId = dc.OwnerCompanyId;
                 }
                 
                 ent.VersionNumber = dc.VersionNumber;
@@ -419,15 +419,15 @@ namespace AlneDex.Services.Community.Implementation.Common {
                 // Each contact field is optional. A null value leaves the entity's default rather
                 // than clearing it.
                 if(dc.EmailAddress != null) {
-                    ((ContactGenerated)ent).EmailAddress = dc.EmailAddress;
+                    ent.EmailAddress = dc.EmailAddress;
                 }
                 
                 if(dc.FaxNumber != null) {
-                    ((ContactGenerated)ent).FaxNumber = dc.FaxNumber;
+                    ent.FaxNumber = dc.FaxNumber;
                 }
                 
                 if(dc.PhoneNumber != null) {
-                    ((ContactGenerated)ent).PhoneNumber = dc.PhoneNumber;
+                    ent.PhoneNumber = dc.PhoneNumber;
                 }
             }
             return ent;

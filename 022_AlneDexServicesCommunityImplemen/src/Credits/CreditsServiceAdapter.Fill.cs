@@ -119,11 +119,11 @@ namespace AlneDex.Services.Community.Implementation.Credits
                 // The overloaded Transform for the list is cast to CustomList. If the object it
                 // returns at runtime is some other type, the explicit cast throws
                 // InvalidCastException.
-                btInput.EntitiesToCreate = (CustomList<global::AlneDex.Entities.Community.Credits.CreditPack>)Transform(dc.EntitiesToCreate);
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             }
             if (dc.EntitiesToUpdate != null)
             {
-                btInput.EntitiesToUpdate = (CustomList<global::AlneDex.Entities.Community.Credits.CreditPack>)Transform(dc.EntitiesToUpdate);
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             }
             if (dc.EntitiesToDelete != null)
             {

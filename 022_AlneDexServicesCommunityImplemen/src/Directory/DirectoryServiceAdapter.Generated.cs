@@ -39,11 +39,11 @@ namespace AlneDex.Services.Community.Implementation.Directory
 				// The cast to CustomList<News> assumes the Transform overload for this list type
 				// returns that concrete type. Any other type would throw InvalidCastException at
 				// run time. A null result casts without error.
-				btInput.EntitiesToCreate = ((Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Directory.News>)(Transform(dc.EntitiesToCreate)));
+				btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			}
 			if ((dc.EntitiesToUpdate != null))
 			{
-				btInput.EntitiesToUpdate = ((Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Directory.News>)(Transform(dc.EntitiesToUpdate)));
+				btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			}
 			if ((dc.EntitiesToDelete != null))
 			{
@@ -86,11 +86,11 @@ namespace AlneDex.Services.Community.Implementation.Directory
 			// skipped, not set to null.
 			if ((dc.EntitiesToCreate != null))
 			{
-				btInput.EntitiesToCreate = ((Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Directory.DismissedLastUpdates>)(Transform(dc.EntitiesToCreate)));
+				btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
 			}
 			if ((dc.EntitiesToUpdate != null))
 			{
-				btInput.EntitiesToUpdate = ((Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Directory.DismissedLastUpdates>)(Transform(dc.EntitiesToUpdate)));
+				btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
 			}
 			if ((dc.EntitiesToDelete != null))
 			{

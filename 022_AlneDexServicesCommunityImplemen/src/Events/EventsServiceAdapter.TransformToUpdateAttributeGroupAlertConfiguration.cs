@@ -192,9 +192,9 @@ namespace AlneDex.Services.Community.Implementation.Events
             // list unset rather than empty, so the business layer must treat null as "nothing to
             // do".
             if (dc.EntitiesToCreate != null)
-                btInput.EntitiesToCreate = (CustomList<AlertConfiguration>) Transform(dc.EntitiesToCreate);
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             if (dc.EntitiesToUpdate != null)
-                btInput.EntitiesToUpdate = (CustomList<AlertConfiguration>) Transform(dc.EntitiesToUpdate);
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             // Deletes are passed through as the raw item list with no conversion, unlike creates
             // and updates.
             if (dc.EntitiesToDelete != null)
@@ -303,9 +303,9 @@ namespace AlneDex.Services.Community.Implementation.Events
             // Same optional-batch rule as the alert configuration batch: a null create, update or
             // delete list leaves the input member unset.
             if (dc.EntitiesToCreate != null)
-                btInput.EntitiesToCreate = (CustomList<EmailAlertGroup>) Transform(dc.EntitiesToCreate);
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             if (dc.EntitiesToUpdate != null)
-                btInput.EntitiesToUpdate = (CustomList<EmailAlertGroup>) Transform(dc.EntitiesToUpdate);
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             // Delete items are handed over as they arrive, without conversion to entities.
             if (dc.EntitiesToDelete != null)
                 btInput.EntitiesToDelete = dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : null;

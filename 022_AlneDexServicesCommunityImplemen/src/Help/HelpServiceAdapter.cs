@@ -470,14 +470,14 @@ namespace AlneDex.Services.Community.Implementation.Help
           {
             // The entity list is cast to CustomList because that is the type the business input
             // holds; the items themselves are mapped by the create transform.
-            btInput.EntitiesToCreate = (CustomList<AlneDex.Entities.Community.Help.HelpManager>)Transform(dc.EntitiesToCreate);
+            btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
           }
         
           if (dc.EntitiesToUpdate != null)
           {
             // Update items are mapped by the update transform, which carries VersionNumber and
             // marks positive Ids old.
-            btInput.EntitiesToUpdate = (CustomList<AlneDex.Entities.Community.Help.HelpManager>)Transform(dc.EntitiesToUpdate);
+            btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
           }
 
           if (dc.EntitiesToDelete != null)

@@ -540,27 +540,27 @@ namespace AlneDex.Services.Community.Implementation.Operations
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessGetAllWithMarketsQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Operations.BusinessProcessGetAllWithMarketsQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Operations.BusinessProcessGetAllWithMarketsQueryResultSet, global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessGetAllWithMarketsQueryResultSetDataContract>)Transform);
+            return TransformEntityListToDataContractList(list, Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.CompanyGetActiveCompaniesQueryResultSetDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.CompanyGetActiveCompaniesQueryResultSet> list)
         {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.CompanyGetActiveCompaniesQueryResultSet, global::AlneDex.Services.Community.Contracts.Companies.CompanyGetActiveCompaniesQueryResultSetDataContract>)Transform);
+            return TransformEntityListToDataContractList(list, Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.MarketDropDownDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Market> list)
         {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Market, global::AlneDex.Services.Community.Contracts.Administration.MarketDropDownDataContract>)Transform);
+            return TransformEntityListToDataContractList(list, Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Administration.PortalDropDownDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Administration.Portal> list)
         {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Administration.Portal, global::AlneDex.Services.Community.Contracts.Administration.PortalDropDownDataContract>)Transform);
+            return TransformEntityListToDataContractList(list, Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum> list)
         {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum, global::Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract>)Transform);
+            return TransformEntityListToDataContractList(list, Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Common.LocationDataContract Transform(global::AlneDex.Entities.Community.Common.Location source)
@@ -590,7 +590,7 @@ namespace AlneDex.Services.Community.Implementation.Operations
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Common.LocationDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Common.Location> list)
         {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Common.Location, global::AlneDex.Services.Community.Contracts.Common.LocationDataContract>)Transform);
+            return TransformEntityListToDataContractList(list, Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Companies.CompanyDropDownDataContract Transform(global::AlneDex.Entities.Community.Companies.Company source)
@@ -609,17 +609,17 @@ namespace AlneDex.Services.Community.Implementation.Operations
 
         public static global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Companies.CompanyDropDownDataContract> Transform(global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Companies.Company> list)
         {
-            return TransformEntityListToDataContractList(list, (global::System.Func<global::AlneDex.Entities.Community.Companies.Company, global::AlneDex.Services.Community.Contracts.Companies.CompanyDropDownDataContract>)Transform);
+            return TransformEntityListToDataContractList(list, Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Operations.OperationType> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeCreateDataContract> list)
         {
-            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeCreateDataContract, global::AlneDex.Entities.Community.Operations.OperationType>)Transform);
+            return TransformDataContractListToCustomList(list, Transform);
         }
 
         public static global::Fenlalio.CommonLibrary.Collections.CustomList<global::AlneDex.Entities.Community.Operations.OperationType> Transform(global::Fenlalio.CommonLibrary.SOA.CustomListDataContract<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract> list)
         {
-            return TransformDataContractListToCustomList(list, (global::System.Func<global::AlneDex.Services.Community.Contracts.Operations.OperationTypeUpdateDataContract, global::AlneDex.Entities.Community.Operations.OperationType>)Transform);
+            return TransformDataContractListToCustomList(list, Transform);
         }
 
         public static global::AlneDex.Services.Community.Contracts.Operations.BusinessProcessGetAllWithMarketsQueryResultSetDataContract Transform(global::AlneDex.Entities.Community.Operations.BusinessProcessGetAllWithMarketsQueryResultSet source)

@@ -181,7 +181,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         	// The cast to object makes this a reference check that skips any == operator the list
         	// type may define. A null list and an empty list both return null, never an empty
         	// list, so callers must treat null as "no sort order given".
-        	if((object)enumDcListValue != null && enumDcListValue.Count > 0)
+        	if(enumDcListValue != null && enumDcListValue.Count > 0)
             {
         		l = new CustomList<AlneDex.Entities.Community.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamEnum>();
         		// HasMoreEntities is copied only when at least one item exists. For an empty input
@@ -250,7 +250,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         	// The cast to object makes this a reference check that skips any == operator the list
         	// type may define. A null or empty entity list yields a null contract, never an empty
         	// one, which mirrors the reverse list mapping.
-        	if((object)enumList != null && enumList.Count > 0)
+        	if(enumList != null && enumList.Count > 0)
             {
         		d = new CustomListDataContract<AlneDex.Services.Community.Contracts.SimpleQuestionnaire.GetActiveCompanyEvaluationQuestionnaireForCompanyByScopeOrderParamDataContract>();
         		// Items is assigned here before the loop, because the Add calls below write into

@@ -66,7 +66,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             // The cast relies on the shared helper returning a CustomListDataContract; a null list
             // is handled by that helper, not here.
-            return (CustomListDataContract<QuestionAnswerDataContract>)TransformEntityListToDataContractList<QuestionAnswerDataContract, Entities.QuestionAnswer>(ents,Transform);
+            return TransformEntityListToDataContractList<QuestionAnswerDataContract, Entities.QuestionAnswer>(ents,Transform);
         }
         ///<summary>
         ///Servi to transform a DataContract.QuestionAnswerDataContract into a Entities.QuestionAnswer
@@ -129,7 +129,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         ///</summary>
         public static EntityList<Entities.QuestionAnswer> Transform(CustomListDataContract<QuestionAnswerDataContract> dcs)
         {
-            return (EntityList<Entities.QuestionAnswer>)TransformDataContractListToEntityList<Entities.QuestionAnswer, QuestionAnswerDataContract>(dcs, Transform);
+            return TransformDataContractListToEntityList<Entities.QuestionAnswer, QuestionAnswerDataContract>(dcs, Transform);
         }
         ///<summary>
         ///Servi to transform a Entities.QuestionOption into a DataContract.QuestionOptionDataContract
@@ -166,7 +166,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         ///</summary>
         public static CustomListDataContract<QuestionOptionDataContract> Transform(CustomList<Entities.QuestionOption> ents)
         {
-            return (CustomListDataContract<QuestionOptionDataContract>)TransformEntityListToDataContractList<QuestionOptionDataContract, Entities.QuestionOption>(ents,Transform);
+            return TransformEntityListToDataContractList<QuestionOptionDataContract, Entities.QuestionOption>(ents,Transform);
         }
         ///<summary>
         ///Servi to transform a DataContract.QuestionOptionDataContract into a Entities.QuestionOption
@@ -206,7 +206,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         ///</summary>
         public static EntityList<Entities.QuestionOption> Transform(CustomListDataContract<QuestionOptionDataContract> dcs)
         {
-            return (EntityList<Entities.QuestionOption>)TransformDataContractListToEntityList<Entities.QuestionOption, QuestionOptionDataContract>(dcs, Transform);
+            return TransformDataContractListToEntityList<Entities.QuestionOption, QuestionOptionDataContract>(dcs, Transform);
         }
         ///<summary>
         ///Servi to transform a Entities.CompanyEvaluationQuestionnaire into a DataContract.CompanyEvaluationQuestionnaireUpdateDataContract
@@ -256,7 +256,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         {
             // Each questionnaire in the list is converted to the update contract by the
             // single-item method above.
-            return (CustomListDataContract<CompanyEvaluationQuestionnaireUpdateDataContract>)TransformEntityListToDataContractList<CompanyEvaluationQuestionnaireUpdateDataContract, Entities.CompanyEvaluationQuestionnaire>(ents,TransformToUpdateAttributeGroup);
+            return TransformEntityListToDataContractList<CompanyEvaluationQuestionnaireUpdateDataContract, Entities.CompanyEvaluationQuestionnaire>(ents,TransformToUpdateAttributeGroup);
         }
         ///<summary>
         ///Servi to transform a DataContract.CompanyEvaluationQuestionnaireUpdateDataContract into a Entities.CompanyEvaluationQuestionnaire
@@ -306,7 +306,7 @@ namespace AlneDex.Services.Community.Implementation.SimpleQuestionnaire
         public static EntityList<Entities.CompanyEvaluationQuestionnaire> Transform(CustomListDataContract<CompanyEvaluationQuestionnaireUpdateDataContract> dcs)
         {
             // The cast relies on the shared helper returning an EntityList for the questionnaires.
-            return (EntityList<Entities.CompanyEvaluationQuestionnaire>)TransformDataContractListToEntityList<Entities.CompanyEvaluationQuestionnaire, CompanyEvaluationQuestionnaireUpdateDataContract>(dcs, Transform);
+            return TransformDataContractListToEntityList<Entities.CompanyEvaluationQuestionnaire, CompanyEvaluationQuestionnaireUpdateDataContract>(dcs, Transform);
         }
     }
 }

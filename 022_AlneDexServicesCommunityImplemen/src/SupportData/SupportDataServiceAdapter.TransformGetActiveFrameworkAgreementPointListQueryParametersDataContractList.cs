@@ -41,15 +41,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				// null.
 				if (queryParams.OwnerPortalCode != null)
 				{
-					dataContract.OwnerPortalCode = (string)queryParams.OwnerPortalCode;
+					dataContract.OwnerPortalCode = queryParams.OwnerPortalCode;
 				}
 				if (queryParams.OwnerCompanyCode != null)
 				{
-					dataContract.OwnerCompanyCode = (string)queryParams.OwnerCompanyCode;
+					dataContract.OwnerCompanyCode = queryParams.OwnerCompanyCode;
 				}
 				if (queryParams.GetAuditFields.HasValue)
 				{
-					dataContract.GetAuditFields = (bool?)queryParams.GetAuditFields;
+					dataContract.GetAuditFields = queryParams.GetAuditFields;
 				}
 			}
 			return dataContract;
@@ -67,11 +67,11 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				queryParams = new GetAllCommercialAgreementItemsByUniqueIdentifierQueryParameters();
 				if (dc.UniqueIdentifier != null)
 				{
-					queryParams.UniqueIdentifier = (string)dc.UniqueIdentifier;
+					queryParams.UniqueIdentifier = dc.UniqueIdentifier;
 				}
 				if (dc.GetAuditFields.HasValue)
 				{
-					queryParams.GetAuditFields = (bool?)dc.GetAuditFields;
+					queryParams.GetAuditFields = dc.GetAuditFields;
 				}
 			}
 			return queryParams;	
@@ -94,11 +94,11 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				dataContract = new GetAllCommercialAgreementItemsByUniqueIdentifierQueryParametersDataContract();
 				if (queryParams.UniqueIdentifier != null)
 				{
-					dataContract.UniqueIdentifier = (string)queryParams.UniqueIdentifier;
+					dataContract.UniqueIdentifier = queryParams.UniqueIdentifier;
 				}
 				if (queryParams.GetAuditFields.HasValue)
 				{
-					dataContract.GetAuditFields = (bool?)queryParams.GetAuditFields;
+					dataContract.GetAuditFields = queryParams.GetAuditFields;
 				}
 			}
 			return dataContract;
@@ -120,15 +120,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (dc.OwnerPortalCode != null)
 				{
-					queryParams.OwnerPortalCode = (string)dc.OwnerPortalCode;
+					queryParams.OwnerPortalCode = dc.OwnerPortalCode;
 				}
 				if (dc.OwnerCompanyCode != null)
 				{
-					queryParams.OwnerCompanyCode = (string)dc.OwnerCompanyCode;
+					queryParams.OwnerCompanyCode = dc.OwnerCompanyCode;
 				}
 				if (dc.GetAuditFields.HasValue)
 				{
-					queryParams.GetAuditFields = (bool?)dc.GetAuditFields;
+					queryParams.GetAuditFields = dc.GetAuditFields;
 				}
 			}
 			return queryParams;	
@@ -151,15 +151,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (queryParams.OwnerPortalCode != null)
 				{
-					dataContract.OwnerPortalCode = (string)queryParams.OwnerPortalCode;
+					dataContract.OwnerPortalCode = queryParams.OwnerPortalCode;
 				}
 				if (queryParams.OwnerCompanyCode != null)
 				{
-					dataContract.OwnerCompanyCode = (string)queryParams.OwnerCompanyCode;
+					dataContract.OwnerCompanyCode = queryParams.OwnerCompanyCode;
 				}
 				if (queryParams.GetAuditFields.HasValue)
 				{
-					dataContract.GetAuditFields = (bool?)queryParams.GetAuditFields;
+					dataContract.GetAuditFields = queryParams.GetAuditFields;
 				}
 			}
 			return dataContract;
@@ -181,15 +181,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (dc.OwnerPortalCode != null)
 				{
-					queryParams.OwnerPortalCode = (string)dc.OwnerPortalCode;
+					queryParams.OwnerPortalCode = dc.OwnerPortalCode;
 				}
 				if (dc.OwnerCompanyCode != null)
 				{
-					queryParams.OwnerCompanyCode = (string)dc.OwnerCompanyCode;
+					queryParams.OwnerCompanyCode = dc.OwnerCompanyCode;
 				}
 				if (dc.GetAuditFields.HasValue)
 				{
-					queryParams.GetAuditFields = (bool?)dc.GetAuditFields;
+					queryParams.GetAuditFields = dc.GetAuditFields;
 				}
 			}
 			return queryParams;	
@@ -212,15 +212,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (queryParams.OwnerPortalCode != null)
 				{
-					dataContract.OwnerPortalCode = (string)queryParams.OwnerPortalCode;
+					dataContract.OwnerPortalCode = queryParams.OwnerPortalCode;
 				}
 				if (queryParams.OwnerCompanyCode != null)
 				{
-					dataContract.OwnerCompanyCode = (string)queryParams.OwnerCompanyCode;
+					dataContract.OwnerCompanyCode = queryParams.OwnerCompanyCode;
 				}
 				if (queryParams.GetAuditFields.HasValue)
 				{
-					dataContract.GetAuditFields = (bool?)queryParams.GetAuditFields;
+					dataContract.GetAuditFields = queryParams.GetAuditFields;
 				}
 			}
 			return dataContract;
@@ -242,15 +242,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (dc.OwnerPortalCode != null)
 				{
-					queryParams.OwnerPortalCode = (string)dc.OwnerPortalCode;
+					queryParams.OwnerPortalCode = dc.OwnerPortalCode;
 				}
 				if (dc.OwnerCompanyCode != null)
 				{
-					queryParams.OwnerCompanyCode = (string)dc.OwnerCompanyCode;
+					queryParams.OwnerCompanyCode = dc.OwnerCompanyCode;
 				}
 				if (dc.GetAuditFields.HasValue)
 				{
-					queryParams.GetAuditFields = (bool?)dc.GetAuditFields;
+					queryParams.GetAuditFields = dc.GetAuditFields;
 				}
 			}
 			return queryParams;	
@@ -273,15 +273,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (queryParams.OwnerPortalCode != null)
 				{
-					dataContract.OwnerPortalCode = (string)queryParams.OwnerPortalCode;
+					dataContract.OwnerPortalCode = queryParams.OwnerPortalCode;
 				}
 				if (queryParams.OwnerCompanyCode != null)
 				{
-					dataContract.OwnerCompanyCode = (string)queryParams.OwnerCompanyCode;
+					dataContract.OwnerCompanyCode = queryParams.OwnerCompanyCode;
 				}
 				if (queryParams.GetAuditFields.HasValue)
 				{
-					dataContract.GetAuditFields = (bool?)queryParams.GetAuditFields;
+					dataContract.GetAuditFields = queryParams.GetAuditFields;
 				}
 			}
 			return dataContract;
@@ -304,20 +304,20 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				queryParams.OnlyActive = (bool)dc.OnlyActive;
 				if (dc.DescFilter != null)
 				{
-					queryParams.DescFilter = (string)dc.DescFilter;
+					queryParams.DescFilter = dc.DescFilter;
 				}
 				// Casting to long? and comparing with null tests the same thing as HasValue on
 				// EndIdx below. Either way, an absent start index leaves the query's own value
 				// untouched.
-				if ((long?)dc.StartIdx  != null)
+				if (dc.StartIdx  != null)
 				{
-					queryParams.StartIdx = (long?)dc.StartIdx;
+					queryParams.StartIdx = dc.StartIdx;
 				}
 				// StartIdx and EndIdx are passed on independently, with no check that start does
 				// not exceed end. Any range rules are left to the consumer.
 				if (dc.EndIdx.HasValue)
 				{
-					queryParams.EndIdx = (long?)dc.EndIdx;
+					queryParams.EndIdx = dc.EndIdx;
 				}
 			}
 			return queryParams;	
@@ -345,17 +345,17 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				dataContract.OnlyActive = (bool)queryParams.OnlyActive;
 				if (queryParams.DescFilter != null)
 				{
-					dataContract.DescFilter = (string)queryParams.DescFilter;
+					dataContract.DescFilter = queryParams.DescFilter;
 				}
 				// This is the same null test as HasValue; an unset start index leaves the
 				// contract's default in place.
-				if ((long?)queryParams.StartIdx  != null)
+				if (queryParams.StartIdx  != null)
 				{
-					dataContract.StartIdx = (long?)queryParams.StartIdx;
+					dataContract.StartIdx = queryParams.StartIdx;
 				}
 				if (queryParams.EndIdx.HasValue)
 				{
-					dataContract.EndIdx = (long?)queryParams.EndIdx;
+					dataContract.EndIdx = queryParams.EndIdx;
 				}
 			}
 			return dataContract;
@@ -377,15 +377,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (dc.OwnerPortalCode != null)
 				{
-					queryParams.OwnerPortalCode = (string)dc.OwnerPortalCode;
+					queryParams.OwnerPortalCode = dc.OwnerPortalCode;
 				}
 				if (dc.OwnerCompanyCode != null)
 				{
-					queryParams.OwnerCompanyCode = (string)dc.OwnerCompanyCode;
+					queryParams.OwnerCompanyCode = dc.OwnerCompanyCode;
 				}
 				if (dc.GetAuditFields.HasValue)
 				{
-					queryParams.GetAuditFields = (bool?)dc.GetAuditFields;
+					queryParams.GetAuditFields = dc.GetAuditFields;
 				}
 			}
 			return queryParams;	
@@ -412,15 +412,15 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				}
 				if (queryParams.OwnerPortalCode != null)
 				{
-					dataContract.OwnerPortalCode = (string)queryParams.OwnerPortalCode;
+					dataContract.OwnerPortalCode = queryParams.OwnerPortalCode;
 				}
 				if (queryParams.OwnerCompanyCode != null)
 				{
-					dataContract.OwnerCompanyCode = (string)queryParams.OwnerCompanyCode;
+					dataContract.OwnerCompanyCode = queryParams.OwnerCompanyCode;
 				}
 				if (queryParams.GetAuditFields.HasValue)
 				{
-					dataContract.GetAuditFields = (bool?)queryParams.GetAuditFields;
+					dataContract.GetAuditFields = queryParams.GetAuditFields;
 				}
 			}
 			return dataContract;

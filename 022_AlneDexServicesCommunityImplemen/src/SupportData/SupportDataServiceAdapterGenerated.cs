@@ -29,7 +29,7 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 
                 // The nested framework list is converted only when present; a null list leaves the
                 // contract property at its default rather than passing null into Transform.
-                if( ((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).BaseLegalFrameworks != null )
+                if( ent.BaseLegalFrameworks != null )
 				{
 					((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).BaseLegalFrameworks = Transform(((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).BaseLegalFrameworks);
 				}
@@ -42,12 +42,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				// Owner codes are copied only when non-null, so a null owner code never overwrites
 				// whatever default the new contract holds. The same rule applies to
 				// OwnerCompanyCode below and to both codes in the reverse mappings.
-				if (((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).OwnerPortalCode != null)
+				if (ent.OwnerPortalCode != null)
 				{
 					((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).OwnerPortalCode = ((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).OwnerPortalCode;
 				}
                 
-				if (((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).OwnerCompanyCode != null)
+				if (ent.OwnerCompanyCode != null)
 				{
 					((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).OwnerCompanyCode = ((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).OwnerCompanyCode;
 				}
@@ -87,14 +87,14 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				// as an update; zero or a negative Id leaves it new, as it was constructed. The
 				// check reads the contract's Id before it is copied onto the entity below, so
 				// changing one step never affects the other.
-				if (((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).Id > 0)
+				if (dc.Id > 0)
 				{
-					((BaseEntity) ent).MarkOld();
+					ent.MarkOld();
 				}
 
                 // Same null guard in the reverse direction: a missing BaseLegalFrameworks list on
                 // the contract leaves the entity's list untouched after construction.
-                if( ((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).BaseLegalFrameworks != null )
+                if( dc.BaseLegalFrameworks != null )
 				{
 					((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).BaseLegalFrameworks = Transform(((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).BaseLegalFrameworks);
 				}
@@ -106,12 +106,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				
 				// A null owner code on the incoming contract keeps the freshly built entity's
 				// default rather than assigning null.
-				if (((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).OwnerPortalCode != null)
+				if (dc.OwnerPortalCode != null)
 				{
 					((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).OwnerPortalCode = ((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).OwnerPortalCode;
 				}
                 
-				if (((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).OwnerCompanyCode != null)
+				if (dc.OwnerCompanyCode != null)
 				{
 					((AlneDex.Entities.Community.SupportData.BaseLegalFrameworkListGenerated)ent).OwnerCompanyCode = ((Contracts.SupportData.Generated.BaseLegalFrameworkListUpdateDataContractGenerated)dc).OwnerCompanyCode;
 				}
@@ -191,9 +191,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				ent = new PaymentModes();
 				((BaseEntity) ent).InternalUID = ((EntityDataContract)dc).InternalUID;
 
-				if (((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).Id > 0)
+				if (dc.Id > 0)
 				{
-					((BaseEntity) ent).MarkOld();
+					ent.MarkOld();
 				}
 				((BaseEntity) ent).Id = ((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).Id;
 				((AlneDex.Entities.Community.SupportData.PaymentModesGenerated)ent).ActivationState = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).ActivationState);
@@ -201,12 +201,12 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				((AlneDex.Entities.Community.SupportData.PaymentModesGenerated)ent).AccessType = Transform(((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).AccessType);
 				((AlneDex.Entities.Community.SupportData.PaymentModesGenerated)ent).Type = Transform(((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).Type);
 				
-				if (((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).OwnerPortalCode != null)
+				if (dc.OwnerPortalCode != null)
 				{
 					((AlneDex.Entities.Community.SupportData.PaymentModesGenerated)ent).OwnerPortalCode = ((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).OwnerPortalCode;
 				}
                 
-				if (((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).OwnerCompanyCode != null)
+				if (dc.OwnerCompanyCode != null)
 				{
 					((AlneDex.Entities.Community.SupportData.PaymentModesGenerated)ent).OwnerCompanyCode = ((Contracts.SupportData.Generated.PaymentModesUpdateDataContractGenerated)dc).OwnerCompanyCode;
 				}
@@ -266,9 +266,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				ent = new SupportDataManager();
 				((BaseEntity) ent).InternalUID = ((EntityDataContract)dc).InternalUID;
 
-				if (((Contracts.SupportData.Generated.SupportDataManagerUpdateDataContractGenerated)dc).Id > 0)
+				if (dc.Id > 0)
 				{
-					((BaseEntity) ent).MarkOld();
+					ent.MarkOld();
 				}
 				((BaseEntity) ent).Id = ((Contracts.SupportData.Generated.SupportDataManagerUpdateDataContractGenerated)dc).Id;
 				((BaseEntity) ent).VersionNumber = ((Contracts.SupportData.Generated.SupportDataManagerUpdateDataContractGenerated)dc).VersionNumber;
@@ -331,9 +331,9 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				// Even on this create contract an Id above zero marks the entity old. A caller
 				// that sends an existing Id therefore gets an entity flagged as stored rather than
 				// new.
-				if (((Contracts.SupportData.Generated.UoMVCCreateDataContractGenerated)dc).Id > 0)
+				if (dc.Id > 0)
 				{
-					((BaseEntity) ent).MarkOld();
+					ent.MarkOld();
 				}
 				((AlneDex.Entities.Community.SupportData.UoMVCGenerated)ent).LanguageID = ((Contracts.SupportData.Generated.UoMVCCreateDataContractGenerated)dc).LanguageID;
 				((AlneDex.Entities.Community.SupportData.UoMVCGenerated)ent).Description = ((Contracts.SupportData.Generated.UoMVCCreateDataContractGenerated)dc).Description;
@@ -371,20 +371,20 @@ namespace AlneDex.Services.Community.Implementation.SupportData
 				((Contracts.SupportData.Generated.DeliveryConditionItemCreateDataContractGenerated)dc).Description = (Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<System.String>)((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).Description;
 				// ExternalID and MappingID follow the null-skip rule of the owner codes: only
 				// non-null values are transferred.
-				if (((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).ExternalID != null)
+				if (ent.ExternalID != null)
 				{
 					((Contracts.SupportData.Generated.DeliveryConditionItemCreateDataContractGenerated)dc).ExternalID = ((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).ExternalID;
 				}
 				((Contracts.SupportData.Generated.DeliveryConditionItemCreateDataContractGenerated)dc).Disabled = ((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).Disabled;
 				
-				if (((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).MappingID != null)
+				if (ent.MappingID != null)
 				{
 					((Contracts.SupportData.Generated.DeliveryConditionItemCreateDataContractGenerated)dc).MappingID = ((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).MappingID;
 				}
 				((Contracts.SupportData.Generated.DeliveryConditionItemCreateDataContractGenerated)dc).UniqueIdentifier = ((UniqueIdentifiedBaseEntity) ent).UniqueIdentifier;
 				// The nullable options id is copied only when it has a value; without one the
 				// contract keeps its own default.
-				if (((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).DeliveryConditionsOptionsId.HasValue)
+				if (ent.DeliveryConditionsOptionsId.HasValue)
 				{
 					((Contracts.SupportData.Generated.DeliveryConditionItemCreateDataContractGenerated)dc).DeliveryConditionsOptionsId = ((AlneDex.Entities.Community.SupportData.DeliveryConditionItemGenerated)ent).DeliveryConditionsOptionsId;
 				}

@@ -30,7 +30,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             // The cast assumes CommonServiceAdapter.Transform returns a CustomList<CustomSetting>
             // at run time; otherwise this throws InvalidCastException. Settings is mapped even
             // when AppId is absent.
-            btInput.Settings = (Fenlalio.CommonLibrary.Collections.CustomList<AlneDex.Entities.Community.Common.CustomSetting>)CommonServiceAdapter.Transform(dc.Settings);
+            btInput.Settings = CommonServiceAdapter.Transform(dc.Settings);
         }
 
         /// <summary>
@@ -89,14 +89,14 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 // CustomList<AwardReportDetail> at run time, or this line throws
                 // InvalidCastException. Changing that overload's return type breaks both the
                 // create and update branches.
-                btInput.EntitiesToCreate = (CustomList<AwardReportDetail>)Transform(dc.EntitiesToCreate);
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             }
 
             if (dc.EntitiesToUpdate != null)
             {
                 // This branch is handled the same way as the create branch, so updated entities
                 // reach the business transaction in the same shape as created ones.
-                btInput.EntitiesToUpdate = (CustomList<AwardReportDetail>)Transform(dc.EntitiesToUpdate);
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             }
 
             if (dc.EntitiesToDelete != null)

@@ -28,7 +28,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			// The flags below are tested against null, which only compiles for reference or
 			// nullable types. For a nullable flag, a missing value stays missing in the reply
 			// instead of turning into false.
-			if (btOutput.IsFromMarketplace != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).IsFromMarketplace = btOutput.IsFromMarketplace;
+			if (btOutput.IsFromMarketplace != null) dc.IsFromMarketplace = btOutput.IsFromMarketplace;
 			// Transform picks its overload by argument type. Changing the type of a source member
 			// silently sends it to a different conversion, or fails to build.
 			if (btOutput.ContractDetail != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractDetail = Transform(btOutput.ContractDetail);
@@ -45,13 +45,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput.ContractTypes != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractTypes = Transform(btOutput.ContractTypes);
 			// Payment methods use the SupportData adapter's conversion, not one from this class.
 			// The target type therefore has to match what that adapter returns.
-			if (btOutput.PaymentMethods != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).PaymentMethods = AlneDex.Services.Community.Implementation.SupportData.SupportDataServiceAdapter.Transform(btOutput.PaymentMethods);
+			if (btOutput.PaymentMethods != null) dc.PaymentMethods = AlneDex.Services.Community.Implementation.SupportData.SupportDataServiceAdapter.Transform(btOutput.PaymentMethods);
 			// Payment terms are wrapped in a CustomListDataContract instead of being converted
 			// item by item. The source items must already be of the element type given here.
-			if (btOutput.PaymentTerms != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).PaymentTerms = new CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract>(btOutput.PaymentTerms);
+			if (btOutput.PaymentTerms != null) dc.PaymentTerms = new CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.PaymentTermOptionDataContract>(btOutput.PaymentTerms);
 			// Same wrapping as payment terms: the delivery conditions must already hold
 			// DeliveryConditionItemDataContract items.
-			if (btOutput.StandardDeliveryConditions != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).StandardDeliveryConditions = new CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract>(btOutput.StandardDeliveryConditions);
+			if (btOutput.StandardDeliveryConditions != null) dc.StandardDeliveryConditions = new CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.DeliveryConditionItemDataContract>(btOutput.StandardDeliveryConditions);
 			// Document lists and single documents go through the shared Documents adapter. Its
 			// full name is written out because several adapters in scope expose Transform.
 			if (btOutput.ContractFinalDocuments != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractFinalDocuments = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(btOutput.ContractFinalDocuments);
@@ -80,7 +80,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			// Execution plans are wrapped as they are, like payment terms. Their paging values
 			// follow and are each checked on their own, so a reply can carry the list without a
 			// start, end or page number.
-			if (btOutput.ContractExecutionPlans != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractExecutionPlans = new CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract>(btOutput.ContractExecutionPlans);
+			if (btOutput.ContractExecutionPlans != null) dc.ContractExecutionPlans = new CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailIdQueryResultSetDataContract>(btOutput.ContractExecutionPlans);
 			// The start index, end index and page number are copied as given. Nothing here checks
 			// that they agree with each other or with the list length.
 			if (btOutput.ContractExecutionPlansStartIndex != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractExecutionPlansStartIndex = btOutput.ContractExecutionPlansStartIndex;
@@ -88,11 +88,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput.ContractExecutionPlansPageNumber != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractExecutionPlansPageNumber = btOutput.ContractExecutionPlansPageNumber;
 			// The percentage-based plans use a different result-set type from the list above.
 			// Swapping the two element types fails, because each wrapper is typed.
-			if (btOutput.ContractExecutionPlansByPercentage != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractExecutionPlansByPercentage = new CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailQueryResultSetDataContract>(btOutput.ContractExecutionPlansByPercentage);
+			if (btOutput.ContractExecutionPlansByPercentage != null) dc.ContractExecutionPlansByPercentage = new CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.GetContractExecutionPlansByContractDetailQueryResultSetDataContract>(btOutput.ContractExecutionPlansByPercentage);
 			// This CommonServiceAdapter comes from the Fenlalio library. The one used for
 			// locations further down is the AlneDex one. Both names are in reach, so each is
 			// written out in full to pick the right one.
-			if (btOutput.ContractExecutionTypes != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContractExecutionTypes = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ContractExecutionTypes);
+			if (btOutput.ContractExecutionTypes != null) dc.ContractExecutionTypes = Fenlalio.CommonLibrary.Services.Implementation.Common.CommonServiceAdapter.Transform(btOutput.ContractExecutionTypes);
             // Amortization paging is copied, but no amortization list is copied in this method.
             if (btOutput.AmortizationPlanStartIndex != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).AmortizationPlanStartIndex = btOutput.AmortizationPlanStartIndex;
             if (btOutput.AmortizationPlanEndIndex != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).AmortizationPlanEndIndex = btOutput.AmortizationPlanEndIndex;
@@ -128,7 +128,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			if (btOutput.ShowSpreadsheets != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ShowSpreadsheets = btOutput.ShowSpreadsheets;
 			// An error message is passed to the client like any other field. Every other value
 			// above is still copied when it is present.
-			if (btOutput.ContentErrorMessage != null) ((InitContractDetailViewModelResponseMessageGenerated)dc).ContentErrorMessage = btOutput.ContentErrorMessage;
+			if (btOutput.ContentErrorMessage != null) dc.ContentErrorMessage = btOutput.ContentErrorMessage;
 		}
 	}
 }

@@ -239,7 +239,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         	{
         		// The value is unwrapped and then cast back to Int64?, so a set value is stored on
         		// the entity as a nullable long.
-        		ent.AmendmentNoticeDetailsId = (System.Int64?)dc.AmendmentNoticeDetailsId.Value;
+        		ent.AmendmentNoticeDetailsId = dc.AmendmentNoticeDetailsId.Value;
             }
             // VersionNumber is copied only in this direction and without a null check, so the
             // entity always takes the caller's value.

@@ -123,7 +123,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         /// </summary>
         public static CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemDocDataContract> Transform(CustomList<AlneDex.Entities.Community.Tendering.ContractEnvelopeItemDoc> ents)
         {           
-            return TransformEntityListToDataContractList(ents,(Func<AlneDex.Entities.Community.Tendering.ContractEnvelopeItemDoc, AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemDocDataContract>)Transform);
+            return TransformEntityListToDataContractList(ents,Transform);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// </summary>
 		public static EntityList<AlneDex.Entities.Community.Tendering.ContractEnvelopeItemDoc> Transform(CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemDocDataContract> dcs)
         {
-            return TransformDataContractListToEntityList(dcs,(Func<AlneDex.Services.Community.Contracts.Tendering.ContractEnvelopeItemDocDataContract,AlneDex.Entities.Community.Tendering.ContractEnvelopeItemDoc>)Transform);
+            return TransformDataContractListToEntityList(dcs,Transform);
 
         }
         /// <summary>
@@ -259,7 +259,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         
         public static CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract> Transform(CustomList<AlneDex.Entities.Community.Tendering.InterestInReplyingNotice> ents)
         {           
-            return TransformEntityListToDataContractList(ents,(Func<AlneDex.Entities.Community.Tendering.InterestInReplyingNotice, AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract>)Transform);
+            return TransformEntityListToDataContractList(ents,Transform);
         }
 
         public static AlneDex.Entities.Community.Tendering.InterestInReplyingNotice Transform(AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract dc)
@@ -297,7 +297,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		/// </summary>
 		public static EntityList<AlneDex.Entities.Community.Tendering.InterestInReplyingNotice> Transform(CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract> dcs)
         {
-            return TransformDataContractListToEntityList(dcs,(Func<AlneDex.Services.Community.Contracts.Tendering.InterestInReplyingNoticeDataContract,AlneDex.Entities.Community.Tendering.InterestInReplyingNotice>)Transform);
+            return TransformDataContractListToEntityList(dcs,Transform);
 
         }
     }

@@ -275,7 +275,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static EntityList<ContractNoticeOpeningPhaseConfig>  Transform(CustomListDataContract<ContractNoticeOpeningPhaseConfigUpdateDataContract> dcs)
         {
             // The cast repeats the declared parameter type and does not change the value.
-            return TransformDataContractListToEntityList((CustomListDataContract<ContractNoticeOpeningPhaseConfigUpdateDataContract>)dcs, Transform);
+            return TransformDataContractListToEntityList(dcs, Transform);
         }
 			/// <summary>
 			/// Returns null for a null request; otherwise the input is created here and populated

@@ -27,11 +27,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// Unguarded fields are always copied, including null, so a missing value
 				// overwrites any default in the target. Moving a field between the guarded and
 				// unguarded styles changes that behaviour.
-				ret.CompanyCode = (System.String)dc.CompanyCode;
+				ret.CompanyCode = dc.CompanyCode;
 				// Guarded fields are assigned only when the source has a value, so the target
 				// keeps whatever its constructor sets for them. If a default is ever added there,
 				// an absent filter will carry that default instead of null.
-				if(dc.MarketId != null) ret.MarketId = (System.Int64?)dc.MarketId;
+				if(dc.MarketId != null) ret.MarketId = dc.MarketId;
 				ret.ProcedureProfileCode = dc.ProcedureProfileCode;
 				if(dc.MaxPriceValue != null) ret.MaxPriceValue = (System.Decimal?)dc.MaxPriceValue;
 				if(dc.MinPriceValue != null) ret.MinPriceValue = (System.Decimal?)dc.MinPriceValue;
@@ -158,7 +158,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 				// zero value passes through as a real id. GetAuditFields stays unset when the
 				// message omits it.
 				ret.ProcedureRequestUniqueIdentifier = dc.ProcedureRequestUniqueIdentifier;
-				if(dc.GetAuditFields != null) ret.GetAuditFields = (System.Boolean?)dc.GetAuditFields;
+				if(dc.GetAuditFields != null) ret.GetAuditFields = dc.GetAuditFields;
 			}
 			
 			return ret;
@@ -177,7 +177,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			{
 				ret = new Contracts.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifierQueryParametersDataContract();
 				ret.ProcedureRequestUniqueIdentifier = queryParams.ProcedureRequestUniqueIdentifier;
-				if(queryParams.GetAuditFields != null) ret.GetAuditFields = (System.Boolean?)queryParams.GetAuditFields;
+				if(queryParams.GetAuditFields != null) ret.GetAuditFields = queryParams.GetAuditFields;
 			}
 			
 			return ret;

@@ -94,24 +94,24 @@ public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewF
 		// non-null, so an empty string is carried over as is.
 		if (ent.AdvancePayOtherDescription != null)
 		{
-			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).AdvancePayOtherDescription = ent.AdvancePayOtherDescription;
+			dataContract.AdvancePayOtherDescription = ent.AdvancePayOtherDescription;
 		}		
 
 		// The fiduciary entity code, account number, NIT and attachment id are copied
 		// independently. Supplying one does not require the others.
 		if (ent.FiduciaryEntityCode != null)
 		{
-			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).FiduciaryEntityCode = ent.FiduciaryEntityCode;
+			dataContract.FiduciaryEntityCode = ent.FiduciaryEntityCode;
 		}		
 
 		if (ent.FiduciaryEntityAccountNumber != null)
 		{
-			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).FiduciaryEntityAccountNumber = ent.FiduciaryEntityAccountNumber;
+			dataContract.FiduciaryEntityAccountNumber = ent.FiduciaryEntityAccountNumber;
 		}		
 
 		if (ent.FiduciaryEntityNIT != null)
 		{
-			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).FiduciaryEntityNIT = ent.FiduciaryEntityNIT;
+			dataContract.FiduciaryEntityNIT = ent.FiduciaryEntityNIT;
 		}		
 
 		if (ent.FiduciaryEntityAttachmentId != null)
@@ -436,7 +436,7 @@ public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewF
 		// non-null. An empty string is still copied.
 		if (ent.ComplianceOtherDescription != null)
 		{
-			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).ComplianceOtherDescription = ent.ComplianceOtherDescription;
+			dataContract.ComplianceOtherDescription = ent.ComplianceOtherDescription;
 		}		
 
 		if (ent.ComplianceOtherPercentageCheck != null)
@@ -511,7 +511,7 @@ public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewF
 		// contract-side type. The null check here runs before that call.
 		if (ent.ContractNoticeViewAmortizationPlan != null)
 		{
-			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).ContractNoticeViewAmortizationPlan = Transform(ent.ContractNoticeViewAmortizationPlan);
+			dataContract.ContractNoticeViewAmortizationPlan = Transform(ent.ContractNoticeViewAmortizationPlan);
 		}
 
 		// The proof-of-deposit flag, document id, warranty value and sales-contract upload flag
@@ -540,7 +540,7 @@ public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewF
 		// amortization plan, rather than copied as is. Only a non-null value reaches that call.
 		if (ent.SupplierWarranties != null)
 		{
-			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).SupplierWarranties = Transform(ent.SupplierWarranties);
+			dataContract.SupplierWarranties = Transform(ent.SupplierWarranties);
 		}
 
 		// Both warranty dates are copied without being compared to each other.
@@ -554,18 +554,18 @@ public static AlneDex.Services.Community.Contracts.Tendering.ContractNoticeViewF
 			((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).WarrantiesDeliveryDate = ent.WarrantiesDeliveryDate;
 		}		
 
-		((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).Id = ent.Id;
+		dataContract.Id = ent.Id;
 
 		// Both parent links are copied independently when present, so either one, both or neither
 		// may be set on the result.
 		if (ent.ContractDetailFinancialSettingsId != null)
 		{
-		    ((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).ContractDetailFinancialSettingsId = ent.ContractDetailFinancialSettingsId;
+		    dataContract.ContractDetailFinancialSettingsId = ent.ContractDetailFinancialSettingsId;
 		}
 
 		if (ent.ContractNoticeFinancialSettingsId != null)
 		{
-		    ((ContractNoticeViewFinancialSettingsDataContractGenerated)dataContract).ContractNoticeFinancialSettingsId = ent.ContractNoticeFinancialSettingsId;
+		    dataContract.ContractNoticeFinancialSettingsId = ent.ContractNoticeFinancialSettingsId;
 		}
 	}
 

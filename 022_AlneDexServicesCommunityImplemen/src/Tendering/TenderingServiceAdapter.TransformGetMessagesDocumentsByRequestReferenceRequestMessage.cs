@@ -60,7 +60,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			// GetAuditFields is nullable on the message and is copied only when it has a value.
 			// When it is absent, the input keeps whatever its own constructor set, rather than
 			// being overwritten with null.
-			if (((DCIns.Generated.GetPartyByUniqueIdentifierRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.GetPartyByUniqueIdentifierBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.GetPartyByUniqueIdentifierRequestMessageGenerated)dc).GetAuditFields;
 			}
@@ -86,7 +86,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			((BTIns.ContractNoticeViewFinancialSettingsGetByIdBusinessTransactionInputGenerated)btInput).Id = ((DCIns.Generated.ContractNoticeViewFinancialSettingsGetByIdRequestMessageGenerated)dc).Id;
 			// The same optional-audit rule as the party lookup: Id is always copied, and
 			// GetAuditFields is copied only when the caller supplied it.
-			if (((DCIns.Generated.ContractNoticeViewFinancialSettingsGetByIdRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.ContractNoticeViewFinancialSettingsGetByIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.ContractNoticeViewFinancialSettingsGetByIdRequestMessageGenerated)dc).GetAuditFields;
 			}
@@ -149,7 +149,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			((BTIns.ContractInvoiceGetByIdBusinessTransactionInputGenerated)btInput).Id = ((DCIns.Generated.ContractInvoiceGetByIdRequestMessageGenerated)dc).Id;
 			// The audit flag is copied only when present, so an unset flag on the wire never
 			// clears the input's own value.
-			if (((DCIns.Generated.ContractInvoiceGetByIdRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.ContractInvoiceGetByIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.ContractInvoiceGetByIdRequestMessageGenerated)dc).GetAuditFields;
 			}
@@ -177,7 +177,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			((BTIns.InitPublicityAmendmentManagementBulkActionModelBusinessTransactionInputGenerated)btInput).ControllerScreenCode = ((DCIns.Generated.InitPublicityAmendmentManagementBulkActionModelRequestMessageGenerated)dc).ControllerScreenCode;
 			// ControllerInitActionName is copied only when it is not null, so a missing action
 			// name leaves the input's own value in place rather than replacing it with null.
-			if (((DCIns.Generated.InitPublicityAmendmentManagementBulkActionModelRequestMessageGenerated)dc).ControllerInitActionName != null)
+			if (dc.ControllerInitActionName != null)
 			{
 				((BTIns.InitPublicityAmendmentManagementBulkActionModelBusinessTransactionInputGenerated)btInput).ControllerInitActionName = ((DCIns.Generated.InitPublicityAmendmentManagementBulkActionModelRequestMessageGenerated)dc).ControllerInitActionName;
 			}
@@ -201,7 +201,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			((BTIns.ContractNoticeOpeningPhaseConfigGetByIdBusinessTransactionInputGenerated)btInput).Id = ((DCIns.Generated.ContractNoticeOpeningPhaseConfigGetByIdRequestMessageGenerated)dc).Id;
 			// Id is always copied; GetAuditFields is copied only when it has a value.
-			if (((DCIns.Generated.ContractNoticeOpeningPhaseConfigGetByIdRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.ContractNoticeOpeningPhaseConfigGetByIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.ContractNoticeOpeningPhaseConfigGetByIdRequestMessageGenerated)dc).GetAuditFields;
 			}
@@ -264,7 +264,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			((BTIns.StaticTermGetByIdBusinessTransactionInputGenerated)btInput).Id = ((DCIns.Generated.StaticTermGetByIdRequestMessageGenerated)dc).Id;
 			// The audit flag is optional here too and is left untouched on the input when the
 			// message has no value.
-			if (((DCIns.Generated.StaticTermGetByIdRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.StaticTermGetByIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.StaticTermGetByIdRequestMessageGenerated)dc).GetAuditFields;
 			}
@@ -289,7 +289,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			((BTIns.AuctionRoundUserAttributeGetByIdBusinessTransactionInputGenerated)btInput).Id = ((DCIns.Generated.AuctionRoundUserAttributeGetByIdRequestMessageGenerated)dc).Id;
 			// The audit flag is copied only when set, matching every other GetById mapping in this
 			// class.
-			if (((DCIns.Generated.AuctionRoundUserAttributeGetByIdRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.AuctionRoundUserAttributeGetByIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.AuctionRoundUserAttributeGetByIdRequestMessageGenerated)dc).GetAuditFields;
 			}
@@ -330,7 +330,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 
 		public static void Fill(BTIns.PublicityAmendmentSearchBusinessTransactionInput btInput, DCIns.PublicityAmendmentSearchRequestMessage dc)
 		{
-			btInput.QueryParameters = TenderingServiceAdapter.Transform(((DCIns.Generated.PublicityAmendmentSearchRequestMessageGenerated)dc).QueryParameters);
+			btInput.QueryParameters = TenderingServiceAdapter.Transform(dc.QueryParameters);
 		}
 		#endregion PublicityAmendmentSearch
 
@@ -352,7 +352,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 			((BTIns.GetRoundByAuctionIdBusinessTransactionInputGenerated)btInput).AuctionId = ((DCIns.Generated.GetRoundByAuctionIdRequestMessageGenerated)dc).AuctionId;
 			// GetAuditFields is copied only when it has a value; otherwise the input keeps its own
 			// value.
-			if (((DCIns.Generated.GetRoundByAuctionIdRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.GetRoundByAuctionIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.GetRoundByAuctionIdRequestMessageGenerated)dc).GetAuditFields;
 			}
@@ -376,11 +376,11 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			((BTIns.InitContractNoticeViewModelBusinessTransactionInputGenerated)btInput).Notice = ((DCIns.Generated.InitContractNoticeViewModelRequestMessageGenerated)dc).Notice;
 			// A null Authority is skipped rather than assigned.
-			if (((DCIns.Generated.InitContractNoticeViewModelRequestMessageGenerated)dc).Authority != null)
+			if (dc.Authority != null)
 			{
 				((BTIns.InitContractNoticeViewModelBusinessTransactionInputGenerated)btInput).Authority = ((DCIns.Generated.InitContractNoticeViewModelRequestMessageGenerated)dc).Authority;
 			}
-			if (((DCIns.Generated.InitContractNoticeViewModelRequestMessageGenerated)dc).ControllerInitActionName != null)
+			if (dc.ControllerInitActionName != null)
 			{
 				((BTIns.InitContractNoticeViewModelBusinessTransactionInputGenerated)btInput).ControllerInitActionName = ((DCIns.Generated.InitContractNoticeViewModelRequestMessageGenerated)dc).ControllerInitActionName;
 			}
@@ -462,7 +462,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 		{
 			((BTIns.SupplierWarrantiesGetByIdBusinessTransactionInputGenerated)btInput).Id = ((DCIns.Generated.SupplierWarrantiesGetByIdRequestMessageGenerated)dc).Id;
 			// The audit flag is copied only when it has a value.
-			if (((DCIns.Generated.SupplierWarrantiesGetByIdRequestMessageGenerated)dc).GetAuditFields.HasValue)
+			if (dc.GetAuditFields.HasValue)
 			{
 				((BTIns.SupplierWarrantiesGetByIdBusinessTransactionInputGenerated)btInput).GetAuditFields = ((DCIns.Generated.SupplierWarrantiesGetByIdRequestMessageGenerated)dc).GetAuditFields;
 			}

@@ -86,7 +86,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 CustomListDataContract<InvoiceStateDataContract> result = null;
                 // The cast to object makes this a plain reference null check, so any == operator
                 // the list type overloads is never called here.
-                if ((object)enumList != null && enumList.Count > 0)
+                if (enumList != null && enumList.Count > 0)
                 {
                     result = new CustomListDataContract<InvoiceStateDataContract>();
                     result.Items = new CustomList<InvoiceStateDataContract>();
@@ -141,7 +141,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             public static CustomList<WarrantySubTypeEnum> Transform(CustomListDataContract<WarrantySubTypeDataContract> enumDcListValue)
             {
                 CustomList<WarrantySubTypeEnum> result = null;
-                if ((object)enumDcListValue != null && enumDcListValue.Count > 0)
+                if (enumDcListValue != null && enumDcListValue.Count > 0)
                 {
                     result = new CustomList<WarrantySubTypeEnum>();
                     result.HasMoreEntities = enumDcListValue.HasMoreEntities;
@@ -194,7 +194,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             public static CustomListDataContract<WarrantySubTypeDataContract> Transform(CustomList<WarrantySubTypeEnum> enumList)
             {
                 CustomListDataContract<WarrantySubTypeDataContract> result = null;
-                if ((object)enumList != null && enumList.Count > 0)
+                if (enumList != null && enumList.Count > 0)
                 {
                     result = new CustomListDataContract<WarrantySubTypeDataContract>();
                     result.Items = new CustomList<WarrantySubTypeDataContract>();
@@ -242,7 +242,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             public static CustomList<ContractNoticeDocumentSearchForMigrationOrderParamEnum> Transform(CustomListDataContract<ContractNoticeDocumentSearchForMigrationOrderParamDataContract> enumDcListValue)
             {
                 CustomList<ContractNoticeDocumentSearchForMigrationOrderParamEnum> result = null;
-                if ((object)enumDcListValue != null && enumDcListValue.Count > 0)
+                if (enumDcListValue != null && enumDcListValue.Count > 0)
                 {
                     result = new CustomList<ContractNoticeDocumentSearchForMigrationOrderParamEnum>();
                     result.HasMoreEntities = enumDcListValue.HasMoreEntities;
@@ -293,7 +293,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             public static CustomListDataContract<ContractNoticeDocumentSearchForMigrationOrderParamDataContract> Transform(CustomList<ContractNoticeDocumentSearchForMigrationOrderParamEnum> enumList)
             {
                 CustomListDataContract<ContractNoticeDocumentSearchForMigrationOrderParamDataContract> result = null;
-                if ((object)enumList != null && enumList.Count > 0)
+                if (enumList != null && enumList.Count > 0)
                 {
                     result = new CustomListDataContract<ContractNoticeDocumentSearchForMigrationOrderParamDataContract>();
                     result.Items = new CustomList<ContractNoticeDocumentSearchForMigrationOrderParamDataContract>();
@@ -346,7 +346,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             public static CustomList<ProcedureBiddersRepliesListItemNonComplianceTypeEnum> Transform(CustomListDataContract<ProcedureBiddersRepliesListItemNonComplianceTypeDataContract> enumDcListValue)
             {
                 CustomList<ProcedureBiddersRepliesListItemNonComplianceTypeEnum> result = null;
-                if ((object)enumDcListValue != null && enumDcListValue.Count > 0)
+                if (enumDcListValue != null && enumDcListValue.Count > 0)
                 {
                     result = new CustomList<ProcedureBiddersRepliesListItemNonComplianceTypeEnum>();
                     result.HasMoreEntities = enumDcListValue.HasMoreEntities;
@@ -399,7 +399,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             public static CustomListDataContract<ProcedureBiddersRepliesListItemNonComplianceTypeDataContract> Transform(CustomList<ProcedureBiddersRepliesListItemNonComplianceTypeEnum> enumList)
             {
                 CustomListDataContract<ProcedureBiddersRepliesListItemNonComplianceTypeDataContract> result = null;
-                if ((object)enumList != null && enumList.Count > 0)
+                if (enumList != null && enumList.Count > 0)
                 {
                     result = new CustomListDataContract<ProcedureBiddersRepliesListItemNonComplianceTypeDataContract>();
                     result.Items = new CustomList<ProcedureBiddersRepliesListItemNonComplianceTypeDataContract>();
@@ -456,7 +456,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             public static CustomList<RecurrenceTypeEnum> Transform(CustomListDataContract<RecurrenceTypeDataContract> enumDcListValue)
             {
                 CustomList<RecurrenceTypeEnum> result = null;
-                if ((object)enumDcListValue != null && enumDcListValue.Count > 0)
+                if (enumDcListValue != null && enumDcListValue.Count > 0)
                 {
                     result = new CustomList<RecurrenceTypeEnum>();
                     result.HasMoreEntities = enumDcListValue.HasMoreEntities;

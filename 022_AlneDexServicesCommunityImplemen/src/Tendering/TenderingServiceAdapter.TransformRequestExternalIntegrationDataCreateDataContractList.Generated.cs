@@ -36,7 +36,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     
                 // Audit fields are set before the business fields, through the shared helper on
                 // the base data-contract type.
-                Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, (Fenlalio.CommonLibrary.SOA.EntityDataContract)dc);
+                Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 dc.Position = ent.Position;
                 dc.Name = ent.Name;
                 if (ent.FollowUpDate != null)
@@ -131,7 +131,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
     
                 // Audit fields are copied first through the shared helper. The cast targets the
                 // common base type that the helper accepts.
-                Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, (Fenlalio.CommonLibrary.SOA.EntityDataContract)dc);
+                Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
                 if (ent.Description != null)
                 {
                     dc.Description = ent.Description;

@@ -24,7 +24,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
             SupplierWarrantiesDataContract __dc = null;
             // The cast to object forces a reference comparison, so an overloaded == on the entity
             // type cannot change the null check.
-            if ((object)ent != null)
+            if (ent != null)
             {
                 __dc = new SupplierWarrantiesDataContract();
                 __dc.InternalUID = ent.InternalUID;
@@ -65,15 +65,15 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     __dc.Bank = ent.Bank;
                 if (ent.WarrantySubType.HasValue)
                     __dc.WarrantySubType = Transform(ent.WarrantySubType);
-                if ((object)ent.Purposes != null)
+                if (ent.Purposes != null)
                     __dc.Purposes = Transform(ent.Purposes);
                 if (ent.BaseState.HasValue)
                     __dc.BaseState = Transform(ent.BaseState);
                 // Attachments are converted by the documents adapter, so document mapping rules
                 // stay in one place.
-                if ((object)ent.SupplierAttachments != null)
+                if (ent.SupplierAttachments != null)
                     __dc.SupplierAttachments = DocumentsServiceAdapter.Transform(ent.SupplierAttachments);
-                if ((object)ent.WarrantySupplierAttachmentsIds != null)
+                if (ent.WarrantySupplierAttachmentsIds != null)
                     __dc.WarrantySupplierAttachmentsIds = SOAAdapter.Transform(ent.WarrantySupplierAttachmentsIds);
                 if (ent.CreateWarrantyUserCode != null)
                     __dc.CreateWarrantyUserCode = ent.CreateWarrantyUserCode;
@@ -91,7 +91,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     __dc.CancelReason = ent.CancelReason;
                 if (ent.CertificateNumber != null)
                     __dc.CertificateNumber = ent.CertificateNumber;
-                if ((object)ent.WarrantyModifications != null)
+                if (ent.WarrantyModifications != null)
                     __dc.WarrantyModifications = Transform(ent.WarrantyModifications);
                 if (ent.TotalValue.HasValue)
                     __dc.TotalValue = ent.TotalValue;
@@ -129,7 +129,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
         public static SupplierWarranties Transform(SupplierWarrantiesDataContract dc)
         {
             SupplierWarranties ent = null;
-            if ((object)dc != null)
+            if (dc != null)
             {
                 ent = new SupplierWarranties();
                 ent.InternalUID = dc.InternalUID;
@@ -166,13 +166,13 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     ent.Bank = dc.Bank;
                 if (dc.WarrantySubType.HasValue)
                     ent.WarrantySubType = Transform(dc.WarrantySubType);
-                if ((object)dc.Purposes != null)
+                if (dc.Purposes != null)
                     ent.Purposes = Transform(dc.Purposes);
                 if (dc.BaseState.HasValue)
                     ent.BaseState = Transform(dc.BaseState);
-                if ((object)dc.SupplierAttachments != null)
+                if (dc.SupplierAttachments != null)
                     ent.SupplierAttachments = DocumentsServiceAdapter.Transform(dc.SupplierAttachments);
-                if ((object)dc.WarrantySupplierAttachmentsIds != null)
+                if (dc.WarrantySupplierAttachmentsIds != null)
                     ent.WarrantySupplierAttachmentsIds = SOAAdapter.Transform(dc.WarrantySupplierAttachmentsIds);
                 if (dc.CreateWarrantyUserCode != null)
                     ent.CreateWarrantyUserCode = dc.CreateWarrantyUserCode;
@@ -190,7 +190,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                     ent.CancelReason = dc.CancelReason;
                 if (dc.CertificateNumber != null)
                     ent.CertificateNumber = dc.CertificateNumber;
-                if ((object)dc.WarrantyModifications != null)
+                if (dc.WarrantyModifications != null)
                     ent.WarrantyModifications = Transform(dc.WarrantyModifications);
                 if (dc.TotalValue.HasValue)
                     ent.TotalValue = dc.TotalValue;

@@ -74,7 +74,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					}
 					if (dc.AdvancePayOtherDescription != null)
 					{
-						entity.AdvancePayOtherDescription = (string)dc.AdvancePayOtherDescription;
+						entity.AdvancePayOtherDescription = dc.AdvancePayOtherDescription;
 					}
 					// These fiduciary members are assigned without a cast, so they already have
 					// the entity's type. A null value means "not supplied", not "clear the field".
@@ -350,7 +350,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
 					{
 						// The description is copied only when it is non-null, so an empty string
 						// still overwrites the entity's value.
-						entity.ComplianceOtherDescription = (string)dc.ComplianceOtherDescription;
+						entity.ComplianceOtherDescription = dc.ComplianceOtherDescription;
 					}
 					if (dc.ComplianceOtherPercentageCheck != null)
 					{

@@ -51,12 +51,12 @@ namespace AlneDex.Services.Community.Implementation.Users
             // Each cast to the ...Generated type requires that the runtime object really is that
             // type, otherwise InvalidCastException is thrown. The same rule holds for every Fill
             // in this class.
-            if (((GetUserWithIDCardByCodeBusinessTransactionOuputGenerated)(btOutput)).QueryResult != null)
+            if (btOutput.QueryResult != null)
             {
                 // This Transform call binds by the static type of QueryResult to another overload
                 // of the same name, not to this method. Changing the declared type of QueryResult
                 // silently retargets the call.
-                dc.QueryResult = Transform(((GetUserWithIDCardByCodeBusinessTransactionOuputGenerated)(btOutput)).QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 
@@ -95,9 +95,9 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // When QueryResult is null the response keeps whatever its constructor set. A client
             // therefore cannot tell "no culture found" from a default-initialised message.
-            if (((GetUserCultureBusinessTransactionOuputGenerated)(btOutput)).QueryResult != null)
+            if (btOutput.QueryResult != null)
             {
-                dc.QueryResult = Transform(((GetUserCultureBusinessTransactionOuputGenerated)(btOutput)).QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 
@@ -134,7 +134,7 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // Only UserName is guarded. A null name leaves the response's own default in place
             // instead of overwriting it with null.
-            if (((RecoveryUsernameBusinessTransactionOuputGenerated)(btOutput)).UserName != null)
+            if (btOutput.UserName != null)
             {
                 dc.UserName = (string)((RecoveryUsernameBusinessTransactionOuputGenerated)(btOutput)).UserName;
             }
@@ -178,9 +178,9 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // The same guard pattern applies as for the other query results. A null QueryResult
             // leaves dc.QueryResult at its constructed value.
-            if (((UpdatePasswordSecuritySettingsUserAccessBusinessTransactionOuputGenerated)(btOutput)).QueryResult != null)
+            if (btOutput.QueryResult != null)
             {
-                dc.QueryResult = Transform(((UpdatePasswordSecuritySettingsUserAccessBusinessTransactionOuputGenerated)(btOutput)).QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 
@@ -217,9 +217,9 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // The existence answer travels inside QueryResult. When that result is null, nothing
             // is assigned and the response keeps its defaults.
-            if (((UserIDExistsBusinessTransactionOuputGenerated)(btOutput)).QueryResult != null)
+            if (btOutput.QueryResult != null)
             {
-                dc.QueryResult = Transform(((UserIDExistsBusinessTransactionOuputGenerated)(btOutput)).QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 
@@ -257,122 +257,122 @@ namespace AlneDex.Services.Community.Implementation.Users
             // Every list below is copied only when present. Skipping an assignment leaves the
             // response property at its constructor default, so a null source never replaces a
             // value the constructor may have set.
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).TypeOfDocumentsList != null)
+            if (btOutput.TypeOfDocumentsList != null)
             {
                 // CustomListDataContract wraps the source list for the wire. Lists whose items are
                 // already data contracts are wrapped directly, while entity collections go through
                 // an adapter's Transform instead.
-                dc.TypeOfDocumentsList = new CustomListDataContract<TypeOfDocumentItemDataContract>(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).TypeOfDocumentsList);
+                dc.TypeOfDocumentsList = new CustomListDataContract<TypeOfDocumentItemDataContract>(btOutput.TypeOfDocumentsList);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).Timezones != null)
+            if (btOutput.Timezones != null)
             {
                 // Timezones, LocationsList and FoundLocations are converted by the reference-data
                 // core adapter. Companies, relying parties and marketplace configuration go to
                 // their own service adapters, so changes to those types belong there.
-                dc.Timezones = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).Timezones);
+                dc.Timezones = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(btOutput.Timezones);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectableLanguages != null)
+            if (btOutput.SelectableLanguages != null)
             {
-                dc.SelectableLanguages = new CustomListDataContract<GetVerticalLanguagesQueryResultSetDataContract>(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectableLanguages);
+                dc.SelectableLanguages = new CustomListDataContract<GetVerticalLanguagesQueryResultSetDataContract>(btOutput.SelectableLanguages);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).OwnerCompanies != null)
+            if (btOutput.OwnerCompanies != null)
             {
-                dc.OwnerCompanies = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).OwnerCompanies);
+                dc.OwnerCompanies = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(btOutput.OwnerCompanies);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).OwnerMemberships != null)
+            if (btOutput.OwnerMemberships != null)
             {
                 // OwnerMemberships, MembershipsUpdated, CurrentUser, CurrentUserAccess and
                 // SocialStratumList resolve to Transform overloads in this same partial class,
                 // picked by their static types.
-                dc.OwnerMemberships = Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).OwnerMemberships);
+                dc.OwnerMemberships = Transform(btOutput.OwnerMemberships);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).MembershipsUpdated != null)
+            if (btOutput.MembershipsUpdated != null)
             {
-                dc.MembershipsUpdated = Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).MembershipsUpdated);
+                dc.MembershipsUpdated = Transform(btOutput.MembershipsUpdated);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedCompanies != null)
+            if (btOutput.SelectedCompanies != null)
             {
                 // SelectedCompanies holds Int64 identifiers and is wrapped as is, without element
                 // conversion.
-                dc.SelectedCompanies = new CustomListDataContract<System.Int64>(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedCompanies);
+                dc.SelectedCompanies = new CustomListDataContract<System.Int64>(btOutput.SelectedCompanies);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).ShowFields != null)
+            if (btOutput.ShowFields != null)
             {
                 // ShowFields, NumberExample and DateTimeExample are assigned by reference with no
                 // conversion, so their source types must already be serialisable in the response.
-                dc.ShowFields = ((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).ShowFields;
+                dc.ShowFields = btOutput.ShowFields;
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).CurrentUser != null)
+            if (btOutput.CurrentUser != null)
             {
-                dc.CurrentUser = Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).CurrentUser);
+                dc.CurrentUser = Transform(btOutput.CurrentUser);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).UserTitleList != null)
+            if (btOutput.UserTitleList != null)
             {
-                dc.UserTitleList = new CustomListDataContract<TitlesDataContract>(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).UserTitleList);
+                dc.UserTitleList = new CustomListDataContract<TitlesDataContract>(btOutput.UserTitleList);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).RelyingPartyList != null)
+            if (btOutput.RelyingPartyList != null)
             {
-                dc.RelyingPartyList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).RelyingPartyList);
+                dc.RelyingPartyList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.RelyingPartyList);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).UserGender != null)
+            if (btOutput.UserGender != null)
             {
-                dc.UserGender = new CustomListDataContract<GendersDataContract>(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).UserGender);
+                dc.UserGender = new CustomListDataContract<GendersDataContract>(btOutput.UserGender);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).CurrentUserAccess != null)
+            if (btOutput.CurrentUserAccess != null)
             {
-                dc.CurrentUserAccess = Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).CurrentUserAccess);
+                dc.CurrentUserAccess = Transform(btOutput.CurrentUserAccess);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).PasswordConfirmation != null)
+            if (btOutput.PasswordConfirmation != null)
             {
                 // Password and PasswordConfirmation are copied into the response when present, so
                 // whatever the transaction puts in them is returned to the caller.
                 dc.PasswordConfirmation = (string)((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).PasswordConfirmation;
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).Password != null)
+            if (btOutput.Password != null)
             {
                 dc.Password = (string)((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).Password;
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).NumberExample != null)
+            if (btOutput.NumberExample != null)
             {
-                dc.NumberExample = ((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).NumberExample;
+                dc.NumberExample = btOutput.NumberExample;
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).DateTimeExample != null)
+            if (btOutput.DateTimeExample != null)
             {
-                dc.DateTimeExample = ((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).DateTimeExample;
+                dc.DateTimeExample = btOutput.DateTimeExample;
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).MarketplaceConfigurationList != null)
+            if (btOutput.MarketplaceConfigurationList != null)
             {
-                dc.MarketplaceConfigurationList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).MarketplaceConfigurationList);
+                dc.MarketplaceConfigurationList = AlneDex.Services.Community.Implementation.Administration.AdministrationServiceAdapter.Transform(btOutput.MarketplaceConfigurationList);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).LocationsList != null)
+            if (btOutput.LocationsList != null)
             {
-                dc.LocationsList = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).LocationsList);
+                dc.LocationsList = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(btOutput.LocationsList);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).EducationalLevelList != null)
+            if (btOutput.EducationalLevelList != null)
             {
-                dc.EducationalLevelList = new CustomListDataContract<EducationalLevelTypeDataContract>(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).EducationalLevelList);
+                dc.EducationalLevelList = new CustomListDataContract<EducationalLevelTypeDataContract>(btOutput.EducationalLevelList);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SocialStratumList != null)
+            if (btOutput.SocialStratumList != null)
             {
-                dc.SocialStratumList = Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SocialStratumList);
+                dc.SocialStratumList = Transform(btOutput.SocialStratumList);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).FoundLocations != null)
+            if (btOutput.FoundLocations != null)
             {
-                dc.FoundLocations = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).FoundLocations);
+                dc.FoundLocations = Fenlalio.ReferenceData.Services.Implementation.Core.CoreServiceAdapter.Transform(btOutput.FoundLocations);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).CurrentLocation != null)
+            if (btOutput.CurrentLocation != null)
             {
-                dc.CurrentLocation = AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).CurrentLocation);
+                dc.CurrentLocation = AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(btOutput.CurrentLocation);
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedCountryName != null)
+            if (btOutput.SelectedCountryName != null)
             {
                 dc.SelectedCountryName = (string)((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedCountryName;
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedProvinceName != null)
+            if (btOutput.SelectedProvinceName != null)
             {
                 dc.SelectedProvinceName = (string)((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedProvinceName;
             }
-            if (((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedCityName != null)
+            if (btOutput.SelectedCityName != null)
             {
                 dc.SelectedCityName = (string)((InitUserEditModelBusinessTransactionOuputGenerated)(btOutput)).SelectedCityName;
             }
@@ -414,11 +414,11 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // When IsAdmin is null no assignment happens, and the response keeps the default set
             // by its constructor.
-            if (((GetIsAdminByIpBusinessTransactionOuputGenerated)(btOutput)).IsAdmin != null)
+            if (btOutput.IsAdmin != null)
             {
                 // The bool cast runs only after the null check, so it cannot fail on an absent
                 // value.
-                dc.IsAdmin = (bool)((GetIsAdminByIpBusinessTransactionOuputGenerated)(btOutput)).IsAdmin;
+                dc.IsAdmin = (bool)btOutput.IsAdmin;
             }
         }
 
@@ -455,9 +455,9 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // A null QueryResult leaves the response's QueryResult at its default, so a username
             // with no access record produces a response without data rather than an error.
-            if (((UserAccessGetByUsernameBusinessTransactionOuputGenerated)(btOutput)).QueryResult != null)
+            if (btOutput.QueryResult != null)
             {
-                dc.QueryResult = Transform(((UserAccessGetByUsernameBusinessTransactionOuputGenerated)(btOutput)).QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 
@@ -494,9 +494,9 @@ namespace AlneDex.Services.Community.Implementation.Users
         {
             // Search results are converted by the QueryResult overload of Transform. A null result
             // leaves the response unchanged.
-            if (((PasswordPolicySearchBusinessTransactionOuputGenerated)(btOutput)).QueryResult != null)
+            if (btOutput.QueryResult != null)
             {
-                dc.QueryResult = Transform(((PasswordPolicySearchBusinessTransactionOuputGenerated)(btOutput)).QueryResult);
+                dc.QueryResult = Transform(btOutput.QueryResult);
             }
         }
 

@@ -42,7 +42,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// members are reached, and they throw if dc is not of that type.
 			if (btOutput.Users != null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).Users = Companies.CompaniesServiceAdapter.Transform(btOutput.Users);
+				dc.Users = Companies.CompaniesServiceAdapter.Transform(btOutput.Users);
 			}
 
 			// The current user goes through this adapter's own Transform overload, picked by the
@@ -50,7 +50,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// CompaniesServiceAdapter.
 			if (btOutput.CurrentUser != null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).CurrentUser = Users.UsersServiceAdapter.Transform(btOutput.CurrentUser);
+				dc.CurrentUser = Users.UsersServiceAdapter.Transform(btOutput.CurrentUser);
 			}
 
 			// The flags and delegate values from here on are assigned as they are, without
@@ -58,41 +58,41 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// it to null.
 			if (btOutput.PermanentAccess!= null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).PermanentAccess = (btOutput.PermanentAccess);
+				dc.PermanentAccess = (btOutput.PermanentAccess);
 			}
 
 			if (btOutput.UseCertificate!= null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).UseCertificate = (btOutput.UseCertificate);
+				dc.UseCertificate = (btOutput.UseCertificate);
 			}
 
 			if (btOutput.DelegateUser != null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).DelegateUser = (btOutput.DelegateUser);
+				dc.DelegateUser = (btOutput.DelegateUser);
 			}
 
 			// UserAccess and UserAccessInEdit are converted separately, so the message carries
 			// both the stored access and the one being edited.
 			if (btOutput.UserAccess != null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).UserAccess = Users.UsersServiceAdapter.Transform(btOutput.UserAccess);
+				dc.UserAccess = Users.UsersServiceAdapter.Transform(btOutput.UserAccess);
 			}
 
 			if (btOutput.UserAccessInEdit != null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).UserAccessInEdit = Users.UsersServiceAdapter.Transform(btOutput.UserAccessInEdit);
+				dc.UserAccessInEdit = Users.UsersServiceAdapter.Transform(btOutput.UserAccessInEdit);
 			}
 
 			// The password and its repeat are copied only when present; an absent value keeps the
 			// field's default.
 			if (btOutput.Password != null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).Password = (btOutput.Password);
+				dc.Password = (btOutput.Password);
 			}
 
 			if (btOutput.RepeatPassword != null)
 			{
-				((Generated.InitUserAccessDetailModelResponseMessageGenerated)dc).RepeatPassword = (btOutput.RepeatPassword);
+				dc.RepeatPassword = (btOutput.RepeatPassword);
 			}
 
 		}
@@ -136,7 +136,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// found nothing is returned without a result.
 			if (btOutput.QueryResult != null)
 			{
-				((Generated.BlockingPolicyGetByIdResponseMessageGenerated)dc).QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
+				dc.QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
 			}
 
 		}
@@ -175,7 +175,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// Same rule as the other query replies: the result is copied only when present.
 			if (btOutput.QueryResult != null)
 			{
-				((Generated.SetFavoriteLanguageResponseMessageGenerated)dc).QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
+				dc.QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
 			}
 
 		}
@@ -216,22 +216,22 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// only when the business output supplies it.
 			if (btOutput.MatchingResult != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).MatchingResult = Users.UsersServiceAdapter.Transform(btOutput.MatchingResult);
+				dc.MatchingResult = Users.UsersServiceAdapter.Transform(btOutput.MatchingResult);
 			}
 
 			if (btOutput.SearchCriteria != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).SearchCriteria = Users.UsersServiceAdapter.Transform(btOutput.SearchCriteria);
+				dc.SearchCriteria = Users.UsersServiceAdapter.Transform(btOutput.SearchCriteria);
 			}
 
 			if (btOutput.DisplayAdvancedParams!= null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).DisplayAdvancedParams = (btOutput.DisplayAdvancedParams);
+				dc.DisplayAdvancedParams = (btOutput.DisplayAdvancedParams);
 			}
 
 			if (btOutput.SearchExecuted!= null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).SearchExecuted = (btOutput.SearchExecuted);
+				dc.SearchExecuted = (btOutput.SearchExecuted);
 			}
 
 			// PageNumber, StartIndex and EndIndex are copied independently. The values are not
@@ -239,27 +239,27 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// the business output set them.
 			if (btOutput.PageNumber!= null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).PageNumber = (btOutput.PageNumber);
+				dc.PageNumber = (btOutput.PageNumber);
 			}
 
 			if (btOutput.StartIndex!= null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).StartIndex = (btOutput.StartIndex);
+				dc.StartIndex = (btOutput.StartIndex);
 			}
 
 			if (btOutput.EndIndex!= null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).EndIndex = (btOutput.EndIndex);
+				dc.EndIndex = (btOutput.EndIndex);
 			}
 
 			if (btOutput.CurrentPagingStyle != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).CurrentPagingStyle = (btOutput.CurrentPagingStyle);
+				dc.CurrentPagingStyle = (btOutput.CurrentPagingStyle);
 			}
 
 			if (btOutput.CustomSearchMode != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).CustomSearchMode = (btOutput.CustomSearchMode);
+				dc.CustomSearchMode = (btOutput.CustomSearchMode);
 			}
 
 			// Folders are converted by CommonServiceAdapter rather than this adapter.
@@ -267,35 +267,35 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// static types.
 			if (btOutput.SelectedFolder != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
+				dc.SelectedFolder = CommonServiceAdapter.Transform(btOutput.SelectedFolder);
 			}
 
 			if (btOutput.CertificateRequestStates != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).CertificateRequestStates = Users.UsersServiceAdapter.Transform(btOutput.CertificateRequestStates);
+				dc.CertificateRequestStates = Users.UsersServiceAdapter.Transform(btOutput.CertificateRequestStates);
 			}
 
 			if (btOutput.ExtraFolders != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
+				dc.ExtraFolders = CommonServiceAdapter.Transform(btOutput.ExtraFolders);
 			}
 
 			// The custom query result and columns are converted by QuerybuilderServiceAdapter.
 			if (btOutput.CustomQueryResult != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).CustomQueryResult = (btOutput.CustomQueryResult != null ? QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult) : null);
+				dc.CustomQueryResult = (btOutput.CustomQueryResult != null ? QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryResult) : null);
 			}
 
 			if (btOutput.CustomQueryColumns != null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).CustomQueryColumns = (btOutput.CustomQueryColumns != null ? QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryColumns) : null);
+				dc.CustomQueryColumns = (btOutput.CustomQueryColumns != null ? QuerybuilderServiceAdapter.Transform(btOutput.CustomQueryColumns) : null);
 			}
 
 			// The selected ids are wrapped in a new CustomListDataContract of Int64, so the reply
 			// gets its own list instance for serialization rather than the source reference.
 			if (btOutput.CertificateRequestsSelected!= null)
 			{
-				((Generated.InitCertificateRequestManagementBulkActionModelResponseMessageGenerated)dc).CertificateRequestsSelected = new CustomListDataContract<System.Int64>(btOutput.CertificateRequestsSelected);
+				dc.CertificateRequestsSelected = new CustomListDataContract<System.Int64>(btOutput.CertificateRequestsSelected);
 			}
 
 		}
@@ -335,7 +335,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// QueryResult keeps its default.
 			if (btOutput.QueryResult != null)
 			{
-				((Generated.CertificateRequestGetByIdResponseMessageGenerated)dc).QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
+				dc.QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
 			}
 
 		}
@@ -413,7 +413,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// QueryResult.
 			if (btOutput.QueryResult != null)
 			{
-				((Generated.GetUserByUserNameAndCompanyCodeResponseMessageGenerated)dc).QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
+				dc.QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
 			}
 
 		}
@@ -449,7 +449,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 		/// <param name="btOutput">RemoveUserAccessBusinessTransactionOuput</param>
 		public static void Fill(RemoveUserAccessResponseMessage dc, RemoveUserAccessBusinessTransactionOuput btOutput)
 		{
-			((Generated.RemoveUserAccessResponseMessageGenerated)dc).Success = btOutput.Success;
+			dc.Success = btOutput.Success;
 		}
 
 
@@ -488,7 +488,7 @@ namespace AlneDex.Services.Community.Implementation.Users
 			// for the QueryResult type.
 			if (btOutput.QueryResult != null)
 			{
-				((Generated.RENVITECGetUserCompaniesByUsernamePasswordResponseMessageGenerated)dc).QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
+				dc.QueryResult = Users.UsersServiceAdapter.Transform(btOutput.QueryResult);
 			}
 
 		}

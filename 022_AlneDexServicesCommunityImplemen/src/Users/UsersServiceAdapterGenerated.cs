@@ -664,10 +664,10 @@ namespace AlneDex.Services.Community.Implementation.Users
             // list-conversion overload ever returns a different collection type, this line throws
             // InvalidCastException instead of quietly assigning a different list type.
             if (dc.EntitiesToCreate != null )
-                btInput.EntitiesToCreate = (CustomList<AlneDex.Entities.Community.Users.BlockingPolicy>)Transform(dc.EntitiesToCreate);
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             
             if (dc.EntitiesToUpdate != null )
-                btInput.EntitiesToUpdate = (CustomList<AlneDex.Entities.Community.Users.BlockingPolicy>)Transform(dc.EntitiesToUpdate);
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             
             // If the request has no delete list, EntitiesToDelete is left untouched. Otherwise it
             // receives the Items of the request's wrapper.
