@@ -77,7 +77,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
       }
       else
         this.AddMessageToPanel(MessageType.Warning, DirectorySentences.CompanyProfiles.CompanyGroupNoMember.Value);
-      return (ActionResult) new EmptyResult();
+      return new EmptyResult();
     }
 
     public ActionResult EditMember(string popupModelKey)
@@ -86,7 +86,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
       string Value = modelInstance.SelectedItem.Value;
       using (CompaniesServiceClient companiesServiceClient = new CompaniesServiceClient())
       {
-        GetCompanyByCodeResponseMessage byCode = companiesServiceClient.GetCompanyByCode(new GetCompanyByCodeRequestMessage((IRequestCaller) this.CurrentUserContext)
+        GetCompanyByCodeResponseMessage byCode = companiesServiceClient.GetCompanyByCode(new GetCompanyByCodeRequestMessage(this.CurrentUserContext)
         {
           Code = Value
         });
@@ -114,13 +114,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
           }
         }
       }
-      return (ActionResult) new EmptyResult();
+      return new EmptyResult();
     }
 
     protected override ActionResult RefreshMembersGridInternal()
     {
       this.InitializeAndRenderMembersGrid();
-      return (ActionResult) new EmptyResult();
+      return new EmptyResult();
     }
 
     protected override ActionResult UpdateMembersInternal()
@@ -154,7 +154,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             {
               // Members are matched by CompanyCode. If CompaniesInGroup holds two nodes with the
               // same code, SingleOrDefault throws.
-              GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode QueryResult = Model.CompaniesInGroup.Value.ChildNodes.SingleOrDefault<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>((Func<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode, bool>) (o => o.Value.CompanyCode.Value == childNode.Value.CompanyCode.Value));
+              GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode QueryResult = Model.CompaniesInGroup.Value.ChildNodes.SingleOrDefault<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>(o => o.Value.CompanyCode.Value == childNode.Value.CompanyCode.Value);
               if (QueryResult != null)
               {
                 QueryResult.Value.GroupQuota.Value = childNode.Value.GroupQuota.Value;
@@ -171,10 +171,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
           foreach (GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode childNode in Model.CompaniesInGroup.Value.ChildNodes)
           {
             GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode item = childNode;
-            if (!Model.EditingMembers.Value.ChildNodes.Any<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>((Func<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode, bool>) (o => o.Value.CompanyCode.Value == item.Value.CompanyCode.Value)))
+            if (!Model.EditingMembers.Value.ChildNodes.Any<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>(o => o.Value.CompanyCode.Value == item.Value.CompanyCode.Value))
               extraCompanies.Add(item);
           }
-          extraCompanies.ForEach((Action<GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode>) (item => Model.CompaniesInGroup.Value.RemoveChildNode(item)));
+          extraCompanies.ForEach(item => Model.CompaniesInGroup.Value.RemoveChildNode(item));
           if (Model.CompaniesInGroup.HasValue && Model.CompaniesInGroup.Value.ChildNodesCount > 0)
           {
             foreach (GetCompaniesFromCompanyGroupByIdQueryResultSetModelValueNode childNode in Model.CompaniesInGroup.Value.ChildNodes)
@@ -196,10 +196,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
                 Model.CurrentCompany.Value.GroupCompanies.Value.AddChildNode(new GroupShareModelValueNode(new GroupShareModel()
                 {
                   CompanyGroupCompaniesId = {
-                    Value = new long?((long) Model.CurrentCompany.Value.Id.Value.Value)
+                    Value = new long?(Model.CurrentCompany.Value.Id.Value.Value)
                   },
                   CompanyGroupId = {
-                    Value = new long?((long) childNode.Value.CompanyId.Value.Value)
+                    Value = new long?(childNode.Value.CompanyId.Value.Value)
                   },
                   GroupQuota = {
                     Value = childNode.Value.GroupQuota.Value
@@ -223,7 +223,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             })))
               groupShareModelValueNodeList.Add(item);
           }
-          groupShareModelValueNodeList.ForEach((Action<GroupShareModelValueNode>) (item => Model.CurrentCompany.Value.GroupCompanies.Value.RemoveChildNode(item)));
+          groupShareModelValueNodeList.ForEach(item => Model.CurrentCompany.Value.GroupCompanies.Value.RemoveChildNode(item));
           // Persisting happens only after CompaniesInGroup and GroupCompanies agree with the
           // edited list. The popup then closes and asks the opener to refresh its members.
           Model.CurrentCompany.Value.Persist();
@@ -232,7 +232,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
       }
       else
         this.AddMessageToPanel(MessageType.Warning, DirectorySentences.CompanyProfiles.CompanyGroupTwoCompanies.Value);
-      return (ActionResult) new EmptyResult();
+      return new EmptyResult();
     }
 
     /// <summary>

@@ -139,7 +139,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers
             newMember.CompanyName.Value = editMemberPopup.SelectedItemName.Value;
             // New members join as non-leaders with a zero group quota.
             newMember.IsLeader.Value = false;
-            newMember.GroupQuota.Value = (decimal)0;
+            newMember.GroupQuota.Value = 0;
             // A member that is the current user's own company is approved at once; any other
             // company starts as pending approval.
             newMember.ApprovalState.Value = CurrentUserContext.CurrentCompanyCode.Equals(editMemberPopup.SelectedItem.Value)? GroupShareApprovalStatesDataContract.Confirmed: GroupShareApprovalStatesDataContract.Pending;

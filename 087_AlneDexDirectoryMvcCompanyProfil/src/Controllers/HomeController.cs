@@ -56,7 +56,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers {
         protected override ActionResult UpdateFindBySelectInternal() {
             // The posted filter value is stored before the category button is rebuilt, because
             // that button's setup may depend on the current filter.
-            Model.FindByFilter.Value = (int?) UpdateFindBySelectValue.Value;
+            Model.FindByFilter.Value = UpdateFindBySelectValue.Value;
             InitializeSelectCategoryElement();
 
             using (HtmlTextWriter w = CreateHtmlTextWriter()) {

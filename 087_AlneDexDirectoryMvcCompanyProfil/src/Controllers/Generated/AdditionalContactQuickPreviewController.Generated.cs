@@ -888,7 +888,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // A null perspective falls back to the enum default, so GetPageId and GetPackageId
                 // only return their values when that default is AdditionalContactQuickPreviewInfo.
-                this.Model = new AdditionalContactQuickPreviewModel(AdditionalContactQuickPreviewInitActionEnum.Index, _currentPerspective.HasValue ? (AdditionalContactQuickPreviewPerspectiveEnum)_currentPerspective.Value : default(AdditionalContactQuickPreviewPerspectiveEnum));
+                this.Model = new AdditionalContactQuickPreviewModel(AdditionalContactQuickPreviewInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : default(AdditionalContactQuickPreviewPerspectiveEnum));
                 this.AfterModelInstanciation();
 
                 this.InitializeModelAttributes();

@@ -85,7 +85,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
                     var sentenceValues = new List<object>();
                     foreach (IValueWrapper<string> value in formatText.Values)
-                        sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { Key = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
                     _spnCompanyGroupMembersGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
             }
@@ -151,7 +151,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
                     var sentenceValues = new List<object>();
                     foreach (IValueWrapper<string> value in formatText.Values)
-                        sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { Key = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
                     _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivViewProfilePerspectiveTblProfileDetailsTrIsGroupTitleRowTdEditCellLnkIsGroupEdit.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
             }
@@ -186,7 +186,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 {
                     var sentenceValues = new List<object>();
                     foreach (IValueWrapper<string> value in formatText.Values)
-                        sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { Key = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
                     _lnkIsGroupEditAvailableP3Gen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
                 // Clicking opens EditGroup on DynamicEditCompanyGroupSupport in a resizable,

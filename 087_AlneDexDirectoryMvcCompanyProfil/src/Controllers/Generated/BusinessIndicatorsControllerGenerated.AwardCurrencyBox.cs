@@ -59,7 +59,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// Zero decimal digits means the award value is shown as a whole amount, for example
 			// 1250.75 would be displayed rounded to 1251 or truncated per the box's own
 			// formatting.
-			cbxAwardCurrencyBox.DecimalDigits = new ShortValueWrapper((short)(0));
+			cbxAwardCurrencyBox.DecimalDigits = new ShortValueWrapper(0);
 			// The currency comes from the procedure, not from the award value itself, so all
 			// amounts in a row share the procedure's currency.
 			cbxAwardCurrencyBox.CurrencyCode = item.Value.ProcedureCurrencyCode;

@@ -35,9 +35,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The identifier wraps the AwardDateTo node, and the next lines set it as that
                 // node's NodeId. The node and the form field named "dtmbAwardDateTo" then refer to
                 // each other.
-                awardDateToLocalIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).AwardDateTo);
+                awardDateToLocalIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AwardDateTo);
                 awardDateToLocalIdentifier.Name = "dtmbAwardDateTo";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).AwardDateTo.NodeId = awardDateToLocalIdentifier;
+                Model.SearchCriteria.Value.AwardDateTo.NodeId = awardDateToLocalIdentifier;
                 // The label text is shared by reference with the label element, so changing this
                 // wrapper changes the displayed label as well.
                 awardDateToLocalIdentifier.Label = new StringValueWrapper("Award Date To");
@@ -61,9 +61,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // MaxLength caps the input at 100 characters.
                 _txtRequestReference = new MVCViewTextBox("Directory.CompanyProfiles.BusinessIndicators.txtRequestReference") { Controller = this, Id = "txtRequestReference", Name = "txtRequestReference", ValueNode = () => ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference, HelpText = requestReferenceHelpText, Title = requestReferenceHelpText, Value = ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference, MaxLength = 100 };
                 MVCViewElementNodeIdentifier requestReferenceLocalIdentifier = null;
-                requestReferenceLocalIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference);
+                requestReferenceLocalIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.RequestReference);
                 requestReferenceLocalIdentifier.Name = "txtRequestReference";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference.NodeId = requestReferenceLocalIdentifier;
+                Model.SearchCriteria.Value.RequestReference.NodeId = requestReferenceLocalIdentifier;
                 requestReferenceLocalIdentifier.Label = new StringValueWrapper("Request Reference");
                 MVCViewLabel requestReferenceLabelElement = new MVCViewLabel("Directory.CompanyProfiles.BusinessIndicators.txtRequestReference") { Id = "RequestReferenceLabel", Controller = this, Text = requestReferenceLocalIdentifier.Label };
                 _txtRequestReference.AssociatedLabel = requestReferenceLabelElement;
@@ -82,9 +82,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 StringValueWrapper requestNameHelpText = new StringValueWrapper("");
                 _txtRequestName = new MVCViewTextBox("Directory.CompanyProfiles.BusinessIndicators.txtRequestName") { Controller = this, Id = "txtRequestName", Name = "txtRequestName", ValueNode = () => ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestName, HelpText = requestNameHelpText, Title = requestNameHelpText, Value = ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestName, MaxLength = 100 };
                 MVCViewElementNodeIdentifier requestNameLocalIdentifier = null;
-                requestNameLocalIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestName);
+                requestNameLocalIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.RequestName);
                 requestNameLocalIdentifier.Name = "txtRequestName";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestName.NodeId = requestNameLocalIdentifier;
+                Model.SearchCriteria.Value.RequestName.NodeId = requestNameLocalIdentifier;
                 requestNameLocalIdentifier.Label = new StringValueWrapper("Request Name");
                 MVCViewLabel requestNameLabelElement = new MVCViewLabel("Directory.CompanyProfiles.BusinessIndicators.txtRequestName") { Id = "RequestNameLabel", Controller = this, Text = requestNameLocalIdentifier.Label };
                 _txtRequestName.AssociatedLabel = requestNameLabelElement;

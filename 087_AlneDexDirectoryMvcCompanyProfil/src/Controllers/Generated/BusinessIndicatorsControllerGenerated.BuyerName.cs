@@ -36,9 +36,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The identifier wraps the BuyerName search-criteria node itself, and the next
                 // steps name it and hang it back on that node through NodeId, so the criteria
                 // field and the view element can find each other.
-                @__fenlalioMvcLambda1 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).BuyerName);
+                @__fenlalioMvcLambda1 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.BuyerName);
                 @__fenlalioMvcLambda1.Name = "txtBuyerName";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).BuyerName.NodeId = @__fenlalioMvcLambda1;
+                Model.SearchCriteria.Value.BuyerName.NodeId = @__fenlalioMvcLambda1;
                 // The label must be set before the MVCViewLabel below is built, since the label's
                 // Text is copied from this property at construction; moving this line after it
                 // would leave the label text unset.
@@ -81,9 +81,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier @__fenlalioMvcLambda4 = null;
                 // Binds the identifier to the BuyerVat criteria node; the NodeId assignment that
                 // follows closes the link from the node back to this element.
-                @__fenlalioMvcLambda4 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).BuyerVat);
+                @__fenlalioMvcLambda4 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.BuyerVat);
                 @__fenlalioMvcLambda4.Name = "txtBuyerVat";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).BuyerVat.NodeId = @__fenlalioMvcLambda4;
+                Model.SearchCriteria.Value.BuyerVat.NodeId = @__fenlalioMvcLambda4;
                 @__fenlalioMvcLambda4.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Buyer VAT");
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel @__fenlalioMvcLambda5 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Directory.CompanyProfiles.BusinessIndicators.txtBuyerVat")
                 {
@@ -124,9 +124,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier @__fenlalioMvcLambda7 = null;
                 // Created after the working-hours check, so that check sees the date box without
                 // its node identifier or label attached yet.
-                @__fenlalioMvcLambda7 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).RepliesDateFrom);
+                @__fenlalioMvcLambda7 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.RepliesDateFrom);
                 @__fenlalioMvcLambda7.Name = "dtmbRepliesDateFrom";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).RepliesDateFrom.NodeId = @__fenlalioMvcLambda7;
+                Model.SearchCriteria.Value.RepliesDateFrom.NodeId = @__fenlalioMvcLambda7;
                 @__fenlalioMvcLambda7.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Replies Date From");
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel @__fenlalioMvcLambda8 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Directory.CompanyProfiles.BusinessIndicators.dtmbRepliesDateFrom")
                 {
@@ -162,9 +162,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // field without changing the key would check the wrong field.
                 _dtmbRepliesDateTo.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(_dtmbRepliesDateTo, "Model_SearchCriteria_RepliesDateTo"));
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier @__fenlalioMvcLambda10 = null;
-                @__fenlalioMvcLambda10 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).RepliesDateTo);
+                @__fenlalioMvcLambda10 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.RepliesDateTo);
                 @__fenlalioMvcLambda10.Name = "dtmbRepliesDateTo";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).RepliesDateTo.NodeId = @__fenlalioMvcLambda10;
+                Model.SearchCriteria.Value.RepliesDateTo.NodeId = @__fenlalioMvcLambda10;
                 @__fenlalioMvcLambda10.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Replies Date To");
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel @__fenlalioMvcLambda11 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Directory.CompanyProfiles.BusinessIndicators.dtmbRepliesDateTo")
                 {
@@ -201,9 +201,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // AwardDateFrom field path.
                 _dtmbAwardDateFrom.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(_dtmbAwardDateFrom, "Model_SearchCriteria_AwardDateFrom"));
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier @__fenlalioMvcLambda13 = null;
-                @__fenlalioMvcLambda13 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).AwardDateFrom);
+                @__fenlalioMvcLambda13 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AwardDateFrom);
                 @__fenlalioMvcLambda13.Name = "dtmbAwardDateFrom";
-                ((AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessIndicatorsIndexedSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).AwardDateFrom.NodeId = @__fenlalioMvcLambda13;
+                Model.SearchCriteria.Value.AwardDateFrom.NodeId = @__fenlalioMvcLambda13;
                 @__fenlalioMvcLambda13.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Award Date From");
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel @__fenlalioMvcLambda14 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Directory.CompanyProfiles.BusinessIndicators.dtmbAwardDateFrom")
                 {

@@ -38,7 +38,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Visibility is wrapped in a delegate, so it is read from the model each time it
                 // is asked for, not fixed at build time. The grid is shown only while custom
                 // search mode is off.
-                resultList.IsVisible = new DelegateValueWrapper<bool?>(() => (bool?) (!base.Model.CustomSearchMode.Value.Value));
+                resultList.IsVisible = new DelegateValueWrapper<bool?>(() => !base.Model.CustomSearchMode.Value.Value);
                 // The parent cell field is read at this point. It must already be initialized when
                 // this method runs, or the grid gets a null parent.
                 resultList.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;

@@ -67,7 +67,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     // The double cast defers the type check to run time, so an argument value that
                     // is not a StringValueWrapper throws InvalidCastException here, before
                     // anything has been persisted.
-                    argumentModel.Value.Value = ((StringValueWrapper)(object)urlArgument.Value).Value;
+                    argumentModel.Value.Value = ((StringValueWrapper)urlArgument.Value).Value;
                     var argumentModelNode = new FolderArgumentModelValueNode(argumentModel);
                     searchModel.Arguments.Value.AddChildNode(argumentModelNode);    
                 }

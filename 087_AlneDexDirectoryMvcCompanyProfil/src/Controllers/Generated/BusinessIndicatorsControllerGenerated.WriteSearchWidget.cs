@@ -140,7 +140,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{
 		/// </summary>
 		private static bool? ReturnTrue1()
 		{
-			return (bool?)true;
+			return true;
 		}
 		private static bool ReturnFalse5()
 		{
@@ -184,7 +184,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{
 		}
 		private static bool? ReturnTrue2()
 		{
-			return (bool?)true;
+			return true;
 		}
 		private static bool ReturnFalse6()
 		{

@@ -280,7 +280,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                             // ".CompanyGroupEdit.Save", e.g. screen code "CG01" gives
                             // "CG01.CompanyGroupEdit.Save", which differs from the unprefixed key
                             // used in the credit check above.
-                            CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".CompanyGroupEdit.Save", "CompanyGroupEdit", "Directory");
+                            CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".CompanyGroupEdit.Save", "CompanyGroupEdit", "Directory");
                         }
                     }
                     else {
@@ -288,7 +288,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                         // For Ajax requests no view is rendered and result stays an EmptyResult,
                         // so the client must get the added message some other way.
                         if (!Request.IsAjaxRequest()) {
-                            ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).InitializeElements();
+                            this.InitializeElements();
                             result = this.View(this.ViewName, Model);
                         }
                     }
@@ -298,7 +298,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                     // Same as above: an Ajax caller with too few credits gets an EmptyResult and
                     // no page.
                     if (!Request.IsAjaxRequest()) {
-                        ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).InitializeElements();
+                        this.InitializeElements();
                         result = this.View(this.ViewName, Model);
                     }
                 }
@@ -310,7 +310,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                 if (Request.IsAjaxRequest()) {
                     return new EmptyResult();
                 }
-                ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).InitializeElements();
+                this.InitializeElements();
                 return this.View(this.ViewName, Model);
             }
         }
@@ -320,7 +320,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// override this to persist the data and choose the result.
         /// </summary>
         protected virtual ActionResult SaveInternal(FormCollection frmData) {
-            ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).InitializeElements();
+            this.InitializeElements();
             return this.View(this.ViewName, Model);
         }
         

@@ -114,7 +114,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         {
             // The label text is looked up only when Localize is set; otherwise the wrapper holds
             // null. One wrapper serves as help text, title and link text.
-            var helpTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper((string) (Localize ? (CompanyProfilesLabels.CompanyGroupEdit__lnkDetailLinkP3Gen__HelpText): null));
+            var helpTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Localize ? (CompanyProfilesLabels.CompanyGroupEdit__lnkDetailLinkP3Gen__HelpText): null);
             var element = new MVCViewLink("Directory.CompanyProfiles.CompanyGroupEdit.lnkDetailLinkP3Gen@");
             
             element.Controller = this;
@@ -176,7 +176,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 return;
             }
-            var helpTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper((string) (Localize ? (CompanyProfilesLabels.CompanyGroupEdit__btnUploadDocumentGen__HelpText): null));
+            var helpTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Localize ? (CompanyProfilesLabels.CompanyGroupEdit__btnUploadDocumentGen__HelpText): null);
             _btnUploadDocumentGen = new MVCViewButton("Directory.CompanyProfiles.CompanyGroupEdit.btnUploadDocumentGen");
             
             _btnUploadDocumentGen.Controller = this;
@@ -241,7 +241,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 return;
             }
-            var helpTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper((string) (Localize ? (CompanyProfilesLabels.CompanyGroupEdit__btnRemoveSelectedGen__HelpText): null));
+            var helpTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Localize ? (CompanyProfilesLabels.CompanyGroupEdit__btnRemoveSelectedGen__HelpText): null);
             _btnRemoveSelectedGen = new MVCViewButton("Directory.CompanyProfiles.CompanyGroupEdit.btnRemoveSelectedGen");
             
             _btnRemoveSelectedGen.Controller = this;

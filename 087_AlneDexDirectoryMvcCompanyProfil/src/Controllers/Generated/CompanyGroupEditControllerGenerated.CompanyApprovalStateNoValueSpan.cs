@@ -133,7 +133,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						new MVCViewArgument()
 						{
 							Name = "companyCode",
-							Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.GetCompaniesFromCompanyGroupByIdQueryResultSetModelGenerated)item.Value).CompanyCode,
+							Value = item.Value.CompanyCode,
 						}
 					)
 				}
@@ -230,7 +230,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					new MVCViewArgument()
 					{
 						Name = "companyCode",
-						Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.GetCompaniesFromCompanyGroupByIdQueryResultSetModelGenerated)item.Value).CompanyCode,
+						Value = item.Value.CompanyCode,
 					}
 				)
 			}

@@ -39,7 +39,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                         // ValueNode is a delegate, so it re-reads the logo name from the current
                         // model each time it is evaluated. Value on the next lines is captured
                         // once, when the element is built.
-                        control.ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CompanyGroup.Value).LogoImageName;
+                        control.ValueNode = () => Model.CompanyGroup.Value.LogoImageName;
                         // The box is disabled because the logo name is only changed by picking a
                         // document through the select button in the next row.
                         control.IsEnabled = false;
@@ -49,7 +49,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                         control.ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow3TdCell2;
                         control.HelpText = emptyString;
                         control.Title = emptyString;
-                        control.Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CompanyGroup.Value).LogoImageName;
+                        control.Value = Model.CompanyGroup.Value.LogoImageName;
                         // A length of 100 applies to the rendered input only.
                         control.MaxLength = 100;
                         // The field is stored before the label and node identifier are attached,
@@ -62,11 +62,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						// attached.
 						if (Model.CompanyGroup.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CompanyGroup.Value).LogoImageName != null && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CompanyGroup.Value).LogoImageName.IsEnabled)
 						{
-							var nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CompanyGroup.Value).LogoImageName);
+							var nodeId = new MVCViewElementNodeIdentifier(Model.CompanyGroup.Value.LogoImageName);
 							nodeId.Name = "txtCompanyLogo";
 							nodeId.Label = new StringValueWrapper("Company Group Logo");
 							nodeId.SentenceCode = new StringValueWrapper("Directory.CompanyProfiles.CompanyGroupEdit.txtCompanyLogo");
-							((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CompanyGroup.Value).LogoImageName.NodeId = nodeId;
+							Model.CompanyGroup.Value.LogoImageName.NodeId = nodeId;
 						}
 					}
 				}
@@ -209,7 +209,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						Arguments = new MVCViewArgumentCollection(new MVCViewArgument[] {
 							new MVCViewArgument() { Name = "onlyImages", Value = new StringValueWrapper(@"true") },
 							new MVCViewArgument() { Name = "storageType", Value = new StringValueWrapper(@"Public") },
-							new MVCViewArgument() { Name = "customOwnerCodes", Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CompanyGroup.Value).Code },
+							new MVCViewArgument() { Name = "customOwnerCodes", Value = Model.CompanyGroup.Value.Code },
 							new MVCViewArgument() { Name = "customOwnerTypes", Value = new StringValueWrapper(@"Company") }}),
 						CallBackUrl = MVCHelper.CreateUrl(Model.ModelKey.Value, AREA_NAME, "CompanyGroupEdit", "SelectCompanyLogo"),
 					});

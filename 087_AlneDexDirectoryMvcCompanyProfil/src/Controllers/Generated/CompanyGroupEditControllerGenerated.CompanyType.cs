@@ -56,7 +56,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// The drop-down reads its value from the group model's CompanyTypeId through a
 				// lambda, so the model is read each time the value is needed, not once when the
 				// element is built.
-				_selCompanyTypeTmp.ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(this.Model.CompanyGroup.Value)).CompanyTypeId;
+				_selCompanyTypeTmp.ValueNode = () => this.Model.CompanyGroup.Value.CompanyTypeId;
 				// ParentElement reads the cell field as it stands now; if the row 1 cell 2 has not
 				// been built yet, the select gets a null parent.
 				_selCompanyTypeTmp.ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsCompanyGroupIdentidicationFieldSetTblCompanyGroupIdentidicationTableTrRow1TdCell2;
@@ -68,7 +68,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// gives a drop-down with no options.
 				_selCompanyTypeTmp.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCollectionCreator<AlneDex.Mvc.Community.Companies.Models.CompanyTypeModelValueNode, AlneDex.Mvc.Community.Companies.Models.CompanyTypeModel>(this.Model.CompanyTypeList, (AlneDex.Mvc.Community.Companies.Models.CompanyTypeModelValueNode item) => new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption()
 				{
-					Text = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyTypeModelGenerated)(item.Value)).Name,
+					Text = item.Value.Name,
 					Value = item.Value.Id,
 					Selected = (((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(this.Model.CompanyGroup.Value)).CompanyTypeId.HasValue && (((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(this.Model.CompanyGroup.Value)).CompanyTypeId.Value.Equals(item.Value.Id.Value)))
 				});
@@ -86,13 +86,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					// The identifier links the CompanyTypeId node back to this element by the name
 					// "selCompanyType", which matches the select's Id and Name set above, so
 					// renaming one without the others breaks the link.
-					var nodeElementsIntegrityIdentifierTmp = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(this.Model.CompanyGroup.Value)).CompanyTypeId);
+					var nodeElementsIntegrityIdentifierTmp = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CompanyGroup.Value.CompanyTypeId);
 					nodeElementsIntegrityIdentifierTmp.Name = "selCompanyType";
-					nodeElementsIntegrityIdentifierTmp.Label = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Company Type")));
+					nodeElementsIntegrityIdentifierTmp.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Company Type");
 					// The sentence code is the same text passed to the select's constructor, so
 					// label and element resolve to the same sentence entry.
 					nodeElementsIntegrityIdentifierTmp.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Directory.CompanyProfiles.CompanyGroupEdit.selCompanyType");
-					((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(this.Model.CompanyGroup.Value)).CompanyTypeId.NodeId = nodeElementsIntegrityIdentifierTmp;
+					this.Model.CompanyGroup.Value.CompanyTypeId.NodeId = nodeElementsIntegrityIdentifierTmp;
 				}
 			}
 		}
@@ -188,7 +188,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// match the Id given to that select.
 				_lblCompanyTypeOfDocumentLabelTmp.AssociatedElementId = "selCompanyTypeOfDocument";
 				thisController._lblCompanyTypeOfDocumentLabel = _lblCompanyTypeOfDocumentLabelTmp;
-				this._lblCompanyTypeOfDocumentLabel.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Type of Document")));
+				this._lblCompanyTypeOfDocumentLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Type of Document");
 				// This branch runs only for a formatted text. A plain StringValueWrapper, like the
 				// one assigned just above, never enters it, so no data-sentencevalues attribute is
 				// written.

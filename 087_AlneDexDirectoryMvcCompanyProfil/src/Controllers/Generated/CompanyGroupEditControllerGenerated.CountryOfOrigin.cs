@@ -42,7 +42,7 @@ using AlneDex.Mvc.Community.Companies.Models.Generated;
                     Controller = this,
                     Id = "selCountryOfOrigin",
                     Name = "selCountryOfOrigin",
-                    ValueNode = () => { return ((CompanyModelGenerated)Model.CompanyGroup.Value).CountryOriginCode; },
+                    ValueNode = () => { return Model.CompanyGroup.Value.CountryOriginCode; },
                     ParentElement = _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow0TdCell2,
                     HelpText = visibleExpression,
                     Title = visibleExpression,
@@ -79,11 +79,11 @@ using AlneDex.Mvc.Community.Companies.Models.Generated;
                     // The identifier ties the model's CountryOriginCode node back to this dropdown
                     // by name, label and sentence code, so messages about that field can point at
                     // "selCountryOfOrigin".
-                    var selCountryOfOriginNodeIdentifier = new MVCViewElementNodeIdentifier(((CompanyModelGenerated)Model.CompanyGroup.Value).CountryOriginCode);
+                    var selCountryOfOriginNodeIdentifier = new MVCViewElementNodeIdentifier(Model.CompanyGroup.Value.CountryOriginCode);
                     selCountryOfOriginNodeIdentifier.Name = "selCountryOfOrigin";
                     selCountryOfOriginNodeIdentifier.Label = new StringValueWrapper("Country");
                     selCountryOfOriginNodeIdentifier.SentenceCode = new StringValueWrapper("Directory.CompanyProfiles.CompanyGroupEdit.selCountryOfOrigin");
-                    ((CompanyModelGenerated)Model.CompanyGroup.Value).CountryOriginCode.NodeId = selCountryOfOriginNodeIdentifier;
+                    Model.CompanyGroup.Value.CountryOriginCode.NodeId = selCountryOfOriginNodeIdentifier;
                 }    
                 // Binds the dropdown to the "CompanyGroupEdit.ChangeCountry" service action
                 // configuration, after the trigger and node identifier are in place so the

@@ -56,7 +56,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Duplicates are added as separate children, because nothing here filters them.
                 foreach (string value in resp.SelectedMembers.Items)
                 {
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>>)(this.Model.SelectedMembers)).Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(value));
+                    this.Model.SelectedMembers.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(value));
                 }
             }
             // A non-null selected member replaces the earlier one. A null in the reply keeps the
@@ -97,7 +97,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // removed.
                 foreach (string value in resp.AllowedLanguages.Items)
                 {
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>>)(this.Model.AllowedLanguages)).Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(value));
+                    this.Model.AllowedLanguages.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(value));
                 }
             }
             // An empty location name is stored, and only null is skipped.
@@ -129,7 +129,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Each id becomes one Int64ValueNode child, in the order of the reply.
                 foreach (long value in resp.SelectedDocs.Items)
                 {
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>>)(this.Model.SelectedDocs)).Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(value));
+                    this.Model.SelectedDocs.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(value));
                 }
             }
             // The int copy is used only to test for null. The node itself receives the short?

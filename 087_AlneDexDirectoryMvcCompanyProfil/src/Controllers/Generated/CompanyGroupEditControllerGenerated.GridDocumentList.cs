@@ -238,7 +238,7 @@ public abstract partial class CompanyGroupEditControllerGenerated : DirectoryCon
 				// disabled list keeps whatever NodeId it already had.
 				if (!object.ReferenceEquals(this.Model.RelatedDocuments, null) && this.Model.RelatedDocuments.IsEnabled)
 				{
-					rowNid = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier((Fenlalio.CommonLibrary.MvcLib.TreeModel.INode) this.Model.RelatedDocuments);
+					rowNid = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.RelatedDocuments);
 					rowNid.Name = "grdGridDocumentList";
 					this.Model.RelatedDocuments.NodeId = rowNid;
 				}

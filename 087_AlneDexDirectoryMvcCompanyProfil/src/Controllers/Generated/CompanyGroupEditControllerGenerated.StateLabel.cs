@@ -110,7 +110,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
              // ValueNode is a lambda read later, but Value is read here. The model's group and
              // contact are dereferenced during initialization. The field is read-only (IsEnabled
              // false) and limited to 100 characters.
-             _txtState = new MVCViewTextBox("Directory.CompanyProfiles.CompanyGroupEdit.txtState") { Controller = this, Id = "txtState", Name = "txtState", ValueNode = () => base.Model.CompanyGroup.Value.Contact.Value.State, IsEnabled = false, ParentElement =  _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow2TdCell2, HelpText = emptyStrVal, Title = emptyStrVal, Value = ((IValueWrapper<string>) base.Model.CompanyGroup.Value.Contact.Value.State) , MaxLength = 100};
+             _txtState = new MVCViewTextBox("Directory.CompanyProfiles.CompanyGroupEdit.txtState") { Controller = this, Id = "txtState", Name = "txtState", ValueNode = () => base.Model.CompanyGroup.Value.Contact.Value.State, IsEnabled = false, ParentElement =  _divCompanyInformationDivFdsCompanyInformationFieldSetTblCompanyInformationTableTrRow2TdCell2, HelpText = emptyStrVal, Title = emptyStrVal, Value = base.Model.CompanyGroup.Value.Contact.Value.State , MaxLength = 100};
         
                                                         // This links to whatever the label field holds now.
                                                         // If the label has not been initialized yet, the

@@ -704,16 +704,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 		{
 			// Defaults are only filled for unset values, so values already in the model are kept.
 			if(!Model.AdministrativeModeSubmitActionName.HasValue){ Model.AdministrativeModeSubmitActionName.Value = "AdministrativeModeApplySelection"; }
-			if(!Model.RecommendationsCounter.HasValue){ Model.RecommendationsCounter.Value = (int)0; }
+			if(!Model.RecommendationsCounter.HasValue){ Model.RecommendationsCounter.Value = 0; }
 			// Paging starts with StartIdx 1 and EndIdx 10, so by default items 1 to 10 are shown.
 			if(!Model.StartIdx.HasValue){ Model.StartIdx.Value = (int)1; }
 			if(!Model.AdministrativeModeParametersFilled.HasValue){ Model.AdministrativeModeParametersFilled.Value = (bool)false; }
 			if(!Model.EndIdx.HasValue){ Model.EndIdx.Value = (int)10; }
 			if(!Model.AdministrativeModeSubmitActionScreenCode.HasValue){ Model.AdministrativeModeSubmitActionScreenCode.Value = "Directory.CompanyProfiles.DynamicMyCompanyProfile"; }
-			if(!Model.AdministrativeModeSelectUserAlso.HasValue){ Model.AdministrativeModeSelectUserAlso.Value = (bool)false; }
+			if(!Model.AdministrativeModeSelectUserAlso.HasValue){ Model.AdministrativeModeSelectUserAlso.Value = false; }
 			// int.Parse throws if the "DefaultGridPageSize" setting is missing or not a number.
 			if(!Model.PageSize.HasValue){ Model.PageSize.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]); }
-			if(!Model.PageNumber.HasValue){ Model.PageNumber.Value = (int)0; }
+			if(!Model.PageNumber.HasValue){ Model.PageNumber.Value = 0; }
 		}
 
 		/// <summary>

@@ -136,7 +136,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					,ParentElement = _frmMainFormTblAdditionalContactTableTrRow4TdCell1
 					,AssociatedElementId = "txtOfficePhone"
 				};
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)_lblOfficePhoneLabel).Text = new StringValueWrapper("Office Phone");
+				_lblOfficePhoneLabel.Text = new StringValueWrapper("Office Phone");
 				// The Text set just above is a StringValueWrapper. This branch runs only if that
 				// value is a StringFormatValueWrapper.
 				if(_lblOfficePhoneLabel.Text is StringFormatValueWrapper)

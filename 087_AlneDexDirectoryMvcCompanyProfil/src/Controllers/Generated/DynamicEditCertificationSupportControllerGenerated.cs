@@ -362,7 +362,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     {
                         // Unset values are written as empty strings so the JSON attribute keeps
                         // one entry for each placeholder.
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._lblNameGen.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -401,7 +401,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._txtNameTextBox.Name = @"txtNameTextBox";
                 // ValueNode is a delegate, so it reads CertificationItem when called rather than
                 // now. This lets the posted data update the node the box is bound to.
-                this._txtNameTextBox.ValueNode = (() => ((CertificationModelGenerated)(this.Model.CertificationItem.Value)).Name);
+                this._txtNameTextBox.ValueNode = (() => this.Model.CertificationItem.Value.Name);
                 this._txtNameTextBox.ParentElement = this._frmEditCertificationFormFdsEditCertificationFieldsetTblLayoutTableTrNameRowTdNameFieldCell;
                 this._txtNameTextBox.HelpText = _txtNameTextBoxHelpTextExpression;
                 this._txtNameTextBox.Title = _txtNameTextBoxHelpTextExpression;
@@ -415,17 +415,17 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // and the node is enabled. Disabled fields therefore carry no id for validation
                 // messages.
                 if (((this.Model.CertificationItem.HasValue) 
-                            && (!object.ReferenceEquals(((CertificationModelGenerated)(this.Model.CertificationItem.Value)).Name, null))))
+                            && (!object.ReferenceEquals(this.Model.CertificationItem.Value.Name, null))))
                 {
-                    if (((CertificationModelGenerated)(this.Model.CertificationItem.Value)).Name.IsEnabled)
+                    if (this.Model.CertificationItem.Value.Name.IsEnabled)
                     {
-                        MVCViewElementNodeIdentifier _txtNameTextBoxNodeIdentifier = new MVCViewElementNodeIdentifier(((CertificationModelGenerated)(this.Model.CertificationItem.Value)).Name);
+                        MVCViewElementNodeIdentifier _txtNameTextBoxNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CertificationItem.Value.Name);
                         // This name matches the input's Name, so validation messages on the node
                         // map back to this text box.
                         _txtNameTextBoxNodeIdentifier.Name = @"txtNameTextBox";
                         _txtNameTextBoxNodeIdentifier.Label = new StringValueWrapper("Name");
                         _txtNameTextBoxNodeIdentifier.SentenceCode = new StringValueWrapper("Directory.CompanyProfiles.DynamicEditCertification.lblNameGen");
-                        ((CertificationModelGenerated)(this.Model.CertificationItem.Value)).Name.NodeId = _txtNameTextBoxNodeIdentifier;
+                        this.Model.CertificationItem.Value.Name.NodeId = _txtNameTextBoxNodeIdentifier;
                     }
                 }
             }
@@ -507,7 +507,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._lblIssueByGen.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._lblIssueByGen.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -544,7 +544,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._txtIssuedByTextBox.Controller = this;
                 this._txtIssuedByTextBox.Id = @"txtIssuedByTextBox";
                 this._txtIssuedByTextBox.Name = @"txtIssuedByTextBox";
-                this._txtIssuedByTextBox.ValueNode = (() => ((CertificationModelGenerated)(this.Model.CertificationItem.Value)).IssuedBy);
+                this._txtIssuedByTextBox.ValueNode = (() => this.Model.CertificationItem.Value.IssuedBy);
                 this._txtIssuedByTextBox.ParentElement = this._frmEditCertificationFormFdsEditCertificationFieldsetTblLayoutTableTrIssuedByRowTdIssuedByFieldCell;
                 this._txtIssuedByTextBox.HelpText = _txtIssuedByTextBoxHelpTextExpression;
                 this._txtIssuedByTextBox.Title = _txtIssuedByTextBoxHelpTextExpression;
@@ -553,15 +553,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._txtIssuedByTextBox.MaxLength = 100;
                 this._txtIssuedByTextBox.AssociatedLabel = this._lblIssueByGen;
                 if (((this.Model.CertificationItem.HasValue) 
-                            && (!object.ReferenceEquals(((CertificationModelGenerated)(this.Model.CertificationItem.Value)).IssuedBy, null))))
+                            && (!object.ReferenceEquals(this.Model.CertificationItem.Value.IssuedBy, null))))
                 {
-                    if (((CertificationModelGenerated)(this.Model.CertificationItem.Value)).IssuedBy.IsEnabled)
+                    if (this.Model.CertificationItem.Value.IssuedBy.IsEnabled)
                     {
-                        MVCViewElementNodeIdentifier _txtIssuedByTextBoxNodeIdentifier = new MVCViewElementNodeIdentifier(((CertificationModelGenerated)(this.Model.CertificationItem.Value)).IssuedBy);
+                        MVCViewElementNodeIdentifier _txtIssuedByTextBoxNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CertificationItem.Value.IssuedBy);
                         _txtIssuedByTextBoxNodeIdentifier.Name = @"txtIssuedByTextBox";
                         _txtIssuedByTextBoxNodeIdentifier.Label = new StringValueWrapper("Issue by");
                         _txtIssuedByTextBoxNodeIdentifier.SentenceCode = new StringValueWrapper("Directory.CompanyProfiles.DynamicEditCertification.lblIssueByGen");
-                        ((CertificationModelGenerated)(this.Model.CertificationItem.Value)).IssuedBy.NodeId = _txtIssuedByTextBoxNodeIdentifier;
+                        this.Model.CertificationItem.Value.IssuedBy.NodeId = _txtIssuedByTextBoxNodeIdentifier;
                     }
                 }
             }
@@ -643,7 +643,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._lblValidToGen.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._lblValidToGen.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -680,7 +680,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._dtbValidToDateBox.Controller = this;
                 this._dtbValidToDateBox.Id = @"dtbValidToDateBox";
                 this._dtbValidToDateBox.Name = @"dtbValidToDateBox";
-                this._dtbValidToDateBox.ValueNode = (() => ((CertificationModelGenerated)(this.Model.CertificationItem.Value)).ValidTo);
+                this._dtbValidToDateBox.ValueNode = (() => this.Model.CertificationItem.Value.ValidTo);
                 this._dtbValidToDateBox.ParentElement = this._frmEditCertificationFormFdsEditCertificationFieldsetTblLayoutTableTrValidToRowTdValidToFieldCell;
                 this._dtbValidToDateBox.HelpText = _dtbValidToDateBoxHelpTextExpression;
                 this._dtbValidToDateBox.Title = _dtbValidToDateBoxHelpTextExpression;
@@ -692,17 +692,17 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._dtbValidToDateBox.Pattern = MVCViewDateBox.DatePattern.Date;
                 this._dtbValidToDateBox.AssociatedLabel = this._lblValidToGen;
                 if (((this.Model.CertificationItem.HasValue) 
-                            && (!object.ReferenceEquals(((CertificationModelGenerated)(this.Model.CertificationItem.Value)).ValidTo, null))))
+                            && (!object.ReferenceEquals(this.Model.CertificationItem.Value.ValidTo, null))))
                 {
-                    if (((CertificationModelGenerated)(this.Model.CertificationItem.Value)).ValidTo.IsEnabled)
+                    if (this.Model.CertificationItem.Value.ValidTo.IsEnabled)
                     {
-                        MVCViewElementNodeIdentifier _dtbValidToDateBoxNodeIdentifier = new MVCViewElementNodeIdentifier(((CertificationModelGenerated)(this.Model.CertificationItem.Value)).ValidTo);
+                        MVCViewElementNodeIdentifier _dtbValidToDateBoxNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CertificationItem.Value.ValidTo);
                         // The date box's editable input uses the "_txt" suffix, so the node id
                         // points messages at that inner input and not the wrapper.
                         _dtbValidToDateBoxNodeIdentifier.Name = @"dtbValidToDateBox_txt";
                         _dtbValidToDateBoxNodeIdentifier.Label = new StringValueWrapper("Valid to");
                         _dtbValidToDateBoxNodeIdentifier.SentenceCode = new StringValueWrapper("Directory.CompanyProfiles.DynamicEditCertification.lblValidToGen");
-                        ((CertificationModelGenerated)(this.Model.CertificationItem.Value)).ValidTo.NodeId = _dtbValidToDateBoxNodeIdentifier;
+                        this.Model.CertificationItem.Value.ValidTo.NodeId = _dtbValidToDateBoxNodeIdentifier;
                     }
                 }
             }
@@ -783,7 +783,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._lblLogoGen.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._lblLogoGen.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -844,7 +844,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._spnNoLogoSelectedGen.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._spnNoLogoSelectedGen.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -909,7 +909,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._btnLogoFile.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._btnLogoFile.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -972,7 +972,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._btnRemoveLogoFile.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._btnRemoveLogoFile.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -1046,7 +1046,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._btnCancelGen.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._btnCancelGen.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }
@@ -1081,7 +1081,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     StringFormatValueWrapper labelExpression = (this._btnSave1Gen.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> val in labelExpression.Values)
                     {
-                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, ((IValueWrapper)(val)).HasValue ? val.Value : string.Empty));
+                        labelValues.Add(new KeyValuePairModel<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._btnSave1Gen.Attributes["data-sentencevalues"] = (Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(labelValues));
                 }

@@ -79,7 +79,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				Controller = this,
 				Id = $"dtmbAddedPhoneNumberRegistrationDateTimeBox_{rowIdxRepeaterChanges}",
 				Name = $"dtmbAddedPhoneNumberRegistrationDateTimeBox_{rowIdxRepeaterChanges}",
-				ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)(item.Value)).RegistrationDateTime,
+				ValueNode = () => item.Value.RegistrationDateTime,
 				IsEnabled = false,
 				ParentElement = parent,
 				HelpText = helpTextString07,

@@ -74,10 +74,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             MVCViewDateTimeBox element = new MVCViewDateTimeBox("Directory.CompanyProfiles.DynamicEditCompanyGroupLog.dtmbAddedDocumentRegistrationDateTimeBox@") {
                             Controller = this, Id = ($"dtmbAddedDocumentRegistrationDateTimeBox_{rowIdxRepeaterChanges}"), 
                             Name = ($"dtmbAddedDocumentRegistrationDateTimeBox_{rowIdxRepeaterChanges}"), 
-                            ValueNode = () => {  return ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime; }, 
+                            ValueNode = () => {  return item.Value.RegistrationDateTime; }, 
                             IsEnabled = false, 
                             ParentElement = parent, HelpText = snippet, Title = snippet, 
-                            Value = item.HasValue ? ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null, 
+                            Value = item.HasValue ? item.Value.RegistrationDateTime : null, 
                             TimeZoneCode = base.Model.TimeZoneCode, Pattern = MVCViewDateBox.DatePattern.DDMMYYYY_HHMM};
             // The inline style greys out and italicises the date so it reads as read-only. The
             // working-hours check is keyed on item_RegistrationDateTime, which is the model path
@@ -92,7 +92,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                 // the date box rather than at the box itself. Row 2 gives
                 // dtmbAddedDocumentRegistrationDateTimeBox_txt_2.
                 node.Name = $"dtmbAddedDocumentRegistrationDateTimeBox_txt_{rowIdxRepeaterChanges}";
-                ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime.NodeId = node;
+                item.Value.RegistrationDateTime.NodeId = node;
             }
             return element;
         }

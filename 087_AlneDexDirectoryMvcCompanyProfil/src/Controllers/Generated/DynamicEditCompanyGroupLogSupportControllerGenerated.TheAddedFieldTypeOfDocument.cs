@@ -42,7 +42,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             };
             // The box is disabled above, and this inline style sets it apart visually as a
             // read-only audit timestamp.
-            dtlmodelDateTimeBox.AddAttributes[new StringValueWrapper("style")] = (IValueWrapper<string>)new StringValueWrapper("font-style: italic; color: grey;");
+            dtlmodelDateTimeBox.AddAttributes[new StringValueWrapper("style")] = new StringValueWrapper("font-style: italic; color: grey;");
             // The result is computed once here and stored as a fixed boolean, so it is not
             // re-evaluated if the value changes later.
             dtlmodelDateTimeBox.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(dtlmodelDateTimeBox, "item_RegistrationDateTime"));
@@ -158,7 +158,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // places.
             var viewVal = new StringFormatValueWrapper()
             {
-                FormatString = (IValueWrapper<string>)(new StringValueWrapper("The field “Type of Document” changed to {0} by user {1}  ")),
+                FormatString = new StringValueWrapper("The field “Type of Document” changed to {0} by user {1}  "),
                 Values = (new CustomList<IValueWrapper<string>>()
                 {
                     item.Value.NewValue, item.Value.ResponsibleUser

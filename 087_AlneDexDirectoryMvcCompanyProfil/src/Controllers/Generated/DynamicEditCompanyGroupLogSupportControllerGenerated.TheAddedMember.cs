@@ -129,9 +129,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _.Cells = new MVCViewTableCellCollection();
             // Each cell is built with the row itself as parent, before being added to Cells.
             __ = InitializeChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowCell1Element(_, item, rowIdxRepeaterChanges);
-            ((CustomList<MVCViewTableCell>)_.Cells).Add(__);
+            _.Cells.Add(__);
             ___ = InitializeChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowCell2Element(_, item, rowIdxRepeaterChanges);
-            ((CustomList<MVCViewTableCell>)_.Cells).Add(___);
+            _.Cells.Add(___);
             return fdsChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowElement;
         }
         /// <summary>
@@ -148,7 +148,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _ = fdsChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowCell1Element;
             _.ChildElements = new MVCViewElementCollection<MVCViewElement>();
             __ = InitializeChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowCell1ImgChangeElement(_, item, rowIdxRepeaterChanges);
-            ((CustomList<MVCViewElement>)_.ChildElements).Add(__);
+            _.ChildElements.Add(__);
             return fdsChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowCell1Element;
         }
         /// <summary>
@@ -182,9 +182,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             _ = fdsChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowCell2Element;
             _.ChildElements = new MVCViewElementCollection<MVCViewElement>();
             __ = InitializeTheRemovedMemberElement(_, item, rowIdxRepeaterChanges);
-            ((CustomList<MVCViewElement>)_.ChildElements).Add(__);
+            _.ChildElements.Add(__);
             ___ = InitializeRemovedMemberRegistrationDateTimeBoxElement(_, item, rowIdxRepeaterChanges);
-            ((CustomList<MVCViewElement>)_.ChildElements).Add(___);
+            _.ChildElements.Add(___);
             return fdsChangesP2GenTableChangesRepeaterChangesRemovedMemberRemovedMemberRowCell2Element;
         }
     }

@@ -102,12 +102,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Controller = this,
                 Id = string.Format("dtmbChangedLegalNameRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
                 Name = string.Format("dtmbChangedLegalNameRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
-                ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime,
+                ValueNode = () => item.Value.RegistrationDateTime,
                 IsEnabled = false,
                 ParentElement = parent,
                 HelpText = stringValueWrapperTooltip,
                 Title = stringValueWrapperTooltip,
-                Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,
+                Value = item.HasValue ? item.Value.RegistrationDateTime : null,
                 TimeZoneCode = Model.TimeZoneCode,
                 Pattern = MVCViewDateBox.DatePattern.EEE_dd_MMM_YYYY_HH_mm
             };
@@ -124,12 +124,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             && !ReferenceEquals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime, null)
             && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime.IsEnabled)
             {
-                MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime);
+                MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.RegistrationDateTime);
                 // The "_txt_{0}" suffix keeps the node name apart from the box's own Name. The row
                 // index keeps it unique across repeater rows. For example, row 3 gives
                 // dtmbChangedLegalNameRegistrationDateTimeBox_txt_3.
                 nodeIdentifier.Name = string.Format("dtmbChangedLegalNameRegistrationDateTimeBox_txt_{0}", rowIdxRepeaterChanges);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime.NodeId = nodeIdentifier;
+                item.Value.RegistrationDateTime.NodeId = nodeIdentifier;
             }
             return dtmbChangedLegalNameRegistrationDateTimeBox;
         }

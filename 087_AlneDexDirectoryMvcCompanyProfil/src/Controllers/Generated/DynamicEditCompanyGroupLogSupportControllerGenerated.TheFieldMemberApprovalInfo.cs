@@ -147,7 +147,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // is present and enabled. Otherwise the node keeps whatever id it already had.
             if (item.HasValue && !object.ReferenceEquals(item.Value.RegistrationDateTime, null) && item.Value.RegistrationDateTime.IsEnabled)
             {
-                MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier((INode)item.Value.RegistrationDateTime);
+                MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.RegistrationDateTime);
                 // The "_txt_" name is separate from the box's own Name and is suffixed with the
                 // row index, so each repeated row's node resolves to its own input.
                 nodeId.Name = string.Format("dtmbChangedMemberApprovalInfoRegistrationDateTimeBox_txt_{0}", rowIdxRepeaterChanges);

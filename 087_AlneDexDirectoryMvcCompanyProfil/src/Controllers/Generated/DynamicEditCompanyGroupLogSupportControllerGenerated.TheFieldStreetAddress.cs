@@ -90,12 +90,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				Controller = this,
 				Id = string.Format("dtmbChangedStreetAddressRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
 				Name = string.Format("dtmbChangedStreetAddressRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
-				ValueNode = () => ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime,
+				ValueNode = () => item.Value.RegistrationDateTime,
 				IsEnabled = false,
 				ParentElement = parent,
 				HelpText = helpTextexpression,
 				Title = helpTextexpression,
-				Value = item.HasValue ? ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 				TimeZoneCode = Model.TimeZoneCode,
 				Pattern = DatePattern.DateMinute
 			};

@@ -68,13 +68,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
                 ValueNode = (() => {
                             // ValueNode and Value read the same RegistrationDateTime; ValueNode is
                             // a deferred read, evaluated when the element asks for it.
-                            return ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)(item.Value)).RegistrationDateTime;
+                            return item.Value.RegistrationDateTime;
                         }), 
                 IsEnabled = false, 
                 ParentElement = parent, 
                 HelpText = stringValueWrapper, 
                 Title = stringValueWrapper, 
-                Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)(item.Value)).RegistrationDateTime, 
+                Value = item.Value.RegistrationDateTime, 
                 TimeZoneCode = Model.TimeZoneCode, 
                 Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateLongFormat};
             // The style is set through AddAttributes after construction, giving the timestamp an

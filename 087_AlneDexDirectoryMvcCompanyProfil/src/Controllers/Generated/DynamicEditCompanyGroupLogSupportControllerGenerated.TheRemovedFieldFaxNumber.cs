@@ -76,12 +76,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					Controller = this,
 					Id = string.Format("dtmbRemovedFaxNumberRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
 					Name = string.Format("dtmbRemovedFaxNumberRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
-					ValueNode = () => (((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value)).RegistrationDateTime,
+					ValueNode = () => item.Value.RegistrationDateTime,
 					IsEnabled = false,
 					ParentElement = parent,
 					HelpText = __helpText14,
 					Title = __helpText14,
-					Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,
+					Value = item.HasValue ? item.Value.RegistrationDateTime : null,
 					TimeZoneCode = (Model.TimeZoneCode),
 					Pattern = MVCViewDateTimeBox.DatePattern.Date,
 				};
@@ -98,12 +98,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// "dtmbRemovedFaxNumberRegistrationDateTimeBox_txt_3".
 				if (item.HasValue && (!ReferenceEquals((((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime), null)) && (((((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime)).IsEnabled))
 				{
-					var nodeIdentifier26 = new MVCViewElementNodeIdentifier((((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime))
+					var nodeIdentifier26 = new MVCViewElementNodeIdentifier((item.Value.RegistrationDateTime))
 					{
 						Name = string.Format("dtmbRemovedFaxNumberRegistrationDateTimeBox_txt_{0}", rowIdxRepeaterChanges),
 					};
 
-					((((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime)).NodeId = nodeIdentifier26;
+					((item.Value.RegistrationDateTime)).NodeId = nodeIdentifier26;
 				}
 
 			}

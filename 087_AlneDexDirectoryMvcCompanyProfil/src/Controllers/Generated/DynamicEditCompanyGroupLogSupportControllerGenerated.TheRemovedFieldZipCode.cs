@@ -96,7 +96,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // it, not when this method runs.
             result.ValueNode = delegate()
 									{
-										return ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime;
+										return item.Value.RegistrationDateTime;
 									};
             // The box is display only; the registration time of a log entry is shown and not
             // edited.
@@ -104,7 +104,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             result.ParentElement = parent;
             result.HelpText = translationHelp_StringValueWrapper;
 			result.Title = translationHelp_StringValueWrapper;
-            result.Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime;
+            result.Value = item.Value.RegistrationDateTime;
             // The time is shown in the model's time zone, so every row on the page uses the same
             // zone.
             result.TimeZoneCode = Model.TimeZoneCode;
@@ -123,13 +123,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // or disabled value keeps whatever id it had.
                 if (((((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime) != null) && (((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime).IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime);
+                    MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(item.Value.RegistrationDateTime);
                     // The "_txt_" part keeps this node name apart from the box's own id and name,
                     // and the row index keeps it unique per repeater row; row 2 gives
                     // "dtmbRemovedZipCodeRegistrationDateTimeBox_txt_2".
                     id.Name = string.Format("dtmbRemovedZipCodeRegistrationDateTimeBox_txt_{0}", rowIdxRepeaterChanges);
 
-                    ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime.NodeId = id;
+                    item.Value.RegistrationDateTime.NodeId = id;
                 }
 			}
 

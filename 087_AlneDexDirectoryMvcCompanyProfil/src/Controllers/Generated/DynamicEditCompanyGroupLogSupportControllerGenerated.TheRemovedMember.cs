@@ -136,12 +136,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				Controller = this, 
 				Id = string.Format("dtmbRemovedMemberRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
 				Name	 = string.Format("dtmbRemovedMemberRegistrationDateTimeBox_{0}", rowIdxRepeaterChanges),
-				ValueNode = () => ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime,			
+				ValueNode = () => item.Value.RegistrationDateTime,			
 				IsEnabled = false,
 				ParentElement = parent, 	
 				HelpText = controlHelp,
 				Title = controlHelp,
-				Value = item.HasValue ? ((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime : null,			
+				Value = item.HasValue ? item.Value.RegistrationDateTime : null,			
 				TimeZoneCode = Model.TimeZoneCode,
 				Pattern = MVCViewDateTimeBox.DatePattern.TimeOnlyShortFormat		
 			};
@@ -159,12 +159,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			if ((item.HasValue) && (((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime != null)
 				 && (((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime.IsEnabled))
 			{
-				var cid = new MVCViewElementNodeIdentifier(((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime);
+				var cid = new MVCViewElementNodeIdentifier(item.Value.RegistrationDateTime);
 				// The node name adds a _txt_ segment to the box name, for example
 				// dtmbRemovedMemberRegistrationDateTimeBox_txt_2 for row 2, so it stays distinct
 				// from the box's own id and name.
 				cid.Name = string.Format(@"dtmbRemovedMemberRegistrationDateTimeBox_txt_{0}", rowIdxRepeaterChanges);
-				((CompanyGroupDetailModelGenerated)item.Value).RegistrationDateTime.NodeId = cid;
+				item.Value.RegistrationDateTime.NodeId = cid;
 			}													
 								
 			return result;

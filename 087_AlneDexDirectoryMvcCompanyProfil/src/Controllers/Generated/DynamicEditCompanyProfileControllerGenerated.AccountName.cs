@@ -55,7 +55,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                         ValueNode = () => Model.CurrentCompany.Value.AccountName,
                         IsEnabled =
                             UserContext.CurrentUserContext.InAnAdministratorMode == (bool?)true ||
-                            (bool)fieldsRepeaterItem.Value.IsEditable.Value.Value,
+                            fieldsRepeaterItem.Value.IsEditable.Value.Value,
                         ParentElement = parent,
                         HelpText = emptyText,
                         Title = emptyText,

@@ -185,7 +185,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             descriptionColumn_tdDescriptionP2Gen_spnDescription.ParentElement = descriptionColumn;
             // Text is null when the contact has no value or its Description has no value. The cast
             // lets both branches of the conditional share the type IValueWrapper<string>.
-            descriptionColumn_tdDescriptionP2Gen_spnDescription.Text = (IValueWrapper<string>)(additionalContactsItem.HasValue && additionalContactsItem.Value.Description.HasValue ? additionalContactsItem.Value.Description : null);
+            descriptionColumn_tdDescriptionP2Gen_spnDescription.Text = additionalContactsItem.HasValue && additionalContactsItem.Value.Description.HasValue ? additionalContactsItem.Value.Description : null;
             // Only a format wrapper gets the data-sentencevalues attribute. Plain text and a null
             // Text skip this block.
             if (descriptionColumn_tdDescriptionP2Gen_spnDescription.Text is StringFormatValueWrapper)
@@ -243,7 +243,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             addressColumn_tdAddressP2Gen_spnAddress.ParentElement = addressColumn;
             // Text is null when the contact has no value or its StreetAddress has no value. The
             // cast gives both branches the type IValueWrapper<string>.
-            addressColumn_tdAddressP2Gen_spnAddress.Text = (IValueWrapper<string>)(additionalContactsItem.HasValue && additionalContactsItem.Value.StreetAddress.HasValue ? additionalContactsItem.Value.StreetAddress : null);
+            addressColumn_tdAddressP2Gen_spnAddress.Text = additionalContactsItem.HasValue && additionalContactsItem.Value.StreetAddress.HasValue ? additionalContactsItem.Value.StreetAddress : null;
             // As with the description, only a format wrapper gets the data-sentencevalues
             // attribute.
             if (addressColumn_tdAddressP2Gen_spnAddress.Text is StringFormatValueWrapper)

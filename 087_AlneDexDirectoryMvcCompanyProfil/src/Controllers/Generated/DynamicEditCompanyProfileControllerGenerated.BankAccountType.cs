@@ -138,7 +138,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 foreach(IValueWrapper<string> sentenceitem in wrapper.Values)
                 {
                     // Keys are always empty; only the order of the values carries meaning.
-                    sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)sentenceitem).HasValue ? sentenceitem.Value : string.Empty});
+                    sentenceValues.Add(new { Key = string.Empty, Value = sentenceitem.HasValue ? sentenceitem.Value : string.Empty});
                 }
                 ret.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }

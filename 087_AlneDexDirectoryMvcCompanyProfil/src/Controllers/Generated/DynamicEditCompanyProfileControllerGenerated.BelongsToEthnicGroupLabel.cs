@@ -39,7 +39,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
       // Bound lazily so the label reads the field's current label node whenever the value is
       // requested.
       result.ValueNode =  
-          delegate() { return ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel; };
+          delegate() { return fieldsRepeaterItem.Value.CurrentFieldLabel; };
       result.ParentElement = parent;
 
       //Set "Element associated with this label" property
@@ -65,9 +65,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
       if (fieldsRepeaterItem.HasValue && ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel != null
 		&& ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.IsEnabled)
       {
-        MVCViewElementNodeIdentifier clientIdentifier = new MVCViewElementNodeIdentifier(((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel);
+        MVCViewElementNodeIdentifier clientIdentifier = new MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel);
         clientIdentifier.Name = string.Format("lblBelongsToEthnicGroupLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-        ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.NodeId = clientIdentifier;      
+        fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = clientIdentifier;      
       }
 
       return result;
@@ -132,11 +132,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
       result.Id = string.Format("rdbgBelongsToEthnicGroup_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
       result.Name = string.Format("rdbgBelongsToEthnicGroup_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
       result.ValueNode = 
-         delegate() { return ((CompanyModelGenerated)Model.CurrentCompany.Value).BelongsToEthnicGroup; };
+         delegate() { return Model.CurrentCompany.Value.BelongsToEthnicGroup; };
       // Administrator mode always enables the buttons; otherwise the field's IsEditable flag
       // decides, read through two levels of Value, so that flag must hold a value whenever the
       // user is not in administrator mode.
-      result.IsEnabled = (UserContext.CurrentUserContext.InAnAdministratorMode == true) ? true : ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).IsEditable.Value.Value;
+      result.IsEnabled = (UserContext.CurrentUserContext.InAnAdministratorMode == true) ? true : fieldsRepeaterItem.Value.IsEditable.Value.Value;
       result.ParentElement = parent;
 
       //Set "Help Text" property for radio button
@@ -188,7 +188,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
       // The boolean creator builds the Yes and No buttons from the company's BelongsToEthnicGroup
       // node, using the given texts with their resource keys for the true and false captions.
       result.ItemCreator = 
-        new MVCViewRadioButtonBooleanCreator(rdbgBelongsToEthnicGroup, ((CompanyModelGenerated)Model.CurrentCompany.Value).BelongsToEthnicGroup
+        new MVCViewRadioButtonBooleanCreator(rdbgBelongsToEthnicGroup, Model.CurrentCompany.Value.BelongsToEthnicGroup
                                                                             , new StringValueWrapper("Yes")
                                                                             , new StringValueWrapper("No"),"Directory.CompanyProfiles.DynamicEditCompanyProfile.rdbgBelongsToEthnicGroup@@TrueText","Directory.CompanyProfiles.DynamicEditCompanyProfile.rdbgBelongsToEthnicGroup@@FalseText");
 
@@ -196,7 +196,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
       if (Model.CurrentCompany.HasValue && ((CompanyModelGenerated)Model.CurrentCompany.Value).BelongsToEthnicGroup != null
 		&& ((CompanyModelGenerated)Model.CurrentCompany.Value).BelongsToEthnicGroup.IsEnabled)
       {
-        MVCViewElementNodeIdentifier clientIdentifier = new MVCViewElementNodeIdentifier(((CompanyModelGenerated)Model.CurrentCompany.Value).BelongsToEthnicGroup);
+        MVCViewElementNodeIdentifier clientIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.BelongsToEthnicGroup);
         clientIdentifier.Name = string.Format("rdbgBelongsToEthnicGroup_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
         clientIdentifier.Label = ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel;
         ((CompanyModelGenerated)Model.CurrentCompany.Value).BelongsToEthnicGroup.NodeId = clientIdentifier;      

@@ -23,7 +23,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             MVCViewLabel element = new MVCViewLabel(null);
             element.Controller = this;
             element.Id = string.Format("lblCompanyCodeLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-            element.ValueNode = () => ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel;
+            element.ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel;
             element.ParentElement = parent;
             // The trailing @@ marks a repeated target; it is not the rendered text box Id, which
             // gets the group and field indexes appended.
@@ -48,7 +48,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             if (fieldsRepeaterItem.HasValue && ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel != null && ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel.IsEnabled) {
                 MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel);
                 nodeId.Name = string.Format("lblCompanyCodeLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel.NodeId = nodeId;
+                fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = nodeId;
             }
             return element;
         }
@@ -96,7 +96,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             if (base.Model.CurrentCompany.HasValue && base.Model.CurrentCompany.Value.Code != null && base.Model.CurrentCompany.Value.Code.IsEnabled) {
                 MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(base.Model.CurrentCompany.Value.Code);
                 nodeId.Name = string.Format("txtCompanyCode_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                nodeId.Label = ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel;
+                nodeId.Label = fieldsRepeaterItem.Value.CurrentFieldLabel;
                 base.Model.CurrentCompany.Value.Code.NodeId = nodeId;
             }
             return element;
@@ -149,7 +149,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             MVCViewLabel element = new MVCViewLabel(null);
             element.Controller = this;
             element.Id = string.Format("lblIncorporationLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-            element.ValueNode = () => ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel;
+            element.ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel;
             element.ParentElement = parent;
             // Points at the incorporation date box template; the label logic below follows the
             // same pattern as the company code label.
@@ -168,7 +168,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             if (fieldsRepeaterItem.HasValue && ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel != null && ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel.IsEnabled) {
                 MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel);
                 nodeId.Name = string.Format("lblIncorporationLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                ((CompanyRegistryFieldModel)fieldsRepeaterItem.Value).CurrentFieldLabel.NodeId = nodeId;
+                fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = nodeId;
             }
             return element;
         }

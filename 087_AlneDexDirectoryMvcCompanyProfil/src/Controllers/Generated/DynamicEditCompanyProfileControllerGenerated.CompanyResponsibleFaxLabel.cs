@@ -55,7 +55,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				{
 					Controller = this, // note: don't use "DynamicEditCompanyProfileId" - there is no need to re-resolve controller object from session
 					Id = String.Format("lblCompanyResponsibleFaxLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater),
-					ValueNode = () => { return ((CompanyRegistryFieldModelValueNode) fieldsRepeaterItem).Value.CurrentFieldLabel; },
+					ValueNode = () => { return fieldsRepeaterItem.Value.CurrentFieldLabel; },
 					ParentElement = parent,
 					AssociatedElementId = "txtCompanyResponsibleFax@@",
 				};

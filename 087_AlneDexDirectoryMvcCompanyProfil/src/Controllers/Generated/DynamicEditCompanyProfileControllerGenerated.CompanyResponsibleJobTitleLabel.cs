@@ -32,7 +32,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// Ids carry the group row index first, then the field row index, so every repeated row
 			// stays unique; field group 2, field 5 gives "lblCompanyResponsibleJobTitleLabel_2_5".
 			viewElement.Id = String.Format("lblCompanyResponsibleJobTitleLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-			viewElement.ValueNode = () => ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel; 
+			viewElement.ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel; 
 			// The "@@" suffix is kept literally here, while the text box id is suffixed with the
 			// group and field row indexes; the association relies on this literal form, so change
 			// both together.
@@ -61,9 +61,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// name find this label; a missing or disabled label gets no node id.
 			if (fieldsRepeaterItem.HasValue && ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel != null && ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.IsEnabled == true)
 			{
-				var nId = new MVCViewElementNodeIdentifier(((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel);
+				var nId = new MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel);
 				nId.Name = string.Format("lblCompanyResponsibleJobTitleLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-				((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.NodeId = nId;
+				fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = nId;
 			}
 			#endregion
 			
@@ -96,7 +96,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			viewElement.Controller = this; 
 			viewElement.Id = String.Format("txtCompanyResponsibleJobTitle_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
 			viewElement.Name = string.Format("txtCompanyResponsibleJobTitle_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-			viewElement.ValueNode = () => ((UserModelGenerated)this.Model.ResponsibleUser.Value).JobTitle; 
+			viewElement.ValueNode = () => this.Model.ResponsibleUser.Value.JobTitle; 
 			// The job title belongs to the responsible user and is shown read-only on the company
 			// form.
 			viewElement.IsEnabled = false;
@@ -108,7 +108,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// Unlike the label, this reads ResponsibleUser.Value without a HasValue check, so a
 			// model without a responsible user reaches the cast here rather than falling back to
 			// null.
-			result.Value = ((UserModelGenerated)this.Model.ResponsibleUser.Value).JobTitle; 
+			result.Value = this.Model.ResponsibleUser.Value.JobTitle; 
 			result.MaxLength = 100; 
 				
 			#region OTHER
@@ -117,7 +117,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// registered when the title is missing or disabled.
 			if (this.Model.ResponsibleUser.HasValue && ((UserModelGenerated)this.Model.ResponsibleUser.Value).JobTitle != null && ((UserModelGenerated)this.Model.ResponsibleUser.Value).JobTitle.IsEnabled == true)
 			{
-			    var nId = new MVCViewElementNodeIdentifier(((UserModelGenerated)this.Model.ResponsibleUser.Value).JobTitle);
+			    var nId = new MVCViewElementNodeIdentifier(this.Model.ResponsibleUser.Value.JobTitle);
 				nId.Name = string.Format("txtCompanyResponsibleJobTitle_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
 				// This reads fieldsRepeaterItem.Value without checking HasValue.
 				nId.Label = ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel;

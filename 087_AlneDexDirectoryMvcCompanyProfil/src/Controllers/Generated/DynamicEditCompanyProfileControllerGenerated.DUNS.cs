@@ -45,7 +45,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ParentElement = parent,
                 HelpText = stringEmpty,
                 Title = stringEmpty,
-                Value = ((CompanyModelGenerated)Model.CurrentCompany.Value).DUNS,
+                Value = Model.CurrentCompany.Value.DUNS,
                 MaxLength = 9
             };
 
@@ -60,15 +60,15 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // back to the company's DUNS. It runs only when the company has a value and the
                 // DUNS node exists and is enabled; otherwise the node keeps whatever identifier it
                 // already had.
-                var nodeId = new MVCViewElementNodeIdentifier(((CompanyModelGenerated)Model.CurrentCompany.Value).DUNS)
+                var nodeId = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.DUNS)
                 {
                     // This name must stay identical to the text box Name above, or the posted
                     // field cannot be matched to the model node.
                     Name = string.Format("txtDUNS_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater),
-                    Label = ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel
+                    Label = fieldsRepeaterItem.Value.CurrentFieldLabel
                 };
 
-                ((CompanyModelGenerated)Model.CurrentCompany.Value).DUNS.NodeId = nodeId;
+                Model.CurrentCompany.Value.DUNS.NodeId = nodeId;
             }
 
             // The text box is returned whether or not the model node was bound, so the row still
@@ -164,7 +164,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("lblFacebookUrlLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater),
-                ValueNode = () => ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel,
+                ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel,
                 ParentElement = parent,
                 AssociatedElementId = "txtFacebookUrl@@"
             };
@@ -201,14 +201,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 // Binds the field's label model node to this label's id, skipped when the repeater
                 // item has no value or the label node is missing or disabled.
-                var nodeId = new MVCViewElementNodeIdentifier(((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel)
+                var nodeId = new MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel)
                 {
                     // Matches the label Id above so the node and the rendered label share the same
                     // name.
                     Name = string.Format("lblFacebookUrlLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater)
                 };
 
-                ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.NodeId = nodeId;
+                fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = nodeId;
             }
 
             return label;

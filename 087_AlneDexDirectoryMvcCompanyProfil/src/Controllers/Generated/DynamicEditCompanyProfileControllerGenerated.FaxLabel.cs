@@ -34,7 +34,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					{
 						values.Add (new {
 							id = string.Empty,
-							value = ((IValueWrapper)arg).HasValue ? arg.Value : string.Empty
+							value = arg.HasValue ? arg.Value : string.Empty
 						});
 					}
 

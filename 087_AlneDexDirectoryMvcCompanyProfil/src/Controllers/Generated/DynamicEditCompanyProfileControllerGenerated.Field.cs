@@ -32,7 +32,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// The table is given exactly one row, and that row exactly one cell; the nesting
 			// exists only to carry the full-width layout.
 			var trRow1 = this.InitializeFieldGroupsRepeaterFieldGroupsRepeaterContentFieldsTableRow1Element(e, item, rowIdxFieldGroupsRepeater);
-			e.ChildElements.Add((MVCViewElement)trRow1);
+			e.ChildElements.Add(trRow1);
 			
 			return e;
 		}
@@ -62,7 +62,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			
 			e.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 			var fdsFieldGroupSectionWidget = this.InitializeFieldGroupSectionWidgetElement(e, item, rowIdxFieldGroupsRepeater);
-			e.ChildElements.Add((MVCViewElement)fdsFieldGroupSectionWidget);
+			e.ChildElements.Add(fdsFieldGroupSectionWidget);
 			
 			return e;
 		}
@@ -81,7 +81,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			
 			e.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 			var tblField = this.InitializeFieldElement(e, item, rowIdxFieldGroupsRepeater);
-			e.ChildElements.Add((MVCViewElement)tblField);
+			e.ChildElements.Add(tblField);
 			
 			return e;
 		}
@@ -99,7 +99,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			
 			e.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 			var rptFieldsRepeater = this.InitializeFieldsRepeaterElement(e, item, rowIdxFieldGroupsRepeater);
-			e.ChildElements.Add((MVCViewElement)rptFieldsRepeater);
+			e.ChildElements.Add(rptFieldsRepeater);
 			
 			return e;
 		}

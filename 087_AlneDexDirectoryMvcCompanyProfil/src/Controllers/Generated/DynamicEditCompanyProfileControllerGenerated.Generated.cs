@@ -43,14 +43,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             txtSocialSecurityNumber.Name = string.Format("txtSocialSecurityNumber_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
             // ValueNode is a delegate that reads the company model when invoked, while Value below
             // takes the node once, at build time.
-            txtSocialSecurityNumber.ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CurrentCompany.Value).SocialSecurityNumber;
+            txtSocialSecurityNumber.ValueNode = () => Model.CurrentCompany.Value.SocialSecurityNumber;
             // Admin mode alone enables the box; otherwise the field's own editable flag decides.
             // Equals against true counts any value other than a boxed true as not-admin.
             txtSocialSecurityNumber.IsEnabled = Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) || fieldsRepeaterItem.Value.IsEditable.Value.Value;
             txtSocialSecurityNumber.ParentElement = parent;
             txtSocialSecurityNumber.HelpText = defaultExpression;
             txtSocialSecurityNumber.Title = defaultExpression;
-            txtSocialSecurityNumber.Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CurrentCompany.Value).SocialSecurityNumber;
+            txtSocialSecurityNumber.Value = Model.CurrentCompany.Value.SocialSecurityNumber;
             // Input is limited to 50 characters.
             txtSocialSecurityNumber.MaxLength = 50;
 
@@ -59,14 +59,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 // The model node is only linked when a company is loaded and its social security
                 // number node exists and is enabled. Otherwise NodeId is left untouched.
-                MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CurrentCompany.Value).SocialSecurityNumber);
+                MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.SocialSecurityNumber);
                 // Same format as the box's Name, so the node and the input share one key per row.
                 nodeIdentifier.Name = string.Format("txtSocialSecurityNumber_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
                 // The node takes the field's current label, so this input is tied to the label the
                 // registry field defines.
-                nodeIdentifier.Label = ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel;
+                nodeIdentifier.Label = fieldsRepeaterItem.Value.CurrentFieldLabel;
 
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)Model.CurrentCompany.Value).SocialSecurityNumber.NodeId = nodeIdentifier;
+                Model.CurrentCompany.Value.SocialSecurityNumber.NodeId = nodeIdentifier;
             }
             return txtSocialSecurityNumber;
         }
@@ -140,7 +140,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             MVCViewLabel registerNumberLabelElement = new MVCViewLabel(null);
             registerNumberLabelElement.Controller = this;
             registerNumberLabelElement.Id = string.Format("lblRegisterNumberLabel_{0}_{1}",rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-            registerNumberLabelElement.ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel;
+            registerNumberLabelElement.ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel;
             registerNumberLabelElement.ParentElement = parent;
             registerNumberLabelElement.AssociatedElementId = "txtRegisterNumber@@";
             // Text stays null when the repeater item or its label has no value, so no label text

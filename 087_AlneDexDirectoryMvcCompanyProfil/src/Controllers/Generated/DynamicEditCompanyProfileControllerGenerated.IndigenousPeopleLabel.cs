@@ -88,7 +88,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Administrator mode enables the box whatever the field says; otherwise IsEditable is
             // unwrapped three levels and cast to bool, so a missing editable flag on a non-admin
             // request throws rather than defaulting to read-only.
-            result.IsEnabled = ((UserContext.CurrentUserContext.InAnAdministratorMode == true) || ((bool)fieldsRepeaterItem.Value.IsEditable.Value.Value));
+            result.IsEnabled = ((UserContext.CurrentUserContext.InAnAdministratorMode == true) || fieldsRepeaterItem.Value.IsEditable.Value.Value);
             result.ParentElement = parent;
             result.HelpText = helpText;
             result.Title = helpText;

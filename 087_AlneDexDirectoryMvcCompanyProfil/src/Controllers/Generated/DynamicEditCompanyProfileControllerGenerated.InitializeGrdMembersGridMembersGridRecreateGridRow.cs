@@ -67,7 +67,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // equals this member's CompanyCode value. When nothing is selected, every box renders
             // unchecked. The item's Value is cast to the generated result set model to reach
             // CompanyCode.
-            chkCheck.IsChecked = Model.SelectedMembers.HasValue && Model.SelectedMembers.Value.Any(obj => obj.Value.Equals(((AlneDex.Mvc.Community.Companies.Models.Generated.GetCompaniesFromCompanyGroupByIdQueryResultSetModelGenerated)(membersGridItem.Value)).CompanyCode.Value));
+            chkCheck.IsChecked = Model.SelectedMembers.HasValue && Model.SelectedMembers.Value.Any(obj => obj.Value.Equals(membersGridItem.Value.CompanyCode.Value));
             chkCheck.Controller = this;
             tdCheck.Elements.Add(chkCheck);
             
@@ -79,7 +79,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // This hidden field holds the CompanyCode, the same key the checkbox state is compared
             // against. A row and its selection state are matched by company code, not by row
             // position.
-            tdCheck_chkCheck_hdfRowValue.Value = ((AlneDex.Mvc.Community.Companies.Models.Generated.GetCompaniesFromCompanyGroupByIdQueryResultSetModelGenerated)(membersGridItem.Value)).CompanyCode;
+            tdCheck_chkCheck_hdfRowValue.Value = membersGridItem.Value.CompanyCode;
             tdCheck_chkCheck_hdfRowValue.Controller = this;
             tdCheck.Elements.Add(tdCheck_chkCheck_hdfRowValue);
             

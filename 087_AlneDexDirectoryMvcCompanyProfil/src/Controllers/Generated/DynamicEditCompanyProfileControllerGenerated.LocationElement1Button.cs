@@ -125,7 +125,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                 // ContactModelGenerated.
                                 Name = "rootCode",
 
-                                Value = ((ContactModelGenerated)this.Model.CurrentCompany.Value.Contact.Value).CountryCode
+                                Value = this.Model.CurrentCompany.Value.Contact.Value.CountryCode
                             }
                         },
 

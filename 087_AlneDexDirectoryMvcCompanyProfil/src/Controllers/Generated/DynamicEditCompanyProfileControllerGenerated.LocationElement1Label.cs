@@ -43,10 +43,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             ((MVCViewSpan)val2).Text = (IValueWrapper<string>)((((ValueNodeBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModel, INode>)fieldsRepeaterItem).HasValue && ((ValueNodeBase<string, INode>)((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)((ValueNodeBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModel, INode>)fieldsRepeaterItem).Value).CurrentFieldLabel).HasValue) ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)((ValueNodeBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModel, INode>)fieldsRepeaterItem).Value).CurrentFieldLabel : null);
             // Only a format-string text gets its values copied into the data-sentencevalues
             // attribute; plain text adds no attribute.
-            if (((MVCViewSpan)val2).Text is StringFormatValueWrapper)
+            if (val2.Text is StringFormatValueWrapper)
             {
                 List<object> list = new List<object>();
-                StringFormatValueWrapper val3 = ((MVCViewSpan)val2).Text as StringFormatValueWrapper;
+                StringFormatValueWrapper val3 = val2.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> value in val3.Values)
                 {
                     // A value that is missing is written as an empty string rather than skipped,
@@ -62,7 +62,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                         Value = string.Empty
                     });
                 }
-                ((MVCViewElement)val2).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(list);
+                val2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(list);
             }
             // The label node is assigned an identifier only when the field item has a value and
             // its CurrentFieldLabel exists and is enabled; otherwise any existing NodeId is left
@@ -94,16 +94,16 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Children are added in this order: lookup, span, line break, span. Reordering the
             // calls changes their order in ChildElements.
             MVCViewLookup i_MVCViewLookup = InitializeLocationElement1Element(val, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((CustomList<MVCViewElement>)(object)((MVCViewCompositeElement<MVCViewElement>)val).ChildElements).Add((MVCViewElement)(object)i_MVCViewLookup);
+            ((CustomList<MVCViewElement>)(object)val.ChildElements).Add((MVCViewElement)(object)i_MVCViewLookup);
 
             MVCViewSpan i_MVCViewSpan = InitializeLocationElement2Element(val, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((CustomList<MVCViewElement>)(object)((MVCViewCompositeElement<MVCViewElement>)val).ChildElements).Add((MVCViewElement)(object)i_MVCViewSpan);
+            ((CustomList<MVCViewElement>)(object)val.ChildElements).Add((MVCViewElement)(object)i_MVCViewSpan);
 
             MVCViewBreakline i_MVCViewBreakline = InitializeLocationElement3brElement(val, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((CustomList<MVCViewElement>)(object)((MVCViewCompositeElement<MVCViewElement>)val).ChildElements).Add((MVCViewElement)(object)i_MVCViewBreakline);
+            ((CustomList<MVCViewElement>)(object)val.ChildElements).Add((MVCViewElement)(object)i_MVCViewBreakline);
 
             MVCViewSpan i_MVCViewSpan2 = InitializeLocationElement3Element(val, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((CustomList<MVCViewElement>)(object)((MVCViewCompositeElement<MVCViewElement>)val).ChildElements).Add((MVCViewElement)(object)i_MVCViewSpan2);
+            ((CustomList<MVCViewElement>)(object)val.ChildElements).Add((MVCViewElement)(object)i_MVCViewSpan2);
 
             return val;
         }

@@ -117,7 +117,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             };
             // The text stays null when the suggestion item or its code has no value, so the span
             // renders empty instead of throwing.
-            result.Text = (IValueWrapper<System.String>)(categoryAutoCompleteItem.HasValue && categoryAutoCompleteItem.Value.Code.HasValue ? categoryAutoCompleteItem.Value.Code : null);
+            result.Text = categoryAutoCompleteItem.HasValue && categoryAutoCompleteItem.Value.Code.HasValue ? categoryAutoCompleteItem.Value.Code : null;
             // Initialize attribute data 'data-...'.
             if (result.Text is StringFormatValueWrapper)
             {
@@ -181,7 +181,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             };
             // As with the code span, the text stays null when the item or its description has no
             // value.
-            result.Text = (IValueWrapper<System.String>)(categoryAutoCompleteItem.HasValue && categoryAutoCompleteItem.Value.Description.HasValue ? categoryAutoCompleteItem.Value.Description : null);
+            result.Text = categoryAutoCompleteItem.HasValue && categoryAutoCompleteItem.Value.Description.HasValue ? categoryAutoCompleteItem.Value.Description : null;
             // Initialize attribute data 'data-...'.
             if (result.Text is StringFormatValueWrapper)
             {

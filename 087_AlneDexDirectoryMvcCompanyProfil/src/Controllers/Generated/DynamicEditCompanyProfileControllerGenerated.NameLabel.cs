@@ -20,7 +20,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Ids are built from the group index then the field index, so each label stays unique
             // across nested repeater rows, e.g. group 2, field 5 gives "lblNameLabel_2_5".
             result.Id = string.Format("lblNameLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-            result.ValueNode = () => ((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).CurrentFieldLabel;
+            result.ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel;
             result.ParentElement = parent;
             // The associated id ends in a placeholder rather than the row indices used by the text
             // box Id, so it does not equal the "txtName_{0}_{1}" id of the box in the same row.
@@ -48,12 +48,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // the block instead of throwing.
             if (fieldsRepeaterItem.HasValue && !object.ReferenceEquals(((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).CurrentFieldLabel, null) && ((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).CurrentFieldLabel.IsEnabled)
             {
-                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier lblElementId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).CurrentFieldLabel);
+                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier lblElementId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel);
                 // This name matches the Id set on the label above; both come from the same format
                 // string and indices, so changing one without the other breaks the link between
                 // the model node and the rendered element.
                 lblElementId.Name = string.Format("lblNameLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                ((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).CurrentFieldLabel.NodeId = lblElementId;
+                fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = lblElementId;
             }
             return result;
         }
@@ -88,18 +88,18 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             result.Name = string.Format("txtName_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
             // The value comes from the model's current company rather than from the repeater item,
             // so every row that builds this box is bound to the same company Name.
-            result.ValueNode = () => ((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(base.Model.CurrentCompany.Value)).Name;
+            result.ValueNode = () => base.Model.CurrentCompany.Value.Name;
             // The box is enabled for any user in administrator mode; otherwise the field's
             // IsEditable flag decides. IsEditable.Value.Value is read without a HasValue check, so
             // this line assumes fieldsRepeaterItem holds a value and its IsEditable is set.
-            result.IsEnabled = global::System.Object.Equals(global::Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) || ((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).IsEditable.Value.Value;
+            result.IsEnabled = global::System.Object.Equals(global::Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext.InAnAdministratorMode, true) || fieldsRepeaterItem.Value.IsEditable.Value.Value;
             result.ParentElement = parent;
             // One empty wrapper instance is shared by HelpText and Title, so both always show the
             // same text.
             result.HelpText = helpText_0;
             result.Title = helpText_0;
             // HTMLInputText
-            result.Value = ((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(base.Model.CurrentCompany.Value)).Name;
+            result.Value = base.Model.CurrentCompany.Value.Name;
             // The 150 character limit applies only to the input element rendered here.
             result.MaxLength = 150;
             // The node id is attached only when a current company exists and its Name node is
@@ -107,7 +107,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // link back to this box.
             if (base.Model.CurrentCompany.HasValue && !object.ReferenceEquals(((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(base.Model.CurrentCompany.Value)).Name, null) && ((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(base.Model.CurrentCompany.Value)).Name.IsEnabled)
             {
-                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier tbxElementId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(base.Model.CurrentCompany.Value)).Name);
+                global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier tbxElementId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.CurrentCompany.Value.Name);
                 tbxElementId.Name = string.Format("txtName_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
                 // The id carries the row's field label as well as the element name, so anything
                 // reporting on the Name node can show the same caption the user sees beside the

@@ -31,7 +31,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Both repeater indices go into the id, group first, so every repeated row gets a
             // distinct id. For example, group 1, field 3 gives "lblPhoneLabel_1_3".
             viewElement.Id = String.Format("lblPhoneLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-            viewElement.ValueNode = () => ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel;
+            viewElement.ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel;
             viewElement.ParentElement = parent;
             viewElement.AssociatedElementId = "txtPhone@@";
             // The label text is null when the repeater item is empty or its label has no value. It
@@ -58,9 +58,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // matches the element id so the label's data node can be traced back to this element.
             if (fieldsRepeaterItem.HasValue && ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel != null && ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.IsEnabled)
             {
-                MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel);
+                MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel);
                 nodeId.Name = String.Format("lblPhoneLabel_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.NodeId = nodeId;
+                fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = nodeId;
             }
             return viewElement;
         }
@@ -100,7 +100,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             viewElement.ValueNode = () => ((ContactModelGenerated)((CompanyModelGenerated)this.Model.CurrentCompany.Value).Contact.Value).PhoneNumber;
             // Administrator mode always enables the box. Otherwise the field's IsEditable flag
             // decides, and that flag is read from the repeater item without a HasValue check.
-            viewElement.IsEnabled = Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) || ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).IsEditable.Value.Value;
+            viewElement.IsEnabled = Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) || fieldsRepeaterItem.Value.IsEditable.Value.Value;
             viewElement.ParentElement = parent;
             // One empty wrapper instance serves as both help text and title.
             viewElement.HelpText = keyWrapper;

@@ -131,7 +131,7 @@ public virtual MVCViewSelect InitializeCompanySizeElement(MVCViewElement parent 
 	// The value node is read lazily through a delegate, so it reflects the current company at
 	// render or bind time, not when this element is built; it casts CurrentCompany.Value without
 	// checking HasValue, unlike the guarded block below.
-	selCompanySize.ValueNode = () => { return ((CompanyModelGenerated)Model.CurrentCompany.Value).CompanySize; };
+	selCompanySize.ValueNode = () => { return Model.CurrentCompany.Value.CompanySize; };
 	// Editability comes from the field registry row, not the company; the nested Value.Value reads
 	// the wrapped bool directly and assumes IsEditable is set.
 	selCompanySize.IsEnabled = fieldsRepeaterItem.Value.IsEditable.Value.Value;
@@ -161,7 +161,7 @@ public virtual MVCViewSelect InitializeCompanySizeElement(MVCViewElement parent 
 	// whatever NodeId it already had.
 	if (Model.CurrentCompany.HasValue && ((CompanyModelGenerated)Model.CurrentCompany.Value).CompanySize != null && ((CompanyModelGenerated)Model.CurrentCompany.Value).CompanySize.IsEnabled)
 	{
-		MVCViewElementNodeIdentifier appNodeIdentifier = new MVCViewElementNodeIdentifier(((CompanyModelGenerated)Model.CurrentCompany.Value).CompanySize);
+		MVCViewElementNodeIdentifier appNodeIdentifier = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.CompanySize);
 		// The identifier name must match the select's Name exactly, including both repeater
 		// indexes, so posted values and errors map back to this node.
 		appNodeIdentifier.Name = string.Format("selCompanySize_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
@@ -169,7 +169,7 @@ public virtual MVCViewSelect InitializeCompanySizeElement(MVCViewElement parent 
 		// The sentence code matches the label's code, so the validation label translates the same
 		// way as the visible label.
 		appNodeIdentifier.SentenceCode = new StringValueWrapper("Directory.CompanyProfiles.DynamicEditCompanyProfile.lblCompanySizeLabel@@");
-		((CompanyModelGenerated)Model.CurrentCompany.Value).CompanySize.NodeId = appNodeIdentifier;
+		Model.CurrentCompany.Value.CompanySize.NodeId = appNodeIdentifier;
 	}
 	return mvcView;
 }

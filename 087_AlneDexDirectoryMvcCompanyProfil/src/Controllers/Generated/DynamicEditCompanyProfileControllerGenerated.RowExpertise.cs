@@ -135,7 +135,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Controller = this,
                 Id = String.Format("lblExpertiseLabel_"+"{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater),
-                ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel,
+                ValueNode = () => fieldsRepeaterItem.Value.CurrentFieldLabel,
                 ParentElement = parent
             };
             //Connect span to associated element
@@ -159,9 +159,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // the same id as the label element.
             if (fieldsRepeaterItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel != default(String) && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.IsEnabled)
             {
-                NodeIdentifier _label_ = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel);
+                NodeIdentifier _label_ = new MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel);
                 _label_.Name = String.Format("lblExpertiseLabel_"+"{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.NodeId = _label_;
+                fieldsRepeaterItem.Value.CurrentFieldLabel.NodeId = _label_;
             }
             return lblExpertiseLabel;
         }//InitializeExpertiseLabelElement

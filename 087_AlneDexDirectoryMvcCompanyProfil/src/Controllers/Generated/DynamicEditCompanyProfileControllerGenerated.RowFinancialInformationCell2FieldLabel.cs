@@ -25,7 +25,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel();
             result.Controller = this;
             result.Id = String.Format("trRowFinancialInformation_{0}_{1}_tdCell2_lblFieldLabel", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-            result.ValueNode = new Func<INode>( () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel);
+            result.ValueNode = new Func<INode>( () => fieldsRepeaterItem.Value.CurrentFieldLabel);
             result.CssClass = "Bold";
             result.ParentElement = parent;
             result.Text = (fieldsRepeaterItem.HasValue && ((@AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.HasValue ? ((@AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel : null);

@@ -38,7 +38,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             MVCViewLabel rowMainSubjectsOfActivityCell2FieldLabel = new MVCViewLabel() 
             {
                 Controller = this, Id = string.Format("trRowMainSubjectsOfActivity_{0}_{1}_tdCell2_lblFieldLabel", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater),
-                ValueNode = () => { return ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel; },
+                ValueNode = () => { return fieldsRepeaterItem.Value.CurrentFieldLabel; },
                 CssClass = @"Bold",
                 ParentElement = parent
             };
@@ -49,10 +49,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // When the label is a format string, each of its argument values goes into a
             // data-sentencevalues attribute as JSON. This lets page script rebuild the sentence
             // without another request.
-            if(((MVCViewSpan)rowMainSubjectsOfActivityCell2FieldLabel).Text is StringFormatValueWrapper)
+            if(rowMainSubjectsOfActivityCell2FieldLabel.Text is StringFormatValueWrapper)
             {
                 List<object> __bindingPairs__ = new List<object>();
-                var __prop = (((MVCViewSpan)rowMainSubjectsOfActivityCell2FieldLabel).Text as StringFormatValueWrapper);
+                var __prop = (rowMainSubjectsOfActivityCell2FieldLabel.Text as StringFormatValueWrapper);
                 foreach (IValueWrapper<string> val in __prop.Values)
                 {
                     // Each pair's Name is always empty, so the values are matched only by their
@@ -66,7 +66,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // disabled or absent label gets no node id, so it is not bound to this element.
             if ((fieldsRepeaterItem.HasValue && ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel != null) && ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.IsEnabled)
             {
-                MVCViewElementNodeIdentifier __nodeId = new MVCViewElementNodeIdentifier(((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel);
+                MVCViewElementNodeIdentifier __nodeId = new MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel);
                 // This name must equal the label's Id above. The same format and indexes tie the
                 // model node to the rendered element.
                 __nodeId.Name = string.Format("trRowMainSubjectsOfActivity_{0}_{1}_tdCell2_lblFieldLabel", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);                

@@ -43,7 +43,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
             	Controller          = this, 
             	Id                  = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater), 
-            	ValueNode           = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)base.Model.CurrentCompany.Value).PartnerCompanies, 
+            	ValueNode           = () => base.Model.CurrentCompany.Value.PartnerCompanies, 
             	ParentElement       = parent, 
             	HelpText            = potentiallyNotHelpfulComment, 
             	Title               = potentiallyNotHelpfulComment, 
@@ -167,18 +167,18 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // item, so the row index passed in is the item's position in that collection. This
             // line reads CurrentCompany.Value without the HasValue check made below.
             grdPartnersGrid.RowCreator =
-            	new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModel>(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)base.Model.CurrentCompany.Value).PartnerCompanies, rowCreatorFunc);
+            	new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModelValueNode, AlneDex.Mvc.Community.Companies.Models.PartnerCompanyModel>(base.Model.CurrentCompany.Value.PartnerCompanies, rowCreatorFunc);
             // The grid is tied to the PartnerCompanies node only when a current company exists,
             // the node is not null and it is enabled; otherwise NodeId is left as it was and the
             // grid still renders, just without a binding identifier.
             if (base.Model.CurrentCompany.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)base.Model.CurrentCompany.Value).PartnerCompanies, null) && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)base.Model.CurrentCompany.Value).PartnerCompanies.IsEnabled)
             {
-            	var identifier  = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)base.Model.CurrentCompany.Value).PartnerCompanies);
+            	var identifier  = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.CurrentCompany.Value.PartnerCompanies);
                 // The identifier name must equal the grid Id, "grdPartnersGrid_{group}_{field}",
                 // so posted values can be matched back to this node; changing one format without
                 // the other breaks binding.
                 identifier.Name = string.Format("grdPartnersGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)base.Model.CurrentCompany.Value).PartnerCompanies.NodeId = identifier;
+                base.Model.CurrentCompany.Value.PartnerCompanies.NodeId = identifier;
             }
             return grdPartnersGrid;
         }
@@ -189,7 +189,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             		{
             			Controller       = this, 
             			Id               = string.Format("spnNameColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid),
-            			ValueNode        = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerName, 
+            			ValueNode        = () => partnersGridItem.Value.PartnerName, 
             			ParentElement    = nameColColumn,
             		};
             // Text is set only when the partner item and its PartnerName both have values;
@@ -214,10 +214,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // rule as the grid itself.
             if (partnersGridItem.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerName, null) && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerName.IsEnabled)
             {
-            	var identifier  = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerName);
+            	var identifier  = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(partnersGridItem.Value.PartnerName);
                 // The identifier name repeats the span Id format, so both must change together.
                 identifier.Name = string.Format("spnNameColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerName.NodeId = identifier;
+                partnersGridItem.Value.PartnerName.NodeId = identifier;
             }
             return retVal;            
         }

@@ -50,7 +50,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 	            Id = string.Format(string.Format("grdRelatedDocumentsGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_chkCheck_{0}", rowIdxRelatedDocumentsGrid), 
 	            IsVisible = BooleanValueWrapper.TRUE,
 	            Name = string.Format("grdRelatedDocumentsGrid_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater) + "_chkCheck",
-	            IsChecked = (bool)(Model.SelectedDocs.HasValue && Model.SelectedDocs.Value.Any(obj => obj.Value.Equals(relatedDocumentsGridItem.Value.Id.Value))),
+	            IsChecked = Model.SelectedDocs.HasValue && Model.SelectedDocs.Value.Any(obj => obj.Value.Equals(relatedDocumentsGridItem.Value.Id.Value)),
 	            Controller = this
 	        };
 	        tdCheck.Elements.Add(chkCheck);

@@ -32,7 +32,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			}
 
 
-			return (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox)twitterUrlLocal;
+			return twitterUrlLocal;
 		}
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			var rowTwitterUrlCell3Local = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell() { Controller = this, Id = string.Format("trRowTwitterUrl_{0}_{1}_tdCell3", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater), CssClass = "Validation", ParentElement = parent };
 
 
-			return (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell)rowTwitterUrlCell3Local;
+			return rowTwitterUrlCell3Local;
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			var rowNotificationsEmailAddressCell3Local = InitializeRowNotificationsEmailAddressCell3Element(rowNotificationsEmailAddressLocal, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 			rowNotificationsEmailAddressLocal.Cells.Add(rowNotificationsEmailAddressCell3Local);
 			#endregion
-			return (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow)rowNotificationsEmailAddressLocal;
+			return rowNotificationsEmailAddressLocal;
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			var notificationsEmailAddressLabelLocal = InitializeNotificationsEmailAddressLabelElement(rowNotificationsEmailAddressCellLabelLocal, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 			rowNotificationsEmailAddressCellLabelLocal.ChildElements.Add(notificationsEmailAddressLabelLocal);
 			#endregion
-			return (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell)rowNotificationsEmailAddressCellLabelLocal;
+			return rowNotificationsEmailAddressCellLabelLocal;
 		}
 
 		public virtual global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel InitializeNotificationsEmailAddressLabelElement(global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, global::AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldModelValueNode fieldsRepeaterItem, int rowIdxFieldsRepeater, global::AlneDex.Mvc.Community.Companies.Models.CompanyRegistryFieldGroupModelValueNode item, int rowIdxFieldGroupsRepeater)
@@ -89,7 +89,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				// Text falls back to null when the repeater item or its label has no value, so the
 				// label renders no text rather than throwing.
-				notificationsEmailAddressLabelLocal.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.String>)(fieldsRepeaterItem.HasValue && fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel : null);
+				notificationsEmailAddressLabelLocal.Text = fieldsRepeaterItem.HasValue && fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel : null;
 				// When the label is a format string, its argument values are serialised into a
 				// data-sentencevalues attribute so the client can rebuild the sentence.
 				if (notificationsEmailAddressLabelLocal.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
@@ -131,7 +131,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			var notificationsEmailAddressLocal = InitializeNotificationsEmailAddressElement(rowNotificationsEmailAddressCell2Local, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
 			rowNotificationsEmailAddressCell2Local.ChildElements.Add(notificationsEmailAddressLocal);
 			#endregion
-			return (global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell)rowNotificationsEmailAddressCell2Local;
+			return rowNotificationsEmailAddressCell2Local;
 		}
 
 	}

@@ -31,13 +31,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // "Community.Companies.PartnerTypeEnum.3" for a type of 3. PartnerType.Value is read
             // here before any HasValue check, so a row without a partner type fails at this point
             // and never reaches the null guard below.
-            var result = new MVCViewSpan("Community.Companies.PartnerTypeEnum" + "." + ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerType.Value.ToString())
+            var result = new MVCViewSpan("Community.Companies.PartnerTypeEnum" + "." + partnersGridItem.Value.PartnerType.Value.ToString())
             {
                 Controller =  this,
                 Id = String.Format(@"spnTypeColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid),
                 ValueNode = () =>
                 {
-                    return ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerType;
+                    return partnersGridItem.Value.PartnerType;
                 },
                 ParentElement = typeColColumn,
             };
@@ -67,11 +67,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // already had.
             if (partnersGridItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerType != null && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerType.IsEnabled)
             {
-                var typespnNodeIdTest = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerType);
+                var typespnNodeIdTest = new MVCViewElementNodeIdentifier(partnersGridItem.Value.PartnerType);
                 // The node name must match the span Id above letter for letter so the field and
                 // its element can be matched; changing one format string means changing both.
                 typespnNodeIdTest.Name = string.Format(@"spnTypeColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerType.NodeId = typespnNodeIdTest;
+                partnersGridItem.Value.PartnerType.NodeId = typespnNodeIdTest;
             }
         
       return result;
@@ -91,7 +91,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Id = String.Format(@"spnIdNumberColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid),
                 ValueNode = () =>
                 {
-                    return ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerIdentificationNumber;
+                    return partnersGridItem.Value.PartnerIdentificationNumber;
                 },
                 ParentElement = idNumberColColumn,
             };
@@ -110,10 +110,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             if (partnersGridItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerIdentificationNumber != null && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerIdentificationNumber.IsEnabled)
             {
-                var partnerIdentificationNumberspnNodeIdTest = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerIdentificationNumber);
+                var partnerIdentificationNumberspnNodeIdTest = new MVCViewElementNodeIdentifier(partnersGridItem.Value.PartnerIdentificationNumber);
                 // This must stay the same as the span Id for the identification number cell.
                 partnerIdentificationNumberspnNodeIdTest.Name = string.Format(@"spnIdNumberColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerIdentificationNumber.NodeId = partnerIdentificationNumberspnNodeIdTest;
+                partnersGridItem.Value.PartnerIdentificationNumber.NodeId = partnerIdentificationNumberspnNodeIdTest;
             }
         
       return result;
@@ -132,7 +132,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Id = String.Format(@"spnContactColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid),
                 ValueNode = () =>
                 {
-                    return ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerContactName;
+                    return partnersGridItem.Value.PartnerContactName;
                 },
                 ParentElement = contactColColumn,
             };
@@ -151,10 +151,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             if (partnersGridItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerContactName != null && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerContactName.IsEnabled)
             {
-                var partnerContactNamespnNodeIdTest = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerContactName);
+                var partnerContactNamespnNodeIdTest = new MVCViewElementNodeIdentifier(partnersGridItem.Value.PartnerContactName);
                 // This must stay the same as the span Id for the contact cell.
                 partnerContactNamespnNodeIdTest.Name = string.Format(@"spnContactColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerContactName.NodeId = partnerContactNamespnNodeIdTest;
+                partnersGridItem.Value.PartnerContactName.NodeId = partnerContactNamespnNodeIdTest;
             }
         
       return result;
@@ -173,7 +173,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Id = String.Format(@"spnExperienceColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid),
                 ValueNode = () =>
                 {
-                    return ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerExperience;
+                    return partnersGridItem.Value.PartnerExperience;
                 },
                 ParentElement = experienceColColumn,
             };
@@ -192,10 +192,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             if (partnersGridItem.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerExperience != null && ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerExperience.IsEnabled)
             {
-                var partnerExperiencespnNodeIdTest = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerExperience);
+                var partnerExperiencespnNodeIdTest = new MVCViewElementNodeIdentifier(partnersGridItem.Value.PartnerExperience);
                 // This must stay the same as the span Id for the experience cell.
                 partnerExperiencespnNodeIdTest.Name = string.Format(@"spnExperienceColSpan_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxPartnersGrid);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.PartnerCompanyModelGenerated)partnersGridItem.Value).PartnerExperience.NodeId = partnerExperiencespnNodeIdTest;
+                partnersGridItem.Value.PartnerExperience.NodeId = partnerExperiencespnNodeIdTest;
             }
         
       return result;

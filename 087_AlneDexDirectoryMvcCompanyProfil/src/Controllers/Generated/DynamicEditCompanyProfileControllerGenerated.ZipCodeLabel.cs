@@ -61,7 +61,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // label node keeps whatever NodeId it had.
             if (fieldsRepeaterItem.HasValue && fieldsRepeaterItem.Value.CurrentFieldLabel != null && fieldsRepeaterItem.Value.CurrentFieldLabel.IsEnabled)
             {
-                MVCViewElementNodeIdentifier elementNodeIdentifier = new MVCViewElementNodeIdentifier((INode) fieldsRepeaterItem.Value.CurrentFieldLabel);
+                MVCViewElementNodeIdentifier elementNodeIdentifier = new MVCViewElementNodeIdentifier(fieldsRepeaterItem.Value.CurrentFieldLabel);
                 // Same pattern as the label Id above, so the node and the rendered label share one
                 // name per group row and field row.
                 elementNodeIdentifier.Name = string.Format("lblZipCodeLabel_{0}_{1}", (object) rowIdxFieldGroupsRepeater, (object) rowIdxFieldsRepeater);
@@ -94,7 +94,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // One empty wrapper serves as both help text and title, so the box shows neither.
             StringValueWrapper help = new StringValueWrapper("");
             var mvcViewTextBox = new MVCViewTextBox("Directory.CompanyProfiles.DynamicEditCompanyProfile.txtZipCode@@");
-            mvcViewTextBox.Controller = (MVCControllerBase) this;
+            mvcViewTextBox.Controller = this;
             mvcViewTextBox.Id = string.Format("txtZipCode_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
             mvcViewTextBox.Name = string.Format("txtZipCode_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
             // ValueNode is a lambda, so the model path is resolved only when it is read, while
@@ -118,7 +118,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // it back to the model node.
             if (this.Model.CurrentCompany.HasValue && this.Model.CurrentCompany.Value.Contact.HasValue && this.Model.CurrentCompany.Value.Contact.Value.ZipCode != null && this.Model.CurrentCompany.Value.Contact.Value.ZipCode.IsEnabled)
             {
-                MVCViewElementNodeIdentifier elementNodeIdentifier = new MVCViewElementNodeIdentifier((INode) this.Model.CurrentCompany.Value.Contact.Value.ZipCode);
+                MVCViewElementNodeIdentifier elementNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.CurrentCompany.Value.Contact.Value.ZipCode);
                 // The name must match the text box Name above so the posted form field and the
                 // model node share one key, e.g. txtZipCode_2_5 for group row 2, field row 5.
                 elementNodeIdentifier.Name = string.Format("txtZipCode_{0}_{1}", (object) rowIdxFieldGroupsRepeater, (object) rowIdxFieldsRepeater);
@@ -157,11 +157,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             mvcViewTableRow.Cells = new MVCViewTableCellCollection();
             // Cells are added in order label, input, validation, and that order is the column
             // order of the row.
-            MVCViewTableCell labelElement = this.InitializeRowPhoneCellLabelElement((MVCViewElement) mvcViewTableRow, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
+            MVCViewTableCell labelElement = this.InitializeRowPhoneCellLabelElement(mvcViewTableRow, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
             mvcViewTableRow.Cells.Add(labelElement);
-            MVCViewTableCell phoneCell2Element = this.InitializeRowPhoneCell2Element((MVCViewElement) mvcViewTableRow, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
+            MVCViewTableCell phoneCell2Element = this.InitializeRowPhoneCell2Element(mvcViewTableRow, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
             mvcViewTableRow.Cells.Add(phoneCell2Element);
-            MVCViewTableCell phoneCell3Element = this.InitializeRowPhoneCell3Element((MVCViewElement) mvcViewTableRow, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
+            MVCViewTableCell phoneCell3Element = this.InitializeRowPhoneCell3Element(mvcViewTableRow, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
             mvcViewTableRow.Cells.Add(phoneCell3Element);
             return mvcViewTableRow;
         }

@@ -153,7 +153,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     {
                         swrValues.Add(new { name = string.Empty, value = (swItem.HasValue) ? swItem.Value : string.Empty });
                     }
-                    ((MVCViewElement)this._btnCancelGen).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(swrValues);
+                    this._btnCancelGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(swrValues);
 				}
 				// Closes the dialog on the client with no postback, so nothing entered is
 				// submitted.

@@ -38,7 +38,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 					_frmMainFormTblFinancialRecordsTable = new MVCViewTable()
 					{
-						Controller = (MVCControllerBase)this,
+						Controller = this,
 						Id = "frmMainForm_tblFinancialRecordsTable",
 						CssClass = "Form",
 						ParentElement = (MVCViewElement)_frmMainForm				}; ;
@@ -73,7 +73,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 					_frmMainFormTblFinancialRecordsTableTrRow0 = new MVCViewTableRow()
 					{
-						Controller = (MVCControllerBase)this,
+						Controller = this,
 						Id = "frmMainForm_tblFinancialRecordsTable_trRow0",
 						ParentElement = (MVCViewElement)_frmMainFormTblFinancialRecordsTable				}; ;
 				
@@ -95,7 +95,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 					_frmMainFormTblFinancialRecordsTableTrRow0TdCell1 = new MVCViewTableCell()
 					{
-						Controller = (MVCControllerBase)this,
+						Controller = this,
 						Id = "frmMainForm_tblFinancialRecordsTable_trRow0_tdCell1",
 						CssClass = "Label",
 						ParentElement = (MVCViewElement)_frmMainFormTblFinancialRecordsTableTrRow0				}; ;
@@ -122,7 +122,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					// NodeId, so the label, the field and the node share one translation key.
 					_lblPriceCurrencyCodeLabel = new MVCViewLabel("Directory.CompanyProfiles.DynamicEditFinancialRecord.selPriceCurrencyCode")
 					{
-						Controller = (MVCControllerBase)this,
+						Controller = this,
 						Id = "lblPriceCurrencyCodeLabel",
 						ParentElement = (MVCViewElement)_frmMainFormTblFinancialRecordsTableTrRow0TdCell1				,AssociatedElementId = "selPriceCurrencyCode"				}; ;
 					
@@ -157,7 +157,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 					_frmMainFormTblFinancialRecordsTableTrRow0TdCell2 = new MVCViewTableCell()
 					{
-						Controller = (MVCControllerBase)this,
+						Controller = this,
 						Id = "frmMainForm_tblFinancialRecordsTable_trRow0_tdCell2",
 						CssClass = "Field",
 						ParentElement = (MVCViewElement)_frmMainFormTblFinancialRecordsTableTrRow0				}; ;
@@ -180,11 +180,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				
 					_selPriceCurrencyCode = new MVCViewSelect("Directory.CompanyProfiles.DynamicEditFinancialRecord.selPriceCurrencyCode")
 					{
-						Controller = (MVCControllerBase)this,
+						Controller = this,
 						Id = "selPriceCurrencyCode",
 						Name = "selPriceCurrencyCode",
 						ValueNode = () => Model.CurrentFinancial.Value.FinancialCurrencyCode,
-						ParentElement = (MVCViewElement)_frmMainFormTblFinancialRecordsTableTrRow0TdCell2,
+						ParentElement = _frmMainFormTblFinancialRecordsTableTrRow0TdCell2,
 						HelpText = tooltip,
 						Title = tooltip			,LoadMSDropdownScript = false
 				,DropDownOrientation = MVCViewEnumDropDownOrientation.Below				};

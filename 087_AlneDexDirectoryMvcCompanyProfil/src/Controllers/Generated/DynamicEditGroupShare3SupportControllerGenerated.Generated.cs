@@ -121,7 +121,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			{
 				// The "_txt_" name gives the date node an identifier that stays unique per
 				// repeater row, so posted or validated values map back to the right change entry.
-				var identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier((Fenlalio.CommonLibrary.MvcLib.TreeModel.INode)item.Value.DecisionDate)
+				var identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.DecisionDate)
 				{
 					Name = string.Format("dtmbDateTimeBoxChangedMemberIsLeader_txt_{0}", rowIdxRepeaterChanges),
 				};

@@ -30,7 +30,7 @@ public abstract partial class DynamicEditGroupShare3SupportControllerGenerated :
 		elem.Name = "dtmbDateTimeBoxAddedGroupMember_" + rowIdxRepeaterChanges;
 		// This is a delegate, so the value node is looked up when the element asks for it, not
 		// only once here.
-		elem.ValueNode = () => { return ((CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate; };
+		elem.ValueNode = () => { return item.Value.DecisionDate; };
 		// The decision date is shown for reading only, so the element is disabled and styled grey
 		// below.
 		elem.IsEnabled = false;
@@ -47,11 +47,11 @@ public abstract partial class DynamicEditGroupShare3SupportControllerGenerated :
 		// enabled. Otherwise the date node keeps whatever NodeId it already had.
 		if (((CompanyGroupMemberApprovalInfoModelValueNode)item).HasValue && !ReferenceEquals(((CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate, null) && ((CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate.IsEnabled)
 		{
-			var nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((CompanyGroupMemberApprovalInfoModelGenerated)(item.Value)).DecisionDate);
+			var nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.DecisionDate);
 			// The "_txt_" part keeps this node name separate from the element id above while using
 			// the same row index.
 			nodeId.Name = ("dtmbDateTimeBoxAddedGroupMember_txt_" + rowIdxRepeaterChanges);
-			((CompanyGroupMemberApprovalInfoModelGenerated)(item.Value)).DecisionDate.NodeId = nodeId;
+			item.Value.DecisionDate.NodeId = nodeId;
 		}
 		return elem;
 	}

@@ -19,7 +19,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual MVCViewTableRow InitializeChangedMemberGroupQuotaRowChangedMemberGroupQuotaElement(MVCViewElement parent, CompanyGroupMemberApprovalInfoModelValueNode item, int rowIdxRepeaterChanges) {
             MVCViewTableRow rpteChangedMemberGroupQuota_trRowChangedMemberGroupQuota = new MVCViewTableRow {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("rpteChangedMemberGroupQuota_trRowChangedMemberGroupQuota_{0}", rowIdxRepeaterChanges),
                 ParentElement = parent
             };
@@ -40,7 +40,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual MVCViewTableCell InitializeChangedMemberGroupQuotaRowChangedMemberGroupQuotaCellChangedMemberGroupQuotaElement(MVCViewElement parent, CompanyGroupMemberApprovalInfoModelValueNode item, int rowIdxRepeaterChanges) {
             MVCViewTableCell rpteChangedMemberGroupQuota_trRowChangedMemberGroupQuota_tdCellChangedMemberGroupQuota = new MVCViewTableCell {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("rpteChangedMemberGroupQuota_trRowChangedMemberGroupQuota_{0}_tdCellChangedMemberGroupQuota", rowIdxRepeaterChanges),
                 ParentElement = parent
             };
@@ -77,7 +77,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             // The trailing @ in this resource key is kept as written; the span and the date box on
             // this screen use keys of the same shape.
             MVCViewSpan rpteChangedMemberGroupQuota_trRowChangedMemberGroupQuota_tdCellChangedMemberGroupQuota_spnSpanChangedMemberGroupQuota = new MVCViewSpan("Directory.CompanyProfiles.DynamicEditGroupShare3.spnSpanChangedMemberGroupQuota@") {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("spnSpanChangedMemberGroupQuota_{0}", rowIdxRepeaterChanges),
                 ParentElement = parent,
                 HelpText = spnSpanChangedMemberGroupQuota_HelpTextTitle_StringValue,
@@ -119,7 +119,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
             StringValueWrapper dtmbDateTimeBoxChangedMemberGroupQuota_HelpTextTitle_StringValue = new StringValueWrapper("");
 
             MVCViewDateTimeBox rpteChangedMemberGroupQuota_trRowChangedMemberGroupQuota_tdCellChangedMemberGroupQuota_dtmbDateTimeBoxChangedMemberGroupQuota = new MVCViewDateTimeBox("Directory.CompanyProfiles.DynamicEditGroupShare3.dtmbDateTimeBoxChangedMemberGroupQuota@") {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("dtmbDateTimeBoxChangedMemberGroupQuota_{0}", rowIdxRepeaterChanges),
                 Name = string.Format("dtmbDateTimeBoxChangedMemberGroupQuota_{0}", rowIdxRepeaterChanges),
                 ValueNode = () => { return item.Value.DecisionDate; },
@@ -155,7 +155,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual MVCViewTableRow InitializeChangedMemberIsLeaderRowChangedMemberIsLeaderElement(MVCViewElement parent, CompanyGroupMemberApprovalInfoModelValueNode item, int rowIdxRepeaterChanges) {
             MVCViewTableRow rpteChangedMemberIsLeader_trRowChangedMemberIsLeader = new MVCViewTableRow {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("rpteChangedMemberIsLeader_trRowChangedMemberIsLeader_{0}", rowIdxRepeaterChanges),
                 ParentElement = parent
             };
@@ -174,7 +174,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
         /// </summary>
         public virtual MVCViewTableCell InitializeChangedMemberIsLeaderRowChangedMemberIsLeaderCellChangedMemberIsLeaderElement(MVCViewElement parent, CompanyGroupMemberApprovalInfoModelValueNode item, int rowIdxRepeaterChanges) {
             MVCViewTableCell rpteChangedMemberIsLeader_trRowChangedMemberIsLeader_tdCellChangedMemberIsLeader = new MVCViewTableCell {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("rpteChangedMemberIsLeader_trRowChangedMemberIsLeader_{0}_tdCellChangedMemberIsLeader", rowIdxRepeaterChanges),
                 ParentElement = parent
             };

@@ -44,7 +44,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 						// GroupShareApprovalInfoHistoryId equals EditingMemberId, for example 42
 						// and 42. Entries of other members still produce a repeater row, but with
 						// no items.
-						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId).Value))
+						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) item.Value.GroupShareApprovalInfoHistoryId).Value))
 						{
 							var changedMemberApprovalStateToConfirmSetRenderButton = new MVCViewRepeaterElementItem
 							(
@@ -81,7 +81,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					}
 					if(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).TargetFieldName.HasValue && System.Object.Equals(( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).TargetFieldName.Value) , ( (AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailFieldTypeDataContract.MemberApprovalState) ) ) && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).NewValue.HasValue && System.Object.Equals(( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).NewValue.Value) , ( ("Pending") ) ) && Model.EditingMemberId.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId.HasValue)
 					{
-						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId).Value))
+						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) item.Value.GroupShareApprovalInfoHistoryId).Value))
 						{
 							var changedMemberApprovalStateToPendingSetRenderButton = new MVCViewRepeaterElementItem
 							(
@@ -100,7 +100,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					// condition reads TargetFieldName.Value without a HasValue check first.
 					if(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).NewValue.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).OldValue.HasValue && System.Object.Equals(( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).TargetFieldName.Value) , ( (AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailFieldTypeDataContract.MemberGroupQuota) ) ) && Model.EditingMemberId.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId.HasValue)
 					{
-						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId).Value))
+						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) item.Value.GroupShareApprovalInfoHistoryId).Value))
 						{
 							var changedMemberGroupQuotaSetRenderButton = new MVCViewRepeaterElementItem
 							(
@@ -118,7 +118,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					// above, differing only in the field type compared.
 					if(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).NewValue.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).OldValue.HasValue && System.Object.Equals(( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).TargetFieldName.Value) , ( (AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailFieldTypeDataContract.MemberIsLeader) ) ) && Model.EditingMemberId.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId.HasValue)
 					{
-						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId).Value))
+						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) item.Value.GroupShareApprovalInfoHistoryId).Value))
 						{
 							var changedMemberIsLeaderSetRenderButton = new MVCViewRepeaterElementItem
 							(
@@ -136,7 +136,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					// and the member match.
 					if(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).TargetFieldName.HasValue && System.Object.Equals(( ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).TargetFieldName.Value) , ( (AlneDex.Services.Community.Contracts.Companies.CompanyGroupDetailFieldTypeDataContract.GroupMember) ) ) && Model.EditingMemberId.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId.HasValue)
 					{
-						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).GroupShareApprovalInfoHistoryId).Value))
+						if(System.Object.Equals(((System.Nullable<System.Int64>) Model.EditingMemberId).Value, ((System.Nullable<System.Int64>) item.Value.GroupShareApprovalInfoHistoryId).Value))
 						{
 							var addedGroupMemberSetRenderButton = new MVCViewRepeaterElementItem
 							(

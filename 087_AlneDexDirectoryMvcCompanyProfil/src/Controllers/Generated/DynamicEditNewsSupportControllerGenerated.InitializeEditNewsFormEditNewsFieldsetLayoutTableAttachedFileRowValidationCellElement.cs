@@ -94,7 +94,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     {
                         valuesList.Add(new { tooltip = string.Empty, text = valueList.HasValue ? valueList.Value : string.Empty });
                     }
-                    ((MVCViewElement)this._btnCancel1Gen).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
+                    this._btnCancel1Gen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
                 }
                 
                 // Cancel only calls window.close in the browser. Nothing is posted back and
@@ -128,7 +128,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     {
                         valuesList.Add(new { tooltip = string.Empty, text = valueList.HasValue ? valueList.Value : string.Empty });
                     }
-                    ((MVCViewElement)this._btnSave2Gen).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
+                    this._btnSave2Gen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(valuesList);
                 }
                 
                 // With BypassFormSubmit false, the form contents are posted to the SaveNews action

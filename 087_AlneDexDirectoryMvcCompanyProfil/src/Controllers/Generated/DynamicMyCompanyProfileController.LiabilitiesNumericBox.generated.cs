@@ -63,7 +63,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// The node identifier is attached only when a value is present, the figure is non-null
 			// and its own IsEnabled flag is true; a disabled figure keeps whatever NodeId it
 			// already had, even though the box itself is always read-only.
-			if(financialInformationItem.HasValue && ((object)financialInformationItem.Value.Liabilities != null) && (financialInformationItem.Value.Liabilities.IsEnabled == true))
+			if(financialInformationItem.HasValue && (financialInformationItem.Value.Liabilities != null) && (financialInformationItem.Value.Liabilities.IsEnabled == true))
 			{
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier newId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(financialInformationItem.Value.Liabilities);
 				// The identifier name must match the box Id and Name exactly, so the data node can
@@ -118,7 +118,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			result.CurrencyCode = financialInformationItem.Value.FinancialCurrencyCode;
 			// Same rule as for liabilities: the node is linked to the box only when the figure
 			// exists and is enabled.
-			if(financialInformationItem.HasValue && ((object)financialInformationItem.Value.NetIncome != null) && (financialInformationItem.Value.NetIncome.IsEnabled == true))
+			if(financialInformationItem.HasValue && (financialInformationItem.Value.NetIncome != null) && (financialInformationItem.Value.NetIncome.IsEnabled == true))
 			{
 				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier newId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(financialInformationItem.Value.NetIncome);
 				// Kept identical to the box Id, for example "cbxNetIncomeNumericBox_0_3_2" for

@@ -42,7 +42,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 _frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCellFldrSubMenu.CssClass = "PageSubMenuLinks";
                 // The parent cell field is read as it stands; this method does not initialize it,
                 // so the cell has to be built before this runs or the folder gets a null parent.
-                _frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCellFldrSubMenu.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell));
+                _frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCellFldrSubMenu.ParentElement = this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell;
                 _frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCellFldrSubMenu.ReleaseName = "Directory";
                 // The translation callback ignores the folder name and returns the Label
                 // unchanged, so the tab captions are the literal Label values below, such as "View
@@ -159,7 +159,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnActivateCompanyButton)).Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
                 this._btnActivateCompanyButton.Id = "ActivateCompanyButton";
                 this._btnActivateCompanyButton.CssClass = "FenlalioGOButton";
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnActivateCompanyButton)).IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<Nullable<bool>>(() => (object.Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) 
+                this._btnActivateCompanyButton.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<Nullable<bool>>(() => (object.Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) 
                                 && !this.Model.CurrentCompany.Value.IsActive.Value.Value));
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnActivateCompanyButton)).ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCellFldrSubMenu));
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnActivateCompanyButton)).HelpText = sentenceCode;
@@ -180,9 +180,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                     Code = string.Empty,
                                     TranslatedText = (_btnActivateCompanyButtonTextNestedValue.HasValue ? _btnActivateCompanyButtonTextNestedValue.Value : string.Empty)});
                     }
-                    ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnActivateCompanyButton)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_btnActivateCompanyButtonTextNestedValues);
+                    this._btnActivateCompanyButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_btnActivateCompanyButtonTextNestedValues);
                 }
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnActivateCompanyButton)).OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementOpenModalDialogBoxTrigger {
+                this._btnActivateCompanyButton.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementOpenModalDialogBoxTrigger {
                             ModalDialogId = "mdboxCompanyActivationDialog"});
             }
         }
@@ -202,7 +202,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnDeactivateCompanyButton)).Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
                 this._btnDeactivateCompanyButton.Id = "DeactivateCompanyButton";
                 this._btnDeactivateCompanyButton.CssClass = "FenlalioGOButton";
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnDeactivateCompanyButton)).IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<Nullable<bool>>(() => (object.Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) 
+                this._btnDeactivateCompanyButton.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<Nullable<bool>>(() => (object.Equals(UserContext.CurrentUserContext.InAnAdministratorMode, true) 
                                 && this.Model.CurrentCompany.Value.IsActive.Value.Value));
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnDeactivateCompanyButton)).ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCellFldrSubMenu));
                 ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnDeactivateCompanyButton)).HelpText = sentenceCode;
@@ -220,9 +220,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                     Code = string.Empty,
                                     TranslatedText = (_btnDeactivateCompanyButtonTextNestedValue.HasValue ? _btnDeactivateCompanyButtonTextNestedValue.Value : string.Empty)});
                     }
-                    ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnDeactivateCompanyButton)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_btnDeactivateCompanyButtonTextNestedValues);
+                    this._btnDeactivateCompanyButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_btnDeactivateCompanyButtonTextNestedValues);
                 }
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._btnDeactivateCompanyButton)).OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementOpenModalDialogBoxTrigger {
+                this._btnDeactivateCompanyButton.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementOpenModalDialogBoxTrigger {
                             ModalDialogId = "mdboxCompanyDeactivationDialog"});
             }
         }

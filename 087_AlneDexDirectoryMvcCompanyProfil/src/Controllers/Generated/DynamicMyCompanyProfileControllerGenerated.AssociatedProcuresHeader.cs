@@ -199,7 +199,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// built against it.
 				if (!ReferenceEquals(Model.AssociatedProcedures, null) && Model.AssociatedProcedures.IsEnabled)
 				{
-					var identifierRptAssociatedProcuresRepeater = new MVCViewElementNodeIdentifier((INode)Model.AssociatedProcedures)
+					var identifierRptAssociatedProcuresRepeater = new MVCViewElementNodeIdentifier(Model.AssociatedProcedures)
 					{
 						Name = @"frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divAssociatedProcuresArea_divAssociatedProcedures_rptAssociatedProcuresRepeater"
 					};

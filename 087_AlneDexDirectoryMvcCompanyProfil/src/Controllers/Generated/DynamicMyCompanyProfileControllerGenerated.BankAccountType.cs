@@ -34,7 +34,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 Id = "spnBankAccountType_" + rowIdxFieldGroupsRepeater + "_" + rowIdxFieldsRepeater,
                 ValueNode = () =>
                 {
-                    return ((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType;
+                    return this.Model.CurrentCompany.Value.AccountType;
                 },
                 ParentElement = parent
             };
@@ -66,9 +66,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // page.
             if (this.Model.CurrentCompany.HasValue && ((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType != null && ((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType.IsEnabled)
             {
-                var eNode = new MVCViewElementNodeIdentifier(((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType);
+                var eNode = new MVCViewElementNodeIdentifier(this.Model.CurrentCompany.Value.AccountType);
                 eNode.Name = "spnBankAccountType_" + rowIdxFieldGroupsRepeater + "_" + rowIdxFieldsRepeater;
-                ((CompanyModelGenerated)this.Model.CurrentCompany.Value).AccountType.NodeId = eNode;
+                this.Model.CurrentCompany.Value.AccountType.NodeId = eNode;
             }
 
             return (spnBankAccountType);
@@ -131,12 +131,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             lblTimeZoneLabel.Text = new StringFormatValueWrapper()
             {
                 FormatString = new StringValueWrapper("{0}: "),
-                Values = new CustomList<IValueWrapper<String>>(new IValueWrapper<String>[] { ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel })
+                Values = new CustomList<IValueWrapper<String>>(new IValueWrapper<String>[] { fieldsRepeaterItem.Value.CurrentFieldLabel })
             };
 
             // Text was set to a format wrapper just above, so this branch always runs. The single
             // sentence value mirrors the one placeholder in "{0}: ".
-            if (((MVCViewSpan)lblTimeZoneLabel).Text is StringFormatValueWrapper)
+            if (lblTimeZoneLabel.Text is StringFormatValueWrapper)
             {
                 var sentenceValues = new List<Object>() {
                             new

@@ -96,7 +96,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 			InitializeBannerImageElement();
 			// An override of InitializeBannerImageElement must leave _imgBannerImage set, because
 			// this line adds whatever the field holds.
-			this._frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow4TdCell2.ChildElements.Add((MVCViewElement)this._imgBannerImage);
+			this._frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow4TdCell2.ChildElements.Add(this._imgBannerImage);
 					}
 			}
 			
@@ -188,7 +188,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 			InitializeBannerButtonsTableElement();
 			// An override of InitializeBannerButtonsTableElement must leave _tblBannerButtonsTable
 			// set before this Add reads it.
-			this._frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow5TdCell2.ChildElements.Add((MVCViewElement)this._tblBannerButtonsTable);
+			this._frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow5TdCell2.ChildElements.Add(this._tblBannerButtonsTable);
 					}
 			}
 			
@@ -212,9 +212,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 					// The buttons row is added before the messages row, which fixes their order in
 					// the table. Both rows are added only when the table is first created.
 					InitializeBannerButtonsTableBannerButtonsRowElement();
-					this._tblBannerButtonsTable.ChildElements.Add((MVCViewElement)this._tblBannerButtonsTableTrBannerButtonsRow);
+					this._tblBannerButtonsTable.ChildElements.Add(this._tblBannerButtonsTableTrBannerButtonsRow);
 					InitializeBannerButtonsTableBannerMessagesRowElement();
-					this._tblBannerButtonsTable.ChildElements.Add((MVCViewElement)this._tblBannerButtonsTableTrBannerMessagesRow);
+					this._tblBannerButtonsTable.ChildElements.Add(this._tblBannerButtonsTableTrBannerMessagesRow);
 				}
 			}
 			

@@ -57,7 +57,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             // The lambda reads the model each time it is called, so it reflects the current
             // CurrentLiabilities node rather than the one captured when the box is built.
-            cbxCurrentLiabilitiesNumericBoxLocalVar.ValueNode = () => ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities;
+            cbxCurrentLiabilitiesNumericBoxLocalVar.ValueNode = () => financialInformationItem.Value.CurrentLiabilities;
 
             // The box is always disabled here, whatever the model node's IsEnabled says; that flag
             // only decides whether a node identifier is attached below.
@@ -72,34 +72,34 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             cbxCurrentLiabilitiesNumericBoxLocalVar.Title = emptyTextWrapper;
 
-            cbxCurrentLiabilitiesNumericBoxLocalVar.Value = ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities;
+            cbxCurrentLiabilitiesNumericBoxLocalVar.Value = financialInformationItem.Value.CurrentLiabilities;
             // MinValue is copied only when the node exists and holds a value, so a missing limit
             // leaves the box's own default in place instead of overwriting it with null.
             if (((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities != null && ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.MinValue != null && ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.MinValue.HasValue)
             {
-                cbxCurrentLiabilitiesNumericBoxLocalVar.MinValue = ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.MinValue;
+                cbxCurrentLiabilitiesNumericBoxLocalVar.MinValue = financialInformationItem.Value.CurrentLiabilities.MinValue;
             }
 
             // Same rule as the minimum: MaxValue is set only when the node exists and holds a
             // value.
             if (((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities != null && ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.MaxValue != null && ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.MaxValue.HasValue)
             {
-                cbxCurrentLiabilitiesNumericBoxLocalVar.MaxValue = ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.MaxValue;
+                cbxCurrentLiabilitiesNumericBoxLocalVar.MaxValue = financialInformationItem.Value.CurrentLiabilities.MaxValue;
             }
 
             // The currency comes from the financial row, not from the liabilities node, so all
             // amounts in one row share one currency.
-            cbxCurrentLiabilitiesNumericBoxLocalVar.CurrencyCode = ((FinancialModelGenerated)financialInformationItem.Value).FinancialCurrencyCode;
+            cbxCurrentLiabilitiesNumericBoxLocalVar.CurrencyCode = financialInformationItem.Value.FinancialCurrencyCode;
             // The node identifier is attached only when the row has a value and the node exists
             // and is enabled; otherwise the model node keeps whatever NodeId it already had.
             if (financialInformationItem.HasValue && ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities != null && ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.IsEnabled)
             {
-                var cbxCurrentLiabilitiesNumericBoxNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities);
+                var cbxCurrentLiabilitiesNumericBoxNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(financialInformationItem.Value.CurrentLiabilities);
                 // Must match the box's Name so the model node and the rendered field are linked by
                 // the same row-indexed key.
                 cbxCurrentLiabilitiesNumericBoxNodeId.Name = string.Format("cbxCurrentLiabilitiesNumericBox_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxFinancialInformation);
 
-                ((FinancialModelGenerated)financialInformationItem.Value).CurrentLiabilities.NodeId = cbxCurrentLiabilitiesNumericBoxNodeId;
+                financialInformationItem.Value.CurrentLiabilities.NodeId = cbxCurrentLiabilitiesNumericBoxNodeId;
             }
 
             return cbxCurrentLiabilitiesNumericBoxLocalVar;
@@ -135,7 +135,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             cbxTotalAssetsNumericBoxLocalVar.Name = string.Format("cbxTotalAssetsNumericBox_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxFinancialInformation);
 
             // Deferred read of the TotalAssets node from the current model.
-            cbxTotalAssetsNumericBoxLocalVar.ValueNode = () => ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets;
+            cbxTotalAssetsNumericBoxLocalVar.ValueNode = () => financialInformationItem.Value.TotalAssets;
 
             // Always read-only, independent of the node's IsEnabled flag.
             cbxTotalAssetsNumericBoxLocalVar.IsEnabled = false;
@@ -148,30 +148,30 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
             cbxTotalAssetsNumericBoxLocalVar.Title = emptyTextWrapper;
 
-            cbxTotalAssetsNumericBoxLocalVar.Value = ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets;
+            cbxTotalAssetsNumericBoxLocalVar.Value = financialInformationItem.Value.TotalAssets;
             // The minimum limit is applied only when present, so a null limit never clears the box
             // default.
             if (((FinancialModelGenerated)financialInformationItem.Value).TotalAssets != null && ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.MinValue != null && ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.MinValue.HasValue)
             {
-                cbxTotalAssetsNumericBoxLocalVar.MinValue = ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.MinValue;
+                cbxTotalAssetsNumericBoxLocalVar.MinValue = financialInformationItem.Value.TotalAssets.MinValue;
             }
 
             // The maximum limit is applied only when present, as with the minimum.
             if (((FinancialModelGenerated)financialInformationItem.Value).TotalAssets != null && ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.MaxValue != null && ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.MaxValue.HasValue)
             {
-                cbxTotalAssetsNumericBoxLocalVar.MaxValue = ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.MaxValue;
+                cbxTotalAssetsNumericBoxLocalVar.MaxValue = financialInformationItem.Value.TotalAssets.MaxValue;
             }
 
             // The currency is shared with the other amounts in the same financial row.
-            cbxTotalAssetsNumericBoxLocalVar.CurrencyCode = ((FinancialModelGenerated)financialInformationItem.Value).FinancialCurrencyCode;
+            cbxTotalAssetsNumericBoxLocalVar.CurrencyCode = financialInformationItem.Value.FinancialCurrencyCode;
             // Links the model node to this field only for enabled nodes on rows that hold a value.
             if (financialInformationItem.HasValue && ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets != null && ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.IsEnabled)
             {
-                var cbxTotalAssetsNumericBoxNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((FinancialModelGenerated)financialInformationItem.Value).TotalAssets);
+                var cbxTotalAssetsNumericBoxNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(financialInformationItem.Value.TotalAssets);
                 // The same name format as Id and Name keeps the node and the field paired.
                 cbxTotalAssetsNumericBoxNodeId.Name = string.Format("cbxTotalAssetsNumericBox_{0}_{1}_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxFinancialInformation);
 
-                ((FinancialModelGenerated)financialInformationItem.Value).TotalAssets.NodeId = cbxTotalAssetsNumericBoxNodeId;
+                financialInformationItem.Value.TotalAssets.NodeId = cbxTotalAssetsNumericBoxNodeId;
             }
 
             return cbxTotalAssetsNumericBoxLocalVar;

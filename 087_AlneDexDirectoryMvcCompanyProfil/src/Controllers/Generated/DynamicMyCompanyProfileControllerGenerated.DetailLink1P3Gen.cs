@@ -114,7 +114,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					Controller = this,
 					Id = @"frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divNewsPerspective_divButtonsDiv",
 					CssClass = @"FenlalioButtonLine",
-					IsVisible = new DelegateValueWrapper<bool?>(() => (bool?)(this.Model.CanChangeProfile.Value.Value)),
+					IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.CanChangeProfile.Value.Value),
 					ParentElement = this._frmMainFormTblFormContainerTrContentRowTdLeftColumnDivNewsPerspective,
 				};
 
@@ -269,7 +269,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             this._frmMainFormTblFormContainerTrContentRowTdLeftColumnDivDocuments  = new MVCViewDiv()
             {
                 Controller = this,
-                Id = @"frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divDocuments",                       IsVisible = new DelegateValueWrapper<bool?>(() => (bool?)(object.Equals(this.Model.CurrentPerspective, DynamicMyCompanyProfilePerspectiveEnum.Documents))),
+                Id = @"frmMainForm_tblFormContainer_trContentRow_tdLeftColumn_divDocuments",                       IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(this.Model.CurrentPerspective, DynamicMyCompanyProfilePerspectiveEnum.Documents)),
                 ParentElement = this._frmMainFormTblFormContainerTrContentRowTdLeftColumn,
             };
 

@@ -63,7 +63,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// string.
 			elem_6.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]
 																{
-																	((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).CurrentFieldLabel
+																	fieldsRepeaterItem.Value.CurrentFieldLabel
 																})
 															};
 			// This test always passes, because the line above assigns a StringFormatValueWrapper.
@@ -226,7 +226,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// Shows the field name followed by ": ". A field with no name gives only ": " in the
 			// text and an empty value in the data attribute.
 			elem_3.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {
-																	((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).FieldName
+																	fieldsRepeaterItem.Value.FieldName
 																})
 															};
 			if(elem_3.Text is StringFormatValueWrapper)

@@ -23,7 +23,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controlViewLabel).ParentElement = parent; 
             // The label reads "{0}: " filled with the field's current label, so a label of
             // "Skills" renders as "Skills: ".
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel control = controlViewLabel;         ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)control).Text= 
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel control = controlViewLabel;         control.Text= 
             new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper()
             {
             FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}: "),
@@ -35,7 +35,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // It records the single "{0}: " argument. A field label without a value becomes an
                 // empty string rather than null, so the attribute still holds one entry.
                 System.Collections.Generic.List<object> nestedWrappers = new System.Collections.Generic.List<object>() { new { Format = string.Empty, Value = fieldsRepeaterItem.Value.CurrentFieldLabel.HasValue ? fieldsRepeaterItem.Value.CurrentFieldLabel.Value.ToString() : string.Empty } };
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)control).Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
+                control.Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
             }
             // The label is handed back unattached. Adding it to the parent's children is left to
             // the caller.
@@ -64,7 +64,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Each format argument is stored with an empty Format. Arguments without a value
                 // are stored as empty strings, so the list has one entry per argument, in order.
                 foreach (var stringFormatValue in stringFormatWrappers.Values) nestedWrappers.Add (new { Format = string.Empty, Value = stringFormatValue.HasValue ? stringFormatValue.Value : string.Empty });
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)control).Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
+                control.Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
             }
             // The expertise node gets an identifier only when a profile exists, its expertise node
             // is not null and the node is enabled. Disabled or absent expertise leaves NodeId as
@@ -100,9 +100,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // Cells are added label first, then value. The order of the Add calls is the column
             // order of the row.
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell controlMVCViewTableCell1 = this.InitializeRowCatalogDocumentCellLabelCatalogElement(control, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell>)(control.Cells)).Add(controlMVCViewTableCell1);
+            control.Cells.Add(controlMVCViewTableCell1);
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell controlMVCViewTableCell2 = this.InitializeRowCatalogDocumentCatalogElement(control, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell>)(control.Cells)).Add(controlMVCViewTableCell2);
+            control.Cells.Add(controlMVCViewTableCell2);
             return control;
         }        
 
@@ -122,7 +122,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // never share children.
             control.ChildElements= new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel controlMVCViewLabel = this.InitializeLabelCatalogElement(control, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(control.ChildElements)).Add(controlMVCViewLabel);
+            control.ChildElements.Add(controlMVCViewLabel);
             return control;
         }        
 
@@ -159,7 +159,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 System.Collections.Generic.List<object> nestedWrappers = new System.Collections.Generic.List<object>();
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatWrappers = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)control.Text;
                 foreach (var stringFormatValue in stringFormatWrappers.Values) nestedWrappers.Add (new { Format = string.Empty, Value = stringFormatValue.HasValue ? stringFormatValue.Value : string.Empty });
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)control).Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
+                control.Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
             }
 
             return control;
@@ -177,7 +177,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell control = controlViewTableCell;
             control.ChildElements= new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink controlMVCViewLink = this.InitializeRowCatalogDocumentCatalogCompanyCatalogDocumentElement(control, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>)(control.ChildElements)).Add(controlMVCViewLink);
+            control.ChildElements.Add(controlMVCViewLink);
             return control;
         }        
 
@@ -214,7 +214,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 System.Collections.Generic.List<object> nestedWrappers = new System.Collections.Generic.List<object>();
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatWrappers = (Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)control.Text;
                 foreach (var stringFormatValue in stringFormatWrappers.Values) nestedWrappers.Add (new { Format = string.Empty, Value = stringFormatValue.HasValue ? stringFormatValue.Value : string.Empty });
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)control).Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
+                control.Attributes["data-sentencevalues"]=Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(nestedWrappers); 
             }
             // The Href is computed once, while the element is built, from the key and name as they
             // are now. Visibility, by contrast, is evaluated later.
@@ -236,11 +236,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // The curriculum row mirrors the catalog row: a label cell, then a value cell, with
             // Ids prefixed "trRowCurriculumDocument".
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell controlMVCViewTableCell1 = this.InitializeRowCurriculumDocumentCellLabelCurriculumElement(control, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell>)(control.Cells)).Add(controlMVCViewTableCell1);
+            control.Cells.Add(controlMVCViewTableCell1);
             // The second curriculum cell is built by a method whose name says Catalog. Its name is
             // kept as it stands, and the cell follows the label cell as the value column.
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell controlMVCViewTableCell2 = this.InitializeRowCurriculumDocumentCatalogElement(control, fieldsRepeaterItem, rowIdxFieldsRepeater, item, rowIdxFieldGroupsRepeater);
-            ((Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell>)(control.Cells)).Add(controlMVCViewTableCell2);
+            control.Cells.Add(controlMVCViewTableCell2);
             return control;
         }        
 	}

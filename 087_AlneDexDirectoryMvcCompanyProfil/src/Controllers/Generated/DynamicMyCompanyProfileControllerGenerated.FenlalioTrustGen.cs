@@ -49,20 +49,20 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Each Initialize call must come before its Add, because the Add reads the field
                 // that the call fills in; reversing them would add null to the column.
                 InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea);
                 // Children are added in this order, and that order is the top-to-bottom order of
                 // the widgets in the right column: trust badge, business indicators, associated
                 // procures, profile completeness, recommendations, news.
                 InitializeMainFormFormContainerContentRowRightColumnBusinessIndicatorsAreaElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsArea);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsArea);
                 InitializeMainFormFormContainerContentRowRightColumnAssociatedProcuresAreaElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivAssociatedProcuresArea);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivAssociatedProcuresArea);
                 InitializeMainFormFormContainerContentRowRightColumnProfileCompletenessAreaElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessArea);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivProfileCompletenessArea);
                 InitializeMainFormFormContainerContentRowRightColumnTopRecommendationsAreaElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivTopRecommendationsArea);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivTopRecommendationsArea);
                 InitializeMainFormFormContainerContentRowRightColumnLatestNewsAreaElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivLatestNewsArea);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumn.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivLatestNewsArea);
             }
             
         }
@@ -82,9 +82,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // CustomList to append.
                 this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeFenlalioTrustGenElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea.ChildElements).Add(this._spnFenlalioTrustGen);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea.ChildElements.Add(this._spnFenlalioTrustGen);
                 InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaFenlalioTrustContainerElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainer);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainer);
             }
             
         }
@@ -134,7 +134,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // styled like the business indicators widget.
                 this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainer = new MVCViewDiv(null)  {Controller = this, Id = "frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divFenlalioTrustArea_divFenlalioTrustContainer", CssClass = "WidgetBorder BusinessIndicators", ParentElement = this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustArea};
                 this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainer.ChildElements = new MVCViewElementCollection<MVCViewElement>();InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaFenlalioTrustContainerFenlalioTrustTableElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainer.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTable);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainer.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTable);
             }
             
         }
@@ -147,9 +147,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The table holds exactly two rows, added in order; Row1 is created in the same
                 // statement as the child collection that it is then added to.
                 this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaFenlalioTrustContainerFenlalioTrustTableRow1Element();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTable.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTable.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1);
                 InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaFenlalioTrustContainerFenlalioTrustTableRow2Element();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTable.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow2);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTable.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow2);
             }
             
         }
@@ -165,9 +165,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Row 1 has a text cell followed by an image cell; swapping these two calls would
                 // swap their columns.
                 InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaFenlalioTrustContainerFenlalioTrustTableRow1Cell1Element();
-                ((CustomList<MVCViewTableCell>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1.Cells).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1.Cells.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1);
                 InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaFenlalioTrustContainerFenlalioTrustTableRow1ImageCellElement();
-                ((CustomList<MVCViewTableCell>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1.Cells).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdImageCell);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1.Cells.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdImageCell);
             }
             
         }
@@ -183,11 +183,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The two title spans sit in the cell with a line break between them, so they show
                 // on separate lines.
                 InitializeTitleSpanGenElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1.ChildElements).Add(this._spnTitleSpanGen);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1.ChildElements.Add(this._spnTitleSpanGen);
                 InitializeMainFormFormContainerContentRowRightColumnFenlalioTrustAreaFenlalioTrustContainerFenlalioTrustTableRow1Cell1Br1Element();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1.ChildElements).Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1BrkBr1);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1BrkBr1);
                 InitializeTitleSpan2GenElement();
-                ((CustomList<MVCViewElement>)this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1.ChildElements).Add(this._spnTitleSpan2Gen);
+                this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivFenlalioTrustAreaDivFenlalioTrustContainerTblFenlalioTrustTableTrRow1TdCell1.ChildElements.Add(this._spnTitleSpan2Gen);
             }
             
         }

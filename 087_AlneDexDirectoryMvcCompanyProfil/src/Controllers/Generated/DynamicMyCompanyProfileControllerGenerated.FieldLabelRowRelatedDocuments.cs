@@ -30,7 +30,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 			// The label is rendered as the current field label followed by ": ", for example
 			// "Email: ".
 			fieldLabelRowRelatedDocumentsVar.Text = new StringFormatValueWrapper {
-				FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)(fieldsRepeaterItem.Value)).CurrentFieldLabel})			}; 
+				FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {fieldsRepeaterItem.Value.CurrentFieldLabel})			}; 
 			// The Text was just set to a StringFormatValueWrapper, so this branch always runs
 			// here. It records the label value as sentence values, using an empty string when the
 			// label has no value.
@@ -172,7 +172,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan documentNameColumnVar = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null) {
 				Controller = this,
 				Id = string.Format("tdColumnDocumentNameP2Gen_{0}_{1}_spnDocumentName_{2}",rowIdxFieldGroupsRepeater,rowIdxFieldsRepeater,rowIdxRelatedDocumentsGrid),
-				ValueNode = () => { return (((Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated.DocumentModelGenerated)(relatedDocumentsGridItem.Value)).Name); },
+				ValueNode = () => { return (relatedDocumentsGridItem.Value.Name); },
 				ParentElement=columnDocumentNameColumn,
 			};
 			// Text is set only when the row has a value and Name has a value; otherwise it is
@@ -199,7 +199,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated {
 					// "tdColumnDocumentNameP2Gen_1_3_spnDocumentName_0".
 					Name=string.Format("tdColumnDocumentNameP2Gen_{0}_{1}_spnDocumentName_{2}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater, rowIdxRelatedDocumentsGrid),
 				};
-				((Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated.DocumentModelGenerated)(relatedDocumentsGridItem.Value)).Name.NodeId = MVCViewElementNodeIdentifierNodeId;
+				relatedDocumentsGridItem.Value.Name.NodeId = MVCViewElementNodeIdentifierNodeId;
 			}
 			return documentNameColumnVar;
 		}

@@ -269,7 +269,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 Id = "btnShowLegalRepresentativeCertificateButton",
                 CssClass = "btn btn-sm btn-main",
-                IsVisible = new DelegateValueWrapper<bool?>(() => { return (bool?)Model.ShouldDisplayRUES.Value; }),
+                IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.ShouldDisplayRUES.Value; }),
                 Controller = this,
                 HelpText = label,
                 Title = label,

@@ -92,12 +92,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					Controller = this, 
 					Id = string.Format("{0}_{1}", "dtbValidToSpan", rowIdxCertificationsGrid), 
 					Name = string.Format("{0}_{1}", "dtbValidToSpan", rowIdxCertificationsGrid), 
-					ValueNode = () => (((CertificationModelGenerated)(item.GetValue())).ValidTo), 
+					ValueNode = () => (item.GetValue().ValidTo), 
 					IsEnabled = false, 
 					ParentElement = validToColColumn, 
 					HelpText = empty, 
 					Title = empty,
-					Value = (((CertificationModelGenerated)(item.GetValue())).ValidTo),
+					Value = (item.GetValue().ValidTo),
 					TimeZoneCode = new StringValueWrapper("UTC"),
 					Pattern = MVCViewDateBox.DatePattern.DateOnly			};
 

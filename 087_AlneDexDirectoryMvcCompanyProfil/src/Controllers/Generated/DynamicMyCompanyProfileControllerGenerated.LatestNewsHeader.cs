@@ -211,7 +211,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				Controller = this,                				
 					Id = string.Format("frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divLatestNewsArea_divLatestNews_rptLatestNews_rpteLatestNewsElements_divLatestNewsHeader_{0}_divLatestNewsBody", rowIdxLatestNews),
 					CssClass = "NewsBody",
-					IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(((global::AlneDex.Mvc.Community.Directory.Models.Generated.NewsModelGenerated)item.Value).Type.Value.Value, CompanyNewsTypeDataContract.QuickPost)),
+					IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(item.Value.Type.Value.Value, CompanyNewsTypeDataContract.QuickPost)),
 					ParentElement = parent,
 				ChildElements = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>(),
 			};

@@ -43,7 +43,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				{
 					Controller = this,
 					Id = string.Format("spnNonCompliancesGridActDateEmptySpan_{0}", rowIdxNonCompliancesGrid),
-					IsVisible = new DelegateValueWrapper<bool?>(() => !((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate.HasValue),
+					IsVisible = new DelegateValueWrapper<bool?>(() => !item.Value.IssueDate.HasValue),
 					ParentElement = nonCompliancesGridActDateColumnColumn,
 					HelpText = new StringValueWrapper("-"),
 					Title = new StringValueWrapper("-"),
@@ -86,14 +86,14 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					Name = string.Format("dtmbNonCompliancesGridActDateBox_{0}", rowIdxNonCompliancesGrid),
 					ValueNode = () =>
 					{
-						return ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate;
+						return item.Value.IssueDate;
 					},
-					IsVisible = new DelegateValueWrapper<bool?>(() => ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate.HasValue),
+					IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.IssueDate.HasValue),
 					IsEnabled = false,
 					ParentElement = nonCompliancesGridActDateColumnColumn,
 					HelpText = new StringValueWrapper(""),
 					Title = new StringValueWrapper(""),
-					Value = item.HasValue ? ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate : null,
+					Value = item.HasValue ? item.Value.IssueDate : null,
 					Pattern = MVCViewDateBox.DatePattern.HH_mm,
 				};
 			
@@ -106,11 +106,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// the node is disabled, and then the node keeps whatever NodeId it had.
 			if (item.HasValue && !object.ReferenceEquals(((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate, null) && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate.IsEnabled)
 			{
-				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate);
+				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.IssueDate);
 				// The "_txt_" infix in this name is distinct from the element's Id and Name, so
 				// the node points at the inner text input and not at the box wrapper.
 				nodeId.Name = string.Format("dtmbNonCompliancesGridActDateBox_txt_{0}", rowIdxNonCompliancesGrid);
-				((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).IssueDate.NodeId = nodeId;
+				item.Value.IssueDate.NodeId = nodeId;
 			}
 			
 			return element;
@@ -130,13 +130,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 					Name = string.Format("dtmbNonCompliancesGridEndDateBox_{0}", rowIdxNonCompliancesGrid),
 					ValueNode = () =>
 					{
-						return ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate;
+						return item.Value.EndDate;
 					},
 					IsEnabled = false,
 					ParentElement = nonCompliancesGridEndDateColumnColumn,
 					HelpText = new StringValueWrapper(""),
 					Title = new StringValueWrapper(""),
-					Value = item.HasValue ? ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate : null,
+					Value = item.HasValue ? item.Value.EndDate : null,
 					Pattern = MVCViewDateBox.DatePattern.HH_mm,
 				};
 			
@@ -146,9 +146,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// "dtmbNonCompliancesGridEndDateBox_txt_{row}" name.
 			if (item.HasValue && !object.ReferenceEquals(((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate, null) && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate.IsEnabled)
 			{
-				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate);
+				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.EndDate);
 				nodeId.Name = string.Format("dtmbNonCompliancesGridEndDateBox_txt_{0}", rowIdxNonCompliancesGrid);
-				((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).EndDate.NodeId = nodeId;
+				item.Value.EndDate.NodeId = nodeId;
 			}
 			
 			return element;
@@ -166,13 +166,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackType");
 			
 			MVCViewSpan element =
-				new MVCViewSpan(item.HasValue ? "Community.Directory.CompanyFeedbackType." + ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type : null)
+				new MVCViewSpan(item.HasValue ? "Community.Directory.CompanyFeedbackType." + item.Value.Type : null)
 				{
 					Controller = this,
 					Id = string.Format("spnNonCompliancesGridTypeSpan_{0}", rowIdxNonCompliancesGrid),
 					ValueNode = () =>
 					{
-						return ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type;
+						return item.Value.Type;
 					},
 					ParentElement = nonCompliancesGridTypeColumnColumn,
 					Text = item.HasValue && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type.HasValue ? ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type : null,
@@ -196,11 +196,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			
 			if (item.HasValue && !object.ReferenceEquals(((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type, null) && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type.IsEnabled)
 			{
-				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type);
+				MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(item.Value.Type);
 				// Unlike the date boxes, the node name here equals the span's own Id with no
 				// "_txt_" part, because a span has no inner input.
 				nodeId.Name = string.Format("spnNonCompliancesGridTypeSpan_{0}", rowIdxNonCompliancesGrid);
-				((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Type.NodeId = nodeId;
+				item.Value.Type.NodeId = nodeId;
 			}
 			
 			return element;

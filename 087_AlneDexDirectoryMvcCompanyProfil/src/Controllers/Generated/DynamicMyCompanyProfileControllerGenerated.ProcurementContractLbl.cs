@@ -39,7 +39,7 @@ var result = new MVCViewLabel(){
 Id = $"lblProcurementContractLbl_{rowIdxNonCompliancesGrid}"};
 // ValueNode is a delegate, so it reads the row's current contract reference each time it is
 // evaluated rather than a value captured now.
-result.ValueNode = (() => ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).ProcurementContractReference);
+result.ValueNode = (() => item.Value.ProcurementContractReference);
 // Visibility is re-evaluated through the delegate, so the label hides whenever the contract
 // reference has no value; unlike the Text line, this does not check item.HasValue first.
 result.IsVisible = new DelegateValueWrapper<bool?>(() => (((ValueNodeBase<string,INode>)((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).ProcurementContractReference).HasValue));
@@ -61,9 +61,9 @@ result.Attributes["data-sentencevalues"] = tmp.SerializeToHtmlAttribute();
 // label id so later input or validation maps back to the right row.
 if (item.HasValue && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).ProcurementContractReference != null && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).ProcurementContractReference.IsEnabled)
 {
-    var identifier = ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).ProcurementContractReference.CreateNodeIdentifier();
+    var identifier = item.Value.ProcurementContractReference.CreateNodeIdentifier();
     identifier.Name = $"lblProcurementContractLbl_{rowIdxNonCompliancesGrid}";
-    ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).ProcurementContractReference.NodeId = identifier;
+    item.Value.ProcurementContractReference.NodeId = identifier;
 }
    
 return result;
@@ -77,7 +77,7 @@ public virtual MVCViewLabel InitializeBuyerNameLblElement(MVCViewElement nonComp
 var result = new MVCViewLabel(){
  Controller = this,
 Id = $"lblBuyerNameLbl_{rowIdxNonCompliancesGrid}"};
-result.ValueNode = (() => ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).CompanyAuthorCode);
+result.ValueNode = (() => item.Value.CompanyAuthorCode);
 result.ParentElement = nonCompliancesGridEntityColumnColumn;
 result.Text = item.HasValue && ((ValueNodeBase<string,INode>)((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).CompanyAuthorCode).HasValue ? ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).CompanyAuthorCode : null;
 if (result.Text is StringFormatValueWrapper) {
@@ -90,9 +90,9 @@ result.Attributes["data-sentencevalues"] = tmp.SerializeToHtmlAttribute();
 }
 if (item.HasValue && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).CompanyAuthorCode != null && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).CompanyAuthorCode.IsEnabled)
 {
-    var identifier = ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).CompanyAuthorCode.CreateNodeIdentifier();
+    var identifier = item.Value.CompanyAuthorCode.CreateNodeIdentifier();
     identifier.Name = $"lblBuyerNameLbl_{rowIdxNonCompliancesGrid}";
-    ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).CompanyAuthorCode.NodeId = identifier;
+    item.Value.CompanyAuthorCode.NodeId = identifier;
 }
    
 return result;
@@ -105,10 +105,10 @@ IncludedScreenCodes.AddIfNew("Community.Directory.CompanyFeedbackState");
 // The span key is built from item.Value before any HasValue check, so this row's state is read
 // even when the row has no value; the key combines the state screen code with the state, e.g.
 // "Community.Directory.CompanyFeedbackState.<state>".
-var result = new MVCViewSpan($"Community.Directory.CompanyFeedbackState.{((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State}") {
+var result = new MVCViewSpan($"Community.Directory.CompanyFeedbackState.{item.Value.State}") {
  Controller = this,
 Id = $"spnNonCompliancesGridStateSpan_{rowIdxNonCompliancesGrid}"};
-result.ValueNode = (() => ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State);
+result.ValueNode = (() => item.Value.State);
 result.ParentElement = nonCompliancesGridStateColumnColumn;
 // Text falls back to null when the row or state is missing, matching the other cells in the row.
 result.Text = item.HasValue && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State.HasValue ? ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State : null;
@@ -122,9 +122,9 @@ result.Attributes["data-sentencevalues"] = tmp.SerializeToHtmlAttribute();
 }
 if (item.HasValue && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State != null && ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State.IsEnabled)
 {
-    var identifier = ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State.CreateNodeIdentifier();
+    var identifier = item.Value.State.CreateNodeIdentifier();
     identifier.Name = $"spnNonCompliancesGridStateSpan_{rowIdxNonCompliancesGrid}";
-    ((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).State.NodeId = identifier;
+    item.Value.State.NodeId = identifier;
 }
    
 return result;
@@ -162,7 +162,7 @@ new MVCViewElementOpenPageInModalDialogBoxTrigger
 ModalDialogId = "CompanyFeedbackReview",DialogHeight = 600,DialogWidth = 800,ScrollBar = false,EscClose = false,ModalClose = true,ShowTitle = true,IframeScrollBar = true, AreaName = "Directory", ControllerName = "CompanyFeedbackReview", ActionName = "View", Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{
             new MVCViewArgument{
  // The row's feedback Id is passed as "id", and isSupportView is always true for links built here.
- Name = "id", Value = (((GetCompanyFeedbacksByCompanyQueryResultSetModelGenerated)item.Value).Id)}, 
+ Name = "id", Value = (item.Value.Id)}, 
   new MVCViewArgument{
  Name = "isSupportView", Value = new BooleanValueWrapper(true)} 
         })});

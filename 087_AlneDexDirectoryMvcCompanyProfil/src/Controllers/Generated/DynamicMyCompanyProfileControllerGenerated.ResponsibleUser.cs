@@ -118,7 +118,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             };
             // The label reads the current field label followed by a colon and a space. For
             // example, "Phone" becomes "Phone: ".
-            lblCompanyResponsiblePhone.Text = (IValueWrapper<string>)new StringFormatValueWrapper()
+            lblCompanyResponsiblePhone.Text = new StringFormatValueWrapper()
             {
 	            FormatString = (IValueWrapper<string>)new StringValueWrapper("{0}: "),
 	            Values = new CustomList<IValueWrapper<string>>((IEnumerable<IValueWrapper<string>>)new IValueWrapper<string>[]

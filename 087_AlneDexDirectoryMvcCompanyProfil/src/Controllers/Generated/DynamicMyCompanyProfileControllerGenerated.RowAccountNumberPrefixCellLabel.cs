@@ -138,11 +138,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             {
                 // The identifier wraps the prefix node itself, and its Name must equal the span's
                 // Id so that the element and its data field can be matched up.
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(base.Model.CurrentCompany.Value)).AccountNumberPrefix);
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.CurrentCompany.Value.AccountNumberPrefix);
                 // This format must stay identical to the span Id above; for group row 2 and field
                 // row 5 both give "spnAccountNumberPrefix_2_5".
                 identifier.Name = string.Format("spnAccountNumberPrefix_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyModelGenerated)(base.Model.CurrentCompany.Value)).AccountNumberPrefix.NodeId = identifier;
+                base.Model.CurrentCompany.Value.AccountNumberPrefix.NodeId = identifier;
             }
             return element;
         }

@@ -57,7 +57,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// The caption is the field's current label followed by a colon and a space, so a
 				// label of "SWIFT" renders as "SWIFT: ". The label comes from the repeater item,
 				// not from the company, so every row shows its own field's caption.
-				viewElement_lblAccountSWIFTLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper{FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}: "), Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new[]{((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel})};
+				viewElement_lblAccountSWIFTLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper{FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}: "), Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new[]{fieldsRepeaterItem.Value.CurrentFieldLabel})};
                 if (viewElement_lblAccountSWIFTLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
                 {
                     // The label's single format argument is sent with an empty Id. A label with no
@@ -173,7 +173,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 viewElement_lblAccountBankCodeLabel.ParentElement = parent;
 				// The caption text comes from the repeater item's current field label, so e.g.
 				// "Bank code" renders as "Bank code: ".
-				viewElement_lblAccountBankCodeLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper{FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}: "), Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new[]{((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel})};
+				viewElement_lblAccountBankCodeLabel.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper{FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}: "), Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(new[]{fieldsRepeaterItem.Value.CurrentFieldLabel})};
                 if (viewElement_lblAccountBankCodeLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
                 {
                     var jsonObj = new List<object>

@@ -93,7 +93,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			// The label reads "<field label>: ", so a field labelled "Company code" shows as
 			// "Company code: ". The label value is wrapped, not copied to a string, so the text
 			// follows the current field label.
-			e.Text = new StringFormatValueWrapper { FormatString = new StringValueWrapper((string)"{0}: "), Values = new CustomList<IValueWrapper<string>>((IEnumerable<IValueWrapper<string>>)new IValueWrapper<string>[] { fieldsRepeaterItem.Value.CurrentFieldLabel }) };
+			e.Text = new StringFormatValueWrapper { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>((IEnumerable<IValueWrapper<string>>)new IValueWrapper<string>[] { fieldsRepeaterItem.Value.CurrentFieldLabel }) };
 			// The test always passes here, since Text was just set to a StringFormatValueWrapper;
 			// the block mirrors the general form used for spans.
 			if (e.Text is StringFormatValueWrapper)
@@ -226,7 +226,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 			MVCViewLabel e = template;
 			// The label reads "<field label>: ", so a field labelled "Incorporation date" shows as
 			// "Incorporation date: ".
-			e.Text = new StringFormatValueWrapper { FormatString = new StringValueWrapper((string)"{0}: "), Values = new CustomList<IValueWrapper<string>>((IEnumerable<IValueWrapper<string>>)new IValueWrapper<string>[] { fieldsRepeaterItem.Value.CurrentFieldLabel }) };
+			e.Text = new StringFormatValueWrapper { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>((IEnumerable<IValueWrapper<string>>)new IValueWrapper<string>[] { fieldsRepeaterItem.Value.CurrentFieldLabel }) };
 			if (e.Text is StringFormatValueWrapper)
 			{
 				// One entry for the single format value, with an empty string when the field label

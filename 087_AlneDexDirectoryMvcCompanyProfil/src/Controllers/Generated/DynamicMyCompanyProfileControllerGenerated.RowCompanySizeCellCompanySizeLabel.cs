@@ -97,7 +97,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             CompanySizeElement.Id = string.Format("spnCompanySize_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
             // The value node is read through a delegate, so it resolves against whatever
             // Model.CurrentCompany holds when it is called, not when the element is built.
-            CompanySizeElement.ValueNode = (() => { return ((CompanyModelGenerated)Model.CurrentCompany.Value).CompanySize; });
+            CompanySizeElement.ValueNode = (() => { return Model.CurrentCompany.Value.CompanySize; });
             CompanySizeElement.ParentElement = parent;
             // Text stays null unless there is a current company with a size set. The span then
             // gets no value text even though it was built.
@@ -121,7 +121,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The node gets an identifier named exactly like the span's Id, so the data node
                 // and the rendered element can be matched up. Only enabled nodes are linked; a
                 // null or disabled CompanySize leaves NodeId as it was.
-                var treeModelElement = new MVCViewElementNodeIdentifier(((INode)Model.CurrentCompany.Value.CompanySize));
+                var treeModelElement = new MVCViewElementNodeIdentifier(Model.CurrentCompany.Value.CompanySize);
                 // Keep this format in step with the Id set above. If the two drift apart, the node
                 // points at an element id that is not on the page.
                 treeModelElement.Name = String.Format("spnCompanySize_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);
@@ -238,7 +238,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // Names the node after the span's Id so the node can be traced back to the
                 // rendered element. This is skipped when MainMarketName is null or its node is
                 // disabled.
-                var treeModelElement = new MVCViewElementNodeIdentifier(((INode)Model.MainMarketName));
+                var treeModelElement = new MVCViewElementNodeIdentifier(Model.MainMarketName);
                 // Must match the "spnMainMarket_{0}_{1}" Id given to the span. Change both
                 // together or neither.
                 treeModelElement.Name = String.Format("spnMainMarket_{0}_{1}", rowIdxFieldGroupsRepeater, rowIdxFieldsRepeater);

@@ -55,7 +55,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             label.Id = "lblDefaultCultureLabel_" + (rowIdxFieldGroupsRepeater) + "_" + (rowIdxFieldsRepeater);
             label.CssClass = "Bold";
             label.ParentElement = parent;
-label.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>() {  ((CompanyRegistryFieldModelValueNode)fieldsRepeaterItem).Value.CurrentFieldLabel } };
+label.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>() {  fieldsRepeaterItem.Value.CurrentFieldLabel } };
             // Values holds the label's value node itself, not its current string, so the formatted
             // text follows later changes to the field label. With a label of "Website" the cell
             // shows "Website: ".
@@ -153,7 +153,7 @@ span.Text = Model.DefaultCultureName.HasValue ? Model.DefaultCultureName : null;
             label.ParentElement = parent;
 // This builds the same "{0}: " caption as the default culture label, using the label of the
 // current repeater field.
-label.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>() {  ((CompanyRegistryFieldModelValueNode)fieldsRepeaterItem).Value.CurrentFieldLabel } };
+label.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>() {  fieldsRepeaterItem.Value.CurrentFieldLabel } };
             if (label.Text is StringFormatValueWrapper)
             {
                 // Empty string stands in for a missing label so the serialized list always has

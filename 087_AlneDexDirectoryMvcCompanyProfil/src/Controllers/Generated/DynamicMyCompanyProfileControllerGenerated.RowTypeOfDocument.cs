@@ -92,7 +92,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             };
             // Label text is the field's current label run through "{0}: ", so a label "Document
             // type" renders as "Document type: ".
-            typeOfDocumentLabel.Text = new StringFormatValueWrapper{FormatString = new StringValueWrapper ("{0}: "), Values = new CustomList<IValueWrapper<string>>(new List<IValueWrapper<string>>{ ((CompanyRegistryFieldModelGenerated)@fieldsRepeaterItem.Value).CurrentFieldLabel })};
+            typeOfDocumentLabel.Text = new StringFormatValueWrapper{FormatString = new StringValueWrapper ("{0}: "), Values = new CustomList<IValueWrapper<string>>(new List<IValueWrapper<string>>{ @fieldsRepeaterItem.Value.CurrentFieldLabel })};
 
             // This check always passes right after the assignment above, so the sentence-values
             // attribute is always written. It stays guarded in case a subclass or later code sets

@@ -46,7 +46,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 // The cast of the conditional is null when there is no current profile or its view
                 // counter has no value, so the span then has no text rather than failing on a
                 // missing profile.
-                _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrProfileViewsRowTdProfileViewsCellSpnProfileViewsCount.Text = (IValueWrapper<string>)(Model.CurrentProfile.HasValue && (Model.CurrentProfile.Value.ViewsCounter).HasValue ? Model.CurrentProfile.Value.ViewsCounter : null);
+                _frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrProfileViewsRowTdProfileViewsCellSpnProfileViewsCount.Text = Model.CurrentProfile.HasValue && (Model.CurrentProfile.Value.ViewsCounter).HasValue ? Model.CurrentProfile.Value.ViewsCounter : null;
                 // Only a StringFormatValueWrapper carries separate sentence values; any other text
                 // is rendered as it stands and gets no data-sentencevalues attribute.
                 if (_frmMainFormTblFormContainerTrContentRowTdRightColumnDivBusinessIndicatorsAreaDivBusinessIndicatorsTblBusinessIndicatorsTableTrProfileViewsRowTdProfileViewsCellSpnProfileViewsCount.Text is StringFormatValueWrapper)

@@ -171,7 +171,7 @@ public virtual void InitializeTimeZoneUTCElement()              {
 			public virtual void InitializeLogoImageElement()              {
                         if (_imgLogoImage == null)
             _imgLogoImage = new MVCViewImage(null)            {
-                Controller = this,                                                                                                       Id = (string) ("imgLogoImage"),                                                                                                                                                                                         ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow2TdCell2,
+                Controller = this,                                                                                                       Id = "imgLogoImage",                                                                                                                                                                                         ParentElement = _frmMainFormTblFormContainerTrContentRowTdLeftColumnDivCompanySettingsPerspectiveFdsGeneralSettingsFieldSetTblGeneralSettingsTableTrRow2TdCell2,
                 Source = GetLogoImage2(Model.CurrentCompany.Value.LogoImageKey, Model.CurrentCompany.Value.LogoImageName)                                                                                                                                                    };
 
                           }

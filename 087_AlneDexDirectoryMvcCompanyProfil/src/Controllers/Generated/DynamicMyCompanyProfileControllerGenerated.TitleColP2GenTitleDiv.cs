@@ -73,7 +73,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // The title is passed through DecodeHtml2 before it is shown, and the result is cast
             // to a string wrapper. Unlike the date and type cells, item.HasValue is not checked
             // here, so the row is expected to hold a value.
-            result.Text = (IValueWrapper<string>)DecodeHtml2(item.Value.Title);
+            result.Text = DecodeHtml2(item.Value.Title);
 
             // Only a StringFormatValueWrapper carries format values. Each value is written as an
             // s/v pair into the data-sentencevalues attribute, and a value without content is
@@ -113,7 +113,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             result.ParentElement = publishDateDateColColumn;
             // An empty row or a missing publish date gives a null Text, so the span renders with
             // no date instead of throwing.
-            result.Text = (IValueWrapper<string>)(item.HasValue && item.Value.PublishDate.HasValue ? item.Value.PublishDate : null);
+            result.Text = item.HasValue && item.Value.PublishDate.HasValue ? item.Value.PublishDate : null;
 
             if (result.Text is StringFormatValueWrapper)
             {
@@ -157,7 +157,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             result.ParentElement = typeColColumn;
             // The null fallback only takes effect when the row or its type is empty. In the shown
             // code, an empty type has already failed on the line above.
-            result.Text = (IValueWrapper<string>)(item.HasValue && item.Value.Type.HasValue ? item.Value.Type : null);
+            result.Text = item.HasValue && item.Value.Type.HasValue ? item.Value.Type : null;
 
             if (result.Text is StringFormatValueWrapper)
             {

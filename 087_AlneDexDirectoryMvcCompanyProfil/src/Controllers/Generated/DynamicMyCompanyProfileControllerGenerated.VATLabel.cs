@@ -28,7 +28,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{
 			;
 			// The caption is the field's current label followed by a colon and a space, so a label
 			// "VAT" shows as "VAT: ".
-			result.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel}) } ;
+			result.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { fieldsRepeaterItem.Value.CurrentFieldLabel}) } ;
 			// Text was just set to a StringFormatValueWrapper, so this block always runs here.
 			if (result.Text is StringFormatValueWrapper)
 			{
@@ -47,7 +47,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{
 				{
 					Controller = this,
 					Id = "spnVAT_" + rowIdxFieldGroupsRepeater + "_" + rowIdxFieldsRepeater,
-					ValueNode = () => ((CompanyModelGenerated)Model.CurrentCompany.Value).VAT,
+					ValueNode = () => Model.CurrentCompany.Value.VAT,
 					ParentElement = parent
 				}
 			;
@@ -122,7 +122,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{
 					ParentElement = parent
 				}
 			;
-			result.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel}) } ;
+			result.Text = new StringFormatValueWrapper() { FormatString = new StringValueWrapper("{0}: "), Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { fieldsRepeaterItem.Value.CurrentFieldLabel}) } ;
 			if (result.Text is StringFormatValueWrapper)
 			{
 				var sentenceValues = new List<object> {new { Key = string.Empty, Value = ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.HasValue ? ((CompanyRegistryFieldModelGenerated)fieldsRepeaterItem.Value).CurrentFieldLabel.Value.ToString() : string.Empty } };
@@ -138,7 +138,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated{
 				{
 					Controller = this,
 					Id = "spnLegalName_" + rowIdxFieldGroupsRepeater + "_" + rowIdxFieldsRepeater,
-					ValueNode = () => ((CompanyModelGenerated)Model.CurrentCompany.Value).LegalName,
+					ValueNode = () => Model.CurrentCompany.Value.LegalName,
 					ParentElement = parent
 				}
 			;

@@ -33,13 +33,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 
                 
                 Name = string.Format("dtmbDateTimeBoxChangedMemberApprovalStateToReject_{0}", rowIdxRepeaterChanges), 
-                ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate,
+                ValueNode = () => item.Value.DecisionDate,
                 IsEnabled = false,
                 ParentElement = parent,
                 HelpText = emptyStringTitleHelptext, 
                 Title = emptyStringTitleHelptext,
                 
-                Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate : null,
+                Value = item.HasValue ? item.Value.DecisionDate : null,
                 
                 TimeZoneCode = Model.TimeZoneCode,
                 
@@ -62,7 +62,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // DecisionDate node; for row 3 this gives
             // "dtmbDateTimeBoxChangedMemberApprovalStateToReject_txt_3".
             dtmbDateTimeBoxChangedMemberApprovalStateToRejectNodeId.Name = string.Format("dtmbDateTimeBoxChangedMemberApprovalStateToReject_txt_{0}", rowIdxRepeaterChanges);
-            ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate.NodeId = dtmbDateTimeBoxChangedMemberApprovalStateToRejectNodeId;
+            item.Value.DecisionDate.NodeId = dtmbDateTimeBoxChangedMemberApprovalStateToRejectNodeId;
             
             }
             
@@ -229,13 +229,13 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 
                 
                 Name = string.Format("dtmbDateTimeBoxChangedMemberApprovalStateToPending_{0}", rowIdxRepeaterChanges), 
-                ValueNode = () => ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate,
+                ValueNode = () => item.Value.DecisionDate,
                 IsEnabled = false,
                 ParentElement = parent,
                 HelpText = emptyStringTitleHelptext, 
                 Title = emptyStringTitleHelptext,
                 
-                Value = item.HasValue ? ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate : null,
+                Value = item.HasValue ? item.Value.DecisionDate : null,
                 
                 TimeZoneCode = Model.TimeZoneCode,
                 
@@ -254,7 +254,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // The index suffix keeps names unique across rows; row 0 gives
             // "dtmbDateTimeBoxChangedMemberApprovalStateToPending_txt_0".
             dtmbDateTimeBoxChangedMemberApprovalStateToPendingNodeId.Name = string.Format("dtmbDateTimeBoxChangedMemberApprovalStateToPending_txt_{0}", rowIdxRepeaterChanges);
-            ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate.NodeId = dtmbDateTimeBoxChangedMemberApprovalStateToPendingNodeId;
+            item.Value.DecisionDate.NodeId = dtmbDateTimeBoxChangedMemberApprovalStateToPendingNodeId;
             
             }
             

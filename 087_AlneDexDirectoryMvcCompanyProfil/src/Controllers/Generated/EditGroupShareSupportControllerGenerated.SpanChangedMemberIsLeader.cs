@@ -54,12 +54,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // exists and is enabled; for a disabled or null date the node keeps its own id.
             if (item.HasValue && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate != null && ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate.IsEnabled)
             {
-                var elementNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate);
+                var elementNodeId = new MVCViewElementNodeIdentifier(item.Value.DecisionDate);
                 // The "_txt_" name gives each row's date text input a distinct name, e.g. row 3
                 // becomes dtmbDateTimeBoxChangedMemberIsLeader_txt_3, so repeated rows do not
                 // share one node.
                 elementNodeId.Name = string.Format("dtmbDateTimeBoxChangedMemberIsLeader_txt_{0}", rowIdxRepeaterChanges);
-                ((AlneDex.Mvc.Community.Companies.Models.Generated.CompanyGroupMemberApprovalInfoModelGenerated)item.Value).DecisionDate.NodeId = elementNodeId;
+                item.Value.DecisionDate.NodeId = elementNodeId;
             }
             return result;
         }

@@ -182,7 +182,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				};
 				// The fixed legend text is set alongside SentenceCode, apparently so the field set
 				// still has a legend when no text is found for that code.
-				this._frmMainFormFdsCompanyMemberFieldSet.Legend = (IValueWrapper<System.String>)new StringValueWrapper("Edit Member");
+				this._frmMainFormFdsCompanyMemberFieldSet.Legend = new StringValueWrapper("Edit Member");
 				this._frmMainFormFdsCompanyMemberFieldSet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				this.InitializeMainFormCompanyMemberFieldSetCompanyMemberTableElement();
 				this._frmMainFormFdsCompanyMemberFieldSet.ChildElements.Add(_frmMainFormFdsCompanyMemberFieldSetTblCompanyMemberTable);

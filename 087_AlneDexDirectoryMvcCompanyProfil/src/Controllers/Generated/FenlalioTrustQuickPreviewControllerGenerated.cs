@@ -488,7 +488,7 @@ public abstract class FenlalioTrustQuickPreviewControllerGenerated : DirectoryCo
 
 			// A null _currentPerspective becomes (FenlalioTrustQuickPreviewPerspectiveEnum)0 here,
 			// whereas CreateModel passes the nullable through unchanged.
-			this.Model = new FenlalioTrustQuickPreviewModel(FenlalioTrustQuickPreviewInitActionEnum.Index, (FenlalioTrustQuickPreviewPerspectiveEnum)(this._currentPerspective.HasValue ? this._currentPerspective.Value : 0));
+			this.Model = new FenlalioTrustQuickPreviewModel(FenlalioTrustQuickPreviewInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : 0);
 			
 			this.AfterModelInstanciation();
 

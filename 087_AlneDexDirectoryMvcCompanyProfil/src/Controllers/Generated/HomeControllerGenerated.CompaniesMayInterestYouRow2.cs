@@ -32,7 +32,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         MVCViewContentZone mvcViewContentZone = new MVCViewContentZone((string) null);
         mvcViewContentZone.Controller = (MVCControllerBase) this;
         mvcViewContentZone.Id = "frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divCompaniesMayInterestYouDiv_divCompaniesMayInterestYouContainer_tblCompaniesMayInterestYouTable_trCompaniesMayInterestYouRow1_tdCompaniesMayInterestYouCell3_ctzSupplierLogo";
-        mvcViewContentZone.ParentElement = (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell3;
+        mvcViewContentZone.ParentElement = this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell3;
         mvcViewContentZone.Mode = ContentZoneModeEnum.ProcessContent;
         // The logo markup comes from the shared business-card component's CompanyLogo action. This
         // page only passes in the company code, language and culture.
@@ -52,10 +52,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         controllerGenerated._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell3CtzSupplierLogo = mvcViewContentZone;
         // The key names the same component and action as MVCInstance and ActionName above. If
         // either changes, the two must still agree.
-        this.GetServiceActionConfiguration((IList<string>) new string[1]
+        this.GetServiceActionConfiguration(new string[1]
         {
           "CompanyBusinessCard.CompanyLogo"
-        }, (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell3CtzSupplierLogo);
+        }, this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow1TdCompaniesMayInterestYouCell3CtzSupplierLogo);
       }
     }
 
@@ -71,7 +71,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         MVCViewTableRow mvcViewTableRow = new MVCViewTableRow((string) null);
         mvcViewTableRow.Controller = (MVCControllerBase) this;
         mvcViewTableRow.Id = "frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divCompaniesMayInterestYouDiv_divCompaniesMayInterestYouContainer_tblCompaniesMayInterestYouTable_trCompaniesMayInterestYouRow2";
-        mvcViewTableRow.ParentElement = (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTable;
+        mvcViewTableRow.ParentElement = this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTable;
         f._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2 = mvcViewTableRow;
         // The cell collection is created before any cell is added. The Add calls below would
         // otherwise have no collection to add to.
@@ -104,12 +104,12 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         // size as the other logo cells.
         mvcViewTableCell.Width = new Unit("92");
         mvcViewTableCell.Height = new Unit("58");
-        mvcViewTableCell.ParentElement = (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2;
+        mvcViewTableCell.ParentElement = this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2;
         f._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1 = mvcViewTableCell;
         // The child collection exists before the logo zone is created and added below.
         this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
         this.InitializeMainFormFormContainerContentRowRightColumnCompaniesMayInterestYouDivCompaniesMayInterestYouContainerCompaniesMayInterestYouTableCompaniesMayInterestYouRow2CompaniesMayInterestYouCell1SupplierLogoElement();
-        this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1.ChildElements.Add((MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1CtzSupplierLogo);
+        this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1CtzSupplierLogo);
       }
     }
 
@@ -127,7 +127,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         MVCViewContentZone mvcViewContentZone = new MVCViewContentZone((string) null);
         mvcViewContentZone.Controller = (MVCControllerBase) this;
         mvcViewContentZone.Id = "frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divCompaniesMayInterestYouDiv_divCompaniesMayInterestYouContainer_tblCompaniesMayInterestYouTable_trCompaniesMayInterestYouRow2_tdCompaniesMayInterestYouCell1_ctzSupplierLogo";
-        mvcViewContentZone.ParentElement = (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1;
+        mvcViewContentZone.ParentElement = this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1;
         mvcViewContentZone.Mode = ContentZoneModeEnum.ProcessContent;
         mvcViewContentZone.MVCInstance = "CommonLibrary.Businesscards.CompanyBusinessCard";
         mvcViewContentZone.ActionName = "CompanyLogo";
@@ -141,10 +141,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
           new MVCViewArgument() { Name = "currentCulture", Value = (IMVCViewArgumentValue) new StringValueWrapper(UserContext.CurrentUserContext.CultureCode) }
         });
         controllerGenerated._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1CtzSupplierLogo = mvcViewContentZone;
-        this.GetServiceActionConfiguration((IList<string>) new string[1]
+        this.GetServiceActionConfiguration(new string[1]
         {
           "CompanyBusinessCard.CompanyLogo"
-        }, (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1CtzSupplierLogo);
+        }, this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell1CtzSupplierLogo);
       }
     }
 
@@ -162,11 +162,11 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
         mvcViewTableCell.Id = "frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divCompaniesMayInterestYouDiv_divCompaniesMayInterestYouContainer_tblCompaniesMayInterestYouTable_trCompaniesMayInterestYouRow2_tdCompaniesMayInterestYouCell2";
         mvcViewTableCell.Width = new Unit("92");
         mvcViewTableCell.Height = new Unit("58");
-        mvcViewTableCell.ParentElement = (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2;
+        mvcViewTableCell.ParentElement = this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2;
         f._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2 = mvcViewTableCell;
         this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
         this.InitializeMainFormFormContainerContentRowRightColumnCompaniesMayInterestYouDivCompaniesMayInterestYouContainerCompaniesMayInterestYouTableCompaniesMayInterestYouRow2CompaniesMayInterestYouCell2SupplierLogoElement();
-        this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2.ChildElements.Add((MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2CtzSupplierLogo);
+        this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2.ChildElements.Add(this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2CtzSupplierLogo);
       }
     }
 
@@ -182,7 +182,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
       MVCViewContentZone mvcViewContentZone = new MVCViewContentZone((string) null);
       mvcViewContentZone.Controller = (MVCControllerBase) this;
       mvcViewContentZone.Id = "frmMainForm_tblFormContainer_trContentRow_tdRightColumn_divCompaniesMayInterestYouDiv_divCompaniesMayInterestYouContainer_tblCompaniesMayInterestYouTable_trCompaniesMayInterestYouRow2_tdCompaniesMayInterestYouCell2_ctzSupplierLogo";
-      mvcViewContentZone.ParentElement = (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2;
+      mvcViewContentZone.ParentElement = this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2;
       mvcViewContentZone.Mode = ContentZoneModeEnum.ProcessContent;
       mvcViewContentZone.MVCInstance = "CommonLibrary.Businesscards.CompanyBusinessCard";
       mvcViewContentZone.ActionName = "CompanyLogo";
@@ -196,10 +196,10 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
       });
       // Assigned before the configuration call below, which reads the zone from this field.
       controllerGenerated._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2CtzSupplierLogo = mvcViewContentZone;
-      this.GetServiceActionConfiguration((IList<string>) new string[1]
+      this.GetServiceActionConfiguration(new string[1]
       {
         "CompanyBusinessCard.CompanyLogo"
-      }, (MVCViewElement) this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2CtzSupplierLogo);
+      }, this._frmMainFormTblFormContainerTrContentRowTdRightColumnDivCompaniesMayInterestYouDivDivCompaniesMayInterestYouContainerTblCompaniesMayInterestYouTableTrCompaniesMayInterestYouRow2TdCompaniesMayInterestYouCell2CtzSupplierLogo);
     }
   }
 }

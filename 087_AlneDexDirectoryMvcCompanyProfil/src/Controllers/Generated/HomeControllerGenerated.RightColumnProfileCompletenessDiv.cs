@@ -78,7 +78,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                                                                             // GetCompaniesMayInterestYouQueryResultSetModelGenerated,
                                                                             // or an InvalidCastException is thrown here.
                                                                             Name = "code",                                                                            
-                                                                            Value = ((GetCompaniesMayInterestYouQueryResultSetModelGenerated)((Model.CompaniesMayInterestYouList.Value.GetChildNodeAt(5)).Value)).CompanyCode    
+                                                                            Value = (Model.CompaniesMayInterestYouList.Value.GetChildNodeAt(5)).Value.CompanyCode    
                                                                 }
 													,
 																new MVCViewArgument

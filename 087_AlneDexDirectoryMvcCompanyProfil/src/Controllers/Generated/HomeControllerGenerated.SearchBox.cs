@@ -125,7 +125,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._txtSearchBox.Title = emptyTextWrapper;
                 // SearchText is cast to IValueWrapper<string>, so the box shows the model's
                 // current search text. A null SearchText stays null after the cast.
-                this._txtSearchBox.Value = (IValueWrapper<string>)Model.SearchText;
+                this._txtSearchBox.Value = Model.SearchText;
                 // A node identifier is attached only when SearchText exists and is enabled. A null
                 // SearchText skips this block, so no identifier is set.
                 if(!ReferenceEquals(Model.SearchText, null) && Model.SearchText.IsEnabled)

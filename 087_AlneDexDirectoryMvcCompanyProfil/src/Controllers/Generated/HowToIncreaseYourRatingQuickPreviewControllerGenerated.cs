@@ -427,7 +427,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 BeforeModelInstanciation();
                 // Perspective is taken from _currentPerspective when set, otherwise the enum value
                 // 0 is cast in, so the model is never built with a null perspective on this path.
-                Model = new HowToIncreaseYourRatingQuickPreviewModel(HowToIncreaseYourRatingQuickPreviewInitActionEnum.Index,   _currentPerspective.HasValue ? (HowToIncreaseYourRatingQuickPreviewPerspectiveEnum)_currentPerspective.Value:0);
+                Model = new HowToIncreaseYourRatingQuickPreviewModel(HowToIncreaseYourRatingQuickPreviewInitActionEnum.Index,   _currentPerspective.HasValue ? _currentPerspective.Value:0);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 SetModelDefaultValues();

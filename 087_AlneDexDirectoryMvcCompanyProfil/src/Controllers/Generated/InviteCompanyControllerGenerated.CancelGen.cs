@@ -66,7 +66,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 };
                 _frmMainFormTblMainTableTrRow2TdCell1FdsPersonalMessageFieldSetTblPersonalMessageTableTrRow0TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializePersonalMessageLabelElement();
-                _frmMainFormTblMainTableTrRow2TdCell1FdsPersonalMessageFieldSetTblPersonalMessageTableTrRow0TdCell1.ChildElements.Add((MVCViewElement)this._lblPersonalMessageLabel);
+                _frmMainFormTblMainTableTrRow2TdCell1FdsPersonalMessageFieldSetTblPersonalMessageTableTrRow0TdCell1.ChildElements.Add(this._lblPersonalMessageLabel);
             }
         }
         /// <summary>
@@ -117,7 +117,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 };
                 _frmMainFormTblMainTableTrRow2TdCell1FdsPersonalMessageFieldSetTblPersonalMessageTableTrRow0TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializePersonalMessageElement();
-                _frmMainFormTblMainTableTrRow2TdCell1FdsPersonalMessageFieldSetTblPersonalMessageTableTrRow0TdCell2.ChildElements.Add((MVCViewElement)this._rtxaPersonalMessage);
+                _frmMainFormTblMainTableTrRow2TdCell1FdsPersonalMessageFieldSetTblPersonalMessageTableTrRow0TdCell2.ChildElements.Add(this._rtxaPersonalMessage);
             }
         }
 
@@ -146,7 +146,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._rtxaPersonalMessage.Cols = (new ShortValueWrapper(30));
                 this._rtxaPersonalMessage.Rows = (new ShortValueWrapper(10));
                 this._rtxaPersonalMessage.Mode = MVCViewRichTextAreaModeEnum.WysiwygRichText;
-                ((MVCViewInputBase)_rtxaPersonalMessage).AssociatedLabel = _lblPersonalMessageLabel;
+                _rtxaPersonalMessage.AssociatedLabel = _lblPersonalMessageLabel;
                 // The node identifier is only attached when the model has the message node and it
                 // is enabled. A null or disabled node keeps whatever NodeId it had.
                 if (!object.ReferenceEquals(Model.InvitorMessage, null) && Model.InvitorMessage.IsEnabled)
@@ -208,7 +208,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 };
                 _frmMainFormTblMainTableTrRow3TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeMainFormMainTableRow3Cell1ButtonsDivElement();
-                _frmMainFormTblMainTableTrRow3TdCell1.ChildElements.Add((MVCViewElement)this._frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv);
+                _frmMainFormTblMainTableTrRow3TdCell1.ChildElements.Add(this._frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv);
             }
         }
         /// <summary>
@@ -228,9 +228,9 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 };
                 _frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeCancelGenElement();
-                _frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv.ChildElements.Add((MVCViewElement)this._btnCancelGen);
+                _frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv.ChildElements.Add(this._btnCancelGen);
                 InitializeSendInvitationGenElement();
-                _frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv.ChildElements.Add((MVCViewElement)this._btnSendInvitationGen);
+                _frmMainFormTblMainTableTrRow3TdCell1DivButtonsDiv.ChildElements.Add(this._btnSendInvitationGen);
             }
         }
         public virtual void InitializeCancelGenElement()

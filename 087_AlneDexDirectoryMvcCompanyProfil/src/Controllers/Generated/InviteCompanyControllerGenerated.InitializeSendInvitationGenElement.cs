@@ -50,7 +50,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                     {
                         List<object> formattedValues = new List<object>();
                         StringFormatValueWrapper vw = (_btnSendInvitationGen.Text as StringFormatValueWrapper);
-                        foreach (IValueWrapper<string> formattedValue in ((StringFormatValueWrapper)vw).Values)
+                        foreach (IValueWrapper<string> formattedValue in vw.Values)
                         {
                             // A placeholder without a value is sent as an empty string so the list
                             // keeps one entry per placeholder.

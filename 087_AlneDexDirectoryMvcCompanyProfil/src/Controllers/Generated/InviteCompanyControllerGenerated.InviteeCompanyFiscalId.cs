@@ -36,7 +36,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2 = new MVCViewTableRow
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "frmMainForm_tblMainTable_trRow2_tdCell1_fdsInviteeCompanyFieldSet_tblInviteeCompanyTable_trRow2", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTable
                 };
@@ -62,7 +62,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2TdCell1 = new MVCViewTableCell
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "frmMainForm_tblMainTable_trRow2_tdCell1_fdsInviteeCompanyFieldSet_tblInviteeCompanyTable_trRow2_tdCell1", 
                     CssClass = "Label", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2
@@ -91,7 +91,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._lblInviteeCompanyFiscalIdLabel = new MVCViewLabel("Directory.CompanyProfiles.InviteCompany.txtInviteeCompanyFiscalId")
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "lblInviteeCompanyFiscalIdLabel", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2TdCell1, 
                     AssociatedElementId = "txtInviteeCompanyFiscalId"
@@ -127,7 +127,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2TdCell2 = new MVCViewTableCell
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "frmMainForm_tblMainTable_trRow2_tdCell1_fdsInviteeCompanyFieldSet_tblInviteeCompanyTable_trRow2_tdCell2", 
                     CssClass = "Field", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2
@@ -156,7 +156,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._txtInviteeCompanyFiscalId = new MVCViewTextBox("Directory.CompanyProfiles.InviteCompany.txtInviteeCompanyFiscalId")
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "txtInviteeCompanyFiscalId", 
                     Name = "txtInviteeCompanyFiscalId", 
                     ValueNode = () => this.Model.InviteeFiscalId, 
@@ -199,7 +199,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2TdCell3 = new MVCViewTableCell
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "frmMainForm_tblMainTable_trRow2_tdCell1_fdsInviteeCompanyFieldSet_tblInviteeCompanyTable_trRow2_tdCell3", 
                     CssClass = "Validation", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow2
@@ -218,7 +218,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow3 = new MVCViewTableRow
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "frmMainForm_tblMainTable_trRow2_tdCell1_fdsInviteeCompanyFieldSet_tblInviteeCompanyTable_trRow3", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTable
                 };
@@ -243,7 +243,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow3TdCell1 = new MVCViewTableCell
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "frmMainForm_tblMainTable_trRow2_tdCell1_fdsInviteeCompanyFieldSet_tblInviteeCompanyTable_trRow3_tdCell1", 
                     CssClass = "Label", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow3
@@ -269,7 +269,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._lblInviteeCompanyMailLabel = new MVCViewLabel("Directory.CompanyProfiles.InviteCompany.txtInviteeCompanyMail")
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "lblInviteeCompanyMailLabel", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow3TdCell1, 
                     AssociatedElementId = "txtInviteeCompanyMail"
@@ -303,7 +303,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
                 this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow3TdCell2 = new MVCViewTableCell
                 {
                     
-                    Controller = (MVCControllerBase) this, 
+                    Controller = this, 
                     Id = "frmMainForm_tblMainTable_trRow2_tdCell1_fdsInviteeCompanyFieldSet_tblInviteeCompanyTable_trRow3_tdCell2", 
                     CssClass = "Field", 
                     ParentElement = this._frmMainFormTblMainTableTrRow2TdCell1FdsInviteeCompanyFieldSetTblInviteeCompanyTableTrRow3

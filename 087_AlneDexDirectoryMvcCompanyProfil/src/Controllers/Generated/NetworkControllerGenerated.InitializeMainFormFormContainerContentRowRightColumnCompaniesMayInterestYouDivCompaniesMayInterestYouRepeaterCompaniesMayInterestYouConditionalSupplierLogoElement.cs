@@ -268,7 +268,7 @@ ParentElement = parent,
 				BeforeModelInstanciation();
 				// A missing perspective falls back to Normal. GetPageId and GetPackageId only
 				// return ids for Normal.
-				Model = new NetworkModel(NetworkInitActionEnum.Index, _currentPerspective.HasValue ? (NetworkPerspectiveEnum) _currentPerspective.Value : NetworkPerspectiveEnum.Normal);
+				Model = new NetworkModel(NetworkInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : NetworkPerspectiveEnum.Normal);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessIndexBoundArguments();

@@ -227,7 +227,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// key leaves them out of step.
 				__label  = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("Directory.CompanyProfiles.Network.BreadCrumb");
 				__label.Controller = this;
-				((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel)(__label)).CssClass = "BreadCrumbLabel";
+				__label.CssClass = "BreadCrumbLabel";
 				__label.Text = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Network");
 				_breadcrumb._list.Add(__label);
 				// The view reads the breadcrumb from ViewData under this key, so the key must
@@ -337,7 +337,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell.Id = "frmMainForm_tblFormContainer_trSubMenuRow_tdSubMenuCell";
 				this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell.CssClass = "SubMenuTop";
 				this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell.ParentElement = this._frmMainFormTblFormContainerTrSubMenuRow;
-				((global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell)(this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell)).ColumnSpan = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
+				this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell.ColumnSpan = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
 				this._frmMainFormTblFormContainerTrSubMenuRowTdSubMenuCell.ChildElements = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 				// The widget reads this cell as its ParentElement, so the cell is assigned above
 				// before this call.

@@ -52,7 +52,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 				// When _currentPerspective is null, the model falls back to the Contacts
 				// perspective. This is the only perspective for which GetPageId and GetPackageId
 				// return an identifier.
-				Model = new AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyModel(AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyInitActionEnum.Create, (AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyPerspectiveEnum)(_currentPerspective ?? AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyPerspectiveEnum.Contacts));
+				Model = new AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyModel(AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyInitActionEnum.Create, _currentPerspective ?? AlneDex.Directory.Mvc.CompanyProfiles.Models.PartnerCompanyPerspectiveEnum.Contacts);
 
 				AfterModelInstanciation();
 				InitializeModelAttributes();

@@ -293,7 +293,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
             // second.
             var link = new MVCViewLink("Directory.CompanyProfiles.DynamicMyCompanyProfile.BreadCrumb");
             link.Controller = this;
-                ((MVCViewLink)link).Text = new StringValueWrapper("My Company Profile");
+                link.Text = new StringValueWrapper("My Company Profile");
                 link.CssClass = "BreadCrumbLink";
             _breadcrumb._list.Add(link);
             // The trigger is attached after the link is added to the list. This is fine because

@@ -1434,7 +1434,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Controllers.Generated
 
                 // A missing perspective defaults to Portal. That is the only perspective the page
                 // and package id switches below recognise.
-                Model = new PartnerCompanyCreationModel(PartnerCompanyCreationInitActionEnum.Create, this._currentPerspective.HasValue ? (PartnerCompanyCreationPerspectiveEnum)this._currentPerspective.Value : PartnerCompanyCreationPerspectiveEnum.Portal);
+                Model = new PartnerCompanyCreationModel(PartnerCompanyCreationInitActionEnum.Create, this._currentPerspective.HasValue ? this._currentPerspective.Value : PartnerCompanyCreationPerspectiveEnum.Portal);
 
                 AfterModelInstanciation();
 

@@ -530,7 +530,7 @@ if (this._lblRecommendationGen.Text is StringFormatValueWrapper)
                 var viewElement = new MVCViewTextArea("Directory.CompanyProfiles.Recommend.txaRecommendationTextTextAreaGen");
                 viewElement.Controller = this;
                 viewElement.Id = "txaRecommendationTextTextAreaGen";
-                ((MVCViewNamedElement)viewElement).Name = "txaRecommendationTextTextAreaGen";
+                viewElement.Name = "txaRecommendationTextTextAreaGen";
                 viewElement.ValueNode = () => this.Model.Text;
                 viewElement.ParentElement = this._fdsRecommendationFieldsetP2GenTblLayoutTableTrRecommendationMessageRowTdRecommendationTextFieldCell;
                 viewElement.HelpText = helpText;

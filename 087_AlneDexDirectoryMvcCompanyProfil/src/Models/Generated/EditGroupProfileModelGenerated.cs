@@ -111,7 +111,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 
             // The node name must match the model type name, since it identifies this root node and
             // Owner points back at this instance.
-            this.NodeId = new NodeIdentifier { Name = "EditGroupProfileModel", Owner = (INode)this };
+            this.NodeId = new NodeIdentifier { Name = "EditGroupProfileModel", Owner = this };
             // The validator is created last so it is attached once the node is fully identified.
             this.Validator = new EditGroupProfileModelValidator();
         }

@@ -344,7 +344,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 
             // The node name must match the model type name, and Owner points back at this
             // instance.
-            this.NodeId = new NodeIdentifier { Name = "HomeModel", Owner = (INode)this };
+            this.NodeId = new NodeIdentifier { Name = "HomeModel", Owner = this };
             // Each child is created and then added right away so that it joins the node tree, and
             // every child read by IsDirty must be non-null before that getter is first used.
             this.SearchText = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();

@@ -106,7 +106,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
             {
                 // The only tracked child is Content, so the model is dirty when the base node or
                 // the guide text node has changed.
-                return base.IsDirty || ((NodeBase<INode>)this._content).IsDirty;
+                return base.IsDirty || this._content.IsDirty;
             }
         }
         
@@ -126,7 +126,7 @@ namespace AlneDex.Directory.Mvc.CompanyProfiles.Models.Generated
 
             // The node name must match the model type name, and Owner points back at this
             // instance.
-            this.NodeId = new NodeIdentifier { Name = "HowToIncreaseYourRatingQuickPreviewModel", Owner = (INode)this };
+            this.NodeId = new NodeIdentifier { Name = "HowToIncreaseYourRatingQuickPreviewModel", Owner = this };
             // Content must be created before any read of IsDirty, which casts it directly and
             // would throw NullReferenceException on a null node.
             this.Content = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();

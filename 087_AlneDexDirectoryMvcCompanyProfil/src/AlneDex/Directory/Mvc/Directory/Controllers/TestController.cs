@@ -18,7 +18,7 @@ namespace AlneDex.Directory.Mvc.Directory.Controllers
             // The using block disposes the client after Ping, even if Ping throws.
             using (DirectoryServiceClient directoryChannel = new DirectoryServiceClient())
             {
-                base.Ping(ServiceLocator.GetService<IThreadManager>(),(IService)directoryChannel, feSleep, beSleep, goToBE, dbSleep, goToDB);
+                base.Ping(ServiceLocator.GetService<IThreadManager>(),directoryChannel, feSleep, beSleep, goToBE, dbSleep, goToDB);
             }
             // Replies with an empty body.
             return new EmptyResult();

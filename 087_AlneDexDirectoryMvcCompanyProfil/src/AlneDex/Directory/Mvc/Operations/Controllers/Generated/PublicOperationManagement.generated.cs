@@ -188,7 +188,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated {
             #line 156 "PublicOperationManagement.generatedcode.cshtml"
             // The span key is "CommonLibrary.Common.BaseState." plus the row's State, so each
             // state value gets its own key under that prefix.
-            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan tmpSpn15276895 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? (("CommonLibrary.Common.BaseState." + ((AlneDex.Mvc.Community.Operations.Models.Generated.PublicOperationSearchQueryResultSetModelGenerated)(item.Value)).State)) : null);
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan tmpSpn15276895 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(item.HasValue ? (("CommonLibrary.Common.BaseState." + item.Value.State)) : null);
             tmpSpn15276895.Controller = this;
             // The row index suffix keeps each row's state span Id unique.
             tmpSpn15276895.Id = ((string)(String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateC" +

@@ -185,17 +185,17 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                 textBox.Name = "txtName";
                 // Name lives on the generated parameter type, so the criteria value is cast to it;
                 // a criteria object of any other type throws InvalidCastException here.
-                textBox.ValueNode = () => ((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name;
+                textBox.ValueNode = () => this.Model.SearchCriteria.Value.Name;
                 textBox.HelpText = emptyString;
                 textBox.Title = emptyString;
-                textBox.Value = ((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name;
+                textBox.Value = this.Model.SearchCriteria.Value.Name;
                 // Name and reference allow up to 100 characters, longer than the 80 allowed in the
                 // all-words boxes.
                 textBox.MaxLength = 100;
                 me._txtName = textBox;
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Name);
                 nodeIdentifier.Name = "txtName";
-                ((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name.NodeId = nodeIdentifier;
+                this.Model.SearchCriteria.Value.Name.NodeId = nodeIdentifier;
                 nodeIdentifier.Label = new StringValueWrapper("Name");
                 var associatedLabel = new MVCViewLabel("Directory.Operations.PublicOperationManagementBulkAction.txtName");
                 associatedLabel.Id = "NameLabel";
@@ -218,15 +218,15 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                 textBox.Controller = this;
                 textBox.Id = "txtReference";
                 textBox.Name = "txtReference";
-                textBox.ValueNode = () => ((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Reference;
+                textBox.ValueNode = () => this.Model.SearchCriteria.Value.Reference;
                 textBox.HelpText = emptyString;
                 textBox.Title = emptyString;
-                textBox.Value = ((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Reference;
+                textBox.Value = this.Model.SearchCriteria.Value.Reference;
                 textBox.MaxLength = 100;
                 me._txtReference = textBox;
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Reference);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Reference);
                 nodeIdentifier.Name = "txtReference";
-                ((PublicOperationSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Reference.NodeId = nodeIdentifier;
+                this.Model.SearchCriteria.Value.Reference.NodeId = nodeIdentifier;
                 nodeIdentifier.Label = new StringValueWrapper("Reference");
                 var associatedLabel = new MVCViewLabel("Directory.Operations.PublicOperationManagementBulkAction.txtReference");
                 associatedLabel.Id = "ReferenceLabel";

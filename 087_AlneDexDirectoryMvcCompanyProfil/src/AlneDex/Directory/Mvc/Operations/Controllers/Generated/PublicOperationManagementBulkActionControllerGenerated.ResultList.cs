@@ -402,7 +402,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 						Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCheck_" + rowIdxResultList.ToString() + "_" + "chkCheck_hdfRowValue",
 						Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_hdfRowValue",
 					Controller = this,
-								Value = (IValueWrapper<string>) item.Value.Id,
+								Value = item.Value.Id,
 					};
 					colsTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList0.Elements.Add(hdfColsTblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList0);
 					// HeaderId must match the header column Id set above. The cell's own Id is not

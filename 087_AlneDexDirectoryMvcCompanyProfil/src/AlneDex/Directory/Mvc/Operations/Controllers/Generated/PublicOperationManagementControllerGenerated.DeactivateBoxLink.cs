@@ -41,7 +41,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             {
                 StringValueWrapper _lnkDeactivateBoxLinkText = new StringValueWrapper("Deactivate");
                 MVCViewLink _lnkDeactivateBoxLink_0 = new MVCViewLink("Directory.Operations.PublicOperationManagement.lnkDeactivateBoxLink");
-                _lnkDeactivateBoxLink_0.Controller = (MVCControllerBase)(this);
+                _lnkDeactivateBoxLink_0.Controller = this;
                 _lnkDeactivateBoxLink_0.Id = "lnkDeactivateBoxLink";
                 _lnkDeactivateBoxLink_0.HelpText = _lnkDeactivateBoxLinkText;
                 _lnkDeactivateBoxLink_0.Title = _lnkDeactivateBoxLinkText;
@@ -81,7 +81,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                 // passed so the bulk action page can return here in the same state.
                 _lnkDeactivateBoxLink.OnClick.Add(new MVCViewElementRedirectToActionTrigger()
                 {
-                    Controller = (MVCControllerBase)(this),
+                    Controller = this,
                     AreaName = AREA_NAME,
                     ControllerName = "PublicOperationManagementBulkAction",
                     ActionName = "Deactivate",
@@ -117,7 +117,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if ((_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1 == null) == true)
             {
                 MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1_0 = new MVCViewTableCell(null);
-                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1_0.Controller = (MVCControllerBase)(this);
+                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1_0.Controller = this;
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell1_0.Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdSeparatorCell1";
                 // The two 2% separators and two 32% box cells add up to 68% of the row; the rest
                 // is left for the row's other cells.
@@ -137,7 +137,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if ((_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell == null) == true)
             {
                 MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell_0 = new MVCViewTableCell(null);
-                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell_0.Controller = (MVCControllerBase)(this);
+                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell_0.Controller = this;
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell_0.Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxFoldersCell";
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell_0.Width = new System.Web.UI.WebControls.Unit("32%");
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell_0.ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
@@ -161,7 +161,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                 // The element key is the release, area and controller prefix followed by the full
                 // table path of the box.
                 MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders_0 = new MVCViewLinkBoxWidget("Directory.Operations.PublicOperationManagement.tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxFoldersCell_boxBoxFolders");
-                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders_0.Controller = (MVCControllerBase)(this);
+                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders_0.Controller = this;
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders_0.Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxFoldersCell_boxBoxFolders";
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders_0.ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders_0.HelpText = _boxBoxFoldersText;
@@ -196,7 +196,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             {
                 StringValueWrapper _lnkLastModifiedPerspectiveBoxLinkText = new StringValueWrapper("Last Modified");
                 MVCViewLink _lnkLastModifiedPerspectiveBoxLink_0 = new MVCViewLink("Directory.Operations.PublicOperationManagement.lnkLastModifiedPerspectiveBoxLink");
-                _lnkLastModifiedPerspectiveBoxLink_0.Controller = (MVCControllerBase)(this);
+                _lnkLastModifiedPerspectiveBoxLink_0.Controller = this;
                 _lnkLastModifiedPerspectiveBoxLink_0.Id = "lnkLastModifiedPerspectiveBoxLink";
                 _lnkLastModifiedPerspectiveBoxLink_0.HelpText = _lnkLastModifiedPerspectiveBoxLinkText;
                 _lnkLastModifiedPerspectiveBoxLink_0.Title = _lnkLastModifiedPerspectiveBoxLinkText;
@@ -265,7 +265,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             {
                 StringValueWrapper _lnkAllPerspectiveBoxLinkText = new StringValueWrapper("All");
                 MVCViewLink _lnkAllPerspectiveBoxLink_0 = new MVCViewLink("Directory.Operations.PublicOperationManagement.lnkAllPerspectiveBoxLink");
-                _lnkAllPerspectiveBoxLink_0.Controller = (MVCControllerBase)(this);
+                _lnkAllPerspectiveBoxLink_0.Controller = this;
                 _lnkAllPerspectiveBoxLink_0.Id = "lnkAllPerspectiveBoxLink";
                 _lnkAllPerspectiveBoxLink_0.HelpText = _lnkAllPerspectiveBoxLinkText;
                 _lnkAllPerspectiveBoxLink_0.Title = _lnkAllPerspectiveBoxLinkText;
@@ -327,7 +327,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if ((_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2 == null) == true)
             {
                 MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2_0 = new MVCViewTableCell(null);
-                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2_0.Controller = (MVCControllerBase)(this);
+                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2_0.Controller = this;
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2_0.Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdSeparatorCell2";
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2_0.Width = new System.Web.UI.WebControls.Unit("2%");
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2_0.ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
@@ -345,7 +345,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
             if ((_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell == null) == true)
             {
                 MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell_0 = new MVCViewTableCell(null);
-                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell_0.Controller = (MVCControllerBase)(this);
+                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell_0.Controller = this;
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell_0.Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxToolsCell";
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell_0.Width = new System.Web.UI.WebControls.Unit("32%");
                 _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell_0.ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;

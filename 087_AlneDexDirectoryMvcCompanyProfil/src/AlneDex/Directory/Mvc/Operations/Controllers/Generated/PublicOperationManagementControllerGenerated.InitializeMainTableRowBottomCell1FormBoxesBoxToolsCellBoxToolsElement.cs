@@ -474,7 +474,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                     {
                         Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(
                             this
-                            ,string.Format("{0}.PublicOperationManagement.PrintPDF", ( (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this).ScreenCode)
+                            ,string.Format("{0}.PublicOperationManagement.PrintPDF", this.ScreenCode)
                             , "PublicOperationManagement"
                             , "Directory");
                     }
@@ -581,7 +581,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 				// A missing perspective falls back to LastModified, the same view the
 				// parameterless Index action requests. The cast is a no-op on an already typed
 				// value.
-				this.Model = new PublicOperationManagementModel(PublicOperationManagementInitActionEnum.Index, new PublicOperationManagementPerspectiveEnum?(this._currentPerspective.HasValue ? (PublicOperationManagementPerspectiveEnum)this._currentPerspective.Value : PublicOperationManagementPerspectiveEnum.LastModified));
+				this.Model = new PublicOperationManagementModel(PublicOperationManagementInitActionEnum.Index, new PublicOperationManagementPerspectiveEnum?(this._currentPerspective.HasValue ? this._currentPerspective.Value : PublicOperationManagementPerspectiveEnum.LastModified));
 				this.AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.ProcessIndexBoundArguments();
@@ -612,7 +612,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
                         // counted separately per screen.
                         Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(
                             this
-                            , string.Format("{0}.PublicOperationManagement.Index", ( (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this).ScreenCode)
+                            , string.Format("{0}.PublicOperationManagement.Index", this.ScreenCode)
                             , "PublicOperationManagement"
                             , "Directory");
                     }

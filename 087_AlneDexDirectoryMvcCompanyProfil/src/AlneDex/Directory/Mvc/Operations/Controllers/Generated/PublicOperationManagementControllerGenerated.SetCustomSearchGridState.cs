@@ -190,7 +190,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 			{
 				// If StartIndex is present but holds no number, null is sent rather than the
 				// default of 1.
-				queryPrms.StartIdx = Model.StartIndex.Value.HasValue ? (long)Model.StartIndex.Value.Value : (long?)null;
+				queryPrms.StartIdx = Model.StartIndex.Value.HasValue ? Model.StartIndex.Value.Value : (long?)null;
             }
             else
             {
@@ -201,7 +201,7 @@ namespace AlneDex.Directory.Mvc.Operations.Controllers.Generated
 
             if (Model.EndIndex.HasValue)
             {
-                queryPrms.EndIdx = Model.EndIndex.Value.HasValue ? (long)Model.EndIndex.Value.Value : (long?)null;
+                queryPrms.EndIdx = Model.EndIndex.Value.HasValue ? Model.EndIndex.Value.Value : (long?)null;
             }
             else
             {
