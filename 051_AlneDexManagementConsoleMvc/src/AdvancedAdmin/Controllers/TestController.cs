@@ -33,7 +33,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers
             {
                 // Passes the delays and flags through unchanged; null values are forwarded as they
                 // are, and the base Ping decides what they mean.
-                base.Ping(ServiceLocator.GetService<IThreadManager>(), (IService)endpointClient, feSleep, beSleep, goToBE, dbSleep, goToDB);
+                base.Ping(ServiceLocator.GetService<IThreadManager>(), endpointClient, feSleep, beSleep, goToBE, dbSleep, goToDB);
             }
 
             // This is a connectivity and timing probe, so only the request's completion matters

@@ -80,7 +80,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
                 {
                     // Each child node's Value is cast to the model type, so a child holding
                     // another value type fails the cast.
-                    dcs.Items.Add(Transform((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIByMarketplaceModel)item.Value));
+                    dcs.Items.Add(Transform(item.Value));
                 }
             }
 
@@ -143,7 +143,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
                 dcs.Items = new CustomList<PPIByMarketplaceCreateDataContract>();
                 foreach (var item in models.ChildNodes)
                 {
-                    dcs.Items.Add(TransformToCreate((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIByMarketplaceModel)item.Value));
+                    dcs.Items.Add(TransformToCreate(item.Value));
                 }
             }
 
@@ -211,7 +211,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models
                 dcs.Items = new CustomList<PPIByMarketplaceUpdateDataContract>();
                 foreach (var item in models.ChildNodes)
                 {
-                    dcs.Items.Add(TransformToUpdate((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIByMarketplaceModel)item.Value));
+                    dcs.Items.Add(TransformToUpdate(item.Value));
                 }
             }
 

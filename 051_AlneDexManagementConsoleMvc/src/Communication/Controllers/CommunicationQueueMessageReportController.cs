@@ -39,7 +39,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers
                 var req = new SendMessageToQueueRequestMessage(this.CurrentUserContext);
                 // The cast requires QueueMessageItem to hold a QueueMessageToProcessModel. Any
                 // other type throws InvalidCastException before the service is called.
-                req.MessageQueue = CommunicationModelsAdapter.Transform((QueueMessageToProcessModel) this.Model.QueueMessageItem.Value);
+                req.MessageQueue = CommunicationModelsAdapter.Transform(this.Model.QueueMessageItem.Value);
 
                 response = svc.SendMessageToQueue(req);
 

@@ -45,7 +45,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				// prevCtxLbl and prevCtxUrl so the MarketEdit View page receives where the user
 				// came from.
 				MVCViewArgumentCollection args = new MVCViewArgumentCollection (
-					new MVCViewArgument { Name = "id", Value = ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryResultSetModelGenerated)item.Value).Id },
+					new MVCViewArgument { Name = "id", Value = item.Value.Id },
 					new MVCViewArgument { Name = "prevCtxLbl", Value = Model.CurrentPageName },
 					new MVCViewArgument { Name = "prevCtxUrl", Value = Model.CurrentUrl }
 				);
@@ -73,7 +73,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				// in the browser at click time.
 				instance._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = new MVCViewLink ("ManagementConsole.Administration.MarketManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle") { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle", IsVisible=new DelegateValueWrapper<bool?>(() =>
 				{ return true;}
-				), ParentElement = (MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, HelpText = linkChangePagingStyleHelpText, Title = linkChangePagingStyleHelpText, OpenInNewWindow = new DelegateValueWrapper<bool>(() =>
+				), ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, HelpText = linkChangePagingStyleHelpText, Title = linkChangePagingStyleHelpText, OpenInNewWindow = new DelegateValueWrapper<bool>(() =>
 				{ return false;}
 				), Text = linkChangePagingStyleHelpText};
 				// Same formatted-text handling as the detail link.
@@ -89,7 +89,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 						});
 					_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(listValues);
 				}
-				((MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle).OnClick.Add(new MVCViewElementCallActionTrigger { AreaName = AREA_NAME, ControllerName = "MarketManagementBulkAction", ActionName = "ChangePagingStyle", UseAjax = true, 
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger { AreaName = AREA_NAME, ControllerName = "MarketManagementBulkAction", ActionName = "ChangePagingStyle", UseAjax = true, 
 					BlockForm = true, Method = HttpVerbs.Post, Arguments = new MVCViewArgumentCollection (
 						new MVCViewArgument { Name = "perspective", Value = new StringValueWrapper(((object)Model.CurrentPerspective).ToString()) }, 
 						new MVCViewArgument { Name = "initAction", Value = new StringValueWrapper(((object)Model.InitAction).ToString()) }, 
@@ -107,7 +107,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				});
 				// Model.SearchCriteria.Value must be non-null when the trigger above is built, or
 				// reading OrderParam throws.
-				GetServiceActionConfiguration (new System.Collections.Generic.List<string>{ "MarketManagementBulkAction.ChangePagingStyle"}, (MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle);
+				GetServiceActionConfiguration (new System.Collections.Generic.List<string>{ "MarketManagementBulkAction.ChangePagingStyle"}, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			if (_tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 == null)
 			{
 				MarketManagementBulkActionControllerGenerated instance = this;
-				instance._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = new MVCViewTableRow (null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator2", ParentElement = (MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblForm, };
+				instance._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = new MVCViewTableRow (null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator2", ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm, };
 				// The cell initializer must run before the Add below, or a null cell would be
 				// added to the row.
 				_tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2.Cells = new MVCViewTableCellCollection();InitializeMainTableRowMiddleCell1FormFormSeparator2Cell1Element ();
@@ -130,7 +130,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			{
 				MarketManagementBulkActionControllerGenerated instance = this;
 				// The cell has no child elements, only the FormSeparator css class.
-				instance._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1 = new MVCViewTableCell (null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator2_tdCell1", CssClass = "FormSeparator", ParentElement = (MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2, };
+				instance._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1 = new MVCViewTableCell (null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator2_tdCell1", CssClass = "FormSeparator", ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2, };
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			if (_tblMainTableTrRowBottom == null)
 			{
 				MarketManagementBulkActionControllerGenerated instance = this;
-				instance._tblMainTableTrRowBottom = new MVCViewTableRow (null) { Controller = this, Id = "tblMainTable_trRowBottom", ParentElement = (MVCViewElement)_tblMainTable, };
+				instance._tblMainTableTrRowBottom = new MVCViewTableRow (null) { Controller = this, Id = "tblMainTable_trRowBottom", ParentElement = _tblMainTable, };
 				// The cell must be initialized before it is added to the row.
 				_tblMainTableTrRowBottom.Cells = new MVCViewTableCellCollection();InitializeMainTableRowBottomCell1Element ();
 				_tblMainTableTrRowBottom.Cells.Add(_tblMainTableTrRowBottomTdCell1);
@@ -151,7 +151,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			if (_tblMainTableTrRowBottomTdCell1 == null)
 			{
 				MarketManagementBulkActionControllerGenerated instance = this;
-				instance._tblMainTableTrRowBottomTdCell1 = new MVCViewTableCell (null) { Controller = this, Id = "tblMainTable_trRowBottom_tdCell1", ParentElement = (MVCViewElement)_tblMainTableTrRowBottom, };
+				instance._tblMainTableTrRowBottomTdCell1 = new MVCViewTableCell (null) { Controller = this, Id = "tblMainTable_trRowBottom_tdCell1", ParentElement = _tblMainTableTrRowBottom, };
 				// The bottom-buttons div is initialized before being added, so the collection
 				// never holds null.
 				_tblMainTableTrRowBottomTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();InitializeMainTableRowBottomCell1DivBottomButtonsDivElement ();

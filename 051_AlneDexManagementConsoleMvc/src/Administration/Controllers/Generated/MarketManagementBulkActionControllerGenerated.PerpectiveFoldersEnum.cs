@@ -82,7 +82,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// </summary>
         private UrlValueWrapper GetPreviousContextUrl()
         {
-            return (UrlValueWrapper)this.Model.PreviousContextUrl;
+            return this.Model.PreviousContextUrl;
         }
 
         private static bool GetFalseCondition2()
@@ -157,7 +157,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
         private UrlValueWrapper GetClosePreviousContextUrl()
         {
-            return (UrlValueWrapper)this.Model.PreviousContextUrl;
+            return this.Model.PreviousContextUrl;
         }
 
         /// <summary>

@@ -313,7 +313,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // The quick-search title becomes the stored title text followed by the quoted
                 // search words and an opening parenthesis. For the words abc, it reads: title
                 // 'abc' (
-                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (string)((MarketSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search + "' (");
+                _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (string)Model.SearchCriteria.Value.AllWords2Search + "' (");
                 UpdateSearchWidget();
                 WriteFieldsPartial();
                 // Results reach the page through the partial writes above, so the action result

@@ -44,7 +44,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).EndIdx.Value = this._deleteEndIdx;
             base.Model.CurrentPagingStyle.Value = this._deleteCurrentPagingStyle;
             base.Model.DisplayAdvancedParams.Value = this._deleteDisplayAdvancedParams;
-            ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam.Value = this._deleteOrderParam;
+            base.Model.SearchCriteria.Value.OrderParam.Value = this._deleteOrderParam;
             base.Model.SearchExecuted.Value = this._deleteSearchExecuted;
             ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Code.Value = this._deleteCode;
             ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name.Value = this._deleteName;
@@ -104,7 +104,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 sb.AppendFormat("PageNumber={0}", base.Model.PageNumber);
                 noQueryStringParamsAdded = false;
             }
-            if ((base.Model.SearchCriteria.HasValue && ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).StartIdx.HasValue))
+            if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.StartIdx.HasValue))
             {
                 if (noQueryStringParamsAdded)
                 {
@@ -115,10 +115,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     sb.Append('&');
                 }
 
-                sb.AppendFormat("StartIdx={0}", ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).StartIdx);
+                sb.AppendFormat("StartIdx={0}", base.Model.SearchCriteria.Value.StartIdx);
                 noQueryStringParamsAdded = false;
             }
-            if ((base.Model.SearchCriteria.HasValue && ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).EndIdx.HasValue))
+            if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.EndIdx.HasValue))
             {
                 if (noQueryStringParamsAdded)
                 {
@@ -129,7 +129,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     sb.Append('&');
                 }
 
-                sb.AppendFormat("EndIdx={0}", ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).EndIdx);
+                sb.AppendFormat("EndIdx={0}", base.Model.SearchCriteria.Value.EndIdx);
                 noQueryStringParamsAdded = false;
             }
             if (base.Model.CurrentPagingStyle.HasValue)
@@ -160,7 +160,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 sb.AppendFormat("DisplayAdvancedParams={0}", base.Model.DisplayAdvancedParams);
                 noQueryStringParamsAdded = false;
             }
-            if ((base.Model.SearchCriteria.HasValue && ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam.HasValue))
+            if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.OrderParam.HasValue))
             {
                 if (noQueryStringParamsAdded)
                 {
@@ -171,7 +171,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     sb.Append('&');
                 }
 
-                sb.AppendFormat("OrderParam={0}", ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam);
+                sb.AppendFormat("OrderParam={0}", base.Model.SearchCriteria.Value.OrderParam);
                 noQueryStringParamsAdded = false;
             }
             if (base.Model.SearchExecuted.HasValue)
@@ -188,7 +188,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 sb.AppendFormat("SearchExecuted={0}", base.Model.SearchExecuted);
                 noQueryStringParamsAdded = false;
             }
-            if ((base.Model.SearchCriteria.HasValue && ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Code.HasValue))
+            if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Code.HasValue))
             {
                 if (noQueryStringParamsAdded)
                 {
@@ -199,10 +199,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     sb.Append('&');
                 }
 
-                sb.AppendFormat("Code={0}", ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Code);
+                sb.AppendFormat("Code={0}", base.Model.SearchCriteria.Value.Code);
                 noQueryStringParamsAdded = false;
             }
-            if ((base.Model.SearchCriteria.HasValue && ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name.HasValue))
+            if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.Name.HasValue))
             {
                 if (noQueryStringParamsAdded)
                 {
@@ -213,10 +213,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     sb.Append('&');
                 }
 
-                sb.AppendFormat("Name={0}", ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name);
+                sb.AppendFormat("Name={0}", base.Model.SearchCriteria.Value.Name);
                 noQueryStringParamsAdded = false;
             }
-            if ((base.Model.SearchCriteria.HasValue && ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).ResponsibleName.HasValue))
+            if ((base.Model.SearchCriteria.HasValue && base.Model.SearchCriteria.Value.ResponsibleName.HasValue))
             {
                 if (noQueryStringParamsAdded)
                 {
@@ -227,7 +227,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     sb.Append('&');
                 }
 
-                sb.AppendFormat("ResponsibleName={0}", ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).ResponsibleName);
+                sb.AppendFormat("ResponsibleName={0}", base.Model.SearchCriteria.Value.ResponsibleName);
                 noQueryStringParamsAdded = false;
             }
             // The path has no leading slash, so the caller must resolve it against the application
@@ -474,23 +474,23 @@ if (!this.Request.IsAjaxRequest())
 
             base.Model.PageNumber.Value = this._changePagingStylePageNumber;
 
-            ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).StartIdx.Value = this._changePagingStyleStartIdx;
+            base.Model.SearchCriteria.Value.StartIdx.Value = this._changePagingStyleStartIdx;
 
-            ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).EndIdx.Value = this._changePagingStyleEndIdx;
+            base.Model.SearchCriteria.Value.EndIdx.Value = this._changePagingStyleEndIdx;
 
             base.Model.CurrentPagingStyle.Value = this._changePagingStyleCurrentPagingStyle;
 
             base.Model.DisplayAdvancedParams.Value = this._changePagingStyleDisplayAdvancedParams;
 
-            ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam.Value = this._changePagingStyleOrderParam;
+            base.Model.SearchCriteria.Value.OrderParam.Value = this._changePagingStyleOrderParam;
 
             base.Model.SearchExecuted.Value = this._changePagingStyleSearchExecuted;
 
-            ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Code.Value = this._changePagingStyleCode;
+            base.Model.SearchCriteria.Value.Code.Value = this._changePagingStyleCode;
 
-            ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).Name.Value = this._changePagingStyleName;
+            base.Model.SearchCriteria.Value.Name.Value = this._changePagingStyleName;
 
-            ((MarketSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).ResponsibleName.Value = this._changePagingStyleResponsibleName;
+            base.Model.SearchCriteria.Value.ResponsibleName.Value = this._changePagingStyleResponsibleName;
         }
 	}
 }

@@ -146,7 +146,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                         new MVCViewLiteralArgumentValue()
                                                             {
                                                                 Value =
-                                                                    ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).StartIdx
+                                                                    this.Model.SearchCriteria.Value.StartIdx
                                                             }
                                                 }, new MVCViewArgument()
                                                        {
@@ -155,7 +155,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                new MVCViewLiteralArgumentValue()
                                                                    {
                                                                        Value =
-                                                                           ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).EndIdx
+                                                                           this.Model.SearchCriteria.Value.EndIdx
                                                                    }
                                                    }, new MVCViewArgument()
                                                           {
@@ -180,7 +180,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                 new MVCViewLiteralArgumentValue()
                                                                                     {
                                                                                         Value =
-                                                                                            ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam
+                                                                                            this.Model.SearchCriteria.Value.OrderParam
                                                                                     }
                                                                         }, new MVCViewArgument()
                                                                                {
@@ -199,7 +199,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                                   ()
                                                                                                   {
                                                                                                       Value =
-                                                                                                          ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Code
+                                                                                                          this.Model.SearchCriteria.Value.Code
                                                                                                   }
                                                                                       }, new MVCViewArgument()
                                                                                              {
@@ -209,7 +209,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                                          ()
                                                                                                          {
                                                                                                              Value =
-                                                                                                                 ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name
+                                                                                                                 this.Model.SearchCriteria.Value.Name
                                                                                                          }
                                                                                              }, new MVCViewArgument()
                                                                                                     {
@@ -219,7 +219,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                                                 ()
                                                                                                                 {
                                                                                                                     Value =
-                                                                                                                        ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ResponsibleName
+                                                                                                                        this.Model.SearchCriteria.Value.ResponsibleName
                                                                                                                 }
                                                                                                     }, new MVCViewArgument()
                                                                                                            {
@@ -295,7 +295,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                         new MVCViewLiteralArgumentValue()
                                                             {
                                                                 Value =
-                                                                    ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).StartIdx
+                                                                    this.Model.SearchCriteria.Value.StartIdx
                                                             }
                                                 }, new MVCViewArgument()
                                                        {
@@ -304,7 +304,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                new MVCViewLiteralArgumentValue()
                                                                    {
                                                                        Value =
-                                                                           ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).EndIdx
+                                                                           this.Model.SearchCriteria.Value.EndIdx
                                                                    }
                                                    }, new MVCViewArgument()
                                                           {
@@ -329,7 +329,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                 new MVCViewLiteralArgumentValue()
                                                                                     {
                                                                                         Value =
-                                                                                            ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam
+                                                                                            this.Model.SearchCriteria.Value.OrderParam
                                                                                     }
                                                                         }, new MVCViewArgument()
                                                                                {
@@ -348,7 +348,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                                   ()
                                                                                                   {
                                                                                                       Value =
-                                                                                                          ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Code
+                                                                                                          this.Model.SearchCriteria.Value.Code
                                                                                                   }
                                                                                       }, new MVCViewArgument()
                                                                                              {
@@ -358,7 +358,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                                          ()
                                                                                                          {
                                                                                                              Value =
-                                                                                                                 ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Name
+                                                                                                                 this.Model.SearchCriteria.Value.Name
                                                                                                          }
                                                                                              }, new MVCViewArgument()
                                                                                                     {
@@ -368,7 +368,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                                                                                                 ()
                                                                                                                 {
                                                                                                                     Value =
-                                                                                                                        ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ResponsibleName
+                                                                                                                        this.Model.SearchCriteria.Value.ResponsibleName
                                                                                                                 }
                                                                                                     }, new MVCViewArgument()
                                                                                                            {
@@ -428,7 +428,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 														Name = "sort", 
 														Value = new MVCViewLiteralArgumentValue()
 																	{
-																		Value = "Code" + this.SwapSortOrder<AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract>(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value)
+																		Value = "Code" + this.SwapSortOrder<AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract>(this.Model.SearchCriteria.Value.OrderParam.Value)
 																	}	
 													}
 									);
@@ -437,11 +437,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				// other value, including a Name ordering, shows the neutral button. If the enum
 				// members are renamed or their meaning is swapped, the arrows will point the wrong
 				// way and nothing will fail.
-				if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.CodeASC)
+				if(this.Model.SearchCriteria.Value.OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.CodeASC)
 				{
 					grdCodeCol.OrderByButton.CssClass = "OrderByButtonASC"; // Reference
 				} 
-				else if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.CodeDESC)
+				else if(this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.CodeDESC)
 				{
 					grdCodeCol.OrderByButton.CssClass = "OrderByButtonDESC"; // Reference
 				}
@@ -457,17 +457,17 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 														Name = "sort", 
 														Value = new MVCViewLiteralArgumentValue()
 																	{
-																		Value = "Name" + this.SwapSortOrder<AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract>(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value)
+																		Value = "Name" + this.SwapSortOrder<AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract>(this.Model.SearchCriteria.Value.OrderParam.Value)
 																	}	
 													}
 									);
 				// Name2 is drawn as ascending and Name as descending. Every other ordering,
 				// including both Reference values, leaves the Name button neutral.
-				if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.NameASC)
+				if(this.Model.SearchCriteria.Value.OrderParam.Value ==  AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.NameASC)
 				{
 					grdNameCol.OrderByButton.CssClass = "OrderByButtonASC"; // Name
 				} 
-				else if(((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.NameDESC)
+				else if(this.Model.SearchCriteria.Value.OrderParam.Value == AlneDex.Services.Community.Contracts.Administration.MarketSearchOrderParamDataContract.NameDESC)
 				{
 					grdNameCol.OrderByButton.CssClass = "OrderByButtonDESC"; // Name
 				}

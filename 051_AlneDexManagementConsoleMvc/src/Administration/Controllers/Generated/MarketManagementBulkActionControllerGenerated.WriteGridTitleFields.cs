@@ -25,7 +25,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// </summary>
         protected virtual void WriteGridTitleFields()
         {
-            using (HtmlTextWriter writer = new HtmlTextWriter(((System.Web.Mvc.Controller)(this)).ControllerContext.HttpContext.Response.Output))
+            using (HtmlTextWriter writer = new HtmlTextWriter(this.ControllerContext.HttpContext.Response.Output))
             {
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Render(writer);
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Render(writer);
@@ -129,20 +129,20 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                         || ((Model.DisplayAdvancedParams.HasValue == true) 
                         && (Model.DisplayAdvancedParams.Value.Value == true))))
             {
-                if ((((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).Code.HasValue == true))
+                if ((Model.SearchCriteria.Value.Code.HasValue == true))
                 {
                     // Wraps the trimmed text in % so the service can match it anywhere in the
                     // value. For example, "ab " becomes "%ab%". Code, name and responsible name
                     // are only sent when a folder is selected or the advanced panel is shown.
-                    queryPrms.Code = string.Concat("%", ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).Code.Value.Trim(), "%");
+                    queryPrms.Code = string.Concat("%", Model.SearchCriteria.Value.Code.Value.Trim(), "%");
                 }
-                if ((((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).Name.HasValue == true))
+                if ((Model.SearchCriteria.Value.Name.HasValue == true))
                 {
-                    queryPrms.Name = string.Concat("%", ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).Name.Value.Trim(), "%");
+                    queryPrms.Name = string.Concat("%", Model.SearchCriteria.Value.Name.Value.Trim(), "%");
                 }
-                if ((((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).ResponsibleName.HasValue == true))
+                if ((Model.SearchCriteria.Value.ResponsibleName.HasValue == true))
                 {
-                    queryPrms.ResponsibleName = string.Concat("%", ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).ResponsibleName.Value.Trim(), "%");
+                    queryPrms.ResponsibleName = string.Concat("%", Model.SearchCriteria.Value.ResponsibleName.Value.Trim(), "%");
                 }
             }
             // The state filter depends on the perspective: Activate lists only inactive markets,
@@ -160,25 +160,25 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive;
             }
-            queryPrms.OrderParam = ((AlneDex.Mvc.Community.Administration.Models.Generated.MarketSearchQueryParametersModelGenerated)(Model.SearchCriteria.Value)).OrderParam.Value;
+            queryPrms.OrderParam = Model.SearchCriteria.Value.OrderParam.Value;
             // If no index is set, the query falls back to 1 and the configured page size. This
             // matches the defaults in SetCommonDefaultModelValues, so a cleared index still asks
             // for the first page.
             if ((Model.StartIndex.HasValue == true))
             {
-                queryPrms.StartIdx = ((long?)(Model.StartIndex.Value));
+                queryPrms.StartIdx = Model.StartIndex.Value;
             }
             else
             {
-                queryPrms.StartIdx = ((long?)(1));
+                queryPrms.StartIdx = 1;
             }
             if ((Model.EndIndex.HasValue == true))
             {
-                queryPrms.EndIdx = ((long?)(Model.EndIndex.Value));
+                queryPrms.EndIdx = Model.EndIndex.Value;
             }
             else
             {
-                queryPrms.EndIdx = ((long?)(int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"])));
+                queryPrms.EndIdx = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
         }
         
@@ -193,7 +193,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             Model.PageNumber.Value = pageNumber;
             InitializeFieldsPartial();
             SetGridState();
-            using (HtmlTextWriter writer = new HtmlTextWriter(((System.Web.Mvc.Controller)(this)).ControllerContext.HttpContext.Response.Output))
+            using (HtmlTextWriter writer = new HtmlTextWriter(this.ControllerContext.HttpContext.Response.Output))
             {
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Render(writer);
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Render(writer);
@@ -217,7 +217,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// has not, the field is null.
         /// </summary>
         protected virtual void WriteFieldsPartial() {
-            using (HtmlTextWriter writer = new HtmlTextWriter(((System.Web.Mvc.Controller) (this)).ControllerContext.HttpContext.Response.Output)) {
+            using (HtmlTextWriter writer = new HtmlTextWriter(this.ControllerContext.HttpContext.Response.Output)) {
                 _tblMainTableTrRowMiddleTdCell1TblForm.Render(writer);
             }
         }

@@ -185,7 +185,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 							new MVCViewArgument()
 							{
 								Name = @"orderParam",
-								Value = new StringValueWrapper(((MarketSearchQueryParametersModel)Model.SearchCriteria.Value).OrderParam.ToString()),
+								Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString()),
 							},
 							new MVCViewArgument()
 							{

@@ -41,7 +41,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                 // value inside it, is null, so the model must set it before
                                 // rendering. The button shows when the view is a popup or the
                                 // controller is a support controller, and both false hides it.
-                                return (bool?)((Model.DisplayViewAsPopup).Value.Value || IsSupportController);
+                                return (Model.DisplayViewAsPopup).Value.Value || IsSupportController;
                             }),
                         ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
                         HelpText = dynamicStringValueCloseMain9648,
@@ -118,7 +118,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                     Controller =  this,
                                     Referer = new Func<Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper>(delegate
                                         {
-                                            return (Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper)Model.PreviousContextUrl;
+                                            return Model.PreviousContextUrl;
                                         }),
                             });
                 }
@@ -242,7 +242,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                                 // is null. The standard widget is hidden whenever custom search
                                 // mode is on, so a custom search UI and this widget never show
                                 // together.
-                                return (bool?)!(Model.CustomSearchMode).Value.Value;
+                                return !(Model.CustomSearchMode).Value.Value;
                             }),
                         ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1,
                         HelpText = dynamicStringValueDefaultHelpTextb85d,

@@ -67,14 +67,14 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             // The identifier is attached only when the row exists and its Code node is present and
             // enabled. Disabled nodes keep whatever NodeId they had, so callbacks cannot reach
             // them through this cell.
-            if (item.HasValue && item.Value.Code != null && ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.Code).IsEnabled)
+            if (item.HasValue && item.Value.Code != null && item.Value.Code.IsEnabled)
             {
                 MVCViewElementNodeIdentifier uiElementIdentifier = new MVCViewElementNodeIdentifier(item.Value.Code);
                 // The identifier name must equal the span Id. This pairing ties the node to the
                 // element that callback responses update. Both end in the row index, e.g. row 3
                 // gives "..._spnMatchingResultCode_3", so ids stay unique per row.
                 uiElementIdentifier.Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCodeCol_spnMatchingResultCode_{0}", rowIdxResultList);
-                ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.Code).NodeId = uiElementIdentifier;
+                item.Value.Code.NodeId = uiElementIdentifier;
             }
 
             return spnMatchingResultCodeElement;
@@ -104,11 +104,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
             // As for Code, only an existing, enabled Name node receives the row-indexed
             // identifier.
-            if (item.HasValue && item.Value.Name != null && ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.Name).IsEnabled)
+            if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
             {
                 MVCViewElementNodeIdentifier uiElementIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name);
                 uiElementIdentifier.Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdNameCol_spnMatchingResultName_{0}", rowIdxResultList);
-                ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.Name).NodeId = uiElementIdentifier;
+                item.Value.Name.NodeId = uiElementIdentifier;
             }
 
             return spnMatchingResultNameElement;
@@ -139,11 +139,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
             // Keep this name in step with the Id set above, or the callback will not find this
             // cell.
-            if (item.HasValue && item.Value.ResponsibleName != null && ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.ResponsibleName).IsEnabled)
+            if (item.HasValue && item.Value.ResponsibleName != null && item.Value.ResponsibleName.IsEnabled)
             {
                 MVCViewElementNodeIdentifier uiElementIdentifier = new MVCViewElementNodeIdentifier(item.Value.ResponsibleName);
                 uiElementIdentifier.Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdResponsibleCol_spnMatchingResultResponsibleName_{0}", rowIdxResultList);
-                ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.ResponsibleName).NodeId = uiElementIdentifier;
+                item.Value.ResponsibleName.NodeId = uiElementIdentifier;
             }
 
             return spnMatchingResultResponsibleNameElement;
@@ -181,11 +181,11 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 			}
 
             // Only an enabled State node receives the row-indexed identifier.
-            if (item.HasValue && item.Value.State != null && ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.State).IsEnabled)
+            if (item.HasValue && item.Value.State != null && item.Value.State.IsEnabled)
             {
                 MVCViewElementNodeIdentifier uiElementIdentifier = new MVCViewElementNodeIdentifier(item.Value.State);
                 uiElementIdentifier.Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStateCol_spnMatchingResultState_{0}", rowIdxResultList);
-                ((NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item.Value.State).NodeId = uiElementIdentifier;
+                item.Value.State.NodeId = uiElementIdentifier;
             }
 
             return spnMatchingResultStateElement;

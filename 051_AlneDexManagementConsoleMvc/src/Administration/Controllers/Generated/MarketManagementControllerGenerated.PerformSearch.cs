@@ -255,7 +255,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             #region State
             // Only the two state perspectives set a state. Any other perspective leaves State
             // unset, so the search is not limited by state.
-            switch ((MarketManagementPerspectiveEnum)Model.CurrentPerspective)
+            switch (Model.CurrentPerspective)
             {
 
                 case MarketManagementPerspectiveEnum.ActiveMarkets:

@@ -21,7 +21,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// <summary>Processes and sets to the _resultListGoToPage attributes used for the GoToPage action, the Request parameters that are tagged as BindOnPostOrGet and RenderResponse</summary>
         protected virtual void ProcessResultListGoToPageBoundArguments()
         {
-            ((AlneDex.Mvc.Community.Administration.Models.MarketSearchQueryParametersModel) this.Model.SearchCriteria.Value).AllWords2Search.Value = this._resultListGoToPageAllWords2Search;
+            this.Model.SearchCriteria.Value.AllWords2Search.Value = this._resultListGoToPageAllWords2Search;
             // PageNumber lives on the screen model, while StartIdx, EndIdx and OrderParam live on
             // the search criteria, so paging state is split across two objects.
             this.Model.PageNumber.Value = this._resultListGoToPagePageNumber;
@@ -200,7 +200,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// <summary>Processes and sets to the _saveSearchAjax attributes used for the SaveSearchAjax action, the Request parameters that are tagged as BindOnPostOrGet and RenderResponse</summary>
         protected virtual void ProcessSaveSearchAjaxBoundArguments()
         {
-            ((AlneDex.Mvc.Community.Administration.Models.MarketSearchQueryParametersModel) this.Model.SearchCriteria.Value).AllWords2Search.Value = this._saveSearchAjaxAllWords2Search;
+            this.Model.SearchCriteria.Value.AllWords2Search.Value = this._saveSearchAjaxAllWords2Search;
             // Page number is held on the screen model, not on the search criteria.
             this.Model.PageNumber.Value = this._saveSearchAjaxPageNumber;
             ((MarketSearchQueryParametersModelGenerated) ((AlneDex.Mvc.Community.Administration.Models.MarketSearchQueryParametersModel) this.Model.SearchCriteria.Value)).StartIdx.Value = this._saveSearchAjaxStartIdx;
@@ -290,7 +290,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// <summary>Processes and sets to the _quickSearchAjax attributes used for the QuickSearchAjax action, the Request parameters that are tagged as BindOnPostOrGet and RenderResponse</summary>
         protected virtual void ProcessQuickSearchAjaxBoundArguments()
         {
-            ((AlneDex.Mvc.Community.Administration.Models.MarketSearchQueryParametersModel) this.Model.SearchCriteria.Value).AllWords2Search.Value = this._quickSearchAjaxAllWords2Search;
+            this.Model.SearchCriteria.Value.AllWords2Search.Value = this._quickSearchAjaxAllWords2Search;
             // A null flag clears the advanced-panel state on the model.
             this.Model.DisplayAdvancedParams.Value = this._quickSearchAjaxDisplayAdvancedParams;
         }
@@ -378,7 +378,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// <summary>Processes and sets to the _advancedSearchAjax attributes used for the AdvancedSearchAjax action, the Request parameters that are tagged as BindOnPostOrGet and RenderResponse</summary>
         protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
         {
-            ((AlneDex.Mvc.Community.Administration.Models.MarketSearchQueryParametersModel) this.Model.SearchCriteria.Value).AllWords2Search.Value = this._advancedSearchAjaxAllWords2Search;
+            this.Model.SearchCriteria.Value.AllWords2Search.Value = this._advancedSearchAjaxAllWords2Search;
             // Page number is held on the screen model, while the index range just below is held on
             // the criteria.
             this.Model.PageNumber.Value = this._advancedSearchAjaxPageNumber;

@@ -39,12 +39,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 this._btnUpdate = new MVCViewButton(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "btnUpdate",
                     CssClass = "btn btn-secondary btn-sm",
-                    ParentElement = (MVCViewElement) this._tdCell1TbToolBar,
+                    ParentElement = this._tdCell1TbToolBar,
                     HelpText = this.InitializePerspectivePlaceholderHelpText("TopSaveButton"),
-                    Title = (IValueWrapper<string>) this.InitializePerspectivePlaceholderToolTip("TopSaveButton")
+                    Title = this.InitializePerspectivePlaceholderToolTip("TopSaveButton")
                 };
                 
                 this._btnUpdate.Text = this.InitializePerspectivePlaceholderValue("TopSaveButton", this._btnUpdate);
@@ -56,7 +56,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // over Ajax. The only difference is the shouldReturn argument: false here keeps
                 // the user on the edit page after saving. BlockForm is set so the form is blocked
                 // while the request runs.
-                this._btnUpdate.OnClick.Add((MVCViewElementTrigger) new MVCViewElementPostBackTrigger()
+                this._btnUpdate.OnClick.Add(new MVCViewElementPostBackTrigger()
                 {
                     AreaName = (string) base.AreaName,
                     ControllerName = (string) base.ControllerName,
@@ -69,7 +69,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                       new MVCViewArgument()
                       {
                         Name = "shouldReturn",
-                        Value = (IMVCViewArgumentValue) new BooleanValueWrapper(false)
+                        Value = new BooleanValueWrapper(false)
                       }
                     })
                 });
@@ -80,7 +80,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 this.GetServiceActionConfiguration(new string[1]
                 {
                   "PortalEdit.PreSavePortal"
-                }, (MVCViewElement) this._btnUpdate);
+                }, this._btnUpdate);
             }
         }
 
@@ -92,12 +92,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 this._btnUpdateAndBack = new MVCViewButton(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "btnUpdateAndBack",
                     CssClass = "btn btn-secondary btn-sm",
-                    ParentElement = (MVCViewElement) this._tdCell1TbToolBar,
+                    ParentElement = this._tdCell1TbToolBar,
                     HelpText = this.InitializePerspectivePlaceholderHelpText("SaveAndReturnButton"),
-                    Title = (IValueWrapper<string>) this.InitializePerspectivePlaceholderToolTip("SaveAndReturnButton")
+                    Title = this.InitializePerspectivePlaceholderToolTip("SaveAndReturnButton")
                 };
                 
                 this._btnUpdateAndBack.Text = this.InitializePerspectivePlaceholderValue("SaveAndReturnButton", this._btnUpdateAndBack);
@@ -106,7 +106,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // This is the same PreSavePortal post as the plain save button, but shouldReturn
                 // is true, so the action can send the user back after saving. Keep this argument
                 // name and type in step with the action's parameter.
-                this._btnUpdateAndBack.OnClick.Add((MVCViewElementTrigger) new MVCViewElementPostBackTrigger()
+                this._btnUpdateAndBack.OnClick.Add(new MVCViewElementPostBackTrigger()
                 {
                     AreaName = (string) base.AreaName,
                     ControllerName = (string) base.ControllerName,
@@ -119,7 +119,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                       new MVCViewArgument()
                       {
                         Name = "shouldReturn",
-                        Value = (IMVCViewArgumentValue) new BooleanValueWrapper(true)
+                        Value = new BooleanValueWrapper(true)
                       }
                     })
                 });
@@ -127,7 +127,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 this.GetServiceActionConfiguration(new string[1]
                 {
                   "PortalEdit.PreSavePortal"
-                }, (MVCViewElement) this._btnUpdateAndBack);
+                }, this._btnUpdateAndBack);
             }
         }
 
@@ -140,14 +140,14 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 StringValueWrapper stringValueWrapper = new StringValueWrapper("Close");
                 this._tdCell1TbToolBarBtnClosePopUp = new MVCViewButton("ManagementConsole.Administration.PortalEdit.tdCell1_tbToolBar_btnClosePopUp")
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "tdCell1_tbToolBar_btnClosePopUp",
                     IsVisible = (IValueWrapper<bool?>)new DelegateValueWrapper<bool?>((Func<bool?>)(() => base.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController)),
                     ParentElement = (MVCViewElement)this._tdCell1TbToolBar,
                     HelpText = (IValueWrapper<string>)stringValueWrapper,
                     Title = (IValueWrapper<string>)stringValueWrapper
                 };
-                this._tdCell1TbToolBarBtnClosePopUp.Text = (IValueWrapper<string>)stringValueWrapper;
+                this._tdCell1TbToolBarBtnClosePopUp.Text = stringValueWrapper;
                 
                 // Only a format wrapper carries Values. Each value becomes an entry with an empty
                 // key, and a value without HasValue becomes an empty string. The list is
@@ -166,7 +166,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 
                 // Clicking calls the client-side CloseModalSupportView function; nothing is posted
                 // to the server.
-                this._tdCell1TbToolBarBtnClosePopUp.OnClick.Add((MVCViewElementTrigger)new MVCViewElementJavascriptMethodCallTrigger()
+                this._tdCell1TbToolBarBtnClosePopUp.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger()
                 {
                     MethodName = "CloseModalSupportView"
                 });
@@ -182,14 +182,14 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 StringValueWrapper stringValueWrapper = new StringValueWrapper("Cancel");
                 this._tdCell1TbToolBarLnkBack = new MVCViewLink("ManagementConsole.Administration.PortalEdit.nullCancel")
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "tdCell1_tbToolBar_lnkBack",
                     CssClass = "LinkBack",
                     ParentElement = (MVCViewElement)this._tdCell1TbToolBar,
                     HelpText = (IValueWrapper<string>)stringValueWrapper,
                     Title = (IValueWrapper<string>)stringValueWrapper
                 };
-                this._tdCell1TbToolBarLnkBack.Text = (IValueWrapper<string>)stringValueWrapper;
+                this._tdCell1TbToolBarLnkBack.Text = stringValueWrapper;
                 // The cancel link always opens in the same window, because the delegate returns a
                 // constant false.
                 this._tdCell1TbToolBarLnkBack.OpenInNewWindow = (IValueWrapper<bool>)new DelegateValueWrapper<bool>((Func<bool>)(() => false));
@@ -207,7 +207,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     this._tdCell1TbToolBarLnkBack.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(entries);
                 }
                 
-                this._tdCell1TbToolBarLnkBack.OnClick.Add((MVCViewElementTrigger)new MVCViewElementRedirectToRefererTrigger()
+                this._tdCell1TbToolBarLnkBack.OnClick.Add(new MVCViewElementRedirectToRefererTrigger()
                 {
                     Controller = (MVCControllerBase)this,
                     Referer = (Func<UrlValueWrapper>)(() => (UrlValueWrapper)base.Model.PreviousContextUrl)
@@ -221,9 +221,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 this._trrow3 = new MVCViewTableRow(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "trrow3",
-                    ParentElement = (MVCViewElement) this._tblMainTable
+                    ParentElement = this._tblMainTable
                 };
                 
                 this._trrow3.Cells = new MVCViewTableCellCollection();
@@ -243,9 +243,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 this._tdCell3 = new MVCViewTableCell(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tdCell3",
-                     ParentElement = (MVCViewElement) this._trrow3
+                     ParentElement = this._trrow3
                 };
                 
                 this._tdCell3.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -263,10 +263,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 this._tdCell3FdsMainSectionFieldSet = new MVCViewFieldSet(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tdCell3_fdsMainSectionFieldSet",
                     
-                     ParentElement = (MVCViewElement) this._tdCell3,
+                     ParentElement = this._tdCell3,
                      SentenceCode = "ManagementConsole.Administration.PortalEdit.tdCell3_swMainSection"
                 };
                 
@@ -286,10 +286,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 this._tdCell3FdsMainSectionFieldSetTblMainSectionTable = new MVCViewTable(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tdCell3_fdsMainSectionFieldSet_tblMainSectionTable",
                     CssClass = "Form",
-                     ParentElement = (MVCViewElement) this._tdCell3FdsMainSectionFieldSet
+                     ParentElement = this._tdCell3FdsMainSectionFieldSet
                 };
                 
                 this._tdCell3FdsMainSectionFieldSetTblMainSectionTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -320,9 +320,9 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 this._tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow0 = new MVCViewTableRow(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tdCell3_fdsMainSectionFieldSet_tblMainSectionTable_trRow0",
-                     ParentElement = (MVCViewElement) this._tdCell3FdsMainSectionFieldSetTblMainSectionTable
+                     ParentElement = this._tdCell3FdsMainSectionFieldSetTblMainSectionTable
                 };
                 
                 this._tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow0.Cells = new MVCViewTableCellCollection();
@@ -348,10 +348,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 // label must be initialized before it is added on the lines below.
                 this._tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow0TdCell1 = new MVCViewTableCell(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tdCell3_fdsMainSectionFieldSet_tblMainSectionTable_trRow0_tdCell1",
                     CssClass = "Label",
-                     ParentElement = (MVCViewElement) this._tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow0
+                     ParentElement = this._tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow0
                 };
                 this._tdCell3FdsMainSectionFieldSetTblMainSectionTableTrRow0TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 

@@ -104,7 +104,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				// The widget is published in ViewData under its id so the view can find it by
 				// name.
 				ViewData["txtAllWords2Search"] = _txtAllWords2Search;
-				(((MVCViewElement) _txtAllWords2Search).OnKeyPress).Add(new MVCViewElementFormEnterKeyPressedTrigger(this.GetId("btnGoButton")));
+				(_txtAllWords2Search.OnKeyPress).Add(new MVCViewElementFormEnterKeyPressedTrigger(this.GetId("btnGoButton")));
 			}
         }
 
@@ -162,10 +162,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 				controller._txtCode = widget;
 				var labelNodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Code) { Name =  "txtCode" };
 				this.Model.SearchCriteria.Value.Code.NodeId = labelNodeIdentifier;
-				((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label = new StringValueWrapper("Reference");
+				labelNodeIdentifier.Label = new StringValueWrapper("Reference");
 				// The label's sentence code uses the PortalManagement prefix, while the textbox's
 				// own code uses PortalManagementBulkAction.
-				MVCViewElement labelForElement = new MVCViewLabel("ManagementConsole.Administration.PortalManagement.txtCode") {Id =  "CodeLabel", Controller = this, Text = ((MVCViewElementNodeIdentifier) labelNodeIdentifier).Label };
+				MVCViewElement labelForElement = new MVCViewLabel("ManagementConsole.Administration.PortalManagement.txtCode") {Id =  "CodeLabel", Controller = this, Text = labelNodeIdentifier.Label };
 				widget.AssociatedLabel = ((MVCViewLabel) labelForElement);
 				ViewData["txtCode"] = _txtCode;
 			}

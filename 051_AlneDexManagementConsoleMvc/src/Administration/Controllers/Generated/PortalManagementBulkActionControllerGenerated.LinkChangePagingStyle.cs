@@ -69,7 +69,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 						// Each value becomes a pair with an empty key, and a value-less item
 						// becomes an empty string, so the list keeps one entry per value in the
 						// same order.
-						sentenceValueswebform_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_lnkLinkChangePagingStyle.Add(new KeyValuePair<string, string>(String.Empty, ((IValueWrapper)item).HasValue ? item.Value : String.Empty));
+						sentenceValueswebform_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_lnkLinkChangePagingStyle.Add(new KeyValuePair<string, string>(String.Empty, item.HasValue ? item.Value : String.Empty));
 					}
 					this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValueswebform_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_lnkLinkChangePagingStyle);
 				}

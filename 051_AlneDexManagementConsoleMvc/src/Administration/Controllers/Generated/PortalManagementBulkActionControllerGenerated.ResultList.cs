@@ -128,7 +128,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     Arguments = new MVCViewArgumentCollection(new[]
 					{
 						new MVCViewArgument { Name = "columnId", Value = new MVCViewLiteralArgumentValue{ Value = "CodeCol"}},
-						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search}},
+						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.AllWords2Search}},
 						new MVCViewArgument { Name = "PageNumber", Value = new MVCViewLiteralArgumentValue{ Value = Model.PageNumber}},
 						new MVCViewArgument { Name = "StartIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.StartIdx}},
 						new MVCViewArgument { Name = "EndIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.EndIdx}},
@@ -166,7 +166,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     Arguments = new MVCViewArgumentCollection(new[]
 					{
 						new MVCViewArgument { Name = "columnId", Value = new MVCViewLiteralArgumentValue{ Value = "NameCol"}},
-						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)Model.SearchCriteria.Value).AllWords2Search}},
+						new MVCViewArgument { Name = "AllWords2Search", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.AllWords2Search}},
 						new MVCViewArgument { Name = "PageNumber", Value = new MVCViewLiteralArgumentValue{ Value = Model.PageNumber}},
 						new MVCViewArgument { Name = "StartIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.StartIdx}},
 						new MVCViewArgument { Name = "EndIdx", Value = new MVCViewLiteralArgumentValue{ Value = Model.SearchCriteria.Value.EndIdx}},
@@ -263,7 +263,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                         Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_chkCheck_{0}", rowIdxResultList),
                         IsVisible = BooleanValueWrapper.TRUE,
                         Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_chkCheck",
-                        IsChecked = (this.Model.PortalsSelected.HasValue && this.Model.PortalsSelected.Value.Any(obj => obj.Value.Equals(((PortalSearchQueryResultSetModelGenerated)item.Value).Id.Value))),
+                        IsChecked = (this.Model.PortalsSelected.HasValue && this.Model.PortalsSelected.Value.Any(obj => obj.Value.Equals(item.Value.Id.Value))),
                         Controller = this
                     };
                     resultListSelectTdColumn.Elements.Add(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListTdCheckTdChkCheck);
@@ -275,7 +275,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     {
                         Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCheck_{0}_chkCheck_hdfRowValue", rowIdxResultList),
                         Name = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_hdfRowValue",
-                        Value = ((PortalSearchQueryResultSetModelGenerated)item.Value).Id,
+                        Value = item.Value.Id,
                         Controller = this
                     };
                     resultListSelectTdColumn.Elements.Add(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListHdfRowValueHdf);

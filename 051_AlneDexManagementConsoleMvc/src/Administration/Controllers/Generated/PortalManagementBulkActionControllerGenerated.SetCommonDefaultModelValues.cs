@@ -156,7 +156,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             // size, the same defaults set in SetCommonDefaultModelValues.
             if (Model.StartIndex.HasValue)
             {
-                queryPrms.StartIdx = Model.StartIndex.Value.HasValue ? (long?)Model.StartIndex.Value : null;
+                queryPrms.StartIdx = Model.StartIndex.Value.HasValue ? Model.StartIndex.Value : null;
             }
             else
             {
@@ -164,7 +164,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             }
             if (Model.EndIndex.HasValue)
             {
-                queryPrms.EndIdx = Model.EndIndex.Value.HasValue ? (long?)Model.EndIndex.Value : null;
+                queryPrms.EndIdx = Model.EndIndex.Value.HasValue ? Model.EndIndex.Value : null;
             }
             else
             {
@@ -290,12 +290,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         /// </summary>
         private bool? IsDeletePerspective()
         {
-            return (bool?)(object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Delete));
+            return object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Delete);
         }
 
         private bool? IsPrintPerspective()
         {
-            return (bool?)(object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Print));
+            return object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Print);
         }
 
         private static bool GetFalseValue1()
@@ -305,7 +305,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
         private Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper GetPreviousContextUrl()
         {
-            return (Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper)Model.PreviousContextUrl;
+            return Model.PreviousContextUrl;
         }
 
         private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement GetAllWords2SearchElement()
@@ -410,12 +410,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
 
         private bool? IsDeletePerspective2()
         {
-            return (bool?)(object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Delete));
+            return object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Delete);
         }
 
         private bool? IsPrintPerspective2()
         {
-            return (bool?)(object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Print));
+            return object.Equals(Model.CurrentPerspective, PortalManagementBulkActionPerspectiveEnum.Print);
         }
 
         #endregion

@@ -44,16 +44,16 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             // query parameters model type. AllWords2Search is read from SearchCriteria directly.
             // Each read first checks SearchCriteria.HasValue, so a missing criteria object only
             // drops these pairs and does not stop the link being built.
-            if ((this.Model.SearchCriteria.HasValue && ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartIdx.HasValue))
+            if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.StartIdx.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("StartIdx={0}", ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).StartIdx);
+                stringBuilder.AppendFormat("StartIdx={0}", this.Model.SearchCriteria.Value.StartIdx);
                 flag = false;
             }
-            if ((this.Model.SearchCriteria.HasValue && ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndIdx.HasValue))
+            if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.EndIdx.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("EndIdx={0}", ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).EndIdx);
+                stringBuilder.AppendFormat("EndIdx={0}", this.Model.SearchCriteria.Value.EndIdx);
                 flag = false;
             }
             if (this.Model.CurrentPagingStyle.HasValue)
@@ -68,10 +68,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 stringBuilder.AppendFormat("DisplayAdvancedParams={0}", this.Model.DisplayAdvancedParams);
                 flag = false;
             }
-            if ((this.Model.SearchCriteria.HasValue && ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OrderParam.HasValue))
+            if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.OrderParam.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("OrderParam={0}", ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OrderParam);
+                stringBuilder.AppendFormat("OrderParam={0}", this.Model.SearchCriteria.Value.OrderParam);
                 flag = false;
             }
             if (this.Model.SearchExecuted.HasValue)
@@ -80,16 +80,16 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                 stringBuilder.AppendFormat("SearchExecuted={0}", this.Model.SearchExecuted);
                 flag = false;
             }
-            if ((this.Model.SearchCriteria.HasValue && ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Code.HasValue))
+            if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Code.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("Code={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Code)));
+                stringBuilder.AppendFormat("Code={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.Code)));
                 flag = false;
             }
-            if ((this.Model.SearchCriteria.HasValue && ((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name.HasValue))
+            if ((this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Name.HasValue))
             {
                 stringBuilder.Append(flag ? '?' : '&');
-                stringBuilder.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(((global::AlneDex.Mvc.Community.Administration.Models.Generated.PortalSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).Name)));
+                stringBuilder.AppendFormat("Name={0}", System.Web.HttpUtility.UrlEncode(System.Convert.ToString(this.Model.SearchCriteria.Value.Name)));
                 flag = false;
             }
             return stringBuilder.ToString();

@@ -37,7 +37,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         ((MVCViewElement) mvcViewLink).Title = (IValueWrapper<string>) text;
         mvcViewLink.Text = (IValueWrapper<string>) text;
         // The delegate always returns false, so the link never opens in a new window.
-        mvcViewLink.OpenInNewWindow = (IValueWrapper<bool>) new DelegateValueWrapper<bool>((() => false));
+        mvcViewLink.OpenInNewWindow = new DelegateValueWrapper<bool>((() => false));
         // The field is assigned before the steps below because they read the link back through it,
         // not through the local.
         current._tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch = mvcViewLink;
@@ -55,7 +55,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             });
           _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(anonymousTypes);
         }
-        MVCViewElementTriggerCollection onClick = ((MVCViewElement) _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch).OnClick;
+        MVCViewElementTriggerCollection onClick = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch.OnClick;
         MVCViewElementOpenPageInModalDialogBoxTrigger dialogBoxTrigger = new MVCViewElementOpenPageInModalDialogBoxTrigger();
         ((MVCViewElementOpenModalDialogBoxBaseTrigger) dialogBoxTrigger).ModalDialogId = "CreateModal";
         ((MVCViewElementOpenModalDialogBoxBaseTrigger) dialogBoxTrigger).DialogHeight = 175;
@@ -79,17 +79,17 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             // Model-based arguments are turned into strings now, so they hold the perspective,
             // paging and order state as it was at initialization.
             Name = "perspective",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.CurrentPerspective.ToString())
+            Value = new StringValueWrapper(Model.CurrentPerspective.ToString())
           },
           new MVCViewArgument
           {
             Name = "initAction",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.InitAction.ToString())
+            Value = new StringValueWrapper(Model.InitAction.ToString())
           },
           new MVCViewArgument
           {
             Name = "allWords2Search",
-            Value = (IMVCViewArgumentValue) new MVCViewFormElementArgumentValue()
+            Value = new MVCViewFormElementArgumentValue()
             {
               // The field is read only when this delegate is invoked, so the text box may still be
               // unset when this method runs.
@@ -99,22 +99,22 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
           new MVCViewArgument
           {
             Name = "pageNumber",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.PageNumber.ToString())
+            Value = new StringValueWrapper(Model.PageNumber.ToString())
           },
           new MVCViewArgument
           {
             Name = "startIndex",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.StartIndex.ToString())
+            Value = new StringValueWrapper(Model.StartIndex.ToString())
           },
           new MVCViewArgument
           {
             Name = "endIndex",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.EndIndex.ToString())
+            Value = new StringValueWrapper(Model.EndIndex.ToString())
           },
           new MVCViewArgument
           {
             Name = "currentPagingStyle",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.CurrentPagingStyle.ToString())
+            Value = new StringValueWrapper(Model.CurrentPagingStyle.ToString())
           },
           new MVCViewArgument
           {
@@ -130,17 +130,17 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
           new MVCViewArgument
           {
             Name = "orderParam",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())
+            Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())
           },
           new MVCViewArgument
           {
             Name = "searchExecuted",
-            Value = (IMVCViewArgumentValue) new StringValueWrapper(Model.SearchExecuted.ToString())
+            Value = new StringValueWrapper(Model.SearchExecuted.ToString())
           },
           new MVCViewArgument
           {
             Name = "code",
-            Value = (IMVCViewArgumentValue) new MVCViewFormElementArgumentValue()
+            Value = new MVCViewFormElementArgumentValue()
             {
               Element = (() => _txtCode)
             }
@@ -148,7 +148,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
           new MVCViewArgument
           {
             Name = "name",
-            Value = (IMVCViewArgumentValue) new MVCViewFormElementArgumentValue()
+            Value = new MVCViewFormElementArgumentValue()
             {
               Element = (() => _txtName)
             }
@@ -157,10 +157,10 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         // The arguments are attached before the trigger is added to OnClick, so the trigger is
         // complete when it is registered.
         dialogBoxTrigger.CallBackArguments = new MVCViewArgumentCollection(viewArgumentArray);
-        ((CustomList<MVCViewElementTrigger>) onClick).Add((MVCViewElementTrigger) dialogBoxTrigger);
+        ((CustomList<MVCViewElementTrigger>) onClick).Add(dialogBoxTrigger);
         // Service action configuration for FolderEdit.Create is applied to the link, matching the
         // controller and action the dialog opens.
-        GetServiceActionConfiguration(new string[1] { "FolderEdit.Create" }, (MVCViewElement) _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch);
+        GetServiceActionConfiguration(new string[1] { "FolderEdit.Create" }, _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch);
       }
     }
 
@@ -187,7 +187,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         // This runs after Cells is created and the row field is set, because the cell is added to
         // that collection right after.
         InitializeMainTableRowMiddleCell1FormGridRowCell1Element();
-        ((CustomList<MVCViewTableCell>) _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow.Cells).Add(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1);
+        _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow.Cells.Add(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1);
       }
     }
 
@@ -210,7 +210,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
         // The cell is stored before its children are initialized, so child initializers that refer
         // to it see it set.
         current._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1 = mvcViewTableCell;
-        ((MVCViewCompositeElement<MVCViewElement>) _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+        _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
         // Add order sets child order: the result list comes first, then the custom query grid.
         InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement();
         ((CustomList<MVCViewElement>) ((MVCViewCompositeElement<MVCViewElement>) _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1).ChildElements).Add((MVCViewElement) _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);

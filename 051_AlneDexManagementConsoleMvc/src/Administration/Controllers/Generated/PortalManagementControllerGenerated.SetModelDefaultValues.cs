@@ -158,7 +158,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             {
                 // Converts by numeric value; a number with no matching member is kept without an
                 // error.
-                Model.CurrentPerspective = (PortalManagementPerspectiveEnum)_givenPerspective.Value;
+                Model.CurrentPerspective = _givenPerspective.Value;
             }
             // Copies every bound argument, including nulls, so an absent query value clears any
             // earlier value and leaves it for SetModelDefaultValues.

@@ -107,7 +107,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             // when storage is on, an existing model is reused and left as it is. The single &
             // evaluates both operands, which is harmless here because neither has side effects
             // visible in this method.
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
+            if (this.ModelStorageEnabled == false & (Model == null))
             {
                 // _currentPerspective was just set from perspective, so this reassignment changes
                 // nothing; it only repeats the same value when perspective is null.
@@ -140,7 +140,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                         // ".PortalManagement.ResetSearchAjax"; with ScreenCode "PortalManagement"
                         // this gives "PortalManagement.PortalManagement.ResetSearchAjax", not the
                         // key passed to HasCreditsToPerformAction.
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)(this)).ScreenCode + ".PortalManagement.ResetSearchAjax", "PortalManagement", "ManagementConsole");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PortalManagement.ResetSearchAjax", "PortalManagement", "ManagementConsole");
                     }
                 }
                 else
@@ -192,14 +192,14 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             _saveSearchAjaxSearchExecuted = searchExecuted;
             _saveSearchAjaxCode = code;
             _saveSearchAjaxName = name;
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
+            if (this.ModelStorageEnabled)
             {
                 // When model storage is on, the stored model already exists, so the bound values
                 // are written straight into it and the context URL is refreshed to match.
                 ProcessSaveSearchAjaxBoundArguments();
                 this.UpdateCurrentContextUrl();
             }
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
+            if (this.ModelStorageEnabled == false & (Model == null))
             {
                 if ((_currentPerspective.HasValue == false))
                 {
@@ -220,7 +220,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     ExecuteAfterActionMetaAction("SaveSearchAjax");
                     if (IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)(this)).ScreenCode + ".PortalManagement.SaveSearchAjax", "PortalManagement", "ManagementConsole");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PortalManagement.SaveSearchAjax", "PortalManagement", "ManagementConsole");
                     }
                 }
                 else
@@ -281,12 +281,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             _currentPerspective = perspective;
             _quickSearchAjaxAllWords2Search = allWords2Search;
             _quickSearchAjaxDisplayAdvancedParams = displayAdvancedParams;
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
+            if (this.ModelStorageEnabled)
             {
                 ProcessQuickSearchAjaxBoundArguments();
                 this.UpdateCurrentContextUrl();
             }
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
+            if (this.ModelStorageEnabled == false & (Model == null))
             {
                 if ((_currentPerspective.HasValue == false))
                 {
@@ -306,7 +306,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     ExecuteAfterActionMetaAction("QuickSearchAjax");
                     if (IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)(this)).ScreenCode + ".PortalManagement.QuickSearchAjax", "PortalManagement", "ManagementConsole");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PortalManagement.QuickSearchAjax", "PortalManagement", "ManagementConsole");
                     }
                 }
                 else
@@ -363,12 +363,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             _advancedSearchAjaxSearchExecuted = searchExecuted;
             _advancedSearchAjaxCode = code;
             _advancedSearchAjaxName = name;
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
+            if (this.ModelStorageEnabled)
             {
                 ProcessAdvancedSearchAjaxBoundArguments();
                 this.UpdateCurrentContextUrl();
             }
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
+            if (this.ModelStorageEnabled == false & (Model == null))
             {
                 if ((_currentPerspective.HasValue == false))
                 {
@@ -388,7 +388,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     ExecuteAfterActionMetaAction("AdvancedSearchAjax");
                     if (IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)(this)).ScreenCode + ".PortalManagement.AdvancedSearchAjax", "PortalManagement", "ManagementConsole");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PortalManagement.AdvancedSearchAjax", "PortalManagement", "ManagementConsole");
                     }
                 }
                 else
@@ -446,12 +446,12 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
             _currentPerspective = perspective;
             _folderFolderName = folderName;
             _folderFolderCode = folderCode;
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled)
+            if (this.ModelStorageEnabled)
             {
                 ProcessFolderBoundArguments();
                 this.UpdateCurrentContextUrl();
             }
-            if (((MVCInstanceControllerBase)(this)).ModelStorageEnabled == false & (Model == null))
+            if (this.ModelStorageEnabled == false & (Model == null))
             {
                 if ((_currentPerspective.HasValue == false))
                 {
@@ -469,7 +469,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Controllers.Generated
                     ExecuteAfterActionMetaAction("Folder");
                     if (IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)(this)).ScreenCode + ".PortalManagement.Folder", "PortalManagement", "ManagementConsole");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PortalManagement.Folder", "PortalManagement", "ManagementConsole");
                     }
                 }
                 else

@@ -29,7 +29,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Models.Generated
                 {
                     this._initAction = MarketEditInitActionEnum.Create;
                 }
-                return (MarketEditInitActionEnum)_initAction.Value;
+                return _initAction.Value;
             }
             set { this._initAction = value; }
         }
@@ -39,7 +39,7 @@ namespace AlneDex.ManagementConsole.Mvc.Administration.Models.Generated
         {
             // A null perspective reads as Default but, unlike InitAction, is not stored, so the
             // backing field stays null until assigned.
-            get { return _enumCurrentPerspective == null ? (MarketEditPerspectiveEnum)MarketEditPerspectiveEnum.Default : (MarketEditPerspectiveEnum)_enumCurrentPerspective; }
+            get { return _enumCurrentPerspective == null ? MarketEditPerspectiveEnum.Default : (MarketEditPerspectiveEnum)_enumCurrentPerspective; }
             set { _enumCurrentPerspective = value; }
         }
         

@@ -142,23 +142,23 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             queryPrms.OrderParam = Model.SearchCriteria.Value.OrderParam.Value;
             if (Model.StartIndex.HasValue)
             {
-                queryPrms.StartIdx = ((System.Nullable<long>)(Model.StartIndex.Value));
+                queryPrms.StartIdx = Model.StartIndex.Value;
             }
             else
             {
                 // Paging is 1-based when no start index is stored.
-                queryPrms.StartIdx = ((System.Nullable<long>)(1));
+                queryPrms.StartIdx = 1;
             }
             if (Model.EndIndex.HasValue)
             {
-                queryPrms.EndIdx = ((System.Nullable<long>)(Model.EndIndex.Value));
+                queryPrms.EndIdx = Model.EndIndex.Value;
             }
             else
             {
                 // Without a stored end index the first page runs from 1 to DefaultGridPageSize;
                 // with a page size of 20 that is rows 1 to 20. A missing or non-numeric setting
                 // makes int.Parse throw here.
-                queryPrms.EndIdx = ((System.Nullable<long>)(int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"])));
+                queryPrms.EndIdx = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
         }
         

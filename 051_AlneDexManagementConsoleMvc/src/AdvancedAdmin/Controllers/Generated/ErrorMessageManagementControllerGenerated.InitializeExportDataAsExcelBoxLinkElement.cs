@@ -103,7 +103,7 @@ _lnkExportDataAsExcelBoxLink.OnClick.Add(new MVCViewElementCallActionTrigger
 			
 			// Only LastModifiedErrorMessages defines a GridTitle placeholder. Default and any
 			// other perspective, or any other key, return null.
-			switch ((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum)Model.CurrentPerspective)
+			switch (Model.CurrentPerspective)
 			{
 				case AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum.LastModifiedErrorMessages:
 					{
@@ -130,7 +130,7 @@ _lnkExportDataAsExcelBoxLink.OnClick.Add(new MVCViewElementCallActionTrigger
 		{
 			IValueWrapper<string> result = null;
 			
-			switch ((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum)Model.CurrentPerspective)
+			switch (Model.CurrentPerspective)
 			{
 				case AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum.LastModifiedErrorMessages:
 					{
@@ -152,7 +152,7 @@ _lnkExportDataAsExcelBoxLink.OnClick.Add(new MVCViewElementCallActionTrigger
 		{
 			IValueWrapper<string> result = null;
 			
-			switch ((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum)Model.CurrentPerspective)
+			switch (Model.CurrentPerspective)
 			{
 				case AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ErrorMessageManagementPerspectiveEnum.LastModifiedErrorMessages:
 					{

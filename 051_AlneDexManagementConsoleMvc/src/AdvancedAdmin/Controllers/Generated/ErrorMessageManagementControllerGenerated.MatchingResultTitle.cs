@@ -47,7 +47,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // span is built. Unlike the Text assignment below, it does not check item.HasValue
             // first.
             fenlalio_commonlibrary_mvclib_viewelements_elements_mvcviewspan_1.ValueNode = () => {
-                return ((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Title;
+                return (item).Value.Title;
             }
             ;
             // The parent is set before the Text is assigned, so the span already belongs to its
@@ -84,9 +84,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The identifier's Name repeats the span Id format with the same row index, so the
                 // Title node and the rendered span carry the same key. Changing one format without
                 // the other breaks the link between field and cell.
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_2 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Title);
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_2 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier((item).Value.Title);
                 fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_2.Name = string.Format(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdTitleCol_spnMatchingResultTitle_{0}", rowIdxResultList);
-                ((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Title.NodeId = fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_2;
+                (item).Value.Title.NodeId = fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_2;
             }
             return fenlalio_commonlibrary_mvclib_viewelements_elements_mvcviewspan_result;
         }
@@ -102,7 +102,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // Id with the title span of the same row.
             fenlalio_commonlibrary_mvclib_viewelements_elements_mvcviewspan_3.Id = string.Format(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDetailCol_spnMatchingResultDetail_{0}", rowIdxResultList);
             fenlalio_commonlibrary_mvclib_viewelements_elements_mvcviewspan_3.ValueNode = () => {
-                return ((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Detail;
+                return (item).Value.Detail;
             }
             ;
             fenlalio_commonlibrary_mvclib_viewelements_elements_mvcviewspan_3.ParentElement = detailColColumn;
@@ -129,11 +129,11 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // enabled; otherwise the Detail keeps its earlier NodeId.
             if (item.HasValue && ((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Detail != null && ((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Detail.IsEnabled)
             {
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_4 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Detail);
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_4 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier((item).Value.Detail);
                 // The Name must stay identical to the span Id format above, or the Detail field
                 // will no longer resolve to this cell.
                 fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_4.Name = string.Format(@"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDetailCol_spnMatchingResultDetail_{0}", rowIdxResultList);
-                ((AlneDex.Mvc.Community.Common.Models.Generated.ErrorMessageSearchQueryResultSetModelGenerated)(item).Value).Detail.NodeId = fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_4;
+                (item).Value.Detail.NodeId = fenlalio_commonlibrary_mvclib_treemodel_mvcviewelementnodeidentifier_4;
             }
             return fenlalio_commonlibrary_mvclib_viewelements_elements_mvcviewspan_result;
         }

@@ -1320,7 +1320,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             string result = null;
             // A null model also gets this page id, while GetPackageId requires a model.
             // Perspectives other than info get null from both.
-            if (this.Model == null ||(AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ModelStorageManagementPerspectiveEnum)this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ModelStorageManagementPerspectiveEnum.info)
+            if (this.Model == null ||this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ModelStorageManagementPerspectiveEnum.info)
             {
                 result = "13000620";
             }
@@ -1330,7 +1330,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         protected override string GetPackageId()
         {
             string result = null;
-            if(this.Model != null && (AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ModelStorageManagementPerspectiveEnum)this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ModelStorageManagementPerspectiveEnum.info)
+            if(this.Model != null && this.Model.CurrentPerspective == AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.ModelStorageManagementPerspectiveEnum.info)
             {
                 result = "advanced.admin.13000620";
             }

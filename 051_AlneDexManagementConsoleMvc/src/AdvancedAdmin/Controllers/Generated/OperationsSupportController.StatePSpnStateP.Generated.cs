@@ -27,7 +27,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("tdStateP_spnSpnStateP_{0}", rowIdxPListGrid),
-                ValueNode	=()=>{return ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).State;},
+                ValueNode	=()=>{return item.Value.State;},
                 ParentElement = statePColumn
             };
 
@@ -54,9 +54,9 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // Tagging the data node with the span's Id links the node back to this cell.
                 // Because the Id carries the row index, the link is only valid while the grid
                 // keeps the same row order.
-                var identifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).State);
+                var identifier = new MVCViewElementNodeIdentifier(item.Value.State);
                 identifier.Name = result.Id;
-                ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).State.NodeId = identifier;
+                item.Value.State.NodeId = identifier;
             }
 
             return result;
@@ -68,7 +68,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("tdOpportunityDossierUniqueIdentifierP_spnSpnOpportunityDossierUniqueIdentifierP_{0}", rowIdxPListGrid),
-                ValueNode	=()=>{return ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OpportunityDossierUniqueIdentifier;},
+                ValueNode	=()=>{return item.Value.OpportunityDossierUniqueIdentifier;},
                 ParentElement = opportunityDossierUniqueIdentifierPColumn
             };
 
@@ -88,7 +88,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (item.HasValue && ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OpportunityDossierUniqueIdentifier!=null && ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OpportunityDossierUniqueIdentifier.IsEnabled){
                 var identifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OpportunityDossierUniqueIdentifier);
                 identifier.Name = result.Id;
-                ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OpportunityDossierUniqueIdentifier.NodeId = identifier;
+                item.Value.OpportunityDossierUniqueIdentifier.NodeId = identifier;
             }
 
             return result;
@@ -100,7 +100,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("tdSubmissionDateTimeP_spnSpnSubmissionDateTimeP_{0}", rowIdxPListGrid),
-                ValueNode	=()=>{return ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).SubmissionDateTime;},
+                ValueNode	=()=>{return item.Value.SubmissionDateTime;},
                 ParentElement = submissionDateTimePColumn
             };
 
@@ -119,7 +119,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             if (item.HasValue && ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).SubmissionDateTime!=null && ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).SubmissionDateTime.IsEnabled){
                 var identifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).SubmissionDateTime);
                 identifier.Name = result.Id;
-                ((GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).SubmissionDateTime.NodeId = identifier;
+                item.Value.SubmissionDateTime.NodeId = identifier;
             }
 
             return result;

@@ -57,7 +57,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                     // Each placeholder value becomes a {key, value} pair with an empty key; a
                     // wrapper without a value yields an empty string, so the list keeps one entry
                     // per placeholder in the original order.
-                    spnSendToSupplierDateSpanSentenceValues.Add(new { key = String.Empty, value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)item2).HasValue ? item2.Value : String.Empty });
+                    spnSendToSupplierDateSpanSentenceValues.Add(new { key = String.Empty, value = item2.HasValue ? item2.Value : String.Empty });
                 }
                 spnSendToSupplierDateSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(spnSendToSupplierDateSpanSentenceValues);
             }
@@ -99,7 +99,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 var spnApprovalDateSpanTextConcat = spnApprovalDateSpan.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                 foreach(var item2 in spnApprovalDateSpanTextConcat.Values)
                 {
-                    spnApprovalDateSpanSentenceValues.Add(new { key = String.Empty, value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)item2).HasValue ? item2.Value : String.Empty });
+                    spnApprovalDateSpanSentenceValues.Add(new { key = String.Empty, value = item2.HasValue ? item2.Value : String.Empty });
                 }
                 spnApprovalDateSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(spnApprovalDateSpanSentenceValues);
             }
@@ -137,7 +137,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 var spnConfirmDateSpanTextConcat = spnConfirmDateSpan.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                 foreach(var item2 in spnConfirmDateSpanTextConcat.Values)
                 {
-                    spnConfirmDateSpanSentenceValues.Add(new { key = String.Empty, value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)item2).HasValue ? item2.Value : String.Empty });
+                    spnConfirmDateSpanSentenceValues.Add(new { key = String.Empty, value = item2.HasValue ? item2.Value : String.Empty });
                 }
                 spnConfirmDateSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(spnConfirmDateSpanSentenceValues);
             }
@@ -191,7 +191,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                     {
                         // Unset placeholder values become empty strings, so the attribute always
                         // has one entry per placeholder.
-                        spnProposalContractSpanSentenceValues.Add(new { key = String.Empty, value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)item2).HasValue ? item2.Value : String.Empty });
+                        spnProposalContractSpanSentenceValues.Add(new { key = String.Empty, value = item2.HasValue ? item2.Value : String.Empty });
                     }
                     _spnProposalContractSpan.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(spnProposalContractSpanSentenceValues);
                 }

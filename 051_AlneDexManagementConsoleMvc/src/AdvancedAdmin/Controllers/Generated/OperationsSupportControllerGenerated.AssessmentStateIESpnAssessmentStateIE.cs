@@ -44,7 +44,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 				ValueNode = () => { 
  						// The value is read lazily when the node is evaluated, so it reflects the
  						// row's state at that time rather than at construction.
- 						return ((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).InvalidatedByAmendment; } ,
+ 						return item.Value.InvalidatedByAmendment; } ,
 	
             	ParentElement = invalidatedByAmendmentIEColumn 
 			};
@@ -71,12 +71,12 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // missing fields get no identifier.
             if ((item.HasValue && ((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).InvalidatedByAmendment != null  && ((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).InvalidatedByAmendment.IsEnabled))
             {
-				var node = new MVCViewElementNodeIdentifier(((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).InvalidatedByAmendment);
+				var node = new MVCViewElementNodeIdentifier(item.Value.InvalidatedByAmendment);
           		// This name must stay identical to the span Id format above, otherwise the node
           		// and the rendered cell no longer match for row rowIdxIEListGrid, e.g. row 3 gives
           		// "tdInvalidatedByAmendmentIE_spnSpnInvalidatedByAmendmentIE_3".
           		node.Name = String.Format("tdInvalidatedByAmendmentIE_spnSpnInvalidatedByAmendmentIE_{0}" ,rowIdxIEListGrid);
-          		((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).InvalidatedByAmendment.NodeId = node;
+          		item.Value.InvalidatedByAmendment.NodeId = node;
             }
             return el;
         }
@@ -91,7 +91,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 				Controller = this,
 				Id =  String.Format("tdAssessmentStateIE_spnSpnAssessmentStateIE_{0}" ,rowIdxIEListGrid),
 				ValueNode = () => { 
- 						return ((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).AssessmentState; } ,
+ 						return item.Value.AssessmentState; } ,
 	
             	ParentElement = assessmentStateIEColumn 
 			};
@@ -109,10 +109,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			}
             if ((item.HasValue && ((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).AssessmentState != null  && ((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).AssessmentState.IsEnabled))
             {
-				var node = new MVCViewElementNodeIdentifier(((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).AssessmentState);
+				var node = new MVCViewElementNodeIdentifier(item.Value.AssessmentState);
           		// Must match the span Id format so refreshes address the same cell.
           		node.Name = String.Format("tdAssessmentStateIE_spnSpnAssessmentStateIE_{0}" ,rowIdxIEListGrid);
-          		((GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).AssessmentState.NodeId = node;
+          		item.Value.AssessmentState.NodeId = node;
             }
             return el;
         }

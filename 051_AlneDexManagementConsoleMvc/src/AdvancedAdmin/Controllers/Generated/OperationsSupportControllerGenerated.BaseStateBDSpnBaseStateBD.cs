@@ -16,7 +16,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             element.Id = string.Format("tdBaseStateBD_spnSpnBaseStateBD_{0}", rowIdxBDListGrid);
             // ValueNode is a lambda, so item.Value is read each time it is called, not when the
             // span is built.
-            element.ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).BaseState;
+            element.ValueNode = () => item.Value.BaseState;
             element.ParentElement = baseStateBDColumn;
             // Text is set only when both the row and its BaseState hold a value; if either is
             // empty, Text is null. Both checks are needed, because the cast of item.Value runs
@@ -49,7 +49,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // whatever NodeId it already had.
                 if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).HasValue && (!(object.ReferenceEquals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).BaseState, null))) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).BaseState)).IsEnabled)))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).BaseState);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.BaseState);
                     // The node name is the same string as element.Id, so the node and the span for
                     // one row match; for row 3 both are "tdBaseStateBD_spnSpnBaseStateBD_3".
                     nodeId.Name = string.Format("tdBaseStateBD_spnSpnBaseStateBD_{0}", rowIdxBDListGrid);
@@ -68,7 +68,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan();
             element.Controller = this;
             element.Id = string.Format("tdReferenceBD_spnSpnReferenceBD_{0}", rowIdxBDListGrid);
-            element.ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Reference;
+            element.ValueNode = () => item.Value.Reference;
             element.ParentElement = referenceBDColumn;
             // Text is null unless both the row and Reference hold a value.
             element.Text = (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).HasValue && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Reference)).HasValue)? (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Reference):(null);
@@ -93,7 +93,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // is not null.
                 if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).HasValue && (!(object.ReferenceEquals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Reference, null))) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Reference)).IsEnabled)))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Reference);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Reference);
                     // This name matches element.Id, for example
                     // "tdReferenceBD_spnSpnReferenceBD_2" for row 2.
                     nodeId.Name = string.Format("tdReferenceBD_spnSpnReferenceBD_{0}", rowIdxBDListGrid);
@@ -112,7 +112,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan();
             element.Controller = this;
             element.Id = string.Format("tdOperationBD_spnSpnOperationBD_{0}", rowIdxBDListGrid);
-            element.ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Operation;
+            element.ValueNode = () => item.Value.Operation;
             element.ParentElement = operationBDColumn;
             element.Text = (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).HasValue && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<long?, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Operation)).HasValue)? (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Operation):(null);
             // for string#org
@@ -136,7 +136,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // enabled.
                 if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(item)).HasValue && (!(object.ReferenceEquals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Operation, null))) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Operation)).IsEnabled)))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Operation);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Operation);
                     // This name matches element.Id for the same row index.
                     nodeId.Name = string.Format("tdOperationBD_spnSpnOperationBD_{0}", rowIdxBDListGrid);
                     ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportBuyerDossierInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)(item.Value)).Operation)).NodeId = nodeId;
@@ -170,7 +170,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 _spnProcedureRequestSpan.Controller = this;
                 _spnProcedureRequestSpan.Id = "spnProcedureRequestSpan";
                 // Text is null when the model's ProcedureRequestSpan has no value.
-                _spnProcedureRequestSpan.Text = (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(base.Model.ProcedureRequestSpan)).HasValue? (base.Model.ProcedureRequestSpan):(null));
+                _spnProcedureRequestSpan.Text = (base.Model.ProcedureRequestSpan.HasValue? (base.Model.ProcedureRequestSpan):(null));
                 // for string#org
                 if ((_spnProcedureRequestSpan.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
                 {

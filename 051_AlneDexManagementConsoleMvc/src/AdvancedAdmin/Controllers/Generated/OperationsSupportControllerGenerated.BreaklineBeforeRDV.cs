@@ -31,7 +31,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             returnValue.Id = string.Format("tdDueDateForReceivingObjections_spnSpnDueDateForReceivingObjections_{0}", rowIdxRDVListGrid);
             // Deferred so the span reads the row's current value when rendered, not the value at
             // build time.
-            returnValue.ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).DueDateForReceivingObjections;
+            returnValue.ValueNode = () => item.Value.DueDateForReceivingObjections;
             returnValue.ParentElement = dueDateForReceivingObjectionsColumn;
             // Text stays null when the row has no value or the due date has no value, so an empty
             // row renders an empty cell.
@@ -55,7 +55,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 MVCViewElementNodeIdentifier ___nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).DueDateForReceivingObjections);
                 // The node name matches the span id, which ties the model node to this row's span.
                 ___nodeId.Name = string.Format("tdDueDateForReceivingObjections_spnSpnDueDateForReceivingObjections_{0}", rowIdxRDVListGrid);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportRequestDatesViewInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).DueDateForReceivingObjections.NodeId = ___nodeId; 
+                item.Value.DueDateForReceivingObjections.NodeId = ___nodeId; 
             }
             
             return returnValue;

@@ -141,7 +141,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		{
 			Controller = this,
 			Id = string.Format("tdReplyIdentifierIE_spnSpnReplyIdentifierIE_{0}", rowIdxIEListGrid),
-			ValueNode = () => { return ((ModelClasses.Generated.GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyIdentifier; },
+			ValueNode = () => { return item.Value.ReplyIdentifier; },
 			ParentElement = replyIdentifierIEColumn,
 			Text = item.HasValue && ((ModelClasses.Generated.GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyIdentifier.HasValue ? ((ModelClasses.Generated.GetOperationsSupportInboxEnvelopeInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyIdentifier : null,
 		};

@@ -59,11 +59,11 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // whatever NodeId it already had.
             if (item.HasValue && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OwnerCompanyCode != null && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OwnerCompanyCode.IsEnabled )
             {
-                var nodeId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OwnerCompanyCode);
+                var nodeId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.OwnerCompanyCode);
                 // This name must stay equal to element.Id so the node identifier and the rendered
                 // span refer to the same row cell.
                 nodeId.Name = "tdOwnerCompanyCodeP_spnSpnOwnerCompanyCodeP_" + rowIdxPListGrid;
-                ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).OwnerCompanyCode.NodeId = nodeId;
+                item.Value.OwnerCompanyCode.NodeId = nodeId;
             }
 
             #endregion
@@ -113,10 +113,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // the field exists and is enabled.
             if (item.HasValue && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CompanyName != null && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CompanyName.IsEnabled )
             {
-                var nodeId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CompanyName);
+                var nodeId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.CompanyName);
                 // Must match element.Id above.
                 nodeId.Name = "tdCompanyNameP_spnSpnCompanyNameP_" + rowIdxPListGrid;
-                ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CompanyName.NodeId = nodeId;
+                item.Value.CompanyName.NodeId = nodeId;
             }
 
             #endregion
@@ -164,10 +164,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // Only enabled, non-null reference fields receive a node identifier.
             if (item.HasValue && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference != null && ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference.IsEnabled )
             {
-                var nodeId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference);
+                var nodeId = new global::Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Reference);
                 // Must match element.Id above.
                 nodeId.Name = "tdReferenceP_spnSpnOReferenceP_" + rowIdxPListGrid;
-                ((global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportProposalByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference.NodeId = nodeId;
+                item.Value.Reference.NodeId = nodeId;
             }
 
             #endregion

@@ -34,7 +34,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
 				StringValueWrapper dummyHelpText = new StringValueWrapper("");
 
 				_grdPCListGrid = new MVCViewGrid("ManagementConsole.AdvancedAdmin.OperationsSupport.grdPCListGrid") {
-					Controller = (MVCControllerBase)this,
+					Controller = this,
 					Id = "grdPCListGrid",
 					ValueNode = () => { return this.Model.PCList; },
 					ParentElement = this._divGridContainerPC,
@@ -95,7 +95,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
 							// A row copies the grid's visibility when the row is created. Changing
 							// the grid's visibility later does not reach rows that already exist.
 							MVCViewGridRow gridRowPCListGrid = new MVCViewGridRow(_grdPCListGrid, rowIdxPCListGrid){
-									Controller = (MVCControllerBase)this,
+									Controller = this,
 									IsVisible = _grdPCListGrid.IsVisible};
 
 							// HeaderId must equal the Id of a header column added above, character

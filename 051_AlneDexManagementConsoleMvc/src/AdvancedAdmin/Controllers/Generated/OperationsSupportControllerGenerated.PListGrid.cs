@@ -201,7 +201,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 			_UniqueIdentifierPSpnUniqueIdentifierP.ParentElement = uniqueIdentifierPColumn;
 
 			// create and set the text property
-			_UniqueIdentifierPSpnUniqueIdentifierP.Text = (IValueWrapper<string>)(item.HasValue && item.Value.UniqueIdentifier.HasValue ? item.Value.UniqueIdentifier : null);
+			_UniqueIdentifierPSpnUniqueIdentifierP.Text = item.HasValue && item.Value.UniqueIdentifier.HasValue ? item.Value.UniqueIdentifier : null;
 
 			// this text will be set to element by scripts
 			if (_UniqueIdentifierPSpnUniqueIdentifierP.Text is StringFormatValueWrapper)

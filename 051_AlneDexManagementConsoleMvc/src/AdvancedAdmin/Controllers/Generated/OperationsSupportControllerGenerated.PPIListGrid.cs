@@ -26,7 +26,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		{
             // The lazy check makes repeated calls reuse the first grid, so the model bindings are
             // captured only once per controller instance.
-            if ((object)_grdPPIListGrid == null)
+            if (_grdPPIListGrid == null)
             {
                 // One empty wrapper instance is shared by both HelpText and Title.
                 StringValueWrapper text = new StringValueWrapper("");
@@ -94,7 +94,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         {
             // The row index keeps span Ids unique across rows; for example, row 2 gets
             // "tdCatalogName_spnSpnCatalogName_2".
-            var element = new MVCViewSpan(null) { Controller = this, Id = string.Format("tdCatalogName_spnSpnCatalogName_{0}", rowIdxPPIListGrid), ValueNode = () => ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CatalogName, ParentElement = catalogNameColumn};
+            var element = new MVCViewSpan(null) { Controller = this, Id = string.Format("tdCatalogName_spnSpnCatalogName_{0}", rowIdxPPIListGrid), ValueNode = () => item.Value.CatalogName, ParentElement = catalogNameColumn};
             // Text is left null when the row has no value or the catalog name is unset, so the
             // span renders without text instead of showing an empty wrapper.
             element.Text = item.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CatalogName.HasValue ? (IValueWrapper<string>)((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CatalogName : null;
@@ -125,7 +125,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         {
             // The row index keeps span Ids unique across rows; for example, row 0 gets
             // "tdCatalogVersion_spnSpnCatalogVersion_0".
-            var element = new MVCViewSpan(null) { Controller = this, Id = string.Format("tdCatalogVersion_spnSpnCatalogVersion_{0}", rowIdxPPIListGrid), ValueNode = () => ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CatalogVersion, ParentElement = catalogVersionColumn};
+            var element = new MVCViewSpan(null) { Controller = this, Id = string.Format("tdCatalogVersion_spnSpnCatalogVersion_{0}", rowIdxPPIListGrid), ValueNode = () => item.Value.CatalogVersion, ParentElement = catalogVersionColumn};
             // Text is left null when the row has no value or the catalog version is unset.
             element.Text = item.HasValue && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CatalogVersion.HasValue ? (IValueWrapper<string>)((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.GetOperationsSupportProcedureProfileInstanceInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CatalogVersion : null;
             // Only format wrappers carry arguments. They are exported the same way as for the
@@ -156,7 +156,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 		{
 			// Creation happens once per controller instance. Later calls leave the existing
 			// ViewData entry unchanged.
-			if ((object)_brkBreaklineBeforePPI == null)
+			if (_brkBreaklineBeforePPI == null)
 			{
 				// The view looks up the element by this ViewData key, so the key must stay the
 				// same as the Id.
@@ -171,7 +171,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
         {
             // This is a single instance per controller. Text is taken from the model only on the
             // first call, so later changes to the model value are not reflected.
-            if ((object)_spnContractNoticeRefSpan == null)
+            if (_spnContractNoticeRefSpan == null)
             {
                 _spnContractNoticeRefSpan = new MVCViewSpan(null) { Controller = this, Id = "spnContractNoticeRefSpan" };
                 // Text stays null when ContractNoticeRefSpan has no value.

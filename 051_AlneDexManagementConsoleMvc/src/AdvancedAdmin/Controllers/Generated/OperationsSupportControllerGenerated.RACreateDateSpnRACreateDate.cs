@@ -26,7 +26,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     		var rACreateDate = new MVCViewSpan(null) 
     		{
     			Controller = this,Id = string.Format("tdRACreateDate_spnSpnRACreateDate_{0}",rowIdxRAListGrid),
-    			ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CreateDate,
+    			ValueNode = () => item.Value.CreateDate,
     			ParentElement = rACreateDateColumn
     		};
     		
@@ -58,12 +58,12 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // a disabled or missing value.
             if(item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CreateDate!=null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CreateDate.IsEnabled)
             {
-                var node = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CreateDate);
+                var node = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.CreateDate);
     			// The node name must match the span Id built above, so the tree entry and the
     			// rendered element refer to the same cell. If one format string is changed, the
     			// other must change with it.
     			node.Name = string.Format("tdRACreateDate_spnSpnRACreateDate_{0}",rowIdxRAListGrid);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).CreateDate.NodeId = node;
+                item.Value.CreateDate.NodeId = node;
             }
             return rACreateDate;        
         }
@@ -76,7 +76,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     		var rAReplyDeliveryDateTime = new MVCViewSpan(null) 
     		{
     			Controller = this,Id = string.Format("tdRAReplyDeliveryDateTime_spnSpnRAReplyDeliveryDateTime_{0}",rowIdxRAListGrid),
-    			ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyDeliveryDateTime,
+    			ValueNode = () => item.Value.ReplyDeliveryDateTime,
     			ParentElement = rAReplyDeliveryDateTimeColumn
     		};
     		
@@ -98,10 +98,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // exists and is enabled.
             if(item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyDeliveryDateTime!=null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyDeliveryDateTime.IsEnabled)
             {
-                var node = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyDeliveryDateTime);
+                var node = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.ReplyDeliveryDateTime);
     			// This name must match the span Id above.
     			node.Name = string.Format("tdRAReplyDeliveryDateTime_spnSpnRAReplyDeliveryDateTime_{0}",rowIdxRAListGrid);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ReplyDeliveryDateTime.NodeId = node;
+                item.Value.ReplyDeliveryDateTime.NodeId = node;
             }
             return rAReplyDeliveryDateTime;        
         }
@@ -114,7 +114,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     		var rAArrivalOrder = new MVCViewSpan(null) 
     		{
     			Controller = this,Id = string.Format("tdRAArrivalOrder_spnSpnRAArrivalOrder_{0}",rowIdxRAListGrid),
-    			ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ArrivalOrder,
+    			ValueNode = () => item.Value.ArrivalOrder,
     			ParentElement = rAArrivalOrderColumn
     		};
     		
@@ -136,10 +136,10 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // and is enabled.
             if(item.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ArrivalOrder!=null && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ArrivalOrder.IsEnabled)
             {
-                var node = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ArrivalOrder);
+                var node = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.ArrivalOrder);
     			// This name must match the span Id above.
     			node.Name = string.Format("tdRAArrivalOrder_spnSpnRAArrivalOrder_{0}",rowIdxRAListGrid);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.GetOperationsSupportReplyAnalysisInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ArrivalOrder.NodeId = node;
+                item.Value.ArrivalOrder.NodeId = node;
             }
             return rAArrivalOrder;        
         }

@@ -43,7 +43,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 {
                     Controller = this,
                     Id = string.Format("tdState_spnSpnState_{0}", rowIdxPRListGrid),
-                    ValueNode = () => ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).State,
+                    ValueNode = () => item.Value.State,
                     ParentElement = stateColumn,
                 };
             // An empty row or a State without a value gives a null Text, so the span renders with
@@ -73,7 +73,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // cannot address it by this span's id.
             if( item.HasValue && ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).State != null && ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).State.IsEnabled )
             {
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).State);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.State);
                 // The name repeats the span id so the model node and the rendered span share one
                 // key per row, for example "tdState_spnSpnState_3" for the fourth row when
                 // indexing starts at zero.
@@ -99,7 +99,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 {
                     Controller = this,
                     Id = string.Format("tdBaseState_spnSpnBaseState_{0}", rowIdxPRListGrid),
-                    ValueNode = () => ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).BaseState,
+                    ValueNode = () => item.Value.BaseState,
                     ParentElement = baseStateColumn,
                 };
             // An empty row or a BaseState without a value leaves the span blank; the cast-free
@@ -125,7 +125,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // the span id so the two can be paired per row.
             if( item.HasValue && ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).BaseState != null && ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).BaseState.IsEnabled )
             {
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).BaseState);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.BaseState);
                 nodeIdentifier.Name = string.Format("tdBaseState_spnSpnBaseState_{0}", rowIdxPRListGrid);
         
                 ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).BaseState.NodeId = nodeIdentifier;
@@ -148,7 +148,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 {
                     Controller = this,
                     Id = string.Format("tdReference_spnSpnReference_{0}", rowIdxPRListGrid),
-                    ValueNode = () => ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference,
+                    ValueNode = () => item.Value.Reference,
                     ParentElement = referenceColumn,
                 };
             // An empty row or a Reference without a value gives a null Text and an empty cell.
@@ -173,7 +173,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // span id for this row.
             if( item.HasValue && ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference != null && ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference.IsEnabled )
             {
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Reference);
                 nodeIdentifier.Name = string.Format("tdReference_spnSpnReference_{0}", rowIdxPRListGrid);
         
                 ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).Reference.NodeId = nodeIdentifier;
@@ -203,7 +203,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 {
                     Controller = this,
                     Id = string.Format("spnSpnDefineLotsTrue_{0}", rowIdxPRListGrid),
-                    IsVisible = new DelegateValueWrapper<bool?>(() => ((GetOperationsSupportProcedureRequestInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).DefineLots.Value),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.DefineLots.Value),
                     ParentElement = defineLotsColumn,
                     HelpText = helpText,
                     Title = helpText,

@@ -51,7 +51,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 				// position. A value without HasValue is sent as an empty string rather than
 				// dropped, which keeps the slot positions aligned.
 				foreach (var val in text.Values)
-					enumerable_values.Add((new { key = string.Empty, value = ((IValueWrapper)val).HasValue ? val.Value : string.Empty }));
+					enumerable_values.Add((new { key = string.Empty, value = val.HasValue ? val.Value : string.Empty }));
 
 				uniqueIdentifierSpnUniqueIdentifierElement.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(enumerable_values);
 			}
@@ -103,7 +103,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 				var text = pPISpnPPIElement.Text as StringFormatValueWrapper;
 
 				foreach (var val in text.Values)
-					enumerable_values.Add((new { key = string.Empty, value = ((IValueWrapper)val).HasValue ? val.Value : string.Empty }));
+					enumerable_values.Add((new { key = string.Empty, value = val.HasValue ? val.Value : string.Empty }));
 
 				pPISpnPPIElement.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(enumerable_values);
 			}
@@ -149,7 +149,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 				var text = createAuthorSpnCreateAuthorElement.Text as StringFormatValueWrapper;
 
 				foreach (var val in text.Values)
-					enumerable_values.Add((new { key = string.Empty, value = ((IValueWrapper)val).HasValue ? val.Value : string.Empty }));
+					enumerable_values.Add((new { key = string.Empty, value = val.HasValue ? val.Value : string.Empty }));
 
 				createAuthorSpnCreateAuthorElement.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(enumerable_values);
 			}

@@ -42,7 +42,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("tdVersionDate_spnSpnVersionDate_{0}", rowIdxCNRListGrid),
-                ValueNode = () => ((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).VersionDate,
+                ValueNode = () => item.Value.VersionDate,
                 ParentElement = versionDateColumn
             };
             // Text is set only when the row has a value and its version date node has one too.
@@ -82,7 +82,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 // The identifier name must equal the span id built above. That shared name is what
                 // ties the data node to this row's cell, so change both strings together.
-                MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).VersionDate);
+                MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.VersionDate);
                 identifier.Name = string.Format("tdVersionDate_spnSpnVersionDate_{0}", rowIdxCNRListGrid);
                 ((NodeBase<INode>)(((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).VersionDate)).NodeId = identifier;
             }
@@ -104,7 +104,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("tdContractNoticeState_spnSpnContractNoticeState_{0}", rowIdxCNRListGrid),
-                ValueNode = () => ((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ContractNoticeState,
+                ValueNode = () => item.Value.ContractNoticeState,
                 ParentElement = contractNoticeStateColumn
             };
             // Text stays null unless both the row and its contract notice state node have values.
@@ -133,7 +133,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // Only an enabled, present node on a row that has a value gets an identifier.
             if (item.HasValue && ((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ContractNoticeState != null && (((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ContractNoticeState).IsEnabled)
             {
-                MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ContractNoticeState);
+                MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.ContractNoticeState);
                 // This name must stay identical to the span id so the node resolves to this cell.
                 identifier.Name = string.Format("tdContractNoticeState_spnSpnContractNoticeState_{0}", rowIdxCNRListGrid);
                 ((NodeBase<INode>)(((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).ContractNoticeState)).NodeId = identifier;
@@ -151,7 +151,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("tdRequestReference_spnSpnRequestReference_{0}", rowIdxCNRListGrid),
-                ValueNode = () => ((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).RequestReference,
+                ValueNode = () => item.Value.RequestReference,
                 ParentElement = requestReferenceColumn
             };
             // Text stays null unless both the row and its request reference node have values.
@@ -179,7 +179,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // Identifiers are assigned only to enabled, present nodes on rows that have values.
             if (item.HasValue && ((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).RequestReference != null && (((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).RequestReference).IsEnabled)
             {
-                MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).RequestReference);
+                MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.RequestReference);
                 // This name is kept equal to the span id so the node maps back to this row's cell.
                 identifier.Name = string.Format("tdRequestReference_spnSpnRequestReference_{0}", rowIdxCNRListGrid);
                 ((NodeBase<INode>)(((GetOperationsSupportContractNoticeRefInfoByRequestUniqueIdentifierQueryResultSetModelGenerated)item.Value).RequestReference)).NodeId = identifier;

@@ -49,15 +49,15 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             // The cell is registered only when the row has a value, State is non-null and
             // State.IsEnabled is true; disabled or missing values get no NodeId, so the page
             // cannot locate their cell again.
-            if (item.HasValue && item.Value.State != null && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).State.IsEnabled)
+            if (item.HasValue && item.Value.State != null && item.Value.State.IsEnabled)
             {
-                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).State);
+                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.State);
                 // The node name must equal the span Id built at construction,
                 // tdCol4P2Gen_spnState_{rowIdx}, e.g. tdCol4P2Gen_spnState_3 for row 3. If one
                 // format string changes without the other, the registered node no longer points at
                 // its cell.
                 nodeIdentifier.Name = string.Format("{0}", string.Format("tdCol4P2Gen_spnState_{0}", rowIdxDocuments));
-                ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).State.NodeId = nodeIdentifier;
+                item.Value.State.NodeId = nodeIdentifier;
             }
 
             // The span is returned whether or not it was registered, so callers always receive an
@@ -97,12 +97,12 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 
             // Only an enabled, non-null BaseState is registered; otherwise NodeId is left as it
             // was.
-            if (item.HasValue && item.Value.BaseState != null && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).BaseState.IsEnabled)
+            if (item.HasValue && item.Value.BaseState != null && item.Value.BaseState.IsEnabled)
             {
-                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).BaseState);
+                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.BaseState);
                 // Must match the span Id above, e.g. tdCol5P2Gen_spnBaseState_0 for the first row.
                 nodeIdentifier.Name = string.Format("{0}", string.Format("tdCol5P2Gen_spnBaseState_{0}", rowIdxDocuments));
-                ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).BaseState.NodeId = nodeIdentifier;
+                item.Value.BaseState.NodeId = nodeIdentifier;
             }
 
             return col5P2GenBaseStateElement;
@@ -139,12 +139,12 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             }
 
             // Only an enabled, non-null CreateDate is registered.
-            if (item.HasValue && item.Value.CreateDate != null && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).CreateDate.IsEnabled)
+            if (item.HasValue && item.Value.CreateDate != null && item.Value.CreateDate.IsEnabled)
             {
-                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).CreateDate);
+                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.CreateDate);
                 // Must match the span Id above, e.g. tdCol6P2Gen_spnCreateDate_2 for row 2.
                 nodeIdentifier.Name = string.Format("{0}", string.Format("tdCol6P2Gen_spnCreateDate_{0}", rowIdxDocuments));
-                ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).CreateDate.NodeId = nodeIdentifier;
+                item.Value.CreateDate.NodeId = nodeIdentifier;
             }
 
             return col6P2GenCreateDateElement;
@@ -181,12 +181,12 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             }
 
             // Only an enabled, non-null VersionDate is registered.
-            if (item.HasValue && item.Value.VersionDate != null && ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).VersionDate.IsEnabled)
+            if (item.HasValue && item.Value.VersionDate != null && item.Value.VersionDate.IsEnabled)
             {
-                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).VersionDate);
+                var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.VersionDate);
                 // Must match the span Id above, e.g. tdCol7P2Gen_spnVersionDate_5 for row 5.
                 nodeIdentifier.Name = string.Format("{0}", string.Format("tdCol7P2Gen_spnVersionDate_{0}", rowIdxDocuments));
-                ((AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated.ManagementConsoleGetProcedureDocumentsByPPIQueryResultSetModelGenerated)item.Value).VersionDate.NodeId = nodeIdentifier;
+                item.Value.VersionDate.NodeId = nodeIdentifier;
             }
 
             return col7P2GenVersionDateElement;

@@ -44,7 +44,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
       if (this.ModelStorageEnabled)
       {
         this.BeforeModelInstanciation();
-        this.Model = new AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailModel(AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailInitActionEnum.Index, (AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailPerspectiveEnum?)_currentPerspective);
+        this.Model = new AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailModel(AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailInitActionEnum.Index, _currentPerspective);
         this.AfterModelInstanciation();
         this.InitializeModelAttributes();
         
@@ -154,7 +154,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
       if (this.Model != null)
       {
         // Returns null for any init action other than Index.
-        switch ((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailInitActionEnum)this.Model.InitAction)
+        switch (this.Model.InitAction)
         {
           case AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailInitActionEnum.Index : 
           {
@@ -173,7 +173,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
       {
         // Any perspective other than PPIDetail leaves the page id null, while a missing model
         // falls back to the same id.
-        switch ((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailPerspectiveEnum)this.Model.CurrentPerspective)
+        switch (this.Model.CurrentPerspective)
         {
           case AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailPerspectiveEnum.PPIDetail : 
           {
@@ -195,7 +195,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
       if (this.Model != null)
       {
         // Unlike GetPageId, a missing model yields null here.
-        switch ((AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailPerspectiveEnum)this.Model.CurrentPerspective)
+        switch (this.Model.CurrentPerspective)
         {
           case AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Models.PPIDetailPerspectiveEnum.PPIDetail : 
           {

@@ -162,7 +162,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
                 // The span is built first so a non-null span is added to ChildElements; the cast
                 // fits the collection's element type.
                 InitializeResultsGenElement();
-                this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowResultsTitleTdCell1.ChildElements.Add((MVCViewElement)this._spnResultsGen);
+                this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowResultsTitleTdCell1.ChildElements.Add(this._spnResultsGen);
             }
         }
 
@@ -234,7 +234,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated {
                 // The grid is built before being added; if _grdResults were null, a null child
                 // would be added, so this call must stay ahead of the Add.
                 InitializeResultsElement();
-                this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowResultsTdCell1.ChildElements.Add((MVCViewElement)this._grdResults);
+                this._frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowResultsTdCell1.ChildElements.Add(this._grdResults);
             }
         }
         #endregion

@@ -54,7 +54,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 							// keeps one entry per placeholder in order.
 							attrValues.Add(new {name = string.Empty, value = val.HasValue ? val.Value : string.Empty });
 						}
-						((MVCViewElement)_spnColSystems1Title).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
+						_spnColSystems1Title.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
 					}
 				}
 			}
@@ -102,7 +102,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 						{
 							attrValues.Add(new {name = string.Empty, value = val.HasValue ? val.Value : string.Empty });
 						}
-						((MVCViewElement)_spnColSystems2Title).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
+						_spnColSystems2Title.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
 					}
 				}
 			}
@@ -147,7 +147,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 						{
 							attrValues.Add(new {name = string.Empty, value = val.HasValue ? val.Value : string.Empty });
 						}
-						((MVCViewElement)_spnColSystems3Title).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
+						_spnColSystems3Title.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
 					}
 				}
 			}
@@ -221,7 +221,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 						{
 							attrValues.Add(new {name = string.Empty, value = val.HasValue ? val.Value : string.Empty });
 						}
-						((MVCViewElement)_spnValmeVanTitle).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
+						_spnValmeVanTitle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
 					}
 				}
 			}
@@ -270,13 +270,13 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 						{
 							attrValues.Add(new {name = string.Empty, value = val.HasValue ? val.Value : string.Empty });
 						}
-						((MVCViewElement)_lnkValmeVanVerify).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
+						_lnkValmeVanVerify.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
 					}
 					// Appends to the link's existing click triggers rather than replacing them, so
 					// anything already registered still runs; the call is made by AJAX as a GET,
 					// and the form is blocked until the response returns, so a second click cannot
 					// start another check while one is pending.
-					var onClickTriggers = ((MVCViewElement)_lnkValmeVanVerify).OnClick;
+					var onClickTriggers = _lnkValmeVanVerify.OnClick;
 					{
 						var trigger = new MVCViewElementCallActionTrigger
 						{
@@ -338,7 +338,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 						{
 							attrValues.Add(new {name = string.Empty, value = val.HasValue ? val.Value : string.Empty });
 						}
-						((MVCViewElement)_spnValmeVanResult).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
+						_spnValmeVanResult.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(attrValues);
 					}
 				}
 			}

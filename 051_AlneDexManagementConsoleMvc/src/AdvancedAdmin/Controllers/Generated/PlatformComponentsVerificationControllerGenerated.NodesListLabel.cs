@@ -138,7 +138,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // this field to set its ParentElement, so creating the children first would leave
                 // them with a null parent.
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1 = new MVCViewTable();
-                _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1.Controller = (MVCControllerBase)this;
+                _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1.Controller = this;
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1.Id = "frmMainForm_tblContainer_trRow2_tdCell1_tblForm_trRow4_tdCell1_tblTable1";
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1.CssClass = "Form";
                 // The parent cell field is read at this moment, not later. If that cell has not
@@ -185,7 +185,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The row is assigned to its field before its cell is initialized, so the cell can
                 // link back to it.
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitle = new MVCViewTableRow();
-                _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitle.Controller = (MVCControllerBase)this;
+                _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitle.Controller = this;
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitle.Id = "frmMainForm_tblContainer_trRow2_tdCell1_tblForm_trRow4_tdCell1_tblTable1_trRowTitle";
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitle.ParentElement = _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1;
                 // Rows hold cells in Cells, not ChildElements, so the title cell goes into this
@@ -205,7 +205,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The cell is assigned before the span initializer runs, because the span uses
                 // this field as its ParentElement.
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitleTdCell1 = new MVCViewTableCell();
-                _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitleTdCell1.Controller = (MVCControllerBase)this;
+                _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitleTdCell1.Controller = this;
                 _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitleTdCell1.Id = "frmMainForm_tblContainer_trRow2_tdCell1_tblForm_trRow4_tdCell1_tblTable1_trRowTitle_tdCell1";
 				// The PageTitle class is set on the cell, not on the span, so the styling covers
 				// the whole title cell.
@@ -230,7 +230,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // short Id set below. The key names the screen and the element, while the Id is
                 // only the element name.
                 _spnProcedureProfileInstanceDetailGen = new MVCViewSpan("ManagementConsole.AdvancedAdmin.PlatformComponentsVerification.spnProcedureProfileInstanceDetailGen");
-                _spnProcedureProfileInstanceDetailGen.Controller = (MVCControllerBase)this;
+                _spnProcedureProfileInstanceDetailGen.Controller = this;
                 _spnProcedureProfileInstanceDetailGen.Id = "spnProcedureProfileInstanceDetailGen";
                 _spnProcedureProfileInstanceDetailGen.ParentElement = _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitleTdCell1;
                 _spnProcedureProfileInstanceDetailGen.HelpText = stringValueWrapper1;
@@ -270,7 +270,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The node selection row is the second child of the form table, placed directly
                 // under the page title row.
                 _trRowNodeSelection = new MVCViewTableRow();
-                _trRowNodeSelection.Controller = (MVCControllerBase)this;
+                _trRowNodeSelection.Controller = this;
                 _trRowNodeSelection.Id = "trRowNodeSelection";
                 _trRowNodeSelection.ParentElement = _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1;
                 _trRowNodeSelection.Cells = new MVCViewTableCellCollection();
@@ -288,7 +288,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The cell holds a nested table instead of the label and picker directly. This
                 // gives the label and the picker their own cells in one row.
                 _tdCellNodeSelection = new MVCViewTableCell();
-                _tdCellNodeSelection.Controller = (MVCControllerBase)this;
+                _tdCellNodeSelection.Controller = this;
                 _tdCellNodeSelection.Id = "tdCellNodeSelection";
                 _tdCellNodeSelection.ParentElement = _trRowNodeSelection;
 		        _tdCellNodeSelection.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -306,7 +306,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The nested table reuses the Form class of the outer table, so its cells follow
                 // the same form layout.
                 _tdCellNodeSelectionTblNodeSelectionWidgetTable = new MVCViewTable();
-                _tdCellNodeSelectionTblNodeSelectionWidgetTable.Controller = (MVCControllerBase)this;
+                _tdCellNodeSelectionTblNodeSelectionWidgetTable.Controller = this;
                 // Ids of nested elements are the parent Id and the element name joined with
                 // underscores, which keeps them unique within the page.
                 _tdCellNodeSelectionTblNodeSelectionWidgetTable.Id = "tdCellNodeSelection_tblNodeSelectionWidgetTable";
@@ -326,7 +326,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
             {
                 // Row 0 is the only row of the nested table, and all three cells sit in it.
                 _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0 = new MVCViewTableRow();
-                _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0.Controller = (MVCControllerBase)this;
+                _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0.Controller = this;
                 _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0.Id = "tdCellNodeSelection_tblNodeSelectionWidgetTable_trRow0";
                 _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0.ParentElement = _tdCellNodeSelectionTblNodeSelectionWidgetTable;
                 _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0.Cells = new MVCViewTableCellCollection();
@@ -350,7 +350,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The cell is assigned before the label initializer runs, because the label takes
                 // this field as its ParentElement.
                 _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell1 = new MVCViewTableCell();
-                _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell1.Controller = (MVCControllerBase)this;
+                _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell1.Controller = this;
                 _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell1.Id = "tdCellNodeSelection_tblNodeSelectionWidgetTable_trRow0_tdCell1";
 				_tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell1.CssClass = "Label";
                 _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell1.ParentElement = _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0;
@@ -372,7 +372,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The key ends in selNodesList, the picker's name, rather than the label's own Id.
                 // The label text is therefore looked up under the picker's key.
                 _lblNodesListLabel = new MVCViewLabel("ManagementConsole.AdvancedAdmin.PlatformComponentsVerification.selNodesList");
-		        _lblNodesListLabel.Controller = (MVCControllerBase)this;
+		        _lblNodesListLabel.Controller = this;
                 _lblNodesListLabel.Id = "lblNodesListLabel";
 		        _lblNodesListLabel.ParentElement = _tdCellNodeSelectionTblNodeSelectionWidgetTableTrRow0TdCell1;
                 // This value must equal the Id of the node picker element. Otherwise the label is
@@ -380,7 +380,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 _lblNodesListLabel.AssociatedElementId = "selNodesList";
 		        // The cast makes the assigned value match the Text property's
 		        // IValueWrapper<string> type.
-		        _lblNodesListLabel.Text = (IValueWrapper<string>)new StringValueWrapper("Nodes");
+		        _lblNodesListLabel.Text = new StringValueWrapper("Nodes");
 
                 // This uses the same rule as the title span. Format values are written to
                 // "data-sentencevalues" only when the text is a StringFormatValueWrapper, and

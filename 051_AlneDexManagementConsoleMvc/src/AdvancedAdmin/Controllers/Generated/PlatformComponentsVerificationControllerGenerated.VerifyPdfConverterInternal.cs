@@ -53,7 +53,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 						// ".PlatformComponentsVerification.VerifyExcelConverter". The check on
 						// line 32 uses the key without the ScreenCode prefix, so the two keys
 						// differ. The same pattern holds in every Verify action below.
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyExcelConverter", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyExcelConverter", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -105,7 +105,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyValmeVan");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyValmeVan", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyValmeVan", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -151,7 +151,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyBase");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyBase", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyBase", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -197,7 +197,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyObsalin");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyObsalin", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyObsalin", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -243,7 +243,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyIObra");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyIObra", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyIObra", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -289,7 +289,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyScanMarket");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyScanMarket", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyScanMarket", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -335,7 +335,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyPrimavera");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyPrimavera", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyPrimavera", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -381,7 +381,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyCartaoCidadao");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyCartaoCidadao", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyCartaoCidadao", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -428,7 +428,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyCarmefirma");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyCarmefirma", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyCarmefirma", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else
@@ -474,7 +474,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
     				ExecuteAfterActionMetaAction("VerifyFenlalioTSA");
                     if (IsActionSuccesful())
                     {
-						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this)).ScreenCode + ".PlatformComponentsVerification.VerifyFenlalioTSA", "PlatformComponentsVerification", "ManagementConsole");
+						Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".PlatformComponentsVerification.VerifyFenlalioTSA", "PlatformComponentsVerification", "ManagementConsole");
                     }
                 }
                 else

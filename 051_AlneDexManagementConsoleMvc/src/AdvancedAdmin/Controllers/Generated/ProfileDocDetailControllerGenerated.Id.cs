@@ -147,7 +147,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
                 // The text is captured once, when the span is built, while ValueNode above is a
                 // lambda that reads Model.CreateDate each time it is invoked. A CreateDate without
                 // a value leaves the text null instead of showing an empty wrapper.
-                _spnCreateDate.Text = (IValueWrapper<string>)(Model.CreateDate.HasValue ? Model.CreateDate : null);
+                _spnCreateDate.Text = Model.CreateDate.HasValue ? Model.CreateDate : null;
                 // This branch runs only when the text is a StringFormatValueWrapper. Its fragment
                 // values are serialized in their original order so the client can rebuild the
                 // sentence. A fragment without a value becomes an empty string, and every name is
@@ -310,7 +310,7 @@ namespace AlneDex.ManagementConsole.Mvc.AdvancedAdmin.Controllers.Generated
 
                 // As with the date span, the text is fixed at build time while ValueNode reads
                 // Model.Id on each call. An Id without a value gives a null text.
-                _spnId.Text = (IValueWrapper<string>)(Model.Id.HasValue ? Model.Id : null);
+                _spnId.Text = Model.Id.HasValue ? Model.Id : null;
                 if (_spnId.Text is StringFormatValueWrapper)
                 {
                     // This elements text is constructed out of formatted fragments; we care about the order of evaluation, so...

@@ -22,18 +22,18 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 CommunicationDeliveryReportControllerGenerated controller = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell mvcViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                mvcViewTableCell.Controller = (MVCControllerBase)this;
+                mvcViewTableCell.Controller = this;
                 mvcViewTableCell.Id = "tdC2_fdsSW1FieldSet_tblSW1Table_trRow3_tdCell2";
                 mvcViewTableCell.CssClass = "Field";
-                mvcViewTableCell.ParentElement = (MVCViewElement)this._tdC2FdsSW1FieldSetTblSW1TableTrRow3;
+                mvcViewTableCell.ParentElement = this._tdC2FdsSW1FieldSetTblSW1TableTrRow3;
                 // The cell is stored before its children are built, so
                 // InitializeSenderLastErrorMessageElement can read it as its parent.
-                controller._tdC2FdsSW1FieldSetTblSW1TableTrRow3TdCell2 = (MVCViewTableCell)mvcViewTableCell;
+                controller._tdC2FdsSW1FieldSetTblSW1TableTrRow3TdCell2 = mvcViewTableCell;
                 this._tdC2FdsSW1FieldSetTblSW1TableTrRow3TdCell2.ChildElements = new MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 // The field is filled only when the text box is first created; if it already
                 // existed, the existing instance is added.
                 this.InitializeSenderLastErrorMessageElement();
-                this._tdC2FdsSW1FieldSetTblSW1TableTrRow3TdCell2.ChildElements.Add((MVCViewElement)this._txtSenderLastErrorMessage);
+                this._tdC2FdsSW1FieldSetTblSW1TableTrRow3TdCell2.ChildElements.Add(this._txtSenderLastErrorMessage);
             }
         }
         /// <summary>
@@ -49,7 +49,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper stringValueWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
                 CommunicationDeliveryReportControllerGenerated controller = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox mvcViewTextBox = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("ManagementConsole.Communication.CommunicationDeliveryReport.txtSenderLastErrorMessage");
-                mvcViewTextBox.Controller = (MVCControllerBase)this;
+                mvcViewTextBox.Controller = this;
                 mvcViewTextBox.Id = "txtSenderLastErrorMessage";
                 mvcViewTextBox.Name = "txtSenderLastErrorMessage";
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox mvcViewTextBox2 = mvcViewTextBox;
@@ -66,7 +66,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 mvcViewTextBox.Value = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((CommunicationAddressModelGenerated)((ValueNodeBase<CommunicationAddressModel, INode>)((OutboxItemModelGenerated)((ValueNodeBase<OutboxItemModel, INode>)this.Model.OutboxItem).Value).Sender).Value).ErrorMessage;
                 // Input is capped at 1000 characters.
                 mvcViewTextBox.MaxLength = new int?(1000);
-                controller._txtSenderLastErrorMessage = (MVCViewTextBox)mvcViewTextBox;
+                controller._txtSenderLastErrorMessage = mvcViewTextBox;
                 // This reads _lblSenderLastErrorMessageLabel as it stands now; if the label has
                 // not been built yet, the association stays null.
                 this._txtSenderLastErrorMessage.AssociatedLabel = this._lblSenderLastErrorMessageLabel;
@@ -81,7 +81,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                     // The label here is the untranslated fallback text; SentenceCode below carries
                     // the key used for translation, and it matches the key passed to the text box
                     // constructor.
-                    mvcviewElementNodeIdentifier.Label = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Last Error Message");
+                    mvcviewElementNodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Last Error Message");
                     mvcviewElementNodeIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ManagementConsole.Communication.CommunicationDeliveryReport.txtSenderLastErrorMessage");
                     ((CommunicationAddressModelGenerated)((ValueNodeBase<CommunicationAddressModel, INode>)((OutboxItemModelGenerated)(OutboxItemModel)((ValueNodeBase<OutboxItemModel, INode>)this.Model.OutboxItem).Value).Sender).Value).ErrorMessage.NodeId = mvcviewElementNodeIdentifier;
                 }
@@ -96,7 +96,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 CommunicationDeliveryReportControllerGenerated controller = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell mvcViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                mvcViewTableCell.Controller = (MVCControllerBase)this;
+                mvcViewTableCell.Controller = this;
                 mvcViewTableCell.Id = "tdC2_fdsSW1FieldSet_tblSW1Table_trRow3_tdCell3";
                 mvcViewTableCell.CssClass = "Validation";
                 mvcViewTableCell.ParentElement = (MVCViewElement)this._tdC2FdsSW1FieldSetTblSW1TableTrRow3;
@@ -112,12 +112,12 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 CommunicationDeliveryReportControllerGenerated controller = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow mvcViewTableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
-                mvcViewTableRow.Controller = (MVCControllerBase)this;
+                mvcViewTableRow.Controller = this;
                 mvcViewTableRow.Id = "tdC2_fdsSW1FieldSet_tblSW1Table_trRow4";
-                mvcViewTableRow.ParentElement = (MVCViewElement)this._tdC2FdsSW1FieldSetTblSW1Table;
+                mvcViewTableRow.ParentElement = this._tdC2FdsSW1FieldSetTblSW1Table;
                 // The row is stored before its cell is built, because the cell reads this field as
                 // its parent.
-                controller._tdC2FdsSW1FieldSetTblSW1TableTrRow4 = (MVCViewTableRow)mvcViewTableRow;
+                controller._tdC2FdsSW1FieldSetTblSW1TableTrRow4 = mvcViewTableRow;
                 this._tdC2FdsSW1FieldSetTblSW1TableTrRow4.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                 this.InitializeC2SW1FieldSetSW1TableRow4Cell1Element();
                 this._tdC2FdsSW1FieldSetTblSW1TableTrRow4.Cells.Add(this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1);
@@ -132,18 +132,18 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 CommunicationDeliveryReportControllerGenerated controller = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell mvcViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                mvcViewTableCell.Controller = (MVCControllerBase)this;
+                mvcViewTableCell.Controller = this;
                 mvcViewTableCell.Id = "tdC2_fdsSW1FieldSet_tblSW1Table_trRow4_tdCell1";
-                mvcViewTableCell.ParentElement = (MVCViewElement)this._tdC2FdsSW1FieldSetTblSW1TableTrRow4;
+                mvcViewTableCell.ParentElement = this._tdC2FdsSW1FieldSetTblSW1TableTrRow4;
                 // A span of 3 matches the three cells of row 3. It is assigned again after the
                 // children are added, with the same value.
                 mvcViewTableCell.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
                 // Stored before InitializeDiv1Element runs, because the div reads this field as
                 // its parent.
-                controller._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1 = (MVCViewTableCell)mvcViewTableCell;
+                controller._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1 = mvcViewTableCell;
                 this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ChildElements = new MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeDiv1Element();
-                this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ChildElements.Add((MVCViewElement)this._divDiv1);
+                this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ChildElements.Add(this._divDiv1);
                 this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1.ColumnSpan = new Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper(3);
             }
         }
@@ -156,16 +156,16 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 CommunicationDeliveryReportControllerGenerated controller = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv mvcViewDiv = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv(null);
-                mvcViewDiv.Controller = (MVCControllerBase)this;
+                mvcViewDiv.Controller = this;
                 mvcViewDiv.Id = "divDiv1";
-                mvcViewDiv.ParentElement = (MVCViewElement)this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1;
+                mvcViewDiv.ParentElement = this._tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1;
                 // The div is stored before the grid is built, so the grid can take it as its
                 // parent. Whatever is in _grdReceivers after InitializeReceiversElement runs is
                 // what gets added.
-                controller._divDiv1 = (MVCViewDiv)mvcViewDiv;
+                controller._divDiv1 = mvcViewDiv;
                 this._divDiv1.ChildElements = new MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeReceiversElement();
-                this._divDiv1.ChildElements.Add((MVCViewElement)this._grdReceivers);
+                this._divDiv1.ChildElements.Add(this._grdReceivers);
             }
         }
     }

@@ -276,7 +276,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 					if (!this.Request.IsAjaxRequest())
 					{
 						this.InitializeElements();
-						result = this.View(this.ViewName, (object)this.Model);
+						result = this.View(this.ViewName, this.Model);
 					}
 				}
             }
@@ -287,7 +287,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 				if (!this.Request.IsAjaxRequest())
 				{
 					this.InitializeElements();
-					result = this.View(this.ViewName, (object)this.Model);
+					result = this.View(this.ViewName, this.Model);
 				}
             }
 
@@ -309,7 +309,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 				this.InitializeViewActions();
 			}
 
-			return this.View(this.ViewName, (object)this.Model);
+			return this.View(this.ViewName, this.Model);
 		}
 
 
@@ -407,7 +407,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 					if (!this.Request.IsAjaxRequest())
 					{
 						this.InitializeElements();
-						result = this.View(this.ViewName, (object)this.Model);
+						result = this.View(this.ViewName, this.Model);
 					}
 				}
             }
@@ -418,7 +418,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 				if (!this.Request.IsAjaxRequest())
 				{
 					this.InitializeElements();
-					result = this.View(this.ViewName, (object)this.Model);
+					result = this.View(this.ViewName, this.Model);
 				}
             }
 
@@ -430,7 +430,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
         {
             this.InitializeElements();
 			this.InitializeViewActions();
-            return this.View(this.ViewName, (object)this.Model);
+            return this.View(this.ViewName, this.Model);
         }
 
         [HttpGet]

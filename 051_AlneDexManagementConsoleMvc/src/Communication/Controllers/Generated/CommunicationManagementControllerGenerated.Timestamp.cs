@@ -36,7 +36,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
         {
             MVCViewSpan spnTimestampInboxItems = new MVCViewSpan()
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = String.Format("spnTimestamp_{0}", rowIdxInboxItems),
                 ValueNode = () => item.Value.Timestamp, 
                 ParentElement = cTimestampColumn
@@ -94,7 +94,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // is read only when the item and its AcknowledgeType have values.
             MVCViewSpan spnAcknowledgeTypeInboxItems = new MVCViewSpan("CommonLibrary.Communications.AcknowledgeType." + (item.HasValue && item.Value.AcknowledgeType.HasValue ? item.Value.AcknowledgeType.Value.ToString() : string.Empty))
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = String.Format("spnAcknowledgeType_{0}", rowIdxInboxItems),
                 ValueNode = () => item.Value.AcknowledgeType, 
                 ParentElement = cAcknowledgeTypeColumn
@@ -145,7 +145,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             // and its ContentType have values.
             MVCViewSpan spnContentTypeInboxItems = new MVCViewSpan("CommonLibrary.Communications.ContentType." + (item.HasValue && item.Value.ContentType.HasValue ? item.Value.ContentType.Value.ToString() : string.Empty))
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = String.Format("spnContentType_{0}", rowIdxInboxItems),
                 ValueNode = () => item.Value.ContentType, 
                 ParentElement = cContentTypeColumn
@@ -193,7 +193,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
         {
             MVCViewSpan spnContentClassNameTdContentClassNameP2Gen = new MVCViewSpan()
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = String.Format("tdContentClassNameP2Gen_spnContentClassName_{0}", rowIdxInboxItems),
                 ValueNode = () => item.Value.ContentClassName, 
                 ParentElement = contentClassNameColumn

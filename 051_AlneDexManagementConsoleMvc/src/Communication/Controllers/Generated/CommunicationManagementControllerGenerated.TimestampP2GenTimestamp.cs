@@ -21,7 +21,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
 			returnClass.ParentElement = timestampColumn ;
 			// Text stays null when the row or the timestamp has no value, leaving the cell empty
 			// instead of showing a placeholder.
-			returnClass.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((item.HasValue && item.Value.Timestamp.HasValue) ? item.Value.Timestamp: null);
+			returnClass.Text = (item.HasValue && item.Value.Timestamp.HasValue) ? item.Value.Timestamp: null;
 			
 
 			// Only format wrappers carry sentence values; each empty argument is sent as an empty
@@ -64,7 +64,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             returnClass.Id = string.Format("tdAcknowledgeTypeP2Gen_spnAcknowledgeType_{0}",rowIdxOutboxItems);
 			returnClass.ValueNode = delegate () { return item.Value.AcknowledgeType; };
 			returnClass.ParentElement = acknowledgeTypeColumn ;
-			returnClass.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((item.HasValue && item.Value.AcknowledgeType.HasValue) ? item.Value.AcknowledgeType: null);
+			returnClass.Text = (item.HasValue && item.Value.AcknowledgeType.HasValue) ? item.Value.AcknowledgeType: null;
 			
 
 			if (returnClass.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
@@ -99,7 +99,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             returnClass.Id = string.Format("tdContentTypeP2Gen_spnContentType_{0}",rowIdxOutboxItems);
 			returnClass.ValueNode = delegate () { return item.Value.ContentType; };
 			returnClass.ParentElement = contentTypeColumn ;
-			returnClass.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((item.HasValue && item.Value.ContentType.HasValue) ? item.Value.ContentType: null);
+			returnClass.Text = (item.HasValue && item.Value.ContentType.HasValue) ? item.Value.ContentType: null;
 			
 
 			if (returnClass.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
@@ -134,7 +134,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             returnClass.Id = string.Format("tdContentClassName1P2Gen_spnContentClassName_{0}",rowIdxOutboxItems);
 			returnClass.ValueNode = delegate () { return item.Value.ContentClassName; };
 			returnClass.ParentElement = contentClassNameColumn ;
-			returnClass.Text = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((item.HasValue && item.Value.ContentClassName.HasValue) ? item.Value.ContentClassName: null);
+			returnClass.Text = (item.HasValue && item.Value.ContentClassName.HasValue) ? item.Value.ContentClassName: null;
 			
 
 			if (returnClass.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)

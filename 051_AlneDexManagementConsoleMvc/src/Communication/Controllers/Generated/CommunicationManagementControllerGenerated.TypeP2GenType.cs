@@ -290,7 +290,7 @@ new MVCViewArgument(){Name = "nodeId", Value = Model.CurrentNode.Value.Id},
                 ((MVCViewCompositeElement<MVCViewElement>)_tdCell4).ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
                 InitializeCell4ToolBarPlaceHolderElement();
-                ((MVCViewCompositeElement<MVCViewElement>)_tdCell4).ChildElements.Add(_tdCell4TbToolBarPlaceHolder);
+                _tdCell4.ChildElements.Add(_tdCell4TbToolBarPlaceHolder);
             }
         }
         #endregion

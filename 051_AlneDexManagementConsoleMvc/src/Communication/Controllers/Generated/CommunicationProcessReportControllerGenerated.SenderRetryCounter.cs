@@ -97,7 +97,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 // AssociatedLabel from this field; building the field first would leave that
                 // reference null.
                 InitializeSenderRetryCounterLabelElement();
-                ((MVCViewElementCollection<MVCViewElement>)_tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow2TdCell1.ChildElements).Add(this._lblSenderRetryCounterLabel);
+                _tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow2TdCell1.ChildElements.Add(this._lblSenderRetryCounterLabel);
             }
         }
 
@@ -174,7 +174,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 _tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow2TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // Relies on the label having been created in cell 1 so AssociatedLabel is set.
                 InitializeSenderRetryCounterElement();
-                ((MVCViewElementCollection<MVCViewElement>)_tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow2TdCell2.ChildElements).Add(this._txtSenderRetryCounter);
+                _tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow2TdCell2.ChildElements.Add(this._txtSenderRetryCounter);
             }
         }
 
@@ -299,7 +299,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 _tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // Creates the label first so a text box that refers to it can find it.
                 InitializeSenderLastErrorMessageLabelElement();
-                ((MVCViewElementCollection<MVCViewElement>)_tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell1.ChildElements).Add(this._lblSenderLastErrorMessageLabel);
+                _tdCellMainFdsMainSectionFieldSetTblMainSectionTableTrRow3TdCell1.ChildElements.Add(this._lblSenderLastErrorMessageLabel);
             }
         }
 

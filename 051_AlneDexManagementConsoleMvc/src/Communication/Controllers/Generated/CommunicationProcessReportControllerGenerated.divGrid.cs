@@ -77,7 +77,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated {
                         sender.Name = "txtSenderLastErrorMessage";
                         sender.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Last Error Message");
                         sender.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ManagementConsole.Communication.CommunicationProcessReport.txtSenderLastErrorMessage");
-                        ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.InboxItem.Value.Sender.Value.ErrorMessage)).NodeId = sender;
+                        this.Model.InboxItem.Value.Sender.Value.ErrorMessage.NodeId = sender;
                     }
                 }
             }

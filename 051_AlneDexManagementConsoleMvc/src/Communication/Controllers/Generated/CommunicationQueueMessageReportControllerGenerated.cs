@@ -298,7 +298,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 // AddIfNew keeps the screen code listed once even though every label adds it.
                 base.IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.CommunicationQueueMessageReport");
                 this._lblTypeLabel = new MVCViewLabel("ManagementConsole.Communication.CommunicationQueueMessageReport.txtType") { Controller = this, Id = "lblTypeLabel", ParentElement = _tdC2FdsSW1FieldSetTblSW1TableTrRow0TdCell1, AssociatedElementId = "txtType" };
-                this._lblTypeLabel.Text = new StringValueWrapper((string)"Type");
+                this._lblTypeLabel.Text = new StringValueWrapper("Type");
 
                 // Begin Label Custom Init
 
@@ -417,7 +417,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 base.IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.CommunicationQueueMessageReport");
                 this._lblCompanyCodeLabel = new MVCViewLabel("ManagementConsole.Communication.CommunicationQueueMessageReport.txtCompanyCode") { Controller = this, Id = "lblCompanyCodeLabel", ParentElement = _tdC2FdsSW1FieldSetTblSW1TableTrRow1TdCell1, AssociatedElementId = "txtCompanyCode" };
-                this._lblCompanyCodeLabel.Text = new StringValueWrapper((string)"Company Code");
+                this._lblCompanyCodeLabel.Text = new StringValueWrapper("Company Code");
 
                 // Begin Label Custom Init
 
@@ -532,7 +532,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 base.IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.CommunicationQueueMessageReport");
                 this._lblUserCodeLabel = new MVCViewLabel("ManagementConsole.Communication.CommunicationQueueMessageReport.txtUserCode") { Controller = this, Id = "lblUserCodeLabel", ParentElement = _tdC2FdsSW1FieldSetTblSW1TableTrRow2TdCell1, AssociatedElementId = "txtUserCode" };
-                this._lblUserCodeLabel.Text = new StringValueWrapper((string)"User Code");
+                this._lblUserCodeLabel.Text = new StringValueWrapper("User Code");
 
                 // Begin Label Custom Init
 
@@ -645,7 +645,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 base.IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.CommunicationQueueMessageReport");
                 this._lblApplicationLabel = new MVCViewLabel("ManagementConsole.Communication.CommunicationQueueMessageReport.txtApplication") { Controller = this, Id = "lblApplicationLabel", ParentElement = _tdC2FdsSW1FieldSetTblSW1TableTrRow3TdCell1, AssociatedElementId = "txtApplication" };
-                this._lblApplicationLabel.Text = new StringValueWrapper((string)"Application");
+                this._lblApplicationLabel.Text = new StringValueWrapper("Application");
 
                 // Begin Label Custom Init
 
@@ -758,7 +758,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 base.IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.CommunicationQueueMessageReport");
                 this._lblStateLabel = new MVCViewLabel("ManagementConsole.Communication.CommunicationQueueMessageReport.txtState") { Controller = this, Id = "lblStateLabel", ParentElement = _tdC2FdsSW1FieldSetTblSW1TableTrRow4TdCell1, AssociatedElementId = "txtState" };
-                this._lblStateLabel.Text = new StringValueWrapper((string)"State");
+                this._lblStateLabel.Text = new StringValueWrapper("State");
 
                 // Begin Label Custom Init
 
@@ -871,7 +871,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 base.IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.CommunicationQueueMessageReport");
                 this._lblErrorMessageLabel = new MVCViewLabel("ManagementConsole.Communication.CommunicationQueueMessageReport.txtErrorMessage") { Controller = this, Id = "lblErrorMessageLabel", ParentElement = _tdC2FdsSW1FieldSetTblSW1TableTrRow5TdCell1, AssociatedElementId = "txtErrorMessage" };
-                this._lblErrorMessageLabel.Text = new StringValueWrapper((string)"Error Message");
+                this._lblErrorMessageLabel.Text = new StringValueWrapper("Error Message");
 
                 // Begin Label Custom Init
 
@@ -984,7 +984,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
             {
                 base.IncludedScreenCodes.AddIfNew("ManagementConsole.Communication.CommunicationQueueMessageReport");
                 this._lblDataLabel = new MVCViewLabel("ManagementConsole.Communication.CommunicationQueueMessageReport.txaData") { Controller = this, Id = "lblDataLabel", ParentElement = _tdC2FdsSW1FieldSetTblSW1TableTrRow6TdCell1, AssociatedElementId = "txaData" };
-                this._lblDataLabel.Text = new StringValueWrapper((string)"Content Data");
+                this._lblDataLabel.Text = new StringValueWrapper("Content Data");
 
                 // Begin Label Custom Init
 
@@ -1314,7 +1314,7 @@ namespace AlneDex.ManagementConsole.Mvc.Communication.Controllers.Generated
                 // When no perspective was set, this falls back to
                 // CommunicationQueueMessageReportPerspective. CreateModel passes
                 // _currentPerspective through unchanged, so the two can differ when it is null.
-                base.Model = new CommunicationQueueMessageReportModel(new CommunicationQueueMessageReportInitActionEnum?(CommunicationQueueMessageReportInitActionEnum.Index), _currentPerspective.HasValue ? (CommunicationQueueMessageReportPerspectiveEnum?)_currentPerspective.Value : new CommunicationQueueMessageReportPerspectiveEnum?(CommunicationQueueMessageReportPerspectiveEnum.CommunicationQueueMessageReportPerspective));
+                base.Model = new CommunicationQueueMessageReportModel(new CommunicationQueueMessageReportInitActionEnum?(CommunicationQueueMessageReportInitActionEnum.Index), _currentPerspective.HasValue ? _currentPerspective.Value : new CommunicationQueueMessageReportPerspectiveEnum?(CommunicationQueueMessageReportPerspectiveEnum.CommunicationQueueMessageReportPerspective));
                 this.AfterModelInstanciation();
                 // The order matters. Attributes come first, then bound arguments, then default
                 // values, so defaults are applied last. The context URL is updated only after the

@@ -511,7 +511,7 @@ namespace AlneDex.ManagementConsole.Mvc.EventReporting.Controllers.Generated
                     return gridEventReportsDataRow;
                 };
                 var rowsCreator_0 = new MVCViewGridRowCreator<EventReportModelValueNode>(gridEventReportsDataRowCreationCode);
-                this._grdEventReports.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EventReportModelValueNode, EventReportModel>(((EventReportModelValueNodeCollectionValueNode)this.Model.EventReports), rowsCreator_0);
+                this._grdEventReports.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EventReportModelValueNode, EventReportModel>(this.Model.EventReports, rowsCreator_0);
                 // The grid gets a node identifier only when the collection exists and is enabled.
                 if (!(object.ReferenceEquals(this.Model.EventReports, null)) && (this.Model.EventReports).IsEnabled)
                 {

@@ -175,7 +175,7 @@ namespace AlneDex.ManagementConsole.Mvc.Indexing.Controllers.Generated
 				// The cast goes through int because the base CurrentPerspective and the model's
 				// perspective are different nullable types; a missing perspective becomes 0, not
 				// null.
-				Model = new IndexingManagementModel(IndexingManagementInitActionEnum.Index, (IndexingManagementPerspectiveEnum?)(CurrentPerspective.HasValue ? (int)CurrentPerspective.Value : 0));
+				Model = new IndexingManagementModel(IndexingManagementInitActionEnum.Index, (IndexingManagementPerspectiveEnum?)(CurrentPerspective.HasValue ? CurrentPerspective.Value : 0));
 				AfterModelInstanciation();
 				// Attributes are initialized before defaults are set, so a default value can rely
 				// on an attribute already being in place.

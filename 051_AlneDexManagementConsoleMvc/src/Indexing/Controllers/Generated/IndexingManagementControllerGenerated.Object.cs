@@ -122,7 +122,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 		// The cast to object forces a reference null check, so any == operator defined on the
 		// element type is not used.
-		if ((object)_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSet == null)
+		if (_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSet == null)
 		{			
 			_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSet = new MVCViewFieldSet()
 			{
@@ -150,7 +150,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 	public virtual void InitializeMainFormMainTableRow3Cell1IndexMethodFieldSetIndexMethodTableElement()
 	{
 
-		if ((object)_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTable == null)
+		if (_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTable == null)
 		{
 			_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTable = new MVCViewTable()
 			{
@@ -174,7 +174,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 	public virtual void InitializeMainFormMainTableRow3Cell1IndexMethodFieldSetIndexMethodTableRow0Element()
 	{
 	
-		if ((object)_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0 == null)
+		if (_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0 == null)
 		{
 			_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0 = new MVCViewTableRow()
 			{
@@ -202,7 +202,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 	public virtual void InitializeMainFormMainTableRow3Cell1IndexMethodFieldSetIndexMethodTableRow0Cell1Element()
 	{
 	
-		if ((object)_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0TdCell1 == null)
+		if (_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0TdCell1 == null)
 		{
 			_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0TdCell1 = new MVCViewTableCell()
 			{
@@ -220,7 +220,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 	public virtual void InitializeMainFormMainTableRow3Cell1IndexMethodFieldSetIndexMethodTableRow0Cell2Element()
 	{
 	
-		if ((object)_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0TdCell2 == null)
+		if (_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0TdCell2 == null)
 		{
 			_frmMainFormTblMainTableTrRow3TdCell1FdsIndexMethodFieldSetTblIndexMethodTableTrRow0TdCell2 = new MVCViewTableCell()
 			{

@@ -54,7 +54,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             {
                 JobManagementBulkActionControllerGenerated owner = this;
                 MVCViewTableCell element = new MVCViewTableCell(null);
-                element.Controller = ((MVCControllerBase)(this));
+                element.Controller = this;
                 element.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trPageTitleRow_tdCell1";
                 element.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
                 // The field is set before the child is initialized. The child reads it as its
@@ -74,7 +74,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             {
                 JobManagementBulkActionControllerGenerated owner = this;
                 MVCViewSpan element = new MVCViewSpan(null);
-                element.Controller = ((MVCControllerBase)(this));
+                element.Controller = this;
                 element.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trPageTitleRow_tdCell1_spnPageTitle";
                 element.CssClass = "PageTitle";
                 element.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
@@ -99,7 +99,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             {
                 JobManagementBulkActionControllerGenerated owner = this;
                 MVCViewTableRow element = new MVCViewTableRow(null);
-                element.Controller = ((MVCControllerBase)(this));
+                element.Controller = this;
                 element.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow";
                 element.ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm;
                 // The row is stored before its cell is initialized. The cell takes this field as
@@ -119,7 +119,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             {
                 JobManagementBulkActionControllerGenerated owner = this;
                 MVCViewTableCell element = new MVCViewTableCell(null);
-                element.Controller = ((MVCControllerBase)(this));
+                element.Controller = this;
                 element.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1";
                 element.CssClass = "SingleTD";
                 element.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
@@ -145,7 +145,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 // This constructor argument is the bottom-section sentence code, the same code
                 // assigned to BottomSectionTitleSentenceCode below.
                 MVCViewSearchWidget element = new MVCViewSearchWidget("ManagementConsole.Jobs.JobManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetBottomSection");
-                element.Controller = ((MVCControllerBase)(this));
+                element.Controller = this;
                 element.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget";
                 // The visibility is a delegate, so it is evaluated each time it is read rather
                 // than once here. The widget shows only while the model's CustomSearchMode is
@@ -213,30 +213,30 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty);
                 JobManagementBulkActionControllerGenerated owner = this;
                 MVCViewTextBox element = new MVCViewTextBox("ManagementConsole.Jobs.JobManagementBulkAction.txtAllWords2Search");
-                element.Controller = ((MVCControllerBase)(this));
+                element.Controller = this;
                 element.Id = "txtAllWords2Search";
                 element.Name = "txtAllWords2Search";
                 // ValueNode is a delegate and re-reads SearchCriteria when called, while Value
                 // below is read once now. If SearchCriteria.Value is replaced later, ValueNode
                 // follows the new criteria and Value keeps the old node.
-                element.ValueNode = new System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(() => ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search);
+                element.ValueNode = new System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(() => base.Model.SearchCriteria.Value.AllWords2Search);
                 element.HelpText = emptyText;
                 element.Title = emptyText;
                 // The cast requires SearchCriteria.Value to derive from
                 // MVCManSearchQueryParametersModelBase. Any other type throws
                 // InvalidCastException.
-                element.Value = ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search;
+                element.Value = base.Model.SearchCriteria.Value.AllWords2Search;
                 // Input is limited to 80 characters. The advanced box uses the same limit so the
                 // shared value fits both.
                 element.MaxLength = 80;
                 owner._txtAllWords2Search = element;
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = null;
-                nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search);
+                nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.SearchCriteria.Value.AllWords2Search);
                 nodeIdentifier.Name = "txtAllWords2Search";
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search)).NodeId = nodeIdentifier;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel label = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("ManagementConsole.Jobs.JobManagementBulkAction.txtAllWords2Search");
                 label.Id = "AllWords2SearchLabel";
-                label.Controller = ((MVCControllerBase)(this));
+                label.Controller = this;
                 // The label text is shared by reference between the node identifier and the
                 // visible label.
                 nodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
@@ -263,22 +263,22 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty);
                 JobManagementBulkActionControllerGenerated owner = this;
                 MVCViewTextBox element = new MVCViewTextBox("ManagementConsole.Jobs.JobManagementBulkAction.txtAllWords2SearchAdvanced");
-                element.Controller = ((MVCControllerBase)(this));
+                element.Controller = this;
                 element.Id = "txtAllWords2SearchAdvanced";
                 element.Name = "txtAllWords2SearchAdvanced";
-                element.ValueNode = new System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(() => ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search);
+                element.ValueNode = new System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(() => base.Model.SearchCriteria.Value.AllWords2Search);
                 element.HelpText = emptyText;
                 element.Title = emptyText;
-                element.Value = ((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search;
+                element.Value = base.Model.SearchCriteria.Value.AllWords2Search;
                 element.MaxLength = 80;
                 owner._txtAllWords2SearchAdvanced = element;
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = null;
-                nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search);
+                nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.SearchCriteria.Value.AllWords2Search);
                 nodeIdentifier.Name = "txtAllWords2SearchAdvanced";
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((Fenlalio.CommonLibrary.MvcLib.Models.MVCManSearchQueryParametersModelBase)(base.Model.SearchCriteria.Value)).AllWords2Search)).NodeId = nodeIdentifier;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel label = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("ManagementConsole.Jobs.JobManagementBulkAction.txtAllWords2SearchAdvanced");
                 label.Id = "AllWords2SearchAdvancedLabel";
-                label.Controller = ((MVCControllerBase)(this));
+                label.Controller = this;
                 nodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
                 label.Text = nodeIdentifier.Label;
                 element.AssociatedLabel = label;

@@ -20,7 +20,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 		    if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).MatchingResult != null && ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).MatchingResult.Count > 0) {                
                  // The adapter gets the model's current value along with the response data, so the
                  // result depends on the adapter's handling of the existing value.
-                 this.Model.MatchingResult.Value =  Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.SelfmonitoringModelsAdapter.Transform(this.Model.MatchingResult.Value, ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).MatchingResult); 
+                 this.Model.MatchingResult.Value =  Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.SelfmonitoringModelsAdapter.Transform(this.Model.MatchingResult.Value, resp.MatchingResult); 
                  
                 this.Model.MatchingResult.OriginalValue = this.Model.MatchingResult.Value; 
             }
@@ -32,47 +32,47 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             
             // Nullable scalars are copied only when HasValue is true. A null in the response never
             // overwrites a value the model already holds.
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).DisplayAdvancedParams.HasValue)
+            if (resp.DisplayAdvancedParams.HasValue)
             {
-                 this.Model.DisplayAdvancedParams.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).DisplayAdvancedParams; 
+                 this.Model.DisplayAdvancedParams.Value = resp.DisplayAdvancedParams; 
                  this.Model.DisplayAdvancedParams.OriginalValue = this.Model.DisplayAdvancedParams.Value; 
             }  
                 
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).SearchExecuted.HasValue)
+            if (resp.SearchExecuted.HasValue)
             {
-                 this.Model.SearchExecuted.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).SearchExecuted; 
+                 this.Model.SearchExecuted.Value = resp.SearchExecuted; 
                  this.Model.SearchExecuted.OriginalValue = this.Model.SearchExecuted.Value; 
             }  
                 
             // PageNumber, StartIndex and EndIndex are each taken on their own. When the response
             // sets only some of them, the model can mix new paging values with earlier ones.
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).PageNumber.HasValue)
+            if (resp.PageNumber.HasValue)
             {
-                 this.Model.PageNumber.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).PageNumber; 
+                 this.Model.PageNumber.Value = resp.PageNumber; 
                  this.Model.PageNumber.OriginalValue = this.Model.PageNumber.Value; 
             }  
                 
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).StartIndex.HasValue)
+            if (resp.StartIndex.HasValue)
             {
-                 this.Model.StartIndex.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).StartIndex; 
+                 this.Model.StartIndex.Value = resp.StartIndex; 
                  this.Model.StartIndex.OriginalValue = this.Model.StartIndex.Value; 
             }  
                 
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).EndIndex.HasValue)
+            if (resp.EndIndex.HasValue)
             {
-                 this.Model.EndIndex.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).EndIndex; 
+                 this.Model.EndIndex.Value = resp.EndIndex; 
                  this.Model.EndIndex.OriginalValue = this.Model.EndIndex.Value; 
             }  
                 
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).CurrentPagingStyle.HasValue)
+            if (resp.CurrentPagingStyle.HasValue)
             {
-                 this.Model.CurrentPagingStyle.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).CurrentPagingStyle; 
+                 this.Model.CurrentPagingStyle.Value = resp.CurrentPagingStyle; 
                  this.Model.CurrentPagingStyle.OriginalValue = this.Model.CurrentPagingStyle.Value; 
             }  
                 
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).CustomSearchMode.HasValue)
+            if (resp.CustomSearchMode.HasValue)
             {
-                 this.Model.CustomSearchMode.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).CustomSearchMode; 
+                 this.Model.CustomSearchMode.Value = resp.CustomSearchMode; 
                  this.Model.CustomSearchMode.OriginalValue = this.Model.CustomSearchMode.Value; 
             }  
                 
@@ -102,9 +102,9 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             
             // CurrentNodeId and CurrentNode are filled independently; nothing here checks that the
             // id matches the node.
-            if (((InitJobManagementBulkActionModelResponseMessageGenerated)resp).CurrentNodeId.HasValue)
+            if (resp.CurrentNodeId.HasValue)
             {
-                 this.Model.CurrentNodeId.Value = ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).CurrentNodeId; 
+                 this.Model.CurrentNodeId.Value = resp.CurrentNodeId; 
                  this.Model.CurrentNodeId.OriginalValue = this.Model.CurrentNodeId.Value; 
             }  
                 
@@ -127,7 +127,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 // children added below also show up under OriginalValue.
                 this.Model.JobReportsSelected.OriginalValue = this.Model.JobReportsSelected.Value;            
                             
-                foreach(var itm in ((InitJobManagementBulkActionModelResponseMessageGenerated)resp).JobReportsSelected.Items)
+                foreach(var itm in resp.JobReportsSelected.Items)
                 {
                     this.Model.JobReportsSelected.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(itm));
                 }
@@ -142,7 +142,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 		/// </summary>
 		protected virtual void FillInitModelRequestMessage(InitJobManagementBulkActionModelRequestMessage req) 
         {
-		    ((InitJobManagementBulkActionModelRequestMessageGenerated)req).InitialSearchParameters = new Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.JobReportSearch4MVCMANQueryParametersDataContract();
+		    req.InitialSearchParameters = new Fenlalio.CommonLibrary.Services.Contracts.Selfmonitoring.JobReportSearch4MVCMANQueryParametersDataContract();
                                                                               
             // These lines only read CurrentPerspective and throw the value away; any effect comes
             // from the property getter itself.
@@ -155,7 +155,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
         
             // Must run after the parameter object is created just above, because it writes into
             // that instance.
-            FillQueryParameters(((InitJobManagementBulkActionModelRequestMessageGenerated)req).InitialSearchParameters); 
+            FillQueryParameters(req.InitialSearchParameters); 
 
 		}
 	}

@@ -134,7 +134,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 				{
 					Controller = this,
 					Id = "tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv_btnClosePopUp",
-					IsVisible = new DelegateValueWrapper<bool?>(() => { return ((Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?>)(this.Model.DisplayViewAsPopup)).Value.Value || this.IsSupportController; }),
+					IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController; }),
 					ParentElement = this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv,
 					HelpText = lnkPopupText,
 					Text = lnkPopupText

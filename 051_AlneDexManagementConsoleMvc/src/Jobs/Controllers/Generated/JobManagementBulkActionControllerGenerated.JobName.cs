@@ -34,19 +34,19 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 this._txtJobName.Id = "txtJobName";
                 this._txtJobName.Name = "txtJobName";
                 // This is evaluated lazily. Value below is read eagerly, once, at build time.
-                this._txtJobName.ValueNode = (() => ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.JobName);
+                this._txtJobName.ValueNode = (() => this.Model.SearchCriteria.Value.JobName);
                 this._txtJobName.HelpText = empty;
                 this._txtJobName.Title = empty;
-                this._txtJobName.Value = ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.JobName;
+                this._txtJobName.Value = this.Model.SearchCriteria.Value.JobName;
                 // Limits input to 100 characters. The other text filters use the same limit.
                 this._txtJobName.MaxLength = 100;
                 MVCViewElementNodeIdentifier @__txtJobName_nodeId = null;
                 // The node identifier wraps the model's JobName node and is then written back onto
                 // that node. The model node and the element can then find each other by the name
                 // "txtJobName".
-                @__txtJobName_nodeId = new MVCViewElementNodeIdentifier(((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.JobName);
+                @__txtJobName_nodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.JobName);
                 @__txtJobName_nodeId.Name = "txtJobName";
-                ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.JobName.NodeId = @__txtJobName_nodeId;
+                this.Model.SearchCriteria.Value.JobName.NodeId = @__txtJobName_nodeId;
                 // Set after the identifier is attached to the model node. Because this is the same
                 // object, the node still sees the label.
                 @__txtJobName_nodeId.Label = new StringValueWrapper("Job Name");
@@ -82,18 +82,18 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 this._txtHostName.Id = "txtHostName";
                 this._txtHostName.Name = "txtHostName";
                 // Read when invoked. The Value assignment below copies the current node once.
-                this._txtHostName.ValueNode = (() => ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.HostName);
+                this._txtHostName.ValueNode = (() => this.Model.SearchCriteria.Value.HostName);
                 this._txtHostName.HelpText = empty;
                 this._txtHostName.Title = empty;
-                this._txtHostName.Value = ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.HostName;
+                this._txtHostName.Value = this.Model.SearchCriteria.Value.HostName;
                 // Limits input to 100 characters, matching the other text filters.
                 this._txtHostName.MaxLength = 100;
                 MVCViewElementNodeIdentifier @__txtHostName_nodeId = null;
                 // The identifier is created from the HostName node and stored back on it, which
                 // links the model node to the element named "txtHostName".
-                @__txtHostName_nodeId = new MVCViewElementNodeIdentifier(((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.HostName);
+                @__txtHostName_nodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.HostName);
                 @__txtHostName_nodeId.Name = "txtHostName";
-                ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.HostName.NodeId = @__txtHostName_nodeId;
+                this.Model.SearchCriteria.Value.HostName.NodeId = @__txtHostName_nodeId;
                 // The same wrapper object is later given to the label, so they share the caption
                 // "Host Name".
                 @__txtHostName_nodeId.Label = new StringValueWrapper("Host Name");
@@ -124,17 +124,17 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 this._txtLastLogMessage.Id = "txtLastLogMessage";
                 this._txtLastLogMessage.Name = "txtLastLogMessage";
                 // Read when invoked, unlike Value below, which is captured once.
-                this._txtLastLogMessage.ValueNode = (() => ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessage);
+                this._txtLastLogMessage.ValueNode = (() => this.Model.SearchCriteria.Value.LastLogMessage);
                 this._txtLastLogMessage.HelpText = empty;
                 this._txtLastLogMessage.Title = empty;
-                this._txtLastLogMessage.Value = ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessage;
+                this._txtLastLogMessage.Value = this.Model.SearchCriteria.Value.LastLogMessage;
                 this._txtLastLogMessage.MaxLength = 100;
                 MVCViewElementNodeIdentifier @__txtLastLogMessage_nodeId = null;
                 // The identifier is stored on the LastLogMessage node so that the node and the
                 // element named "txtLastLogMessage" refer to each other.
-                @__txtLastLogMessage_nodeId = new MVCViewElementNodeIdentifier(((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessage);
+                @__txtLastLogMessage_nodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.LastLogMessage);
                 @__txtLastLogMessage_nodeId.Name = "txtLastLogMessage";
-                ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessage.NodeId = @__txtLastLogMessage_nodeId;
+                this.Model.SearchCriteria.Value.LastLogMessage.NodeId = @__txtLastLogMessage_nodeId;
                 // The caption is "Job Event" although the field and node are named LastLogMessage.
                 // The label shows this wrapper's text.
                 @__txtLastLogMessage_nodeId.Label = new StringValueWrapper("Job Event");
@@ -171,20 +171,20 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                 // The lambda reads the model each time it is invoked. Value on the next statement
                 // is a snapshot taken now, so the two can differ if SearchCriteria.Value is
                 // replaced afterwards.
-                this._dtmbLastLogMessageDateFrom.ValueNode = (() => ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessageDateFrom);
+                this._dtmbLastLogMessageDateFrom.ValueNode = (() => this.Model.SearchCriteria.Value.LastLogMessageDateFrom);
                 this._dtmbLastLogMessageDateFrom.HelpText = empty;
                 this._dtmbLastLogMessageDateFrom.Title = empty;
-                this._dtmbLastLogMessageDateFrom.Value = ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessageDateFrom;
+                this._dtmbLastLogMessageDateFrom.Value = this.Model.SearchCriteria.Value.LastLogMessageDateFrom;
                 // This is evaluated once, when the element is built, using the key
                 // "Model_SearchCriteria_LastLogMessageDateFrom". A later change to the
                 // working-hours setting does not reach an element that already exists.
                 this._dtmbLastLogMessageDateFrom.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbLastLogMessageDateFrom, "Model_SearchCriteria_LastLogMessageDateFrom"));
                 MVCViewElementNodeIdentifier @__dtmbLastLogMessageDateFrom_nodeId = null;
-                @__dtmbLastLogMessageDateFrom_nodeId = new MVCViewElementNodeIdentifier(((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessageDateFrom);
+                @__dtmbLastLogMessageDateFrom_nodeId = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.LastLogMessageDateFrom);
                 // The name matches the element Name and the ViewData key, so the node, the element
                 // and the view lookup use one string.
                 @__dtmbLastLogMessageDateFrom_nodeId.Name = "dtmbLastLogMessageDateFrom";
-                ((AlneDex.ManagementConsole.Mvc.Jobs.Models.JobManagementBulkActionModel)(this.Model)).SearchCriteria.Value.LastLogMessageDateFrom.NodeId = @__dtmbLastLogMessageDateFrom_nodeId;
+                this.Model.SearchCriteria.Value.LastLogMessageDateFrom.NodeId = @__dtmbLastLogMessageDateFrom_nodeId;
                 // The label's Text is given this same wrapper object, so the node and the label
                 // share one caption.
                 @__dtmbLastLogMessageDateFrom_nodeId.Label = new StringValueWrapper("Log Event Date From");

@@ -46,18 +46,18 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
             // This branch only runs when the link text is a format wrapper; the text set just
             // above is a plain StringValueWrapper, so the check is false here unless something
             // replaces Text first.
-            if (((MVCViewLink)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle).Text is StringFormatValueWrapper)
+            if (_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Text is StringFormatValueWrapper)
             {
 
                 var textListValues = new List<object>();
-                var textValues = ((MVCViewLink)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle).Text as StringFormatValueWrapper;
+                var textValues = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Text as StringFormatValueWrapper;
                 foreach (IValueWrapper<string> value in textValues.Values)
                 {
                     // A value with no content is written as an empty string, so the attribute list
                     // keeps one entry per format argument, in order.
                     textListValues.Add(new KeyValuePair<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
-                ((MVCViewLink)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(textListValues);
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(textListValues);
             }
 
             // The click posts asynchronously to ChangePagingStyle on this controller and blocks

@@ -63,7 +63,7 @@ public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListL
 		}
 		_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sb);
 	}
-	((MVCViewElement)_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle).OnClick.Add(new MVCViewElementCallActionTrigger
+	_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.OnClick.Add(new MVCViewElementCallActionTrigger
 	{
 		AreaName = AREA_NAME,
 		ControllerName = "JobManagementBulkAction",

@@ -87,7 +87,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                         // Each format value is written as a Text/Value pair with an empty Text. A
                         // wrapper without a value becomes an empty string, so a format value that
                         // has not been set does not stop the attribute from being written.
-                        lstStrFmtValues.Add(new {Text = string.Empty, Value = ((IValueWrapper)stringWrapper).HasValue ? stringWrapper.Value : string.Empty});
+                        lstStrFmtValues.Add(new {Text = string.Empty, Value = stringWrapper.HasValue ? stringWrapper.Value : string.Empty});
 						
 					}
 					// The format values go into the data-sentencevalues attribute as JSON, so

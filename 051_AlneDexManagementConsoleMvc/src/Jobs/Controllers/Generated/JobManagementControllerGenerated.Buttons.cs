@@ -110,7 +110,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 						// Each format value becomes an entry with an empty Key. A value with no
 						// HasValue is sent as an empty string, not null, so the serialized list
 						// keeps one entry per placeholder in order.
-						values.Add(new {Key = (System.String)string.Empty, Value = strVal.HasValue ? strVal.Value : string.Empty });
+						values.Add(new {Key = string.Empty, Value = strVal.HasValue ? strVal.Value : string.Empty });
 					}
 					// The JSON is encoded for use inside an HTML attribute, so quotes in the
 					// values cannot break out of the attribute.

@@ -77,7 +77,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 						btnGoButtonsentenceValues.Add(new {Name = string.Empty, Value = valueWrapper.HasValue ? valueWrapper.Value : string.Empty});
 					}
 
-					((MVCViewElement)_btnGoButton).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(btnGoButtonsentenceValues);
+					_btnGoButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(btnGoButtonsentenceValues);
 				}
 
 				// Quick search sends only the words box. displayAdvancedParams is fixed to false,
@@ -135,7 +135,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 						btnSearchButtonsentenceValues.Add(new {Name = string.Empty, Value = valueWrapper.HasValue ? valueWrapper.Value : string.Empty});
 					}
 
-					((MVCViewElement)_btnSearchButton).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(btnSearchButtonsentenceValues);
+					_btnSearchButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(btnSearchButtonsentenceValues);
 				}
 
 				// Advanced search carries the paging, sort and filter state.
@@ -159,7 +159,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 					new MVCViewArgument{Name = @"currentPagingStyle", Value = new StringValueWrapper(Model.CurrentPagingStyle.ToString())}, 
 					new MVCViewArgument{Name = @"displayAdvancedParams", Value = new MVCViewLiteralArgumentValue(@"$('#trAdvancedSearchParams').is(':visible')")
 					 {AvoidCommas = true}, AvoidEncode = true}, 
-					new MVCViewArgument{Name = @"orderParam", Value = new StringValueWrapper(((Fenlalio.CommonLibrary.MvcBase.Selfmonitoring.Models.Generated.JobReportSearch4MVCMANQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.ToString())}, 
+					new MVCViewArgument{Name = @"orderParam", Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())}, 
 					new MVCViewArgument{Name = @"searchExecuted", Value = new StringValueWrapper(Model.SearchExecuted.ToString())}, 
 					new MVCViewArgument{ Name=@"jobName", Value = new MVCViewFormElementArgumentValue{ Element = () => _txtJobName 
 									, AddEncodeUri = true

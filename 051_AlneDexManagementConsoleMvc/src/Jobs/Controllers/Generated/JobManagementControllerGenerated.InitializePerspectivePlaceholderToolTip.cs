@@ -195,9 +195,9 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
             // which InitializeModelAttributes assigns. If SearchCriteria held a value of an
             // unrelated type, this would throw InvalidCastException. The default order comes from
             // the current perspective's name, for example "Running".
-            if (!((JobReportSearch4MVCMANQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam.HasValue)
+            if (!base.Model.SearchCriteria.Value.OrderParam.HasValue)
             {
-                ((JobReportSearch4MVCMANQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam.Value = GetDefaultSearchOrderByFolder(base.Model.CurrentPerspective.ToString());
+                base.Model.SearchCriteria.Value.OrderParam.Value = GetDefaultSearchOrderByFolder(base.Model.CurrentPerspective.ToString());
             }
 
         }

@@ -138,7 +138,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     // The node identifier wraps the model node and is written back onto it as
                     // NodeId. This links the model value to the element named below.
                     ____node = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
-                    ((MVCViewElementNodeIdentifier)____node).Name = "txtAllWords2Search";
+                    ____node.Name = "txtAllWords2Search";
                     (Model.SearchCriteria.Value.AllWords2Search).NodeId = ____node;
                     ____node.Label = (new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"...all these words"));
                     MVCViewLabel ____associatedLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(@"ManagementConsole.Jobs.JobManagement.txtAllWords2Search");
@@ -188,7 +188,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     __Controller._txtAllWords2SearchAdvanced = txtAllWords2SearchAdvanced;
                     MVCViewElementNodeIdentifier ____node = null;
                     ____node = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
-                    ((MVCViewElementNodeIdentifier)____node).Name = "txtAllWords2SearchAdvanced";
+                    ____node.Name = "txtAllWords2SearchAdvanced";
                     (Model.SearchCriteria.Value.AllWords2Search).NodeId = ____node;
                     ____node.Label = (new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"...all these words"));
                     MVCViewLabel ____associatedLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(@"ManagementConsole.Jobs.JobManagement.txtAllWords2SearchAdvanced");
@@ -230,7 +230,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
                     __Controller._txtJobName = txtJobName;
                     MVCViewElementNodeIdentifier ____node = null;
                     ____node = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.JobName);
-                    ((MVCViewElementNodeIdentifier)____node).Name = "txtJobName";
+                    ____node.Name = "txtJobName";
                     (Model.SearchCriteria.Value.JobName).NodeId = ____node;
                     ____node.Label = (new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Job Name"));
                     MVCViewLabel ____associatedLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(@"ManagementConsole.Jobs.JobManagement.txtJobName");

@@ -33,7 +33,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 			{
 				List<object> sentenceValues = new List<object>();
 				var sentence = jobNameElement.Text as StringFormatValueWrapper;
-				foreach(IValueWrapper<string> value in ((StringFormatValueWrapper) sentence).Values)
+				foreach(IValueWrapper<string> value in sentence.Values)
 				{
 					// Each placeholder becomes an entry with an empty key, and a missing value
 					// becomes an empty string. The list then keeps one entry per placeholder, in
@@ -63,7 +63,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 			{
 				List<object> sentenceValues = new List<object>();
 				var sentence = hostNameElement.Text as StringFormatValueWrapper;
-				foreach(IValueWrapper<string> value in ((StringFormatValueWrapper) sentence).Values)
+				foreach(IValueWrapper<string> value in sentence.Values)
 				{
 					sentenceValues.Add(new { key = string.Empty, value = value.HasValue? value.Value : string.Empty });
 				}
@@ -86,7 +86,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated
 			{
 				List<object> sentenceValues = new List<object>();
 				var sentence = lastLogMessageElement.Text as StringFormatValueWrapper;
-				foreach(IValueWrapper<string> value in ((StringFormatValueWrapper) sentence).Values)
+				foreach(IValueWrapper<string> value in sentence.Values)
 				{
 					sentenceValues.Add(new { key = string.Empty, value = value.HasValue? value.Value : string.Empty });
 				}

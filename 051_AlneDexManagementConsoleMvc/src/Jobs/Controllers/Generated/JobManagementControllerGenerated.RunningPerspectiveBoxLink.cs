@@ -79,7 +79,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
                         Arguments =  new MVCViewArgumentCollection() { 
                                 new MVCViewArgument() { Name = "perspective", Value =  new StringValueWrapper(this.Model.CurrentPerspective.ToString()) }, 
                                 new MVCViewArgument() { Name = "initAction", Value =  new StringValueWrapper(this.Model.InitAction.ToString()) }, 
-                                new MVCViewArgument() { Name = "currentNodeId", Value = ((IValueWrapper<string>)(this.Model.CurrentNodeId)) }, 
+                                new MVCViewArgument() { Name = "currentNodeId", Value = this.Model.CurrentNodeId }, 
                                 new MVCViewArgument() { Name = "folderName", Value =  new StringValueWrapper("Running") }}});
                 // Published in ViewData under the element id so the view can render it.
                 this.ViewData["lnkRunningPerspectiveBoxLink"] = this._lnkRunningPerspectiveBoxLink;
@@ -126,7 +126,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
                         Arguments =  new MVCViewArgumentCollection() { 
                                 new MVCViewArgument() { Name = "perspective", Value =  new StringValueWrapper(this.Model.CurrentPerspective.ToString()) }, 
                                 new MVCViewArgument() { Name = "initAction", Value =  new StringValueWrapper(this.Model.InitAction.ToString()) }, 
-                                new MVCViewArgument() { Name = "currentNodeId", Value = ((IValueWrapper<string>)(this.Model.CurrentNodeId)) }, 
+                                new MVCViewArgument() { Name = "currentNodeId", Value = this.Model.CurrentNodeId }, 
                                 new MVCViewArgument() { Name = "folderName", Value =  new StringValueWrapper("Paused") }}});
                 this.ViewData["lnkPausedPerspectiveBoxLink"] = this._lnkPausedPerspectiveBoxLink;
                 this.GetServiceActionConfiguration( new List<string>() {
@@ -169,7 +169,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Controllers.Generated {
                         Arguments =  new MVCViewArgumentCollection() { 
                                 new MVCViewArgument() { Name = "perspective", Value =  new StringValueWrapper(this.Model.CurrentPerspective.ToString()) }, 
                                 new MVCViewArgument() { Name = "initAction", Value =  new StringValueWrapper(this.Model.InitAction.ToString()) }, 
-                                new MVCViewArgument() { Name = "currentNodeId", Value = ((IValueWrapper<string>)(this.Model.CurrentNodeId)) }, 
+                                new MVCViewArgument() { Name = "currentNodeId", Value = this.Model.CurrentNodeId }, 
                                 new MVCViewArgument() { Name = "folderName", Value =  new StringValueWrapper("Stopped") }}});
                 this.ViewData["lnkStoppedPerspectiveBoxLink"] = this._lnkStoppedPerspectiveBoxLink;
                 this.GetServiceActionConfiguration( new List<string>() {

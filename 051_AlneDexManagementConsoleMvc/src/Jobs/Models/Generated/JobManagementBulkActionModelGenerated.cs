@@ -78,7 +78,7 @@ namespace AlneDex.ManagementConsole.Mvc.Jobs.Models.Generated {
             _initAction = initAction;
 			_enumCurrentPerspective = initPerspective;
 
-			NodeId = new NodeIdentifier() { Name = "JobManagementBulkActionModel", Owner = (INode)this };
+			NodeId = new NodeIdentifier() { Name = "JobManagementBulkActionModel", Owner = this };
 
             // create child nodes
             MatchingResult = new JobReportSearch4MVCMANQueryResultSetModelValueNodeCollectionValueNode();
