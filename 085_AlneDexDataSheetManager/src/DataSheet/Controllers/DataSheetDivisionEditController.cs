@@ -30,7 +30,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                 // The cast assumes the service returns a
                 // DataSheetDivisionEditOperationResponseMessage; any other response type throws
                 // InvalidCastException before the model is touched.
-                lReturn = (DataSheetDivisionEditOperationResponseMessage)proxy.DataSheetDivisionEditOperation(lRequest);
+                lReturn = proxy.DataSheetDivisionEditOperation(lRequest);
             }
 
             // Runs only after the proxy is disposed, so the model changes only when the service

@@ -98,7 +98,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
         {
             if (outlines != null && outlines.Count > 0)
             {
-                var transformedOutlines = AlneDex.Mvc.Marketplace.TenderingSupport.Models.TenderingSupportModelsAdapter.Transform((NodeBase<BusinessItemOutlineModelValueNode>)null, outlines);
+                var transformedOutlines = AlneDex.Mvc.Marketplace.TenderingSupport.Models.TenderingSupportModelsAdapter.Transform(null, outlines);
                 AddOutlines(transformedOutlines, refIdentifier, refParentIdentifier, addMode);
             }
         }

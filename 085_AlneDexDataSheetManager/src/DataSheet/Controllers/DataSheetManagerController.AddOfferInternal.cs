@@ -81,7 +81,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                     SheetType = Model.DataSheetType.Value,
                     SheetDocumentType = Model.DocumentType.Value,
                     PriceListQuestionId = AddOfferLineContainerOutlineId,
-                    NewItemLineType = (ItemLineTypeDataContract)ItemLineTypeDataContract.Article,
+                    NewItemLineType = ItemLineTypeDataContract.Article,
                     NumberOfNewLines =  _requestOfferVersionIds.Count,
                     OfferVersionIds = _requestOfferVersionIds,
                     PriceListId = _oDataSheetOfferSelectionModel.PriceListId.Value,
@@ -129,7 +129,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                 _lNewRows = new List<IMVCViewFlatTreeNode>();
                 foreach (BusinessItemLineDataContract lLoopItemLine in _oResponse.NewLines.Items)
                 {
-                    _lNewRows.Add(TenderingSupportModelsAdapter.Transform((BusinessItemLineModel)null, lLoopItemLine));
+                    _lNewRows.Add(TenderingSupportModelsAdapter.Transform(null, lLoopItemLine));
                 }
             }
 

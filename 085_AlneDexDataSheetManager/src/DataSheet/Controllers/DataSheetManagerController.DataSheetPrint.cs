@@ -136,7 +136,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                             // SingleOrDefault throws if two divisions share the identifier; no
                             // match yields null and nothing is added, so the tree keeps only its
                             // header.
-                            var selected = all.SingleOrDefault(obj => ((DataSheetDivisionInformationModel)obj.Value).Identifier.Value == Model.DivisionToPrint);
+                            var selected = all.SingleOrDefault(obj => obj.Value.Identifier.Value == Model.DivisionToPrint);
                             if (selected != null)
                             {
                                 // The row is created with no parent, making the chosen division

@@ -82,7 +82,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
                         // such in the duplicate check.
                         if (outline.Value.BusinessItemOutlineContainerOutlinesId.Value != null)
                         {
-                            templateItemId = (long?) outline.Value.BusinessItemOutlineContainerOutlinesId.Value;
+                            templateItemId = outline.Value.BusinessItemOutlineContainerOutlinesId.Value;
                         }
 
                         // Non-notes rows are always added. A notes row is added only if no earlier

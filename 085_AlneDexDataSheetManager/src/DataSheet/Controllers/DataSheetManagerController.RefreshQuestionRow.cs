@@ -69,7 +69,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 				foreach (BusinessItemLineDataContract rowModel in rowModels.Items) {
 					// Each data contract is turned into a line model with no existing model to
 					// merge into, so every row receives a fresh line model.
-					this.RefreshPriceListTotalRow(TenderingSupportModelsAdapter.Transform((BusinessItemLineModel)null, rowModel));
+					this.RefreshPriceListTotalRow(TenderingSupportModelsAdapter.Transform(null, rowModel));
 				}
 			}
 		}
@@ -257,7 +257,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers {
 				var jsonModels = new List<AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine.JsonModels.TotalValuesJsonModel>();
 				// Values are converted to models first because the JSON filling depends on the
 				// sheet type of the engine.
-				var newValues = DataSheetModelsAdapter.Transform((NodeBase<DataSheetTotalValuesModelValueNode>)null, valuesToAdd);
+				var newValues = DataSheetModelsAdapter.Transform(null, valuesToAdd);
 				foreach (var node in newValues) {
 					var jsonModel = new AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine.JsonModels.TotalValuesJsonModel();
 					node.Value.FillJsonModel(jsonModel, mathEngine.SheetType);

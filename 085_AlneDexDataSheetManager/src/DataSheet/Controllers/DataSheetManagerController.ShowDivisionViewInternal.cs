@@ -373,7 +373,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             {
                 // The null is cast so that the adapter overload taking a node collection is the
                 // one chosen.
-                NodeBase<BusinessItemLineModelValueNode> convertedLines = TenderingSupportModelsAdapter.Transform((NodeBase<BusinessItemLineModelValueNode>)null, lines);
+                NodeBase<BusinessItemLineModelValueNode> convertedLines = TenderingSupportModelsAdapter.Transform(null, lines);
 
                 AddItemLines(convertedLines, refIdentifier, refParentIdentifier, addMode);
             }

@@ -445,7 +445,7 @@ namespace AlneDex.DataSheetManager.DataSheet.FlatTree
                     // The contract is turned into a fresh outline model and not merged into the
                     // existing one. Unlike the line refresh, there is no current model to
                     // transform.
-                    var outlineModel = TenderingSupportModelsAdapter.Transform((BusinessItemOutlineModel)null, busniessItemOutline);
+                    var outlineModel = TenderingSupportModelsAdapter.Transform(null, busniessItemOutline);
 
                     // Only Section and Question outline types are handled. Any other type throws
                     // and stops the refresh of the outlines that follow.

@@ -18,7 +18,7 @@ namespace AlneDex.DataSheetManager.DataSheet.ViewElementInstructions
         /// The explicit string cast picks the base constructor that takes a string and passes null
         /// to it.
         /// </summary>
-        public DataSheetConfigurationInstructions() : base((string) null)
+        public DataSheetConfigurationInstructions() : base(null)
         {
         }
 

@@ -182,7 +182,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers
 
                 // Math.Max makes sure a jump of several pages still covers the requested end, not
                 // just one more default-size window.
-                Model.DocumentGroupEndIdx.Value = (int?)Math.Max(endIdx, Model.DocumentGroupEndIdx.Value.Value + CommonSettings.DefaultGridDatasourceSize);
+                Model.DocumentGroupEndIdx.Value = Math.Max(endIdx, Model.DocumentGroupEndIdx.Value.Value + CommonSettings.DefaultGridDatasourceSize);
 
                 // The search runs only if the end actually moved forward. Otherwise the grid is
                 // re-rendered from the rows already loaded.
@@ -427,7 +427,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers
                 req.QueryParameters = new SearchDocumentsQueryParametersDataContract();
 
                 // A missing search text sends null rather than "%%", so no text filter is applied.
-                req.QueryParameters.SearchString = (object)base.Model.SearchInputText != null && Model.SearchInputText.HasValue
+                req.QueryParameters.SearchString = base.Model.SearchInputText != null && Model.SearchInputText.HasValue
                     ? "%" + Model.SearchInputText.Value + "%"
                     : null;
                 req.QueryParameters.OwnerCode = CurrentUserContext.CurrentCompanyCode;
@@ -485,7 +485,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers
 
                 var previousEndIdx = Model.CompanyDocsEndIdx.Value.Value;
 
-                base.Model.CompanyDocsEndIdx.Value = (int?)Math.Max(endIdx, Model.CompanyDocsEndIdx.Value.Value + CommonSettings.DefaultGridDatasourceSize);
+                base.Model.CompanyDocsEndIdx.Value = Math.Max(endIdx, Model.CompanyDocsEndIdx.Value.Value + CommonSettings.DefaultGridDatasourceSize);
 
                 if (previousEndIdx < Model.CompanyDocsEndIdx.Value)
                 {

@@ -54,7 +54,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				};
 				// Text falls back to null when there is no current plan or it has no state, so the
 				// label gets no text instead of failing here.
-				_lblPlanStateValue.Text = (IValueWrapper<string>)((Model.CurrentPlan.HasValue && Model.CurrentPlan.Value.PlanState.HasValue) ? Model.CurrentPlan.Value.PlanState : null);
+				_lblPlanStateValue.Text = (Model.CurrentPlan.HasValue && Model.CurrentPlan.Value.PlanState.HasValue) ? Model.CurrentPlan.Value.PlanState : null;
 				// Only a format wrapper carries placeholder values; each one is sent to the client
 				// as a Name/Value pair, and a value with no content becomes an empty string so the
 				// JSON list keeps one entry per placeholder.

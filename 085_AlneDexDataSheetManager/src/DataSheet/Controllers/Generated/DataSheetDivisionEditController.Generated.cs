@@ -668,7 +668,7 @@ ValueNode = () => Model.DivisionInEdition.Value.Description,
 
                 _txaDivisionDescription.Value = Model.DivisionInEdition.Value.Description;
                 _txaDivisionDescription.MaxLength = 500;
-                _txaDivisionDescription.Rows = new ShortValueWrapper((short)3);
+                _txaDivisionDescription.Rows = new ShortValueWrapper(3);
 
                 if (Model.DivisionInEdition.HasValue && Model.DivisionInEdition.Value.Description != null && Model.DivisionInEdition.Value.Description.IsEnabled) {
                     var nodeId = new MVCViewElementNodeIdentifier(Model.DivisionInEdition.Value.Description);

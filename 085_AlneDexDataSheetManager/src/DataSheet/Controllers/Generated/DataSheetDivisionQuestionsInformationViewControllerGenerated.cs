@@ -628,7 +628,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                         {
                             // This casts to the generated model type to reach LotsInformation. The
                             // count is taken only after HasValue passes.
-                            return Model.QuestionsInformation.HasValue&&((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation.HasValue&&Model.QuestionsInformation.Value.LotsInformation.Value.Count()>1;
+                            return Model.QuestionsInformation.HasValue&&Model.QuestionsInformation.Value.LotsInformation.HasValue&&Model.QuestionsInformation.Value.LotsInformation.Value.Count()>1;
                         }
                     ),
                     ParentElement = _frmMainFormTblContainerTable,
@@ -985,7 +985,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     Id = "tblLotsInformation_rptLotInformationItem",
                     ValueNode = delegate()
                     {
-                        return ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation;
+                        return Model.QuestionsInformation.Value.LotsInformation;
                     },
                     ParentElement = _tblLotsInformation,
                 };
@@ -1009,17 +1009,17 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 };
                 // The element creator is bound to the LotsInformation node as it exists at this
                 // point. It is set only when QuestionsInformation and its lot list are present.
-                if (Model.QuestionsInformation.HasValue && ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation != null)
+                if (Model.QuestionsInformation.HasValue && Model.QuestionsInformation.Value.LotsInformation != null)
                 {
-                    _tblLotsInformationRptLotInformationItem.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<DataSheetDivisionLotInformationModelValueNode, DataSheetDivisionLotInformationModel>(((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation, RepeaterElementsCreator);
+                    _tblLotsInformationRptLotInformationItem.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<DataSheetDivisionLotInformationModelValueNode, DataSheetDivisionLotInformationModel>(Model.QuestionsInformation.Value.LotsInformation, RepeaterElementsCreator);
                 }
                 // A node identifier is attached only when the lot list exists and is enabled. This
                 // ties the node to the repeater's Id.
                 if (Model.QuestionsInformation.HasValue && ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation != null && ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation);
+                    MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(Model.QuestionsInformation.Value.LotsInformation);
                     nodeIdentifier.Name = "tblLotsInformation_rptLotInformationItem";
-                    ((AlneDex.Mvc.Marketplace.DataSheet.Models.Generated.DataSheetDivisionQuestionsInformationModelGenerated)Model.QuestionsInformation.Value).LotsInformation.NodeId = nodeIdentifier;
+                    Model.QuestionsInformation.Value.LotsInformation.NodeId = nodeIdentifier;
                 }
             }
         }
@@ -1506,7 +1506,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     this.ExecuteAfterActionMetaAction("Index");
                     if (IsActionSuccesful())
                     {
-                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction((MVCControllerBase)this, "BusinessLine.DataSheet.DataSheetDivisionQuestionsInformationView.Index", "DataSheetDivisionQuestionsInformationView", "BusinessLine");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, "BusinessLine.DataSheet.DataSheetDivisionQuestionsInformationView.Index", "DataSheetDivisionQuestionsInformationView", "BusinessLine");
                     }
                 }
                 else

@@ -406,7 +406,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     new MVCViewArgument
                     {
                         Name = "docId",
-                        Value = ((KeyValuePairModel)item.Value).Id
+                        Value = item.Value.Id
                     }
                 }
             });
@@ -422,7 +422,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 Id = string.Format("divFiles_rptRequestFiles_rpteDocItem_btnRemoveDoc_{0}", rowIdxRequestFiles),
                 Text = new StringValueWrapper(""),
                 CssClass = "RemoveButton",
-                IsVisible = new DelegateValueWrapper<bool?>(() => ((KeyValuePairModel)item.Value).Id.IsEnabled && (Model.IsCurrentSide.Value.Value == true)),
+                IsVisible = new DelegateValueWrapper<bool?>(() => item.Value.Id.IsEnabled && (Model.IsCurrentSide.Value.Value == true)),
                 ParentElement = parent
             };
 
@@ -451,7 +451,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     new MVCViewArgument
                     {
                         Name = "docId",
-                        Value = ((KeyValuePairModel)item.Value).Id
+                        Value = item.Value.Id
                     }
                 },
                 ConfirmationMessage = new TranslatorValueWrapper
@@ -813,7 +813,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 BeforeModelInstanciation();
                 // The perspective chosen earlier wins. The Update action falls back to the Update
                 // perspective only when none is set.
-                Model = new DataSheetLineCommentsAndAttachsModel(DataSheetLineCommentsAndAttachsInitActionEnum.Update, (DataSheetLineCommentsAndAttachsPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : DataSheetLineCommentsAndAttachsPerspectiveEnum.Update));
+                Model = new DataSheetLineCommentsAndAttachsModel(DataSheetLineCommentsAndAttachsInitActionEnum.Update, _currentPerspective.HasValue ? _currentPerspective.Value : DataSheetLineCommentsAndAttachsPerspectiveEnum.Update);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 SetModelDefaultValues();
@@ -896,7 +896,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 BeforeModelInstanciation();
                 // The View action falls back to the View perspective, in which the comment is
                 // read-only and the attach button is hidden.
-                Model = new DataSheetLineCommentsAndAttachsModel(DataSheetLineCommentsAndAttachsInitActionEnum.View, (DataSheetLineCommentsAndAttachsPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : DataSheetLineCommentsAndAttachsPerspectiveEnum.View));
+                Model = new DataSheetLineCommentsAndAttachsModel(DataSheetLineCommentsAndAttachsInitActionEnum.View, _currentPerspective.HasValue ? _currentPerspective.Value : DataSheetLineCommentsAndAttachsPerspectiveEnum.View);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 SetModelDefaultValues();

@@ -304,11 +304,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
         protected override void SetModelDefaultValues() {
             // Defaults only fill in missing values; a value already set, including false, is kept.
             if ((Model.SavePriceListBusinessItemLineValues.HasValue == false)) {
-                Model.SavePriceListBusinessItemLineValues.Value = ((bool?)(((bool?)(true))));
+                Model.SavePriceListBusinessItemLineValues.Value = ((bool?)(true));
             }
             // Same rule: only an unset value becomes true.
             if ((Model.SaveBusinessItemLineValues.HasValue == false)) {
-                Model.SaveBusinessItemLineValues.Value = ((bool?)(((bool?)(true))));
+                Model.SaveBusinessItemLineValues.Value = ((bool?)(true));
             }
         }
         

@@ -71,7 +71,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			element.ParentElement = parent;
 			// Text is filled only when the line has a value and its ItemCode holds a value. In
 			// every other case it is null, and the span renders with no text.
-			element.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(((item.HasValue == true) && (item.Value.ItemCode.HasValue == true)) ? item.Value.ItemCode : null));
+			element.Text = ((item.HasValue == true) && (item.Value.ItemCode.HasValue == true)) ? item.Value.ItemCode : null;
 			// A null Text fails the is test, so the data-sentencevalues attribute is only written
 			// when Text is a format wrapper. Each format value becomes one {type, value} entry,
 			// and a value without HasValue is written as an empty string.
@@ -276,7 +276,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			element.Controller = this;
 			element.Id = string.Concat(string.Format("lnkRemoveFromBundle_{0}", rowIdxBundleComponents));
 			element.ParentElement = parent;
-			element.HelpText = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)msg_2_1);
+			element.HelpText = msg_2_1;
 			// This check sees Text as the constructor left it, because Text is only assigned
 			// further down from msg_2_1. The later assignment replaces whatever Text was at this
 			// point.
@@ -297,7 +297,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			element.Title = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)msg_2_1);
 			element.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)msg_2_1);
 			// The delegate always returns false, so the link never opens a new window.
-			element.OpenInNewWindow = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool>)new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(()=>false));
+			element.OpenInNewWindow = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(()=>false);
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger callActionRemoveFromBundle_2_1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
 			callActionRemoveFromBundle_2_1.AreaName = AREA_NAME;
 			callActionRemoveFromBundle_2_1.ControllerName = "DataSheetLineEdit";

@@ -73,7 +73,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             // Arguments are appended only when their node reports a value. An unset node drops out
             // of the link entirely rather than appearing as an empty "Name=" pair, so the Update
             // action receives its default for that parameter.
-            if (((ValueNodeBase<String, INode>)this.Model.DocumentGroupUniqueIdentifier).HasValue)
+            if (this.Model.DocumentGroupUniqueIdentifier.HasValue)
             {
                 // With the flag always false, this appends '&'. For example, with DataSheetId 42
                 // set, the link becomes
@@ -86,61 +86,61 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             }
             // The order of these blocks sets the order of arguments in the link. Binding by name
             // does not depend on it, but any comparison of generated links does.
-            if (((ValueNodeBase<Int64?, INode>)this.Model.DataSheetId).HasValue)
+            if (this.Model.DataSheetId.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("DataSheetId={0}", this.Model.DataSheetId);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<DataSheetTypeDataContract?, INode>)this.Model.DataSheetType).HasValue)
+            if (this.Model.DataSheetType.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("DataSheetType={0}", this.Model.DataSheetType);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.DocumentName).HasValue)
+            if (this.Model.DocumentName.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("DocumentName={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentName)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<DataSheetDocumentTypeDataContract?, INode>)this.Model.DocumentType).HasValue)
+            if (this.Model.DocumentType.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("DocumentType={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.DocumentType)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.DataSheetIdentifier).HasValue)
+            if (this.Model.DataSheetIdentifier.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("DataSheetIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.DataSheetIdentifier)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<Int64?, INode>)this.Model.DataContainerId).HasValue)
+            if (this.Model.DataContainerId.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("DataContainerId={0}", this.Model.DataContainerId);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.OpenerModelKey).HasValue)
+            if (this.Model.OpenerModelKey.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("OpenerModelKey={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.OpenerModelKey)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<Int16?, INode>)this.Model.IntermediumDecimalPlaces).HasValue)
+            if (this.Model.IntermediumDecimalPlaces.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("IntermediumDecimalPlaces={0}", this.Model.IntermediumDecimalPlaces);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<Int16?, INode>)this.Model.TotalsDecimalPlaces).HasValue)
+            if (this.Model.TotalsDecimalPlaces.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("TotalsDecimalPlaces={0}", this.Model.TotalsDecimalPlaces);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.UnitsOfMeasurementListCode).HasValue)
+            if (this.Model.UnitsOfMeasurementListCode.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("UnitsOfMeasurementListCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.UnitsOfMeasurementListCode)));
@@ -148,79 +148,79 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             }
             // Boolean values are formatted with the invariant names "True" and "False", which the
             // MVC model binder turns back into nullable booleans on the Update action.
-            if (((ValueNodeBase<Boolean?, INode>)this.Model.SaveBusinessItemLineValues).HasValue)
+            if (this.Model.SaveBusinessItemLineValues.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("SaveBusinessItemLineValues={0}", this.Model.SaveBusinessItemLineValues);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<Boolean?, INode>)this.Model.SavePriceListBusinessItemLineValues).HasValue)
+            if (this.Model.SavePriceListBusinessItemLineValues.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("SavePriceListBusinessItemLineValues={0}", this.Model.SavePriceListBusinessItemLineValues);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.AmendmentUniqueIdentifier).HasValue)
+            if (this.Model.AmendmentUniqueIdentifier.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("AmendmentUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.AmendmentUniqueIdentifier)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.ModificationUniqueIdentifier).HasValue)
+            if (this.Model.ModificationUniqueIdentifier.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("ModificationUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.ModificationUniqueIdentifier)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<Boolean?, INode>)this.Model.AcceptAlternativeItems).HasValue)
+            if (this.Model.AcceptAlternativeItems.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("AcceptAlternativeItems={0}", this.Model.AcceptAlternativeItems);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<Boolean?, INode>)this.Model.AcceptExtraItems).HasValue)
+            if (this.Model.AcceptExtraItems.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("AcceptExtraItems={0}", this.Model.AcceptExtraItems);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.CustomOwnerCodes).HasValue)
+            if (this.Model.CustomOwnerCodes.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("CustomOwnerCodes={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CustomOwnerCodes)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.CustomOwnerTypes).HasValue)
+            if (this.Model.CustomOwnerTypes.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("CustomOwnerTypes={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CustomOwnerTypes)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.ParentUniqueIdentifier).HasValue)
+            if (this.Model.ParentUniqueIdentifier.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("ParentUniqueIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.ParentUniqueIdentifier)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<Boolean?, INode>)this.Model.CheckTimestampBalance).HasValue)
+            if (this.Model.CheckTimestampBalance.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("CheckTimestampBalance={0}", this.Model.CheckTimestampBalance);
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.Market).HasValue)
+            if (this.Model.Market.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("Market={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.Market)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.CategoryRefDataCode).HasValue)
+            if (this.Model.CategoryRefDataCode.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("CategoryRefDataCode={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CategoryRefDataCode)));
                 firstArgument = false;
             }
-            if (((ValueNodeBase<String, INode>)this.Model.CategorizationCatalogVersion).HasValue)
+            if (this.Model.CategorizationCatalogVersion.HasValue)
             {
                 stringBuilder.Append(firstArgument ? '?' : '&');
                 stringBuilder.AppendFormat("CategorizationCatalogVersion={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.CategorizationCatalogVersion)));

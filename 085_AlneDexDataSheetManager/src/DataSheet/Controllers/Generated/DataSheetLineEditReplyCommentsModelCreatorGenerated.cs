@@ -90,7 +90,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             includeElement.IncludedController.Model.CommentRenderSide.SetAttributeValue(((AlneDex.Services.Marketplace.Contracts.TenderingSupport.LineCommentRenderSideDataContract?)AlneDex.Services.Marketplace.Contracts.TenderingSupport.LineCommentRenderSideDataContract.Supplier), true, false);
             // IsCurrentSide is true only when the line's own render side is Supplier. Buyer or
             // null gives false.
-            if (object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemLineModelGenerated)ParentModel.LineInEdition.Value).CommentRenderSide.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.LineCommentRenderSideDataContract.Supplier))
+            if (object.Equals(ParentModel.LineInEdition.Value.CommentRenderSide.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.LineCommentRenderSideDataContract.Supplier))
             {
                 includeElement.IncludedController.Model.IsCurrentSide.SetAttributeValue(new BooleanValueWrapper(true).Value, true, false);
             }

@@ -136,7 +136,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         /// </summary>
         private MVCViewOption CreateDivisionOption(
             DataSheetDivisionInformationModelValueNode item){
-            return new MVCViewOption((string)null)
+            return new MVCViewOption(null)
                 {
                     Text = 
                     item.Value.LabelTranslated

@@ -47,12 +47,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			// If resp is of another type, the first cast throws InvalidCastException before
 			// anything is copied. If resp is null, the first property access throws
 			// NullReferenceException, so nothing is copied and OnAfterFillModel is not reached.
-			DataSheetManagerModeDataContract? managerModeVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ManagerMode;
+			DataSheetManagerModeDataContract? managerModeVar0 = resp.ManagerMode;
 			// Only a missing enum value is skipped. Any defined value, including the first member
 			// of the enum, counts as present and is copied.
 			if (managerModeVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.ManagerMode.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ManagerMode;
+				Model.ManagerMode.Value = resp.ManagerMode;
 				// Value is assigned first and OriginalValue is then read back from it.
 				// OriginalValue therefore always holds exactly what was stored, including any
 				// conversion the model property applies on assignment. Swapping these two lines
@@ -60,24 +60,24 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				Model.ManagerMode.OriginalValue = Model.ManagerMode.Value;
 				
 			}					
-			DataSheetQuestionsAvailabilityModeDataContract? dataSheetQuestionsAvailabilityModeVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetQuestionsAvailabilityMode;
+			DataSheetQuestionsAvailabilityModeDataContract? dataSheetQuestionsAvailabilityModeVar0 = resp.DataSheetQuestionsAvailabilityMode;
 			if (dataSheetQuestionsAvailabilityModeVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.DataSheetQuestionsAvailabilityMode.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetQuestionsAvailabilityMode;
+				Model.DataSheetQuestionsAvailabilityMode.Value = resp.DataSheetQuestionsAvailabilityMode;
 				Model.DataSheetQuestionsAvailabilityMode.OriginalValue = Model.DataSheetQuestionsAvailabilityMode.Value;
 				
 			}					
-			DataSheetDocumentTypeDataContract? dataSheetDocumentTypeVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentType;
+			DataSheetDocumentTypeDataContract? dataSheetDocumentTypeVar0 = resp.DocumentType;
 			if (dataSheetDocumentTypeVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.DocumentType.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentType;
+				Model.DocumentType.Value = resp.DocumentType;
 				Model.DocumentType.OriginalValue = Model.DocumentType.Value;
 				
 			}					
-			DataSheetDocumentSourceTypeDataContract? dataSheetDocumentSourceTypeVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentSource;
+			DataSheetDocumentSourceTypeDataContract? dataSheetDocumentSourceTypeVar0 = resp.DocumentSource;
 			if (dataSheetDocumentSourceTypeVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.DocumentSource.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentSource;
+				Model.DocumentSource.Value = resp.DocumentSource;
 				Model.DocumentSource.OriginalValue = Model.DocumentSource.Value;
 				
 			}					
@@ -90,148 +90,148 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				// reference types, Value and OriginalValue end up pointing at the same object, so
 				// later in-place edits to Value also show in OriginalValue. Only reassigning Value
 				// separates them.
-				Model.IncludeModelKeys.Value = CommonModelsAdapter.Transform(Model.IncludeModelKeys.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).IncludeModelKeys);
+				Model.IncludeModelKeys.Value = CommonModelsAdapter.Transform(Model.IncludeModelKeys.Value, resp.IncludeModelKeys);
 				Model.IncludeModelKeys.OriginalValue = Model.IncludeModelKeys.Value;
 			}
 		// Single objects are checked for null only. Any non-null object is passed to the adapter,
 		// even one whose own fields are all empty.
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentSheet != null)
+		if (resp.CurrentSheet != null)
 			{
 				// The current sheet goes through the data sheet adapter, with the existing model
 				// value passed in first.
-				Model.CurrentSheet.Value = DataSheetModelsAdapter.Transform(Model.CurrentSheet.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentSheet);
+				Model.CurrentSheet.Value = DataSheetModelsAdapter.Transform(Model.CurrentSheet.Value, resp.CurrentSheet);
   				Model.CurrentSheet.OriginalValue = Model.CurrentSheet.Value;
 			}
-			long? sheetOwnerIdVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SheetOwnerId;
+			long? sheetOwnerIdVar0 = resp.SheetOwnerId;
 			// An id of 0 is still a value and is copied. Only null leaves the previous id in
 			// place.
 			if (sheetOwnerIdVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.SheetOwnerId.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SheetOwnerId;
+				Model.SheetOwnerId.Value = resp.SheetOwnerId;
 				Model.SheetOwnerId.OriginalValue = Model.SheetOwnerId.Value;
 				
 			}					
 			// A non-null string is copied even when it is empty, so an empty string in the reply
 			// replaces a previously held value. Only null preserves it. This applies to every
 			// string block below.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).SheetOwnerUniqueIdentifier != null)
+			if (resp.SheetOwnerUniqueIdentifier != null)
 			{   // string is not null
-				Model.SheetOwnerUniqueIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SheetOwnerUniqueIdentifier;
+				Model.SheetOwnerUniqueIdentifier.Value = resp.SheetOwnerUniqueIdentifier;
 				Model.SheetOwnerUniqueIdentifier.OriginalValue = Model.SheetOwnerUniqueIdentifier.Value;
 				
 			}					
-			DataSheetTypeDataContract? dataSheetTypeVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetType;
+			DataSheetTypeDataContract? dataSheetTypeVar0 = resp.DataSheetType;
 			if (dataSheetTypeVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.DataSheetType.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetType;
+				Model.DataSheetType.Value = resp.DataSheetType;
 				Model.DataSheetType.OriginalValue = Model.DataSheetType.Value;
 				
 			}					
-			DataSheetSummaryModeDataContract? dataSheetSummaryModeVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SummaryMode;
+			DataSheetSummaryModeDataContract? dataSheetSummaryModeVar0 = resp.SummaryMode;
 			if (dataSheetSummaryModeVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.SummaryMode.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SummaryMode;
+				Model.SummaryMode.Value = resp.SummaryMode;
 				Model.SummaryMode.OriginalValue = Model.SummaryMode.Value;
 				
 			}					
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionInformations != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionInformations.Count > 0)
 			{
-				Model.DivisionInformations.Value = DataSheetModelsAdapter.Transform(Model.DivisionInformations.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionInformations);
+				Model.DivisionInformations.Value = DataSheetModelsAdapter.Transform(Model.DivisionInformations.Value, resp.DivisionInformations);
 				Model.DivisionInformations.OriginalValue = Model.DivisionInformations.Value;
 			}
 			// For nullable flags, false is a real value and is copied. Only null keeps the model's
 			// earlier flag. A reply cannot unset a flag back to "no value" through this method.
-			bool? useDataSheetSummaryVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).UseDataSheetSummary;
+			bool? useDataSheetSummaryVar0 = resp.UseDataSheetSummary;
 			if (useDataSheetSummaryVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.UseDataSheetSummary.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).UseDataSheetSummary;
+				Model.UseDataSheetSummary.Value = resp.UseDataSheetSummary;
 				Model.UseDataSheetSummary.OriginalValue = Model.UseDataSheetSummary.Value;
 				
 			}					
-			bool? dataSheetSummaryDisplayedVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetSummaryDisplayed;
+			bool? dataSheetSummaryDisplayedVar0 = resp.DataSheetSummaryDisplayed;
 			if (dataSheetSummaryDisplayedVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.DataSheetSummaryDisplayed.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetSummaryDisplayed;
+				Model.DataSheetSummaryDisplayed.Value = resp.DataSheetSummaryDisplayed;
 				Model.DataSheetSummaryDisplayed.OriginalValue = Model.DataSheetSummaryDisplayed.Value;
 				
 			}					
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).PrintDivisionInformations != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).PrintDivisionInformations.Count > 0)
 			{
-				Model.PrintDivisionInformations.Value = DataSheetModelsAdapter.Transform(Model.PrintDivisionInformations.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).PrintDivisionInformations);
+				Model.PrintDivisionInformations.Value = DataSheetModelsAdapter.Transform(Model.PrintDivisionInformations.Value, resp.PrintDivisionInformations);
 				Model.PrintDivisionInformations.OriginalValue = Model.PrintDivisionInformations.Value;
 			}
 		// The current division goes through the tendering support adapter, while the division list
 		// below goes through the common adapter. The adapter chosen depends on the contract type
 		// of each reply field.
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentDivision != null)
+		if (resp.CurrentDivision != null)
 			{
-				Model.CurrentDivision.Value = TenderingSupportModelsAdapter.Transform(Model.CurrentDivision.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentDivision);
+				Model.CurrentDivision.Value = TenderingSupportModelsAdapter.Transform(Model.CurrentDivision.Value, resp.CurrentDivision);
   				Model.CurrentDivision.OriginalValue = Model.CurrentDivision.Value;
 			}
 		// Divisions needs at least one item to replace the model's list. An empty reply list
 		// leaves the earlier divisions in place.
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).Divisions != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).Divisions.Count > 0)
 			{
-				Model.Divisions.Value = CommonModelsAdapter.Transform(Model.Divisions.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).Divisions);
+				Model.Divisions.Value = CommonModelsAdapter.Transform(Model.Divisions.Value, resp.Divisions);
 				Model.Divisions.OriginalValue = Model.Divisions.Value;
 			}
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentDataSheetSelection != null)
+		if (resp.CurrentDataSheetSelection != null)
 			{
-				Model.CurrentDataSheetSelection.Value = DataSheetModelsAdapter.Transform(Model.CurrentDataSheetSelection.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentDataSheetSelection);
+				Model.CurrentDataSheetSelection.Value = DataSheetModelsAdapter.Transform(Model.CurrentDataSheetSelection.Value, resp.CurrentDataSheetSelection);
   				Model.CurrentDataSheetSelection.OriginalValue = Model.CurrentDataSheetSelection.Value;
 			}
 		// The questions list needs at least one item to replace the model's list.
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionsList != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionsList.Count > 0)
 			{
-				Model.QuestionsList.Value = TenderingSupportModelsAdapter.Transform(Model.QuestionsList.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionsList);
+				Model.QuestionsList.Value = TenderingSupportModelsAdapter.Transform(Model.QuestionsList.Value, resp.QuestionsList);
 				Model.QuestionsList.OriginalValue = Model.QuestionsList.Value;
 			}
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).BusinessCardName != null)
+			if (resp.BusinessCardName != null)
 			{   // string is not null
-				Model.BusinessCardName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).BusinessCardName;
+				Model.BusinessCardName.Value = resp.BusinessCardName;
 				Model.BusinessCardName.OriginalValue = Model.BusinessCardName.Value;
 				
 			}					
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).TimeUnits != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).TimeUnits.Count > 0)
 			{
-				Model.TimeUnits.Value = TenderingSupportModelsAdapter.Transform(Model.TimeUnits.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).TimeUnits);
+				Model.TimeUnits.Value = TenderingSupportModelsAdapter.Transform(Model.TimeUnits.Value, resp.TimeUnits);
 				Model.TimeUnits.OriginalValue = Model.TimeUnits.Value;
 			}
 		// The currency goes through the core adapter with the model's existing value, so the
 		// result depends on what that adapter keeps from it.
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentCurrency != null)
+		if (resp.CurrentCurrency != null)
 			{
-				Model.CurrentCurrency.Value = CoreModelsAdapter.Transform(Model.CurrentCurrency.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentCurrency);
+				Model.CurrentCurrency.Value = CoreModelsAdapter.Transform(Model.CurrentCurrency.Value, resp.CurrentCurrency);
   				Model.CurrentCurrency.OriginalValue = Model.CurrentCurrency.Value;
 			}
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).BusinessItemConfigurationName != null)
+			if (resp.BusinessItemConfigurationName != null)
 			{   // string is not null
-				Model.BusinessItemConfigurationName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).BusinessItemConfigurationName;
+				Model.BusinessItemConfigurationName.Value = resp.BusinessItemConfigurationName;
 				Model.BusinessItemConfigurationName.OriginalValue = Model.BusinessItemConfigurationName.Value;
 				
 			}					
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionnairePimRegistryList != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionnairePimRegistryList.Count > 0)
 			{
-				Model.QuestionnairePimRegistryList.Value = TenderingSupportModelsAdapter.Transform(Model.QuestionnairePimRegistryList.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionnairePimRegistryList);
+				Model.QuestionnairePimRegistryList.Value = TenderingSupportModelsAdapter.Transform(Model.QuestionnairePimRegistryList.Value, resp.QuestionnairePimRegistryList);
 				Model.QuestionnairePimRegistryList.OriginalValue = Model.QuestionnairePimRegistryList.Value;
 			}
-			bool? useLotsFilterVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).UseLotsFilter;
+			bool? useLotsFilterVar0 = resp.UseLotsFilter;
 			if (useLotsFilterVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.UseLotsFilter.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).UseLotsFilter;
+				Model.UseLotsFilter.Value = resp.UseLotsFilter;
 				Model.UseLotsFilter.OriginalValue = Model.UseLotsFilter.Value;
 				
 			}					
-			bool? lotsEnabledVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).LotsEnabled;
+			bool? lotsEnabledVar0 = resp.LotsEnabled;
 			if (lotsEnabledVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.LotsEnabled.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).LotsEnabled;
+				Model.LotsEnabled.Value = resp.LotsEnabled;
 				Model.LotsEnabled.OriginalValue = Model.LotsEnabled.Value;
 				
 			}					
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).Lots != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).Lots.Count > 0)
 			{
-				Model.Lots.Value = TenderingModelsAdapter.Transform(Model.Lots.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).Lots);
+				Model.Lots.Value = TenderingModelsAdapter.Transform(Model.Lots.Value, resp.Lots);
 				Model.Lots.OriginalValue = Model.Lots.Value;
 			}
 		// A new node tree is built here instead of going through an adapter. Any previous tree in
@@ -247,163 +247,163 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				// Identifiers are added in the order the reply lists them. Duplicates are not
 				// filtered, so each occurrence becomes its own child node. A null entry is passed
 				// to StringValueNode unchanged.
-				foreach(string selectedIdentifier in ((InitDataSheetManagerModelResponseMessageGenerated)resp).LotsSelectedIdentifier.Items)
+				foreach(string selectedIdentifier in resp.LotsSelectedIdentifier.Items)
 				{
 					Model.LotsSelectedIdentifier.Value.AddChildNode(new StringValueNode(selectedIdentifier));
 				}
 			}
 			// The enabled flag is copied independently of the identifier list above. It can be set
 			// while the list is missing or empty, and the reverse.
-			bool? lotsSelectedIdentifierEnabledVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).LotsSelectedIdentifierEnabled;
+			bool? lotsSelectedIdentifierEnabledVar0 = resp.LotsSelectedIdentifierEnabled;
 			if (lotsSelectedIdentifierEnabledVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.LotsSelectedIdentifierEnabled.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).LotsSelectedIdentifierEnabled;
+				Model.LotsSelectedIdentifierEnabled.Value = resp.LotsSelectedIdentifierEnabled;
 				Model.LotsSelectedIdentifierEnabled.OriginalValue = Model.LotsSelectedIdentifierEnabled.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentDivisionIdentifier != null)
+			if (resp.CurrentDivisionIdentifier != null)
 			{   // string is not null
-				Model.CurrentDivisionIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentDivisionIdentifier;
+				Model.CurrentDivisionIdentifier.Value = resp.CurrentDivisionIdentifier;
 				Model.CurrentDivisionIdentifier.OriginalValue = Model.CurrentDivisionIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentSectionIdentifier != null)
+			if (resp.CurrentSectionIdentifier != null)
 			{   // string is not null
-				Model.CurrentSectionIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentSectionIdentifier;
+				Model.CurrentSectionIdentifier.Value = resp.CurrentSectionIdentifier;
 				Model.CurrentSectionIdentifier.OriginalValue = Model.CurrentSectionIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentLotIdentifier != null)
+			if (resp.CurrentLotIdentifier != null)
 			{   // string is not null
-				Model.CurrentLotIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CurrentLotIdentifier;
+				Model.CurrentLotIdentifier.Value = resp.CurrentLotIdentifier;
 				Model.CurrentLotIdentifier.OriginalValue = Model.CurrentLotIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentModelKey != null)
+			if (resp.ParentModelKey != null)
 			{   // string is not null
-				Model.ParentModelKey.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentModelKey;
+				Model.ParentModelKey.Value = resp.ParentModelKey;
 				Model.ParentModelKey.OriginalValue = Model.ParentModelKey.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerName != null)
+			if (resp.ParentControllerName != null)
 			{   // string is not null
-				Model.ParentControllerName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerName;
+				Model.ParentControllerName.Value = resp.ParentControllerName;
 				Model.ParentControllerName.OriginalValue = Model.ParentControllerName.Value;
 				
 			}					
 		// Division, line and outline updates come as either one object or a list. The single
 		// objects need only a non-null check. The list forms below also need at least one item.
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetDivisionUpdates != null)
+		if (resp.DataSheetDivisionUpdates != null)
 			{
-				Model.DataSheetDivisionUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetDivisionUpdates.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetDivisionUpdates);
+				Model.DataSheetDivisionUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetDivisionUpdates.Value, resp.DataSheetDivisionUpdates);
   				Model.DataSheetDivisionUpdates.OriginalValue = Model.DataSheetDivisionUpdates.Value;
 			}
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetLineUpdates != null)
+		if (resp.DataSheetLineUpdates != null)
 			{
-				Model.DataSheetLineUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetLineUpdates.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetLineUpdates);
+				Model.DataSheetLineUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetLineUpdates.Value, resp.DataSheetLineUpdates);
   				Model.DataSheetLineUpdates.OriginalValue = Model.DataSheetLineUpdates.Value;
 			}
 		// The lines list is copied independently of the single line update above. Both can be
 		// filled by the same reply.
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetLinesUpdates != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetLinesUpdates.Count > 0)
 			{
-				Model.DataSheetLinesUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetLinesUpdates.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetLinesUpdates);
+				Model.DataSheetLinesUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetLinesUpdates.Value, resp.DataSheetLinesUpdates);
 				Model.DataSheetLinesUpdates.OriginalValue = Model.DataSheetLinesUpdates.Value;
 			}
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetOutlineUpdates != null)
+		if (resp.DataSheetOutlineUpdates != null)
 			{
-				Model.DataSheetOutlineUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetOutlineUpdates.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetOutlineUpdates);
+				Model.DataSheetOutlineUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetOutlineUpdates.Value, resp.DataSheetOutlineUpdates);
   				Model.DataSheetOutlineUpdates.OriginalValue = Model.DataSheetOutlineUpdates.Value;
 			}
 		// Same rule as the lines list: the outline list needs at least one item to replace the
 		// model's list.
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetOutlinesUpdates != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetOutlinesUpdates.Count > 0)
 			{
-				Model.DataSheetOutlinesUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetOutlinesUpdates.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetOutlinesUpdates);
+				Model.DataSheetOutlinesUpdates.Value = TenderingSupportModelsAdapter.Transform(Model.DataSheetOutlinesUpdates.Value, resp.DataSheetOutlinesUpdates);
 				Model.DataSheetOutlinesUpdates.OriginalValue = Model.DataSheetOutlinesUpdates.Value;
 			}
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetPriceListQuestionOutlineIdentifier != null)
+			if (resp.DataSheetPriceListQuestionOutlineIdentifier != null)
 			{   // string is not null
-				Model.DataSheetPriceListQuestionOutlineIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetPriceListQuestionOutlineIdentifier;
+				Model.DataSheetPriceListQuestionOutlineIdentifier.Value = resp.DataSheetPriceListQuestionOutlineIdentifier;
 				Model.DataSheetPriceListQuestionOutlineIdentifier.OriginalValue = Model.DataSheetPriceListQuestionOutlineIdentifier.Value;
 				
 			}					
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionQuestionsInformation != null)
+		if (resp.DivisionQuestionsInformation != null)
 			{
-				Model.DivisionQuestionsInformation.Value = DataSheetModelsAdapter.Transform(Model.DivisionQuestionsInformation.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionQuestionsInformation);
+				Model.DivisionQuestionsInformation.Value = DataSheetModelsAdapter.Transform(Model.DivisionQuestionsInformation.Value, resp.DivisionQuestionsInformation);
   				Model.DivisionQuestionsInformation.OriginalValue = Model.DivisionQuestionsInformation.Value;
 			}
 			// The flat tree flags are four separate nullable values. Each one is copied on its
 			// own, so a reply may set some and leave the rest at the model's earlier state.
-			bool? flatTreeInitializedVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).FlatTreeInitialized;
+			bool? flatTreeInitializedVar0 = resp.FlatTreeInitialized;
 			if (flatTreeInitializedVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.FlatTreeInitialized.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).FlatTreeInitialized;
+				Model.FlatTreeInitialized.Value = resp.FlatTreeInitialized;
 				Model.FlatTreeInitialized.OriginalValue = Model.FlatTreeInitialized.Value;
 				
 			}					
-			bool? flatTreePrintVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).FlatTreePrint;
+			bool? flatTreePrintVar0 = resp.FlatTreePrint;
 			if (flatTreePrintVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.FlatTreePrint.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).FlatTreePrint;
+				Model.FlatTreePrint.Value = resp.FlatTreePrint;
 				Model.FlatTreePrint.OriginalValue = Model.FlatTreePrint.Value;
 				
 			}					
-			bool? refreshFlatTreeRowModelsVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).RefreshFlatTreeRowModels;
+			bool? refreshFlatTreeRowModelsVar0 = resp.RefreshFlatTreeRowModels;
 			if (refreshFlatTreeRowModelsVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.RefreshFlatTreeRowModels.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).RefreshFlatTreeRowModels;
+				Model.RefreshFlatTreeRowModels.Value = resp.RefreshFlatTreeRowModels;
 				Model.RefreshFlatTreeRowModels.OriginalValue = Model.RefreshFlatTreeRowModels.Value;
 				
 			}					
-			bool? flatTreeSortVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).FlatTreeSort;
+			bool? flatTreeSortVar0 = resp.FlatTreeSort;
 			if (flatTreeSortVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.FlatTreeSort.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).FlatTreeSort;
+				Model.FlatTreeSort.Value = resp.FlatTreeSort;
 				Model.FlatTreeSort.OriginalValue = Model.FlatTreeSort.Value;
 				
 			}					
 			// A position of 0 is copied. Only null keeps the earlier reference position.
-			int? referencePositionVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ReferencePosition;
+			int? referencePositionVar0 = resp.ReferencePosition;
 			if (referencePositionVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.ReferencePosition.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ReferencePosition;
+				Model.ReferencePosition.Value = resp.ReferencePosition;
 				Model.ReferencePosition.OriginalValue = Model.ReferencePosition.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ReferenceIdentifier != null)
+			if (resp.ReferenceIdentifier != null)
 			{   // string is not null
-				Model.ReferenceIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ReferenceIdentifier;
+				Model.ReferenceIdentifier.Value = resp.ReferenceIdentifier;
 				Model.ReferenceIdentifier.OriginalValue = Model.ReferenceIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ReferenceParentIdentifier != null)
+			if (resp.ReferenceParentIdentifier != null)
 			{   // string is not null
-				Model.ReferenceParentIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ReferenceParentIdentifier;
+				Model.ReferenceParentIdentifier.Value = resp.ReferenceParentIdentifier;
 				Model.ReferenceParentIdentifier.OriginalValue = Model.ReferenceParentIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).TemplateIdentifier != null)
+			if (resp.TemplateIdentifier != null)
 			{   // string is not null
-				Model.TemplateIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).TemplateIdentifier;
+				Model.TemplateIdentifier.Value = resp.TemplateIdentifier;
 				Model.TemplateIdentifier.OriginalValue = Model.TemplateIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).MovedLineIdentifier != null)
+			if (resp.MovedLineIdentifier != null)
 			{   // string is not null
-				Model.MovedLineIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).MovedLineIdentifier;
+				Model.MovedLineIdentifier.Value = resp.MovedLineIdentifier;
 				Model.MovedLineIdentifier.OriginalValue = Model.MovedLineIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DestinationIdentifier != null)
+			if (resp.DestinationIdentifier != null)
 			{   // string is not null
-				Model.DestinationIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DestinationIdentifier;
+				Model.DestinationIdentifier.Value = resp.DestinationIdentifier;
 				Model.DestinationIdentifier.OriginalValue = Model.DestinationIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DestinationParentIdentifier != null)
+			if (resp.DestinationParentIdentifier != null)
 			{   // string is not null
-				Model.DestinationParentIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DestinationParentIdentifier;
+				Model.DestinationParentIdentifier.Value = resp.DestinationParentIdentifier;
 				Model.DestinationParentIdentifier.OriginalValue = Model.DestinationParentIdentifier.Value;
 				
 			}					
@@ -416,70 +416,70 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				Model.LinesToRemove.OriginalValue = Model.LinesToRemove.Value;
 
 				// Entries are added in reply order, and repeated entries each become a child node.
-				foreach(string linesToRemove in ((InitDataSheetManagerModelResponseMessageGenerated)resp).LinesToRemove.Items)
+				foreach(string linesToRemove in resp.LinesToRemove.Items)
 				{
 					Model.LinesToRemove.Value.AddChildNode(new StringValueNode(linesToRemove));
 				}
 			}
 			// A division id of 0 counts as a value and is copied.
-			long? selectedDivisionIdVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedDivisionId;
+			long? selectedDivisionIdVar0 = resp.SelectedDivisionId;
 			if (selectedDivisionIdVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.SelectedDivisionId.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedDivisionId;
+				Model.SelectedDivisionId.Value = resp.SelectedDivisionId;
 				Model.SelectedDivisionId.OriginalValue = Model.SelectedDivisionId.Value;
 				
 			}					
 		// The root outlines need at least one item to replace the model's list.
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionRootOutlines != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionRootOutlines.Count > 0)
 			{
-				Model.DivisionRootOutlines.Value = TenderingSupportModelsAdapter.Transform(Model.DivisionRootOutlines.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).DivisionRootOutlines);
+				Model.DivisionRootOutlines.Value = TenderingSupportModelsAdapter.Transform(Model.DivisionRootOutlines.Value, resp.DivisionRootOutlines);
 				Model.DivisionRootOutlines.OriginalValue = Model.DivisionRootOutlines.Value;
 			}
 			// The three save flags are independent nullable values, each copied only when present.
-			bool? saveBusinessItemsVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SaveBusinessItems;
+			bool? saveBusinessItemsVar0 = resp.SaveBusinessItems;
 			if (saveBusinessItemsVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.SaveBusinessItems.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SaveBusinessItems;
+				Model.SaveBusinessItems.Value = resp.SaveBusinessItems;
 				Model.SaveBusinessItems.OriginalValue = Model.SaveBusinessItems.Value;
 				
 			}					
-			bool? saveBusinessItemLineValuesVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SaveBusinessItemLineValues;
+			bool? saveBusinessItemLineValuesVar0 = resp.SaveBusinessItemLineValues;
 			if (saveBusinessItemLineValuesVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.SaveBusinessItemLineValues.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SaveBusinessItemLineValues;
+				Model.SaveBusinessItemLineValues.Value = resp.SaveBusinessItemLineValues;
 				Model.SaveBusinessItemLineValues.OriginalValue = Model.SaveBusinessItemLineValues.Value;
 				
 			}					
-			bool? savePriceListBusinessItemLineValuesVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SavePriceListBusinessItemLineValues;
+			bool? savePriceListBusinessItemLineValuesVar0 = resp.SavePriceListBusinessItemLineValues;
 			if (savePriceListBusinessItemLineValuesVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.SavePriceListBusinessItemLineValues.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SavePriceListBusinessItemLineValues;
+				Model.SavePriceListBusinessItemLineValues.Value = resp.SavePriceListBusinessItemLineValues;
 				Model.SavePriceListBusinessItemLineValues.OriginalValue = Model.SavePriceListBusinessItemLineValues.Value;
 				
 			}					
 			// Both JSON properties are copied as raw strings with no parsing here. Malformed
 			// content passes through unchanged, and an empty string replaces an earlier value.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).JSONBusinessItemValues != null)
+			if (resp.JSONBusinessItemValues != null)
 			{   // string is not null
-				Model.JSONBusinessItemValues.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).JSONBusinessItemValues;
+				Model.JSONBusinessItemValues.Value = resp.JSONBusinessItemValues;
 				Model.JSONBusinessItemValues.OriginalValue = Model.JSONBusinessItemValues.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).JSONPriceListLineValues != null)
+			if (resp.JSONPriceListLineValues != null)
 			{   // string is not null
-				Model.JSONPriceListLineValues.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).JSONPriceListLineValues;
+				Model.JSONPriceListLineValues.Value = resp.JSONPriceListLineValues;
 				Model.JSONPriceListLineValues.OriginalValue = Model.JSONPriceListLineValues.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).AmendmentUniqueIdentifier != null)
+			if (resp.AmendmentUniqueIdentifier != null)
 			{   // string is not null
-				Model.AmendmentUniqueIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).AmendmentUniqueIdentifier;
+				Model.AmendmentUniqueIdentifier.Value = resp.AmendmentUniqueIdentifier;
 				Model.AmendmentUniqueIdentifier.OriginalValue = Model.AmendmentUniqueIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ModificationUniqueIdentifier != null)
+			if (resp.ModificationUniqueIdentifier != null)
 			{   // string is not null
-				Model.ModificationUniqueIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ModificationUniqueIdentifier;
+				Model.ModificationUniqueIdentifier.Value = resp.ModificationUniqueIdentifier;
 				Model.ModificationUniqueIdentifier.OriginalValue = Model.ModificationUniqueIdentifier.Value;
 				
 			}					
@@ -487,255 +487,255 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 		// copied.
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).BudgetGroups != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).BudgetGroups.Count > 0)
 			{
-				Model.BudgetGroups.Value = OpportunityBudgetModelsAdapter.Transform(Model.BudgetGroups.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).BudgetGroups);
+				Model.BudgetGroups.Value = OpportunityBudgetModelsAdapter.Transform(Model.BudgetGroups.Value, resp.BudgetGroups);
 				Model.BudgetGroups.OriginalValue = Model.BudgetGroups.Value;
 			}
-			bool? useDataSheetManagerItemBoxVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).UseDataSheetManagerItemBox;
+			bool? useDataSheetManagerItemBoxVar0 = resp.UseDataSheetManagerItemBox;
 			if (useDataSheetManagerItemBoxVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.UseDataSheetManagerItemBox.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).UseDataSheetManagerItemBox;
+				Model.UseDataSheetManagerItemBox.Value = resp.UseDataSheetManagerItemBox;
 				Model.UseDataSheetManagerItemBox.OriginalValue = Model.UseDataSheetManagerItemBox.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetManagerItemBoxModelKey != null)
+			if (resp.DataSheetManagerItemBoxModelKey != null)
 			{   // string is not null
-				Model.DataSheetManagerItemBoxModelKey.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetManagerItemBoxModelKey;
+				Model.DataSheetManagerItemBoxModelKey.Value = resp.DataSheetManagerItemBoxModelKey;
 				Model.DataSheetManagerItemBoxModelKey.OriginalValue = Model.DataSheetManagerItemBoxModelKey.Value;
 				
 			}					
 			// This flag is copied like the others. Only null leaves the model's earlier value.
-			bool? IsInStepManagerVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsInStepManager;
+			bool? IsInStepManagerVar0 = resp.IsInStepManager;
 			if (IsInStepManagerVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.IsInStepManager.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsInStepManager;
+				Model.IsInStepManager.Value = resp.IsInStepManager;
 				Model.IsInStepManager.OriginalValue = Model.IsInStepManager.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetManagerStepName != null)
+			if (resp.DataSheetManagerStepName != null)
 			{   // string is not null
-				Model.DataSheetManagerStepName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DataSheetManagerStepName;
+				Model.DataSheetManagerStepName.Value = resp.DataSheetManagerStepName;
 				Model.DataSheetManagerStepName.OriginalValue = Model.DataSheetManagerStepName.Value;
 				
 			}					
 			// Decimal places arrive as a nullable short and are stored as they come, with no range
 			// check. A value of 0 is copied.
-			short? intermediumDecimalPlacesVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IntermediumDecimalPlaces;
+			short? intermediumDecimalPlacesVar0 = resp.IntermediumDecimalPlaces;
 			if (intermediumDecimalPlacesVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.IntermediumDecimalPlaces.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IntermediumDecimalPlaces;
+				Model.IntermediumDecimalPlaces.Value = resp.IntermediumDecimalPlaces;
 				Model.IntermediumDecimalPlaces.OriginalValue = Model.IntermediumDecimalPlaces.Value;
 				
 			}					
 			// Same rule as the intermediate places: any non-null value, including 0 or a negative
 			// number, is copied.
-			short? totalsDecimalPlacesVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).TotalsDecimalPlaces;
+			short? totalsDecimalPlacesVar0 = resp.TotalsDecimalPlaces;
 			if (totalsDecimalPlacesVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.TotalsDecimalPlaces.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).TotalsDecimalPlaces;
+				Model.TotalsDecimalPlaces.Value = resp.TotalsDecimalPlaces;
 				Model.TotalsDecimalPlaces.OriginalValue = Model.TotalsDecimalPlaces.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).UnitsOfMeasurementListCode != null)
+			if (resp.UnitsOfMeasurementListCode != null)
 			{   // string is not null
-				Model.UnitsOfMeasurementListCode.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).UnitsOfMeasurementListCode;
+				Model.UnitsOfMeasurementListCode.Value = resp.UnitsOfMeasurementListCode;
 				Model.UnitsOfMeasurementListCode.OriginalValue = Model.UnitsOfMeasurementListCode.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureProfileInstanceCode != null)
+			if (resp.ProcedureProfileInstanceCode != null)
 			{   // string is not null
-				Model.ProcedureProfileInstanceCode.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureProfileInstanceCode;
+				Model.ProcedureProfileInstanceCode.Value = resp.ProcedureProfileInstanceCode;
 				Model.ProcedureProfileInstanceCode.OriginalValue = Model.ProcedureProfileInstanceCode.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProfileDocUniqueName != null)
+			if (resp.ProfileDocUniqueName != null)
 			{   // string is not null
-				Model.ProfileDocUniqueName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProfileDocUniqueName;
+				Model.ProfileDocUniqueName.Value = resp.ProfileDocUniqueName;
 				Model.ProfileDocUniqueName.OriginalValue = Model.ProfileDocUniqueName.Value;
 				
 			}					
 			// This block is written without a local variable but follows the same rule: only null
 			// is skipped.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionnaireLocked != null)
+			if (resp.QuestionnaireLocked != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.QuestionnaireLocked.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).QuestionnaireLocked;
+				Model.QuestionnaireLocked.Value = resp.QuestionnaireLocked;
 				Model.QuestionnaireLocked.OriginalValue = Model.QuestionnaireLocked.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentGroupUniqueIdentifier != null)
+			if (resp.DocumentGroupUniqueIdentifier != null)
 			{   // string is not null
-				Model.DocumentGroupUniqueIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentGroupUniqueIdentifier;
+				Model.DocumentGroupUniqueIdentifier.Value = resp.DocumentGroupUniqueIdentifier;
 				Model.DocumentGroupUniqueIdentifier.OriginalValue = Model.DocumentGroupUniqueIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).SupplierSideCommentOwnerLabel != null)
+			if (resp.SupplierSideCommentOwnerLabel != null)
 			{   // string is not null
-				Model.SupplierSideCommentOwnerLabel.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).SupplierSideCommentOwnerLabel;
+				Model.SupplierSideCommentOwnerLabel.Value = resp.SupplierSideCommentOwnerLabel;
 				Model.SupplierSideCommentOwnerLabel.OriginalValue = Model.SupplierSideCommentOwnerLabel.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).BuyerSideCommentOwnerLabel != null)
+			if (resp.BuyerSideCommentOwnerLabel != null)
 			{   // string is not null
-				Model.BuyerSideCommentOwnerLabel.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).BuyerSideCommentOwnerLabel;
+				Model.BuyerSideCommentOwnerLabel.Value = resp.BuyerSideCommentOwnerLabel;
 				Model.BuyerSideCommentOwnerLabel.OriginalValue = Model.BuyerSideCommentOwnerLabel.Value;
 				
 			}					
 			// Same rule as above: any non-null value is copied, and only null is skipped.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CommentRenderSide != null)
+			if (resp.CommentRenderSide != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.CommentRenderSide.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CommentRenderSide;
+				Model.CommentRenderSide.Value = resp.CommentRenderSide;
 				Model.CommentRenderSide.OriginalValue = Model.CommentRenderSide.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentName != null)
+			if (resp.DocumentName != null)
 			{   // string is not null
-				Model.DocumentName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DocumentName;
+				Model.DocumentName.Value = resp.DocumentName;
 				Model.DocumentName.OriginalValue = Model.DocumentName.Value;
 				
 			}					
 		// The line being edited needs only a non-null check before it goes through the tendering
 		// support adapter with the model's existing line.
-		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).LineInEdition != null)
+		if (resp.LineInEdition != null)
 			{
-				Model.LineInEdition.Value = TenderingSupportModelsAdapter.Transform(Model.LineInEdition.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).LineInEdition);
+				Model.LineInEdition.Value = TenderingSupportModelsAdapter.Transform(Model.LineInEdition.Value, resp.LineInEdition);
   				Model.LineInEdition.OriginalValue = Model.LineInEdition.Value;
 			}
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CategorizationSystemUniqueName != null)
+			if (resp.CategorizationSystemUniqueName != null)
 			{   // string is not null
-				Model.CategorizationSystemUniqueName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CategorizationSystemUniqueName;
+				Model.CategorizationSystemUniqueName.Value = resp.CategorizationSystemUniqueName;
 				Model.CategorizationSystemUniqueName.OriginalValue = Model.CategorizationSystemUniqueName.Value;
 				
 			}					
 			// A catalog id of 0 is copied. Only null keeps the earlier id.
-			long? buyerCatalogIdVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).BuyerCatalogId;
+			long? buyerCatalogIdVar0 = resp.BuyerCatalogId;
 			if (buyerCatalogIdVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.BuyerCatalogId.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).BuyerCatalogId;
+				Model.BuyerCatalogId.Value = resp.BuyerCatalogId;
 				Model.BuyerCatalogId.OriginalValue = Model.BuyerCatalogId.Value;
 				
 			}					
 			// Owner codes and owner types are copied as whole strings with no splitting or
 			// checking here.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CustomOwnerCodes != null)
+			if (resp.CustomOwnerCodes != null)
 			{   // string is not null
-				Model.CustomOwnerCodes.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CustomOwnerCodes;
+				Model.CustomOwnerCodes.Value = resp.CustomOwnerCodes;
 				Model.CustomOwnerCodes.OriginalValue = Model.CustomOwnerCodes.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).CustomOwnerTypes != null)
+			if (resp.CustomOwnerTypes != null)
 			{   // string is not null
-				Model.CustomOwnerTypes.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CustomOwnerTypes;
+				Model.CustomOwnerTypes.Value = resp.CustomOwnerTypes;
 				Model.CustomOwnerTypes.OriginalValue = Model.CustomOwnerTypes.Value;
 				
 			}					
 			// Each acceptance flag is checked directly for null. A present false overwrites an
 			// earlier true.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).AcceptAlternativeItems != null)
+			if (resp.AcceptAlternativeItems != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.AcceptAlternativeItems.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).AcceptAlternativeItems;
+				Model.AcceptAlternativeItems.Value = resp.AcceptAlternativeItems;
 				Model.AcceptAlternativeItems.OriginalValue = Model.AcceptAlternativeItems.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).AcceptExtraItems != null)
+			if (resp.AcceptExtraItems != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.AcceptExtraItems.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).AcceptExtraItems;
+				Model.AcceptExtraItems.Value = resp.AcceptExtraItems;
 				Model.AcceptExtraItems.OriginalValue = Model.AcceptExtraItems.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).DefaultPriceListScreenConfigurationName != null)
+			if (resp.DefaultPriceListScreenConfigurationName != null)
 			{   // string is not null
-				Model.DefaultPriceListScreenConfigurationName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).DefaultPriceListScreenConfigurationName;
+				Model.DefaultPriceListScreenConfigurationName.Value = resp.DefaultPriceListScreenConfigurationName;
 				Model.DefaultPriceListScreenConfigurationName.OriginalValue = Model.DefaultPriceListScreenConfigurationName.Value;
 				
 			}					
 			// The three import file fields are copied independently of each other. A reply may set
 			// the name without the location, and the model then holds a mix of new and earlier
 			// import values.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportFileID != null)
+			if (resp.ImportFileID != null)
 			{   // string is not null
-				Model.ImportFileID.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportFileID;
+				Model.ImportFileID.Value = resp.ImportFileID;
 				Model.ImportFileID.OriginalValue = Model.ImportFileID.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportFileName != null)
+			if (resp.ImportFileName != null)
 			{   // string is not null
-				Model.ImportFileName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportFileName;
+				Model.ImportFileName.Value = resp.ImportFileName;
 				Model.ImportFileName.OriginalValue = Model.ImportFileName.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportFileLocation != null)
+			if (resp.ImportFileLocation != null)
 			{   // string is not null
-				Model.ImportFileLocation.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportFileLocation;
+				Model.ImportFileLocation.Value = resp.ImportFileLocation;
 				Model.ImportFileLocation.OriginalValue = Model.ImportFileLocation.Value;
 				
 			}					
 			// The import line id and question id are also copied independently. Zero counts as
 			// present.
-			long? importQuestionLineIdVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportQuestionLineId;
+			long? importQuestionLineIdVar0 = resp.ImportQuestionLineId;
 			if (importQuestionLineIdVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.ImportQuestionLineId.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportQuestionLineId;
+				Model.ImportQuestionLineId.Value = resp.ImportQuestionLineId;
 				Model.ImportQuestionLineId.OriginalValue = Model.ImportQuestionLineId.Value;
 				
 			}					
-			long? importQuestionQuestionIdVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportQuestionQuestionId;
+			long? importQuestionQuestionIdVar0 = resp.ImportQuestionQuestionId;
 			if (importQuestionQuestionIdVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.ImportQuestionQuestionId.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ImportQuestionQuestionId;
+				Model.ImportQuestionQuestionId.Value = resp.ImportQuestionQuestionId;
 				Model.ImportQuestionQuestionId.OriginalValue = Model.ImportQuestionQuestionId.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProfileDocumentSate != null)
+			if (resp.ProfileDocumentSate != null)
 			{   // string is not null
-				Model.ProfileDocumentSate.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProfileDocumentSate;
+				Model.ProfileDocumentSate.Value = resp.ProfileDocumentSate;
 				Model.ProfileDocumentSate.OriginalValue = Model.ProfileDocumentSate.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProfileDocumentUniqueName != null)
+			if (resp.ProfileDocumentUniqueName != null)
 			{   // string is not null
-				Model.ProfileDocumentUniqueName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProfileDocumentUniqueName;
+				Model.ProfileDocumentUniqueName.Value = resp.ProfileDocumentUniqueName;
 				Model.ProfileDocumentUniqueName.OriginalValue = Model.ProfileDocumentUniqueName.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureProfileUniqueName != null)
+			if (resp.ProcedureProfileUniqueName != null)
 			{   // string is not null
-				Model.ProcedureProfileUniqueName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureProfileUniqueName;
+				Model.ProcedureProfileUniqueName.Value = resp.ProcedureProfileUniqueName;
 				Model.ProcedureProfileUniqueName.OriginalValue = Model.ProcedureProfileUniqueName.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureRequestUniqueIdentifier != null)
+			if (resp.ProcedureRequestUniqueIdentifier != null)
 			{   // string is not null
-				Model.ProcedureRequestUniqueIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureRequestUniqueIdentifier;
+				Model.ProcedureRequestUniqueIdentifier.Value = resp.ProcedureRequestUniqueIdentifier;
 				Model.ProcedureRequestUniqueIdentifier.OriginalValue = Model.ProcedureRequestUniqueIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureRequestReference != null)
+			if (resp.ProcedureRequestReference != null)
 			{   // string is not null
-				Model.ProcedureRequestReference.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureRequestReference;
+				Model.ProcedureRequestReference.Value = resp.ProcedureRequestReference;
 				Model.ProcedureRequestReference.OriginalValue = Model.ProcedureRequestReference.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureReplyUniqueIdentifier != null)
+			if (resp.ProcedureReplyUniqueIdentifier != null)
 			{   // string is not null
-				Model.ProcedureReplyUniqueIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureReplyUniqueIdentifier;
+				Model.ProcedureReplyUniqueIdentifier.Value = resp.ProcedureReplyUniqueIdentifier;
 				Model.ProcedureReplyUniqueIdentifier.OriginalValue = Model.ProcedureReplyUniqueIdentifier.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureReplyReference != null)
+			if (resp.ProcedureReplyReference != null)
 			{   // string is not null
-				Model.ProcedureReplyReference.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcedureReplyReference;
+				Model.ProcedureReplyReference.Value = resp.ProcedureReplyReference;
 				Model.ProcedureReplyReference.OriginalValue = Model.ProcedureReplyReference.Value;
 				
 			}					
 			// A present false here overwrites an earlier true. Only null keeps the earlier value.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).IsExportableToExcel != null)
+			if (resp.IsExportableToExcel != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.IsExportableToExcel.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsExportableToExcel;
+				Model.IsExportableToExcel.Value = resp.IsExportableToExcel;
 				Model.IsExportableToExcel.OriginalValue = Model.IsExportableToExcel.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).RequestBuyerCompanyCode != null)
+			if (resp.RequestBuyerCompanyCode != null)
 			{   // string is not null
-				Model.RequestBuyerCompanyCode.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).RequestBuyerCompanyCode;
+				Model.RequestBuyerCompanyCode.Value = resp.RequestBuyerCompanyCode;
 				Model.RequestBuyerCompanyCode.OriginalValue = Model.RequestBuyerCompanyCode.Value;
 				
 			}					
@@ -743,134 +743,134 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 		// An empty list in the reply leaves the earlier selection in place.
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedBusinessItemLinesProcurementContract != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedBusinessItemLinesProcurementContract.Count > 0)
 			{
-				Model.SelectedBusinessItemLinesProcurementContract.Value = TenderingModelsAdapter.Transform(Model.SelectedBusinessItemLinesProcurementContract.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedBusinessItemLinesProcurementContract);
+				Model.SelectedBusinessItemLinesProcurementContract.Value = TenderingModelsAdapter.Transform(Model.SelectedBusinessItemLinesProcurementContract.Value, resp.SelectedBusinessItemLinesProcurementContract);
 				Model.SelectedBusinessItemLinesProcurementContract.OriginalValue = Model.SelectedBusinessItemLinesProcurementContract.Value;
 			}
 		if (((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedBusinessItemLinesSalesContract != null && ((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedBusinessItemLinesSalesContract.Count > 0)
 			{
-				Model.SelectedBusinessItemLinesSalesContract.Value = TenderingModelsAdapter.Transform(Model.SelectedBusinessItemLinesSalesContract.Value, ((InitDataSheetManagerModelResponseMessageGenerated)resp).SelectedBusinessItemLinesSalesContract);
+				Model.SelectedBusinessItemLinesSalesContract.Value = TenderingModelsAdapter.Transform(Model.SelectedBusinessItemLinesSalesContract.Value, resp.SelectedBusinessItemLinesSalesContract);
 				Model.SelectedBusinessItemLinesSalesContract.OriginalValue = Model.SelectedBusinessItemLinesSalesContract.Value;
 			}
-			bool? isFillSalesContractVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsFillSalesContract;
+			bool? isFillSalesContractVar0 = resp.IsFillSalesContract;
 			if (isFillSalesContractVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.IsFillSalesContract.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsFillSalesContract;
+				Model.IsFillSalesContract.Value = resp.IsFillSalesContract;
 				Model.IsFillSalesContract.OriginalValue = Model.IsFillSalesContract.Value;
 				
 			}					
 			// The contract state enum is copied whenever a member is present, including the first
 			// member of the enum.
-			ProcurementContractStateDataContract? procurementContractBaseStateVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcurementContractBaseState;
+			ProcurementContractStateDataContract? procurementContractBaseStateVar0 = resp.ProcurementContractBaseState;
 			if (procurementContractBaseStateVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.ProcurementContractBaseState.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ProcurementContractBaseState;
+				Model.ProcurementContractBaseState.Value = resp.ProcurementContractBaseState;
 				Model.ProcurementContractBaseState.OriginalValue = Model.ProcurementContractBaseState.Value;
 				
 			}					
 			// These contract flags are copied independently. Each is skipped only when null.
-			bool? checkTimestampBalanceVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CheckTimestampBalance;
+			bool? checkTimestampBalanceVar0 = resp.CheckTimestampBalance;
 			if (checkTimestampBalanceVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.CheckTimestampBalance.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CheckTimestampBalance;
+				Model.CheckTimestampBalance.Value = resp.CheckTimestampBalance;
 				Model.CheckTimestampBalance.OriginalValue = Model.CheckTimestampBalance.Value;
 				
 			}					
-			bool? isCreateManualContractVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsCreateManualContract;
+			bool? isCreateManualContractVar0 = resp.IsCreateManualContract;
 			if (isCreateManualContractVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.IsCreateManualContract.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsCreateManualContract;
+				Model.IsCreateManualContract.Value = resp.IsCreateManualContract;
 				Model.IsCreateManualContract.OriginalValue = Model.IsCreateManualContract.Value;
 				
 			}					
 			// The market and the parent navigation strings below are copied one by one. A reply
 			// that sets some of them leaves the rest at the model's earlier values.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).Market != null)
+			if (resp.Market != null)
 			{   // string is not null
-				Model.Market.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).Market;
+				Model.Market.Value = resp.Market;
 				Model.Market.OriginalValue = Model.Market.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentAreaName != null)
+			if (resp.ParentAreaName != null)
 			{   // string is not null
-				Model.ParentAreaName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentAreaName;
+				Model.ParentAreaName.Value = resp.ParentAreaName;
 				Model.ParentAreaName.OriginalValue = Model.ParentAreaName.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerActionName != null)
+			if (resp.ParentControllerActionName != null)
 			{   // string is not null
-				Model.ParentControllerActionName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerActionName;
+				Model.ParentControllerActionName.Value = resp.ParentControllerActionName;
 				Model.ParentControllerActionName.OriginalValue = Model.ParentControllerActionName.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerCanceledActionName != null)
+			if (resp.ParentControllerCanceledActionName != null)
 			{   // string is not null
-				Model.ParentControllerCanceledActionName.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerCanceledActionName;
+				Model.ParentControllerCanceledActionName.Value = resp.ParentControllerCanceledActionName;
 				Model.ParentControllerCanceledActionName.OriginalValue = Model.ParentControllerCanceledActionName.Value;
 				
 			}					
 			// Both flags follow the nullable rule: a present false is copied, and only null is
 			// skipped.
-			bool? isScopeUserDefinedVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsScopeUserDefined;
+			bool? isScopeUserDefinedVar0 = resp.IsScopeUserDefined;
 			if (isScopeUserDefinedVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.IsScopeUserDefined.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).IsScopeUserDefined;
+				Model.IsScopeUserDefined.Value = resp.IsScopeUserDefined;
 				Model.IsScopeUserDefined.OriginalValue = Model.IsScopeUserDefined.Value;
 				
 			}					
-			bool? initialValueDifferentPerBidderVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).InitialValueDifferentPerBidder;
+			bool? initialValueDifferentPerBidderVar0 = resp.InitialValueDifferentPerBidder;
 			if (initialValueDifferentPerBidderVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.InitialValueDifferentPerBidder.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).InitialValueDifferentPerBidder;
+				Model.InitialValueDifferentPerBidder.Value = resp.InitialValueDifferentPerBidder;
 				Model.InitialValueDifferentPerBidder.OriginalValue = Model.InitialValueDifferentPerBidder.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ContractUniqueIdentifier != null)
+			if (resp.ContractUniqueIdentifier != null)
 			{   // string is not null
-				Model.ContractUniqueIdentifier.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ContractUniqueIdentifier;
+				Model.ContractUniqueIdentifier.Value = resp.ContractUniqueIdentifier;
 				Model.ContractUniqueIdentifier.OriginalValue = Model.ContractUniqueIdentifier.Value;
 				
 			}					
 			// The auction flags are copied independently. Allowing auctions does not by itself set
 			// the header option flag.
-			bool? allowAuctionVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).AllowAuction;
+			bool? allowAuctionVar0 = resp.AllowAuction;
 			if (allowAuctionVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.AllowAuction.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).AllowAuction;
+				Model.AllowAuction.Value = resp.AllowAuction;
 				Model.AllowAuction.OriginalValue = Model.AllowAuction.Value;
 				
 			}					
-			bool? showFlatTreeHeaderOptionForAuctionsVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ShowFlatTreeHeaderOptionForAuctions;
+			bool? showFlatTreeHeaderOptionForAuctionsVar0 = resp.ShowFlatTreeHeaderOptionForAuctions;
 			if (showFlatTreeHeaderOptionForAuctionsVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.ShowFlatTreeHeaderOptionForAuctions.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ShowFlatTreeHeaderOptionForAuctions;
+				Model.ShowFlatTreeHeaderOptionForAuctions.Value = resp.ShowFlatTreeHeaderOptionForAuctions;
 				Model.ShowFlatTreeHeaderOptionForAuctions.OriginalValue = Model.ShowFlatTreeHeaderOptionForAuctions.Value;
 				
 			}					
 			// These values are strings, so they are copied as text with no numeric check. An empty
 			// string replaces an earlier value.
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerNameVersionNumber != null)
+			if (resp.ParentControllerNameVersionNumber != null)
 			{   // string is not null
-				Model.ParentControllerNameVersionNumber.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerNameVersionNumber;
+				Model.ParentControllerNameVersionNumber.Value = resp.ParentControllerNameVersionNumber;
 				Model.ParentControllerNameVersionNumber.OriginalValue = Model.ParentControllerNameVersionNumber.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentAreaNameVersionNumber != null)
+			if (resp.ParentAreaNameVersionNumber != null)
 			{   // string is not null
-				Model.ParentAreaNameVersionNumber.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentAreaNameVersionNumber;
+				Model.ParentAreaNameVersionNumber.Value = resp.ParentAreaNameVersionNumber;
 				Model.ParentAreaNameVersionNumber.OriginalValue = Model.ParentAreaNameVersionNumber.Value;
 				
 			}					
-			if (((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerActionNameVersionNumber != null)
+			if (resp.ParentControllerActionNameVersionNumber != null)
 			{   // string is not null
-				Model.ParentControllerActionNameVersionNumber.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).ParentControllerActionNameVersionNumber;
+				Model.ParentControllerActionNameVersionNumber.Value = resp.ParentControllerActionNameVersionNumber;
 				Model.ParentControllerActionNameVersionNumber.OriginalValue = Model.ParentControllerActionNameVersionNumber.Value;
 				
 			}					
 			// A version of 0 is copied. Only null keeps the earlier version.
-			int? categorizationCatalogVersionVar0 = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CategorizationCatalogVersion;
+			int? categorizationCatalogVersionVar0 = resp.CategorizationCatalogVersion;
 			if (categorizationCatalogVersionVar0 != null)
 			{   // has value; so we are going to do a 'null' check
-				Model.CategorizationCatalogVersion.Value = ((InitDataSheetManagerModelResponseMessageGenerated)resp).CategorizationCatalogVersion;
+				Model.CategorizationCatalogVersion.Value = resp.CategorizationCatalogVersion;
 				Model.CategorizationCatalogVersion.OriginalValue = Model.CategorizationCatalogVersion.Value;
 				
 			}					

@@ -71,7 +71,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					Controller=this, 
 					Id = "divDataSheetSummaryDiv",
 					CssClass=@"DataSheetSummary",
-					IsVisible = new DelegateValueWrapper<bool?>(() => ( ((bool?) this.Model.UseDataSheetSummary.Value.Value) )) };
+					IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.UseDataSheetSummary.Value.Value) };
 				
 				this._divDataSheetSummaryDiv.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializeDataSheetSummaryDivDataSheetSumaryElement();
@@ -134,7 +134,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				{
 					Controller=this, 
 					Id = "fltDataSheetPrint",
-					IsVisible = new DelegateValueWrapper<bool?>(() => ( ((bool?) (Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintView) || Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintPublicView))) )) };
+					IsVisible = new DelegateValueWrapper<bool?>(() => Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintView) || Object.Equals (this.Model.CurrentPerspective, DataSheetManagerPerspectiveEnum.PrintPublicView)) };
 				
 				OnAfterDataSheetPrintElementHasInitialized(_fltDataSheetPrint);
 				this.ViewData["fltDataSheetPrint"] = _fltDataSheetPrint;

@@ -36,7 +36,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                  				Id = string.Format("entlstboxTemplates_entlstboxeTemplatesLinks_{0}_tblTableTemplate_trRow1_tdCellLink", rowIdxTemplateItems),
  				CssClass = @"FltDraggableObject",
 				ParentElement = parent,
-				ObjectId = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.GetAvailableTemplateItemsByOwnerQueryResultSetModelGenerated)item.Value).Identifier,
+				ObjectId = item.Value.Identifier,
 				ObjectType = new StringValueWrapper(@"TemplateItem"),
 				IsDraggable = BooleanValueWrapper.TRUE,
 				EnableDragOnRender = BooleanValueWrapper.TRUE 
@@ -67,7 +67,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 				Controller = this,
  				Id = string.Format("entlstboxTemplates_entlstboxeTemplatesLinks_{0}_tblTableTemplate_trRow1_tdCellLink_spnTemplate", rowIdxTemplateItems),
  				CssClass = @"FenlalioSpanLink",
-				Alt = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.GetAvailableTemplateItemsByOwnerQueryResultSetModelGenerated)item.Value).Name,				ParentElement = parent 
+				Alt = item.Value.Name,				ParentElement = parent 
 			};
 
 			// Text falls back to null when the row has no value or the template has no name, so
@@ -112,7 +112,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 						// is taken from the sheet model, so all links in the box share the same
 						// sheet context.
 						Name = "templateIdentifier", 
-						Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.GetAvailableTemplateItemsByOwnerQueryResultSetModelGenerated)item.Value).Identifier
+						Value = item.Value.Identifier
 					},
 					new MVCViewArgument() 
 					{ 

@@ -513,7 +513,7 @@ protected virtual System.Web.Mvc.ActionResult ResetInternal(System.Web.Mvc.FormC
                 {
                     BeforeModelInstanciation();
                     // A missing perspective becomes 0, the enum's zero value.
-                    Model = new DataSheetOfferSelectionModel(DataSheetOfferSelectionInitActionEnum.Index,_currentPerspective.HasValue? (DataSheetOfferSelectionPerspectiveEnum)_currentPerspective.Value : 0);
+                    Model = new DataSheetOfferSelectionModel(DataSheetOfferSelectionInitActionEnum.Index,_currentPerspective.HasValue? _currentPerspective.Value : 0);
                     AfterModelInstanciation();
 
                     InitializeModelAttributes();

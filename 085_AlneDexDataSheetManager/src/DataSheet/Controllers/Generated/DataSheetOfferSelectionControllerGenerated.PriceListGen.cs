@@ -68,7 +68,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					
 					})),
 				};
-				( (MVCViewElementTriggerCollection)_selCompanyCatalogs.OnChange ).Add(new MVCViewElementCallActionTrigger()
+				_selCompanyCatalogs.OnChange.Add(new MVCViewElementCallActionTrigger()
 				{
 					AreaName = AREA_NAME,
 					ControllerName = "DataSheetOfferSelection",

@@ -40,7 +40,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase)includeElement.IncludedController).ModelKey = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)this.ParentModel.BidTermQuestionBuyerModelKey).Value);
       // Creation and registration happen only when no model was found, so a reload never adds a
       // second child model.
-      if ((object) includeElement.IncludedController.Model == null)
+      if (includeElement.IncludedController.Model == null)
       {
         includeElement.IncludedController.AvoidCallingInitTransaction = false;
         includeElement.IncludedController.AvoidInitializingElements = true;

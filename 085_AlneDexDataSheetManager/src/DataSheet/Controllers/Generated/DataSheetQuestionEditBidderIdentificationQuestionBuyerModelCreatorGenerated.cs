@@ -42,7 +42,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCInstanceControllerBase)includeElement.IncludedController).ModelKey = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)this.ParentModel.BidderIdentificationQuestionBuyerModelKey).Value);
       // A null model means no existing model was found for the key, or no key was set, so a fresh
       // one is built and registered below.
-      if ((object) includeElement.IncludedController.Model == null)
+      if (includeElement.IncludedController.Model == null)
       {
         includeElement.IncludedController.AvoidCallingInitTransaction = false;
         // Element setup is skipped here because it runs explicitly at the end of this method,

@@ -48,7 +48,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					ParentElement = _fdsPriceListSection,
 					RenderElementId = "RenderElement",
 				};
-				((MVCViewInclude<DataSheetManager.TenderingSupport.Controllers.PriceListQuestionBuyerController, AlneDex.DataSheetManager.TenderingSupport.Models.PriceListQuestionBuyerModel, AlneDex.DataSheetManager.DataSheet.Models.DataSheetQuestionEditModel>)_fdsPriceListSectionIncPriceListQuestionBuyer).ModelCreator = new DataSheetQuestionEditPriceListQuestionBuyerModelCreator(Model);
+				_fdsPriceListSectionIncPriceListQuestionBuyer.ModelCreator = new DataSheetQuestionEditPriceListQuestionBuyerModelCreator(Model);
 			}
 		}
 		/// <summary>

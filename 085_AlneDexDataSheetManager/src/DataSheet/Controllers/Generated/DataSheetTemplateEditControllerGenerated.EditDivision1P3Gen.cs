@@ -93,7 +93,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
                                     Value = Model.TemplateData.Value.Id},
                                 new MVCViewArgument() {
                                     Name = "dataSheetIdentifier",
-                                    Value = ((DataSheetTemplateModelGenerated)(Model.TemplateData.Value)).UniqueIdentifier},
+                                    Value = Model.TemplateData.Value.UniqueIdentifier},
                                 new MVCViewArgument() {
                                     Name = "createDivisionInformation",
                                     Value = Model.CreateDivisionInformation},

@@ -51,7 +51,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
             // The inline script hides Back when the browser history holds only this page, so it
             // cannot navigate out of the site. It targets the button by its rendered id, so
             // renaming the toolbar or button id breaks it silently.
-            this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new MVCViewLiteralElement((string)null) { Content = "<script> if(history.length == 1) $('#frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnBack').hide(); </script>" });
+            this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new MVCViewLiteralElement(null) { Content = "<script> if(history.length == 1) $('#frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnBack').hide(); </script>" });
             this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
             // Each Initialize call creates its button before the Add that follows it; swapping the
             // pair would add a null element.

@@ -46,7 +46,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					// its format values.
 					_frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp.Attributes["data-sentencevalues"] = values.SerializeToHtmlAttribute();
 				}
-				((MVCViewElementTriggerCollection) _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp.OnClick).Add(new MVCViewElementJavascriptMethodCallTrigger(){ MethodName = "CloseModalSupportView"});
+				_frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnClosePopUp.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger(){ MethodName = "CloseModalSupportView"});
 			}
 		}
 		public virtual void InitializeMainFormMainTableRow1Cell1ToolBarBackElement()
@@ -65,7 +65,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 					}
 					_frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnBack.Attributes["data-sentencevalues"] = values.SerializeToHtmlAttribute();
 				}
-				((MVCViewElementTriggerCollection) _frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnBack.OnClick).Add(new MVCViewElementRedirectToActionTrigger(){Controller=this ,  AreaName=AREA_NAME ,  ControllerName="DataSheetTemplateManagement" ,  ActionName="Index" });
+				_frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnBack.OnClick.Add(new MVCViewElementRedirectToActionTrigger(){Controller=this ,  AreaName=AREA_NAME ,  ControllerName="DataSheetTemplateManagement" ,  ActionName="Index" });
 					// Applies the service action configuration for the target action to the
 					// button, keyed by "Controller.Action".
 					GetServiceActionConfiguration(new [] {"DataSheetTemplateManagement.Index" },_frmMainFormTblMainTableTrRow1TdCell1TbToolBarBtnBack);

@@ -113,7 +113,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 		{
 			// The item box needs both a non-Create perspective and at least one template division;
 			// with zero divisions it stays hidden even while updating.
-			return (!(Model.CurrentPerspective.Equals(DataSheetTemplateEditPerspectiveEnum.Create)) && (((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode>,Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode>>)(Model.TemplateDivisions)).Value.Count()) > (0));
+			return (!(Model.CurrentPerspective.Equals(DataSheetTemplateEditPerspectiveEnum.Create)) && (Model.TemplateDivisions.Value.Count()) > (0));
 		}
 
 		private static Boolean ItemBoxVisible_ExpressionStructure_TERM1_claimProp()

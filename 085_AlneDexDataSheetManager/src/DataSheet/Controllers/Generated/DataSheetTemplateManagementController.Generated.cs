@@ -370,7 +370,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         /// </summary>
         private QueryResultColumnModel GetQueryResultColumn(QueryResultColumnModelValueNode vn)
         {
-            return ((global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel)vn.Value);
+            return vn.Value;
         }
         
         /// <summary>
@@ -379,7 +379,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
         /// </summary>
         private QueryResultRowModel GetQueryResultRow(QueryResultRowModelValueNode vn)
         {
-            return ((global::Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel)vn.Value);
+            return vn.Value;
         }
         
         private bool? AlwaysTrue2()

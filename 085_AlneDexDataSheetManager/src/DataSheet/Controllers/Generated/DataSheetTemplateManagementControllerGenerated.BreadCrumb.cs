@@ -27,12 +27,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     // Each argument name is the key that the receiving action reads. Renaming one
                     // here without changing the action side drops that value from the request.
                     Name = "perspective",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPerspective.ToString())
+                    Value = new StringValueWrapper(Model.CurrentPerspective.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "initAction",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.InitAction.ToString())
+                    Value = new StringValueWrapper(Model.InitAction.ToString())
                 }
                 , new MVCViewArgument()
                 {
@@ -45,37 +45,37 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 , new MVCViewArgument()
                 {
                     Name = "pageNumber",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.PageNumber.ToString())
+                    Value = new StringValueWrapper(Model.PageNumber.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "startIndex",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.StartIndex.ToString())
+                    Value = new StringValueWrapper(Model.StartIndex.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "startIdx",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.StartIndex.ToString())
+                    Value = new StringValueWrapper(Model.StartIndex.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "endIndex",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.EndIndex.ToString())
+                    Value = new StringValueWrapper(Model.EndIndex.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "endIdx",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.EndIndex.ToString())
+                    Value = new StringValueWrapper(Model.EndIndex.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "currentPagingStyle",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPagingStyle.ToString())
+                    Value = new StringValueWrapper(Model.CurrentPagingStyle.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "displayAdvancedParams",
-                    Value = (IMVCViewArgumentValue)new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')")
+                    Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')")
                     {
                         // The value is a client-side jQuery expression, not text. It is sent
                         // unencoded and without surrounding commas, so the request carries true or
@@ -87,12 +87,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 , new MVCViewArgument()
                 {
                     Name = "orderParam",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())
+                    Value = new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())
                 }
                 , new MVCViewArgument()
                 {
                     Name = "searchExecuted",
-                    Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.SearchExecuted.ToString())
+                    Value = new StringValueWrapper(Model.SearchExecuted.ToString())
                 }
                 , new MVCViewArgument()
                 {

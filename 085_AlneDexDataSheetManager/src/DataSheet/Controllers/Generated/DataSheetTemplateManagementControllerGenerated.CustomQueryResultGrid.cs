@@ -44,7 +44,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     Id = "grdCustomQueryResultGrid" ,
                     ValueNode = () => Model.CustomQueryResult,
 
-                    IsVisible = new DelegateValueWrapper<bool?>(() => ((ValueNodeBase<bool?, INode>)Model.CustomSearchMode).Value ),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.CustomSearchMode.Value ),
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1,
                     HelpText = emptyString, 
                     Title = emptyString, 
@@ -56,7 +56,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                 // Paginators are built only when the result node holds a value, because both read
                 // its child count and more-rows flag; with no value the grid has no pagers and no
                 // paging-style switch.
-                if (((ValueNodeBase<NodeBase<QueryResultRowModelValueNode>, NodeBase<QueryResultRowModelValueNode>>)Model.CustomQueryResult).Value != null)
+                if (Model.CustomQueryResult.Value != null)
                 {
                     // Both pagers take the row count and the more-rows flag from the same result
                     // node, so they start from the same paging state.

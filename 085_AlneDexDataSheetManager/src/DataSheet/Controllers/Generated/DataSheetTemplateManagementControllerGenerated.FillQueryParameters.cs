@@ -109,7 +109,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
             // The context URL is updated before the page number changes and before any output is
             // written.
             this.UpdateCurrentContextUrl();
-            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.PageNumber).Value = pageNumber;
+            base.Model.PageNumber.Value = pageNumber;
             // The form elements must exist before the grid state is set and the grid is rendered.
             // After a partial request they may not have been built yet.
             InitializeFieldsPartial();
@@ -134,7 +134,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
             // This runs the same steps as RefreshMatchingResultsGrid, but it sets the
             // custom-search grid state and renders only that grid, with no title.
             this.UpdateCurrentContextUrl();
-            ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.PageNumber).Value = pageNumber;
+            base.Model.PageNumber.Value = pageNumber;
             InitializeFieldsPartial();
             SetCustomSearchGridState();
             using (HtmlTextWriter writer = new HtmlTextWriter(this.ControllerContext.HttpContext.Response.Output)) {
@@ -158,7 +158,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
         public virtual void UpdateSearchWidget() {
             // This uses .Value.Value with no HasValue check, so it throws if DisplayAdvancedParams
             // holds no value. FillQueryParameters, by contrast, treats a missing value as false.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<bool>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.DisplayAdvancedParams).Value.Value;
+            _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ShowAdvancedSearch = base.Model.DisplayAdvancedParams.Value.Value;
         }
         #endregion
         #region Write Partial Methods
@@ -241,7 +241,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
         private System.Nullable<bool> GetIsPopupOrSupport() {
             // This is true when the view is shown as a popup or when the controller is a support
             // controller. It throws if DisplayViewAsPopup holds no value.
-            return new System.Nullable<bool>(((Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<System.Nullable<bool>>)base.Model.DisplayViewAsPopup).Value.Value || this.IsSupportController);
+            return new System.Nullable<bool>(base.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController);
         }
         
         private static bool GetFalseValue() {
@@ -255,7 +255,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated {
         private System.Nullable<bool> GetIsNotCustomSearchMode() {
             // This throws if CustomSearchMode holds no value, and it is never null when it
             // returns.
-            return new System.Nullable<bool>(!((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<bool>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)base.Model.CustomSearchMode).Value.Value);
+            return new System.Nullable<bool>(!base.Model.CustomSearchMode.Value.Value);
         }
         
         /// <summary>

@@ -461,7 +461,7 @@ this._indexCreateDateTo = null;
                 BeforeModelInstanciation();
                 // A missing perspective falls back to LastModified here, matching the
                 // parameterless Index.
-                this.Model = new DataSheetTemplateManagementModel(DataSheetTemplateManagementInitActionEnum.Index, this._currentPerspective.HasValue ? (DataSheetTemplateManagementPerspectiveEnum)this._currentPerspective.Value : DataSheetTemplateManagementPerspectiveEnum.LastModified);
+                this.Model = new DataSheetTemplateManagementModel(DataSheetTemplateManagementInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : DataSheetTemplateManagementPerspectiveEnum.LastModified);
                 AfterModelInstanciation();
 
                 InitializeModelAttributes();

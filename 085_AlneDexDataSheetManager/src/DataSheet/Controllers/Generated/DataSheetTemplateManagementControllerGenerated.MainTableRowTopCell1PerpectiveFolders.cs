@@ -32,7 +32,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
                     DefaultSelected = PerpectiveFoldersEnum.CreateTopButton,
                     Selected = () => GetPerpectiveFoldersSelectedItem(),
                     DefaultSelectedFolderName = @"LastModified",
-                    SelectedFolderName = this.Model.SelectedFolder.HasValue ? this.Model.SelectedFolder.Value.Name.Value : (string)null,
+                    SelectedFolderName = this.Model.SelectedFolder.HasValue ? this.Model.SelectedFolder.Value.Name.Value : null,
                     ReleaseName = @"BusinessLine",
                     TranslatedTextFunction = (folderName, folderLabel) => new StringValueWrapper(folderLabel),
                 };

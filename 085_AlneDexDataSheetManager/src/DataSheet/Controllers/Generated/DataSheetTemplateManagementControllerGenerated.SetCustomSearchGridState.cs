@@ -75,7 +75,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers.Generated
 			{
 				CustomListDataContract<DataSheetTemplateIndexedSearchQueryResultSetDataContract> _testing = null;
 
-				var _requestMessage = new DataSheetTemplateIndexedSearchRequestMessage((IRequestCaller)UserContext.CurrentUserContext);
+				var _requestMessage = new DataSheetTemplateIndexedSearchRequestMessage(UserContext.CurrentUserContext);
 
 				_requestMessage.QueryParameters = new DataSheetTemplateIndexedSearchQueryParametersDataContract();
 

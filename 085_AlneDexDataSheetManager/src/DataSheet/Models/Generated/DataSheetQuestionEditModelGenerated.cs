@@ -158,7 +158,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models.Generated
             this.AddChildNode(BusinessItemOutlineInEdition);
             // The explicit cast gives the constructor argument a type, so the null is passed as an
             // IQuestionModel. The node therefore starts with no question to edit.
-            QuestionInEdition = new IQuestionModelValueNode((IQuestionModel)null);
+            QuestionInEdition = new IQuestionModelValueNode(null);
             this.AddChildNode(QuestionInEdition);
             ParentOutlineUpdates = new BusinessItemOutlineModelValueNode();
             this.AddChildNode(ParentOutlineUpdates);

@@ -99,7 +99,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetPriceListQuestionBaseAmendmentViewRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel),
+                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel),
                 Model = model,
             };
         }
@@ -156,7 +156,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetSingleAttachmentQuestionBaseAmendmentRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleAttachmentQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleAttachmentQuestionModel),
+                Tag = new DataSheetSingleAttachmentQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleAttachmentQuestionModel),
                 Model = model,
             };
         }
@@ -166,7 +166,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetRequirementsQuestionBaseAmendmentViewRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel),
+                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel),
                 Model = model,
             };
         }
@@ -176,7 +176,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetMatrixChoiceQuestionBaseAmendmentViewRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetMatrixChoiceQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.MatrixChoiceQuestionModel),
+                Tag = new DataSheetMatrixChoiceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.MatrixChoiceQuestionModel),
                 Model = model,
             };
         }
@@ -186,7 +186,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetMultipleChoiceQuestionBaseAmendmentViewRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetMultipleChoiceQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel),
+                Tag = new DataSheetMultipleChoiceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel),
                 Model = model,
             };
         }
@@ -196,7 +196,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetSingleOpenQuestionBaseAmendmentViewRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleOpenQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleOpenQuestionModel),
+                Tag = new DataSheetSingleOpenQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleOpenQuestionModel),
                 Model = model,
             };
         }
@@ -206,7 +206,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetSingleNumberQuestionBaseAmendmentViewRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleNumberQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleNumberQuestionModel),
+                Tag = new DataSheetSingleNumberQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleNumberQuestionModel),
                 Model = model,
             };
         }
@@ -216,7 +216,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetBuyerRe
             return new DataSheetSingleLogicalQuestionBaseAmendmentViewRowCreator
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleLogicalQuestionFlatTreeRowModel(rowModel, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BusinessItemOutlineModelGenerated)rowModel).Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleLogicalQuestionModel),
+                Tag = new DataSheetSingleLogicalQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.SingleLogicalQuestionModel),
                 Model = model,
             };
         }

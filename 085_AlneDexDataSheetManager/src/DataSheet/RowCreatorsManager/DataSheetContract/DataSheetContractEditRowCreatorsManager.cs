@@ -87,7 +87,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             DataSheetContractDataSheetContractTreeHeaderEditRowCreator header = new DataSheetContractDataSheetContractTreeHeaderEditRowCreator()
             {
                 Tag = headerNode,
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model
+                Model = model
             };
 
             return header;
@@ -306,7 +306,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             DataSheetContractPriceListItemLineEditRowCreator row = new DataSheetContractPriceListItemLineEditRowCreator()
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model,
+                Model = model,
                 ParentRow = parentRow
             };
 
@@ -322,7 +322,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             DataSheetContractPriceListGrandTotalLineEditRowCreator row = new DataSheetContractPriceListGrandTotalLineEditRowCreator()
             {
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model,
+                Model = model,
                 ParentRow = parentRow
             };
 
@@ -335,7 +335,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model
+                Model = model
             };
 
             return row;
@@ -352,7 +352,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             {
                 Tag = new DataSheetLineHeaderFlatTreeRowModel(rowModel),
                 ParentRow = parentRow,
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model
+                Model = model
             };
 
             return row;
@@ -364,7 +364,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetLineFlatTreeRowModel(rowModel),
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model
+                Model = model
             };
 
             return row;
@@ -384,7 +384,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetPriceListQuestionHeaderFlatTreeRowModel(rowModel),
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model
+                Model = model
             };
 
             return header;
@@ -404,7 +404,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetContrac
             {
                 ParentRow = parentRow,
                 Tag = new DataSheetOutlineFlatTreeRowModel(rowModel),
-                Model = (DataSheetManager.DataSheet.Models.DataSheetManagerModel)model
+                Model = model
             };
 
             return row;

@@ -98,7 +98,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequestRow.RowCreatorsEdit.Questions.DataSheetEAuctionRequestPriceListQuestionEditRowCreator newRow = new AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionRequestRow.RowCreatorsEdit.Questions.DataSheetEAuctionRequestPriceListQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as PriceListQuestionModel),
+                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as PriceListQuestionModel),
                 Model = model
             };
 
@@ -114,7 +114,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestMatrixChoiceQuestionEditRowCreator newRow = new DataSheetEAuctionRequestMatrixChoiceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetMatrixChoiceQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as MatrixChoiceQuestionModel),
+                Tag = new DataSheetMatrixChoiceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as MatrixChoiceQuestionModel),
                 Model = model
             };
 
@@ -129,7 +129,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestMultipleChoiceQuestionEditRowCreator newRow = new DataSheetEAuctionRequestMultipleChoiceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetMultipleChoiceQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as MultipleChoiceQuestionModel),
+                Tag = new DataSheetMultipleChoiceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as MultipleChoiceQuestionModel),
                 Model = model
             };
 
@@ -141,7 +141,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleAddressQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleAddressQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleAddressQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleAddressQuestionModel),
+                Tag = new DataSheetSingleAddressQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleAddressQuestionModel),
                 Model = model
             };
 
@@ -153,7 +153,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleAttachmentQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleAttachmentQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleAttachmentQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleAttachmentQuestionModel),
+                Tag = new DataSheetSingleAttachmentQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleAttachmentQuestionModel),
                 Model = model
             };
 
@@ -165,7 +165,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleDateQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleDateQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleDateQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleDateQuestionModel),
+                Tag = new DataSheetSingleDateQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleDateQuestionModel),
                 Model = model
             };
 
@@ -177,7 +177,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleDateTimeQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleDateTimeQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleDateTimeQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleDateTimeQuestionModel),
+                Tag = new DataSheetSingleDateTimeQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleDateTimeQuestionModel),
                 Model = model
             };
 
@@ -189,7 +189,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleEmailQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleEmailQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleEmailQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleEmailQuestionModel),
+                Tag = new DataSheetSingleEmailQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleEmailQuestionModel),
                 Model = model
             };
 
@@ -201,7 +201,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleLogicalQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleLogicalQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleLogicalQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleLogicalQuestionModel),
+                Tag = new DataSheetSingleLogicalQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleLogicalQuestionModel),
                 Model = model
             };
 
@@ -213,7 +213,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleNumberQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleNumberQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleNumberQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleNumberQuestionModel),
+                Tag = new DataSheetSingleNumberQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleNumberQuestionModel),
                 Model = model
             };
 
@@ -225,7 +225,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleOpenQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleOpenQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleOpenQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleOpenQuestionModel),
+                Tag = new DataSheetSingleOpenQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleOpenQuestionModel),
                 Model = model
             };
 
@@ -237,7 +237,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSinglePriceQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSinglePriceQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSinglePriceQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SinglePriceQuestionModel),
+                Tag = new DataSheetSinglePriceQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SinglePriceQuestionModel),
                 Model = model
             };
 
@@ -249,7 +249,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleTimeDurationQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleTimeDurationQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleTimeDurationQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleTimeDurationQuestionModel),
+                Tag = new DataSheetSingleTimeDurationQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleTimeDurationQuestionModel),
                 Model = model
             };
 
@@ -261,7 +261,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetEAuctionRequestSingleUrlQuestionEditRowCreator newRow = new DataSheetEAuctionRequestSingleUrlQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetSingleUrlQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as SingleUrlQuestionModel),
+                Tag = new DataSheetSingleUrlQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as SingleUrlQuestionModel),
                 Model = model
             };
 
@@ -278,7 +278,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsManager.DataSheetEAuctio
             DataSheetBuyerRequestRequirementsQuestionEditRowCreator newRow = new DataSheetBuyerRequestRequirementsQuestionEditRowCreator()
             {
                 ParentRow = parentRow,
-                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, ((ValueNodeBase<IQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)rowModel.Question).Value as PriceListQuestionModel),
+                Tag = new DataSheetPriceListQuestionFlatTreeRowModel(rowModel, rowModel.Question.Value as PriceListQuestionModel),
                 Model = model
             };
 

@@ -68,29 +68,29 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreatorsModel.QuestionsModel
 
             // A null or empty screen configuration name keeps the previous name, so an update
             // never blanks it.
-            if (!string.IsNullOrEmpty(((PriceListQuestionModelGenerated) questionTagModel).ScreenConfigurationName))
+            if (!string.IsNullOrEmpty(questionTagModel.ScreenConfigurationName))
             {
-                ScreenConfigurationName = ((PriceListQuestionModelGenerated) questionTagModel).ScreenConfigurationName;
+                ScreenConfigurationName = questionTagModel.ScreenConfigurationName;
             }
 
-            if (!string.IsNullOrEmpty(((PriceListQuestionModelGenerated) questionTagModel).ConfigurationName))
+            if (!string.IsNullOrEmpty(questionTagModel.ConfigurationName))
             {
-                ConfigurationName = ((PriceListQuestionModelGenerated) questionTagModel).ConfigurationName;
+                ConfigurationName = questionTagModel.ConfigurationName;
             }
 
             // A null total line leaves the cached total line in place, so a TotalLineModel cleared
             // by DisposeTotalLineModel stays null until a question with a total line arrives.
-            if (((PriceListQuestionModelGenerated) questionTagModel).TotalLine.Value != null)
+            if (questionTagModel.TotalLine.Value != null)
             {
-                TotalLineModel = ((PriceListQuestionModelGenerated) questionTagModel).TotalLine.Value;
+                TotalLineModel = questionTagModel.TotalLine.Value;
             }
 
             // NumberOfChildLines keeps the node from the constructor and only its Value is
             // updated; the node from the new question is never swapped in, and an unset count
             // leaves the old value.
-            if (((PriceListQuestionModelGenerated) questionTagModel).ChildLineCount.Value.HasValue)
+            if (questionTagModel.ChildLineCount.Value.HasValue)
             {
-                NumberOfChildLines.Value = ((PriceListQuestionModelGenerated) questionTagModel).ChildLineCount.Value;
+                NumberOfChildLines.Value = questionTagModel.ChildLineCount.Value;
             }
         }
 

@@ -42,7 +42,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             // Text is set only when the row holds a value and its Name has a value; otherwise it
             // stays null. The ValueNode lambda above reads item.Value.Name with no such check, so
             // it relies on being called only for rows that have a value.
-            elem.Text = (IValueWrapper<string>)(item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null);
+            elem.Text = item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null;
             // Only a format wrapper has sub-values to send to the client. Each sub-value goes into
             // data-sentencevalues with an empty valueKey, and a missing value is sent as an empty
             // string, so the array always has one entry per format argument.
@@ -63,7 +63,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             // Only an enabled Name node gets an identifier. Its Name matches the span Id, so the
             // node can be tied back to this span, e.g. "divColumnDocumentName_3_spnDocumentName"
             // for row 3.
-            if (item.HasValue && (object)item.Value.Name != null && item.Value.Name.IsEnabled)
+            if (item.HasValue && item.Value.Name != null && item.Value.Name.IsEnabled)
             {
                 MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.Name);
                 identifier.Name = string.Format("divColumnDocumentName_{0}_spnDocumentName", rowIdxGridAddCompanyDocuments);
@@ -91,7 +91,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             };
 
             // A row without a value, or with an empty classification description, gets null Text.
-            elem.Text = (IValueWrapper<string>)(item.HasValue && item.Value.DocClassificationDesc.HasValue ? item.Value.DocClassificationDesc : null);
+            elem.Text = item.HasValue && item.Value.DocClassificationDesc.HasValue ? item.Value.DocClassificationDesc : null;
             if (elem.Text is StringFormatValueWrapper)
             {
                 List<object> sentenceKeyValues = new List<object>();
@@ -107,7 +107,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
                 elem.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceKeyValues);
             }
             // Binds the enabled classification node to this span by its Id.
-            if (item.HasValue && (object)item.Value.DocClassificationDesc != null && item.Value.DocClassificationDesc.IsEnabled)
+            if (item.HasValue && item.Value.DocClassificationDesc != null && item.Value.DocClassificationDesc.IsEnabled)
             {
                 MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.DocClassificationDesc);
                 identifier.Name = string.Format("tdDCDescCol_spnDCDescSpan_{0}", rowIdxGridAddCompanyDocuments);
@@ -135,7 +135,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             };
 
             // Same null rule as the other columns: no description value gives null Text.
-            elem.Text = (IValueWrapper<string>)(item.HasValue && item.Value.Description.HasValue ? item.Value.Description : null);
+            elem.Text = item.HasValue && item.Value.Description.HasValue ? item.Value.Description : null;
             if (elem.Text is StringFormatValueWrapper)
             {
                 List<object> sentenceKeyValues = new List<object>();
@@ -151,7 +151,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
                 elem.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceKeyValues);
             }
             // Only an enabled description node gets an identifier, named the same as the span Id.
-            if (item.HasValue && (object)item.Value.Description != null && item.Value.Description.IsEnabled)
+            if (item.HasValue && item.Value.Description != null && item.Value.Description.IsEnabled)
             {
                 MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.Description);
                 identifier.Name = string.Format("tdColumnDocumentDescriptionP2Gen_spnDocumentDescription_{0}", rowIdxGridAddCompanyDocuments);

@@ -131,7 +131,7 @@ public virtual void InitializeDocClassifLookupButtonElement()
             var sentenceValues = new List<object>();
             var textFormat = this._btnDocClassifLookupButton.Text as StringFormatValueWrapper;
             foreach (IValueWrapper<string> value in textFormat.Values)
-                sentenceValues.Add(new { Key = string.Empty, Value = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                sentenceValues.Add(new { Key = string.Empty, Value = value.HasValue ? value.Value : string.Empty });
             this._btnDocClassifLookupButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
         }
         // The dialog lists all classifications, because onlyActive is false. Escape and clicks

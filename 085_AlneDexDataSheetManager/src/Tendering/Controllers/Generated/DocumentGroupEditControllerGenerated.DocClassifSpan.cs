@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
         /// </summary>
         public virtual MVCViewSpan InitializeDocClassifSpanElement(MVCViewElement parent, DocClassificationEntryModelValueNode item, int rowIdxDocClassifLookupAC)
         {
-            var element = new MVCViewSpan((string)null)
+            var element = new MVCViewSpan(null)
             {
                 Controller = this,
                 Id = string.Format("spnDocClassifSpan_{0}", rowIdxDocClassifLookupAC),
@@ -82,7 +82,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             // Creates the cell only once. Later calls keep the existing instance and its settings.
             if (_fdsSearchRegionP2GenTblSearchTableTrRowDCTdCell3 == null)
             {
-                _fdsSearchRegionP2GenTblSearchTableTrRowDCTdCell3 = new MVCViewTableCell((string)null)
+                _fdsSearchRegionP2GenTblSearchTableTrRowDCTdCell3 = new MVCViewTableCell(null)
                     {
                         Controller = this,
                         Id = "fdsSearchRegionP2Gen_tblSearchTable_trRowDC_tdCell3",
@@ -102,7 +102,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             // cell twice.
             if (_fdsSearchRegionP2GenTblSearchTableTrRow2 == null)
             {
-                _fdsSearchRegionP2GenTblSearchTableTrRow2 = new MVCViewTableRow((string)null)
+                _fdsSearchRegionP2GenTblSearchTableTrRow2 = new MVCViewTableRow(null)
                     {
                         Controller = this,
                         Id = "fdsSearchRegionP2Gen_tblSearchTable_trRow2",
@@ -125,7 +125,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             // The cell spans two columns so the button line stretches across the search table.
             if (_fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2 == null)
             {
-                _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2 = new MVCViewTableCell((string)null) {
+                _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2 = new MVCViewTableCell(null) {
                     Controller = this,
                     Id = "fdsSearchRegionP2Gen_tblSearchTable_trRow2_tdCell2",
                     ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow2,
@@ -149,7 +149,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
         {
             if (_fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons == null)
             {
-                _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons = new MVCViewDiv((string)null)
+                _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons = new MVCViewDiv(null)
                     {
                         Controller = this,
                         Id = "fdsSearchRegionP2Gen_tblSearchTable_trRow2_tdCell2_divButtons",
@@ -258,7 +258,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             // is created only once.
             if (_frmMainFormTabmMainTabTabCompanyDocumentsTblContainerTableTrRow1TdCell1TblMainTableTrBottomRow == null)
             {
-                _frmMainFormTabmMainTabTabCompanyDocumentsTblContainerTableTrRow1TdCell1TblMainTableTrBottomRow = new MVCViewTableRow((string)null)
+                _frmMainFormTabmMainTabTabCompanyDocumentsTblContainerTableTrRow1TdCell1TblMainTableTrBottomRow = new MVCViewTableRow(null)
                     {
                         Controller = this,
                         Id = "frmMainForm_tabmMainTab_tabCompanyDocuments_tblContainerTable_trRow1_tdCell1_tblMainTable_trBottomRow",
@@ -281,7 +281,7 @@ namespace AlneDex.DataSheetManager.Tendering.Controllers.Generated
             // Single cell of the bottom row. It exists only to host the results field set.
             if (_frmMainFormTabmMainTabTabCompanyDocumentsTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1 == null)
             {
-                _frmMainFormTabmMainTabTabCompanyDocumentsTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1 = new MVCViewTableCell((string)null) {
+                _frmMainFormTabmMainTabTabCompanyDocumentsTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1 = new MVCViewTableCell(null) {
                     Controller = this,
                     Id = "frmMainForm_tabmMainTab_tabCompanyDocuments_tblContainerTable_trRow1_tdCell1_tblMainTable_trBottomRow_tdCell1",
                     ParentElement = _frmMainFormTabmMainTabTabCompanyDocumentsTblContainerTableTrRow1TdCell1TblMainTableTrBottomRow,

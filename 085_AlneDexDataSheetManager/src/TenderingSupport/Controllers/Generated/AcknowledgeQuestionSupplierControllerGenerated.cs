@@ -539,7 +539,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				BeforeModelInstanciation();
 				// The perspective defaults to the action's own, Create here, unless one is already
 				// stored.
-				Model = new AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierModel(AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierInitActionEnum.Create, (AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum)(_currentPerspective ?? AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum.Create));
+				Model = new AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierModel(AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierInitActionEnum.Create, _currentPerspective ?? AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum.Create);
 				AfterModelInstanciation();
 			
 				// The order matters. Attributes come first, then the query arguments, then
@@ -661,7 +661,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				BeforeModelInstanciation();
 				// Same sequence as Create, with the perspective defaulting to Update, which is
 				// also the perspective that enables the answer group.
-				Model = new AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierModel(AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierInitActionEnum.Update, (AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum)(_currentPerspective ?? AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum.Update));
+				Model = new AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierModel(AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierInitActionEnum.Update, _currentPerspective ?? AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum.Update);
 				AfterModelInstanciation();
 			
 				InitializeModelAttributes();
@@ -769,7 +769,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 				// Same sequence as Create, with the perspective defaulting to View.
-				Model = new AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierModel(AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierInitActionEnum.View, (AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum)(_currentPerspective ?? AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum.View));
+				Model = new AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierModel(AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierInitActionEnum.View, _currentPerspective ?? AlneDex.DataSheetManager.TenderingSupport.Models.AcknowledgeQuestionSupplierPerspectiveEnum.View);
 				AfterModelInstanciation();
 			
 				InitializeModelAttributes();

@@ -384,12 +384,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // ChoiceInEdition. The Value assignment below instead captures the Description
                 // node at build time. If ChoiceInEdition is replaced later, only ValueNode follows
                 // the new choice.
-                _txtDescriptionGen_inlineVar1.ValueNode = () => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description;
+                _txtDescriptionGen_inlineVar1.ValueNode = () => Model.ChoiceInEdition.Value.Description;
                 _txtDescriptionGen_inlineVar1.ParentElement = _frmMainFormTblTableEditChoiceTrRow1TdCell1FdsFieldsetChoicesTblTable1TrRow1TdCell2;
                 _txtDescriptionGen_inlineVar1.HelpText = _txtDescriptionGen_inlineVar0;
                 _txtDescriptionGen_inlineVar1.Title = _txtDescriptionGen_inlineVar0;
                 _txtDescriptionGen_inlineVar1.DataFormat = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewDataFormatEnum.@String;
-                _txtDescriptionGen_inlineVar1.Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description;
+                _txtDescriptionGen_inlineVar1.Value = Model.ChoiceInEdition.Value.Description;
                 // Descriptions are capped at 400 characters on the input element.
                 _txtDescriptionGen_inlineVar1.MaxLength = 400;
                 
@@ -399,9 +399,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // "txtDescriptionGen" binding.
                 if (Model.ChoiceInEdition.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description != null && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier _txtDescriptionGen_inlineVar2 = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description);
+                    MVCViewElementNodeIdentifier _txtDescriptionGen_inlineVar2 = new MVCViewElementNodeIdentifier(Model.ChoiceInEdition.Value.Description);
                     _txtDescriptionGen_inlineVar2.Name = "txtDescriptionGen";
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description.NodeId = _txtDescriptionGen_inlineVar2;
+                    Model.ChoiceInEdition.Value.Description.NodeId = _txtDescriptionGen_inlineVar2;
                 }
             }
         }
@@ -860,7 +860,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 // The choice description is always among the validated nodes. Overrides add more
                 // nodes through AddValidationNodesForAddChoice.
-                validationContext.AddNode(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description);
+                validationContext.AddNode(Model.ChoiceInEdition.Value.Description);
                 
                 AddValidationNodesForAddChoice();
             
@@ -973,7 +973,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 // The description is validated for confirmation as well. Further nodes come from
                 // AddValidationNodesForConfirmChoice.
-                validationContext.AddNode(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)Model.ChoiceInEdition.Value).Description);
+                validationContext.AddNode(Model.ChoiceInEdition.Value.Description);
                 
                 AddValidationNodesForConfirmChoice();
             

@@ -510,7 +510,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     this.ExecuteAfterActionMetaAction("Create");
                     if (base.IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".BidCodeQuestionSupplier.Create", "BidCodeQuestionSupplier", "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".BidCodeQuestionSupplier.Create", "BidCodeQuestionSupplier", "BusinessLine");
                     }
                 }
                 else
@@ -615,7 +615,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     this.ExecuteAfterActionMetaAction("Update");
                     if (base.IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".BidCodeQuestionSupplier.Update", "BidCodeQuestionSupplier", "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".BidCodeQuestionSupplier.Update", "BidCodeQuestionSupplier", "BusinessLine");
                     }
                 }
                 else
@@ -705,7 +705,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     this.ExecuteAfterActionMetaAction("View");
                     if (base.IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".BidCodeQuestionSupplier.View", "BidCodeQuestionSupplier", "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".BidCodeQuestionSupplier.View", "BidCodeQuestionSupplier", "BusinessLine");
                     }
                 }
                 else
@@ -882,7 +882,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 this.FillModel(response);
                 // The page name is looked up from the screen labels only after the model has been
                 // filled from the service.
-                this.Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(((MVCControllerBase)this).ScreenCode, "BidCodeQuestionSupplier"));
+                this.Model.CurrentPageName = new StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "BidCodeQuestionSupplier"));
             }
         }
 

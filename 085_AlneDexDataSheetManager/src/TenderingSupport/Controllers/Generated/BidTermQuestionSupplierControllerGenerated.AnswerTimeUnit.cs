@@ -46,12 +46,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				__selAnswerTimeUnit.Controller = this;
                 __selAnswerTimeUnit.Id = "selAnswerTimeUnit";
 				__selAnswerTimeUnit.Name = @"selAnswerTimeUnit";
-				__selAnswerTimeUnit.ValueNode = () => ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).AnswerTimeUnit;
+				__selAnswerTimeUnit.ValueNode = () => this.Model.QuestionInEdition.Value.AnswerTimeUnit;
 				__selAnswerTimeUnit.Width = new System.Web.UI.WebControls.Unit("150px");
                 // Editable only outside the View perspective and only while the buyer has not
                 // fixed a unit; a fixed MandatoryTimeUnit always locks the drop-down even in edit
                 // mode.
-                __selAnswerTimeUnit.IsEnabled = !Equals(this.Model.CurrentPerspective, BidTermQuestionSupplierPerspectiveEnum.View) && !((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.HasValue;
+                __selAnswerTimeUnit.IsEnabled = !Equals(this.Model.CurrentPerspective, BidTermQuestionSupplierPerspectiveEnum.View) && !this.Model.QuestionInEdition.Value.MandatoryTimeUnit.HasValue;
                 // Value binding is switched off, so the selection comes from each option's
                 // Selected flag rather than from the bound node.
                 __selAnswerTimeUnit.AvoidValueBinding = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
@@ -90,7 +90,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                             Values = new CustomList<IValueWrapper<string>>()
 							{
 								this.Model.QuestionInEdition.Value.Id,
-								((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).AnswerTimeUnitBusinessItemId
+								this.Model.QuestionInEdition.Value.AnswerTimeUnitBusinessItemId
 							}
 						}
                     });
@@ -103,7 +103,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     && ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).AnswerTimeUnit != null
 					&& ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).AnswerTimeUnit.IsEnabled)
 				{
-					var __elementMVCViewModelIdentifier = new MVCViewElementNodeIdentifier(((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).AnswerTimeUnit);
+					var __elementMVCViewModelIdentifier = new MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.AnswerTimeUnit);
 					__elementMVCViewModelIdentifier.Name = @"selAnswerTimeUnit";
 				    ((NodeBase<INode>)((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).AnswerTimeUnit).NodeId = __elementMVCViewModelIdentifier;
 				}
@@ -124,10 +124,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // Reads MandatoryTimeUnit.Value without checking it first, so this must only be
                 // called when the buyer has fixed a unit; the span's resource code is the list
                 // prefix plus that unit's name.
-                var __spnMandatoryTimeUnit = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.TenderingSupport.TimeUnitLov." + ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.Value.ToString());
+                var __spnMandatoryTimeUnit = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("Marketplace.TenderingSupport.TimeUnitLov." + this.Model.QuestionInEdition.Value.MandatoryTimeUnit.Value.ToString());
 				__spnMandatoryTimeUnit.Controller = this ;
                 __spnMandatoryTimeUnit.Id = "spnMandatoryTimeUnit";
-				__spnMandatoryTimeUnit.ValueNode = () => ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit;
+				__spnMandatoryTimeUnit.ValueNode = () => this.Model.QuestionInEdition.Value.MandatoryTimeUnit;
 				// Shown only while a mandatory unit exists and the supplier has not yet stored an
 				// answer unit, so the fixed unit and the drop-down choice are not both displayed.
 				__spnMandatoryTimeUnit.IsVisible = new DelegateValueWrapper<bool?>(() => ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.HasValue && !((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).AnswerTimeUnit.HasValue);
@@ -149,7 +149,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				if(this.Model.QuestionInEdition.HasValue && ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit != null
 					&& ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.IsEnabled)
 				{
-					var __elementMVCViewModelIdentifier = new MVCViewElementNodeIdentifier(((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit);
+					var __elementMVCViewModelIdentifier = new MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.MandatoryTimeUnit);
 					__elementMVCViewModelIdentifier.Name = @"spnMandatoryTimeUnit";
 				    ((NodeBase<INode>)((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit).NodeId = __elementMVCViewModelIdentifier;
 				}

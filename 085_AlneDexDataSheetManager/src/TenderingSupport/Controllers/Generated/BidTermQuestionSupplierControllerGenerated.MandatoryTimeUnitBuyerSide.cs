@@ -59,10 +59,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     // current MandatoryTimeUnit value. QuestionInEdition must hold a value and
                     // MandatoryTimeUnit a non-null Value at this point, or the call throws. A
                     // later change to the unit does not change this key.
-                    MVCViewSpan sp = new MVCViewSpan("Marketplace.TenderingSupport.TimeUnitLov." + ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit.Value.ToString());
+                    MVCViewSpan sp = new MVCViewSpan("Marketplace.TenderingSupport.TimeUnitLov." + this.Model.QuestionInEdition.Value.MandatoryTimeUnit.Value.ToString());
                     sp.Controller = this;
                     sp.Id = "spnMandatoryTimeUnitBuyerSide";
-                    sp.ValueNode = () => ((BidTermQuestionModelGenerated)this.Model.QuestionInEdition.Value).MandatoryTimeUnit;
+                    sp.ValueNode = () => this.Model.QuestionInEdition.Value.MandatoryTimeUnit;
                     // Visibility is evaluated on each render, not at creation. The span shows only
                     // while a mandatory unit is set and the supplier has not yet given an answer
                     // unit. Once AnswerTimeUnit has a value it hides.

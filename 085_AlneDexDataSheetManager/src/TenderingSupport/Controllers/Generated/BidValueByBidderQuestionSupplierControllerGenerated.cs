@@ -969,7 +969,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // A missing SaveToViewModel becomes false, so later code can read .Value.Value safely.
             if (!this.Model.SaveToViewModel.HasValue)
             {
-                this.Model.SaveToViewModel.Value = (Nullable<System.Boolean>)(false);
+                this.Model.SaveToViewModel.Value = false;
             }
         }
 

@@ -397,7 +397,7 @@ IsEnabled = false,HelpText=helpText,Title=helpText};
                 this.BeforeModelInstanciation();
                 // A perspective passed in the request wins. Otherwise the perspective matches the
                 // action, here Create.
-                this.Model = new BidValueQuestionSupplierModel(BidValueQuestionSupplierInitActionEnum.Create, this._currentPerspective.HasValue ? (BidValueQuestionSupplierPerspectiveEnum)this._currentPerspective.Value:BidValueQuestionSupplierPerspectiveEnum.Create);
+                this.Model = new BidValueQuestionSupplierModel(BidValueQuestionSupplierInitActionEnum.Create, this._currentPerspective.HasValue ? this._currentPerspective.Value:BidValueQuestionSupplierPerspectiveEnum.Create);
                 this.AfterModelInstanciation();
                 // The order here matters. The question is reset to an empty model first. The query
                 // flag is then copied in, and the defaults run last. That way a missing flag ends
@@ -502,7 +502,7 @@ IsEnabled = false,HelpText=helpText,Title=helpText};
             {
                 this.BeforeModelInstanciation();
                 // A perspective from the request takes precedence. Otherwise Update is used.
-                this.Model = new BidValueQuestionSupplierModel(BidValueQuestionSupplierInitActionEnum.Update, this._currentPerspective.HasValue ? (BidValueQuestionSupplierPerspectiveEnum)this._currentPerspective.Value:BidValueQuestionSupplierPerspectiveEnum.Update);
+                this.Model = new BidValueQuestionSupplierModel(BidValueQuestionSupplierInitActionEnum.Update, this._currentPerspective.HasValue ? this._currentPerspective.Value:BidValueQuestionSupplierPerspectiveEnum.Update);
                 this.AfterModelInstanciation();
                 // As in Create: reset the question, copy the query flag, then apply defaults, in
                 // that order.
@@ -594,7 +594,7 @@ IsEnabled = false,HelpText=helpText,Title=helpText};
             {
                 this.BeforeModelInstanciation();
                 // A perspective from the request takes precedence. Otherwise View is used.
-                this.Model = new BidValueQuestionSupplierModel(BidValueQuestionSupplierInitActionEnum.View, this._currentPerspective.HasValue ? (BidValueQuestionSupplierPerspectiveEnum)this._currentPerspective.Value:BidValueQuestionSupplierPerspectiveEnum.View);
+                this.Model = new BidValueQuestionSupplierModel(BidValueQuestionSupplierInitActionEnum.View, this._currentPerspective.HasValue ? this._currentPerspective.Value:BidValueQuestionSupplierPerspectiveEnum.View);
                 this.AfterModelInstanciation();
                 InitializeModelAttributes();
                 ProcessViewBoundArguments();

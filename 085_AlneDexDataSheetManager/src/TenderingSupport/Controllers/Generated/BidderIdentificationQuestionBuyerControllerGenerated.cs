@@ -998,7 +998,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // Create falls back to the Create perspective when none was supplied; Update uses
                 // Update and CreateAlternative uses CreateAlternative.
-                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.Create, (BidderIdentificationQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.Create));
+                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.Create);
                 this.AfterModelInstanciation();
 
                 // Attributes are initialized before defaults are applied, because
@@ -1102,7 +1102,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (ModelStorageEnabled)
             {  
                 this.BeforeModelInstanciation();
-                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.Update, (BidderIdentificationQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.Update));
+                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.Update, _currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.Update);
                 this.AfterModelInstanciation();
 
                 this.InitializeModelAttributes();
@@ -1195,7 +1195,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (ModelStorageEnabled)
             {  
                 this.BeforeModelInstanciation();
-                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.CreateAlternative, (BidderIdentificationQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.CreateAlternative));
+                this.Model = new BidderIdentificationQuestionBuyerModel(BidderIdentificationQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? _currentPerspective.Value : BidderIdentificationQuestionBuyerPerspectiveEnum.CreateAlternative);
                 this.AfterModelInstanciation();
 
                 this.InitializeModelAttributes();

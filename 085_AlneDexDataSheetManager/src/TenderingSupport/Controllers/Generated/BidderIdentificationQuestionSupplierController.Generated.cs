@@ -626,7 +626,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 this.BeforeModelInstanciation();
 
                 // create the main model
-                Model = new BidderIdentificationQuestionSupplierModel(BidderIdentificationQuestionSupplierInitActionEnum.Create, (BidderIdentificationQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective : BidderIdentificationQuestionSupplierPerspectiveEnum.Create));
+                Model = new BidderIdentificationQuestionSupplierModel(BidderIdentificationQuestionSupplierInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective : BidderIdentificationQuestionSupplierPerspectiveEnum.Create);
 
                 // a method that can be overrided in order to add some logic after model was instantiated
                 AfterModelInstanciation();
@@ -816,7 +816,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 this.BeforeModelInstanciation();
 
                 // create the main model
-                Model = new BidderIdentificationQuestionSupplierModel(BidderIdentificationQuestionSupplierInitActionEnum.Update, (BidderIdentificationQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective : BidderIdentificationQuestionSupplierPerspectiveEnum.Update));
+                Model = new BidderIdentificationQuestionSupplierModel(BidderIdentificationQuestionSupplierInitActionEnum.Update, _currentPerspective.HasValue ? _currentPerspective : BidderIdentificationQuestionSupplierPerspectiveEnum.Update);
 
                 // a method that can be overrided in order to add some logic after model was instantiated
                 AfterModelInstanciation();
@@ -997,7 +997,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 this.BeforeModelInstanciation();
 
                 // create the main model
-                Model = new BidderIdentificationQuestionSupplierModel(BidderIdentificationQuestionSupplierInitActionEnum.View, (BidderIdentificationQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective : BidderIdentificationQuestionSupplierPerspectiveEnum.View));
+                Model = new BidderIdentificationQuestionSupplierModel(BidderIdentificationQuestionSupplierInitActionEnum.View, _currentPerspective.HasValue ? _currentPerspective : BidderIdentificationQuestionSupplierPerspectiveEnum.View);
 
                 // a method that can be overrided in order to add some logic after model was instantiated
                 AfterModelInstanciation();

@@ -41,7 +41,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan choiceLabelP2GenChoiceLabelElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null)
             {
-                Controller = this, Id = string.Format("tdChoiceLabelP2Gen_spnChoiceLabel_{0}", rowIdxChoices), ValueNode = () => { return ((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).Description; }, ParentElement = choiceLabelColumn
+                Controller = this, Id = string.Format("tdChoiceLabelP2Gen_spnChoiceLabel_{0}", rowIdxChoices), ValueNode = () => { return item.Value.Description; }, ParentElement = choiceLabelColumn
             };
             // Text stays null when the item or its Description has no value, so an empty row
             // renders an empty label instead of throwing.
@@ -70,9 +70,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // enabled; the Name matches the Id built above for the same row index.
             if (item.HasValue && ((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).Description != null && ((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).Description.IsEnabled)
             {
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).Description);
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Description);
                 nodeIdentifier.Name = string.Format("tdChoiceLabelP2Gen_spnChoiceLabel_{0}", rowIdxChoices);
-                ((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).Description.NodeId = nodeIdentifier;
+                item.Value.Description.NodeId = nodeIdentifier;
             }
 
             return choiceLabelP2GenChoiceLabelElement;
@@ -127,7 +127,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     {
                         new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                         {
-                            Name = "identifier", Value = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue()
+                            Name = "identifier", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue()
                             {
                                 // The identifier sent to DefaultValueChanged is taken from this
                                 // radio button's form value, that is the clicked row's
@@ -144,9 +144,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // after the loop its Name holds the last row's Id.
                 if (base.Model.QuestionInEdition.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryConditionsQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue != null && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryConditionsQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue.IsEnabled)
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryConditionsQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.QuestionInEdition.Value.DefaultValue);
                     nodeIdentifier.Name = string.Format("rdbrdbDefaultValue_{0}", rowIdxChoices);
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryConditionsQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue.NodeId = nodeIdentifier;
+                    base.Model.QuestionInEdition.Value.DefaultValue.NodeId = nodeIdentifier;
                 }
 
                 // Applies the service action configuration named for DefaultValueChanged to this
@@ -198,7 +198,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                             Name = "identifier", Value = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)(item.HasValue && ((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).UniqueIdentifier != null ? new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementValueNodeArgumentValue(((AlneDex.Mvc.Community.SupportData.Models.Generated.DeliveryConditionItemModelGenerated)item.Value).UniqueIdentifier) { AddEncodeUri = true }
  : (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue(@"{identifier}"))}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
                         {
-                            Name = "value", Value = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue()
+                            Name = "value", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue()
                             {
                                 // The element is returned through a lambda so the trigger reads
                                 // the checkbox's state when it fires, not when the trigger is

@@ -43,7 +43,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     // element through ValueNode, not through this copy.
                     this._txaNotesWhenAskingGen.Value = this.Model.QuestionInEdition.Value.NotesWhenAsking;
                     // Caps the notes at 400 characters, shown in a 3-row box.
-                    this._txaNotesWhenAskingGen.MaxLength = ((int?)(400));
+                    this._txaNotesWhenAskingGen.MaxLength = 400;
                     this._txaNotesWhenAskingGen.Rows = new ShortValueWrapper(3);
                 // The notes node is linked to this text area only when a question is being edited
                 // and its notes node exists and is enabled. Otherwise the text area has no node

@@ -1088,7 +1088,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				this._txaNotesWhenAskingGen.Value = base.Model.QuestionInEdition.Value.NotesWhenAsking;
 				// The text area shows three visible rows. Its length is capped at 400 below, the
 				// same as the question content.
-				this._txaNotesWhenAskingGen.Rows = new ShortValueWrapper((short)3);
+				this._txaNotesWhenAskingGen.Rows = new ShortValueWrapper(3);
 				if (base.Model.QuestionInEdition.HasValue && base.Model.QuestionInEdition.Value.NotesWhenAsking != null && base.Model.QuestionInEdition.Value.NotesWhenAsking.IsEnabled)
 				{
 					MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(base.Model.QuestionInEdition.Value.NotesWhenAsking);

@@ -226,7 +226,7 @@ _tblQuestionInnerContainerTrNotesSupplierRowTdCell2.ChildElements.Add(_txaSuppli
  								DataFormat = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewDataFormatEnum.LongText,
  								Value = (Model.QuestionInEdition.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.DeliveryExecutionQuestionModelGenerated).NotesWhenReplying,
  								MaxLength = 500,
- 								Rows = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper((short)(3))
+ 								Rows = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper(3)
 						 };
 						// Builds the change trigger only when the model asks for saving to the
 						// view model. It writes the typed notes into the "BusinessItemValues" view

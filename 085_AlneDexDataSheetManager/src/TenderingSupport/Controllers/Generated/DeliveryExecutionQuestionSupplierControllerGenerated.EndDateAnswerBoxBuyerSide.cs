@@ -73,7 +73,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     var sentenceValues = new List<object>();
                     var sformat = _lblStartDateAnswerLabelBuyerSide.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<string> value in sformat.Values)
-                        sentenceValues.Add(new { FormatBefore = string.Empty, FormatAfter = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { FormatBefore = string.Empty, FormatAfter = value.HasValue ? value.Value : string.Empty });
                     // The list is serialized for use as an HTML attribute and written under
                     // data-sentencevalues. An existing attribute of that name is overwritten.
                     _lblStartDateAnswerLabelBuyerSide.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -239,7 +239,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     var sentenceValues = new List<object>();
                     var sformat = _lblEndDateAnswerLabelBuyerSide.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<string> value in sformat.Values)
-                        sentenceValues.Add(new { FormatBefore = string.Empty, FormatAfter = ((IValueWrapper)value).HasValue ? value.Value : string.Empty });
+                        sentenceValues.Add(new { FormatBefore = string.Empty, FormatAfter = value.HasValue ? value.Value : string.Empty });
                     _lblEndDateAnswerLabelBuyerSide.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
             }

@@ -41,14 +41,14 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// Model holds then, while Text below is captured now from the current model.
 				_lblQuestionLabel = new MVCViewLabel(){ Controller = this, Id = @"lblQuestionLabel", ValueNode = () => Model.QuestionInEdition.Value.Content, CssClass = @"Bold"};                 
 
-				((MVCViewSpan)_lblQuestionLabel).Text = ((Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.Content.HasValue) ? Model.QuestionInEdition.Value.Content : ((IValueWrapper<String>)null));
+				_lblQuestionLabel.Text = ((Model.QuestionInEdition.HasValue && Model.QuestionInEdition.Value.Content.HasValue) ? Model.QuestionInEdition.Value.Content : ((IValueWrapper<String>)null));
 				// A formatted sentence sends its placeholder values to the client through the
 				// data-sentencevalues attribute; each entry has an empty Value and the wrapped
 				// text as EditableValue, with missing values becoming empty strings.
-				if(((MVCViewSpan)_lblQuestionLabel).Text is StringFormatValueWrapper) 
+				if(_lblQuestionLabel.Text is StringFormatValueWrapper) 
 				{	
 					List<Object> sentenceValues = new List<Object>();
-					StringFormatValueWrapper stringFormatWrapper = (((MVCViewSpan)_lblQuestionLabel).Text as StringFormatValueWrapper);
+					StringFormatValueWrapper stringFormatWrapper = (_lblQuestionLabel.Text as StringFormatValueWrapper);
 						foreach(IValueWrapper<string> singleValue in stringFormatWrapper.Values)
 						{
 							sentenceValues.Add(new{ Value = "", EditableValue = (singleValue.HasValue) ? singleValue.Value : string.Empty});

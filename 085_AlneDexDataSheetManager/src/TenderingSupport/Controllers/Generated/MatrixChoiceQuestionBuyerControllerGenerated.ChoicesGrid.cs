@@ -41,11 +41,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				MatrixChoiceQuestionBuyerControllerGenerated nettedThis = this;
 				// ValueNode is a delegate, so the Choices node is read again on each evaluation
 				// rather than captured now.
-				_grdChoicesGrid = new MVCViewGrid("BusinessLine.TenderingSupport.MatrixChoiceQuestionBuyer.grdChoicesGrid") {Controller = this, Id = "grdChoicesGrid", ValueNode = new Func<INode> ( () => ((MatrixChoiceQuestionModelGenerated)Model.MatrixChoiceQuestionInEdition.Value).Choices ), ParentElement = _fdsHeader2P2GenTblHeaderTableTrRow2TdCell1, HelpText = commonHelpText, Title = commonHelpText, TableCssClass = "FenlalioGrid", IsSelectable = true, IsMultiSelection = true};
+				_grdChoicesGrid = new MVCViewGrid("BusinessLine.TenderingSupport.MatrixChoiceQuestionBuyer.grdChoicesGrid") {Controller = this, Id = "grdChoicesGrid", ValueNode = new Func<INode> ( () => Model.MatrixChoiceQuestionInEdition.Value.Choices ), ParentElement = _fdsHeader2P2GenTblHeaderTableTrRow2TdCell1, HelpText = commonHelpText, Title = commonHelpText, TableCssClass = "FenlalioGrid", IsSelectable = true, IsMultiSelection = true};
 
 				// The paginator is attached only when the Choices collection has a value; with no
 				// value the grid gets no paginator and no ChoicesGridGoToPage postback.
-				if (((MatrixChoiceQuestionModelGenerated)Model.MatrixChoiceQuestionInEdition.Value).Choices.Value != null)
+				if (Model.MatrixChoiceQuestionInEdition.Value.Choices.Value != null)
 				{
 					// The paginator is sized from the child node count and whether more nodes
 					// exist, so paging reflects what the node has loaded rather than a total
@@ -88,7 +88,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
 				// Rows are created per item of the Choices node, and each cell's HeaderId must
 				// match one of the header column Ids above.
-				_grdChoicesGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<MultipleChoiceQuestionChoiceModelValueNode, MultipleChoiceQuestionChoiceModel>(((MatrixChoiceQuestionModelGenerated)Model.MatrixChoiceQuestionInEdition.Value).Choices,
+				_grdChoicesGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<MultipleChoiceQuestionChoiceModelValueNode, MultipleChoiceQuestionChoiceModel>(Model.MatrixChoiceQuestionInEdition.Value.Choices,
 					delegate(int rowIdxChoicesGrid, MultipleChoiceQuestionChoiceModelValueNode item)
 					{
 						MVCViewGridRow row = new MVCViewGridRow(_grdChoicesGrid, rowIdxChoicesGrid, null) { Controller = this };
@@ -151,9 +151,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
 				// The node identifier, named after the grid, is assigned to the Choices node, and
 				// its Label becomes the grid's label text.
-				MVCViewElementNodeIdentifier grdChoicesGridp2GenNodeId = new MVCViewElementNodeIdentifier(((MatrixChoiceQuestionModelGenerated)Model.MatrixChoiceQuestionInEdition.Value).Choices);
+				MVCViewElementNodeIdentifier grdChoicesGridp2GenNodeId = new MVCViewElementNodeIdentifier(Model.MatrixChoiceQuestionInEdition.Value.Choices);
 				grdChoicesGridp2GenNodeId.Name = "grdChoicesGrid";
-				((MatrixChoiceQuestionModelGenerated)Model.MatrixChoiceQuestionInEdition.Value).Choices.NodeId = grdChoicesGridp2GenNodeId;
+				Model.MatrixChoiceQuestionInEdition.Value.Choices.NodeId = grdChoicesGridp2GenNodeId;
 
 				MVCViewLabel grdChoicesGridLabel = new MVCViewLabel("BusinessLine.TenderingSupport.MatrixChoiceQuestionBuyer.grdChoicesGrid") { Id = "ChoicesGridLabel", Controller = this, Text = grdChoicesGridp2GenNodeId.Label };
 				_grdChoicesGrid.AssociatedLabel = grdChoicesGridLabel;

@@ -33,7 +33,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					Id = String.Format("tdDescriptionP2Gen_spnDescription_{0}", rowIdxChoicesGrid), 
 					ValueNode = () => item.Value.Description, 
 					ParentElement = descriptionColumn, 
-					Text = item.HasValue && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionChoiceModelGenerated)item.Value).Description.HasValue ? item.Value.Description : null
+					Text = item.HasValue && item.Value.Description.HasValue ? item.Value.Description : null
 			
 				};
 			// Only formatted text gets a data-sentencevalues attribute. Each placeholder value
@@ -67,7 +67,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			{
 				MVCViewElementNodeIdentifier descriptionP2GenDescriptionIdentifier = new MVCViewElementNodeIdentifier(item.Value.Description);
 				descriptionP2GenDescriptionIdentifier.Name = String.Format("tdDescriptionP2Gen_spnDescription_{0}", rowIdxChoicesGrid);
-				item.Value.Description.NodeId = (INodeIdentifier) descriptionP2GenDescriptionIdentifier;
+				item.Value.Description.NodeId = descriptionP2GenDescriptionIdentifier;
 			}
 			return descriptionP2GenDescription;
 		}

@@ -80,7 +80,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         /// This is a direct cast, so a Value of any other type throws. A null Value fails with a
         /// null reference.
         /// </summary>
-        private INode GetRequiresEvidenceNode() { return (( (global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MatrixChoiceQuestionModelGenerated)Model.MatrixChoiceQuestionInEdition.Value ).RequiresEvidence); }
+        private INode GetRequiresEvidenceNode() { return (Model.MatrixChoiceQuestionInEdition.Value.RequiresEvidence); }
         /// <summary>
         /// Returns null when the element is not an MVCViewElement.
         /// </summary>

@@ -44,7 +44,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                         args.Add(new
                                 {
                                     Quote = string.Empty,
-                                    Sentence = ((IValueWrapper)sentenceVal).HasValue ? sentenceVal.Value : string.Empty
+                                    Sentence = sentenceVal.HasValue ? sentenceVal.Value : string.Empty
                                 });
                     }
                     this._lblIsItAMandatoryQuestionGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(args);
@@ -151,7 +151,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                         args.Add(new
                                 {
                                     Quote = string.Empty,
-                                    Sentence = ((IValueWrapper)sentenceVal).HasValue ? sentenceVal.Value : string.Empty
+                                    Sentence = sentenceVal.HasValue ? sentenceVal.Value : string.Empty
                                 });
                     }
                     this._lblRequiresEvidenceGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(args);

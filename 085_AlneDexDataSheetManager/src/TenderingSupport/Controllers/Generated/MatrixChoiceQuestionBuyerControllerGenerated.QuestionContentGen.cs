@@ -65,7 +65,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				
 				// The cell is created before its child so the child's ParentElement can point at
 				// this field when the child is initialized.
-				_fdsHeaderP2GenTblHeaderTableTrRow1TdCell2 = new MVCViewTableCell((string)null)
+				_fdsHeaderP2GenTblHeaderTableTrRow1TdCell2 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "fdsHeaderP2Gen_tblHeaderTable_trRow1_tdCell2",
@@ -121,7 +121,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(_fdsHeaderP2GenTblHeaderTableTrRow1TdCell3 == null)
 			{
 				
-				_fdsHeaderP2GenTblHeaderTableTrRow1TdCell3 = new MVCViewTableCell((string)null)
+				_fdsHeaderP2GenTblHeaderTableTrRow1TdCell3 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "fdsHeaderP2Gen_tblHeaderTable_trRow1_tdCell3",
@@ -140,7 +140,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(_fdsHeaderP2GenTblHeaderTableTrRow2 == null)
 			{
 				
-				_fdsHeaderP2GenTblHeaderTableTrRow2 = new MVCViewTableRow((string)null)
+				_fdsHeaderP2GenTblHeaderTableTrRow2 = new MVCViewTableRow(null)
 				{
 					Controller = this,
 					Id = "fdsHeaderP2Gen_tblHeaderTable_trRow2",
@@ -163,7 +163,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(_fdsHeaderP2GenTblHeaderTableTrRow2TdCell1 == null)
 			{
 				
-				_fdsHeaderP2GenTblHeaderTableTrRow2TdCell1 = new MVCViewTableCell((string)null)
+				_fdsHeaderP2GenTblHeaderTableTrRow2TdCell1 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "fdsHeaderP2Gen_tblHeaderTable_trRow2_tdCell1",
@@ -215,7 +215,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(_fdsHeaderP2GenTblHeaderTableTrRow2TdCell2 == null)
 			{
 				
-				_fdsHeaderP2GenTblHeaderTableTrRow2TdCell2 = new MVCViewTableCell((string)null)
+				_fdsHeaderP2GenTblHeaderTableTrRow2TdCell2 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "fdsHeaderP2Gen_tblHeaderTable_trRow2_tdCell2",
@@ -274,7 +274,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(_fdsHeaderP2GenTblHeaderTableTrRow3 == null)
 			{
 				
-				_fdsHeaderP2GenTblHeaderTableTrRow3 = new MVCViewTableRow((string)null)
+				_fdsHeaderP2GenTblHeaderTableTrRow3 = new MVCViewTableRow(null)
 				{
 					Controller = this,
 					Id = "fdsHeaderP2Gen_tblHeaderTable_trRow3",
@@ -297,7 +297,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if(_fdsHeaderP2GenTblHeaderTableTrRow3TdCell1 == null)
 			{
 				
-				_fdsHeaderP2GenTblHeaderTableTrRow3TdCell1 = new MVCViewTableCell((string)null)
+				_fdsHeaderP2GenTblHeaderTableTrRow3TdCell1 = new MVCViewTableCell(null)
 				{
 					Controller = this,
 					Id = "fdsHeaderP2Gen_tblHeaderTable_trRow3_tdCell1",

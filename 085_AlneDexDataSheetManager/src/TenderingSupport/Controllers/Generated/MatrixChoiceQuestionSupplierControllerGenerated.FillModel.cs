@@ -49,13 +49,13 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
             // string it sees. If InitAction is none of Create, Update or View,
             // ControllerInitActionName is left as the request already had it.
             if ((this.Model.InitAction == MatrixChoiceQuestionSupplierInitActionEnum.Create)) {
-                ((AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated.InitMatrixChoiceQuestionSupplierModelRequestMessageGenerated)(req)).ControllerInitActionName = MatrixChoiceQuestionSupplierInitActionEnum.Create.ToString();
+                req.ControllerInitActionName = MatrixChoiceQuestionSupplierInitActionEnum.Create.ToString();
             }
             if ((this.Model.InitAction == MatrixChoiceQuestionSupplierInitActionEnum.Update)) {
-                ((AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated.InitMatrixChoiceQuestionSupplierModelRequestMessageGenerated)(req)).ControllerInitActionName = MatrixChoiceQuestionSupplierInitActionEnum.Update.ToString();
+                req.ControllerInitActionName = MatrixChoiceQuestionSupplierInitActionEnum.Update.ToString();
             }
             if ((this.Model.InitAction == MatrixChoiceQuestionSupplierInitActionEnum.View)) {
-                ((AlneDex.BLTemplate.Services.Contracts.TenderingSupport.Generated.InitMatrixChoiceQuestionSupplierModelRequestMessageGenerated)(req)).ControllerInitActionName = MatrixChoiceQuestionSupplierInitActionEnum.View.ToString();
+                req.ControllerInitActionName = MatrixChoiceQuestionSupplierInitActionEnum.View.ToString();
             }
         }
         #endregion

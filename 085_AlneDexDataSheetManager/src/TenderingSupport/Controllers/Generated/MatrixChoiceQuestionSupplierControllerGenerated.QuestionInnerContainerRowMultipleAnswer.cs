@@ -41,7 +41,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             //Initializing the parent element
             var o = new MVCViewTableCell(null)
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("tblQuestionInnerContainer_trRowSingleAnswer_rptChoicesSingle_rpteQuestionsSingleAnswer_trRowItem_{0}_rptChoicesSingleAnswer_rpteCellItemSingleAnswer_tdCellAnswer_{1}", rowIdxChoicesSingle, rowIdxChoicesSingleAnswer),
                 CssClass = "TitleRowCells",
                 ParentElement = parent,
@@ -70,7 +70,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             //Initializing the element
             var o = new MVCViewRadioButton(null)
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("rdbSingleAnswerControl_{0}_{1}", rowIdxChoicesSingle, rowIdxChoicesSingleAnswer),
                 Name = string.Format("rdbSingleAnswerControl_{0}", rowIdxChoicesSingle, rowIdxChoicesSingleAnswer),
                 AvoidValueBinding = BooleanValueWrapper.TRUE,
@@ -112,7 +112,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 //Instantiating an element
                 var o = new MVCViewTableRow(null)
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "tblQuestionInnerContainer_trRowMultipleAnswer",
                     IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.MatrixChoiceQuestionInEdition.Value.AcceptMultipleAnswers.Value.Value, true)),
                     ParentElement = _tblQuestionInnerContainer
@@ -145,7 +145,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 //Instantiating an element
                 var o = new MVCViewRepeater(null)
                 {
-                    Controller = (MVCControllerBase)this,
+                    Controller = this,
                     Id = "tblQuestionInnerContainer_trRowMultipleAnswer_rptChoicesMultiple",
                     ValueNode = () => Model.MatrixChoiceQuestionInEdition.Value.Questions,
                     ParentElement = _tblQuestionInnerContainerTrRowMultipleAnswer
@@ -163,7 +163,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     // a row id ending in "_trRowItem_2".
                     var repeaterElement = new MVCViewRepeaterElement(_tblQuestionInnerContainerTrRowMultipleAnswerRptChoicesMultiple, rowIdxChoicesMultiple, null)
                      {
-                         Controller = (MVCControllerBase)this,
+                         Controller = this,
                      };
                     //Creating the repeater element
                     var el1 = new MVCViewRepeaterElementItem(repeaterElement, null)
@@ -219,7 +219,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             //Initializing the parent element
             var o = new MVCViewTableRow(null)
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("tblQuestionInnerContainer_trRowMultipleAnswer_rptChoicesMultiple_rpteQuestionsMultipleAnswer_trRowItem_{0}", rowIdxChoicesMultiple),
                 ParentElement = parent,
                 Cells = new MVCViewTableCellCollection()
@@ -250,7 +250,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             //Initializing the parent element
             var o = new MVCViewTableCell(null)
             {
-                Controller = (MVCControllerBase)this,
+                Controller = this,
                 Id = string.Format("tblQuestionInnerContainer_trRowMultipleAnswer_rptChoicesMultiple_rpteQuestionsMultipleAnswer_trRowItem_{0}_tdCellQuestion", rowIdxChoicesMultiple),
                 ParentElement = parent,
                 ChildElements = new MVCViewElementCollection<MVCViewElement>()

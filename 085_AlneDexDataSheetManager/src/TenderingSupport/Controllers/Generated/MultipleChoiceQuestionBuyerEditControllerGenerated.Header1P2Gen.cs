@@ -26,7 +26,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 {
                     Controller = this,
                     Id = "trEvidenceRow",
-                    IsVisible = new DelegateValueWrapper<Boolean?>(() => (Boolean?)(( ( (  Model.MultipleChoiceQuestionInEdition).Value).RequiresEvidence ) .HasValue && object.Equals( ( ( (  Model.MultipleChoiceQuestionInEdition).Value).RequiresEvidence).Value, true))),
+                    IsVisible = new DelegateValueWrapper<Boolean?>(() => ( ( (  Model.MultipleChoiceQuestionInEdition).Value).RequiresEvidence ) .HasValue && object.Equals( ( ( (  Model.MultipleChoiceQuestionInEdition).Value).RequiresEvidence).Value, true)),
                     ParentElement = _fdsHeaderP2GenTblHeaderTable
                 };
                 that._trEvidenceRow = _trEvidenceRow;

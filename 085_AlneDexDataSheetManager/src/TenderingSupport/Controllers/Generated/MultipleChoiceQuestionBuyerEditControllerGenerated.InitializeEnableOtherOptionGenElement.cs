@@ -456,7 +456,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 BeforeModelInstanciation();
                 // A perspective supplied by the request wins. CreateMultiChoiceQuestion is used
                 // only when _currentPerspective is null.
-                Model = new MultipleChoiceQuestionBuyerEditModel(MultipleChoiceQuestionBuyerEditInitActionEnum.Create, (MultipleChoiceQuestionBuyerEditPerspectiveEnum?)_currentPerspective ?? MultipleChoiceQuestionBuyerEditPerspectiveEnum.CreateMultiChoiceQuestion);
+                Model = new MultipleChoiceQuestionBuyerEditModel(MultipleChoiceQuestionBuyerEditInitActionEnum.Create, _currentPerspective ?? MultipleChoiceQuestionBuyerEditPerspectiveEnum.CreateMultiChoiceQuestion);
                 AfterModelInstanciation();
 				// Attributes are initialized after AfterModelInstanciation. This way they land on
 				// the model instance that hook leaves in place.
@@ -568,7 +568,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 BeforeModelInstanciation();
                 // As in Create, an explicit perspective wins. UpdateMultiChoiceQuestion is only
                 // the fallback when none was supplied.
-                Model = new MultipleChoiceQuestionBuyerEditModel(MultipleChoiceQuestionBuyerEditInitActionEnum.Update, (MultipleChoiceQuestionBuyerEditPerspectiveEnum?)_currentPerspective ?? MultipleChoiceQuestionBuyerEditPerspectiveEnum.UpdateMultiChoiceQuestion);
+                Model = new MultipleChoiceQuestionBuyerEditModel(MultipleChoiceQuestionBuyerEditInitActionEnum.Update, _currentPerspective ?? MultipleChoiceQuestionBuyerEditPerspectiveEnum.UpdateMultiChoiceQuestion);
                 AfterModelInstanciation();
 				InitializeModelAttributes();
                 // This must run after InitializeModelAttributes. Before that,

@@ -37,11 +37,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			{
 				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
 				_rdbgIsMandatoryP2Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup("BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgIsMandatoryP2GenFalseText")
-				{ Controller = this, Id = "rdbgIsMandatoryP2Gen", Name = "rdbgIsMandatoryP2Gen", ValueNode = () => { return ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionModelGenerated)Model.MultipleChoiceQuestionInEdition.Value).IsMandatory; }, ParentElement = _fdsHeaderP2GenTblHeaderTableTrRow4TdCell2, HelpText = emptyTextWrapper, Title = emptyTextWrapper };
+				{ Controller = this, Id = "rdbgIsMandatoryP2Gen", Name = "rdbgIsMandatoryP2Gen", ValueNode = () => { return Model.MultipleChoiceQuestionInEdition.Value.IsMandatory; }, ParentElement = _fdsHeaderP2GenTblHeaderTableTrRow4TdCell2, HelpText = emptyTextWrapper, Title = emptyTextWrapper };
 				// The creator receives the IsMandatory node once, while ValueNode above is a
 				// lambda read again each time it is evaluated. Both reach into
 				// MultipleChoiceQuestionInEdition.Value with no HasValue check.
-				_rdbgIsMandatoryP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgIsMandatoryP2Gen, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionModelGenerated)Model.MultipleChoiceQuestionInEdition.Value).IsMandatory, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgIsMandatoryP2GenTrueText", falseTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgIsMandatoryP2GenFalseText");
+				_rdbgIsMandatoryP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgIsMandatoryP2Gen, Model.MultipleChoiceQuestionInEdition.Value.IsMandatory, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgIsMandatoryP2GenTrueText", falseTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgIsMandatoryP2GenFalseText");
 				// The node id ties the model's IsMandatory node to this group by name, so the
 				// posted "rdbgIsMandatoryP2Gen" value can be matched back to it. It is only set
 				// when the question is present, the node is not null and the node is enabled. A
@@ -130,7 +130,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// neither.
 				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyTextWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
 				_rdbgRequiresEvidence = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup("BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgRequiresEvidenceFalseText")
-				{ Controller = this, Id = "rdbgRequiresEvidence", Name = "rdbgRequiresEvidence", ValueNode = () => { return ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionModelGenerated)Model.MultipleChoiceQuestionInEdition.Value).RequiresEvidence; }, ParentElement = _trRequiresEvidenceRowTdCell2, HelpText = emptyTextWrapper, Title = emptyTextWrapper };
+				{ Controller = this, Id = "rdbgRequiresEvidence", Name = "rdbgRequiresEvidence", ValueNode = () => { return Model.MultipleChoiceQuestionInEdition.Value.RequiresEvidence; }, ParentElement = _trRequiresEvidenceRowTdCell2, HelpText = emptyTextWrapper, Title = emptyTextWrapper };
 				// Clicking either choice sends an ajax GET to RefreshEvidenceRow with the group's
 				// current value as "requiresEvidence", URI-encoded. BlockForm keeps the form
 				// blocked until the reply arrives, so a second click cannot race the first
@@ -142,7 +142,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// the guarded node-id step below, this needs a question to be in edition. "Yes"
 				// and "No" are defaults, and the two labels are resource keys for the true and
 				// false captions.
-				_rdbgRequiresEvidence.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgRequiresEvidence, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.MultipleChoiceQuestionModelGenerated)Model.MultipleChoiceQuestionInEdition.Value).RequiresEvidence, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgRequiresEvidenceTrueText", falseTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgRequiresEvidenceFalseText");
+				_rdbgRequiresEvidence.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgRequiresEvidence, Model.MultipleChoiceQuestionInEdition.Value.RequiresEvidence, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgRequiresEvidenceTrueText", falseTextCode: "BusinessLine.TenderingSupport.MultipleChoiceQuestionBuyerEdit.rdbgRequiresEvidenceFalseText");
 				// Same binding rule as for IsMandatory: the RequiresEvidence node only gets the
 				// name "rdbgRequiresEvidence" when the question exists, the node is not null and
 				// it is enabled.

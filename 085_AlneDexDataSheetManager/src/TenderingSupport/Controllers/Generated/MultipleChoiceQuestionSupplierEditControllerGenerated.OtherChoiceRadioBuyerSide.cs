@@ -35,7 +35,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // This row shows the "other" option block. It is visible only when
                 // IsOtherOptionEnabled has a value equal to true and the perspective is not
                 // DefineValueMultiChoiceQuestion. An unset flag hides the row instead of throwing.
-                MVCViewTableRow newElement = new MVCViewTableRow((string)null)
+                MVCViewTableRow newElement = new MVCViewTableRow(null)
                 {
                     Controller = this,
                     Id = "tblQuestionInnerContainerBuyerSide_trRowIsOtherOptionEnabled",
@@ -61,7 +61,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 // This single cell wraps the nested table holding the "other" option. That table
                 // is built through its own initializer so it is created only once.
-                this._tblQuestionInnerContainerBuyerSideTrRowIsOtherOptionEnabledTdCell1 = new MVCViewTableCell((string)null)
+                this._tblQuestionInnerContainerBuyerSideTrRowIsOtherOptionEnabledTdCell1 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     Id = "tblQuestionInnerContainerBuyerSide_trRowIsOtherOptionEnabled_tdCell1",
@@ -85,7 +85,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 // Nested table inside the row cell; its ParentElement must be the cell created
                 // just before it.
-                this._tblOtherOptionContainerBuyerSide = new MVCViewTable((string)null)
+                this._tblOtherOptionContainerBuyerSide = new MVCViewTable(null)
                 {
                     Controller = this,
                     Id = "tblOtherOptionContainerBuyerSide",
@@ -105,7 +105,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (this._tblOtherOptionContainerBuyerSideTrRow1 == null)
             {
                 // This row holds cell 1 and cell 3 in that order; there is no cell 2 in this row.
-                this._tblOtherOptionContainerBuyerSideTrRow1 = new MVCViewTableRow((string)null)
+                this._tblOtherOptionContainerBuyerSideTrRow1 = new MVCViewTableRow(null)
                 {
                     Controller = this,
                     Id = "tblOtherOptionContainerBuyerSide_trRow1",
@@ -127,7 +127,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if (this._tblOtherOptionContainerBuyerSideTrRow1TdCell1 == null)
             {
                 // The 40% width leaves the remaining width of the row to cell 3.
-                this._tblOtherOptionContainerBuyerSideTrRow1TdCell1 = new MVCViewTableCell((string)null)
+                this._tblOtherOptionContainerBuyerSideTrRow1TdCell1 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     Id = "tblOtherOptionContainerBuyerSide_trRow1_tdCell1",
@@ -161,7 +161,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 // Builds the read-only "other" radio button; it is only visible when
                 // AcceptMultipleAnswers is false, so it appears only for single-answer questions.
-                MVCViewRadioButton newElement = new MVCViewRadioButton((string)null)
+                MVCViewRadioButton newElement = new MVCViewRadioButton(null)
                 {
                     Controller = this,
                     Id = "rdbOtherChoiceRadioBuyerSide",

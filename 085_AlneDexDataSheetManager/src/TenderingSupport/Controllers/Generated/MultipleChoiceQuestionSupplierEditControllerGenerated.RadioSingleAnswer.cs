@@ -32,7 +32,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tblQuestionInnerContainer_trRowChoices_tdCell1_tblChoicesRegular_rptRepeaterRegularQuestion",
-                    ValueNode = (() => ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.Choices),
+                    ValueNode = (() => base.Model.MultipleChoiceQuestionInEdition.Value.Choices),
                     ParentElement = _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegular,
                 };
                 // Called once per choice. It wraps the single-answer row in a repeater element and
@@ -57,15 +57,15 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // The element creator is given the Choices node as it stands now, while ValueNode
                 // reads it lazily. Both point at the same collection only as long as Choices is
                 // not replaced.
-                _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegularRptRepeaterRegularQuestion.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionChoiceModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionChoiceModel>(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.Choices, viewElCreator);
+                _tblQuestionInnerContainerTrRowChoicesTdCell1TblChoicesRegularRptRepeaterRegularQuestion.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionChoiceModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionChoiceModel>(base.Model.MultipleChoiceQuestionInEdition.Value.Choices, viewElCreator);
                 // Add node for update
                 if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).HasValue && (!object.ReferenceEquals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.Choices, null)))
                     && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.Choices.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.Choices);
+                    MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(base.Model.MultipleChoiceQuestionInEdition.Value.Choices);
                     // This name must stay equal to the repeater Id set above.
                     nodeId.Name = "tblQuestionInnerContainer_trRowChoices_tdCell1_tblChoicesRegular_rptRepeaterRegularQuestion";
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.Choices.NodeId = nodeId;
+                    base.Model.MultipleChoiceQuestionInEdition.Value.Choices.NodeId = nodeId;
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             }
             // SaveToViewModel.Value.Value is compared with object.Equals, so a null flag counts as
             // off and no click trigger is added.
-            if (object.Equals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<System.Nullable<bool>>)base.Model.SaveToViewModel).Value.Value, true))
+            if (object.Equals(base.Model.SaveToViewModel.Value.Value, true))
             {
                 // Each click on a choice writes into the BusinessItemValues view model, in its
                 // DictionaryBusinessItemValues dictionary. The key is the question Id and the
@@ -159,11 +159,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if ((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).HasValue && (!object.ReferenceEquals(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.SingleAnswer, null)))
                 && ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.SingleAnswer.IsEnabled)
             {
-                MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.SingleAnswer);
+                MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(base.Model.MultipleChoiceQuestionInEdition.Value.SingleAnswer);
                 // This name must match the radio button Id above, or the node will not line up
                 // with the element on update.
                 nodeId.Name = string.Format("rdbRadioSingleAnswer_{0}", rowIdxRepeaterRegularQuestion);
-                ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MultipleChoiceQuestionModel>)(base.Model.MultipleChoiceQuestionInEdition)).Value.SingleAnswer.NodeId = nodeId;
+                base.Model.MultipleChoiceQuestionInEdition.Value.SingleAnswer.NodeId = nodeId;
             }
             return mvcElem;
         }

@@ -25,7 +25,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 // built.
 _tblQuestionInnerContainerBuyerSideTrRowChoicesTdCell1TblChoicesRegularRptRepeaterRegularQuestion = new MVCViewRepeater
 {Controller = this, Id = "tblQuestionInnerContainerBuyerSide_trRowChoices_tdCell1_tblChoicesRegular_rptRepeaterRegularQuestion", ValueNode = () =>
-((ValueNodeBase<MultipleChoiceQuestionModel, INode>)Model.MultipleChoiceQuestionInEdition).Value.Choices, ParentElement = _tblQuestionInnerContainerBuyerSideTrRowChoicesTdCell1TblChoicesRegular};
+Model.MultipleChoiceQuestionInEdition.Value.Choices, ParentElement = _tblQuestionInnerContainerBuyerSideTrRowChoicesTdCell1TblChoicesRegular};
 // Creates one repeater element per choice, with a single table row holding the radio button;
 // rowIdx keeps every generated Id unique, e.g. row 0 gets "..._trRow1_0".
 var elementCreatorRepeaterRegularQuestion = new MVCViewRepeaterElementCreator<MultipleChoiceQuestionChoiceModelValueNode>((rowIdxRepeaterRegularQuestion,
@@ -39,7 +39,7 @@ repeaterElementItemRepeaterRegularQuestion.Elements.Add(rpteSingleAnswerTrRow1);
    return repeaterItemRepeaterRegularQuestion;});
 // Unlike ValueNode above, the element creator is handed the Choices collection read at this
 // moment.
-_tblQuestionInnerContainerBuyerSideTrRowChoicesTdCell1TblChoicesRegularRptRepeaterRegularQuestion.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<MultipleChoiceQuestionChoiceModelValueNode, MultipleChoiceQuestionChoiceModel>(((ValueNodeBase<MultipleChoiceQuestionModel, INode>)Model.MultipleChoiceQuestionInEdition).Value.Choices, elementCreatorRepeaterRegularQuestion);
+_tblQuestionInnerContainerBuyerSideTrRowChoicesTdCell1TblChoicesRegularRptRepeaterRegularQuestion.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<MultipleChoiceQuestionChoiceModelValueNode, MultipleChoiceQuestionChoiceModel>(Model.MultipleChoiceQuestionInEdition.Value.Choices, elementCreatorRepeaterRegularQuestion);
 // The repeater's identifier is stored on the Choices node only when a question is present, Choices
 // is not null and the node is enabled.
 if(((ValueNodeBase<MultipleChoiceQuestionModel, INode>)Model.MultipleChoiceQuestionInEdition).HasValue && !object.ReferenceEquals(((ValueNodeBase<MultipleChoiceQuestionModel, INode>)Model.MultipleChoiceQuestionInEdition).Value.Choices, null) &&((NodeBase<NodeBase<MultipleChoiceQuestionChoiceModelValueNode>>) ((ValueNodeBase<MultipleChoiceQuestionModel, INode>)Model.MultipleChoiceQuestionInEdition).Value.Choices)    .IsEnabled)

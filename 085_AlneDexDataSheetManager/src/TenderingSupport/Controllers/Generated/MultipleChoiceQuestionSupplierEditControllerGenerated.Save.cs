@@ -50,7 +50,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 												//This call returns true if the model is valid; it is always invoked last in order to
 						//analyze the validation nodes and invoke the default DataSheetControllerBase.Validate method thus validating all the NCKs
 						//that has no validation nodes.
-validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.MultipleChoiceQuestionInEdition).Value).Content);
+validationContext.AddNode((Model.MultipleChoiceQuestionInEdition).Value.Content);
 
 
 
@@ -112,7 +112,7 @@ validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.Multiple
 									//Paramater 1 - Current Controller
 									//Parameter 2 - Qualified view name
 									//Parameter 3 - Business Scope
-									CreditManagementHelper.CreditViewAction(this,  ((MVCControllerBase)(this)).ScreenCode + ".MultipleChoiceQuestionSupplierEdit.Save", "MultipleChoiceQuestionSupplierEdit", "BusinessLine");
+									CreditManagementHelper.CreditViewAction(this,  this.ScreenCode + ".MultipleChoiceQuestionSupplierEdit.Save", "MultipleChoiceQuestionSupplierEdit", "BusinessLine");
 								}
 							}
 					else
@@ -124,7 +124,7 @@ validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.Multiple
 						if (!Request.IsAjaxRequest())
 						{
 							InitializeElements();
-							toReturn = View(((MVCControllerBase)(this)).ViewName, Model);
+							toReturn = View(this.ViewName, Model);
 						}
 					}
 				}
@@ -138,7 +138,7 @@ validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.Multiple
 					if (!Request.IsAjaxRequest())
 					{
 						InitializeElements();
-						toReturn = View(((MVCControllerBase)(this)).ViewName, Model);
+						toReturn = View(this.ViewName, Model);
 					}
 				}
 				return toReturn;				
@@ -153,7 +153,7 @@ validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.Multiple
 			else
 			{
 				InitializeElements();
-				return View(((MVCControllerBase)(this)).ViewName, Model);
+				return View(this.ViewName, Model);
 			}	
 
 		}
@@ -166,7 +166,7 @@ validationContext.AddNode(((MultipleChoiceQuestionModelGenerated)(Model.Multiple
 				// By default a save just redraws the current view. Subclasses override this to
 				// persist the question.
 				InitializeElements();
-				return View(((MVCControllerBase)(this)).ViewName, Model);
+				return View(this.ViewName, Model);
 			}
 			
 			#region Save actions calls		

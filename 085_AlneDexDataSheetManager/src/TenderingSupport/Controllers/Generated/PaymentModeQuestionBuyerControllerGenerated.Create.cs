@@ -31,7 +31,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// The perspective passed in by the caller takes precedence; the Create perspective
 				// is used only when none was supplied. The cast converts the stored value back to
 				// the perspective enum.
-				Model = new PaymentModeQuestionBuyerModel (PaymentModeQuestionBuyerInitActionEnum.Create, (PaymentModeQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : PaymentModeQuestionBuyerPerspectiveEnum.Create));
+				Model = new PaymentModeQuestionBuyerModel (PaymentModeQuestionBuyerInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : PaymentModeQuestionBuyerPerspectiveEnum.Create);
 				AfterModelInstanciation(); 
 				InitializeModelAttributes();
 				SetModelDefaultValues();
@@ -107,7 +107,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				BeforeModelInstanciation();
 				// Same rule as Create: the caller's perspective wins, and Update is used only when
 				// none was supplied.
-				Model = new PaymentModeQuestionBuyerModel (PaymentModeQuestionBuyerInitActionEnum.Update, (PaymentModeQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : PaymentModeQuestionBuyerPerspectiveEnum.Update));
+				Model = new PaymentModeQuestionBuyerModel (PaymentModeQuestionBuyerInitActionEnum.Update, _currentPerspective.HasValue ? _currentPerspective.Value : PaymentModeQuestionBuyerPerspectiveEnum.Update);
 				AfterModelInstanciation(); 
 				InitializeModelAttributes();
 				SetModelDefaultValues();
@@ -173,7 +173,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				BeforeModelInstanciation();
 				// Same rule as Create: the caller's perspective wins, and CreateAlternative is
 				// used only when none was supplied.
-				Model = new PaymentModeQuestionBuyerModel (PaymentModeQuestionBuyerInitActionEnum.CreateAlternative, (PaymentModeQuestionBuyerPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : PaymentModeQuestionBuyerPerspectiveEnum.CreateAlternative));
+				Model = new PaymentModeQuestionBuyerModel (PaymentModeQuestionBuyerInitActionEnum.CreateAlternative, _currentPerspective.HasValue ? _currentPerspective.Value : PaymentModeQuestionBuyerPerspectiveEnum.CreateAlternative);
 				AfterModelInstanciation(); 
 				InitializeModelAttributes();
 				SetModelDefaultValues();

@@ -27,7 +27,7 @@ using Fenlalio.Translator.Services.Contracts;
         {
             // Builds the read-only label for one payment option row; the row index keeps the Id
             // unique across rows, for example row 2 gives "tdChoiceLabelP2Gen_spnChoiceLabel_2".
-            var spnChoiceLabel = new MVCViewSpan((string)null)
+            var spnChoiceLabel = new MVCViewSpan(null)
             {
                 Controller = this,
                 Id = "tdChoiceLabelP2Gen_spnChoiceLabel_" + rowIdxChoices,
@@ -69,7 +69,7 @@ using Fenlalio.Translator.Services.Contracts;
         {
             // The button is bound to the question's DefaultValue and carries the option's
             // identifier as its value, so it shows as checked when the two match.
-            var rdbDefaultValue = new MVCViewRadioButton((string)null)
+            var rdbDefaultValue = new MVCViewRadioButton(null)
             {
                 Controller = this,
                 Id = "tdDefaultValueP2Gen_rdbDefaultValue_" + rowIdxChoices,

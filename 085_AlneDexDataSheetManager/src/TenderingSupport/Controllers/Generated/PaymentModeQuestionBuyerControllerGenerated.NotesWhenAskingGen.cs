@@ -63,7 +63,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 res2.Name = "txaNotesWhenAskingGen";
                 // ValueNode is a deferred lambda, so the model is read again whenever the
                 // framework evaluates it. Value below is read once, at initialisation time.
-                res2.ValueNode = () => ((PaymentModeQuestionModelGenerated)base.Model.QuestionInEdition.Value).NotesWhenAsking;
+                res2.ValueNode = () => base.Model.QuestionInEdition.Value.NotesWhenAsking;
                 res2.ParentElement = this._tblRenderElementTrRow7TdCell2;
                 // This reads QuestionInEdition.Value before the HasValue check further down. If
                 // there is no question in edition here, this line fails before that guard is
@@ -72,7 +72,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 res2.DataFormat = MVCViewDataFormatEnum.Text;
                 // The text area accepts at most 400 characters and shows 3 visible rows.
                 res2.MaxLength = 400;
-                res2.Rows = new ShortValueWrapper(((short)(3)));
+                res2.Rows = new ShortValueWrapper(3);
                 res2.HelpText = unknownValueWrapper1;
                 res2.Title = unknownValueWrapper1;
                 // The field is assigned only after the element is fully configured, so the null
@@ -87,9 +87,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                             // The identifier links the model node back to this element by the name
                             // "txaNotesWhenAskingGen". It must match the Name set above, or
                             // binding from the node to the element breaks.
-                            MVCViewElementNodeIdentifier vi3 = new MVCViewElementNodeIdentifier(((PaymentModeQuestionModelGenerated)base.Model.QuestionInEdition.Value).NotesWhenAsking);
+                            MVCViewElementNodeIdentifier vi3 = new MVCViewElementNodeIdentifier(base.Model.QuestionInEdition.Value.NotesWhenAsking);
                             vi3.Name = "txaNotesWhenAskingGen";
-                            ((PaymentModeQuestionModelGenerated)base.Model.QuestionInEdition.Value).NotesWhenAsking.NodeId = vi3;
+                            base.Model.QuestionInEdition.Value.NotesWhenAsking.NodeId = vi3;
                         }
                     }
                 }
@@ -202,7 +202,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 MVCViewGridHeaderColumn vi3 = new MVCViewGridHeaderColumn("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.tdChoice" +
                         "LabelP2Gen@");
                 vi3.Id = "grdChoicesGrid_thChoiceLabel";
-                vi3.Text = ((IValueWrapper<string>)(new StringValueWrapper("Choice")));
+                vi3.Text = new StringValueWrapper("Choice");
                 vi3.DisplayOrderBy = false;
                 // Column widths are 80% + 10% + 10% = 100%. Changing one width without adjusting
                 // the others breaks the total.
@@ -211,7 +211,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 MVCViewGridHeaderColumn vi4 = new MVCViewGridHeaderColumn("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.tdDefaultVa" +
                         "lueP2Gen@");
                 vi4.Id = "grdChoicesGrid_thDefaultValue";
-                vi4.Text = ((IValueWrapper<string>)(new StringValueWrapper("Is default selected choice?")));
+                vi4.Text = new StringValueWrapper("Is default selected choice?");
                 vi4.IsVisible = new DelegateValueWrapper<bool?>(delegate() {
                             // The default-value column is shown only when DefineDefaultValue is
                             // present and its inner value equals true. A false or null inner value
@@ -225,7 +225,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 MVCViewGridHeaderColumn vi5 = new MVCViewGridHeaderColumn("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.tdHideVa" +
                         "lueP2Gen@");
                 vi5.Id = "grdChoicesGrid_thHideValue";
-                vi5.Text = ((IValueWrapper<string>)(new StringValueWrapper("Hide choice from bidders?")));
+                vi5.Text = new StringValueWrapper("Hide choice from bidders?");
                 vi5.DisplayOrderBy = false;
                 vi5.Width = new Unit("10%");
                 res2.HeaderColumns.Add(vi5);
@@ -272,7 +272,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 // The rows creator is built from the AnswerChoices collection as it is at this
                 // moment. If Model.AnswerChoices is replaced later, the grid keeps the earlier
                 // collection, unlike the deferred ValueNode above.
-                res2.RowCreator = ((IMVCViewGridRowsCreator)(new MVCViewGridCollectionValueNodeRowsCreator<PaymentModeOptionModelValueNode, PaymentModeOptionModel>(base.Model.AnswerChoices, vi6)));
+                res2.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<PaymentModeOptionModelValueNode, PaymentModeOptionModel>(base.Model.AnswerChoices, vi6);
                 con._grdChoicesGrid = res2;
                 // AnswerChoices may be null here, even though the rows creator was already given
                 // it above. The identifier is attached only when the collection exists and is

@@ -20,7 +20,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // The empty help text is shared as both HelpText and Title.
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup radioButton1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenFalseText")
                 {
-                    Controller = this, Id = "rdbgSelectAnyOtherThanDefaultP2Gen", Name = "rdbgSelectAnyOtherThanDefaultP2Gen", ValueNode = () => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(this.Model.QuestionInEdition.Value)).SelectAnyOtherThanDefault, ParentElement = this._trSelectAnyOtherThanDefaultRowTdCell2, HelpText = helpText, Title = helpText
+                    Controller = this, Id = "rdbgSelectAnyOtherThanDefaultP2Gen", Name = "rdbgSelectAnyOtherThanDefaultP2Gen", ValueNode = () => this.Model.QuestionInEdition.Value.SelectAnyOtherThanDefault, ParentElement = this._trSelectAnyOtherThanDefaultRowTdCell2, HelpText = helpText, Title = helpText
                 };
 
                 _rdbgSelectAnyOtherThanDefaultP2Gen = radioButton1;
@@ -31,21 +31,21 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // ValueNode above re-reads it through a lambda on every call. If QuestionInEdition
                 // is replaced later, the two can refer to different objects. Both casts assume the
                 // value is a PaymentModeQuestionModelGenerated, and an invalid cast throws here.
-                _rdbgSelectAnyOtherThanDefaultP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgSelectAnyOtherThanDefaultP2Gen, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).SelectAnyOtherThanDefault, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenTrueText", falseTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenFalseText");
+                _rdbgSelectAnyOtherThanDefaultP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgSelectAnyOtherThanDefaultP2Gen, base.Model.QuestionInEdition.Value.SelectAnyOtherThanDefault, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenTrueText", falseTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenFalseText");
                 // The node identifier is attached only when a question is in edition, its
                 // SelectAnyOtherThanDefault field is not null and that field is enabled. A
                 // disabled or absent field keeps whatever NodeId it already had, and no label or
                 // sentence code is linked to it here.
                 if (base.Model.QuestionInEdition.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)base.Model.QuestionInEdition.Value).SelectAnyOtherThanDefault, null) && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).SelectAnyOtherThanDefault.IsEnabled)
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).SelectAnyOtherThanDefault);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.QuestionInEdition.Value.SelectAnyOtherThanDefault);
                     nodeIdentifier.Name = "rdbgSelectAnyOtherThanDefaultP2Gen";
                     // The label and sentence code stored on the node match those of
                     // lblBiddersCanSelectAnotherOptionOGen, so the node can be shown with the
                     // question's wording.
                     nodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Bidders can select another option other than the default option?");
                     nodeIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.lblBiddersCanSelectAnotherOptionOGen");
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).SelectAnyOtherThanDefault.NodeId = nodeIdentifier;
+                    base.Model.QuestionInEdition.Value.SelectAnyOtherThanDefault.NodeId = nodeIdentifier;
                 }
             }
         }
@@ -166,7 +166,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup radioButton1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup("BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenFalseText")
                 {
-                    Controller = this, Id = "rdbgCanAddNotesWhenReplyingP2Gen", Name = "rdbgCanAddNotesWhenReplyingP2Gen", ValueNode = () => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(this.Model.QuestionInEdition.Value)).CanAddNotesWhenReplying, ParentElement = this._tblRenderElementTrRow4TdCell2, HelpText = helpText, Title = helpText
+                    Controller = this, Id = "rdbgCanAddNotesWhenReplyingP2Gen", Name = "rdbgCanAddNotesWhenReplyingP2Gen", ValueNode = () => this.Model.QuestionInEdition.Value.CanAddNotesWhenReplying, ParentElement = this._tblRenderElementTrRow4TdCell2, HelpText = helpText, Title = helpText
                 };
 
                 _rdbgCanAddNotesWhenReplyingP2Gen = radioButton1;
@@ -174,16 +174,16 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // ValueNode re-reads it lazily. The cast assumes QuestionInEdition holds a
                 // PaymentModeQuestionModelGenerated, and reading Value before any HasValue check
                 // means this line runs even when the gate below would be false.
-                _rdbgCanAddNotesWhenReplyingP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgCanAddNotesWhenReplyingP2Gen, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).CanAddNotesWhenReplying, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenTrueText", falseTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenFalseText");
+                _rdbgCanAddNotesWhenReplyingP2Gen.ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(_rdbgCanAddNotesWhenReplyingP2Gen, base.Model.QuestionInEdition.Value.CanAddNotesWhenReplying, new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Yes"), new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("No"), trueTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenTrueText", falseTextCode: "BusinessLine.TenderingSupport.PaymentModeQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenFalseText");
                 // The same three checks as for SelectAnyOtherThanDefault gate the node identifier.
                 // This one gets only a Name, with no Label or SentenceCode, so anything reading
                 // the node finds only the element name.
                 if (base.Model.QuestionInEdition.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)base.Model.QuestionInEdition.Value).CanAddNotesWhenReplying, null) && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).CanAddNotesWhenReplying.IsEnabled)
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).CanAddNotesWhenReplying);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(base.Model.QuestionInEdition.Value.CanAddNotesWhenReplying);
                     nodeIdentifier.Name = "rdbgCanAddNotesWhenReplyingP2Gen";
 
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentModeQuestionModelGenerated)(base.Model.QuestionInEdition.Value)).CanAddNotesWhenReplying.NodeId = nodeIdentifier;
+                    base.Model.QuestionInEdition.Value.CanAddNotesWhenReplying.NodeId = nodeIdentifier;
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         {
 			// Casts the edited question to the payment-mode model; any other question type in the
 			// model makes this cast throw.
-			return ((PaymentModeQuestionModelGenerated)Model.QuestionInEdition.Value).RequiresEvidence;
+			return Model.QuestionInEdition.Value.RequiresEvidence;
         }    
 
         private MVCViewElement getrequiresEvidenceView()
@@ -34,7 +34,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         
         private INode getdefineDefaultValueData()
         {
-			return ((PaymentModeQuestionModelGenerated)Model.QuestionInEdition.Value).DefineDefaultValue;
+			return Model.QuestionInEdition.Value.DefineDefaultValue;
         }    
 
         private MVCViewElement getdefineDefaultValueView()
@@ -44,7 +44,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         
         private INode getdefaultValueData()
         {
-			return ((PaymentModeQuestionModelGenerated)Model.QuestionInEdition.Value).DefaultValue;
+			return Model.QuestionInEdition.Value.DefaultValue;
         }   
 		
 		/// <summary>

@@ -1461,7 +1461,7 @@ if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.
                 // The Create action has a default perspective. A perspective already held in
                 // _currentPerspective wins; otherwise Create is used. Update defaults to Update in
                 // the same way, and View defaults to View.
-                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.Create  , (PaymentModeQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.Create));
+                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.Create  , _currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.Create);
 				AfterModelInstanciation();
                 // The order of these steps matters. Attributes must exist before the bound
                 // arguments are written, and those arguments must be written before the defaults
@@ -1570,7 +1570,7 @@ if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.
             if (ModelStorageEnabled)
             {
 				BeforeModelInstanciation();
-                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.Update  , (PaymentModeQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.Update));
+                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.Update  , _currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.Update);
 				AfterModelInstanciation();
                 InitializeModelAttributes();
 				ProcessUpdateBoundArguments();
@@ -1666,7 +1666,7 @@ if (this.Model.QuestionInEdition.HasValue && this.Model.QuestionInEdition.Value.
 				BeforeModelInstanciation();
                 // View falls back to the View perspective. Under View the answer select is
                 // disabled, and GetPageId returns the View page id.
-                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.View  , (PaymentModeQuestionSupplierPerspectiveEnum?)(_currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.View));
+                Model = new PaymentModeQuestionSupplierModel((PaymentModeQuestionSupplierInitActionEnum? )PaymentModeQuestionSupplierInitActionEnum.View  , _currentPerspective.HasValue ? ((PaymentModeQuestionSupplierPerspectiveEnum?)_currentPerspective.Value) : PaymentModeQuestionSupplierPerspectiveEnum.View);
 				AfterModelInstanciation();
                 InitializeModelAttributes();
 				ProcessViewBoundArguments();

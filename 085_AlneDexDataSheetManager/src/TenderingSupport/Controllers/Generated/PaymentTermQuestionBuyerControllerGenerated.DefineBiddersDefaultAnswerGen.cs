@@ -94,7 +94,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					Controller = this,
 					Id = "rdbgDefineDefaultValue",
 					Name = "rdbgDefineDefaultValue",
-					ValueNode = delegate() { return ((PaymentTermQuestionModel)this.Model.QuestionInEdition.Value).DefineDefaultValue; },
+					ValueNode = delegate() { return this.Model.QuestionInEdition.Value.DefineDefaultValue; },
 					ParentElement = this._tblRenderElementTrRow5TdCell2,
 					HelpText = textValue,
 					Title = textValue
@@ -131,16 +131,16 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// Supplies the Yes and No items bound to the same DefineDefaultValue node the
 				// group reads through ValueNode, with a translation key for each text; both must
 				// point at the same node or the shown choice and the stored value drift apart.
-				this._rdbgDefineDefaultValue.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgDefineDefaultValue, ((PaymentTermQuestionModel)this.Model.QuestionInEdition.Value).DefineDefaultValue, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgDefineDefaultValueTrueText", "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgDefineDefaultValueFalseText");
+				this._rdbgDefineDefaultValue.ItemCreator = new MVCViewRadioButtonBooleanCreator(this._rdbgDefineDefaultValue, this.Model.QuestionInEdition.Value.DefineDefaultValue, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgDefineDefaultValueTrueText", "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgDefineDefaultValueFalseText");
 
 				// Only a question that has a value and whose DefineDefaultValue node exists and is
 				// enabled gets a node id named after the radio group; a disabled or missing node
 				// keeps whatever id it had.
 				if ((this.Model.QuestionInEdition.HasValue) && (((PaymentTermQuestionModel)this.Model.QuestionInEdition.Value).DefineDefaultValue != null) && (((PaymentTermQuestionModel)this.Model.QuestionInEdition.Value).DefineDefaultValue.IsEnabled))
 				{
-					MVCViewElementNodeIdentifier localNodeId = new MVCViewElementNodeIdentifier(((PaymentTermQuestionModel)this.Model.QuestionInEdition.Value).DefineDefaultValue);
+					MVCViewElementNodeIdentifier localNodeId = new MVCViewElementNodeIdentifier(this.Model.QuestionInEdition.Value.DefineDefaultValue);
 					localNodeId.Name = "rdbgDefineDefaultValue";
-					((PaymentTermQuestionModel)this.Model.QuestionInEdition.Value).DefineDefaultValue.NodeId = localNodeId;
+					this.Model.QuestionInEdition.Value.DefineDefaultValue.NodeId = localNodeId;
 				}
 
 

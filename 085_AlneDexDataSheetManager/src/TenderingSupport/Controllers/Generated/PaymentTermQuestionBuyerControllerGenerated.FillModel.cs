@@ -46,19 +46,19 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetRequiresEvidenceNode() {
             // These node getters cast QuestionInEdition.Value to the generated question model, so
             // they expect a loaded question of that type.
-            return ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentTermQuestionModelGenerated)(Model.QuestionInEdition.Value)).RequiresEvidence;
+            return Model.QuestionInEdition.Value.RequiresEvidence;
         }
         private MVCViewElement GetRequiresEvidenceElement() {
             return this._rdbgRequiresEvidence;
         }
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetDefineDefaultValueNode() {
-            return ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentTermQuestionModelGenerated)(Model.QuestionInEdition.Value)).DefineDefaultValue;
+            return Model.QuestionInEdition.Value.DefineDefaultValue;
         }
         private MVCViewElement GetDefineDefaultValueElement() {
             return this._rdbgDefineDefaultValue;
         }
         private Fenlalio.CommonLibrary.MvcLib.TreeModel.INode GetDefaultValueNode() {
-            return ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PaymentTermQuestionModelGenerated)(Model.QuestionInEdition.Value)).DefaultValue;
+            return Model.QuestionInEdition.Value.DefaultValue;
         }
         /// <summary>
         /// Captures one answer option together with its checkbox and the controller, so each

@@ -32,7 +32,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             {
                 Controller = this,
                 Id = string.Format("tdChoiceLabelP2Gen_spnChoiceLabel_{0}", rowIdxChoices),
-                ValueNode = () => ((PaymentTermOptionModelGenerated)item.Value).Description,
+                ValueNode = () => item.Value.Description,
                 ParentElement = choiceLabelColumn
             };
             // The label text is the option's Description, or null when the option is empty or the
@@ -58,9 +58,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             //Node Builder
             if (item.HasValue && ((PaymentTermOptionModelGenerated)item.Value).Description != null && ((PaymentTermOptionModelGenerated)item.Value).Description.IsEnabled)
             {
-                var nodeId = new MVCViewElementNodeIdentifier((((PaymentTermOptionModelGenerated)item.Value).Description));
+                var nodeId = new MVCViewElementNodeIdentifier((item.Value.Description));
                 nodeId.Name = String.Format("tdChoiceLabelP2Gen_spnChoiceLabel_{0}", rowIdxChoices);
-                ((PaymentTermOptionModelGenerated)item.Value).Description.NodeId = nodeId;
+                item.Value.Description.NodeId = nodeId;
             }
             //Node Builder
             return _spnChoiceLabel;
@@ -77,7 +77,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 Controller = this,
                 Id = string.Format("tdDefaultValueP2Gen_rdbDefaultValue_{0}", rowIdxChoices),
                 Name = "QuestionDefaultValue",
-                ValueNode = () => ((PaymentTermQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue,
+                ValueNode = () => base.Model.QuestionInEdition.Value.DefaultValue,
                 ParentElement = defaultValueColumn,
                 Value = GetValue<System.String>(item.Value, it => ((PaymentTermOptionModelGenerated)it).UniqueIdentifier)
             };
@@ -107,7 +107,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     Method = HttpVerbs.Get,
                     Arguments = new MVCViewArgumentCollection(new[]
                     {
-                        new MVCViewArgument(){Name = "value", Value = ((PaymentTermOptionModelGenerated)item.Value).UniqueIdentifier }
+                        new MVCViewArgument(){Name = "value", Value = item.Value.UniqueIdentifier }
                     })
                 };
                 _rdbDefaultValue.OnClick.Add(trigger);
@@ -115,9 +115,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             //Node Builder
             if (base.Model.QuestionInEdition.HasValue && ((PaymentTermQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue != null && ((PaymentTermQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue.IsEnabled)
             {
-                var nodeId = new MVCViewElementNodeIdentifier((((PaymentTermQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue));
+                var nodeId = new MVCViewElementNodeIdentifier((base.Model.QuestionInEdition.Value.DefaultValue));
                 nodeId.Name = String.Format("tdDefaultValueP2Gen_rdbDefaultValue_{0}", rowIdxChoices);
-                ((PaymentTermQuestionModelGenerated)base.Model.QuestionInEdition.Value).DefaultValue.NodeId = nodeId;
+                base.Model.QuestionInEdition.Value.DefaultValue.NodeId = nodeId;
             }
             //Node Builder
             base.GetServiceActionConfiguration(new[]{ "PaymentTermQuestionBuyer.DefaultValueChanged" }, _rdbDefaultValue);
@@ -155,7 +155,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     Method = HttpVerbs.Get,
                     Arguments = new MVCViewArgumentCollection(new[]
                     {
-                        new MVCViewArgument(){Name = "identifier", Value = ((PaymentTermOptionModelGenerated)item.Value).UniqueIdentifier },
+                        new MVCViewArgument(){Name = "identifier", Value = item.Value.UniqueIdentifier },
                         new MVCViewArgument(){Name = "value", Value = new MVCViewFormElementArgumentValue(){Element = () => _chkHideValueCheck, AddEncodeUri = true } }
                     })
                 };

@@ -87,10 +87,10 @@
                     // Only a format-style text carries placeholder values. A plain
                     // StringValueWrapper text skips this block, and no data-sentencevalues
                     // attribute is written.
-                    if (((MVCViewSpan)_lblIsItAMandatoryQuestionGen).Text is StringFormatValueWrapper)
+                    if (_lblIsItAMandatoryQuestionGen.Text is StringFormatValueWrapper)
                     {
                         var viewValues = new List<Object>();
-                        var stringFormat = ((MVCViewSpan)_lblIsItAMandatoryQuestionGen).Text as StringFormatValueWrapper;
+                        var stringFormat = _lblIsItAMandatoryQuestionGen.Text as StringFormatValueWrapper;
                         // One entry per format value, in the same order as the values, so the
                         // client can match them to the sentence's placeholders.
                         foreach (IValueWrapper<string> stringValue in stringFormat.Values)
@@ -248,10 +248,10 @@
                     };
                     // Runs only when the label text is a format wrapper. A plain
                     // StringValueWrapper text produces no data-sentencevalues attribute.
-                    if (((MVCViewSpan)_lblRequiresEvidenceGen).Text is StringFormatValueWrapper)
+                    if (_lblRequiresEvidenceGen.Text is StringFormatValueWrapper)
                     {
                         var viewValues = new List<Object>();
-                        var stringFormat = ((MVCViewSpan)_lblRequiresEvidenceGen).Text as StringFormatValueWrapper;
+                        var stringFormat = _lblRequiresEvidenceGen.Text as StringFormatValueWrapper;
                         foreach (IValueWrapper<string> stringValue in stringFormat.Values)
                         {
                             // Values are static, so the binding expression is empty, and a value

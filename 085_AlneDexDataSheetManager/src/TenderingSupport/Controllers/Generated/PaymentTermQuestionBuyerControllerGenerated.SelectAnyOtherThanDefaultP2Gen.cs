@@ -43,7 +43,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     Controller = this,
                     Id = "rdbgSelectAnyOtherThanDefaultP2Gen",
                     Name = "rdbgSelectAnyOtherThanDefaultP2Gen",
-                    ValueNode = () => ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).SelectAnyOtherThanDefault,
+                    ValueNode = () => Model.QuestionInEdition.Value.SelectAnyOtherThanDefault,
                     ParentElement = _trSelectAnyOtherThanDefaultRowTdCell2,
                     HelpText = emptyStr,
                     Title = emptyStr,
@@ -59,7 +59,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // lambda read later; both must point at the same property, or the rendered choices
                 // and the bound value drift apart. Yes and No are fixed fallbacks, and the two
                 // sentence codes select the translated true and false texts.
-                _rdbgSelectAnyOtherThanDefaultP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgSelectAnyOtherThanDefaultP2Gen, ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).SelectAnyOtherThanDefault, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenTrueText", "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenFalseText");
+                _rdbgSelectAnyOtherThanDefaultP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgSelectAnyOtherThanDefaultP2Gen, Model.QuestionInEdition.Value.SelectAnyOtherThanDefault, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenTrueText", "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgSelectAnyOtherThanDefaultP2GenFalseText");
                 
                 
                 // The node identifier is attached only when a question is in edition and the bool
@@ -67,13 +67,13 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // left out of whatever later looks elements up by NodeId.
                 if (Model.QuestionInEdition.HasValue && ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).SelectAnyOtherThanDefault != null && ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).SelectAnyOtherThanDefault.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier bdinNodeId = new MVCViewElementNodeIdentifier(((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).SelectAnyOtherThanDefault);
+                    MVCViewElementNodeIdentifier bdinNodeId = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.SelectAnyOtherThanDefault);
                     bdinNodeId.Name = "rdbgSelectAnyOtherThanDefaultP2Gen";
                     // The label and sentence code are copied onto the identifier, so the node can
                     // be named with the same text as the label shown next to the radio group.
                     bdinNodeId.Label = new StringValueWrapper("Bidders can select another option other than the default option?");
                     bdinNodeId.SentenceCode = new StringValueWrapper("BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.lblBiddersCanSelectAnotherOptionOGen");
-                    ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).SelectAnyOtherThanDefault.NodeId = bdinNodeId;
+                    Model.QuestionInEdition.Value.SelectAnyOtherThanDefault.NodeId = bdinNodeId;
                 }
             }
         }
@@ -242,22 +242,22 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     Controller = this,
                     Id = "rdbgCanAddNotesWhenReplyingP2Gen",
                     Name = "rdbgCanAddNotesWhenReplyingP2Gen",
-                    ValueNode = () => ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).CanAddNotesWhenReplying,
+                    ValueNode = () => Model.QuestionInEdition.Value.CanAddNotesWhenReplying,
                     ParentElement = _tblRenderElementTrRow4TdCell2,
                     HelpText = emptyStr,
                     Title = emptyStr,
                 };
                 // The true and false sentence codes must match this group's own keys; passing
                 // another group's keys shows the wrong translated texts.
-                _rdbgCanAddNotesWhenReplyingP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgCanAddNotesWhenReplyingP2Gen, ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).CanAddNotesWhenReplying, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenTrueText", "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenFalseText");
+                _rdbgCanAddNotesWhenReplyingP2Gen.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgCanAddNotesWhenReplyingP2Gen, Model.QuestionInEdition.Value.CanAddNotesWhenReplying, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenTrueText", "BusinessLine.TenderingSupport.PaymentTermQuestionBuyer.rdbgCanAddNotesWhenReplyingP2GenFalseText");
                 
                 // Same rule as for SelectAnyOtherThanDefault, but only Name is set here; Label and
                 // SentenceCode stay at the identifier's defaults.
                 if (Model.QuestionInEdition.HasValue && ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).CanAddNotesWhenReplying != null && ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).CanAddNotesWhenReplying.IsEnabled)
                 {
-                    MVCViewElementNodeIdentifier bdinNodeId = new MVCViewElementNodeIdentifier(((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).CanAddNotesWhenReplying);
+                    MVCViewElementNodeIdentifier bdinNodeId = new MVCViewElementNodeIdentifier(Model.QuestionInEdition.Value.CanAddNotesWhenReplying);
                     bdinNodeId.Name = "rdbgCanAddNotesWhenReplyingP2Gen";
-                    ((PaymentTermQuestionModelGenerated)Model.QuestionInEdition.Value).CanAddNotesWhenReplying.NodeId = bdinNodeId;
+                    Model.QuestionInEdition.Value.CanAddNotesWhenReplying.NodeId = bdinNodeId;
                 }
             }
         }

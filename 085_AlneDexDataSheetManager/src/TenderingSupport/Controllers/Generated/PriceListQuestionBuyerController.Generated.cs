@@ -231,7 +231,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			IValueWrapper<string> placeholderValue = null;
 			// A perspective value outside the three listed cases falls through the switch and also
 			// returns null.
-			switch((PriceListQuestionBuyerPerspectiveEnum)Model.CurrentPerspective)
+			switch(Model.CurrentPerspective)
 			{
 		
 				case PriceListQuestionBuyerPerspectiveEnum.Default:
@@ -267,7 +267,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 		{
 			// Every perspective returns null unless an override supplies help text for the key.
 			IValueWrapper<string> placeholderValue = null;
-			switch((PriceListQuestionBuyerPerspectiveEnum)Model.CurrentPerspective)
+			switch(Model.CurrentPerspective)
 			{
 		
 				case PriceListQuestionBuyerPerspectiveEnum.Default:
@@ -303,7 +303,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 		{
 			// Every perspective returns null unless an override supplies a tooltip for the key.
 			IValueWrapper<string> placeholderValue = null;
-			switch((PriceListQuestionBuyerPerspectiveEnum)Model.CurrentPerspective)
+			switch(Model.CurrentPerspective)
 			{
 		
 				case PriceListQuestionBuyerPerspectiveEnum.Default:

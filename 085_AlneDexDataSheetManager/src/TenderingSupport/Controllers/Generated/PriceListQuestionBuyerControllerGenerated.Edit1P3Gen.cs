@@ -70,7 +70,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // item.Value must already be a PriceListRequirementModelGenerated when the method is
             // called.
             _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsList.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<PriceListRequirementOptionModelValueNode, PriceListRequirementOptionModel>(
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList,   
+                    item.Value.OptionsList,   
                     optionsListElementCreator
                     );
 
@@ -78,11 +78,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             // the list is enabled. Otherwise the list node keeps whatever NodeId it had.
             if (item.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList, null) && ((NodeBase<PriceListRequirementOptionModelValueNode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList).IsEnabled)
             {
-                var __identifier__ = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList);
+                var __identifier__ = new MVCViewElementNodeIdentifier(item.Value.OptionsList);
                 // This name must match the repeater Id set above, because the identifier ties the
                 // model node to that rendered element.
                 __identifier__.Name = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellRestriction_divOptionsList_rptOptionsList", rowIdxOptionalRequirements);
-                ((NodeBase<PriceListRequirementOptionModelValueNode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)item.Value).OptionsList).NodeId = __identifier__;
+                ((NodeBase<PriceListRequirementOptionModelValueNode>)item.Value.OptionsList).NodeId = __identifier__;
             }
 
             return _tblOptionalRequirementsRptOptionalRequirementsRpteOptionalRequirementsTrRow1TdCellRestrictionDivOptionsListRptOptionsList;
@@ -120,7 +120,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // exists and is enabled. The name repeats the span Id exactly.
                 if (optionsListItem.HasValue && !object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText, null) && ((NodeBase<INode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText).IsEnabled)
                 {
-                    var __identifier__ = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText);
+                    var __identifier__ = new MVCViewElementNodeIdentifier(optionsListItem.Value.OptionValueText);
                     __identifier__.Name = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}_tdCellRestriction_divOptionsList_rptOptionsList_rpteitem_spnOption_{1}", rowIdxOptionalRequirements, rowIdxOptionsList);
                     ((NodeBase<INode>)((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementOptionModelGenerated)optionsListItem.Value).OptionValueText).NodeId = __identifier__;
                 }
@@ -186,7 +186,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             { 
                 Controller = this, 
                 Id =  string.Format("lnkEdit1P3Gen_{0}", rowIdxOptionalRequirements),
-                IsVisible =  new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return (((Fenlalio.CommonLibrary.MvcLib.Models.IMVCEntityModel) item.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated).SystemRequirement).Value == null ? (bool?) null : !((Fenlalio.CommonLibrary.MvcLib.Models.IMVCEntityModel) item.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated).SystemRequirement.Value; }),
+                IsVisible =  new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => { return (((Fenlalio.CommonLibrary.MvcLib.Models.IMVCEntityModel) item.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated).SystemRequirement).Value == null ? null : !((Fenlalio.CommonLibrary.MvcLib.Models.IMVCEntityModel) item.Value as AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated).SystemRequirement.Value; }),
                 ParentElement = parent, 
                 HelpText =  _Edit1P3GenLabelText,
                 Title =  _Edit1P3GenLabelText,
@@ -220,7 +220,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                  // The modal receives the requirement's Id as "itemId". Reading Value.Id does not
                  // check HasValue first, so the item node must carry a model by the time this
                  // runs.
-                 __control__.AreaName = AREA_NAME ;__control__.ControllerName = "PriceListRequirementEditSupport";__control__.ActionName = "Update";__control__.Arguments =  new  Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new[]  {new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "itemId", Value = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListRequirementModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)item).Value.Id},});
+                 __control__.AreaName = AREA_NAME ;__control__.ControllerName = "PriceListRequirementEditSupport";__control__.ActionName = "Update";__control__.Arguments =  new  Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new[]  {new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "itemId", Value = item.Value.Id},});
                 __click0__.Add(__control__);
                 return _Edit1P3Gen;
             }

@@ -32,7 +32,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper mvcHelpStringWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper();
             mvcHelpStringWrapper.FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Minimum Value: {0}");
             mvcHelpStringWrapper.Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {
-                        ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RestrictionMinValue});
+                        item.Value.RestrictionMinValue});
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("BusinessLine.TenderingSupport.PriceListQuestionBuyer.spnMinimumValue0Gen@");
             result.Controller = this;
             // The row index is appended so that each mandatory requirement row gets its own
@@ -53,7 +53,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             result.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper() {
                         FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Minimum Value: {0}"),
                         Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {
-                                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RestrictionMinValue}) };
+                                    item.Value.RestrictionMinValue}) };
             // This check only passes while Text stays the format wrapper assigned above; if Text
             // is replaced with another wrapper type, the data-sentencevalues attribute is no
             // longer written.
@@ -83,7 +83,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper mvcHelpStringWrapper = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper();
             mvcHelpStringWrapper.FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Maximum Value: {0}");
             mvcHelpStringWrapper.Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {
-                        ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RestrictionMaxValue});
+                        item.Value.RestrictionMaxValue});
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("BusinessLine.TenderingSupport.PriceListQuestionBuyer.spnMaximumValue0Gen@");
             result.Controller = this;
             // The row index is appended so that each row's maximum label has its own id, for
@@ -104,7 +104,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             result.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper() {
                         FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Maximum Value: {0}"),
                         Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {
-                                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RestrictionMaxValue}) };
+                                    item.Value.RestrictionMaxValue}) };
             // This check only passes while Text stays the format wrapper assigned above; a
             // different Text type leaves out the sentence attribute.
             if ((result.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))

@@ -86,7 +86,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				// Only a present question whose CountToTotal node is non-null and enabled gets a
 				// node identifier; a disabled or missing node keeps whatever NodeId it already
 				// had, so the radio group stays unbound to a node identity.
-				if ((((ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel, INode>)(Model.QuestionInEdition)).HasValue)
+				if ((Model.QuestionInEdition.HasValue)
 					&& (null !=
 						(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(Model.QuestionInEdition)).Value.CountToTotal))
 					&& (((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListQuestionModelGenerated) ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)Model.QuestionInEdition).Value).CountToTotal)).IsEnabled))
@@ -95,7 +95,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 		// the label sentence code, so the node is tied to the same name and caption the radio
 		// group and its label use.
 		var nodeIdentifier = 
-						new MVCViewElementNodeIdentifier((((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.PriceListQuestionModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(Model.QuestionInEdition)).Value.CountToTotal))
+						new MVCViewElementNodeIdentifier((Model.QuestionInEdition.Value.CountToTotal))
 						{
 			Name = @"rdbgCountToTotal",
 			Label =

@@ -51,7 +51,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 Controller = this,
                 Id = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}" +
                         "_tdCellDesc_spnDesc", rowIdxOptionalRequirements),
-                ValueNode = () => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).Description,
+                ValueNode = () => item.Value.Description,
                 ParentElement = parent
             };
             // Text is set only when the row has a value and its Description has a value; otherwise
@@ -81,10 +81,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if ((((item.HasValue && (((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).Description != null)) && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).Description.IsEnabled) 
                         == true))
             {
-                MVCViewElementNodeIdentifier nodeIdentifier_1 = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).Description);
+                MVCViewElementNodeIdentifier nodeIdentifier_1 = new MVCViewElementNodeIdentifier(item.Value.Description);
                 nodeIdentifier_1.Name = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequir" +
                         "ements_trRow1_{0}_tdCellDesc_spnDesc", rowIdxOptionalRequirements);
-                ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).Description.NodeId = nodeIdentifier_1;
+                item.Value.Description.NodeId = nodeIdentifier_1;
             }
             return MVCViewSpan_4;
         }
@@ -116,12 +116,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             base.IncludedScreenCodes.AddIfNew("Marketplace.TenderingSupport.PriceListRequirementType");
             // The label resource key is built from RequirementType.Value when the item has a
             // value; a RequirementType without a value gives an empty suffix.
-            MVCViewSpan MVCViewSpan_7 = new MVCViewSpan(item.HasValue ? "Marketplace.TenderingSupport.PriceListRequirementType." + ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType.Value.ToString() : null)
+            MVCViewSpan MVCViewSpan_7 = new MVCViewSpan(item.HasValue ? "Marketplace.TenderingSupport.PriceListRequirementType." + item.Value.RequirementType.Value.ToString() : null)
             {
                 Controller = this,
                 Id = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequirements_trRow1_{0}" +
                         "_tdCellType_spnType", rowIdxOptionalRequirements),
-                ValueNode = () => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType,
+                ValueNode = () => item.Value.RequirementType,
                 ParentElement = parent
             };
             // This follows the same rule as the description span: Text is null unless both the row
@@ -146,10 +146,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             if ((((item.HasValue && (((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType != null)) && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType.IsEnabled) 
                         == true))
             {
-                MVCViewElementNodeIdentifier nodeIdentifier_2 = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType);
+                MVCViewElementNodeIdentifier nodeIdentifier_2 = new MVCViewElementNodeIdentifier(item.Value.RequirementType);
                 nodeIdentifier_2.Name = string.Format("tblOptionalRequirements_rptOptionalRequirements_rpteOptionalRequir" +
                         "ements_trRow1_{0}_tdCellType_spnType", rowIdxOptionalRequirements);
-                ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)(item.Value)).RequirementType.NodeId = nodeIdentifier_2;
+                item.Value.RequirementType.NodeId = nodeIdentifier_2;
             }
             return MVCViewSpan_7;
         }

@@ -70,7 +70,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
 
                 // Input is limited to two fractional digits and shown with thousand separators.
                 // For example, 1234.5 is entered with up to two decimals and grouped as thousands.
-                _nbxRestrictionMaxValue.DecimalDigits = new ShortValueWrapper((short)2);
+                _nbxRestrictionMaxValue.DecimalDigits = new ShortValueWrapper(2);
 
                 _nbxRestrictionMaxValue.UseThousandSeparator = new BooleanValueWrapper(true);
 

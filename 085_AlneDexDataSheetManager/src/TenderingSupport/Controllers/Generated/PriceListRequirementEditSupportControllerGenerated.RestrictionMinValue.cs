@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 tmpObject.Name = "nbxRestrictionMinValue";
                 // ValueNode is a delegate, so the model value is read each time it is evaluated,
                 // while Value below takes a single snapshot when the box is built.
-                tmpObject.ValueNode = delegate() { return ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue; };
+                tmpObject.ValueNode = delegate() { return this.Model.RequirementInEdition.Value.RestrictionMinValue; };
                 // Cell 2 of the minimum row must be assigned before this box is built, or the box
                 // is left with a null parent.
                 tmpObject.ParentElement = this._trRowRestrictionMinValueTdCell2;
@@ -40,27 +40,27 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // with it.
                 this._nbxRestrictionMinValue.AssociatedLabel = this._lblMinimumValueGen;
                 this._nbxRestrictionMinValue.MaskType = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NumberDataMask.CurrencyValue;
-                this._nbxRestrictionMinValue.Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue;
+                this._nbxRestrictionMinValue.Value = this.Model.RequirementInEdition.Value.RestrictionMinValue;
                 // The MinValue and MaxValue limits are copied only when the restriction and its
                 // bound are present and set; otherwise the numeric box keeps its own default
                 // limits.
-                if ((((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue != null))
+                if ((this.Model.RequirementInEdition.Value.RestrictionMinValue != null))
                 {
-                    if ((((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.MinValue != null))
+                    if ((this.Model.RequirementInEdition.Value.RestrictionMinValue.MinValue != null))
                     {
-                        if (((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.MinValue.HasValue)
+                        if (this.Model.RequirementInEdition.Value.RestrictionMinValue.MinValue.HasValue)
                         {
-                            this._nbxRestrictionMinValue.MinValue = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.MinValue;
+                            this._nbxRestrictionMinValue.MinValue = this.Model.RequirementInEdition.Value.RestrictionMinValue.MinValue;
                         }
                     }
                 }
-                if ((((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue != null))
+                if ((this.Model.RequirementInEdition.Value.RestrictionMinValue != null))
                 {
-                    if ((((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.MaxValue != null))
+                    if ((this.Model.RequirementInEdition.Value.RestrictionMinValue.MaxValue != null))
                     {
-                        if (((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.MaxValue.HasValue)
+                        if (this.Model.RequirementInEdition.Value.RestrictionMinValue.MaxValue.HasValue)
                         {
-                            this._nbxRestrictionMinValue.MaxValue = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.MaxValue;
+                            this._nbxRestrictionMinValue.MaxValue = this.Model.RequirementInEdition.Value.RestrictionMinValue.MaxValue;
                         }
                     }
                 }
@@ -72,18 +72,18 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // minimum restriction is enabled, so a disabled restriction carries no identifier.
                 if (this.Model.RequirementInEdition.HasValue)
                 {
-                    if ((((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue != null))
+                    if ((this.Model.RequirementInEdition.Value.RestrictionMinValue != null))
                     {
-                        if (((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.IsEnabled)
+                        if (this.Model.RequirementInEdition.Value.RestrictionMinValue.IsEnabled)
                         {
                             Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier restrictionMinValueIdentifier;
-                            restrictionMinValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue);
+                            restrictionMinValueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.RequirementInEdition.Value.RestrictionMinValue);
                             restrictionMinValueIdentifier.Name = "nbxRestrictionMinValue";
                             restrictionMinValueIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Minimum Value");
                             // The sentence code matches the minimum label's resource key, so the
                             // identifier resolves to the same localized text as the visible label.
                             restrictionMinValueIdentifier.SentenceCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("BusinessLine.TenderingSupport.PriceListRequirementEdit.lblMinimumValueGen");
-                            ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionMinValue.NodeId = restrictionMinValueIdentifier;
+                            this.Model.RequirementInEdition.Value.RestrictionMinValue.NodeId = restrictionMinValueIdentifier;
                         }
                     }
                 }
@@ -122,11 +122,11 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     // The row shows only when HasRestrictions is true and RestrictionType is
                     // RestrictPriceRange or RestrictMaximumPrice; a null HasRestrictions or
                     // RestrictionType hides it.
-                    if ((((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).HasRestrictions.HasValue))
+                    if ((this.Model.RequirementInEdition.Value.HasRestrictions.HasValue))
                     {
-                        if (object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).HasRestrictions.Value, true))
+                        if (object.Equals(this.Model.RequirementInEdition.Value.HasRestrictions.Value, true))
                         {
-                            if ((((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionType.HasValue))
+                            if ((this.Model.RequirementInEdition.Value.RestrictionType.HasValue))
                             {
                                 if ((object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionType.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.PriceListRequirementRestrictionTypeDataContract.RestrictPriceRange) || object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.PriceListRequirementModelGenerated)this.Model.RequirementInEdition.Value).RestrictionType.Value, AlneDex.Services.Marketplace.Contracts.TenderingSupport.PriceListRequirementRestrictionTypeDataContract.RestrictMaximumPrice)))
                                 {

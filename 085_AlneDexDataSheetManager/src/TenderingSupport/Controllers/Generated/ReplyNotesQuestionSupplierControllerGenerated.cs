@@ -341,7 +341,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated{
 					Value=Model.QuestionInEdition.Value.Answer,
 					MaxLength=4000,
 					AllowHtmlContent=true,
-					Rows=new ShortValueWrapper((short)4)
+					Rows=new ShortValueWrapper(4)
 				};
 				// SaveToViewModel.Value.Value is read without a HasValue check;
 				// SetModelDefaultValues runs before elements are built and replaces an unset flag
@@ -541,7 +541,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated{
 				// An explicit perspective stored on the controller takes priority; otherwise the
 				// perspective matches the action. The order below matters: bound arguments are
 				// applied before the defaults, so a missing saveToViewModel ends up as false.
-				Model = new ReplyNotesQuestionSupplierModel(ReplyNotesQuestionSupplierInitActionEnum.Create,_currentPerspective.HasValue?(ReplyNotesQuestionSupplierPerspectiveEnum)_currentPerspective.Value:ReplyNotesQuestionSupplierPerspectiveEnum.Create);
+				Model = new ReplyNotesQuestionSupplierModel(ReplyNotesQuestionSupplierInitActionEnum.Create,_currentPerspective.HasValue?_currentPerspective.Value:ReplyNotesQuestionSupplierPerspectiveEnum.Create);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessCreateBoundArguments();
@@ -629,7 +629,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated{
 			if( ModelStorageEnabled )
 			{
 				BeforeModelInstanciation();
-				Model = new ReplyNotesQuestionSupplierModel(ReplyNotesQuestionSupplierInitActionEnum.Update,_currentPerspective.HasValue?(ReplyNotesQuestionSupplierPerspectiveEnum)_currentPerspective.Value:ReplyNotesQuestionSupplierPerspectiveEnum.Update);
+				Model = new ReplyNotesQuestionSupplierModel(ReplyNotesQuestionSupplierInitActionEnum.Update,_currentPerspective.HasValue?_currentPerspective.Value:ReplyNotesQuestionSupplierPerspectiveEnum.Update);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessUpdateBoundArguments();
@@ -710,7 +710,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated{
 			if( ModelStorageEnabled )
 			{
 				BeforeModelInstanciation();
-				Model = new ReplyNotesQuestionSupplierModel(ReplyNotesQuestionSupplierInitActionEnum.View,_currentPerspective.HasValue?(ReplyNotesQuestionSupplierPerspectiveEnum)_currentPerspective.Value:ReplyNotesQuestionSupplierPerspectiveEnum.View);
+				Model = new ReplyNotesQuestionSupplierModel(ReplyNotesQuestionSupplierInitActionEnum.View,_currentPerspective.HasValue?_currentPerspective.Value:ReplyNotesQuestionSupplierPerspectiveEnum.View);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessViewBoundArguments();

@@ -54,7 +54,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                             FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0}@{1}"),
                             #pragma warning restore
                             Values = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>>(
-                                        new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] { this.Model.SingleAddressQuestionInEdition.Value.Id, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountryCodeAnswerBusinessItemId })
+                                        new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] { this.Model.SingleAddressQuestionInEdition.Value.Id, this.Model.SingleAddressQuestionInEdition.Value.AddressCountryCodeAnswerBusinessItemId })
                         }
                     });
                 }
@@ -65,9 +65,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 {
                     // The answer node is tagged with the element name, so later lookups by node
                     // can find this text box.
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nid386 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountryCodeAnswer);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nid386 = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SingleAddressQuestionInEdition.Value.AddressCountryCodeAnswer);
                     nid386.Name = "txtCountryCodeAnswerField";
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountryCodeAnswer.NodeId = nid386;
+                    this.Model.SingleAddressQuestionInEdition.Value.AddressCountryCodeAnswer.NodeId = nid386;
                 }
                 // Views read the element from ViewData under this key, so the key must match the
                 // Id and Name above.

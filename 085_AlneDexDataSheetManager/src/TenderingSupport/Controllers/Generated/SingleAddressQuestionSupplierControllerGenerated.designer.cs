@@ -23,7 +23,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 textBox.Id = "txtCountrySubentityAnswerField";
                 textBox.Name = "txtCountrySubentityAnswerField";
                 textBox.ValueNode = delegate() {
-                    return ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountrySubentityAnswer;};
+                    return this.Model.SingleAddressQuestionInEdition.Value.AddressCountrySubentityAnswer;};
                 textBox.IsEnabled = ((!object.Equals(this.Model.CurrentPerspective, AlneDex.DataSheetManager.TenderingSupport.Models.SingleAddressQuestionSupplierPerspectiveEnum.View) 
                             || (((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).IsEditable.HasValue 
                             && object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).IsEditable.Value, true))) 
@@ -33,7 +33,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 textBox.HelpText = emptyText;
                 textBox.Title = emptyText;
                 textBox.DataFormat = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewDataFormatEnum.Text;
-                textBox.Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountrySubentityAnswer;
+                textBox.Value = this.Model.SingleAddressQuestionInEdition.Value.AddressCountrySubentityAnswer;
                 textBox.MaxLength = 6;
                 this._txtCountrySubentityAnswerField = textBox;
                 if (this.Model.SaveToViewModel.Value.Value)
@@ -52,9 +52,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                             && (!object.ReferenceEquals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountrySubentityAnswer, null) 
                             && ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountrySubentityAnswer.IsEnabled)))
                 {
-                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountrySubentityAnswer);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SingleAddressQuestionInEdition.Value.AddressCountrySubentityAnswer);
                     nodeIdentifier.Name = "txtCountrySubentityAnswerField";
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleAddressQuestionModelGenerated)(this.Model.SingleAddressQuestionInEdition.Value)).AddressCountrySubentityAnswer.NodeId = nodeIdentifier;
+                    this.Model.SingleAddressQuestionInEdition.Value.AddressCountrySubentityAnswer.NodeId = nodeIdentifier;
                 }
                 
                 ViewData["txtCountrySubentityAnswerField"] = this._txtCountrySubentityAnswerField;

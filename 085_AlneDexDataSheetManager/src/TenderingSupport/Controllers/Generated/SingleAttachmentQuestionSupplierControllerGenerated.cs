@@ -1912,7 +1912,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 
                 // When no perspective was set, the perspective defaults to the one matching the
                 // init action, here Create.
-                Model = new SingleAttachmentQuestionSupplierModel(SingleAttachmentQuestionSupplierInitActionEnum.Create, _currentPerspective.HasValue ? (SingleAttachmentQuestionSupplierPerspectiveEnum) _currentPerspective.Value : SingleAttachmentQuestionSupplierPerspectiveEnum.Create);
+                Model = new SingleAttachmentQuestionSupplierModel(SingleAttachmentQuestionSupplierInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : SingleAttachmentQuestionSupplierPerspectiveEnum.Create);
 				
                 AfterModelInstanciation();
 
@@ -2025,7 +2025,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 BeforeModelInstanciation();
 
                 // When no perspective was set, the perspective defaults to Update.
-                Model = new SingleAttachmentQuestionSupplierModel(SingleAttachmentQuestionSupplierInitActionEnum.Update, _currentPerspective.HasValue ? (SingleAttachmentQuestionSupplierPerspectiveEnum) _currentPerspective.Value : SingleAttachmentQuestionSupplierPerspectiveEnum.Update);
+                Model = new SingleAttachmentQuestionSupplierModel(SingleAttachmentQuestionSupplierInitActionEnum.Update, _currentPerspective.HasValue ? _currentPerspective.Value : SingleAttachmentQuestionSupplierPerspectiveEnum.Update);
 				
                 AfterModelInstanciation();
 
@@ -2131,7 +2131,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 BeforeModelInstanciation();
 
                 // When no perspective was set, the perspective defaults to View.
-                Model = new SingleAttachmentQuestionSupplierModel(SingleAttachmentQuestionSupplierInitActionEnum.View, _currentPerspective.HasValue ? (SingleAttachmentQuestionSupplierPerspectiveEnum) _currentPerspective.Value : SingleAttachmentQuestionSupplierPerspectiveEnum.View);
+                Model = new SingleAttachmentQuestionSupplierModel(SingleAttachmentQuestionSupplierInitActionEnum.View, _currentPerspective.HasValue ? _currentPerspective.Value : SingleAttachmentQuestionSupplierPerspectiveEnum.View);
 				
                 AfterModelInstanciation();
 

@@ -373,7 +373,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 // The close button appears only in popup mode or when this controller acts as a
                 // support controller. DisplayViewAsPopup is cast and read with .Value, so it must
                 // hold a value whenever visibility is evaluated.
-                _frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBarBtnClosePopUp.IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => (((ValueWrapper<Nullable<Boolean>>)(this.Model.DisplayViewAsPopup)).Value.Value || this.IsSupportController));
+                _frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBarBtnClosePopUp.IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => (this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController));
                 _frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBarBtnClosePopUp.ParentElement = _frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBar;
                 _frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBarBtnClosePopUp.HelpText = valueWrapper;
                 _frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBarBtnClosePopUp.Title = valueWrapper;
@@ -916,7 +916,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated {
                 _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.Id = "frmMainForm_tblContainer_trRow3_tdCell1_tbToolBarPlaceHolder_btnClosePopUp";
                 // Uses the same visibility rule as the top toolbar's close button: shown in popup
                 // mode or when acting as a support controller.
-                _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => (((ValueWrapper<Nullable<Boolean>>)(this.Model.DisplayViewAsPopup)).Value.Value || this.IsSupportController));
+                _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => (this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController));
                 _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.ParentElement = _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolder;
                 _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.HelpText = valueWrapper;
                 _frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.Text = valueWrapper;

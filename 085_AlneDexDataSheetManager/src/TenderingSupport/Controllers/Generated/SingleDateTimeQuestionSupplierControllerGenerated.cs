@@ -1015,7 +1015,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 _fdsQuestionInnerContainerGlobalTblQuestionTitleTrRow1TdCell1LblQuestionLabel.ParentElement = _fdsQuestionInnerContainerGlobalTblQuestionTitleTrRow1TdCell1;
                 // The label text is null when there is no question or the question has no content.
                 // ValueNode still points at the content for binding.
-                _fdsQuestionInnerContainerGlobalTblQuestionTitleTrRow1TdCell1LblQuestionLabel.Text = (this.Model.SingleDateTimeQuestionInEdition.HasValue && this.Model.SingleDateTimeQuestionInEdition.Value.Content.HasValue) ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).Content : null;
+                _fdsQuestionInnerContainerGlobalTblQuestionTitleTrRow1TdCell1LblQuestionLabel.Text = (this.Model.SingleDateTimeQuestionInEdition.HasValue && this.Model.SingleDateTimeQuestionInEdition.Value.Content.HasValue) ? this.Model.SingleDateTimeQuestionInEdition.Value.Content : null;
                 if(_fdsQuestionInnerContainerGlobalTblQuestionTitleTrRow1TdCell1LblQuestionLabel.Text is StringFormatValueWrapper)
                 {
                     var sentenceValues = new List<object>();
@@ -1037,9 +1037,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // The content node is tied to this label's id only when it exists and is enabled.
                 if (this.Model.SingleDateTimeQuestionInEdition.HasValue && this.Model.SingleDateTimeQuestionInEdition.Value.Content != null && this.Model.SingleDateTimeQuestionInEdition.Value.Content.IsEnabled)
                 {
-                    var nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).Content);
+                    var nodeId = new MVCViewElementNodeIdentifier(this.Model.SingleDateTimeQuestionInEdition.Value.Content);
                     nodeId.Name = "fdsQuestionInnerContainerGlobal_tblQuestionTitle_trRow1_tdCell1_lblQuestionLabel";
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).Content.NodeId = nodeId;
+                    this.Model.SingleDateTimeQuestionInEdition.Value.Content.NodeId = nodeId;
                 }
             }
         }
@@ -1131,7 +1131,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 _dtmbDateTimeAnswer.AvoidValueBinding = BooleanValueWrapper.TRUE;
                 _dtmbDateTimeAnswer.HelpText = helpTextValueWrapper;
                 _dtmbDateTimeAnswer.Title = helpTextValueWrapper;
-                _dtmbDateTimeAnswer.Value = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).DateTimeAnswer;
+                _dtmbDateTimeAnswer.Value = this.Model.SingleDateTimeQuestionInEdition.Value.DateTimeAnswer;
                 // Working-hours validation is resolved against the model path of the answer, not
                 // against the element id.
                 _dtmbDateTimeAnswer.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbDateTimeAnswer, "Model_SingleDateTimeQuestionInEdition_DateTimeAnswer"));
@@ -1160,9 +1160,9 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 // "dtmbDateTimeAnswer".
                 if (this.Model.SingleDateTimeQuestionInEdition.HasValue && this.Model.SingleDateTimeQuestionInEdition.Value.DateTimeAnswer != null && this.Model.SingleDateTimeQuestionInEdition.Value.DateTimeAnswer.IsEnabled)
                 {
-                    var nodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).DateTimeAnswer);
+                    var nodeId = new MVCViewElementNodeIdentifier(this.Model.SingleDateTimeQuestionInEdition.Value.DateTimeAnswer);
                     nodeId.Name = "dtmbDateTimeAnswer_txt";
-                    ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).DateTimeAnswer.NodeId = nodeId;
+                    this.Model.SingleDateTimeQuestionInEdition.Value.DateTimeAnswer.NodeId = nodeId;
                 }
                 // The box is exposed in ViewData under its id so the view can reach it directly.
                 ViewData["dtmbDateTimeAnswer"] = _dtmbDateTimeAnswer;
@@ -1658,7 +1658,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 using (NodeValidationContext context = new NodeValidationContext())
                 {
                     
-                    context.AddNode(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).DateTimeAnswer);
+                    context.AddNode(this.Model.SingleDateTimeQuestionInEdition.Value.DateTimeAnswer);
                     this.AddValidationNodesForSave();
                     // Model-level validation runs first, and per-node validation runs only when it
                     // passes. A failing node counts as an error only if it reports messages.
@@ -1776,7 +1776,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                 using (NodeValidationContext context = new NodeValidationContext())
                 {
                     
-                    context.AddNode(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.SingleDateTimeQuestionModelGenerated)this.Model.SingleDateTimeQuestionInEdition.Value).DateTimeAnswer);
+                    context.AddNode(this.Model.SingleDateTimeQuestionInEdition.Value.DateTimeAnswer);
                     this.AddValidationNodesForFinishTask();
                     bool _modelHasErrors = !this.Model.Validate();
                     if (!_modelHasErrors)

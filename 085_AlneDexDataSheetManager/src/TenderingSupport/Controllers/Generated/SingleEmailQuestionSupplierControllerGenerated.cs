@@ -1430,7 +1430,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                         	// Credit key is ScreenCode plus ".SingleEmailQuestionSupplier.Save",
                         	// which gives
                         	// "BusinessLine.TenderingSupport.SingleEmailQuestionSupplier.SingleEmailQuestionSupplier.Save".
-                        	CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".SingleEmailQuestionSupplier.Save", "SingleEmailQuestionSupplier", "BusinessLine");
+                        	CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".SingleEmailQuestionSupplier.Save", "SingleEmailQuestionSupplier", "BusinessLine");
                     	}
                     }
                     else
@@ -1539,7 +1539,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     	ExecuteAfterActionMetaAction("FinishTask");
                     	if(IsActionSuccesful())
                     	{
-                        	CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".SingleEmailQuestionSupplier.FinishTask", "SingleEmailQuestionSupplier", "BusinessLine");
+                        	CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".SingleEmailQuestionSupplier.FinishTask", "SingleEmailQuestionSupplier", "BusinessLine");
                     	}
                     }
                     else
@@ -1648,7 +1648,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     ExecuteAfterActionMetaAction("Create");
                     if(IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".SingleEmailQuestionSupplier.Create", "SingleEmailQuestionSupplier", "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".SingleEmailQuestionSupplier.Create", "SingleEmailQuestionSupplier", "BusinessLine");
                     }
                 }
                 else
@@ -1688,10 +1688,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             
             if(!AvoidInitializingElements)
             {
-                ((MVCControllerBase)this).InitializeElements();
+                this.InitializeElements();
                 InitializeViewActions();
             }
-            return View(((MVCControllerBase)this).ViewName, Model);
+            return View(this.ViewName, Model);
         }
 
 
@@ -1755,7 +1755,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     ExecuteAfterActionMetaAction("Update");
                     if(IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".SingleEmailQuestionSupplier.Update", "SingleEmailQuestionSupplier", "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".SingleEmailQuestionSupplier.Update", "SingleEmailQuestionSupplier", "BusinessLine");
                     }
                 }
                 else
@@ -1791,10 +1791,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             
             if(!AvoidInitializingElements)
             {
-                ((MVCControllerBase)this).InitializeElements();
+                this.InitializeElements();
                 InitializeViewActions();
             }
-            return View(((MVCControllerBase)this).ViewName, Model);
+            return View(this.ViewName, Model);
         }
 
 
@@ -1856,7 +1856,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     ExecuteAfterActionMetaAction("View");
                     if(IsActionSuccesful())
                     {
-                        CreditManagementHelper.CreditViewAction(this, ((MVCControllerBase)this).ScreenCode + ".SingleEmailQuestionSupplier.View", "SingleEmailQuestionSupplier", "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".SingleEmailQuestionSupplier.View", "SingleEmailQuestionSupplier", "BusinessLine");
                     }
                 }
                 else
@@ -1892,10 +1892,10 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             
             if(!AvoidInitializingElements)
             {
-                ((MVCControllerBase)this).InitializeElements();
+                this.InitializeElements();
                 InitializeViewActions();
             }
-            return View(((MVCControllerBase)this).ViewName, Model);
+            return View(this.ViewName, Model);
         }
 
 

@@ -496,7 +496,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                     DataFormat = MVCViewDataFormatEnum.NormalText,
                     Value = Model.SingleLogicalQuestionInEdition.Value.Content,
                     MaxLength = 400,
-                    Rows = new ShortValueWrapper((short)3)
+                    Rows = new ShortValueWrapper(3)
                 };
                 // A node identifier is attached only when the model node exists and is enabled.
                 // The name given must equal the element's Name so posted data and validation map

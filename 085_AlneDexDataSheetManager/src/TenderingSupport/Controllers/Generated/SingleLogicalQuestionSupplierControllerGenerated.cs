@@ -426,7 +426,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					{
 						sentenceValues.Add(new {
 							sentenceCode = String.Empty,
-							value = ((IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : String.Empty
+							value = valueWrapper.HasValue ? valueWrapper.Value : String.Empty
 						});
 					}
 					_btnFinishTask.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -473,7 +473,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					{
 						sentenceValues.Add(new {
 							sentenceCode = String.Empty,
-							value = ((IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : String.Empty
+							value = valueWrapper.HasValue ? valueWrapper.Value : String.Empty
 						});
 					}
 					_frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBarBtnClosePopUp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -521,7 +521,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					{
 						sentenceValues.Add(new {
 							sentenceCode = String.Empty,
-							value = ((IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : String.Empty
+							value = valueWrapper.HasValue ? valueWrapper.Value : String.Empty
 						});
 					}
 					_frmMainFormTblContainerTrRow1TdCell1TblSubMenuTrRow1TdCell1TbToolBarLnkBack.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -811,7 +811,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					{
 						sentenceValues.Add(new {
 							sentenceCode = String.Empty,
-							value = ((IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : String.Empty
+							value = valueWrapper.HasValue ? valueWrapper.Value : String.Empty
 						});
 					}
 					_fdsQuestionP2GenTblQuestionTitleTrRow1TdCell1LblQuestionLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -904,7 +904,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					Id = "rdbgSingleLogicalQuestionAnswer",
 					Name = "rdbgSingleLogicalQuestionAnswer",
 					ValueNode = () => Model.SingleLogicalQuestionInEdition.Value.Answer,
-					IsEnabled = Model.CurrentPerspective != AlneDex.DataSheetManager.TenderingSupport.Models.SingleLogicalQuestionSupplierPerspectiveEnum.View || Model.SingleLogicalQuestionInEdition.Value.IsEditable.HasValue && Model.SingleLogicalQuestionInEdition.Value.IsEditable.Value == ((bool)true)?Model.SingleLogicalQuestionInEdition.IsEnabled :false,
+					IsEnabled = Model.CurrentPerspective != AlneDex.DataSheetManager.TenderingSupport.Models.SingleLogicalQuestionSupplierPerspectiveEnum.View || Model.SingleLogicalQuestionInEdition.Value.IsEditable.HasValue && Model.SingleLogicalQuestionInEdition.Value.IsEditable.Value == true?Model.SingleLogicalQuestionInEdition.IsEnabled :false,
 					AvoidValueBinding = BooleanValueWrapper.TRUE,
 					HelpText = answerWrapper,
 					Title = answerWrapper
@@ -1175,7 +1175,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					{
 						sentenceValues.Add(new {
 							sentenceCode = String.Empty,
-							value = ((IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : String.Empty
+							value = valueWrapper.HasValue ? valueWrapper.Value : String.Empty
 						});
 					}
 					_frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnFinishTask.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -1221,7 +1221,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					{
 						sentenceValues.Add(new {
 							sentenceCode = String.Empty,
-							value = ((IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : String.Empty
+							value = valueWrapper.HasValue ? valueWrapper.Value : String.Empty
 						});
 					}
 					_frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderBtnClosePopUp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -1266,7 +1266,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 					{
 						sentenceValues.Add(new {
 							sentenceCode = String.Empty,
-							value = ((IValueWrapper)valueWrapper).HasValue ? valueWrapper.Value : String.Empty
+							value = valueWrapper.HasValue ? valueWrapper.Value : String.Empty
 						});
 					}
 					_frmMainFormTblContainerTrRow3TdCell1TbToolBarPlaceHolderLnkBack.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);

@@ -291,12 +291,12 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
                _tblRenderElementTrRow2TdCell1TblQuestionTitleTrRow1TdCell1LblQuestionName = new MVCViewLabel() { Controller = this, Id = "tblRenderElement_trRow2_tdCell1_tblQuestionTitle_trRow1_tdCell1_lblQuestionName", ValueNode = () => Model.SinglePriceQuestionInEdition.Value.Content, ParentElement = _tblRenderElementTrRow2TdCell1TblQuestionTitleTrRow1TdCell1 }  ;
                // Text is null when there is no question or it has no content. The label then
                // renders empty and is not given a formatted text.
-               _tblRenderElementTrRow2TdCell1TblQuestionTitleTrRow1TdCell1LblQuestionName.Text = (IValueWrapper<string>)((Model.SinglePriceQuestionInEdition.HasValue && Model.SinglePriceQuestionInEdition.Value.Content.HasValue) ? Model.SinglePriceQuestionInEdition.Value.Content : null);
+               _tblRenderElementTrRow2TdCell1TblQuestionTitleTrRow1TdCell1LblQuestionName.Text = (Model.SinglePriceQuestionInEdition.HasValue && Model.SinglePriceQuestionInEdition.Value.Content.HasValue) ? Model.SinglePriceQuestionInEdition.Value.Content : null;
 
                 // Formatted text is sent to the page as a JSON data attribute of its arguments.
                 // Each argument has an empty Key, and an argument without a value becomes an empty
                 // string, so the list keeps the same length as the format values.
-                if (((IValueWrapper)_tblRenderElementTrRow2TdCell1TblQuestionTitleTrRow1TdCell1LblQuestionName.Text) is StringFormatValueWrapper)
+                if (_tblRenderElementTrRow2TdCell1TblQuestionTitleTrRow1TdCell1LblQuestionName.Text is StringFormatValueWrapper)
                 {
                     List<object> sArguments = new List<object>();
                     StringFormatValueWrapper sFormating = ((IValueWrapper)_tblRenderElementTrRow2TdCell1TblQuestionTitleTrRow1TdCell1LblQuestionName.Text) as StringFormatValueWrapper;

@@ -1242,7 +1242,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			// service is kept.
 			if (!Model.SaveToViewModel.HasValue)
 			{
-				Model.SaveToViewModel.Value = (Boolean)false;
+				Model.SaveToViewModel.Value = false;
 			}
 		}
 
@@ -1530,7 +1530,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 				this.BeforeModelInstanciation();
 				// With no explicit perspective the Create action opens in Create. Update falls
 				// back to Update and View falls back to View.
-				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.Create, (((_currentPerspective.HasValue == true) ? (SingleTimeDurationQuestionSupplierPerspectiveEnum)_currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.Create)));
+				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.Create, (((_currentPerspective.HasValue == true) ? _currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.Create)));
 				this.AfterModelInstanciation();
 
 				// Order matters. A fresh question model comes first, then the query-string flag is
@@ -1645,7 +1645,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (this.ModelStorageEnabled)
 			{
 				this.BeforeModelInstanciation();
-				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.Update, (((_currentPerspective.HasValue == true) ? (SingleTimeDurationQuestionSupplierPerspectiveEnum)_currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.Update)));
+				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.Update, (((_currentPerspective.HasValue == true) ? _currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.Update)));
 				this.AfterModelInstanciation();
 
 				InitializeModelAttributes();
@@ -1750,7 +1750,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
 			if (this.ModelStorageEnabled)
 			{
 				this.BeforeModelInstanciation();
-				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.View, (((_currentPerspective.HasValue == true) ? (SingleTimeDurationQuestionSupplierPerspectiveEnum)_currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.View)));
+				this.Model = new SingleTimeDurationQuestionSupplierModel(SingleTimeDurationQuestionSupplierInitActionEnum.View, (((_currentPerspective.HasValue == true) ? _currentPerspective.Value : SingleTimeDurationQuestionSupplierPerspectiveEnum.View)));
 				this.AfterModelInstanciation();
 
 				InitializeModelAttributes();

@@ -811,7 +811,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Controllers.Generated
             _fdsQuestionP2GenTblQuestionTitleTrRow1TdCell1LblQuestionLabel.ParentElement = _fdsQuestionP2GenTblQuestionTitleTrRow1TdCell1;
             // Text is null when there is no question in edition or it has no content, so the label
             // then shows nothing.
-            _fdsQuestionP2GenTblQuestionTitleTrRow1TdCell1LblQuestionLabel.Text = (IValueWrapper<string>)(Model.SingleUrlQuestionInEdition.HasValue && Model.SingleUrlQuestionInEdition.Value.Content.HasValue ? Model.SingleUrlQuestionInEdition.Value.Content : null);
+            _fdsQuestionP2GenTblQuestionTitleTrRow1TdCell1LblQuestionLabel.Text = Model.SingleUrlQuestionInEdition.HasValue && Model.SingleUrlQuestionInEdition.Value.Content.HasValue ? Model.SingleUrlQuestionInEdition.Value.Content : null;
             // This is only for formatted text. Each operand is passed to the client as a sentence
             // code in a JSON attribute, and a missing operand becomes an empty code.
             if (_fdsQuestionP2GenTblQuestionTitleTrRow1TdCell1LblQuestionLabel.Text is StringFormatValueWrapper)

@@ -120,7 +120,7 @@ namespace AlneDex.DataSheetManager.TenderingSupport.Models.Generated
 			/************** child property ****************/
 			if(QuestionInEdition.HasValue)
 			{
-				((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.BidTermQuestionModelGenerated)QuestionInEdition.Value).Content.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
+				QuestionInEdition.Value.Content.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
 			}
 			
 			

@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         {
             // Tag is cast on every read, so an InvalidCastException is thrown if the node assigned
             // to Tag does not implement IDataSheetFlatTreeRowModel.
-            get { return (IDataSheetFlatTreeRowModel)Tag; }
+            get { return Tag; }
         }
 
         /// <summary>

@@ -208,7 +208,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         {
             // Casts Tag on each read, so this throws if Tag does not implement
             // IDataSheetFlatTreeRowModel.
-            get { return (IDataSheetFlatTreeRowModel)Tag; }
+            get { return Tag; }
         }
 
         /// <summary>
@@ -531,7 +531,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 
             if (childRow != null)
             {
-                businessItemLine = TenderingSupportModelsAdapter.Transform((BusinessItemLineModel)null, childRow);
+                businessItemLine = TenderingSupportModelsAdapter.Transform(null, childRow);
             }
 
             return businessItemLine;
@@ -550,7 +550,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 viewModels = new List<IMVCViewFlatTreeNode>();
                 foreach (BusinessItemLineDataContract childRow in childRows)
                 {
-                    viewModels.Add(TenderingSupportModelsAdapter.Transform((BusinessItemLineModel)null, childRow));
+                    viewModels.Add(TenderingSupportModelsAdapter.Transform(null, childRow));
                 }
             }
 
@@ -570,7 +570,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 viewModels = new List<BusinessItemLineModel>();
                 foreach (BusinessItemLineDataContract childRow in childRows)
                 {
-                    viewModels.Add(TenderingSupportModelsAdapter.Transform((BusinessItemLineModel)null, childRow));
+                    viewModels.Add(TenderingSupportModelsAdapter.Transform(null, childRow));
                 }
             }
 
@@ -590,7 +590,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 viewModels = new List<IMVCViewFlatTreeNode>();
                 foreach (BusinessItemOutlineDataContract childRow in childRows)
                 {
-                    viewModels.Add(TenderingSupportModelsAdapter.Transform((BusinessItemOutlineModel)null, childRow));
+                    viewModels.Add(TenderingSupportModelsAdapter.Transform(null, childRow));
                 }
             }
 

@@ -20,7 +20,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         /// <summary>
         /// Casts Tag on each access; it throws if Tag is not a DataSheetOutlineFlatTreeRowModel.
         /// </summary>
-        public DataSheetOutlineFlatTreeRowModel OutlineTag => (DataSheetOutlineFlatTreeRowModel) Tag;
+        public DataSheetOutlineFlatTreeRowModel OutlineTag => Tag;
 
         /// <summary>
         /// Change the values of a (outline) line when changing the lot it belongs to

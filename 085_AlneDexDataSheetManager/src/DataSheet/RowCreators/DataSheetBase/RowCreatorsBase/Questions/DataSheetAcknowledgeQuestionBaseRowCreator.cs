@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 
             // The child creator is built from the question held in Tag, so this must run before
             // the question model is released below.
-            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator((IMVCViewFlatTreeNode)Tag.Question, this, Model));
+            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator(Tag.Question, this, Model));
 
             // Releases the question model once its child creator exists; reading Tag.Question
             // after this point would not see the same state.

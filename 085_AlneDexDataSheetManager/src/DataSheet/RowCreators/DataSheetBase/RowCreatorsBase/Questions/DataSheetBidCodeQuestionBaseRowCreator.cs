@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 
             // Tag.Question is read here, before the model is released on the next step; swapping
             // the two lines would pass the released state on.
-            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator((IMVCViewFlatTreeNode)Tag.Question, this, Model));
+            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator(Tag.Question, this, Model));
 
             // Releases the question model once the single child creator has been made from it.
             Tag.DisposeQuestionModel();

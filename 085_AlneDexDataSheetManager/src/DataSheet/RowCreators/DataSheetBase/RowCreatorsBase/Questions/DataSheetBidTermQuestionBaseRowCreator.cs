@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 
             // The child is built from Tag.Question and must be created before that model is
             // released on the next line.
-            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator((IMVCViewFlatTreeNode)Tag.Question, this, Model));
+            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator(Tag.Question, this, Model));
 
             // Releases the question model once the child creator holds what it needs from it.
             Tag.DisposeQuestionModel();

@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 
             // Builds the single child from Tag.Question before the question model is released on
             // the next step.
-            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator((IMVCViewFlatTreeNode)Tag.Question, this, Model));
+            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator(Tag.Question, this, Model));
 
             // Releases the question model once the child creator has been made; the order with the
             // previous line matters.

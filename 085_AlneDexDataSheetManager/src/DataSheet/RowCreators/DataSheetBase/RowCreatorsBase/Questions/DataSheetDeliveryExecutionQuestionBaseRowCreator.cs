@@ -29,7 +29,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
 
             // Tag.Question is consumed here to build the only child, which is why the release
             // comes after this line.
-            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator((IMVCViewFlatTreeNode)Tag.Question, this, Model));
+            children.Add(rowData.TreeData.RowCreatorManager.CreateRowCreator(Tag.Question, this, Model));
 
             // Releases the question model after the child creator has been built from it.
             Tag.DisposeQuestionModel();

@@ -629,7 +629,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                     var plusIcon = new MVCViewImage();
                     // The cast to MVCControllerBase throws if the column's controller is of a
                     // different type.
-                    plusIcon.Controller = (MVCControllerBase)iconsColumn.Controller;
+                    plusIcon.Controller = iconsColumn.Controller;
                     plusIcon.Source = new StringValueWrapper(iconsColumn.Controller.GenerateContentUrl(@"Images\BusinessItemIcons\plus.png"));
                     plusIcon.Title = new StringValueWrapper(Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.QuestionAddedCurrentAmendment", SentenceTypeDataContract.Screen, "This document was added on the current amendment"));
                     iconsColumn.ChildElements.Add(plusIcon);
@@ -637,7 +637,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 else if (Tag.AmendmentState.Value.Value == AmendmentLineChangesDataContract.ChangedOnLastAmendment)
                 {
                     var changedIcon = new MVCViewImage();
-                    changedIcon.Controller = (MVCControllerBase)iconsColumn.Controller;
+                    changedIcon.Controller = iconsColumn.Controller;
                     changedIcon.Source = new StringValueWrapper(iconsColumn.Controller.GenerateContentUrl(@"Images\BusinessItemIcons\pencil--exclamation.png"));
                     changedIcon.Title = new StringValueWrapper(Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.QuestionChangedCurrentAmendment", SentenceTypeDataContract.Screen, "This question was changed on the current amendment"));
                     iconsColumn.ChildElements.Add(changedIcon);
@@ -645,7 +645,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 else if (Tag.AmendmentState.Value.Value == AmendmentLineChangesDataContract.RemovedOnLastAmendment)
                 {
                     var cancelledIcon = new MVCViewImage();
-                    cancelledIcon.Controller = (MVCControllerBase)iconsColumn.Controller;
+                    cancelledIcon.Controller = iconsColumn.Controller;
                     cancelledIcon.Source = new StringValueWrapper(iconsColumn.Controller.GenerateContentUrl(@"Images\BusinessItemIcons\cross.png"));
                     cancelledIcon.Title = new StringValueWrapper(Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.QuestionCancelledCurrentAmendment", SentenceTypeDataContract.Screen, "This question was cancelled on the current amendment"));
                     iconsColumn.ChildElements.Add(cancelledIcon);

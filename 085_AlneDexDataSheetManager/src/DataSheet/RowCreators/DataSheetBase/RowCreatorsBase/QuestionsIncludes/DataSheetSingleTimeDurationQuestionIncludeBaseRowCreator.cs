@@ -36,7 +36,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         {
             // The null name argument leaves the view to be chosen by RenderElementId, which here
             // is always the supplier-side container.
-            IncSingleTimeDurationQuestion = new MVCViewInclude<SingleTimeDurationQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.SingleTimeDurationQuestionSupplierModel, DataSheet.Models.DataSheetManagerModel>((string)null)
+            IncSingleTimeDurationQuestion = new MVCViewInclude<SingleTimeDurationQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.SingleTimeDurationQuestionSupplierModel, DataSheet.Models.DataSheetManagerModel>(null)
             {
                 Id = IncludeIdentifier,
                 Name = IncludeName,

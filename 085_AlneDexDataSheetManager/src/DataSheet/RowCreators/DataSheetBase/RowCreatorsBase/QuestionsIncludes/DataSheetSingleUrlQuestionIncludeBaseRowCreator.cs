@@ -35,7 +35,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             {
                 // Buyer-side container. The model creator's LoadModel checks RenderElementId, so
                 // this value decides which initializer runs.
-                IncSingleUrlQuestion = new MVCViewInclude<SingleUrlQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.SingleUrlQuestionSupplierModel, DataSheet.Models.DataSheetManagerModel>((string)null)
+                IncSingleUrlQuestion = new MVCViewInclude<SingleUrlQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.SingleUrlQuestionSupplierModel, DataSheet.Models.DataSheetManagerModel>(null)
                 {
                     Id = IncludeIdentifier,
                     Name = IncludeName,
@@ -45,7 +45,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             }
             else
             {
-                IncSingleUrlQuestion = new MVCViewInclude<SingleUrlQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.SingleUrlQuestionSupplierModel, DataSheet.Models.DataSheetManagerModel>((string)null)
+                IncSingleUrlQuestion = new MVCViewInclude<SingleUrlQuestionSupplierController, AlneDex.DataSheetManager.TenderingSupport.Models.SingleUrlQuestionSupplierModel, DataSheet.Models.DataSheetManagerModel>(null)
                 {
                     Id = IncludeIdentifier,
                     Name = IncludeName,

@@ -112,7 +112,7 @@ public SingleNumberQuestionPreviewBaseModelCreator(AlneDex.DataSheetManager.Data
 
                 // Registering the new model as a child of the page model is what lets it be found
                 // again through the parent on later loads.
-                this.ParentModel.AddChildModel((Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase)includeElement.IncludedController.Model);
+                this.ParentModel.AddChildModel(includeElement.IncludedController.Model);
                 
                 // Prefixing element ids with the include id keeps the names of this question's
                 // elements distinct from other includes on the same page.

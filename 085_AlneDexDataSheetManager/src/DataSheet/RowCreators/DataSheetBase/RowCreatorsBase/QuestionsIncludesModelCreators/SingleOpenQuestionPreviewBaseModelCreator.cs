@@ -100,7 +100,7 @@ public SingleOpenQuestionPreviewBaseModelCreator(AlneDex.DataSheetManager.DataSh
                 includeElement.IncludedController.AvoidInitializingElements = true;
                 this.InitIncludeModel(includeElement);
 
-                this.ParentModel.AddChildModel((Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase)includeElement.IncludedController.Model);
+                this.ParentModel.AddChildModel(includeElement.IncludedController.Model);
                 
                 // The include id becomes the element prefix, so it must be unique on the page for
                 // the posted fields of each question to stay apart.

@@ -109,7 +109,7 @@ public SinglePriceQuestionPreviewBaseModelCreator(AlneDex.DataSheetManager.DataS
 
                 // Adding the child model to the page model makes the key found by TryGetModelKey
                 // resolve on later requests.
-                this.ParentModel.AddChildModel((Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase)includeElement.IncludedController.Model);
+                this.ParentModel.AddChildModel(includeElement.IncludedController.Model);
                 
                 // Element names are prefixed with the include id so that several price questions
                 // on one page do not collide.

@@ -108,7 +108,7 @@ public SingleTimeDurationQuestionPreviewBaseModelCreator(AlneDex.DataSheetManage
 
                 // Registering with the parent model lets later loads find this child model by its
                 // key.
-                this.ParentModel.AddChildModel((Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase)includeElement.IncludedController.Model);
+                this.ParentModel.AddChildModel(includeElement.IncludedController.Model);
                 
                 // The include id prefixes element names so that posted values of this question
                 // stay apart from other includes.

@@ -43,9 +43,9 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             includeElement.IncludedController.IsIncludedController = true;
             // The included controller shares the parent's ControllerContext and has the parent set
             // as its ParentController, so it works against the same request.
-            includeElement.IncludedController.ControllerContext = ((MVCViewElement)includeElement).Controller.ControllerContext;
+            includeElement.IncludedController.ControllerContext = includeElement.Controller.ControllerContext;
             includeElement.IncludedController.ModelKey = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(ParentModel.TryGetModelKey(Identifier));
-            includeElement.IncludedController.ParentController = ((MVCViewElement)includeElement).Controller;
+            includeElement.IncludedController.ParentController = includeElement.Controller;
             // A null Model means no child model was found under the key from TryGetModelKey, so a
             // new one is built, registered with the parent and its key recorded; when a model
             // already exists under that key it is reused and only the question and the lifecycle
@@ -64,10 +64,10 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 // The child model is registered with the parent before its prefix and key are set,
                 // and it stays registered whether it was created in this call or found under an
                 // existing key.
-                ParentModel.AddChildModel((Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase)includeElement.IncludedController.Model);
+                ParentModel.AddChildModel(includeElement.IncludedController.Model);
                 // The view element prefix is set to this include element's Id, so element ids in
                 // the included view are built from the include's Id.
-                includeElement.IncludedController.Model.ViewElementsPrefix.Value = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)includeElement).Id;
+                includeElement.IncludedController.Model.ViewElementsPrefix.Value = includeElement.Id;
                 // Storing the new model's key under Identifier lets the next LoadModel for the
                 // same Identifier get it back through TryGetModelKey and take the reuse path
                 // instead of building a second child model.
@@ -95,7 +95,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                 includeElement.IncludedController.InitializeQuestionInnerContainerBuyerSideElement();
 
             }
-            ((MVCControllerBase)includeElement.IncludedController).OnAfterInitializeElements();
+            includeElement.IncludedController.OnAfterInitializeElements();
         }
 
         /// <summary>
@@ -136,9 +136,9 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         {
             includeElement.IncludedController = new TenderingSupport.Controllers.SingleDateTimeQuestionSupplierController();
             includeElement.IncludedController.IsIncludedController = true;
-            includeElement.IncludedController.ControllerContext = ((MVCViewElement)includeElement).Controller.ControllerContext;
+            includeElement.IncludedController.ControllerContext = includeElement.Controller.ControllerContext;
             includeElement.IncludedController.ModelKey = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(ParentModel.TryGetModelKey(Identifier));
-            includeElement.IncludedController.ParentController = ((MVCViewElement)includeElement).Controller;
+            includeElement.IncludedController.ParentController = includeElement.Controller;
             if (includeElement.IncludedController.Model == null)
             {
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
@@ -154,7 +154,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             ((MVCControllerBase<TenderingSupport.Models.SingleDateTimeQuestionSupplierModel>)includeElement.IncludedController).OnAfterModelBinds();
             ((MVCControllerBase)includeElement.IncludedController).OnBeforeInitializeElements();
             includeElement.IncludedController.InitializeQuestionInnerContainerElement();
-            ((MVCControllerBase)includeElement.IncludedController).OnAfterInitializeElements();
+            includeElement.IncludedController.OnAfterInitializeElements();
         }
 
         /// <summary>
@@ -194,9 +194,9 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         {
             includeElement.IncludedController = new TenderingSupport.Controllers.SingleEmailQuestionSupplierController();
             includeElement.IncludedController.IsIncludedController = true;
-            includeElement.IncludedController.ControllerContext = ((MVCViewElement)includeElement).Controller.ControllerContext;
+            includeElement.IncludedController.ControllerContext = includeElement.Controller.ControllerContext;
             includeElement.IncludedController.ModelKey = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(ParentModel.TryGetModelKey(Identifier));
-            includeElement.IncludedController.ParentController = ((MVCViewElement)includeElement).Controller;
+            includeElement.IncludedController.ParentController = includeElement.Controller;
             if (includeElement.IncludedController.Model == null)
             {
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
@@ -213,7 +213,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             ((MVCControllerBase<TenderingSupport.Models.SingleEmailQuestionSupplierModel>)includeElement.IncludedController).OnAfterModelBinds();
             ((MVCControllerBase)includeElement.IncludedController).OnBeforeInitializeElements();
             includeElement.IncludedController.InitializeQuestionInnerContainerElement();
-            ((MVCControllerBase)includeElement.IncludedController).OnAfterInitializeElements();
+            includeElement.IncludedController.OnAfterInitializeElements();
         }
 
         /// <summary>
@@ -253,9 +253,9 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
         {
             includeElement.IncludedController = new TenderingSupport.Controllers.SingleDateQuestionSupplierController();
             includeElement.IncludedController.IsIncludedController = true;
-            includeElement.IncludedController.ControllerContext = ((MVCViewElement)includeElement).Controller.ControllerContext;
+            includeElement.IncludedController.ControllerContext = includeElement.Controller.ControllerContext;
             includeElement.IncludedController.ModelKey = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(ParentModel.TryGetModelKey(Identifier));
-            includeElement.IncludedController.ParentController = ((MVCViewElement)includeElement).Controller;
+            includeElement.IncludedController.ParentController = includeElement.Controller;
             if (includeElement.IncludedController.Model == null)
             {
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
@@ -271,7 +271,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             ((MVCControllerBase<TenderingSupport.Models.SingleDateQuestionSupplierModel>)includeElement.IncludedController).OnAfterModelBinds();
             ((MVCControllerBase)includeElement.IncludedController).OnBeforeInitializeElements();
             includeElement.IncludedController.InitializeQuestionInnerContainerElement();
-            ((MVCControllerBase)includeElement.IncludedController).OnAfterInitializeElements();
+            includeElement.IncludedController.OnAfterInitializeElements();
         }
 
         /// <summary>

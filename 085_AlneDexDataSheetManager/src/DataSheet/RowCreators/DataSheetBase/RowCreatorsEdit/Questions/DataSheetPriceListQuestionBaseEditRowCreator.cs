@@ -36,7 +36,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
             {
                 // The object cast forces a reference null check, so any equality operator defined
                 // on the wrapper type is never consulted here.
-                if ((object)_addOfferLine == null)
+                if (_addOfferLine == null)
                 {
                     _addOfferLine = MarketplaceSentences.FlatTreeRowCreatorsMessages.AddOfferLine;
                 }

@@ -34,7 +34,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBase.RowCreato
                     new MVCViewArgument
                     {
                         Name = "outlineId",
-                        Value = ((BusinessItemOutlineModelGenerated) Tag.Model).Identifier
+                        Value = Tag.Model.Identifier
                     },
                     new MVCViewArgument
                     {

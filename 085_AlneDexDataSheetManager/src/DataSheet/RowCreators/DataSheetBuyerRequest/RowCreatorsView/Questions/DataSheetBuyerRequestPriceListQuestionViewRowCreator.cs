@@ -39,7 +39,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetBuyerRequest.R
         /// </summary>
         protected override bool HasExtraRequirements()
         {
-            return ((PriceListQuestionModelGenerated)this.Tag.Question).Requirements.HasValue;
+            return this.Tag.Question.Requirements.HasValue;
         }
 
         protected override MVCViewSpan ExtraRequirementsSpan()

@@ -22,7 +22,7 @@ namespace AlneDex.DataSheetManager.DataSheet.RowCreators.DataSheetEAuctionReques
             // The cast assumes the outline tag model is a BusinessItemOutlineModelGenerated; any
             // other model type throws here, and reading ChangedOnDocument.Value needs that value
             // to be set.
-            var changedOnDocumentTypeIsAuctionRequest = ((BusinessItemOutlineModelGenerated) OutlineTag.Model)
+            var changedOnDocumentTypeIsAuctionRequest = OutlineTag.Model
                                                         .ChangedOnDocument.Value
                 .Equals(DataSheetDocumentTypeDataContract.AuctionRequest);
 
