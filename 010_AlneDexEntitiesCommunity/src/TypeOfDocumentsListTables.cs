@@ -47,7 +47,7 @@ namespace AlneDex.Entities.Community
                     // The cast to object makes this a reference check, bypassing any == operator
                     // on the Description type. An empty wrapper (Value null) is also sent as
                     // DBNull.
-                    if ((object)item.Description != null && item.Description.Value != null)
+                    if (item.Description != null && item.Description.Value != null)
                         rec.SetString(1, (string)item.Description);
                     else
                         rec.SetDBNull(1);
@@ -119,7 +119,7 @@ namespace AlneDex.Entities.Community
                 {
                     rec.SetInt64(0, item.Id);
                     rec.SetInt32(1, (int)item.ActivationState);
-                    if ((object)item.Description != null && item.Description.Value != null)
+                    if (item.Description != null && item.Description.Value != null)
                         rec.SetString(2, (string)item.Description);
                     else
                         rec.SetDBNull(2);

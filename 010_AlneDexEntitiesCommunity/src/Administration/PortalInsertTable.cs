@@ -31,7 +31,7 @@ namespace AlneDex.Entities.Community.Administration {
             metaData[7] = new SqlMetaData("PublicSearchCategorizationSystem", SqlDbType.NVarChar, ((long)(20)));
             metaData[8] = new SqlMetaData("DefaultCountryCode", SqlDbType.NVarChar, ((long)(20)));
             metaData[9] = new SqlMetaData("HasDefaultCountryCode", SqlDbType.Bit);
-            metaData[10] = new SqlMetaData("Code", SqlDbType.NVarChar, ((long)(100)));
+            metaData[10] = new SqlMetaData("Code", SqlDbType.NVarChar, 100);
             metaData[11] = new SqlMetaData("PersistOrder", SqlDbType.Int);
             // One record is reused and overwritten for each item, so a consumer must read each row
             // before advancing the enumerator.
@@ -40,12 +40,12 @@ namespace AlneDex.Entities.Community.Administration {
                 // Name, MainCategorizationSystem and PublicSearchCategorizationSystem are written
                 // as DBNull when null.
                 if ((item.Name != null)) {
-                    dataRecord.SetString(((int)(0)), item.Name);
+                    dataRecord.SetString(0, item.Name);
                 } else {
-                    dataRecord.SetDBNull(((int)(0)));
+                    dataRecord.SetDBNull(0);
                 }
                 if ((item.Description != null)) {
-                    dataRecord.SetString(((int)(1)), item.Description);
+                    dataRecord.SetString(1, item.Description);
                 } else {
                     dataRecord.SetDBNull(1);
                 }

@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.Administration {
             metaData[8] = new SqlMetaData("DefaultCountryCode", SqlDbType.NVarChar, ((long)(20)));
             metaData[9] = new SqlMetaData("HasDefaultCountryCode", SqlDbType.Bit);
             metaData[10] = new SqlMetaData("Id", SqlDbType.BigInt);
-            metaData[11] = new SqlMetaData("Code", SqlDbType.NVarChar, ((long)(100)));
+            metaData[11] = new SqlMetaData("Code", SqlDbType.NVarChar, 100);
             metaData[12] = new SqlMetaData("VersionNumber", SqlDbType.Int);
             metaData[13] = new SqlMetaData("RowIdx", SqlDbType.Int);
             // One record is shared by all rows, so each row must be consumed before the next is
@@ -46,12 +46,12 @@ namespace AlneDex.Entities.Community.Administration {
             counter = 0;
             foreach (var item in this) {                
                 if ((item.Name != null)) {
-                    dataRecord.SetString(((int)(0)), item.Name);
+                    dataRecord.SetString(0, item.Name);
                 } else {
-                    dataRecord.SetDBNull(((int)(0)));
+                    dataRecord.SetDBNull(0);
                 }
                 if ((item.Description != null)) {
-                    dataRecord.SetString(((int)(1)), item.Description);
+                    dataRecord.SetString(1, item.Description);
                 } else {
                     dataRecord.SetDBNull(1);
                 }

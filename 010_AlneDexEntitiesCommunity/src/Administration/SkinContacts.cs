@@ -651,7 +651,7 @@ namespace AlneDex.Entities.Community.Administration
 			{
 				
 				if (instance.PhoneNumber != null)
-					record.SetString(0, (string)instance.PhoneNumber);
+					record.SetString(0, instance.PhoneNumber);
 				else
 					record.SetDBNull(0);
 				
@@ -667,10 +667,10 @@ namespace AlneDex.Entities.Community.Administration
 				
 				record.SetInt32(3, (int)instance.ActivationState);
 				if (instance.DefaultLanguage != null) 
-					record.SetString(4, (string)instance.DefaultLanguage);
+					record.SetString(4, instance.DefaultLanguage);
 				else
 					record.SetDBNull(4);
-				record.SetInt32(5, (int)instance.PersistOrder);
+				record.SetInt32(5, instance.PersistOrder);
 				instance.PrepareDataRecord(record);
 				yield return record;
 			}
@@ -713,7 +713,7 @@ namespace AlneDex.Entities.Community.Administration
 			{
 
 				if (instance.PhoneNumber != null)
-					record.SetString(0, (string)instance.PhoneNumber);
+					record.SetString(0, instance.PhoneNumber);
 				else
 					record.SetDBNull(0);
 				
@@ -727,13 +727,13 @@ namespace AlneDex.Entities.Community.Administration
 				else
 					record.SetDBNull(2);
 				
-				record.SetInt64(3, (long)instance.Id);
+				record.SetInt64(3, instance.Id);
 				record.SetInt32(4, (int)instance.ActivationState);
 				if (instance.DefaultLanguage != null) 
-					record.SetString(5, (string)instance.DefaultLanguage);
+					record.SetString(5, instance.DefaultLanguage);
 				else
 					record.SetDBNull(5);
-				record.SetInt32(6, (int)instance.VersionNumber);
+				record.SetInt32(6, instance.VersionNumber);
 				record.SetInt32(7,counter++);
 				instance.PrepareDataRecord(record);
 				yield return record;

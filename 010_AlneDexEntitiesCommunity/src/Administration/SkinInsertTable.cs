@@ -224,7 +224,7 @@ namespace AlneDex.Entities.Community.Administration
           record.SetString( 35, item.DefaultLanguage );
         else
           record.SetDBNull( 35 );
-        record.SetInt32( 36, (int)item.PersistOrder );
+        record.SetInt32( 36, item.PersistOrder );
         // Runs after every column is set, so the item's own preparation sees and can change the
         // finished row.
         item.PrepareDataRecord( record );

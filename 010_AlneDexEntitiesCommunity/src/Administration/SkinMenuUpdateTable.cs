@@ -42,7 +42,7 @@ new SqlMetaData("Position", System.Data.SqlDbType.Int)
 				Record.SetInt32(0, entity.Position);
 				// Name and URL are null-checked both as objects and by their Value, and either
 				// case becomes a database null.
-				if ((object)entity.Name != null && entity.Name.Value != null)
+				if (entity.Name != null && entity.Name.Value != null)
 				{
 					Record.SetString(1, entity.Name);
 				}
@@ -50,7 +50,7 @@ new SqlMetaData("Position", System.Data.SqlDbType.Int)
 				{
 					Record.SetDBNull(1);
 				}
-				if ((object)entity.URL != null && entity.URL.Value != null)
+				if (entity.URL != null && entity.URL.Value != null)
 				{
 					Record.SetString(2, entity.URL);
 				}

@@ -1120,7 +1120,7 @@ namespace AlneDex.Entities.Community.Advertising
                     record.SetDBNull(12);
                 }
                 // VersionNumber is cast to INT and sent with every row.
-                record.SetInt32(13, (Int32)item.VersionNumber);
+                record.SetInt32(13, item.VersionNumber);
                 // RowIdx comes from a field and is incremented after it is read. The first item
                 // gets 0 and each later item gets one more. The field is reset when enumeration
                 // starts, so enumerating the same table twice with 3 items sends 0, 1, 2 both

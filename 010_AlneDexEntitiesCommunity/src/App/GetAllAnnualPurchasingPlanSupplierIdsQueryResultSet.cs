@@ -22,7 +22,7 @@ namespace AlneDex.Entities.Community.App
             
             if (!dr.IsDBNull(dr.GetOrdinal("Id")))
             {
-                    Id = (Int64)GetInt64(dr, "Id");
+                    Id = GetInt64(dr, "Id");
             }
 
 

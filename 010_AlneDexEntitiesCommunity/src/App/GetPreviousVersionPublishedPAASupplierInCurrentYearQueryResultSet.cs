@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.App
             // return both Id and PublishingDate.
             if (!dr.IsDBNull(dr.GetOrdinal("Id")))
             {
-                    Id = (Int64)GetInt64(dr, "Id");
+                    Id = GetInt64(dr, "Id");
             }
 
             

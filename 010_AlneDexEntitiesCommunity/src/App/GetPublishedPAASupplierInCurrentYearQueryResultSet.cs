@@ -27,7 +27,7 @@ namespace AlneDex.Entities.Community.App
             // missing column name.
             if (!dr.IsDBNull(dr.GetOrdinal("Id")))
             {
-                    Id = (Int64)GetInt64(dr, "Id");
+                    Id = GetInt64(dr, "Id");
             }
 
             

@@ -41,13 +41,13 @@ namespace AlneDex.Entities.Community.App
             // getter; the query must return all nine columns by these exact names.
             if (!dr.IsDBNull(dr.GetOrdinal("Id")))
             {
-                    Id = (Int64)GetInt64(dr, "Id");
+                    Id = GetInt64(dr, "Id");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("APPCreateAuthorName")))
             {
-                    APPCreateAuthorName = (string)GetString(dr, "APPCreateAuthorName");
+                    APPCreateAuthorName = GetString(dr, "APPCreateAuthorName");
             }
 
             
@@ -55,7 +55,7 @@ namespace AlneDex.Entities.Community.App
             // which callers cannot tell apart from a real date.
             if (!dr.IsDBNull(dr.GetOrdinal("PublishingDate")))
             {
-                    PublishingDate = (DateTime)GetDateTime(dr, "PublishingDate");
+                    PublishingDate = GetDateTime(dr, "PublishingDate");
             }
 
             
@@ -67,31 +67,31 @@ namespace AlneDex.Entities.Community.App
             
             if (!dr.IsDBNull(dr.GetOrdinal("APPLastModifyDate")))
             {
-                    APPLastModifyDate = (DateTime)GetDateTime(dr, "APPLastModifyDate");
+                    APPLastModifyDate = GetDateTime(dr, "APPLastModifyDate");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("NeedsFileId")))
             {
-                    NeedsFileId = (String)GetString(dr, "NeedsFileId");
+                    NeedsFileId = GetString(dr, "NeedsFileId");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("AcquisitionsFileId")))
             {
-                    AcquisitionsFileId = (String)GetString(dr, "AcquisitionsFileId");
+                    AcquisitionsFileId = GetString(dr, "AcquisitionsFileId");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("StrategicPerspective")))
             {
-                    StrategicPerspective = (string)GetString(dr, "StrategicPerspective");
+                    StrategicPerspective = GetString(dr, "StrategicPerspective");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("MissionandVision")))
             {
-                    MissionandVision = (string)GetString(dr, "MissionandVision");
+                    MissionandVision = GetString(dr, "MissionandVision");
             }
 
 

@@ -45,19 +45,19 @@ namespace AlneDex.Entities.Community.App
             // name is absent.
             if (!dr.IsDBNull(dr.GetOrdinal("Id")))
             {
-                    Id = (Int64)GetInt64(dr, "Id");
+                    Id = GetInt64(dr, "Id");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("Entity")))
             {
-                    Entity = (string)GetString(dr, "Entity");
+                    Entity = GetString(dr, "Entity");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("Year")))
             {
-                    Year = (int)GetInt32(dr, "Year");
+                    Year = GetInt32(dr, "Year");
             }
 
             
@@ -69,13 +69,13 @@ namespace AlneDex.Entities.Community.App
             
             if (!dr.IsDBNull(dr.GetOrdinal("GlobalValue")))
             {
-                    GlobalValue = (decimal?)GetDecimal(dr, "GlobalValue");
+                    GlobalValue = GetDecimal(dr, "GlobalValue");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("Version")))
             {
-                    Version = (int)GetInt32(dr, "Version");
+                    Version = GetInt32(dr, "Version");
             }
 
             
@@ -95,7 +95,7 @@ namespace AlneDex.Entities.Community.App
             
             if (!dr.IsDBNull(dr.GetOrdinal("CurrencyCode")))
             {
-                    CurrencyCode = (string)GetString(dr, "CurrencyCode");
+                    CurrencyCode = GetString(dr, "CurrencyCode");
             }
 
             
@@ -103,13 +103,13 @@ namespace AlneDex.Entities.Community.App
             // getter.
             if (!dr.IsDBNull(dr.GetOrdinal("DecimalPlaces")))
             {
-                    DecimalPlaces = (Int16)GetInt16(dr, "DecimalPlaces");
+                    DecimalPlaces = GetInt16(dr, "DecimalPlaces");
             }
 
             
             if (!dr.IsDBNull(dr.GetOrdinal("PPI")))
             {
-                    PPI = (string)GetString(dr, "PPI");
+                    PPI = GetString(dr, "PPI");
             }
 
 

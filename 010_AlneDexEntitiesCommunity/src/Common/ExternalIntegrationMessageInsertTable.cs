@@ -107,7 +107,7 @@ namespace AlneDex.Entities.Community.Common
 				{
 					record.SetDBNull(8);
 				}
-				record.SetInt32(9, (int)entity.PersistOrder);
+				record.SetInt32(9, entity.PersistOrder);
 				// This runs after every column is set, so the entity gets the last word on the
 				// record's contents.
 				entity.PrepareDataRecord(record);

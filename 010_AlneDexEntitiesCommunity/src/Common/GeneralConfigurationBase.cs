@@ -329,7 +329,7 @@ namespace AlneDex.Entities.Community.Common
             parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx.HasValue ? EndIdx : (System.Nullable<long>)Int64.MaxValue));
             // Without an explicit order the results are sorted by IdASC, which keeps paging stable
             // between calls.
-            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(OrderParam.HasValue ? OrderParam : (System.Nullable<GetByDescriptionOrderParamEnum>)GetByDescriptionOrderParamEnum.IdASC));
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(OrderParam.HasValue ? OrderParam : GetByDescriptionOrderParamEnum.IdASC));
             list = GetCustomList<GetByDescriptionQueryResultSet>(parameters,  "[dbo].[GeneralConfigurationGetByDescription]",ignoreCaches);
             return list;
         }

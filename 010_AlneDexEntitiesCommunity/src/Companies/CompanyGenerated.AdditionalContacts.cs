@@ -168,7 +168,7 @@ namespace AlneDex.Entities.Community.Companies {
 					// Zero stands for "no company type", matching the check in CompanyTypeFilled.
 					CompanyTypeId = 0;
 				} else {
-					CompanyTypeId = ((BaseEntity)value).Id;
+					CompanyTypeId = value.Id;
 				}
 			}
 		}
@@ -407,7 +407,7 @@ namespace AlneDex.Entities.Community.Companies {
 					// Null, not zero, is the "no document" value for this relationship.
 					FenlalioTrustDocumentId = null;
 				} else {
-					FenlalioTrustDocumentId = ((BaseEntity)value).Id;
+					FenlalioTrustDocumentId = value.Id;
 				}
 			}
 		}
@@ -433,7 +433,7 @@ namespace AlneDex.Entities.Community.Companies {
 
 					// A cached document whose Id differs from the new value is dropped so the next
 					// get reloads it.
-					if (_FenlalioTrustDocument != null && ((BaseEntity)_FenlalioTrustDocument).Id != value) {
+					if (_FenlalioTrustDocument != null && _FenlalioTrustDocument.Id != value) {
 						_FenlalioTrustDocument = null;
 					}
 					// The old value is recorded before the field changes.

@@ -108,7 +108,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.Question != null)
                 {
-                    record.SetString(10, (System.String)i.Question);
+                    record.SetString(10, i.Question);
                 }
                 else
                 {
@@ -116,7 +116,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.RequiresEvidence != null)
                 {
-                    record.SetBoolean(11, (Boolean)i.RequiresEvidence.Value);
+                    record.SetBoolean(11, i.RequiresEvidence.Value);
                 }
                 else
                 {
@@ -124,7 +124,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.OneLineQuestion != null)
                 {
-                    record.SetBoolean(12, (Boolean)i.OneLineQuestion.Value);
+                    record.SetBoolean(12, i.OneLineQuestion.Value);
                 }
                 else
                 {
@@ -132,7 +132,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.NumberOfCharacters != null)
                 {
-                    record.SetInt32(13, (Int32)i.NumberOfCharacters.Value);
+                    record.SetInt32(13, i.NumberOfCharacters.Value);
                 }
                 else
                 {
@@ -140,7 +140,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.SystemCustomFieldUniqueIdentifier != null)
                 {
-                    record.SetString(14, (System.String)i.SystemCustomFieldUniqueIdentifier);
+                    record.SetString(14, i.SystemCustomFieldUniqueIdentifier);
                 }
                 else
                 {
@@ -148,7 +148,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.IsSystemOriginal != null)
                 {
-                    record.SetBoolean(15, (Boolean)i.IsSystemOriginal.Value);
+                    record.SetBoolean(15, i.IsSystemOriginal.Value);
                 }
                 else
                 {
@@ -157,7 +157,7 @@ namespace AlneDex.Entities.Community.Companies
                 // The group link is optional. A field with no group is sent with a NULL reference.
                 if (i.CompanyRegistryFieldGroupFieldsId != null)
                 {
-                    record.SetInt64(16, (Int64)i.CompanyRegistryFieldGroupFieldsId.Value);
+                    record.SetInt64(16, i.CompanyRegistryFieldGroupFieldsId.Value);
                 }
                 else
                 {
@@ -167,14 +167,14 @@ namespace AlneDex.Entities.Community.Companies
                 // above.
                 if (i.DefaultLanguage != null)
                 {
-                    record.SetString(17, (System.String)i.DefaultLanguage);
+                    record.SetString(17, i.DefaultLanguage);
                 }
                 else
                 {
                     record.SetDBNull(17);
                 }
                 // PersistOrder lets the database keep the order the rows were supplied in.
-                record.SetInt32(18, (Int32)i.PersistOrder);
+                record.SetInt32(18, i.PersistOrder);
                 // The entity can adjust the filled record before it is sent. Because this call
                 // comes after all standard columns are set, its changes take precedence.
                 i.PrepareDataRecord(record);
@@ -284,7 +284,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.Question != null)
                 {
-                    record.SetString(10, (System.String)i.Question);
+                    record.SetString(10, i.Question);
                 }
                 else
                 {
@@ -292,7 +292,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.RequiresEvidence != null)
                 {
-                    record.SetBoolean(11, (Boolean)i.RequiresEvidence.Value);
+                    record.SetBoolean(11, i.RequiresEvidence.Value);
                 }
                 else
                 {
@@ -300,7 +300,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.OneLineQuestion != null)
                 {
-                    record.SetBoolean(12, (Boolean)i.OneLineQuestion.Value);
+                    record.SetBoolean(12, i.OneLineQuestion.Value);
                 }
                 else
                 {
@@ -308,7 +308,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.NumberOfCharacters != null)
                 {
-                    record.SetInt32(13, (Int32)i.NumberOfCharacters.Value);
+                    record.SetInt32(13, i.NumberOfCharacters.Value);
                 }
                 else
                 {
@@ -316,7 +316,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.SystemCustomFieldUniqueIdentifier != null)
                 {
-                    record.SetString(14, (System.String)i.SystemCustomFieldUniqueIdentifier);
+                    record.SetString(14, i.SystemCustomFieldUniqueIdentifier);
                 }
                 else
                 {
@@ -324,17 +324,17 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.IsSystemOriginal != null)
                 {
-                    record.SetBoolean(15, (Boolean)i.IsSystemOriginal.Value);
+                    record.SetBoolean(15, i.IsSystemOriginal.Value);
                 }
                 else
                 {
                     record.SetDBNull(15);
                 }
                 // Id is always sent, so every field passed for update needs one.
-                record.SetInt64(16, (System.Int64)i.Id);
+                record.SetInt64(16, i.Id);
                 if (i.CompanyRegistryFieldGroupFieldsId != null)
                 {
-                    record.SetInt64(17, (Int64)i.CompanyRegistryFieldGroupFieldsId.Value);
+                    record.SetInt64(17, i.CompanyRegistryFieldGroupFieldsId.Value);
                 }
                 else
                 {
@@ -342,7 +342,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 if (i.DefaultLanguage != null)
                 {
-                    record.SetString(18, (System.String)i.DefaultLanguage);
+                    record.SetString(18, i.DefaultLanguage);
                 }
                 else
                 {
@@ -350,7 +350,7 @@ namespace AlneDex.Entities.Community.Companies
                 }
                 // The version number goes with each row so the database can compare it with the
                 // stored version.
-                record.SetInt32(19, (System.Int32)i.VersionNumber);
+                record.SetInt32(19, i.VersionNumber);
                 // The post-increment writes the current count and then advances it. The first row
                 // gets 0.
                 record.SetInt32(20, counter++);

@@ -48,10 +48,10 @@ namespace AlneDex.Entities.Community.Companies
 			// StartIdx and EndIdx are 1-based inclusive row positions. With no start given, paging
 			// begins at row 1. For example, StartIdx 21 and EndIdx 40 return the second page of
 			// 20.
-			parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx != null ? args.StartIdx : (long?)1, args.AddJokerCharToTextFields));
+			parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx != null ? args.StartIdx : 1, args.AddJokerCharToTextFields));
 			// With no end given, long.MaxValue is used, so all rows from StartIdx onward are
 			// returned.
-			parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx != null ? args.EndIdx : (long?)long.MaxValue, args.AddJokerCharToTextFields));
+			parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx != null ? args.EndIdx : long.MaxValue, args.AddJokerCharToTextFields));
 			parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(args.OrderParam, args.AddJokerCharToTextFields));
 			// The admin company-code list decides which procedure can serve the call.
 			if (args.InAdminModeFilterCompanyCodes == null || args.InAdminModeFilterCompanyCodes.Count == 0)

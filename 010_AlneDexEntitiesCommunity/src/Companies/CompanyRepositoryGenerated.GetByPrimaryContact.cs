@@ -401,7 +401,7 @@ namespace AlneDex.Entities.Community.Companies
 			// for a null list.
 			if (CompanyIds == null) {param.Last().Value = null;}
 			// A missing StartIdx becomes 1, so the range starts at 1, not 0.
-			param.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx == null ? (Int64)1 : StartIdx));
+			param.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx == null ? 1 : StartIdx));
 			// A missing EndIdx becomes Int64.MaxValue, so with both bounds null the whole list is
 			// loaded. For example, StartIdx 1 and EndIdx 50 asks the procedure for positions 1
 			// through 50.

@@ -265,7 +265,7 @@ namespace AlneDex.Entities.Community.Companies {
 					}
 				Int64? CompanyPartnerCompaniesTemp = item.CompanyPartnerCompaniesId;
 				if (CompanyPartnerCompaniesTemp.HasValue) {
-					record.SetInt64(6, (Int64)item.CompanyPartnerCompaniesId.Value);
+					record.SetInt64(6, item.CompanyPartnerCompaniesId.Value);
 				} else {
 					record.SetDBNull(6);
 				}
@@ -332,7 +332,7 @@ namespace AlneDex.Entities.Community.Companies {
 					}
 				Int64? CompanyPartnerCompaniesTemp = item.CompanyPartnerCompaniesId;
 				if (CompanyPartnerCompaniesTemp.HasValue) {
-					record.SetInt64(7, (Int64)item.CompanyPartnerCompaniesId.Value);
+					record.SetInt64(7, item.CompanyPartnerCompaniesId.Value);
 				} else {
 					record.SetDBNull(7);
 				}

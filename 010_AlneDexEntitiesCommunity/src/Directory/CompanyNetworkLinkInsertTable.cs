@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.Directory
 				}
 				record.SetInt32(2, (int)p.Type);
 				// PersistOrder is cast to int to fit the Int column.
-				record.SetInt32(3, (int)p.PersistOrder);
+				record.SetInt32(3, p.PersistOrder);
 				
 				p.PrepareDataRecord(record);
 				yield return record;

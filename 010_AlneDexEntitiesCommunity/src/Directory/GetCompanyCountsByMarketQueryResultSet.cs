@@ -39,7 +39,7 @@ namespace AlneDex.Entities.Community.Directory
             if (!dr.IsDBNull(dr.GetOrdinal("Selected"))) {
                 // Selected may arrive as an int or a bit column; an Int32 value is converted so
                 // that 0 is false and any other number is true.
-                this.Selected = (dr.GetFieldType(dr.GetOrdinal("Selected")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("Selected"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("Selected"));
+                this.Selected = (dr.GetFieldType(dr.GetOrdinal("Selected")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("Selected"))) : dr.GetBoolean(dr.GetOrdinal("Selected"));
             }
         }
         #endregion Fill Methods

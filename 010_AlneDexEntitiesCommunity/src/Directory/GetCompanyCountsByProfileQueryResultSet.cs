@@ -34,7 +34,7 @@ namespace AlneDex.Entities.Community.Directory
                 this.CompanyCount = GetInt32(dr, "CompanyCount");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("Selected"))) {
-                this.Selected = (dr.GetFieldType(dr.GetOrdinal("Selected")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("Selected"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("Selected"));
+                this.Selected = (dr.GetFieldType(dr.GetOrdinal("Selected")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("Selected"))) : dr.GetBoolean(dr.GetOrdinal("Selected"));
             }
         }
         #endregion Fill Methods

@@ -53,7 +53,7 @@ namespace AlneDex.Entities.Community.Directory
             if (!dr.IsDBNull(dr.GetOrdinal("IsHidden"))) {
                 // IsHidden accepts either an int or a bit column; an Int32 value maps 0 to false
                 // and any other number to true.
-                this.IsHidden = (dr.GetFieldType(dr.GetOrdinal("IsHidden")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("IsHidden"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("IsHidden"));
+                this.IsHidden = (dr.GetFieldType(dr.GetOrdinal("IsHidden")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("IsHidden"))) : dr.GetBoolean(dr.GetOrdinal("IsHidden"));
             }
             if (!dr.IsDBNull(dr.GetOrdinal("Id"))) {
                 this.Id = GetInt64(dr, "Id");

@@ -51,7 +51,7 @@ namespace AlneDex.Entities.Community.Directory
                 // All boolean flags in this method accept an Int32 or a bit column. With Int32, 0
                 // is false and any non-zero value is true. Any other field type is read with
                 // GetBoolean, which throws if the column is neither.
-                this.CompanyRatingEnabled = (dr.GetFieldType(dr.GetOrdinal("CompanyRatingEnabled")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("CompanyRatingEnabled"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("CompanyRatingEnabled"));
+                this.CompanyRatingEnabled = (dr.GetFieldType(dr.GetOrdinal("CompanyRatingEnabled")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("CompanyRatingEnabled"))) : dr.GetBoolean(dr.GetOrdinal("CompanyRatingEnabled"));
             }
             // The property is declared for a column spelled B2bExpertiseRating, but the reader is
             // asked for B2BExpertiseRating. The name given to GetOrdinal is the one that decides
@@ -71,19 +71,19 @@ namespace AlneDex.Entities.Community.Directory
                 this.CompetitivenessRating = GetDouble(dr, "CompetitivenessRating");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("BusinessIndicatorsEnabled"))) {
-                this.BusinessIndicatorsEnabled = (dr.GetFieldType(dr.GetOrdinal("BusinessIndicatorsEnabled")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("BusinessIndicatorsEnabled"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("BusinessIndicatorsEnabled"));
+                this.BusinessIndicatorsEnabled = (dr.GetFieldType(dr.GetOrdinal("BusinessIndicatorsEnabled")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("BusinessIndicatorsEnabled"))) : dr.GetBoolean(dr.GetOrdinal("BusinessIndicatorsEnabled"));
             }
             if (!dr.IsDBNull(dr.GetOrdinal("HasCompanyLogo"))) {
-                this.HasCompanyLogo = (dr.GetFieldType(dr.GetOrdinal("HasCompanyLogo")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasCompanyLogo"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("HasCompanyLogo"));
+                this.HasCompanyLogo = (dr.GetFieldType(dr.GetOrdinal("HasCompanyLogo")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasCompanyLogo"))) : dr.GetBoolean(dr.GetOrdinal("HasCompanyLogo"));
             }
             if (!dr.IsDBNull(dr.GetOrdinal("HasFenlalioTrust"))) {
-                this.HasFenlalioTrust = (dr.GetFieldType(dr.GetOrdinal("HasFenlalioTrust")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasFenlalioTrust"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("HasFenlalioTrust"));
+                this.HasFenlalioTrust = (dr.GetFieldType(dr.GetOrdinal("HasFenlalioTrust")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasFenlalioTrust"))) : dr.GetBoolean(dr.GetOrdinal("HasFenlalioTrust"));
             }
             if (!dr.IsDBNull(dr.GetOrdinal("WebSitesNumber"))) {
                 this.WebSitesNumber = GetInt32(dr, "WebSitesNumber");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("HasResponsibleUser"))) {
-                this.HasResponsibleUser = (dr.GetFieldType(dr.GetOrdinal("HasResponsibleUser")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasResponsibleUser"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("HasResponsibleUser"));
+                this.HasResponsibleUser = (dr.GetFieldType(dr.GetOrdinal("HasResponsibleUser")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasResponsibleUser"))) : dr.GetBoolean(dr.GetOrdinal("HasResponsibleUser"));
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ContactsNumber"))) {
                 this.ContactsNumber = GetInt32(dr, "ContactsNumber");

@@ -38,7 +38,7 @@ namespace AlneDex.Entities.Community.Directory
             if (!dr.IsDBNull(dr.GetOrdinal("Selected"))) {
                 // An Int32 Selected maps 0 to false and any other value to true; a bit column is
                 // read directly.
-                this.Selected = (dr.GetFieldType(dr.GetOrdinal("Selected")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("Selected"))) : (Boolean)dr.GetBoolean(dr.GetOrdinal("Selected"));
+                this.Selected = (dr.GetFieldType(dr.GetOrdinal("Selected")).Name.Equals("Int32")) ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("Selected"))) : dr.GetBoolean(dr.GetOrdinal("Selected"));
             }
         }
         #endregion Fill Methods

@@ -49,7 +49,7 @@ namespace AlneDex.Entities.Community.Events
 
         // The cast to object makes the null test a reference check before Value is read; Name is
         // NULL when either the wrapper or its value is null.
-        if ((object)item.Name != null && item.Name.Value != null)
+        if (item.Name != null && item.Name.Value != null)
         {
           record.SetString(0, (string)item.Name);
         }
@@ -204,7 +204,7 @@ namespace AlneDex.Entities.Community.Events
       foreach (EmailAlertGroup item in this)
       {
 
-        if ((object)item.Name != null && item.Name.Value != null)
+        if (item.Name != null && item.Name.Value != null)
         {
           record.SetString(0, (string)item.Name);
         }

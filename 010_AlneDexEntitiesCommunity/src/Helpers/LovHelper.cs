@@ -37,7 +37,7 @@ namespace AlneDex.Entities.Community.Helpers
                 Array ListValues = Enum.GetValues(typeof(EnumType));
                 foreach (EnumType item in ListValues)
                 {
-                    enumValues.Add((EnumType)item);
+                    enumValues.Add(item);
                 }
 
                 return enumValues;

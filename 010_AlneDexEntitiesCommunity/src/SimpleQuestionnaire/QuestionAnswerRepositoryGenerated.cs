@@ -147,11 +147,11 @@ namespace AlneDex.Entities.Community.SimpleQuestionnaire
             parameters.AddInParameter("Id", System.Data.DbType.Int64, GetDbValue(Id));
             if(GetAuditFields == true)
             {
-                ret = (QuestionAnswer)  GetCustom(parameters, "[dbo].[QuestionAnswerGetById]", ignoreCaches, true);
+                ret = GetCustom(parameters, "[dbo].[QuestionAnswerGetById]", ignoreCaches, true);
             }
             else
             {
-                ret = (QuestionAnswer) GetCustom(parameters, "[dbo].[QuestionAnswerGetByIdWithoutAuditFields]", ignoreCaches, false);
+                ret = GetCustom(parameters, "[dbo].[QuestionAnswerGetByIdWithoutAuditFields]", ignoreCaches, false);
 			}
 			return ret;
                 

@@ -52,7 +52,7 @@ namespace AlneDex.Entities.Community.SupportData
                 rec.SetInt64(4, l.Id);
                 // Description is checked as an object and for its Value before the string cast, so
                 // both a missing wrapper and an empty wrapper become DBNull.
-                if ((object)l.Description != null && l.Description.Value != null) rec.SetString(5, (string)l.Description); else rec.SetDBNull(5);
+                if (l.Description != null && l.Description.Value != null) rec.SetString(5, (string)l.Description); else rec.SetDBNull(5);
                 if (l.ExternalID != null) rec.SetString(6, l.ExternalID); else rec.SetDBNull(6);
                 rec.SetBoolean(7, l.Disabled);
                 if (l.MappingID != null) rec.SetString(8, l.MappingID); else rec.SetDBNull(8);

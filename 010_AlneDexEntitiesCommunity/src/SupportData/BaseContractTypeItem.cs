@@ -47,12 +47,12 @@ namespace AlneDex.Entities.Community.SupportData
         public override string GenerateUniqueIdentifier()
         {
             // Codes come from the shared BaseContractType counter, so every call consumes a value.
-            return (string)Counter.NextValue(CounterName.BaseContractType);
+            return Counter.NextValue(CounterName.BaseContractType);
         }
         
         public string GenerateCode()
 		{
-			return (string)Counter.NextValue(CounterName.BaseContractType);
+			return Counter.NextValue(CounterName.BaseContractType);
 		}
     }
 }

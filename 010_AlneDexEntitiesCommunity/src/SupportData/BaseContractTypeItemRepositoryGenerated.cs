@@ -592,7 +592,7 @@ namespace AlneDex.Entities.Community.SupportData
 				}
 				else
 					record.SetDBNull(3);
-				if ((object)entity.Description != null && entity.Description.Value != null) 
+				if (entity.Description != null && entity.Description.Value != null) 
 				{
 					record.SetString(4, (string)entity.Description);
 				}

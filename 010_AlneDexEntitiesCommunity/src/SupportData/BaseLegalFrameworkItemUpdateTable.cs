@@ -85,7 +85,7 @@ namespace AlneDex.Entities.Community.SupportData
                         rec.SetDBNull(3);
                     }
                     // Id
-                    rec.SetInt64(4, (long) i.Id);
+                    rec.SetInt64(4, i.Id);
                     // Description
                     if (i.Description != null && i.Description.Value != null){
                         // Description is checked at both the wrapper and its Value, and either one
@@ -103,7 +103,7 @@ namespace AlneDex.Entities.Community.SupportData
                         rec.SetDBNull(6);
                     }
                     // Disabled
-                    rec.SetBoolean(7, (bool) i.Disabled);
+                    rec.SetBoolean(7, i.Disabled);
                     // MappingID
                     if (i.MappingID != null){
                         rec.SetString(8, i.MappingID);

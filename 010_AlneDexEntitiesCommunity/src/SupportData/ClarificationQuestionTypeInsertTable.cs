@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.SupportData
 				dataRecord.SetInt32(0, (int)item.ActivationState);
 				// Description is checked both as an object and for its inner value; either being
 				// null writes a database null.
-				if ((object)item.Description != null && item.Description.Value != null)
+				if (item.Description != null && item.Description.Value != null)
 				{
 					dataRecord.SetString(1, (string)item.Description);
 				}

@@ -23,12 +23,12 @@ namespace AlneDex.Entities.Community.SupportData
 		//Fenlalio AD version: custom INTERFACE ISupportData method: Clone(bool markAsNew)
 		ISupportData ISupportData.Clone(bool markAsNew)
 		{
-			return (ClarificationQuestionTypeList)this.Clone(markAsNew);
+			return this.Clone(markAsNew);
 		}
 		//Fenlalio AD version: custom INTERFACE ISupportData method: Clone(EntityCloneConfiguration configuration)
 		ISupportData ISupportData.Clone(EntityCloneConfiguration configuration)
 		{
-			return (ClarificationQuestionTypeList)this.Clone(configuration);
+			return this.Clone(configuration);
 		}
 
 		//Fenlalio AD version: GenerateUniqueIdentifier() custom method for ISupportDataItem and ISupportData

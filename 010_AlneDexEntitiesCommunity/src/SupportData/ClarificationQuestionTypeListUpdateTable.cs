@@ -55,7 +55,7 @@ namespace AlneDex.Entities.Community.SupportData
                     sqlRecord.SetInt64(0, element.Id);
                     // The cast to object makes the null test a reference check; otherwise the
                     // Value check would run on a null Description.
-                    if ((object)element.Description != null && element.Description.Value != null)
+                    if (element.Description != null && element.Description.Value != null)
                     {
                         sqlRecord.SetString(1, element.Description);
                     }

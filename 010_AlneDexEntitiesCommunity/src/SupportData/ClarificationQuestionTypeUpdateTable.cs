@@ -48,7 +48,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				dataRecord.SetInt64(0, item.Id);
 				dataRecord.SetInt32(1, (int)item.ActivationState);
-				if ((object)item.Description != null && item.Description.Value != null)
+				if (item.Description != null && item.Description.Value != null)
 				{
 					dataRecord.SetString(2, (string)item.Description);
 				}

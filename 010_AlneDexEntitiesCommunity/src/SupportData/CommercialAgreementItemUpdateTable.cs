@@ -40,7 +40,7 @@ namespace AlneDex.Entities.Community.SupportData
 				new SqlMetaData("MappingID", System.Data.SqlDbType.NVarChar, (long)200),
 				new SqlMetaData("UniqueIdentifier", System.Data.SqlDbType.NVarChar, (long)50),
 				new SqlMetaData("Parent", System.Data.SqlDbType.BigInt),
-				new SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, (long)10),
+				new SqlMetaData("DefaultLanguage", System.Data.SqlDbType.NVarChar, 10),
 
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int),
@@ -51,7 +51,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{				
 				dataRecord.SetInt64(0, item.Id);
 				// Both the wrapper and its Value are checked; either being null writes DBNull.
-				if ((object)item.Description != null && item.Description.Value != null)
+				if (item.Description != null && item.Description.Value != null)
 					dataRecord.SetString(1, (string)item.Description);
 				else
 					dataRecord.SetDBNull(1);

@@ -50,7 +50,7 @@ namespace AlneDex.Entities.Community.SupportData
             {
                 // Returns a new list built over Sectors on every read, so adding to the returned
                 // list does not add to Sectors.
-                return new EntityList<ISupportDataItem>((IEnumerable<ISupportDataItem>)Sectors);
+                return new EntityList<ISupportDataItem>(Sectors);
             }
             set
             {

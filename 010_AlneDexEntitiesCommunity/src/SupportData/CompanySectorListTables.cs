@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Community.SupportData
 			// the next iteration, so consumers must read it before advancing. Column order must
 			// match the insert table type in the database.
 			var sqlRecord = new SqlDataRecord(
-				new SqlMetaData("Description", System.Data.SqlDbType.NVarChar, (long)300),				 
+				new SqlMetaData("Description", System.Data.SqlDbType.NVarChar, 300),				 
 				new SqlMetaData("AccessType", System.Data.SqlDbType.Int),				 
 				new SqlMetaData("ActivationState", System.Data.SqlDbType.Int),				 
 				new SqlMetaData("Type", System.Data.SqlDbType.Int),				 
@@ -117,7 +117,7 @@ namespace AlneDex.Entities.Community.SupportData
 			// Column order must match the update table type in the database; Id comes first and
 			// RowIdx last.
 			var sqlRecord = new SqlDataRecord(				new SqlMetaData("Id", System.Data.SqlDbType.BigInt),				 				
-				new SqlMetaData("Description", System.Data.SqlDbType.NVarChar, (long)300),				 
+				new SqlMetaData("Description", System.Data.SqlDbType.NVarChar, 300),				 
 				new SqlMetaData("AccessType", System.Data.SqlDbType.Int),				 
 				new SqlMetaData("ActivationState", System.Data.SqlDbType.Int),				 
 				new SqlMetaData("Type", System.Data.SqlDbType.Int),				 

@@ -17,7 +17,7 @@ namespace AlneDex.Entities.Community.SupportData
 
     bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList)
     {
-      return base.Equals((object)other, compareOptionsList);
+      return base.Equals(other, compareOptionsList);
     }
 
     bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)

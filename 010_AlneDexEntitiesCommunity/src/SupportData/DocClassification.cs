@@ -14,7 +14,7 @@ namespace AlneDex.Entities.Community.SupportData
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList)
         {
             // Casting to object selects the base Equals overload that takes an object.
-            return base.Equals((object)other, compareOptionsList);
+            return base.Equals(other, compareOptionsList);
         }
 
         bool ISupportDataItem.Equals(ISupportDataItem other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)

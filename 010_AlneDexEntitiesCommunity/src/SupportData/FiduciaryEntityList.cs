@@ -61,7 +61,7 @@ namespace AlneDex.Entities.Community.SupportData
       {
         // Wraps the current FiduciaryEntities in a new list each call, so adding to or removing
         // from the returned list does not change this entity; assign Items instead.
-        return new EntityList<ISupportDataItem>((IEnumerable<ISupportDataItem>)FiduciaryEntities);
+        return new EntityList<ISupportDataItem>(FiduciaryEntities);
       }
       set
       {

@@ -24,12 +24,12 @@ namespace AlneDex.Entities.Community.SupportData
 
         ISupportData ISupportData.Clone(bool markAsNew)
         {
-            return (FrameworkAgreementPillarList)Clone(markAsNew);
+            return Clone(markAsNew);
         }
 
         ISupportData ISupportData.Clone(Fenlalio.CommonLibrary.Entities.EntityCloneConfiguration configuration)
         {
-            return (FrameworkAgreementPillarList)Clone(configuration);
+            return Clone(configuration);
         }
 
 

@@ -39,7 +39,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				// Description counts as missing either when the wrapper is null or when its Value
 				// is null. Both cases send NULL.
-				if ((object)item.Description != null && item.Description.Value != null)
+				if (item.Description != null && item.Description.Value != null)
 				{
 					record.SetString(0, (string)item.Description);
 				}

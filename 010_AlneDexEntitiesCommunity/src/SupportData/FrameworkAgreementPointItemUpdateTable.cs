@@ -45,7 +45,7 @@ namespace AlneDex.Entities.Community.SupportData
 			foreach (FrameworkAgreementPointItem item in this)
 			{
 				record.SetInt64(0, item.Id);
-				if ((object)item.Description != null && item.Description.Value != null)
+				if (item.Description != null && item.Description.Value != null)
 				{
 					record.SetString(1, (string)item.Description);
 				}

@@ -24,11 +24,11 @@ namespace AlneDex.Entities.Community.SupportData
 
 		ISupportData ISupportData.Clone(bool markAsNew)
 		{
-			return (ISupportData)this.Clone(markAsNew);
+			return this.Clone(markAsNew);
 		}
 		ISupportData ISupportData.Clone(EntityCloneConfiguration configuration)
 		{
-			return (ISupportData)this.Clone(configuration);
+			return this.Clone(configuration);
 		}
 
 		public override string GenerateUniqueIdentifier()

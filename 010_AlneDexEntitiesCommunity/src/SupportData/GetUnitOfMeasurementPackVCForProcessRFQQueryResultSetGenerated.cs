@@ -33,7 +33,7 @@ namespace AlneDex.Entities.Community.SupportData
 			}
 			if (!dr.IsDBNull(dr.GetOrdinal("PackUniqueIdentifier")))
 			{
-				PackUniqueIdentifier=(string) BaseEntity.GetString(dr, "PackUniqueIdentifier");
+				PackUniqueIdentifier=BaseEntity.GetString(dr, "PackUniqueIdentifier");
 			}
 			if (!dr.IsDBNull(dr.GetOrdinal("AccessType")))
 			{
@@ -81,7 +81,7 @@ namespace AlneDex.Entities.Community.SupportData
 			{
 				// The column can arrive as Int32 or as bit; an Int32 is read as true for any
 				// nonzero value, for example 2 gives true and 0 gives false.
-				HasUnitOfMeasurment=(bool) (dr.GetFieldType(dr.GetOrdinal("HasUnitOfMeasurment")).Name.Equals("Int32") ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasUnitOfMeasurment"))) : dr.GetBoolean(dr.GetOrdinal("HasUnitOfMeasurment")));
+				HasUnitOfMeasurment=dr.GetFieldType(dr.GetOrdinal("HasUnitOfMeasurment")).Name.Equals("Int32") ? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("HasUnitOfMeasurment"))) : dr.GetBoolean(dr.GetOrdinal("HasUnitOfMeasurment"));
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace AlneDex.Entities.Community.SupportData
 				record.SetInt32(0, (int) item.ActivationState);
 				// Description is checked both for a null wrapper and for a null Value, since
 				// either case must be sent as DBNull rather than cast to string.
-				if ((object)item.Description != null && item.Description.Value != null)
+				if (item.Description != null && item.Description.Value != null)
 				{
 					record.SetString(1, (string) item.Description);
 					}
@@ -265,7 +265,7 @@ namespace AlneDex.Entities.Community.SupportData
 				// update to match a row.
 				record.SetInt64(0, item.Id);
 				record.SetInt32(1, (int) item.ActivationState);
-				if ((object)item.Description != null && item.Description.Value != null)
+				if (item.Description != null && item.Description.Value != null)
 				{
 					record.SetString(2, (string) item.Description);
 					}

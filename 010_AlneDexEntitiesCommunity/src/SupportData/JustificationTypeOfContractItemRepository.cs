@@ -222,7 +222,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 						RepositoryParameterCollection parameterCollection = new RepositoryParameterCollection();
 			parameterCollection.AddInParameter("ListIds", DbType.Object, GetDbValue(ListIds));
-			if ((object)ListIds == null)
+			if (ListIds == null)
 			{
 				parameterCollection.Last().Value = (object)null;
 			}
@@ -534,7 +534,7 @@ namespace AlneDex.Entities.Community.SupportData
 
 						RepositoryParameterCollection parameterCollection = new RepositoryParameterCollection();
 			parameterCollection.AddInParameter("JustificationTypeOfContractItemIds", DbType.Object, GetDbValue(JustificationTypeOfContractItemIds));
-			if ((object)JustificationTypeOfContractItemIds == null)
+			if (JustificationTypeOfContractItemIds == null)
 			{
 				parameterCollection.Last().Value = (object)null;
 			}

@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Community.SupportData
                 {
                     record.SetDBNull(7);
                 }
-                record.SetInt32(8, (int)entity.PersistOrder);
+                record.SetInt32(8, entity.PersistOrder);
                 entity.PrepareDataRecord(record);
                 yield return record;
             }

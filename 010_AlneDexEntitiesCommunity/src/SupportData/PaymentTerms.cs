@@ -25,7 +25,7 @@ namespace AlneDex.Entities.Community.SupportData
         {
             // Casts to object so the object-typed Equals overload handles any ISupportData, not
             // only PaymentTerms.
-            return Equals((object)other, compareOptionsList);
+            return Equals(other, compareOptionsList);
         }
 
         bool ISupportData.Equals(ISupportData other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)

@@ -79,7 +79,7 @@ namespace AlneDex.Entities.Community.SupportData
 
                 // Description is cast to object so the null test checks the reference itself; its
                 // inner Value must also be non-null before it is written as text.
-                if ((object)item.Description != null && item.Description.Value != null)
+                if (item.Description != null && item.Description.Value != null)
                     record.SetString(5, (string)item.Description);
                 else
                     record.SetDBNull(5);

@@ -96,7 +96,7 @@ namespace AlneDex.Entities.Community.SupportData
                     record.SetDBNull(6);
                 }
                 // PersistOrder is narrowed to a SQL int.
-                record.SetInt32(7, (int)entity.PersistOrder);
+                record.SetInt32(7, entity.PersistOrder);
 
 				// This runs after the typed columns are set, so the entity can add to or change
 				// the row.

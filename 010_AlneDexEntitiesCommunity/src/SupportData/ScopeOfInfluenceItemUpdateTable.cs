@@ -48,7 +48,7 @@ namespace AlneDex.Entities.Community.SupportData
 			foreach (ScopeOfInfluenceItem entity in this)
 			{
 			    // An unsaved entity cannot be sent here, because Id is cast directly to long.
-			    record.SetInt64(0, (long)entity.Id);
+			    record.SetInt64(0, entity.Id);
 
                 if (entity.Description != null && entity.Description.Value != null)
                 {

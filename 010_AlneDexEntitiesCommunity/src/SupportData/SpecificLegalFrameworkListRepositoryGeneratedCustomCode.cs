@@ -102,18 +102,18 @@ namespace AlneDex.Entities.Community.SupportData
 				record.SetInt32(3, (int)entity.Type);
 				if(entity.OwnerPortalCode != null)
 				{
-				    record.SetString(4, (string)entity.OwnerPortalCode);
+				    record.SetString(4, entity.OwnerPortalCode);
 				}
                 else record.SetDBNull(4);
 				if(entity.OwnerCompanyCode != null)
 				{
-				    record.SetString(5, (string)entity.OwnerCompanyCode);
+				    record.SetString(5, entity.OwnerCompanyCode);
 				}
                 else record.SetDBNull(5);
 				// UniqueIdentifier and DefaultLanguage are written as DBNull when null.
 				if (entity.UniqueIdentifier != null)
 				{
-						record.SetString(6, (string)entity.UniqueIdentifier);
+						record.SetString(6, entity.UniqueIdentifier);
 				}
 				else
 				{
@@ -121,13 +121,13 @@ namespace AlneDex.Entities.Community.SupportData
 				}
 				if (entity.DefaultLanguage != null)
 				{
-						record.SetString(7, (string)entity.DefaultLanguage);
+						record.SetString(7, entity.DefaultLanguage);
 				}
 				else
 				{
 						record.SetDBNull(7);
 				}
-				record.SetInt32(8, (int)entity.PersistOrder);
+				record.SetInt32(8, entity.PersistOrder);
 
 				// Lets the entity fill any further fields on the shared record before it is
 				// yielded.

@@ -134,7 +134,7 @@ namespace AlneDex.Entities.Community.SupportData
         protected override void OnBeforeInsert(SubProcedureTypeItem entity)
         {
             #region Automatically generate unique identifier if necessary
-			if(((BaseEntity)entity).IsNew && string.IsNullOrEmpty(entity.UniqueIdentifier))
+			if(entity.IsNew && string.IsNullOrEmpty(entity.UniqueIdentifier))
 			{
 				entity.AssignUniqueIdentifier();
 			}

@@ -25,12 +25,12 @@ namespace AlneDex.Entities.Community.SupportData
 
         ISupportData ISupportData.Clone(bool markAsNew)
         {
-            return (ISupportData)Clone(markAsNew);
+            return Clone(markAsNew);
         }
 
         ISupportData ISupportData.Clone(EntityCloneConfiguration configuration)
         {
-            return (ISupportData)Clone(configuration);
+            return Clone(configuration);
         }
         #endregion
 

@@ -55,7 +55,7 @@ namespace AlneDex.Entities.Community.Tendering
                     sqlDataRecord.SetDBNull(1);
                 }
                 // The cast assumes PersistOrder holds a value that fits an int.
-                sqlDataRecord.SetInt32(2, (int)item.PersistOrder);
+                sqlDataRecord.SetInt32(2, item.PersistOrder);
                 item.PrepareDataRecord(sqlDataRecord);
 
                 yield return sqlDataRecord;
@@ -109,7 +109,7 @@ namespace AlneDex.Entities.Community.Tendering
                     sqlDataRecord.SetDBNull(2);
                 }
                 // The cast assumes VersionNumber fits an int.
-                sqlDataRecord.SetInt32(3, (int)item.VersionNumber);
+                sqlDataRecord.SetInt32(3, item.VersionNumber);
                 // Each row gets the current counter value before it is incremented. Three rows get
                 // RowIdx values 0, 1 and 2.
                 sqlDataRecord.SetInt32(4, counter);

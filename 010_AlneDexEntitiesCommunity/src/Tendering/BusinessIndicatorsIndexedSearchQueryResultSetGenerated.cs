@@ -77,7 +77,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             if (!dr.IsDBNull(dr.GetOrdinal("AwardValue")))
             {
-                AwardValue = (decimal?)GetDecimal(dr, "AwardValue");
+                AwardValue = GetDecimal(dr, "AwardValue");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("BuyerName")))
             {
@@ -86,7 +86,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (!dr.IsDBNull(dr.GetOrdinal("ContractNoticeId")))
             {
                 // ContractNoticeId stays 0 when the column is null.
-                ContractNoticeId = (System.Int64)GetInt64(dr, "ContractNoticeId");
+                ContractNoticeId = GetInt64(dr, "ContractNoticeId");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ContractNoticeUniqueIdentifier")))
             {

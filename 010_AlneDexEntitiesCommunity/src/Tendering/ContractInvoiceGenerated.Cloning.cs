@@ -9,7 +9,7 @@ namespace AlneDex.Entities.Community.Tendering
         {
             if (compareHandler != null && !compareHandler(this, other))
                 return true;
-            return base.Equals((object)other, compareOptionsList);
+            return base.Equals(other, compareOptionsList);
         }
     }
 }

@@ -569,7 +569,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 					bool compAllValues = opts == null || opts.CompareAllValues || false;
 
-                    if(result) if(opts == null || opts.ShouldCompare("BaseState")) result = BaseState.Equals((ContractModificationNoticeStateEnum)other.BaseState);
+                    if(result) if(opts == null || opts.ShouldCompare("BaseState")) result = BaseState.Equals(other.BaseState);
                     if(result) if(opts == null || opts.ShouldCompare("ContractModificationUniqueIdentifier")) 
                     {
                         if(other.ContractModificationUniqueIdentifier == null && ContractModificationUniqueIdentifier == null)

@@ -620,10 +620,10 @@ namespace AlneDex.Entities.Community.Tendering
             // StartIdx 21 and EndIdx 40 ask for the second page of twenty.
             parameter.AddInParameter("StartIdx", System.Data.DbType.Int64, GetDbValue(((args.StartIdx != null) 
                                     ? args.StartIdx
-                                    : ((System.Nullable<long>)(1L))), args.AddJokerCharToTextFields));
+                                    : 1L), args.AddJokerCharToTextFields));
             parameter.AddInParameter("EndIdx", System.Data.DbType.Int64, GetDbValue(((args.EndIdx != null) 
                                     ? args.EndIdx
-                                    : ((System.Nullable<long>)(long.MaxValue))), args.AddJokerCharToTextFields));
+                                    : long.MaxValue), args.AddJokerCharToTextFields));
             // The ignoreCaches flag is passed through to the query helper. The overloads without
             // it always use false.
             customList = GetCustomList<PlanedAcquisitionsSupplierQueryResultSet>(parameter, "[dbo].[ContractNoticePlanedAcquisitionsSupplier]", ignoreCaches);

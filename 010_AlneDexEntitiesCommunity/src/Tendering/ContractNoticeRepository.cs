@@ -289,7 +289,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             // Missing bounds default to 1 and long.MaxValue. With both left unset the whole batch
             // is returned, and the index is 1-based.
-            parameters.AddInParameter("StartIdx", System.Data.DbType.Int64, this.GetDbValue((StartIdx.HasValue ? StartIdx : ((long?)1))));
+            parameters.AddInParameter("StartIdx", System.Data.DbType.Int64, this.GetDbValue((StartIdx.HasValue ? StartIdx : 1)));
             parameters.AddInParameter("EndIdx", System.Data.DbType.Int64, this.GetDbValue((EndIdx.HasValue ? EndIdx : long.MaxValue)));
             if ((GetAuditFields.HasValue && GetAuditFields.Value))
             {

@@ -201,7 +201,7 @@ namespace AlneDex.Entities.Community.Tendering
 			// _RepParams.Last(), so it must stay directly after the FavoriteIds AddInParameter
 			// call; adding a parameter in between would null out the wrong one.
 			if (args.FavoriteIds == null || args.FavoriteIds.Count == 0)
-				((System.Data.Common.DbParameter)_RepParams.Last()).Value = null;
+				_RepParams.Last().Value = null;
 			// Omitted paging bounds default to 1 and Int64.MaxValue. With both omitted, the query
 			// returns every row from the first one on. With StartIdx 11 and EndIdx 20, the bounds
 			// passed are 11 and 20.
@@ -293,17 +293,17 @@ namespace AlneDex.Entities.Community.Tendering
 			// An empty or missing CompanyIds list is sent as null. Last() points at the parameter
 			// just added, so each null check must follow its own AddInParameter call.
 			if (args.CompanyIds == null || args.CompanyIds.Count == 0)
-				((System.Data.Common.DbParameter)_RepParams.Last()).Value = null;
+				_RepParams.Last().Value = null;
 			_RepParams.AddInParameter("MarketIds", DbType.Object, this.GetDbValue( args.MarketIds, args.AddJokerCharToTextFields));
 			// The same empty-to-null rule applies to MarketIds. The check must stay right after
 			// the MarketIds parameter, or the null would land on a different parameter.
 			if (args.MarketIds == null || args.MarketIds.Count == 0)
-				((System.Data.Common.DbParameter)_RepParams.Last()).Value = null;
+				_RepParams.Last().Value = null;
 			_RepParams.AddInParameter("PPCatalogNames", DbType.Object, this.GetDbValue( args.PPCatalogNames, args.AddJokerCharToTextFields));
 			// The same empty-to-null rule applies to PPCatalogNames. After this block, each of the
 			// three list parameters holds either a non-empty list or null.
 			if (args.PPCatalogNames == null || args.PPCatalogNames.Count == 0)
-				((System.Data.Common.DbParameter)_RepParams.Last()).Value = null;
+				_RepParams.Last().Value = null;
 
 			PagedList<GetActiveOpportunitiesCountQueryResultSet> _poEntitiesCollection = this.GetCustomList<GetActiveOpportunitiesCountQueryResultSet>(_RepParams, "[dbo].[ContractNoticeGetActiveOpportunitiesCount]", ignoreCaches);
 

@@ -197,7 +197,7 @@ namespace AlneDex.Entities.Community.Tendering
 				parameters.AddInParameter("ContractNoticeUserApprovalIds", DbType.Object, GetDbValue(ContractNoticeUserApprovalIds));
 				if (ContractNoticeUserApprovalIds == null)
 					parameters.Last().Value = null;
-				parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx.HasValue ? StartIdx : (long)1));
+				parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx.HasValue ? StartIdx : 1));
 				parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx.HasValue ? EndIdx : long.MaxValue));
 				EntityList<ContractNoticeUserApproval> items;
 				if (GetAuditFields != null && (bool)GetAuditFields == true)

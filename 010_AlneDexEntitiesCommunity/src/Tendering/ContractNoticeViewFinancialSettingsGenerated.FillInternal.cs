@@ -63,7 +63,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				// Percentages are read as decimals, so a stored value such as 10.5 keeps its exact
 				// digits with no floating-point rounding.
-				_AdvancePaymentsPercentage = (decimal)GetDecimal(dr, "AdvancePaymentsPercentage");
+				_AdvancePaymentsPercentage = GetDecimal(dr, "AdvancePaymentsPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("CivilLiability")) )
@@ -88,7 +88,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// This percentage stays null when the column is NULL. The derived
 				// CivilLiabilityPercentageCheck in the concrete class is not overridden here, so
 				// that check is not inferred from this value.
-				_CivilLiabilityPercentage = (decimal)GetDecimal(dr, "CivilLiabilityPercentage");
+				_CivilLiabilityPercentage = GetDecimal(dr, "CivilLiabilityPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("CivilLiabilityPercentageCheck")) )
@@ -98,7 +98,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("CivilLiabilityValue")) )
 			{
-				_CivilLiabilityValue = (decimal)GetDecimal(dr, "CivilLiabilityValue");
+				_CivilLiabilityValue = GetDecimal(dr, "CivilLiabilityValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("CivilLiabilityValueCheck")) )
@@ -125,7 +125,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				// A non-null percentage here makes the concrete class report
 				// ComplianceContractPercentageCheck as true whenever the stored check is NULL.
-				_ComplianceContractPercentage = (decimal)GetDecimal(dr, "ComplianceContractPercentage");
+				_ComplianceContractPercentage = GetDecimal(dr, "ComplianceContractPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceContractPercentageCheck")) )
@@ -140,7 +140,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceContractValue")) )
 			{
-				_ComplianceContractValue = (decimal)GetDecimal(dr, "ComplianceContractValue");
+				_ComplianceContractValue = GetDecimal(dr, "ComplianceContractValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceContractValueCheck")) )
@@ -155,7 +155,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceGoodsPercentage")) )
 			{
-				_ComplianceGoodsPercentage = (decimal)GetDecimal(dr, "ComplianceGoodsPercentage");
+				_ComplianceGoodsPercentage = GetDecimal(dr, "ComplianceGoodsPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceGoodsPercentageCheck")) )
@@ -175,7 +175,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceGoodsValue")) )
 			{
-				_ComplianceGoodsValue = (decimal)GetDecimal(dr, "ComplianceGoodsValue");
+				_ComplianceGoodsValue = GetDecimal(dr, "ComplianceGoodsValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceGoodsValueCheck")) )
@@ -190,7 +190,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceInvestPercentage")) )
 			{
-				_ComplianceInvestPercentage = (decimal)GetDecimal(dr, "ComplianceInvestPercentage");
+				_ComplianceInvestPercentage = GetDecimal(dr, "ComplianceInvestPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceInvestPercentageCheck")) )
@@ -205,7 +205,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceInvestValue")) )
 			{
-				_ComplianceInvestValue = (decimal)GetDecimal(dr, "ComplianceInvestValue");
+				_ComplianceInvestValue = GetDecimal(dr, "ComplianceInvestValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceInvestValueCheck")) )
@@ -235,7 +235,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceOtherPercentage")) )
 			{
-				_ComplianceOtherPercentage = (decimal)GetDecimal(dr, "ComplianceOtherPercentage");
+				_ComplianceOtherPercentage = GetDecimal(dr, "ComplianceOtherPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceOtherPercentageCheck")) )
@@ -250,7 +250,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceOtherValue")) )
 			{
-				_ComplianceOtherValue = (decimal)GetDecimal(dr, "ComplianceOtherValue");
+				_ComplianceOtherValue = GetDecimal(dr, "ComplianceOtherValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceOtherValueCheck")) )
@@ -265,7 +265,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceRepayPercentage")) )
 			{
-				_ComplianceRepayPercentage = (decimal)GetDecimal(dr, "ComplianceRepayPercentage");
+				_ComplianceRepayPercentage = GetDecimal(dr, "ComplianceRepayPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceRepayPercentageCheck")) )
@@ -280,7 +280,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceRepayValue")) )
 			{
-				_ComplianceRepayValue = (decimal)GetDecimal(dr, "ComplianceRepayValue");
+				_ComplianceRepayValue = GetDecimal(dr, "ComplianceRepayValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceRepayValueCheck")) )
@@ -300,7 +300,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceServicePercentage")) )
 			{
-				_ComplianceServicePercentage = (decimal)GetDecimal(dr, "ComplianceServicePercentage");
+				_ComplianceServicePercentage = GetDecimal(dr, "ComplianceServicePercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceServicePercentageCheck")) )
@@ -320,7 +320,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceServiceValue")) )
 			{
-				_ComplianceServiceValue = (decimal)GetDecimal(dr, "ComplianceServiceValue");
+				_ComplianceServiceValue = GetDecimal(dr, "ComplianceServiceValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceServiceValueCheck")) )
@@ -340,7 +340,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWagesPercentage")) )
 			{
-				_ComplianceWagesPercentage = (decimal)GetDecimal(dr, "ComplianceWagesPercentage");
+				_ComplianceWagesPercentage = GetDecimal(dr, "ComplianceWagesPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWagesPercentageCheck")) )
@@ -355,7 +355,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWagesValue")) )
 			{
-				_ComplianceWagesValue = (decimal)GetDecimal(dr, "ComplianceWagesValue");
+				_ComplianceWagesValue = GetDecimal(dr, "ComplianceWagesValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWagesValueCheck")) )
@@ -370,7 +370,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWorksPercentage")) )
 			{
-				_ComplianceWorksPercentage = (decimal)GetDecimal(dr, "ComplianceWorksPercentage");
+				_ComplianceWorksPercentage = GetDecimal(dr, "ComplianceWorksPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWorksPercentageCheck")) )
@@ -390,7 +390,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWorksValue")) )
 			{
-				_ComplianceWorksValue = (decimal)GetDecimal(dr, "ComplianceWorksValue");
+				_ComplianceWorksValue = GetDecimal(dr, "ComplianceWorksValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("ComplianceWorksValueCheck")) )
@@ -466,7 +466,7 @@ namespace AlneDex.Entities.Community.Tendering
 			{
 				// The proof-of-deposit warranty value is a decimal amount, read separately from
 				// the ProofOfDeposit flag. The reader does not check that the two agree.
-				_ProofOfDepositWarrantyValue = (decimal)GetDecimal(dr, "ProofOfDepositWarrantyValue");
+				_ProofOfDepositWarrantyValue = GetDecimal(dr, "ProofOfDepositWarrantyValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("RepaymentPlan")) )
@@ -491,7 +491,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("SeriousnessPercentage")) )
 			{
-				_SeriousnessPercentage = (decimal)GetDecimal(dr, "SeriousnessPercentage");
+				_SeriousnessPercentage = GetDecimal(dr, "SeriousnessPercentage");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("SeriousnessPercentageCheck")) )
@@ -501,7 +501,7 @@ namespace AlneDex.Entities.Community.Tendering
 
 						if( !dr.IsDBNull(dr.GetOrdinal("SeriousnessValue")) )
 			{
-				_SeriousnessValue = (decimal)GetDecimal(dr, "SeriousnessValue");
+				_SeriousnessValue = GetDecimal(dr, "SeriousnessValue");
 			}
 
 						if( !dr.IsDBNull(dr.GetOrdinal("SeriousnessValueCheck")) )

@@ -517,7 +517,7 @@ namespace AlneDex.Entities.Community.Tendering
                 bw.Write(listSize);
                 bw.Write(removedIdsSize);
                 for (int i = 0; i < listSize; i++)
-                    ((BaseEntity)this.SupplierWarranties[i]).SerializeToBinary(bw);
+                    this.SupplierWarranties[i].SerializeToBinary(bw);
                 for (int j = 0; j < removedIdsSize; j++)
                     bw.Write(this.SupplierWarranties.RemovedIds[j]);
 

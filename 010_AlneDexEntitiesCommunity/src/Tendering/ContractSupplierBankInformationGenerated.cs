@@ -1020,22 +1020,22 @@ namespace AlneDex.Entities.Community.Tendering
 			base.FillInternal(dr);
 			
 			if (!dr.IsDBNull(dr.GetOrdinal("AccountNumber")))
-                _AccountNumber = (string) GetString(dr, "AccountNumber");
+                _AccountNumber = GetString(dr, "AccountNumber");
 				
 			if (!dr.IsDBNull(dr.GetOrdinal("AccountType")))
-                _AccountType = (int) GetInt32(dr, "AccountType");
+                _AccountType = GetInt32(dr, "AccountType");
 				
 			if (!dr.IsDBNull(dr.GetOrdinal("BankName")))
-                _BankName = (string) GetString(dr, "BankName");
+                _BankName = GetString(dr, "BankName");
 				
 			if (!dr.IsDBNull(dr.GetOrdinal("CompanyCode")))
-                _CompanyCode = (string) GetString(dr, "CompanyCode");
+                _CompanyCode = GetString(dr, "CompanyCode");
 				
 			if (!dr.IsDBNull(dr.GetOrdinal("CompanyName")))
-                _CompanyName = (string) GetString(dr, "CompanyName");
+                _CompanyName = GetString(dr, "CompanyName");
 				
 			if (!dr.IsDBNull(dr.GetOrdinal("ContractDetailContractSupplierBankInformation")))
-                _ContractDetailContractSupplierBankInformationId = (long) GetInt64(dr, "ContractDetailContractSupplierBankInformation");
+                _ContractDetailContractSupplierBankInformationId = GetInt64(dr, "ContractDetailContractSupplierBankInformation");
 		}
 		
 		public static bool IsIndexable

@@ -67,7 +67,7 @@ namespace AlneDex.Entities.Community.Tendering
                 }
                 // PersistOrder is sent on insert only; the update table sends VersionNumber and
                 // RowIdx instead.
-                record.SetInt32(4,(Int32)item.PersistOrder );
+                record.SetInt32(4,item.PersistOrder );
 
                 item.PrepareDataRecord(record);
                 // One SqlDataRecord instance is reused for every row, so each yielded record is
@@ -130,7 +130,7 @@ namespace AlneDex.Entities.Community.Tendering
                 {
                     record.SetDBNull(4);
                 }
-                record.SetInt32(5,(Int32)item.VersionNumber );
+                record.SetInt32(5,item.VersionNumber );
                 // The counter is reset to 0 at the start of each enumeration, so every pass
                 // numbers rows from 0.
                 record.SetInt32(6, counter++);

@@ -96,31 +96,31 @@ namespace AlneDex.Entities.Community.Tendering
     {
         if (!dr.IsDBNull(dr.GetOrdinal("DueDateForReceivingClarifications")))
         {
-            this.DueDateForReceivingClarifications = (System.DateTime)GetDateTime(dr, "DueDateForReceivingClarifications");
+            this.DueDateForReceivingClarifications = GetDateTime(dr, "DueDateForReceivingClarifications");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("DueDateForReceivingReplies")))
         {
-            this.DueDateForReceivingReplies = (System.DateTime)GetDateTime(dr, "DueDateForReceivingReplies");
+            this.DueDateForReceivingReplies = GetDateTime(dr, "DueDateForReceivingReplies");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("DueDateForReceivingObjections")))
         {
-            this.DueDateForReceivingObjections = (System.DateTime)GetDateTime(dr, "DueDateForReceivingObjections");
+            this.DueDateForReceivingObjections = GetDateTime(dr, "DueDateForReceivingObjections");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("DeadlineToShowInterest")))
         {
-            this.DeadlineToShowInterest = (System.DateTime)GetDateTime(dr, "DeadlineToShowInterest");
+            this.DeadlineToShowInterest = GetDateTime(dr, "DeadlineToShowInterest");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("DeadlineToSubmitClarificationsAboutReplies")))
         {
-            this.DeadlineToSubmitClarificationsAboutReplies = (System.DateTime)GetDateTime(dr, "DeadlineToSubmitClarificationsAboutReplies");
+            this.DeadlineToSubmitClarificationsAboutReplies = GetDateTime(dr, "DeadlineToSubmitClarificationsAboutReplies");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("Deadline2SubmitClarificationsAboutFinalSpecs")))
         {
-            this.Deadline2SubmitClarificationsAboutFinalSpecs = (System.DateTime)GetDateTime(dr, "Deadline2SubmitClarificationsAboutFinalSpecs");
+            this.Deadline2SubmitClarificationsAboutFinalSpecs = GetDateTime(dr, "Deadline2SubmitClarificationsAboutFinalSpecs");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("TimeZone")))
         {
-            this.TimeZone = (string)GetString(dr, "TimeZone");
+            this.TimeZone = GetString(dr, "TimeZone");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ContractNoticeState")))
         {
@@ -130,23 +130,23 @@ namespace AlneDex.Entities.Community.Tendering
         }
         if (!dr.IsDBNull(dr.GetOrdinal("CancelDate")))
         {
-            this.CancelDate = (System.DateTime)GetDateTime(dr, "CancelDate");
+            this.CancelDate = GetDateTime(dr, "CancelDate");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("CancelCompanyName")))
         {
-            this.CancelCompanyName = (string)GetString(dr, "CancelCompanyName");
+            this.CancelCompanyName = GetString(dr, "CancelCompanyName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("LegalFrameWorkName")))
         {
-            this.LegalFrameWorkName = (string)GetString(dr, "LegalFrameWorkName");
+            this.LegalFrameWorkName = GetString(dr, "LegalFrameWorkName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("Market")))
         {
-            this.Market = (string)GetString(dr, "Market");
+            this.Market = GetString(dr, "Market");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProcedureCountryCode")))
         {
-            this.ProcedureCountryCode = (string)GetString(dr, "ProcedureCountryCode");
+            this.ProcedureCountryCode = GetString(dr, "ProcedureCountryCode");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("IsPublic")))
         {
@@ -177,7 +177,7 @@ namespace AlneDex.Entities.Community.Tendering
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProfileDocUniqueName")))
         {
-            this.ProfileDocUniqueName = (string)GetString(dr, "ProfileDocUniqueName");
+            this.ProfileDocUniqueName = GetString(dr, "ProfileDocUniqueName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ClosedForClarifications")))
         {
@@ -185,11 +185,11 @@ namespace AlneDex.Entities.Community.Tendering
         }
         if (!dr.IsDBNull(dr.GetOrdinal("PreviousPhaseContractNotice")))
         {
-            this.PreviousPhaseContractNotice = (string)GetString(dr, "PreviousPhaseContractNotice");
+            this.PreviousPhaseContractNotice = GetString(dr, "PreviousPhaseContractNotice");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("RequestUniqueIdentifier")))
         {
-            this.RequestUniqueIdentifier = (string)GetString(dr, "RequestUniqueIdentifier");
+            this.RequestUniqueIdentifier = GetString(dr, "RequestUniqueIdentifier");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ClarificationFormat")))
         {
@@ -206,7 +206,7 @@ namespace AlneDex.Entities.Community.Tendering
         }
         if (!dr.IsDBNull(dr.GetOrdinal("DueDateForReceivingObservations")))
         {
-            this.DueDateForReceivingObservations = (System.DateTime)GetDateTime(dr, "DueDateForReceivingObservations");
+            this.DueDateForReceivingObservations = GetDateTime(dr, "DueDateForReceivingObservations");
         }
 
     }

@@ -70,27 +70,27 @@ namespace AlneDex.Entities.Community.Tendering
         {
             // Read as a 64-bit integer, so the column has to be bigint-compatible for GetInt64 to
             // succeed.
-            this.Id = (long)GetInt64(dr, "Id");
+            this.Id = GetInt64(dr, "Id");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("RequestName")))
         {
-            this.RequestName = (string)GetString(dr, "RequestName");
+            this.RequestName = GetString(dr, "RequestName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
         {
-            this.UniqueIdentifier = (string)GetString(dr, "UniqueIdentifier");
+            this.UniqueIdentifier = GetString(dr, "UniqueIdentifier");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("RequestReference")))
         {
-            this.RequestReference = (string)GetString(dr, "RequestReference");
+            this.RequestReference = GetString(dr, "RequestReference");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("Description")))
         {
-            this.Description = (string)GetString(dr, "Description");
+            this.Description = GetString(dr, "Description");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("BusinessOperationName")))
         {
-            this.BusinessOperationName = (string)GetString(dr, "BusinessOperationName");
+            this.BusinessOperationName = GetString(dr, "BusinessOperationName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("DueDateForReceivingReplies")))
         {
@@ -106,36 +106,36 @@ namespace AlneDex.Entities.Community.Tendering
         }
         if (!dr.IsDBNull(dr.GetOrdinal("Market")))
         {
-            this.Market = (string)GetString(dr, "Market");
+            this.Market = GetString(dr, "Market");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProcedureProfileName")))
         {
-            this.ProcedureProfileName = (string)GetString(dr, "ProcedureProfileName");
+            this.ProcedureProfileName = GetString(dr, "ProcedureProfileName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProcedureProfileVersion")))
         {
             // Nullable, so a missing profile version stays null rather than becoming 0.
-            this.ProcedureProfileVersion = (int?)GetInt32(dr, "ProcedureProfileVersion");
+            this.ProcedureProfileVersion = GetInt32(dr, "ProcedureProfileVersion");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProfileDocUniqueName")))
         {
-            this.ProfileDocUniqueName = (string)GetString(dr, "ProfileDocUniqueName");
+            this.ProfileDocUniqueName = GetString(dr, "ProfileDocUniqueName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("TimeZone")))
         {
-            this.TimeZone = (string)GetString(dr, "TimeZone");
+            this.TimeZone = GetString(dr, "TimeZone");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("RequestType")))
         {
-            this.RequestType = (string)GetString(dr, "RequestType");
+            this.RequestType = GetString(dr, "RequestType");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("PPI")))
         {
-            this.PPI = (string)GetString(dr, "PPI");
+            this.PPI = GetString(dr, "PPI");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProcedureCountryCode")))
         {
-            this.ProcedureCountryCode = (string)GetString(dr, "ProcedureCountryCode");
+            this.ProcedureCountryCode = GetString(dr, "ProcedureCountryCode");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ContractNoticeState")))
         {

@@ -39,19 +39,19 @@ namespace AlneDex.Entities.Community.Tendering
     {
         if (!dr.IsDBNull(dr.GetOrdinal("Id")))
         {
-            this.Id = (long)GetInt64(dr, "Id");
+            this.Id = GetInt64(dr, "Id");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("RequestUniqueIdentifier")))
         {
-            this.RequestUniqueIdentifier = (string)GetString(dr, "RequestUniqueIdentifier");
+            this.RequestUniqueIdentifier = GetString(dr, "RequestUniqueIdentifier");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProcedureProfileName")))
         {
-            this.ProcedureProfileName = (string)GetString(dr, "ProcedureProfileName");
+            this.ProcedureProfileName = GetString(dr, "ProcedureProfileName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProcedureProfileVersion")))
         {
-            this.ProcedureProfileVersion = (int)GetInt32(dr, "ProcedureProfileVersion");
+            this.ProcedureProfileVersion = GetInt32(dr, "ProcedureProfileVersion");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("IsPublic")))
         {
@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Tendering
             }
             if (!dr.IsDBNull(dr.GetOrdinal("PhaseUniqueName")))
             {
-                this.PhaseUniqueName = (string)GetString(dr, "PhaseUniqueName");
+                this.PhaseUniqueName = GetString(dr, "PhaseUniqueName");
             }
         }
     }

@@ -35,7 +35,7 @@ namespace AlneDex.Entities.Community.Tendering
     {
         if (!dr.IsDBNull(dr.GetOrdinal("MessageId")))
         {
-            this.MessageId = (long)GetInt64(dr, "MessageId");
+            this.MessageId = GetInt64(dr, "MessageId");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("MessageType")))
         {
@@ -43,19 +43,19 @@ namespace AlneDex.Entities.Community.Tendering
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ObjectReference")))
         {
-            this.ObjectReference = (string)GetString(dr, "ObjectReference");
+            this.ObjectReference = GetString(dr, "ObjectReference");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("Subject")))
         {
-            this.Subject = (string)GetString(dr, "Subject");
+            this.Subject = GetString(dr, "Subject");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("MessageDate")))
         {
-            this.MessageDate = (System.DateTime)GetDateTime(dr, "MessageDate");
+            this.MessageDate = GetDateTime(dr, "MessageDate");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("AmendmentUniqueIdentifier")))
         {
-            this.AmendmentUniqueIdentifier = (string)GetString(dr, "AmendmentUniqueIdentifier");
+            this.AmendmentUniqueIdentifier = GetString(dr, "AmendmentUniqueIdentifier");
         }
     }
     }

@@ -24,11 +24,11 @@ namespace AlneDex.Entities.Community.Tendering
     {
         if (!dr.IsDBNull(dr.GetOrdinal("Id")))
         {
-            this.Id = (long)GetInt64(dr, "Id");
+            this.Id = GetInt64(dr, "Id");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
         {
-            this.UniqueIdentifier = (string)GetString(dr, "UniqueIdentifier");
+            this.UniqueIdentifier = GetString(dr, "UniqueIdentifier");
         }
     }
     }

@@ -42,39 +42,39 @@ namespace AlneDex.Entities.Community.Tendering
     {
         if (!dr.IsDBNull(dr.GetOrdinal("UniqueIdentifier")))
         {
-            this.UniqueIdentifier = (string)GetString(dr, "UniqueIdentifier");
+            this.UniqueIdentifier = GetString(dr, "UniqueIdentifier");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ManagingAuthorityCompanyCode")))
         {
-            this.ManagingAuthorityCompanyCode = (string)GetString(dr, "ManagingAuthorityCompanyCode");
+            this.ManagingAuthorityCompanyCode = GetString(dr, "ManagingAuthorityCompanyCode");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ManagingAuthorityName")))
         {
-            this.ManagingAuthorityName = (string)GetString(dr, "ManagingAuthorityName");
+            this.ManagingAuthorityName = GetString(dr, "ManagingAuthorityName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("ProcedureProfileName")))
         {
-            this.ProcedureProfileName = (string)GetString(dr, "ProcedureProfileName");
+            this.ProcedureProfileName = GetString(dr, "ProcedureProfileName");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("RequestReference")))
         {
-            this.RequestReference = (string)GetString(dr, "RequestReference");
+            this.RequestReference = GetString(dr, "RequestReference");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("Description")))
         {
-            this.Description = (string)GetString(dr, "Description");
+            this.Description = GetString(dr, "Description");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("FullLocation")))
         {
-            this.FullLocation = (string)GetString(dr, "FullLocation");
+            this.FullLocation = GetString(dr, "FullLocation");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("RequestOnlinePublishingDate")))
         {
-            this.RequestOnlinePublishingDate = (System.DateTime)GetDateTime(dr, "RequestOnlinePublishingDate");
+            this.RequestOnlinePublishingDate = GetDateTime(dr, "RequestOnlinePublishingDate");
         }
         if (!dr.IsDBNull(dr.GetOrdinal("DueDateForReceivingReplies")))
         {
-            this.DueDateForReceivingReplies = (System.DateTime)GetDateTime(dr, "DueDateForReceivingReplies");
+            this.DueDateForReceivingReplies = GetDateTime(dr, "DueDateForReceivingReplies");
         }
     }
     }

@@ -20,7 +20,7 @@ namespace AlneDex.Entities.Community.Tendering
         {
             if (!dr.IsDBNull(dr.GetOrdinal("NumberOfOpportunitiesWithAccess")))
             {
-                this.NumberOfOpportunitiesWithAccess = (int?) GetInt32(dr, "NumberOfOpportunitiesWithAccess");
+                this.NumberOfOpportunitiesWithAccess = GetInt32(dr, "NumberOfOpportunitiesWithAccess");
             }
         }
     }

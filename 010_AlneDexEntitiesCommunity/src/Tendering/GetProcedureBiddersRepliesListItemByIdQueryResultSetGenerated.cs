@@ -37,11 +37,11 @@ namespace AlneDex.Entities.Community.Tendering
         {
             if (!dr.IsDBNull(dr.GetOrdinal("CompanyCode")))
             {
-                CompanyCode = (string)BaseEntity.GetString(dr, "CompanyCode");
+                CompanyCode = BaseEntity.GetString(dr, "CompanyCode");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ArrivalDateTime")))
             {
-                ArrivalDateTime = (DateTime)BaseEntity.GetDateTime(dr, "ArrivalDateTime");
+                ArrivalDateTime = BaseEntity.GetDateTime(dr, "ArrivalDateTime");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("SubmissionType")))
             {
@@ -51,23 +51,23 @@ namespace AlneDex.Entities.Community.Tendering
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ReplyReference")))
             {
-                ReplyReference = (string)BaseEntity.GetString(dr, "ReplyReference");
+                ReplyReference = BaseEntity.GetString(dr, "ReplyReference");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("SubmissionReceiptId")))
             {
-                SubmissionReceiptId = (long)BaseEntity.GetInt64(dr, "SubmissionReceiptId");
+                SubmissionReceiptId = BaseEntity.GetInt64(dr, "SubmissionReceiptId");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ContractNoticeReference")))
             {
-                ContractNoticeReference = (string)BaseEntity.GetString(dr, "ContractNoticeReference");
+                ContractNoticeReference = BaseEntity.GetString(dr, "ContractNoticeReference");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ReplyUniqueIdentifier")))
             {
-                ReplyUniqueIdentifier = (string)BaseEntity.GetString(dr, "ReplyUniqueIdentifier");
+                ReplyUniqueIdentifier = BaseEntity.GetString(dr, "ReplyUniqueIdentifier");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("BuyerPPI")))
             {
-                BuyerPPI = (string) BaseEntity.GetString(dr, "BuyerPPI");
+                BuyerPPI = BaseEntity.GetString(dr, "BuyerPPI");
             }
         }
     #endregion

@@ -42,15 +42,15 @@ namespace AlneDex.Entities.Community.Tendering
         {
             if (!dr.IsDBNull(dr.GetOrdinal("CompanyCode")))
             {
-                CompanyCode = (string)BaseEntity.GetString(dr, "CompanyCode");
+                CompanyCode = BaseEntity.GetString(dr, "CompanyCode");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("Id")))
             {
-                Id = (long)BaseEntity.GetInt64(dr, "Id");
+                Id = BaseEntity.GetInt64(dr, "Id");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ArrivalDateTime")))
             {
-                ArrivalDateTime = (DateTime)BaseEntity.GetDateTime(dr, "ArrivalDateTime");
+                ArrivalDateTime = BaseEntity.GetDateTime(dr, "ArrivalDateTime");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("SubmissionType")))
             {
@@ -58,27 +58,27 @@ namespace AlneDex.Entities.Community.Tendering
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ReplyReference")))
             {
-                ReplyReference = (string)BaseEntity.GetString(dr, "ReplyReference");
+                ReplyReference = BaseEntity.GetString(dr, "ReplyReference");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("SubmissionReceiptId")))
             {
-                SubmissionReceiptId = (long)BaseEntity.GetInt64(dr, "SubmissionReceiptId");
+                SubmissionReceiptId = BaseEntity.GetInt64(dr, "SubmissionReceiptId");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("ContractNoticeReference")))
             {
-                ContractNoticeReference = (string)BaseEntity.GetString(dr, "ContractNoticeReference");
+                ContractNoticeReference = BaseEntity.GetString(dr, "ContractNoticeReference");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("Position")))
             {
-                Position = (int)BaseEntity.GetInt32(dr, "Position");
+                Position = BaseEntity.GetInt32(dr, "Position");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("CompanyName")))
             {
-                CompanyName = (string)BaseEntity.GetString(dr, "CompanyName");
+                CompanyName = BaseEntity.GetString(dr, "CompanyName");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("LotsRepliedTo")))
             {
-                LotsRepliedTo = (string)BaseEntity.GetString(dr, "LotsRepliedTo");
+                LotsRepliedTo = BaseEntity.GetString(dr, "LotsRepliedTo");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("HasEnvelopes")))
             {

@@ -20,7 +20,7 @@ namespace AlneDex.Entities.Community.Tendering
         {
             if (!dr.IsDBNull(dr.GetOrdinal("ContractNoticeReference")))
             {
-                ContractNoticeReference = (string)BaseEntity.GetString(dr, "ContractNoticeReference");
+                ContractNoticeReference = BaseEntity.GetString(dr, "ContractNoticeReference");
             }
         }
     #endregion

@@ -78,7 +78,7 @@ namespace AlneDex.Entities.Community.Tendering {
                     record.SetDBNull(7);
                 }
                 // PersistOrder is narrowed to int and must fit in Int32.
-                record.SetInt32(8, (int)item.PersistOrder);
+                record.SetInt32(8, item.PersistOrder);
                 // Runs after the columns are set, so it can overwrite any of them.
                 item.PrepareDataRecord(record);
                 yield return record;
@@ -143,7 +143,7 @@ namespace AlneDex.Entities.Community.Tendering {
                 record.SetInt32(4, item.Year);
                 // The cast assumes Id holds a value; an item without an Id cannot be sent in an
                 // update.
-                record.SetInt64(5, (long)item.Id);
+                record.SetInt64(5, item.Id);
                 if(item.CountryCode != null) {
                     record.SetString(6, item.CountryCode);
                 }

@@ -101,7 +101,7 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					// Values longer than the declared column size are rejected by SqlDataRecord,
 					// so RequestName must fit in 200 characters.
-					record.SetString(0, (String)item.RequestName);
+					record.SetString(0, item.RequestName);
 				}
 				else
 				{
@@ -114,7 +114,7 @@ namespace AlneDex.Entities.Community.Tendering
 				{
 					// This column is declared with SqlMetaData.Max, so no length limit applies
 					// here.
-					record.SetString(1, (String)item.RequestDescription);
+					record.SetString(1, item.RequestDescription);
 				}
 				else
 				{
@@ -123,12 +123,12 @@ namespace AlneDex.Entities.Community.Tendering
 				}
 				
 				// RoundNumber
-				record.SetInt32(2, (Int32)item.RoundNumber);
+				record.SetInt32(2, item.RoundNumber);
 				
 				// UniqueIdentifier
 				if (item.UniqueIdentifier != null)
 				{
-					record.SetString(3, (String)item.UniqueIdentifier);
+					record.SetString(3, item.UniqueIdentifier);
 				}
 				else
 				{
@@ -138,7 +138,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// PPI
 				if (item.PPI != null)
 				{
-					record.SetString(4, (String)item.PPI);
+					record.SetString(4, item.PPI);
 				}
 				else
 				{
@@ -148,7 +148,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// NegotiationRequestUniqueIdentifier
 				if (item.NegotiationRequestUniqueIdentifier != null)
 				{
-					record.SetString(5, (String)item.NegotiationRequestUniqueIdentifier);
+					record.SetString(5, item.NegotiationRequestUniqueIdentifier);
 				}
 				else
 				{
@@ -158,7 +158,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// BuyerDossierUniqueIdentifier
 				if (item.BuyerDossierUniqueIdentifier != null)
 				{
-					record.SetString(6, (String)item.BuyerDossierUniqueIdentifier);
+					record.SetString(6, item.BuyerDossierUniqueIdentifier);
 				}
 				else
 				{
@@ -168,7 +168,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// ProcedureRequestUniqueIdentifier
 				if (item.ProcedureRequestUniqueIdentifier != null)
 				{
-					record.SetString(7, (String)item.ProcedureRequestUniqueIdentifier);
+					record.SetString(7, item.ProcedureRequestUniqueIdentifier);
 				}
 				else
 				{
@@ -178,7 +178,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// BusinessOperationName
 				if (item.BusinessOperationName != null)
 				{
-					record.SetString(8, (String)item.BusinessOperationName);
+					record.SetString(8, item.BusinessOperationName);
 				}
 				else
 				{
@@ -188,7 +188,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// LegalFrameWorkName
 				if (item.LegalFrameWorkName != null)
 				{
-					record.SetString(9, (String)item.LegalFrameWorkName);
+					record.SetString(9, item.LegalFrameWorkName);
 				}
 				else
 				{
@@ -198,7 +198,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// ProcedureProfileName
 				if (item.ProcedureProfileName != null)
 				{
-					record.SetString(10, (String)item.ProcedureProfileName);
+					record.SetString(10, item.ProcedureProfileName);
 				}
 				else
 				{
@@ -208,7 +208,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// ProcedureProfileLabel
 				if (item.ProcedureProfileLabel != null)
 				{
-					record.SetString(11, (String)item.ProcedureProfileLabel);
+					record.SetString(11, item.ProcedureProfileLabel);
 				}
 				else
 				{
@@ -216,13 +216,13 @@ namespace AlneDex.Entities.Community.Tendering
 				}
 				
 				// ProcedureProfileVersion
-				record.SetInt32(12, (Int32)item.ProcedureProfileVersion);
+				record.SetInt32(12, item.ProcedureProfileVersion);
 				
 				// Market
 				if (item.Market != null)
 				{
 					// Market is optional; all other names in this block are required.
-					record.SetString(13, (String)item.Market);
+					record.SetString(13, item.Market);
 				}
 				else
 				{
@@ -259,7 +259,7 @@ namespace AlneDex.Entities.Community.Tendering
 				if (item.QuestionnaireFileId != null)
 				{
 					// File id and key location are each nullable on their own.
-					record.SetString(16, (String)item.QuestionnaireFileId);
+					record.SetString(16, item.QuestionnaireFileId);
 				}
 				else
 				{
@@ -271,7 +271,7 @@ namespace AlneDex.Entities.Community.Tendering
 				if (item.QuestionnaireKeyLocation != null)
 				{
 					// Must fit the 200-character column declared for the key location.
-					record.SetString(17, (String)item.QuestionnaireKeyLocation);
+					record.SetString(17, item.QuestionnaireKeyLocation);
 				}
 				else
 				{
@@ -293,28 +293,28 @@ namespace AlneDex.Entities.Community.Tendering
 				}
 				
 				// NumberOfInvitesKnown
-				record.SetBoolean(19, (Boolean)item.NumberOfInvitesKnown);
+				record.SetBoolean(19, item.NumberOfInvitesKnown);
 				
 				// OtherBiddersKnown
-				record.SetBoolean(20, (Boolean)item.OtherBiddersKnown);
+				record.SetBoolean(20, item.OtherBiddersKnown);
 				
 				// RankingBeforeNegotiationKnown
-				record.SetBoolean(21, (Boolean)item.RankingBeforeNegotiationKnown);
+				record.SetBoolean(21, item.RankingBeforeNegotiationKnown);
 				
 				// ScoreBeforeNegotiationKnown
-				record.SetBoolean(22, (Boolean)item.ScoreBeforeNegotiationKnown);
+				record.SetBoolean(22, item.ScoreBeforeNegotiationKnown);
 				
 				// RankingDuringNegotiationKnown
-				record.SetBoolean(23, (Boolean)item.RankingDuringNegotiationKnown);
+				record.SetBoolean(23, item.RankingDuringNegotiationKnown);
 				
 				// ScoreAfterNegotiationKnown
-				record.SetBoolean(24, (Boolean)item.ScoreAfterNegotiationKnown);
+				record.SetBoolean(24, item.ScoreAfterNegotiationKnown);
 				
 				// ManagingAuthorityCompanyCode
 				if (item.ManagingAuthorityCompanyCode != null)
 				{
 					// Company codes are optional columns and are sent as DBNull when absent.
-					record.SetString(25, (String)item.ManagingAuthorityCompanyCode);
+					record.SetString(25, item.ManagingAuthorityCompanyCode);
 				}
 				else
 				{
@@ -326,7 +326,7 @@ namespace AlneDex.Entities.Community.Tendering
 				if (item.ContractingAuthorityCompanyCode != null)
 				{
 					// Ordinal 26 maps to ContractingAuthorityCompanyCode.
-					record.SetString(26, (String)item.ContractingAuthorityCompanyCode);
+					record.SetString(26, item.ContractingAuthorityCompanyCode);
 				}
 				else
 				{
@@ -338,7 +338,7 @@ namespace AlneDex.Entities.Community.Tendering
 				if (item.NotificationMessage != null)
 				{
 					// Must fit the 200-character column declared for NotificationMessage.
-					record.SetString(27, (String)item.NotificationMessage);
+					record.SetString(27, item.NotificationMessage);
 				}
 				else
 				{
@@ -353,14 +353,14 @@ namespace AlneDex.Entities.Community.Tendering
 				record.SetInt32(29, (Int32)item.BaseState);
 				
 				// Id
-				record.SetInt64(30, (Int64)item.Id);
+				record.SetInt64(30, item.Id);
 				
 				// ProcedureCurrencyCode
 				if (item.ProcedureCurrencyCode != null)
 				{
 					// Country code, version and norm below are written as DBNull when null, like the
 					// currency code.
-					record.SetString(31, (String)item.ProcedureCurrencyCode);
+					record.SetString(31, item.ProcedureCurrencyCode);
 				}
 				else
 				{
@@ -371,7 +371,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// ProcedureCountryCode
 				if (item.ProcedureCountryCode != null)
 				{
-					record.SetString(32, (String)item.ProcedureCountryCode);
+					record.SetString(32, item.ProcedureCountryCode);
 				}
 				else
 				{
@@ -381,7 +381,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// ProcedureCountryVersion
 				if (item.ProcedureCountryVersion != null)
 				{
-					record.SetString(33, (String)item.ProcedureCountryVersion);
+					record.SetString(33, item.ProcedureCountryVersion);
 				}
 				else
 				{
@@ -391,7 +391,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// ProcedureCountryNorm
 				if (item.ProcedureCountryNorm != null)
 				{
-					record.SetString(34, (String)item.ProcedureCountryNorm);
+					record.SetString(34, item.ProcedureCountryNorm);
 				}
 				else
 				{
@@ -402,7 +402,7 @@ namespace AlneDex.Entities.Community.Tendering
 				if (item.NegotiationTimeZoneCode != null)
 				{
 					// Time zone and Code are optional and become DBNull when unset.
-					record.SetString(35, (String)item.NegotiationTimeZoneCode);
+					record.SetString(35, item.NegotiationTimeZoneCode);
 				}
 				else
 				{
@@ -413,7 +413,7 @@ namespace AlneDex.Entities.Community.Tendering
 				// Code
 				if (item.Code != null)
 				{
-					record.SetString(36, (String)item.Code);
+					record.SetString(36, item.Code);
 				}
 				else
 				{
@@ -423,7 +423,7 @@ namespace AlneDex.Entities.Community.Tendering
 				}
 
 				// VersionNumber
-				record.SetInt32(37, (Int32)item.VersionNumber);
+				record.SetInt32(37, item.VersionNumber);
 				
 				// RowIdx
 				record.SetInt32(38, counter++);

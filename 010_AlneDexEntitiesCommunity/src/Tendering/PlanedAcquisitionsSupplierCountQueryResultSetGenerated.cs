@@ -26,7 +26,7 @@ namespace AlneDex.Entities.Community.Tendering
             // A null TotalRows leaves the count at 0, so a null and an empty count read the same.
             if (!dr.IsDBNull(dr.GetOrdinal("TotalRows")))
             {
-                TotalRows = (System.Int32)GetInt32(dr, "TotalRows");
+                TotalRows = GetInt32(dr, "TotalRows");
             }
         }
     }

@@ -59,7 +59,7 @@ namespace AlneDex.Entities.Community.Tendering
             {
                 // GetOrdinal throws when the column is missing, so the result set must name every
                 // column read here.
-                Id = (System.Int64)GetInt64(dr, "Id");
+                Id = GetInt64(dr, "Id");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("Categories")))
             {
@@ -83,7 +83,7 @@ namespace AlneDex.Entities.Community.Tendering
             {
                 // A null ExpectedTotalValue means the column was null, not that the value was
                 // zero.
-                ExpectedTotalValue = (decimal?)GetDecimal(dr, "ExpectedTotalValue");
+                ExpectedTotalValue = GetDecimal(dr, "ExpectedTotalValue");
             }
 
             // These two columns are read the same way as the ones above, with a null check first.

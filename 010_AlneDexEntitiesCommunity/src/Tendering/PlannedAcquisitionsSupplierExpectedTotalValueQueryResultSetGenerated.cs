@@ -31,12 +31,12 @@ namespace AlneDex.Entities.Community.Tendering
             // zero.
             if (!dr.IsDBNull(dr.GetOrdinal("TotalRows")))
             {
-                TotalRows = (System.Int32)GetInt32(dr, "TotalRows");
+                TotalRows = GetInt32(dr, "TotalRows");
             }
             if (!dr.IsDBNull(dr.GetOrdinal("TotalValue")))
             {
                 // TotalValue is read as decimal even though the column type is noted as Double.
-                TotalValue = (decimal)GetDecimal(dr, "TotalValue");
+                TotalValue = GetDecimal(dr, "TotalValue");
             }
         }
     }

@@ -64,32 +64,32 @@ namespace AlneDex.Entities.Community.Tendering
                 // Strings use the BinaryWriter string format, a length prefix followed by the
                 // encoded characters, so an empty string still writes a tag and a zero length.
                 // Only null omits the field.
-                bw.Write((String)this.BodyResponsibleEmailAddress);
+                bw.Write(this.BodyResponsibleEmailAddress);
             }			
             if (this.BodyResponsibleFaxNumber != null) // BodyResponsibleFaxNumber
             {
                 bw.Write((Int16)6);
-                bw.Write((String)this.BodyResponsibleFaxNumber);
+                bw.Write(this.BodyResponsibleFaxNumber);
             }			
             if (this.BodyResponsibleForProcedureNameMediation != null) // BodyResponsibleForProcedureNameMediation
             {
                 bw.Write((Int16)7);
-                bw.Write((String)this.BodyResponsibleForProcedureNameMediation);
+                bw.Write(this.BodyResponsibleForProcedureNameMediation);
             }			
             if (this.BodyResponsibleInternetAddressUrl != null) // BodyResponsibleInternetAddressUrl
             {
                 bw.Write((Int16)8);
-                bw.Write((String)this.BodyResponsibleInternetAddressUrl);
+                bw.Write(this.BodyResponsibleInternetAddressUrl);
             }			
             if (this.BodyResponsibleLocation != null) // BodyResponsibleLocation
             {
                 bw.Write((Int16)9);
-                bw.Write((String)this.BodyResponsibleLocation);
+                bw.Write(this.BodyResponsibleLocation);
             }			
             if (this.BodyResponsiblePhoneNumber != null) // BodyResponsiblePhoneNumber
             {
                 bw.Write((Int16)10);
-                bw.Write((String)this.BodyResponsiblePhoneNumber);
+                bw.Write(this.BodyResponsiblePhoneNumber);
             }			
 			if (this.ClassificationOptions != null && (this.ClassificationOptions.Count > 0 || this.ClassificationOptions.RemovedIds.Count > 0)) // ClassificationOptions
 			{
@@ -110,22 +110,22 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.ContactPerson != null) // ContactPerson
             {
                 bw.Write((Int16)12);
-                bw.Write((String)this.ContactPerson);
+                bw.Write(this.ContactPerson);
             }			
             if (this.ContractPerformanceConditions != null) // ContractPerformanceConditions
             {
                 bw.Write((Int16)13);
-                bw.Write((String)this.ContractPerformanceConditions);
+                bw.Write(this.ContractPerformanceConditions);
             }			
             if (this.CriteriaEvaluation != null) // CriteriaEvaluation
             {
                 bw.Write((Int16)21);
-                bw.Write((String)this.CriteriaEvaluation);
+                bw.Write(this.CriteriaEvaluation);
             }			
             if (this.DescriptionRenewal != null) // DescriptionRenewal
             {
                 bw.Write((Int16)22);
-                bw.Write((String)this.DescriptionRenewal);
+                bw.Write(this.DescriptionRenewal);
             }			
             if (this.EconomicAndFinancialSelectionCriteria != null) // EconomicAndFinancialSelectionCriteria
             {
@@ -135,7 +135,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.EconomicAndFinancialSelectionCriteriaDescription != null) // EconomicAndFinancialSelectionCriteriaDescription
             {
                 bw.Write((Int16)24);
-                bw.Write((String)this.EconomicAndFinancialSelectionCriteriaDescription);
+                bw.Write(this.EconomicAndFinancialSelectionCriteriaDescription);
             }			
             if (this.Employees != null) // Employees
             {
@@ -171,7 +171,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.EstimatedTimingNoticesPublished != null) // EstimatedTimingNoticesPublished
             {
                 bw.Write((Int16)30);
-                bw.Write((String)this.EstimatedTimingNoticesPublished);
+                bw.Write(this.EstimatedTimingNoticesPublished);
             }			
             if (this.ExecutionReservedToProfession != null) // ExecutionReservedToProfession
             {
@@ -184,48 +184,48 @@ namespace AlneDex.Entities.Community.Tendering
                 // Only Ticks are written as an Int64, so only the tick count of the date is kept
                 // in the stream. For example, a date at tick 630000000000000000 writes exactly
                 // that eight-byte number after tag 32.
-                bw.Write((Int64)this.ExpectedALDate.Value.Ticks);
+                bw.Write(this.ExpectedALDate.Value.Ticks);
             }			
             if (this.ExpectedEBGJDate != null) // ExpectedEBGJDate
             {
                 bw.Write((Int16)33);
                 // Same eight-byte tick layout as tag 32.
-                bw.Write((Int64)this.ExpectedEBGJDate.Value.Ticks);
+                bw.Write(this.ExpectedEBGJDate.Value.Ticks);
             }			
             if (this.ExpectedELAJDate != null) // ExpectedELAJDate
             {
                 bw.Write((Int16)34);
-                bw.Write((Int64)this.ExpectedELAJDate.Value.Ticks);
+                bw.Write(this.ExpectedELAJDate.Value.Ticks);
             }			
             if (this.ExpectedEUAJDate != null) // ExpectedEUAJDate
             {
                 bw.Write((Int16)35);
-                bw.Write((Int64)this.ExpectedEUAJDate.Value.Ticks);
+                bw.Write(this.ExpectedEUAJDate.Value.Ticks);
             }			
             if (this.ExpectedOJEUDate != null) // ExpectedOJEUDate
             {
                 bw.Write((Int16)36);
-                bw.Write((Int64)this.ExpectedOJEUDate.Value.Ticks);
+                bw.Write(this.ExpectedOJEUDate.Value.Ticks);
             }			
             if (this.ExpectedPCOGDate != null) // ExpectedPCOGDate
             {
                 bw.Write((Int16)37);
-                bw.Write((Int64)this.ExpectedPCOGDate.Value.Ticks);
+                bw.Write(this.ExpectedPCOGDate.Value.Ticks);
             }			
             if (this.ExpectedPSOGDate != null) // ExpectedPSOGDate
             {
                 bw.Write((Int16)38);
-                bw.Write((Int64)this.ExpectedPSOGDate.Value.Ticks);
+                bw.Write(this.ExpectedPSOGDate.Value.Ticks);
             }			
             if (this.ExpectedPVOGDate != null) // ExpectedPVOGDate
             {
                 bw.Write((Int16)39);
-                bw.Write((Int64)this.ExpectedPVOGDate.Value.Ticks);
+                bw.Write(this.ExpectedPVOGDate.Value.Ticks);
             }			
             if (this.ExpectedWZGDate != null) // ExpectedWZGDate
             {
                 bw.Write((Int16)40);
-                bw.Write((Int64)this.ExpectedWZGDate.Value.Ticks);
+                bw.Write(this.ExpectedWZGDate.Value.Ticks);
             }			
             if (this.IndicateProfessionalQualificationsOfStaff != null) // IndicateProfessionalQualificationsOfStaff
             {
@@ -245,27 +245,27 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.MinimumLevelOfEconomic != null) // MinimumLevelOfEconomic
             {
                 bw.Write((Int16)45);
-                bw.Write((String)this.MinimumLevelOfEconomic);
+                bw.Write(this.MinimumLevelOfEconomic);
             }			
             if (this.MinimumLevelStandartRequired != null) // MinimumLevelStandartRequired
             {
                 bw.Write((Int16)46);
-                bw.Write((String)this.MinimumLevelStandartRequired);
+                bw.Write(this.MinimumLevelStandartRequired);
             }			
             if (this.NationalProcurementLaw != null) // NationalProcurementLaw
             {
                 bw.Write((Int16)47);
-                bw.Write((String)this.NationalProcurementLaw);
+                bw.Write(this.NationalProcurementLaw);
             }			
             if (this.NoticeNumberOJ != null) // NoticeNumberOJ
             {
                 bw.Write((Int16)48);
-                bw.Write((String)this.NoticeNumberOJ);
+                bw.Write(this.NoticeNumberOJ);
             }			
             if (this.ObjectiveCriteriaForCandidates != null) // ObjectiveCriteriaForCandidates
             {
                 bw.Write((Int16)49);
-                bw.Write((String)this.ObjectiveCriteriaForCandidates);
+                bw.Write(this.ObjectiveCriteriaForCandidates);
             }			
             if (this.OperatingYears != null) // OperatingYears
             {
@@ -280,7 +280,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.OptionsDescription != null) // OptionsDescription
             {
                 bw.Write((Int16)52);
-                bw.Write((String)this.OptionsDescription);
+                bw.Write(this.OptionsDescription);
             }			
             if (this.OtherFunds.HasValue) // OtherFunds
             {
@@ -291,17 +291,17 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.PersonalSituation != null) // PersonalSituation
             {
                 bw.Write((Int16)55);
-                bw.Write((String)this.PersonalSituation);
+                bw.Write(this.PersonalSituation);
             }			
             if (this.PrecideDeadLineForReview != null) // PrecideDeadLineForReview
             {
                 bw.Write((Int16)56);
-                bw.Write((String)this.PrecideDeadLineForReview);
+                bw.Write(this.PrecideDeadLineForReview);
             }			
             if (this.PriceRevisionFormula != null) // PriceRevisionFormula
             {
                 bw.Write((Int16)57);
-                bw.Write((String)this.PriceRevisionFormula);
+                bw.Write(this.PriceRevisionFormula);
             }			
             if (this.PrintFrame != null) // PrintFrame
             {
@@ -321,7 +321,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.ProjectIdentification != null) // ProjectIdentification
             {
                 bw.Write((Int16)61);
-                bw.Write((String)this.ProjectIdentification);
+                bw.Write(this.ProjectIdentification);
             }			
             if (this.PublishAL != null) // PublishAL
             {
@@ -376,12 +376,12 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.PublishOtherMail01 != null) // PublishOtherMail01
             {
                 bw.Write((Int16)72);
-                bw.Write((String)this.PublishOtherMail01);
+                bw.Write(this.PublishOtherMail01);
             }			
             if (this.PublishOtherMail02 != null) // PublishOtherMail02
             {
                 bw.Write((Int16)73);
-                bw.Write((String)this.PublishOtherMail02);
+                bw.Write(this.PublishOtherMail02);
             }			
             if (this.PublishPCOG != null) // PublishPCOG
             {
@@ -416,7 +416,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.ReferenceToRelevantLaw != null) // ReferenceToRelevantLaw
             {
                 bw.Write((Int16)80);
-                bw.Write((String)this.ReferenceToRelevantLaw);
+                bw.Write(this.ReferenceToRelevantLaw);
             }			
             if (this.ReservedToSocialIntegration != null) // ReservedToSocialIntegration
             {
@@ -431,32 +431,32 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.ReviewBodyEmailAddress != null) // ReviewBodyEmailAddress
             {
                 bw.Write((Int16)83);
-                bw.Write((String)this.ReviewBodyEmailAddress);
+                bw.Write(this.ReviewBodyEmailAddress);
             }			
             if (this.ReviewBodyFaxNumber != null) // ReviewBodyFaxNumber
             {
                 bw.Write((Int16)84);
-                bw.Write((String)this.ReviewBodyFaxNumber);
+                bw.Write(this.ReviewBodyFaxNumber);
             }			
             if (this.ReviewBodyInternetAddressUrl != null) // ReviewBodyInternetAddressUrl
             {
                 bw.Write((Int16)85);
-                bw.Write((String)this.ReviewBodyInternetAddressUrl);
+                bw.Write(this.ReviewBodyInternetAddressUrl);
             }			
             if (this.ReviewBodyLocation != null) // ReviewBodyLocation
             {
                 bw.Write((Int16)86);
-                bw.Write((String)this.ReviewBodyLocation);
+                bw.Write(this.ReviewBodyLocation);
             }			
             if (this.ReviewBodyName != null) // ReviewBodyName
             {
                 bw.Write((Int16)87);
-                bw.Write((String)this.ReviewBodyName);
+                bw.Write(this.ReviewBodyName);
             }			
             if (this.ReviewBodyPhoneNumber != null) // ReviewBodyPhoneNumber
             {
                 bw.Write((Int16)88);
-                bw.Write((String)this.ReviewBodyPhoneNumber);
+                bw.Write(this.ReviewBodyPhoneNumber);
             }			
             if (this.RightToAwardWithoutNegotiations != null) // RightToAwardWithoutNegotiations
             {
@@ -466,7 +466,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.SelectionCriteriaDescription != null) // SelectionCriteriaDescription
             {
                 bw.Write((Int16)90);
-                bw.Write((String)this.SelectionCriteriaDescription);
+                bw.Write(this.SelectionCriteriaDescription);
             }			
             if (this.SelectionCriteriaInProcurement != null) // SelectionCriteriaInProcurement
             {
@@ -476,37 +476,37 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.ServiceInformationReviewEmailAddress != null) // ServiceInformationReviewEmailAddress
             {
                 bw.Write((Int16)92);
-                bw.Write((String)this.ServiceInformationReviewEmailAddress);
+                bw.Write(this.ServiceInformationReviewEmailAddress);
             }			
             if (this.ServiceInformationReviewFaxNumber != null) // ServiceInformationReviewFaxNumber
             {
                 bw.Write((Int16)93);
-                bw.Write((String)this.ServiceInformationReviewFaxNumber);
+                bw.Write(this.ServiceInformationReviewFaxNumber);
             }			
             if (this.ServiceInformationReviewInternetAddressUrl != null) // ServiceInformationReviewInternetAddressUrl
             {
                 bw.Write((Int16)94);
-                bw.Write((String)this.ServiceInformationReviewInternetAddressUrl);
+                bw.Write(this.ServiceInformationReviewInternetAddressUrl);
             }			
             if (this.ServiceInformationReviewLocation != null) // ServiceInformationReviewLocation
             {
                 bw.Write((Int16)95);
-                bw.Write((String)this.ServiceInformationReviewLocation);
+                bw.Write(this.ServiceInformationReviewLocation);
             }			
             if (this.ServiceInformationReviewName != null) // ServiceInformationReviewName
             {
                 bw.Write((Int16)96);
-                bw.Write((String)this.ServiceInformationReviewName);
+                bw.Write(this.ServiceInformationReviewName);
             }			
             if (this.ServiceInformationReviewPhoneNumber != null) // ServiceInformationReviewPhoneNumber
             {
                 bw.Write((Int16)97);
-                bw.Write((String)this.ServiceInformationReviewPhoneNumber);
+                bw.Write(this.ServiceInformationReviewPhoneNumber);
             }			
             if (this.SolvencyRequired != null) // SolvencyRequired
             {
                 bw.Write((Int16)98);
-                bw.Write((String)this.SolvencyRequired);
+                bw.Write(this.SolvencyRequired);
             }			
             if (this.SubjectToRenewal != null) // SubjectToRenewal
             {
@@ -516,7 +516,7 @@ namespace AlneDex.Entities.Community.Tendering
             if (this.SuitableToPersueConditionDescription != null) // SuitableToPersueConditionDescription
             {
                 bw.Write((Int16)100);
-                bw.Write((String)this.SuitableToPersueConditionDescription);
+                bw.Write(this.SuitableToPersueConditionDescription);
             }			
             if (this.TendersInCatalog != null) // TendersInCatalog
             {

@@ -624,7 +624,7 @@ namespace AlneDex.Entities.Community.Tendering
                 record.SetInt64(92, requestExternalIntegrationData.Id);
                 // VersionNumber has no null branch. If its value cannot be cast to int, the cast
                 // throws here before the row is yielded.
-                record.SetInt32(93, (int)requestExternalIntegrationData.VersionNumber);
+                record.SetInt32(93, requestExternalIntegrationData.VersionNumber);
 
                 // Post-increment, so this row gets the current counter value and the next row gets
                 // that value plus one.

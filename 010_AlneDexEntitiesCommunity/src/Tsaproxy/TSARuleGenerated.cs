@@ -643,7 +643,7 @@ namespace AlneDex.Entities.Community.Tsaproxy
 				foreach (TSARuleParameter childEntity in this.TSARuleParameters)
 				{
 					TSARuleParameter clone = childEntity.Clone(configuration);
-					clone.TSARuleTSARuleParameters = (TSARule)_TSARule;
+					clone.TSARuleTSARuleParameters = _TSARule;
 					_TSARule.TSARuleParameters.Add(clone);
 				}
 			}

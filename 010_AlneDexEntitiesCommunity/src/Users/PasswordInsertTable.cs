@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Users
                 }
                 // PersistOrder is always written with no null check, so it must hold a value
                 // before the row is streamed.
-                dataRecord.SetInt32(3, (Int32)entity.PersistOrder);
+                dataRecord.SetInt32(3, entity.PersistOrder);
                 // The entity may adjust the record after the standard columns are filled, just
                 // before it is yielded.
                 entity.PrepareDataRecord(dataRecord);

@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Users
 					InsertRecord.SetDBNull(1);
 				}
 				// Cast without a null check, so PersistOrder must hold a value.
-				InsertRecord.SetInt32(2,(int) element.PersistOrder);
+				InsertRecord.SetInt32(2,element.PersistOrder);
 
 
 				element.PrepareDataRecord(InsertRecord);

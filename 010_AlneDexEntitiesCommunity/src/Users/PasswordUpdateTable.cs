@@ -63,7 +63,7 @@ namespace AlneDex.Entities.Community.Users
                 }
                 // Id and VersionNumber are cast without null checks. An entity that was never
                 // saved, and so lacks either value, fails here.
-                dataRecord.SetInt64(2, (Int64)entity.Id);
+                dataRecord.SetInt64(2, entity.Id);
                 if (entity.Code != null)
                 {
                     dataRecord.SetString(3, entity.Code);
@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Community.Users
                 {
                     dataRecord.SetDBNull(3);
                 }
-                dataRecord.SetInt32(4, (Int32)entity.VersionNumber);
+                dataRecord.SetInt32(4, entity.VersionNumber);
                 // RowIdx numbers rows 0, 1, 2 and so on in enumeration order. The counter is reset
                 // to 0 at the start of each enumeration.
                 dataRecord.SetInt32(5, counter++);

@@ -83,7 +83,7 @@ namespace AlneDex.Entities.Community.Users
                     dataRecord.SetDBNull(2);
                 }
                 // IsConfirmed must hold a value, because the cast to bool throws when it is null.
-                dataRecord.SetBoolean(3, (bool)item.IsConfirmed);
+                dataRecord.SetBoolean(3, item.IsConfirmed);
                 if (item.PasswordDate.HasValue)
                 {
                     dataRecord.SetDateTime(4, item.PasswordDate.Value);
@@ -129,7 +129,7 @@ namespace AlneDex.Entities.Community.Users
                 dataRecord.SetInt32(9, (int)item.AccessType);
                 if (item.LimitFailedLoginAttempts.HasValue)
                 {
-                    dataRecord.SetInt32(10, (int)item.LimitFailedLoginAttempts.Value);
+                    dataRecord.SetInt32(10, item.LimitFailedLoginAttempts.Value);
                 }
                 else
                 {
@@ -137,7 +137,7 @@ namespace AlneDex.Entities.Community.Users
                 }
                 if (item.FailedLoginAttempts.HasValue)
                 {
-                    dataRecord.SetInt32(11, (int)item.FailedLoginAttempts.Value);
+                    dataRecord.SetInt32(11, item.FailedLoginAttempts.Value);
                 }
                 else
                 {
@@ -145,7 +145,7 @@ namespace AlneDex.Entities.Community.Users
                 }
                 if (item.RecoveryAttempts.HasValue)
                 {
-                    dataRecord.SetInt32(12, (int)item.RecoveryAttempts.Value);
+                    dataRecord.SetInt32(12, item.RecoveryAttempts.Value);
                 }
                 else
                 {

@@ -58,7 +58,7 @@ namespace AlneDex.Entities.Community.Users
                 // ApplicationName are written as DBNull when null.
                 if (item.UserCode != null)
                 {
-                    sqlDataRecord.SetString(0, (string) item.UserCode);}
+                    sqlDataRecord.SetString(0, item.UserCode);}
                 else
                 {
                     sqlDataRecord.SetDBNull(0);
@@ -66,7 +66,7 @@ namespace AlneDex.Entities.Community.Users
 
                 if (item.DisplayName != null)
                 {
-                    sqlDataRecord.SetString(1, (string) item.DisplayName);}
+                    sqlDataRecord.SetString(1, item.DisplayName);}
                 else
                 {
                     sqlDataRecord.SetDBNull(1);
@@ -74,21 +74,21 @@ namespace AlneDex.Entities.Community.Users
                 
 			if (item.Username != null)
 			{
-				sqlDataRecord.SetString(2, (string) item.Username);}
+				sqlDataRecord.SetString(2, item.Username);}
 			else
 			{
 				sqlDataRecord.SetDBNull(2);
 			}
 			if (item.CompanyCode != null)
 			{
-				sqlDataRecord.SetString(3, (string) item.CompanyCode);}
+				sqlDataRecord.SetString(3, item.CompanyCode);}
 			else
 			{
 				sqlDataRecord.SetDBNull(3);
 			}
                 if (item.CompanyName != null)
                 {
-                    sqlDataRecord.SetString(4, (string) item.CompanyName);}
+                    sqlDataRecord.SetString(4, item.CompanyName);}
                 else
                 {
                     sqlDataRecord.SetDBNull(4);
@@ -96,26 +96,26 @@ namespace AlneDex.Entities.Community.Users
                 
 			if (item.PortalCode != null)
 			{
-				sqlDataRecord.SetString(5, (string) item.PortalCode);}
+				sqlDataRecord.SetString(5, item.PortalCode);}
 			else
 			{
 				sqlDataRecord.SetDBNull(5);
 			}
                 if (item.ApplicationName != null)
                 {
-                    sqlDataRecord.SetString(6, (string) item.ApplicationName);}
+                    sqlDataRecord.SetString(6, item.ApplicationName);}
                 else
                 {
                     sqlDataRecord.SetDBNull(6);
                 }
 
-                sqlDataRecord.SetDateTime(7, (System.DateTime) item.LoginDate);
+                sqlDataRecord.SetDateTime(7, item.LoginDate);
                 
 			// A missing logout time, as for a session still open, is sent as a database null
 			// rather than a default date.
 			if (item.LogoutDate != null)
 			{
-				sqlDataRecord.SetDateTime(8, (System.DateTime) item.LogoutDate.Value);}
+				sqlDataRecord.SetDateTime(8, item.LogoutDate.Value);}
 			else
 			{
 				sqlDataRecord.SetDBNull(8);
@@ -126,46 +126,46 @@ namespace AlneDex.Entities.Community.Users
                 
 			if (item.Description != null)
 			{
-				sqlDataRecord.SetString(11, (string) item.Description);}
+				sqlDataRecord.SetString(11, item.Description);}
 			else
 			{
 				sqlDataRecord.SetDBNull(11);
 			}
 			if (item.BusinessCertificateId != null)
 			{
-				sqlDataRecord.SetInt64(12, (long) item.BusinessCertificateId.Value);}
+				sqlDataRecord.SetInt64(12, item.BusinessCertificateId.Value);}
 			else
 			{
 				sqlDataRecord.SetDBNull(12);
 			}
 			if (item.BusinessCertificateThumbPrint != null)
 			{
-				sqlDataRecord.SetString(13, (string) item.BusinessCertificateThumbPrint);}
+				sqlDataRecord.SetString(13, item.BusinessCertificateThumbPrint);}
 			else
 			{
 				sqlDataRecord.SetDBNull(13);
 			}
 			if (item.IsUserManualLogin != null)
 			{
-				sqlDataRecord.SetBoolean(14, (bool) item.IsUserManualLogin.Value);}
+				sqlDataRecord.SetBoolean(14, item.IsUserManualLogin.Value);}
 			else
 			{
 				sqlDataRecord.SetDBNull(14);
 			}
 			if (item.LoginGUID != null)
 			{
-				sqlDataRecord.SetString(15, (string) item.LoginGUID);}
+				sqlDataRecord.SetString(15, item.LoginGUID);}
 			else
 			{
 				sqlDataRecord.SetDBNull(15);
 			}
-                sqlDataRecord.SetInt64(16, (long) item.Id);
+                sqlDataRecord.SetInt64(16, item.Id);
 
-                sqlDataRecord.SetInt32(17, (int) item.VersionNumber);
+                sqlDataRecord.SetInt32(17, item.VersionNumber);
 
                 // The counter is reset to 0 at the start of each enumeration, so every pass numbers
                 // rows from 0.
-                sqlDataRecord.SetInt32(18, (int) counter++);
+                sqlDataRecord.SetInt32(18, counter++);
                 
                 // Runs after all columns are set, so it can override any value written above for
                 // this row.

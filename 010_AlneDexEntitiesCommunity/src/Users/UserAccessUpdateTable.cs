@@ -90,7 +90,7 @@ namespace AlneDex.Entities.Community.Users
                     record.SetDBNull(2);
                 // IsConfirmed, AccessType, ActivationState, UserId and VersionNumber are written
                 // without a null check, so every row must carry a value for them.
-                record.SetBoolean(3, (bool)bt.IsConfirmed);
+                record.SetBoolean(3, bt.IsConfirmed);
                 if (bt.PasswordDate != null)
                     record.SetDateTime(4, (DateTime)bt.PasswordDate);
                 else

@@ -99,7 +99,7 @@ namespace AlneDex.Entities.Community.Users
                 if (item.EmployeeNumber != null) { record.SetString(3, item.EmployeeNumber); } else { record.SetDBNull(3); }
                 // The double int cast turns the nullable enum value into its underlying int for
                 // the Int column.
-                if (item.Title != null) { record.SetInt32(4, (int)(int)item.Title); } else { record.SetDBNull(4); }
+                if (item.Title != null) { record.SetInt32(4, (int)item.Title); } else { record.SetDBNull(4); }
                 if (item.JobTitle != null) { record.SetString(5, item.JobTitle); } else { record.SetDBNull(5); }
                 if (item.Type != null) { record.SetInt32(6, (int)(int)item.Type); } else { record.SetDBNull(6); }
                 if (item.Gender != null) { record.SetInt32(7, (int)(int)item.Gender); } else { record.SetDBNull(7); }
@@ -131,12 +131,12 @@ namespace AlneDex.Entities.Community.Users
                 if (item.RegistrationDate != null) { record.SetDateTime(27, (DateTime)item.RegistrationDate); } else { record.SetDBNull(27); }
                 if (item.Surname != null) { record.SetString(28, item.Surname); } else { record.SetDBNull(28); }
                 if (item.IsBlocked != null) { record.SetBoolean(29, (bool)item.IsBlocked); } else { record.SetDBNull(29); }
-                if (item.BlockingReason != null) { record.SetInt32(30, (int)(int)item.BlockingReason); } else { record.SetDBNull(30); }
+                if (item.BlockingReason != null) { record.SetInt32(30, (int)item.BlockingReason); } else { record.SetDBNull(30); }
                 if (item.AccessUnlockDate != null) { record.SetDateTime(31, (DateTime)item.AccessUnlockDate); } else { record.SetDBNull(31); }
                 if (item.HasAccessToAllProcedures != null) { record.SetBoolean(32, (bool)item.HasAccessToAllProcedures); } else { record.SetDBNull(32); }
-                if (item.EducationalLevel != null) { record.SetInt32(33, (int)(int)item.EducationalLevel); } else { record.SetDBNull(33); }
+                if (item.EducationalLevel != null) { record.SetInt32(33, (int)item.EducationalLevel); } else { record.SetDBNull(33); }
                 if (item.BirthDate != null) { record.SetDateTime(34, (DateTime)item.BirthDate); } else { record.SetDBNull(34); }
-                if (item.SocialStratum != null) { record.SetInt32(35, (int)(int)item.SocialStratum); } else { record.SetDBNull(35); }
+                if (item.SocialStratum != null) { record.SetInt32(35, (int)item.SocialStratum); } else { record.SetDBNull(35); }
                 if (item.HasDisabilities != null) { record.SetBoolean(36, (bool)item.HasDisabilities); } else { record.SetDBNull(36); }
                 // Id is always written, even for users not yet stored, so the database side
                 // decides how a given Id value is treated.

@@ -390,7 +390,7 @@ namespace AlneDex.Entities.Community.Users
                 
                 for (int i = 0; i < listCount; i++)
                 {
-                    ((ListToMigration)ListToMigration[i]).SerializeToBinary(bw);
+                    ListToMigration[i].SerializeToBinary(bw);
                 }
                 
                 for (int i = 0; i < removedCount; i++)
@@ -413,7 +413,7 @@ namespace AlneDex.Entities.Community.Users
                 
                 for (int i = 0; i < listCount; i++)
                 {
-                    ((Membership)Memberships[i]).SerializeToBinary(bw);
+                    Memberships[i].SerializeToBinary(bw);
                 }
                 
                 for (int i = 0; i < removedCount; i++)
@@ -545,7 +545,7 @@ namespace AlneDex.Entities.Community.Users
                 
                 for (int i = 0; i < listCount; i++)
                 {
-                    ((UserAccess)UsersAccess[i]).SerializeToBinary(bw);
+                    UsersAccess[i].SerializeToBinary(bw);
                 }
                 
                 for (int i = 0; i < removedCount; i++)
@@ -744,7 +744,7 @@ namespace AlneDex.Entities.Community.Users
                 
                 else if (id == 0x1F)
                 {
-                	this.IDCard = (IDCard)BaseEntityDeserializer.DeserializeFromBinary<IDCard>(br); //DeserializeFromBinary finds the typeId of the object
+                	this.IDCard = BaseEntityDeserializer.DeserializeFromBinary<IDCard>(br); //DeserializeFromBinary finds the typeId of the object
                 }
 				
 				

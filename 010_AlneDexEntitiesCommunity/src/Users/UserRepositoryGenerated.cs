@@ -1279,7 +1279,7 @@ namespace AlneDex.Entities.Community.Users
             parameters.AddInParameter("CompanyId", DbType.Int64, GetDbValue(args.CompanyId, args.AddJokerCharToTextFields));
             parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx ?? 1, args.AddJokerCharToTextFields));
             parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx ?? Int64.MaxValue, args.AddJokerCharToTextFields));
-            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage((GetUsersAccessByCompanyIdOrderParamEnum)(args.OrderParam ?? GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameASC))));
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage(args.OrderParam ?? GetUsersAccessByCompanyIdOrderParamEnum.CompleteNameASC)));
 
             PagedList<GetUsersAccessByCompanyIdQueryResultSet> items = this.GetCustomList<GetUsersAccessByCompanyIdQueryResultSet>(parameters, "[dbo].[UserGetUsersAccessByCompanyId]", ignoreCaches);
 
@@ -1344,7 +1344,7 @@ namespace AlneDex.Entities.Community.Users
             parameters.AddInParameter("Id", DbType.Int64, GetDbValue(args.Id, args.AddJokerCharToTextFields));
             parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx ?? 1, args.AddJokerCharToTextFields));
             parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx ?? Int64.MaxValue, args.AddJokerCharToTextFields));
-            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage((GetUsersByCompanyIdOrderParamEnum)(args.OrderParam ?? GetUsersByCompanyIdOrderParamEnum.CompleteNameASC))));
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage(args.OrderParam ?? GetUsersByCompanyIdOrderParamEnum.CompleteNameASC)));
 
             PagedList<GetUsersByCompanyIdQueryResultSet> items = this.GetCustomList<GetUsersByCompanyIdQueryResultSet>(parameters, "[dbo].[UserGetUsersByCompanyId]", ignoreCaches);
 
@@ -2020,7 +2020,7 @@ namespace AlneDex.Entities.Community.Users
             parameters.AddInParameter("StateProvince", DbType.String, GetDbValue(args.StateProvince, args.AddJokerCharToTextFields));
             parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx ?? 1, args.AddJokerCharToTextFields));
             parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx ?? Int64.MaxValue, args.AddJokerCharToTextFields));
-            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage((UserManagementSearchOrderParamEnum)(args.OrderParam ?? UserManagementSearchOrderParamEnum.VersionDateDESC))));
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage(args.OrderParam ?? UserManagementSearchOrderParamEnum.VersionDateDESC)));
             parameters.AddInParameter("AllWords2Search", DbType.String, GetDbValueForFullTextSearch(args.AllWords2Search, false));
 
             PagedList<UserManagementSearchQueryResultSet> items = default(PagedList<UserManagementSearchQueryResultSet>);
@@ -2094,7 +2094,7 @@ namespace AlneDex.Entities.Community.Users
             parameters.AddInParameter("StateProvince", DbType.String, GetDbValue(args.StateProvince, args.AddJokerCharToTextFields));
             parameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue(args.StartIdx ?? 1, args.AddJokerCharToTextFields));
             parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(args.EndIdx ?? Int64.MaxValue, args.AddJokerCharToTextFields));
-            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage((UserMarketplaceSearchOrderParamEnum)(args.OrderParam ?? UserMarketplaceSearchOrderParamEnum.VersionDateDESC))));
+            parameters.AddInParameter("OrderParam", DbType.Int32, GetDbValue(GetOrderParameterByLanguage(args.OrderParam ?? UserMarketplaceSearchOrderParamEnum.VersionDateDESC)));
 
             PagedList<UserMarketplaceSearchQueryResultSet> items = this.GetCustomList<UserMarketplaceSearchQueryResultSet>(parameters, "[dbo].[UserUserMarketplaceSearch]", ignoreCaches);
 

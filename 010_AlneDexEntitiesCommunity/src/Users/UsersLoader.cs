@@ -585,7 +585,7 @@ namespace AlneDex.Entities.Community.Users
                             // Get columns index                            
 
                             //Get DisplayName Index
-                            var headerDisplayName = (Cell)ws.Cells.FindString(DisplayName, null, c, false);
+                            var headerDisplayName = ws.Cells.FindString(DisplayName, null, c, false);
                             if (headerDisplayName != null && headerDisplayName.Row < c.EndRow)
                             {
                                 IDX_DISPLAY_NAME = headerDisplayName.Column;
@@ -595,7 +595,7 @@ namespace AlneDex.Entities.Community.Users
                             else { validHeaders = false; }
 
                             //Get Username Index
-                            var headerUserName = (Cell)ws.Cells.FindString(UserName, null, c, false);
+                            var headerUserName = ws.Cells.FindString(UserName, null, c, false);
                             if (headerUserName != null && headerUserName.Row < c.EndRow)
                             {
                                 IDX_USER_NAME = headerUserName.Column;
@@ -604,7 +604,7 @@ namespace AlneDex.Entities.Community.Users
                             }
                             else { validHeaders = false; }
 
-                            var headerPassword = (Cell)ws.Cells.FindString(Password, null, c, false);
+                            var headerPassword = ws.Cells.FindString(Password, null, c, false);
                             if (headerPassword != null && headerPassword.Row < c.EndRow)
                             {
                                 IDX_PASSWORD = headerPassword.Column;
@@ -614,7 +614,7 @@ namespace AlneDex.Entities.Community.Users
                             else { validHeaders = false; }
 
                             //Get ContactEmail Index
-                            var headerContactEmail = (Cell)ws.Cells.FindString(ContactEmail, null, c, false);
+                            var headerContactEmail = ws.Cells.FindString(ContactEmail, null, c, false);
                             if (headerContactEmail != null && headerContactEmail.Row < c.EndRow)
                             {
                                 IDX_CONTACT_EMAIL = headerContactEmail.Column;
@@ -624,7 +624,7 @@ namespace AlneDex.Entities.Community.Users
                             else { validHeaders = false; }
 
                             //Get StreetAddress Index
-                            var headerStreetAddress = (Cell)ws.Cells.FindString(StreetAddress, null, c, false);
+                            var headerStreetAddress = ws.Cells.FindString(StreetAddress, null, c, false);
                             if (headerStreetAddress != null && headerStreetAddress.Row < c.EndRow)
                             {
                                 IDX_ADDRESS = headerStreetAddress.Column;
@@ -634,7 +634,7 @@ namespace AlneDex.Entities.Community.Users
                             else { validHeaders = false; }
 
                             //Get Country Index
-                            var headerCountry = (Cell)ws.Cells.FindString(Country, null, c, false);
+                            var headerCountry = ws.Cells.FindString(Country, null, c, false);
                             if (headerCountry != null && headerCountry.Row < c.EndRow)
                             {
                                 IDX_COUNTRY = headerCountry.Column;
@@ -645,7 +645,7 @@ namespace AlneDex.Entities.Community.Users
 
                             
                             //Get CountryState Index
-                            var headerState = (Cell)ws.Cells.FindString(State, null, c, false);
+                            var headerState = ws.Cells.FindString(State, null, c, false);
                             if (headerState != null && headerState.Row < c.EndRow)
                             {
                                 IDX_STATE = headerState.Column;
@@ -655,7 +655,7 @@ namespace AlneDex.Entities.Community.Users
                             else { validHeaders = false; }
 
                             //Get Province Index
-                            var headerProvince = (Cell)ws.Cells.FindString(Province, null, c, false);
+                            var headerProvince = ws.Cells.FindString(Province, null, c, false);
                             if (headerProvince != null && headerProvince.Row < c.EndRow)
                             {
                                 IDX_PROVINCE = headerProvince.Column;
@@ -665,7 +665,7 @@ namespace AlneDex.Entities.Community.Users
                             else { validHeaders = false; }
 
                             //Get CompanyFiscalId Index
-                            var headerCompanyFiscalId = (Cell)ws.Cells.FindString(CompanyFiscalId, null, c, false);
+                            var headerCompanyFiscalId = ws.Cells.FindString(CompanyFiscalId, null, c, false);
                             if (headerCompanyFiscalId != null && headerCompanyFiscalId.Row < c.EndRow)
                             {
                                 IDX_COMPANY_FISCAL_ID = headerCompanyFiscalId.Column;
@@ -675,7 +675,7 @@ namespace AlneDex.Entities.Community.Users
                             else { validHeaders = false; }
 
                             //Get CompanyCountryCode Index
-                            var headerCompanyCountryCode = (Cell)ws.Cells.FindString(CompanyCountryCode, null, c, false);
+                            var headerCompanyCountryCode = ws.Cells.FindString(CompanyCountryCode, null, c, false);
                             if (headerCompanyCountryCode != null && headerCompanyCountryCode.Row < c.EndRow)
                             {
                                 _indexCompanyCountryCode = headerCompanyCountryCode.Column;

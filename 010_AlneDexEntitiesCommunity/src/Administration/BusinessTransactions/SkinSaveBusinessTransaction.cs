@@ -57,7 +57,7 @@ namespace AlneDex.Entities.Community.Administration.BusinessTransactions
                     // different Id.
                     if (existing != null && existing.Id.HasValue && ((Input.Skin.Id < 0) || existing.Id != Input.Skin.Id))
                     {
-                        var ErrorMessage = (string) TranslatorManager.GetSentenceValue(CommunitySentences.CommonMessages.SkinReferenceAlreadyExists, SentenceTypeDataContract.Message, CommunitySentences.CommonMessages.SkinReferenceAlreadyExists_DefaultValue);
+                        var ErrorMessage = TranslatorManager.GetSentenceValue(CommunitySentences.CommonMessages.SkinReferenceAlreadyExists, SentenceTypeDataContract.Message, CommunitySentences.CommonMessages.SkinReferenceAlreadyExists_DefaultValue);
                         Output.ValidationErrorMessages.Add(ErrorMessage);
                         // Returns before anything is persisted, so a duplicate code leaves the
                         // skin, its menus and its links untouched.

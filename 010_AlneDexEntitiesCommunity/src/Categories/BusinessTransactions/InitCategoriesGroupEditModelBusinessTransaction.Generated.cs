@@ -69,7 +69,7 @@ namespace AlneDex.Entities.Community.Categories.BusinessTransactions
                     // CategoryId and Category are checked separately: an Id can be present while
                     // the loaded Category is null, which leaves MetaModelUniqueName and the items unset.
                     if (group.CategoryId != null)
-                        Output.CurrentGroupVirtualCategory.Id = (long)group.CategoryId.Value;
+                        Output.CurrentGroupVirtualCategory.Id = group.CategoryId.Value;
                     if (group.Category != null)
                     {
                         Output.CurrentGroupVirtualCategory.MetaModelUniqueName = group.Category.MetaModelUniqueName;

@@ -190,7 +190,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
                             Expertise = null,
                             CategoryCode = null,
                             CategoryName = null,
-                            CompanyTypeCode = (long)this.Input.PartnerCompany.CompanyTypeId,
+                            CompanyTypeCode = this.Input.PartnerCompany.CompanyTypeId,
                             Contact = new ContactDataContract
                             {
                                 StreetAddress = this.Input.PartnerCompany.Contact.StreetAddress,

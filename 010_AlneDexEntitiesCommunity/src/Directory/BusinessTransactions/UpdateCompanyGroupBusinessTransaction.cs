@@ -193,7 +193,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
                         string applicationName = Fenlalio.CommonLibrary.Common.CommonSettings.ApplicationName.ToString();
                         string className = this.GetType().Name;
                         EventEngine.RaiseEvent("Community.Companies.CompanyEmailChanged", true, applicationName, className,
-                            CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode, null, null, true, (BusinessTransaction)this);
+                            CurrentContext.ResponsibleUser, CurrentContext.LoginCompanyCode, null, null, true, this);
                     }
                 }
             }

@@ -99,7 +99,7 @@ namespace AlneDex.Entities.Community.SupportData.BusinessTransactions
             // Folders are scoped to the logged user, the login company in the current context and
             // the screen code; the repository cast fails if a different implementation is
             // registered.
-            Output.ExtraFolders = ((FolderRepositoryGenerated)FolderGenerated.Repository).GetFoldersByUserCode(Input.LoggedUserCode, BusinessTransaction.CurrentContext.LoginCompanyCode, Input.ControllerScreenCode);
+            Output.ExtraFolders = FolderGenerated.Repository.GetFoldersByUserCode(Input.LoggedUserCode, BusinessTransaction.CurrentContext.LoginCompanyCode, Input.ControllerScreenCode);
 
         }
 

@@ -32,9 +32,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // The cast picks the PagedList AddRange overload; the added entities' own state, not
             // their order here, has to tell the repository which are new and which are changed.
             if (hasCreates)
-                ((PagedList<ProcedureBiddersRepliesListItemEnvelope>)entities).AddRange(Input.EntitiesToCreate);
+                entities.AddRange(Input.EntitiesToCreate);
             if (hasUpdates)
-                ((PagedList<ProcedureBiddersRepliesListItemEnvelope>)entities).AddRange(Input.EntitiesToUpdate);
+                entities.AddRange(Input.EntitiesToUpdate);
             // Deletes are passed only as ids in RemovedIds, so callers need not load an entity to
             // remove it.
             if (Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0)

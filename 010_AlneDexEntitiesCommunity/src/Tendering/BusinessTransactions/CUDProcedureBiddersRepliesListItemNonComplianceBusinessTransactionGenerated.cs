@@ -30,9 +30,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             bool hasUpdates = Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0;
 
             if (hasCreates)
-                ((PagedList<ProcedureBiddersRepliesListItemNonCompliance>)entities).AddRange(Input.EntitiesToCreate);
+                entities.AddRange(Input.EntitiesToCreate);
             if (hasUpdates)
-                ((PagedList<ProcedureBiddersRepliesListItemNonCompliance>)entities).AddRange(Input.EntitiesToUpdate);
+                entities.AddRange(Input.EntitiesToUpdate);
             // Deleted records are identified by id only, through RemovedIds.
             if (Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0)
                 entities.RemovedIds.AddRange(Input.EntitiesToDelete);

@@ -30,9 +30,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // Creates and updates share one list; the entities' own state has to tell the
             // repository which is which.
             if (hasCreates)
-                ((PagedList<ProcedureLanguage>)entities).AddRange(Input.EntitiesToCreate);
+                entities.AddRange(Input.EntitiesToCreate);
             if (hasUpdates)
-                ((PagedList<ProcedureLanguage>)entities).AddRange(Input.EntitiesToUpdate);
+                entities.AddRange(Input.EntitiesToUpdate);
             // Deletes need only ids, not loaded entities.
             if (Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0)
                 entities.RemovedIds.AddRange(Input.EntitiesToDelete);

@@ -29,9 +29,9 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
             // Creates and updates share a list; each entity's state marks it as new or changed.
             if (hasCreates)
-                ((PagedList<PublicContractDetail>)entities).AddRange(Input.EntitiesToCreate);
+                entities.AddRange(Input.EntitiesToCreate);
             if (hasUpdates)
-                ((PagedList<PublicContractDetail>)entities).AddRange(Input.EntitiesToUpdate);
+                entities.AddRange(Input.EntitiesToUpdate);
             // Deletes are passed by id through RemovedIds.
             if (Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0)
                 entities.RemovedIds.AddRange(Input.EntitiesToDelete);

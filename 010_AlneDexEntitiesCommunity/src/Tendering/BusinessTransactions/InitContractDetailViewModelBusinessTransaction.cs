@@ -413,7 +413,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
 
                                 if (companyInfo.SupplierAccountType != null)
                                 {
-                                    contractSupplierBankInformation.AccountType = (int?)companyInfo.SupplierAccountType;
+                                    contractSupplierBankInformation.AccountType = companyInfo.SupplierAccountType;
                                 }
 
                                 contractSupplierBankInformation.AccountNumber = companyInfo.SupplierAccountNumber;

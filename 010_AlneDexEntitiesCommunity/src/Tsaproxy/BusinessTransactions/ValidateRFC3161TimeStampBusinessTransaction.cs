@@ -86,7 +86,7 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
             {
                 foreach (Org.BouncyCastle.X509.X509Certificate variable in certcoll)
                 {
-                    if (variable.SerialNumber.Equals(((Org.BouncyCastle.X509.Store.X509CertStoreSelector)tst.SignerID).SerialNumber))
+                    if (variable.SerialNumber.Equals(tst.SignerID.SerialNumber))
                     {
                         tst.Validate(variable);
                     }

@@ -66,7 +66,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
                 UserAccessGenerated.Repository.Update(userAccess);
                 // The user is updated before the later null check on it, so that check does not
                 // guard this update.
-                User user = UserGenerated.Repository.GetById((long)userAccess.UserId);
+                User user = UserGenerated.Repository.GetById(userAccess.UserId);
                 user.ActivationState = BaseStateEnum.Active;
                 UserGenerated.Repository.Update(user);
                 GetContactsByUserCodeQueryResultSet userContact = null;

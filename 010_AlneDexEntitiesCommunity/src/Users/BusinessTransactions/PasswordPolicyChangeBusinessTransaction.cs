@@ -43,7 +43,7 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 															this.GetType().Name, Input.UserCode,
 															Input.CompanyCode, null,
 															null,
-															true, (Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction)this);
+															true, this);
 			
         }
         #endregion

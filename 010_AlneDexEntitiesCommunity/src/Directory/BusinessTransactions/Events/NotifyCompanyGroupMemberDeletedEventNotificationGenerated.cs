@@ -118,7 +118,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions.Events
             Parameters.Add("Language", this.getLanguage());
             // The event name must match the registered event type. This event passes true in the
             // tenth argument, where the non-compliance events pass false.
-            EventEngine.RaiseEvent("Community.Directory.NotifyCompanyGroupMemberDeleted.NotifyCompanyGroupMemberDeleted", true, BT.ClientApplicationName, BT.GetType().ToString(), BT.GetUserCode(), BT.GetCompanyCode(), null, Parameters, BT.TSReference, true, (BusinessTransaction)BT, null);
+            EventEngine.RaiseEvent("Community.Directory.NotifyCompanyGroupMemberDeleted.NotifyCompanyGroupMemberDeleted", true, BT.ClientApplicationName, BT.GetType().ToString(), BT.GetUserCode(), BT.GetCompanyCode(), null, Parameters, BT.TSReference, true, BT, null);
         }
 
         /// <summary>

@@ -121,7 +121,7 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions.Events
             Parameters.Add("Language", this.getLanguage());
             // The event name must match the registered event type. This event passes false in the
             // tenth argument, where the group member events pass true.
-            EventEngine.RaiseEvent("Community.Directory.PublishNonCompliance.PublishNonCompliance", true, BT.ClientApplicationName, BT.GetType().ToString(), BT.GetUserCode(), BT.GetCompanyCode(), null, Parameters, BT.TSReference, false, (BusinessTransaction)BT, null);
+            EventEngine.RaiseEvent("Community.Directory.PublishNonCompliance.PublishNonCompliance", true, BT.ClientApplicationName, BT.GetType().ToString(), BT.GetUserCode(), BT.GetCompanyCode(), null, Parameters, BT.TSReference, false, BT, null);
         }
 
         /// <summary>
