@@ -26,7 +26,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 // Every field is read through the generated contract type, so dc must really be an
                 // AwardsObjectResponseUpdateDataContractGenerated; any other subtype makes this
                 // cast throw InvalidCastException.
-                model.AwardUniqueIdentifier.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).AwardUniqueIdentifier;
+                model.AwardUniqueIdentifier.Value = dc.AwardUniqueIdentifier;
                 // Setting OriginalValue equal to Value records the received value as the stored
                 // baseline. If this step is skipped after any assignment, that field looks edited
                 // to anything that compares the two.
@@ -36,7 +36,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 // value keeps what the model already had. For example, an update with no
                 // AwardState leaves an earlier state and its original in place. Fields without
                 // such a check, like DossierTitle, are overwritten even with null.
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).AwardState.HasValue)
+                if (dc.AwardState.HasValue)
                 {
                     // The cast maps the generated enum onto the contract-side
                     // AwardStateEnumDataContract, and the same pattern is used for AwardType
@@ -45,133 +45,133 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                     model.AwardState.OriginalValue = model.AwardState.Value;
                 }
                 
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).AwardType.HasValue)
+                if (dc.AwardType.HasValue)
                 {
                     model.AwardType.Value = (AlneDex.ExternalIntegration.Services.Contracts.Connect.AwardTypeEnumDataContract?)((AwardsObjectResponseUpdateDataContractGenerated)dc).AwardType;
                     model.AwardType.OriginalValue = model.AwardType.Value;
                 }
                 
-                model.CreatedFromComparativeMap.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).CreatedFromComparativeMap;
+                model.CreatedFromComparativeMap.Value = dc.CreatedFromComparativeMap;
                 model.CreatedFromComparativeMap.OriginalValue = model.CreatedFromComparativeMap.Value;
                     
-                model.ProcedureRequestState.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).ProcedureRequestState;
+                model.ProcedureRequestState.Value = dc.ProcedureRequestState;
                 model.ProcedureRequestState.OriginalValue = model.ProcedureRequestState.Value;
                 
-                model.DossierReference.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).DossierReference;
+                model.DossierReference.Value = dc.DossierReference;
                 model.DossierReference.OriginalValue = model.DossierReference.Value;
                 
-                model.DossierTitle.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).DossierTitle;
+                model.DossierTitle.Value = dc.DossierTitle;
                 model.DossierTitle.OriginalValue = model.DossierTitle.Value;
                 
-                model.OperationName.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).OperationName;
+                model.OperationName.Value = dc.OperationName;
                 model.OperationName.OriginalValue = model.OperationName.Value;
                 
-                model.LegalFramework.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).LegalFramework;
+                model.LegalFramework.Value = dc.LegalFramework;
                 model.LegalFramework.OriginalValue = model.LegalFramework.Value;
                 
-                model.EProcurementProfile.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).EProcurementProfile;
+                model.EProcurementProfile.Value = dc.EProcurementProfile;
                 model.EProcurementProfile.OriginalValue = model.EProcurementProfile.Value;
                 
-                model.MainCategoryCode.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).MainCategoryCode;
+                model.MainCategoryCode.Value = dc.MainCategoryCode;
                 model.MainCategoryCode.OriginalValue = model.MainCategoryCode.Value;
                 
-                model.TypeOfContract.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).TypeOfContract;
+                model.TypeOfContract.Value = dc.TypeOfContract;
                 model.TypeOfContract.OriginalValue = model.TypeOfContract.Value;
                 
-                model.MainSite.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).MainSite;
+                model.MainSite.Value = dc.MainSite;
                 model.MainSite.OriginalValue = model.MainSite.Value;
                 
-                if(((AwardsObjectResponseUpdateDataContractGenerated)dc).BasePrice.HasValue)
+                if(dc.BasePrice.HasValue)
                 {
-                    model.BasePrice.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).BasePrice;
+                    model.BasePrice.Value = dc.BasePrice;
                     model.BasePrice.OriginalValue = model.BasePrice.Value;
                 }
                 
-                model.ManagingEntity.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).ManagingEntity;
+                model.ManagingEntity.Value = dc.ManagingEntity;
                 model.ManagingEntity.OriginalValue = model.ManagingEntity.Value;
                 
-                model.ManagingEntityAddress.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).ManagingEntityAddress;
+                model.ManagingEntityAddress.Value = dc.ManagingEntityAddress;
                 model.ManagingEntityAddress.OriginalValue = model.ManagingEntityAddress.Value;
                 
-                model.ManagingEntityEmail.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).ManagingEntityEmail;
+                model.ManagingEntityEmail.Value = dc.ManagingEntityEmail;
                 model.ManagingEntityEmail.OriginalValue = model.ManagingEntityEmail.Value;
                 
-                model.ManagingEntityPhone.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).ManagingEntityPhone;
+                model.ManagingEntityPhone.Value = dc.ManagingEntityPhone;
                 model.ManagingEntityPhone.OriginalValue = model.ManagingEntityPhone.Value;
                 
                 // Nested collections are handed to their own Transform overloads together with the
                 // current model value, so existing nested records are passed in to be updated. A
                 // null collection in the update leaves the nested value and its original
                 // untouched.
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).JuryObjects != null)
+                if (dc.JuryObjects != null)
                 {
-                    model.JuryObjects.Value = Transform(model.JuryObjects.Value, ((AwardsObjectResponseUpdateDataContractGenerated)dc).JuryObjects);
+                    model.JuryObjects.Value = Transform(model.JuryObjects.Value, dc.JuryObjects);
                     // OriginalValue is set to the same reference as Value, so later changes made
                     // through either one show up in both.
                     model.JuryObjects.OriginalValue = model.JuryObjects.Value;
                 }
 
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).LotObjects != null)
+                if (dc.LotObjects != null)
                 {
-                    model.LotObjects.Value = Transform(model.LotObjects.Value, ((AwardsObjectResponseUpdateDataContractGenerated)dc).LotObjects);
+                    model.LotObjects.Value = Transform(model.LotObjects.Value, dc.LotObjects);
                     model.LotObjects.OriginalValue = model.LotObjects.Value;
                 }
                 
-                model.AwardComments.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).AwardComments;
+                model.AwardComments.Value = dc.AwardComments;
                 model.AwardComments.OriginalValue = model.AwardComments.Value;
                 
-                if(((AwardsObjectResponseUpdateDataContractGenerated)dc).CreationDate.HasValue)
+                if(dc.CreationDate.HasValue)
                 {
                     model.CreationDate.Value =
-                        ((AwardsObjectResponseUpdateDataContractGenerated)dc).CreationDate;
+                        dc.CreationDate;
                     model.CreationDate.OriginalValue = model.CreationDate.Value;
                 }
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).ApprovalDate.HasValue)
+                if (dc.ApprovalDate.HasValue)
                 {
                     model.ApprovalDate.Value =
-                        ((AwardsObjectResponseUpdateDataContractGenerated)dc).ApprovalDate;
+                        dc.ApprovalDate;
                     model.ApprovalDate.OriginalValue = model.ApprovalDate.Value;
                 }
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).AwardValue.HasValue)
+                if (dc.AwardValue.HasValue)
                 {
-                    model.AwardValue.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).AwardValue;
+                    model.AwardValue.Value = dc.AwardValue;
                     model.AwardValue.OriginalValue = model.AwardValue.Value;
                 }
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).IsDirectAward.HasValue)
+                if (dc.IsDirectAward.HasValue)
                 {
-                    model.IsDirectAward.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).IsDirectAward;
+                    model.IsDirectAward.Value = dc.IsDirectAward;
                     model.IsDirectAward.OriginalValue = model.IsDirectAward.Value;
                 }
 
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).InternalDocuments != null)
+                if (dc.InternalDocuments != null)
                 {
-                    model.InternalDocuments.Value = Transform(model.InternalDocuments.Value, ((AwardsObjectResponseUpdateDataContractGenerated)dc).InternalDocuments);
+                    model.InternalDocuments.Value = Transform(model.InternalDocuments.Value, dc.InternalDocuments);
                     model.InternalDocuments.OriginalValue = model.InternalDocuments.Value;
                 }
 
                 // The three report objects follow the nested pattern: each is converted only when
                 // present, so the update can change one report without clearing the others.
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).PreliminaryReport != null)
+                if (dc.PreliminaryReport != null)
                 {
-                    model.PreliminaryReport.Value = Transform(model.PreliminaryReport.Value, ((AwardsObjectResponseUpdateDataContractGenerated)dc).PreliminaryReport);
+                    model.PreliminaryReport.Value = Transform(model.PreliminaryReport.Value, dc.PreliminaryReport);
                     model.PreliminaryReport.OriginalValue = model.PreliminaryReport.Value;
                 }
 
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).FinalReport != null)
+                if (dc.FinalReport != null)
                 {
-                    model.FinalReport.Value = Transform(model.FinalReport.Value, ((AwardsObjectResponseUpdateDataContractGenerated)dc).FinalReport);
+                    model.FinalReport.Value = Transform(model.FinalReport.Value, dc.FinalReport);
                     model.FinalReport.OriginalValue = model.FinalReport.Value;
                 }
 
-                if (((AwardsObjectResponseUpdateDataContractGenerated)dc).InternalReport != null)
+                if (dc.InternalReport != null)
                 {
-                    model.InternalReport.Value = Transform(model.InternalReport.Value, ((AwardsObjectResponseUpdateDataContractGenerated)dc).InternalReport);
+                    model.InternalReport.Value = Transform(model.InternalReport.Value, dc.InternalReport);
                     model.InternalReport.OriginalValue = model.InternalReport.Value;
                 }
                 
                 // VersionNumber is always overwritten, so the model takes the version sent with
                 // this update even when most optional fields were absent.
-                model.VersionNumber.Value = ((AwardsObjectResponseUpdateDataContractGenerated)dc).VersionNumber;
+                model.VersionNumber.Value = dc.VersionNumber;
                 model.VersionNumber.OriginalValue = model.VersionNumber.Value;
             }
             

@@ -65,7 +65,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 // into them instead of adding copies. Every child value must be this model type or
                 // the cast throws, and two existing children with the same InternalUID make
                 // ToDictionary throw.
-                Dictionary<Guid, ContractExecutionDocumentExternalIntegrationModel> d = list.ToDictionary(o => ((ContractExecutionDocumentExternalIntegrationModel)o.Value).InternalUID, o => o.Value);
+                Dictionary<Guid, ContractExecutionDocumentExternalIntegrationModel> d = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
 
                 foreach (var dc in dcs.Items)
                 {
@@ -122,7 +122,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 if (list == null) list = new NodeBase<ContractExecutionDocumentExternalIntegrationModelValueNode>();
                 list.HasMoreChildNodes = dcs.HasMoreEntities;
 
-                Dictionary<Guid, ContractExecutionDocumentExternalIntegrationModel> d = list.ToDictionary(o => ((ContractExecutionDocumentExternalIntegrationModel)o.Value).InternalUID, o => o.Value);
+                Dictionary<Guid, ContractExecutionDocumentExternalIntegrationModel> d = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
 
                 foreach (var dc in dcs.Items)
                 {
@@ -174,7 +174,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 if (list == null) list = new NodeBase<ContractExecutionDocumentExternalIntegrationModelValueNode>();
                 list.HasMoreChildNodes = dcs.HasMoreEntities;
 
-                Dictionary<Guid, ContractExecutionDocumentExternalIntegrationModel> d = list.ToDictionary(o => ((ContractExecutionDocumentExternalIntegrationModel)o.Value).InternalUID, o => o.Value);
+                Dictionary<Guid, ContractExecutionDocumentExternalIntegrationModel> d = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
 
                 foreach (var dc in dcs.Items)
                 {
@@ -227,7 +227,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 }
                 // The cast picks the audit helper overload for the base contract type; the create
                 // and update contracts get no audit data.
-                ModelHelper.FillAuditData((EntityExternalIntegrationDataContract)dc, model);
+                ModelHelper.FillAuditData(dc, model);
             }
             return dc;
         }

@@ -38,7 +38,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
                     // The model's contract type is cast to the data contract enum, so the mapping
                     // depends on both enums sharing the same underlying numeric values; reordering
                     // or renumbering members of either one changes what is sent.
-                    transformedModel.TypeOfContract = (ProcurementContractTypeDataContract?)model.TypeOfContract.Value;
+                    transformedModel.TypeOfContract = model.TypeOfContract.Value;
                 }
                 if (model.ContractStart != null && model.ContractStart.HasValue) {
                     transformedModel.ContractStart = model.ContractStart.Value;
@@ -198,7 +198,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
                 if (model.AssociationPurpose != null && model.AssociationPurpose.HasValue) {
                     // Association purpose is cast between enums the same way, so both must keep
                     // matching numeric values.
-                    transformedModel.AssociationPurpose = (AssociationPurposeTypeExternalIntegrationDataContract?)model.AssociationPurpose.Value;
+                    transformedModel.AssociationPurpose = model.AssociationPurpose.Value;
                 }
                 if (model.AssociatedContracts != null) {
                     // Associated contracts are only meaningful with AssociatedToOtherContract and
@@ -276,12 +276,12 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
                 if (model.BudgetSettingsExpenseType != null && model.BudgetSettingsExpenseType.HasValue) {
                     // Expense type is cast between enums the same way, so both must keep matching
                     // numeric values.
-                    transformedModel.BudgetSettingsExpenseType = (ExpenseTypeExternalIntegrationEnumDataContract?)model.BudgetSettingsExpenseType.Value;
+                    transformedModel.BudgetSettingsExpenseType = model.BudgetSettingsExpenseType.Value;
                 }
                 if (model.BudgetOrigin != null && model.BudgetOrigin.HasValue) {
                     // Budget origin is cast between enums the same way, so both must keep matching
                     // numeric values.
-                    transformedModel.BudgetOrigin = (BudgetOriginExternalIntegrationEnumDataContract?)model.BudgetOrigin.Value;
+                    transformedModel.BudgetOrigin = model.BudgetOrigin.Value;
                 }
                 if (model.CompanyRegisterInSIIF != null && model.CompanyRegisterInSIIF.HasValue) {
                     transformedModel.CompanyRegisterInSIIF = model.CompanyRegisterInSIIF.Value;
@@ -298,7 +298,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
                 if (model.DurationType != null && model.DurationType.HasValue) {
                     // Duration type is cast between enums the same way, so both must keep matching
                     // numeric values.
-                    transformedModel.DurationType = (DurationTypeLovDataContract?)model.DurationType.Value;
+                    transformedModel.DurationType = model.DurationType.Value;
                 }
 
                 // Audit data is filled in last, after every field has been copied, so any value

@@ -28,7 +28,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 {
                     // The cast reaches the node's model value, which the single-model Transform
                     // overload turns into one record.
-                    exModels.Items.Add(Transform(((ValueNodeBase<FinancialSettingsExternalIntegrationModel, INode>)model).Value));
+                    exModels.Items.Add(Transform(model.Value));
                 }
             }
 

@@ -104,7 +104,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                     }
                     foreach(long s in model.RemovedIds)
                     {
-                        cr.DeletedEntities.Add((long) s);
+                        cr.DeletedEntities.Add(s);
                     }
                 }
             }
@@ -192,7 +192,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                     }
                     foreach(long s in model.RemovedIds)
                     {
-                        cr.DeletedEntities.Add((long) s);
+                        cr.DeletedEntities.Add(s);
                     }
                 }
             }
@@ -279,7 +279,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                     }
                     foreach(long s in model.RemovedIds)
                     {
-                        cr.DeletedEntities.Add((long) s);
+                        cr.DeletedEntities.Add(s);
                     }
                 }
             }

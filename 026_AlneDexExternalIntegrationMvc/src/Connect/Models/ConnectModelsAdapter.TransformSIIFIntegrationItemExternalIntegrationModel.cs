@@ -103,7 +103,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                     // The model value is cast to the contract enum through its underlying number.
                     // The two enums must keep matching numeric values. A number with no matching
                     // member is cast without error and carries an undefined enum value.
-                    dataContract.ItemType = (ItemTypeEnumDataContract)model.ItemType.Value.Value;
+                    dataContract.ItemType = model.ItemType.Value.Value;
                 }
 
                 if (model.Balance != null && model.Balance.HasValue)
@@ -120,7 +120,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 {
                     // This is the same numeric cast as for ItemType, so the integration state
                     // enums must stay numerically aligned.
-                    dataContract.IntegrationState = (ItemIntegrationStateEnumDataContract)model.IntegrationState.Value.Value;
+                    dataContract.IntegrationState = model.IntegrationState.Value.Value;
                 }
 
                 if (model.PCICode != null && model.PCICode.HasValue)
@@ -213,7 +213,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 {
                     // This uses the same numeric enum cast as the plain contract, so the create
                     // contract enum must keep the same numeric values.
-                    dataContract.ItemType = (ItemTypeEnumDataContract)model.ItemType.Value.Value;
+                    dataContract.ItemType = model.ItemType.Value.Value;
                 }
 
                 if (model.Balance != null && model.Balance.HasValue)
@@ -228,7 +228,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 
                 if (model.IntegrationState != null && model.IntegrationState.HasValue)
                 {
-                    dataContract.IntegrationState = (ItemIntegrationStateEnumDataContract)model.IntegrationState.Value.Value;
+                    dataContract.IntegrationState = model.IntegrationState.Value.Value;
                 }
 
                 if (model.PCICode != null && model.PCICode.HasValue)
@@ -314,7 +314,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 if (model.ItemType != null && model.ItemType.HasValue)
                 {
                     // This uses the same numeric enum cast as the other builders.
-                    dataContract.ItemType = (ItemTypeEnumDataContract)model.ItemType.Value.Value;
+                    dataContract.ItemType = model.ItemType.Value.Value;
                 }
 
                 if (model.Balance != null && model.Balance.HasValue)
@@ -329,7 +329,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
 
                 if (model.IntegrationState != null && model.IntegrationState.HasValue)
                 {
-                    dataContract.IntegrationState = (ItemIntegrationStateEnumDataContract)model.IntegrationState.Value.Value;
+                    dataContract.IntegrationState = model.IntegrationState.Value.Value;
                 }
 
                 if (model.PCICode != null && model.PCICode.HasValue)

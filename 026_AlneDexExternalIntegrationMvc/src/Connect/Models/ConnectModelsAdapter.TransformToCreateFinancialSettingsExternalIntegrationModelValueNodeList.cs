@@ -30,7 +30,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                 {
                     // Each child is cast to ValueNodeBase to reach its model; a child of another
                     // node type throws an InvalidCastException.
-                    var model = ((ValueNodeBase<FinancialSettingsExternalIntegrationModel, INode>)node).Value;
+                    var model = node.Value;
                     data.Items.Add(ConnectModelsAdapter.TransformToCreate(model));
                 }
             }

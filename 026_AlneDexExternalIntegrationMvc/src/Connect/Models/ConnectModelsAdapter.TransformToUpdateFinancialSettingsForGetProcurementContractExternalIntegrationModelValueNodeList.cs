@@ -25,7 +25,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models {
                     // passed to the single-model TransformToUpdate overload. A child of any other
                     // type makes the cast throw, and one record is produced per child, in child
                     // order.
-                    result.Items.Add(TransformToUpdate(((ValueNodeBase<FinancialSettingsForGetProcurementContractExternalIntegrationModel, INode>)node).Value));
+                    result.Items.Add(TransformToUpdate(node.Value));
                 }
             }
 

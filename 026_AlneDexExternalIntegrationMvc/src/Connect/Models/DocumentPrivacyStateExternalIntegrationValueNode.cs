@@ -55,7 +55,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                         // Enum.Parse is case-sensitive and throws ArgumentException for a name it
                         // does not know. A numeric string such as "1" parses to that underlying
                         // value even when no member has it.
-                        return ((AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract)(v1.Value.Value)).Equals(((AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract)Enum.Parse(typeof(AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract), v2)));
+                        return v1.Value.Value.Equals(((AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract)Enum.Parse(typeof(AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract), v2)));
                     }
                     else
                     {
@@ -93,7 +93,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Connect.Models
                     {
                         // The string goes through the same Enum.Parse, so an unknown name throws
                         // here as well. It does not simply return true.
-                        return !((AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract)(v1.Value.Value)).Equals(((AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract)Enum.Parse(typeof(AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract), v2)));
+                        return !v1.Value.Value.Equals(((AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract)Enum.Parse(typeof(AlneDex.ExternalIntegration.Services.Contracts.Connect.DocumentPrivacyStateExternalIntegrationDataContract), v2)));
                     }
                     else
                     {

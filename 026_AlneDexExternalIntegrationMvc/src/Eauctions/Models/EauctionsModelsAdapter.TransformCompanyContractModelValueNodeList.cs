@@ -316,7 +316,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                     model.Id.OriginalValue = model.Id.Value;
                     // The model stores Code as a 16-bit integer, so the contract value is narrowed
                     // here.
-                    model.Code.Value = (System.Int16)dc.Code;
+                    model.Code.Value = dc.Code;
                     model.Code.OriginalValue = model.Code.Value;
                     model.Message.Value = dc.Message;
                     model.Message.OriginalValue = model.Message.Value;
@@ -390,7 +390,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                     model.Id.OriginalValue = model.Id.Value;
                     // Code is narrowed to the model's 16-bit type, as in the plain-contract
                     // overload.
-                    model.Code.Value = (System.Int16)dc.Code;
+                    model.Code.Value = dc.Code;
                     model.Code.OriginalValue = model.Code.Value;
                     model.Message.Value = dc.Message;
                     model.Message.OriginalValue = model.Message.Value;

@@ -88,7 +88,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                     // also appear among the updates.
                     foreach (System.Int64 id in model.RemovedIds)
                     {
-                        dcl.DeletedEntities.Add((System.Int64)id);
+                        dcl.DeletedEntities.Add(id);
                     }
                 }
             }
@@ -163,7 +163,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                     }
                     foreach (System.Int64 id in model.RemovedIds)
                     {
-                        dcl.DeletedEntities.Add((System.Int64)id);
+                        dcl.DeletedEntities.Add(id);
                     }
                 }
             }
@@ -235,7 +235,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                     }
                     foreach (System.Int64 id in model.RemovedIds)
                     {
-                        dcl.DeletedEntities.Add((System.Int64)id);
+                        dcl.DeletedEntities.Add(id);
                     }
                 }
             }

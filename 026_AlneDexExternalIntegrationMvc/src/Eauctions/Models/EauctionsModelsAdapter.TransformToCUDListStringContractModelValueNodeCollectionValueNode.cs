@@ -86,7 +86,7 @@ public static partial class EauctionsModelsAdapter
                 {
                     // Each removed id is widened to long to match the service's delete list; ids
                     // are added as given, so duplicates in RemovedIds are sent twice.
-                    cudListDataContract.DeletedEntities.Add((long) val);
+                    cudListDataContract.DeletedEntities.Add(val);
                 }
             }
         }
@@ -178,7 +178,7 @@ public static partial class EauctionsModelsAdapter
                 
                 foreach (var val in model.RemovedIds)
                 {
-                    cudListDataContract.DeletedEntities.Add((long) val);
+                    cudListDataContract.DeletedEntities.Add(val);
                 }
             }
         }
@@ -267,7 +267,7 @@ public static partial class EauctionsModelsAdapter
                 
                 foreach (var val in model.RemovedIds)
                 {
-                    cudListDataContract.DeletedEntities.Add((long) val);
+                    cudListDataContract.DeletedEntities.Add(val);
                 }
             }
         }

@@ -148,7 +148,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                 {
                     if (!map.ContainsKey(dc.InternalUID))
                     {
-                        m = (ItemContractModel)Transform(null, dc);
+                        m = Transform(null, dc);
                         list.AddChildNode(new ItemContractModelValueNode(m));
                         // Registering the new entry means a later duplicate in the same page
                         // updates this node rather than adding a second one.
@@ -225,7 +225,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
                 {
                     if (!map.ContainsKey(dc.InternalUID))
                     {
-                        m = (ItemContractModel)Transform(null, dc);
+                        m = Transform(null, dc);
                         list.AddChildNode(new ItemContractModelValueNode(m));
                         map.Add(dc.InternalUID, m);
                     }

@@ -190,7 +190,7 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctions.Models
 				// Existing nodes are indexed by InternalUID so loaded contracts refresh matching
 				// models in place instead of duplicating them. Two existing nodes with the same
 				// InternalUID make ToDictionary throw.
-				System.Collections.Generic.Dictionary<Guid, CriteriaContractModel> dict = ((NodeBase<CriteriaContractModelValueNode>)list).ToDictionary(o => o.Value.InternalUID, o => o.Value);
+				System.Collections.Generic.Dictionary<Guid, CriteriaContractModel> dict = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
 				CriteriaContractModel newmodel;
 				foreach (CriteriaContractDataContract dc in dcs.Items)
 				{

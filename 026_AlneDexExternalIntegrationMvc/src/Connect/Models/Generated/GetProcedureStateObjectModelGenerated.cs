@@ -207,7 +207,7 @@ public abstract class GetProcedureStateObjectModelGenerated : MVCEntityModelBase
                    // Each child is cloned with the same markAsNew flag, so the whole subtree is
                    // copied recursively and, when asked, every level is marked new with its own
                    // generated Id.
-                   copy.Childs.Value.AddChildNode(new GetProcedureStateObjectModelValueNode((GetProcedureStateObjectModel)node.Value.Clone(markAsNew)));
+                   copy.Childs.Value.AddChildNode(new GetProcedureStateObjectModelValueNode(node.Value.Clone(markAsNew)));
                 }
             }
             

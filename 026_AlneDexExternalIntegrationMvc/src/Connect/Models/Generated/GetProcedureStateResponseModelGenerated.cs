@@ -121,7 +121,7 @@ public abstract class GetProcedureStateResponseModelGenerated : MVCEntityModelBa
                 {
                    // Each object is deep cloned with the same markAsNew flag, so nested Childs
                    // trees are copied and marked new as well.
-                   copy.ProcedureStateObjects.Value.AddChildNode(new GetProcedureStateObjectModelValueNode((GetProcedureStateObjectModel)node.Value.Clone(markAsNew)));
+                   copy.ProcedureStateObjects.Value.AddChildNode(new GetProcedureStateObjectModelValueNode(node.Value.Clone(markAsNew)));
                 }
             }
             
