@@ -234,7 +234,7 @@ namespace AlneDex.BLTemplate.Entities.Helpers
 
             // Assumes the catalog's meta model is a ProcedureProfile; any other type raises
             // InvalidCastException.
-            return ((AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfile)profile.Catalog.MetaModel).MarketCode.ToString();
+            return profile.Catalog.MetaModel.MarketCode.ToString();
         }
 
         /// <summary>

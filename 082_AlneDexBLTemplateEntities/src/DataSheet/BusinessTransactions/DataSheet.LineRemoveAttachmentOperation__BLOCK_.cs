@@ -109,7 +109,7 @@ namespace AlneDex.BLTemplate.Entities.DataSheet.BusinessTransactions
 		{
 			// Builds a pipe-joined reference such as "Request|BusinessItemLine - DS1|42|L7" from
 			// side, sheet identifier, PIM id and line identifier.
-			string referenceToRemove = string.Format("{0}|BusinessItemLine - {1}|{2}|{3}", ((LineCommentRenderSideEnum)Input.AttachmentSide).ToString(), Input.DataSheetIdentifier, line.PimId, line.Identifier);
+			string referenceToRemove = string.Format("{0}|BusinessItemLine - {1}|{2}|{3}", Input.AttachmentSide.ToString(), Input.DataSheetIdentifier, line.PimId, line.Identifier);
 
 			string detail = string.Format("FileID: {0}; FileName: {1}; From: {2} ({3})", doc.FileId, doc.Name, line.Identifier, referenceToRemove);
 

@@ -41,7 +41,7 @@ namespace AlneDex.BLTemplate.Entities.ProcedureProfile.BusinessTransactions
             var procedures = (CustomList<ProcedureProfileCatalog>)ProcedureProfileCatalogGenerated.Repository.GetAllActive4TeamsAdminAdvancedSearch();
 
             // Access rights are looked up in the cached resource provider of the current company.
-            var provider = (CompanySessionResourceProvider)CompanySessionResourceCacheManager.Instance.Get(CurrentContext.GetCompanyCode());
+            var provider = CompanySessionResourceCacheManager.Instance.Get(CurrentContext.GetCompanyCode());
 
             Output.ProcedureProfileCatalogs = new CustomList<ProcedureProfileCatalog>();
 

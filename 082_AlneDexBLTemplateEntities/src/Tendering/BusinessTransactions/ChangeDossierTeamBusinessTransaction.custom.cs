@@ -59,7 +59,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // instead.
             if (Input.ProcedureTeamId != null && Input.ProcedureTeamId != -1)
             {
-                originalTeam = (ProcedureTeam)AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam.Repository.GetById((long)Input.ProcedureTeamId);
+                originalTeam = AlneDex.Entities.Marketplace.ProcedureTeams.ProcedureTeam.Repository.GetById((long)Input.ProcedureTeamId);
 
                 // A team not yet tied to a procedure profile instance is cloned, so the stored
                 // team is not bound to this dossier.

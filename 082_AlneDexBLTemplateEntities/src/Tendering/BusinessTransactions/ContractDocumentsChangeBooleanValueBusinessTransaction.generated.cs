@@ -45,7 +45,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
         {
             // Credits are charged under the name plus "Event"; the detail falls back to the
             // transaction's UniqueId when CreditInfoDetail is empty or whitespace.
-            EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), this.Name + "Event", this.Name, !string.IsNullOrWhiteSpace((string)(this.CreditInfoDetail)) ? this.CreditInfoDetail : (this.UniqueId.ToString()));
+            EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), this.Name + "Event", this.Name, !string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.CreditInfoDetail : (this.UniqueId.ToString()));
         }
     }
 }

@@ -80,12 +80,12 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 catalog.Lots = new EntityList<Lot>();
                 catalog.Evaluation = new EvaluationConfig();
                 catalog.CatalogData = new RequestData();
-                ((RequestData)catalog.CatalogData).DataSheetDivisions = new EntityList<BusinessItemOutlineContainer>();
+                catalog.CatalogData.DataSheetDivisions = new EntityList<BusinessItemOutlineContainer>();
                 // The list was just created empty, so this always adds the single default
                 // questionnaire section.
-                if(((RequestData)catalog.CatalogData).DataSheetDivisions.Count == 0)
+                if(catalog.CatalogData.DataSheetDivisions.Count == 0)
                 {
-                    ((RequestData)catalog.CatalogData).DataSheetDivisions.Add(new BusinessItemOutlineContainer()
+                    catalog.CatalogData.DataSheetDivisions.Add(new BusinessItemOutlineContainer()
 					{
 						Name = "Questionário",
 						Label = "Questionário"
@@ -100,14 +100,14 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 // does not add a second container.
                 if(((RequestData)catalog.CatalogData).DataSheetDivisions == null || (((RequestData)catalog.CatalogData).DataSheetDivisions != null && ((RequestData)catalog.CatalogData).DataSheetDivisions.Count == 0))
                 {
-                     ((RequestData)catalog.CatalogData).DataSheetDivisions.Add(new BusinessItemOutlineContainer());
+                     catalog.CatalogData.DataSheetDivisions.Add(new BusinessItemOutlineContainer());
                 }
 
                 // Default names are only applied when the caller left them null or empty; the
                 // replaced CatalogData has no name, so it always gets the default.
-                if(string.IsNullOrEmpty(((RequestData)catalog.CatalogData).Name))
+                if(string.IsNullOrEmpty(catalog.CatalogData.Name))
                 {
-                    ((RequestData)catalog.CatalogData).Name = "ManualRequestData";
+                    catalog.CatalogData.Name = "ManualRequestData";
                 }
                 if(string.IsNullOrEmpty(catalog.ProfileDocUniqueName))
                 {

@@ -76,7 +76,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 messageXmlAditionalInfo.Append("</AditionalInfo>");
 
                 Message message = new Message();
-                message.SendOptions = (SendOptionsEnum)(ProcedureProfileHelper.GetProcedureProfileInstanceMessagesSendOptionsByUniqueIdentifier(Input.MessageSide == MessageOriginSideEnum.Buyer ? Input.BuyerPPI : Input.SupplierPPI));
+                message.SendOptions = ProcedureProfileHelper.GetProcedureProfileInstanceMessagesSendOptionsByUniqueIdentifier(Input.MessageSide == MessageOriginSideEnum.Buyer ? Input.BuyerPPI : Input.SupplierPPI);
                 message.EnableAttachments = Input.EnableAttachments;
                 message.MessageDate = DateTime.UtcNow;
                 message.Market = CreateReceiptHelper.GetContractNoticeMarket(Input.RequestUniqueIdentifier);

@@ -167,7 +167,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                         opc.RequestUniqueIdentifier = PreparationInstanceUniqueIdentifier;
                         // With replies disallowed, phases are created hidden. The negotiation path
                         // never sets AllowReplies, so its phases are always visible.
-                        if ((bool)!AllowReplies)
+                        if (!AllowReplies)
                         {
                             opc.IsVisible = false;
                         }
@@ -205,7 +205,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                         // Automatically opened phases are stored as Closed with the effective
                         // opening time set to the estimate. Manual ones wait as Waiting.
-                        if ((bool)IsAutomaticallyOpened)
+                        if (IsAutomaticallyOpened)
                         {
                             opc.BaseState = OpeningPhaseStateEnum.Closed;
                             opc.EffectiveOpeningDateTime = opc.EstimatedOpeningDateTime;

@@ -268,7 +268,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             // The process info is filled with the back-office origin and the active request before
             // any sub-transaction is created. The sub-transactions built from this context then
             // carry that information with them.
-            ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.FillBusinessTransactionProcessInfo(CurrentContext, AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.BO, (AlneDex.Entities.Marketplace.ProcedureProfile.IProcedureDocument)activeRequest);
+            ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.FillBusinessTransactionProcessInfo(CurrentContext, AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureOriginSideEnum.BO, activeRequest);
 
             //get security data
             //procedure security refactoring (listing)

@@ -43,7 +43,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             queryArgs.ListCompanyCode = Input.ListCompanyCode;
             // The result is returned as the repository gives it, with no de-duplication or
             // business cards; the cast throws if the repository has another type.
-            Output.InvitedParties = ((InvitedPartiesRepository)InvitedParties.Repository).GetInvitedPartiesByPPICompCode(queryArgs);
+            Output.InvitedParties = InvitedParties.Repository.GetInvitedPartiesByPPICompCode(queryArgs);
 		}
 	}
 }

@@ -62,7 +62,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 
                 // The first pass scans the profile's documents. The first action whose workflow
                 // hook matches wins, so the document order in the meta model decides ties.
-                foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Document currentDocBase in ((AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfileGenerated)procedureProfileInstance.Catalog.MetaModel).Documents)
+                foreach (AlneDex.ProcurementProcedureProfile.MetaModel.Document currentDocBase in procedureProfileInstance.Catalog.MetaModel.Documents)
                 {
                     // A document is considered when it belongs to both sides, or when its
                     // BelongsTo value equals the instance's OriginSide as integers. GetHashCode of
@@ -164,7 +164,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 }
 
                 //TO GRAB THE REQUEST UNIQUE NAME
-                foreach (AlneDex.ProcurementProcedureProfile.MetaModel.StepGroup stepGroupObject in ((AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfileGenerated)procedureProfileInstance.Catalog.MetaModel).StepGroups)
+                foreach (AlneDex.ProcurementProcedureProfile.MetaModel.StepGroup stepGroupObject in procedureProfileInstance.Catalog.MetaModel.StepGroups)
                 {
                     // The second pass runs only when no document action matched. Unlike the first
                     // pass, a step group must belong to exactly the origin side; there is no
@@ -240,7 +240,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                                         // This assumes every option-bearing item is a
                                         // Document2Step; any other item type makes this cast
                                         // throw.
-                                        this.Output.ProfileDocUniqueName = ((AlneDex.ProcurementProcedureProfile.MetaModel.Document2Step)stepObject.Document.Item).UniqueName;
+                                        this.Output.ProfileDocUniqueName = stepObject.Document.Item.UniqueName;
                                         return;
                                     }
                                 }

@@ -99,7 +99,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             ProcedureRequest request = (ProcedureRequest)ProcedureRequestGenerated.Repository.GetByUniqueIdentifier(Input.RequestUniqueIdentifier);
             ComparativeAnalysis comparativeAnalysis = (ComparativeAnalysis)ComparativeAnalysisGenerated.Repository.GetByUniqueIdentifier(Input.ComparativeAnalysisUniqueIdentifier);
 
-            ProcedureProfileInstance ppi = (ProcedureProfileInstance)ProcedureProfileInstanceGenerated.Repository.GetProcedureProfileInstanceByUniqueIdentifier(request.PPI);
+            ProcedureProfileInstance ppi = ProcedureProfileInstanceGenerated.Repository.GetProcedureProfileInstanceByUniqueIdentifier(request.PPI);
 
             // Market code and business card name come from the catalog meta model of the request's
             // procedure profile instance.

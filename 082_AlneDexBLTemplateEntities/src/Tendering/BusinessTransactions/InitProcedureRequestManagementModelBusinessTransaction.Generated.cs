@@ -52,10 +52,10 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
                 this.Input.InitialSearchParameters = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestSearchQueryParametersDataContract();
                 // The first page covers rows 1 through DefaultGridPageSize. For example, a page
                 // size of 20 gives StartIdx 1 and EndIdx 20.
-                this.Input.InitialSearchParameters.StartIdx = (long?)1;
+                this.Input.InitialSearchParameters.StartIdx = 1;
                 // If the DefaultGridPageSize app setting is missing or not an integer, Int32.Parse
                 // throws and the whole screen fails to load.
-                this.Input.InitialSearchParameters.EndIdx = (long)Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+                this.Input.InitialSearchParameters.EndIdx = Int32.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
 
             this.Output.ProcedureRequestStates = Fenlalio.CommonLibrary.Helpers.LovHelper.LoadLov<AlneDex.Entities.Marketplace.Tendering.ProcedureRequestStateEnum>();

@@ -137,7 +137,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
 			// every run, even when the search returned nothing. The cast assumes the shared
 			// repository instance is a FolderRepositoryGenerated; any other type throws
 			// InvalidCastException.
-			this.Output.ExtraFolders = ((FolderRepositoryGenerated)FolderGenerated.Repository).GetFoldersByUserCode(this.Input.LoggedUserCode, CurrentContext.LoginCompanyCode, this.Input.ControllerScreenCode);
+			this.Output.ExtraFolders = FolderGenerated.Repository.GetFoldersByUserCode(this.Input.LoggedUserCode, CurrentContext.LoginCompanyCode, this.Input.ControllerScreenCode);
         }
 
 		/// <summary>

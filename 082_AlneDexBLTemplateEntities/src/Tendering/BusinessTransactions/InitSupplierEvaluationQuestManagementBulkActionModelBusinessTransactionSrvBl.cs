@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 Input.InitialSearchParameters = new SupplierEvaluationQuestIndexedSearchQueryParametersDataContract();
                 Input.InitialSearchParameters.StartIdx = 1L;
-                Input.InitialSearchParameters.EndIdx = (long)int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+                Input.InitialSearchParameters.EndIdx = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
 
             // Overrides any order the caller sent; this screen always lists by last-modified date,

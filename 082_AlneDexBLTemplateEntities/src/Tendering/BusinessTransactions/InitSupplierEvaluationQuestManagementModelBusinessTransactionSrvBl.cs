@@ -42,7 +42,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             {
                 Input.InitialSearchParameters = new SupplierEvaluationQuestIndexedSearchQueryParametersDataContract();
                 Input.InitialSearchParameters.StartIdx = 1L;
-                Input.InitialSearchParameters.EndIdx = (long)int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
+                Input.InitialSearchParameters.EndIdx = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
             }
 
             // No perspective means newest-modified first and no selected folder.

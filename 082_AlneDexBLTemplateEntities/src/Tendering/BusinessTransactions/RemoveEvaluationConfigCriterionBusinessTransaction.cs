@@ -278,7 +278,7 @@ namespace AlneDex.BLTemplate.Entities.Tendering.BusinessTransactions
             int weigthRest, weigthDivision, lastWeight;
 
             decimal? totalWeight = p_config.Criteria.Sum(p_criteria => p_criteria.WeightPercentage);
-            if (totalWeight != (decimal)100 || !totalWeight.HasValue)
+            if (totalWeight != 100 || !totalWeight.HasValue)
                 return false;
 
             // Count is at least 1 here. The caller checks for a non-empty list, and an empty list

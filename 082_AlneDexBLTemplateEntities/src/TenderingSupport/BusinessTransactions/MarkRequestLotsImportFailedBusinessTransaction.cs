@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions
             // The request's PPI is looked up through the generated repository type. Both lookups
             // assume the identifiers resolve, because neither result is checked for null before it
             // is used.
-            AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance procedureProfileInstance = ((AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstanceRepositoryGenerated)(AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance.Repository)).GetByUniqueIdentifier(request.PPI);
+            AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance procedureProfileInstance = AlneDex.Entities.Marketplace.ProcedureProfile.ProcedureProfileInstance.Repository.GetByUniqueIdentifier(request.PPI);
             // The step metadata names the executed action. The commit transaction needs this to
             // record the change against the current step.
             AlneDex.Entities.Marketplace.ProcedureProfile.StepMetaData stepMetaData = AlneDex.ProcurementProcedureProfile.Engine.Entities.ProcedureProfileHelper.GetStepMetaData(request, procedureProfileInstance, this, false, null, null, false);

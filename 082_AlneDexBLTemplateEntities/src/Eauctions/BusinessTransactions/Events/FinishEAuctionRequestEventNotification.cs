@@ -286,21 +286,21 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions.Events
       // The error message shows the process document identifier, not the external ID that was
       // looked up.
       if (this._EAuctionRequest == null)
-        throw new EventException(string.Format("Could not find Auction with code {0}", (object) this.BT.ProcessInfo.DocumentIdentifier));
+        throw new EventException(string.Format("Could not find Auction with code {0}", this.BT.ProcessInfo.DocumentIdentifier));
       this._ProcedureRequest = ProcedureRequest.Repository.GetProcedureRequestByUniqueIdentifier(this._EAuctionRequest.ProcedureRequestUniqueIdentifier);
       if (this._ProcedureRequest == null)
-        throw new EventException(string.Format("Could not find Request with code {0}", (object) this._EAuctionRequest.ProcedureRequestUniqueIdentifier));
+        throw new EventException(string.Format("Could not find Request with code {0}", this._EAuctionRequest.ProcedureRequestUniqueIdentifier));
       // The company data supplies the time zone and language used for the dates and the language
       // parameter.
       using (CompaniesServiceClient companiesServiceClient = new CompaniesServiceClient())
       {
-        GetCompanyEventDataByCodeRequestMessage eventDataByCodeMsg = new GetCompanyEventDataByCodeRequestMessage((IRequestCaller) this.BT);
+        GetCompanyEventDataByCodeRequestMessage eventDataByCodeMsg = new GetCompanyEventDataByCodeRequestMessage(this.BT);
         eventDataByCodeMsg.CompanyCode = this._supplierCompanyCode;
         this._supplierCompany = companiesServiceClient.GetCompanyEventDataByCode(eventDataByCodeMsg).QueryResult;
       }
       // Missing supplier data stops the event before any timestamp is registered.
       if (this._supplierCompany == null)
-        throw new EventException(string.Format("Could not find supplier company with code {0}", (object) this._supplierCompanyCode));
+        throw new EventException(string.Format("Could not find supplier company with code {0}", this._supplierCompanyCode));
     }
 
     protected override string getBuyerEntity()
@@ -315,7 +315,7 @@ namespace AlneDex.BLTemplate.Entities.Eauctions.BusinessTransactions.Events
     {
       using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream())
       {
-        this._EAuctionRequest.SerializeToXml((System.IO.Stream) memoryStream);
+        this._EAuctionRequest.SerializeToXml(memoryStream);
         return memoryStream.ToArray();
       }
     }
