@@ -42,22 +42,22 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
             // The service reports failures as "Failed", but the label key is "Failure", so this
             // value is mapped by hand. Every other result type is used directly as the key suffix,
             // with the raw value as the fallback text when no translation exists.
-            if(((PETSearchQueryResultSetModel)item.Value).ResultType.Value == "Failed")
+            if(item.Value.ResultType.Value == "Failed")
             {
                elem.Text = new TranslatorValueWrapper
                {
                    ScreenCode = "CommonLibrary.Logging.BTResult.Failure",
                    ScopeCode = SentenceTypeDataContract.Label,
-                   DefaultValue = new StringValueWrapper(((PETSearchQueryResultSetModel)item.Value).ResultType.Value)
+                   DefaultValue = new StringValueWrapper(item.Value.ResultType.Value)
                };
             }
             else
             {
                elem.Text = new TranslatorValueWrapper
                {
-                   ScreenCode = "CommonLibrary.Logging.BTResult." + ((PETSearchQueryResultSetModel)item.Value).ResultType.Value,
+                   ScreenCode = "CommonLibrary.Logging.BTResult." + item.Value.ResultType.Value,
                    ScopeCode = SentenceTypeDataContract.Label,
-                   DefaultValue = new StringValueWrapper(((PETSearchQueryResultSetModel)item.Value).ResultType.Value)
+                   DefaultValue = new StringValueWrapper(item.Value.ResultType.Value)
                };
             }
             return elem;
@@ -184,14 +184,14 @@ namespace AlneDex.POT.Mvc.Pot.Controllers
                 Model.DatabaseSelected.IsValid = false;
                 AddGenericValidationErrorMessage(POTMessages.LOGGING_DATABASE);
             }
-            else if (!((PETSearchQueryParametersModel)Model.SearchCriteria.Value).StartDate.HasValue)
+            else if (!Model.SearchCriteria.Value.StartDate.HasValue)
             {
-                ((PETSearchQueryParametersModel)Model.SearchCriteria.Value).StartDate.IsValid = false;
+                Model.SearchCriteria.Value.StartDate.IsValid = false;
                 AddGenericValidationErrorMessage(POTMessages.BETWEEN_STARTDATE);
             }
-            else if (!((PETSearchQueryParametersModel)Model.SearchCriteria.Value).EndDate.HasValue)
+            else if (!Model.SearchCriteria.Value.EndDate.HasValue)
             {
-                ((PETSearchQueryParametersModel)Model.SearchCriteria.Value).EndDate.IsValid = false;
+                Model.SearchCriteria.Value.EndDate.IsValid = false;
                 AddGenericValidationErrorMessage(POTMessages.BETWEEN_ENDDATE);
             }
 

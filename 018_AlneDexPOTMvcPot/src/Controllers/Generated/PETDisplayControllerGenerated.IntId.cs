@@ -233,14 +233,14 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 // ValueNode is a delegate, so it reads InternalId from the current model each time
                 // it is called. This differs from Value below, which is taken once when the
                 // element is built.
-                instance.ValueNode = () => { return ((PETFullDetailQueryResultSetModelGenerated)this.Model.PET.Value).InternalId; };
+                instance.ValueNode = () => { return this.Model.PET.Value.InternalId; };
                 instance.ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsExternalSectionFieldSetTblExternalSectionTableTrRow0TdCell2;
                 instance.HelpText = currentSentence;
                 instance.Title = currentSentence;
                 // Value holds the InternalId node as it was when the element was built. If
                 // Model.PET is later replaced, this property does not follow the change, while
                 // ValueNode does.
-                instance.Value = ((PETFullDetailQueryResultSetModelGenerated)this.Model.PET.Value).InternalId;
+                instance.Value = this.Model.PET.Value.InternalId;
                 this._txtIntId = instance;
 
                 // The link back to the label needs _lblIntIdLabel to exist already, which the
@@ -255,14 +255,14 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 {
                     // The identifier wraps the model node, so the node can be traced back to this
                     // text box.
-                    MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(((PETFullDetailQueryResultSetModelGenerated)this.Model.PET.Value).InternalId);
+                    MVCViewElementNodeIdentifier nodeId = new MVCViewElementNodeIdentifier(this.Model.PET.Value.InternalId);
                     // The Name, Label and SentenceCode values mirror the text box Id, the label
                     // text and the shared sentence code. If any of them is changed on the element,
                     // it must also be changed here.
                     nodeId.Name = "txtIntId";
                     nodeId.Label = new StringValueWrapper("Internal Id");
                     nodeId.SentenceCode = new StringValueWrapper("POT.Pot.PETDisplay.txtIntId");
-                    ((PETFullDetailQueryResultSetModelGenerated)this.Model.PET.Value).InternalId.NodeId = nodeId;
+                    this.Model.PET.Value.InternalId.NodeId = nodeId;
                 }
             }
         }

@@ -262,7 +262,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
             if (this.ModelStorageEnabled) {
                 BeforeModelInstanciation();
                 // With no current perspective the model opens in the Index perspective.
-                this.Model = new PETDisplayModel(PETDisplayInitActionEnum.Index, (PETDisplayPerspectiveEnum)(this._currentPerspective.HasValue ? this._currentPerspective.Value : PETDisplayPerspectiveEnum.Index));
+                this.Model = new PETDisplayModel(PETDisplayInitActionEnum.Index, this._currentPerspective.HasValue ? this._currentPerspective.Value : PETDisplayPerspectiveEnum.Index);
                 AfterModelInstanciation();
                 this.InitializeModelAttributes();
                 this.ProcessIndexBoundArguments();

@@ -23,14 +23,14 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         public virtual void InitializeOptionalCriteriaTableOptionalCriteriaRowExternalIdElement() {
             // A row that already exists is left as is, including its cells, so calling this again
             // never duplicates cells.
-            if (((object)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId) == null)) {
+            if ((this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId == null)) {
                 PETManagementControllerGenerated _instance = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "fdsOptionalCriteria_tblTableOptionalCriteria_trRowExternalId";
                 // The parent table is read from the field as it is now and is not initialised
                 // here. If the table has not been created yet, the row's ParentElement is null.
-                __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteria));
+                __newElement.ParentElement = this._fdsOptionalCriteriaTblTableOptionalCriteria;
                 // The field is assigned before the cells are built, because each cell initialiser
                 // reads this field to set its ParentElement.
                 _instance._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId = __newElement;
@@ -52,25 +52,25 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         /// Builds the label column of the ExternalId row and puts the label inside it.
         /// </summary>
         public virtual void InitializeOptionalCriteriaTableOptionalCriteriaRowExternalIdCell1Element() {
-            if (((object)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell1) == null)) {
+            if ((this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell1 == null)) {
                 PETManagementControllerGenerated _instance = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "fdsOptionalCriteria_tblTableOptionalCriteria_trRowExternalId_tdCell1";
                 // The CSS classes Label, Field and Validation mark the three column roles that
                 // styling relies on.
                 __newElement.CssClass = "Label";
-                __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId));
+                __newElement.ParentElement = this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId;
                 _instance._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell1 = __newElement;
                 // The child collection must exist before the label is added to it.
                 this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeExternalIdLabelElement();
-                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell1.ChildElements.Add(((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._lblExternalIdLabel)));
+                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell1.ChildElements.Add(this._lblExternalIdLabel);
             }
         }
         
         public virtual void InitializeExternalIdLabelElement() {
-            if (((object)(this._lblExternalIdLabel) == null)) {
+            if ((this._lblExternalIdLabel == null)) {
                 // One wrapper instance is shared by HelpText, Title and Text, so all three show
                 // the same "External Id" string unless one of them is reassigned later.
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper _expression = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("External Id");
@@ -78,7 +78,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // The constructor argument is the translation key for this label. Keep it in step
                 // with the resource entries, because the Id below is only the HTML id.
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("POT.Pot.PETManagement.lblExternalIdLabel");
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "lblExternalIdLabel";
                 // The parent is the first cell, which is already assigned by the time this is
                 // called from the cell initialiser. Called on its own first, the parent would be
@@ -92,7 +92,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // wrapper. Here Text was just set to a plain StringValueWrapper, so with this
                 // setup no data-sentencevalues attribute is written. A subclass or later change
                 // that puts a format wrapper in Text would make this branch run.
-                if ((object)this._lblExternalIdLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
+                if (this._lblExternalIdLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                     System.Collections.Generic.List<object> __translationParameters = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapper = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)((object)(this._lblExternalIdLabel).Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> parameter in stringFormatValueWrapper.Values) {
@@ -106,7 +106,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                             Value = ((parameter.HasValue ? parameter.Value : string.Empty))
                         });
                     }
-                    ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._lblExternalIdLabel)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(__translationParameters);
+                    this._lblExternalIdLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(__translationParameters);
                 }
             }
         }
@@ -115,17 +115,17 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         /// Builds the field column of the ExternalId row, holding the text box.
         /// </summary>
         public virtual void InitializeOptionalCriteriaTableOptionalCriteriaRowExternalIdCell2Element() {
-            if (((object)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell2) == null)) {
+            if ((this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell2 == null)) {
                 PETManagementControllerGenerated _instance = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "fdsOptionalCriteria_tblTableOptionalCriteria_trRowExternalId_tdCell2";
                 __newElement.CssClass = "Field";
-                __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId));
+                __newElement.ParentElement = this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId;
                 _instance._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell2 = __newElement;
                 this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell2.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeExternalIdElement();
-                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell2.ChildElements.Add(((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._txtExternalId)));
+                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell2.ChildElements.Add(this._txtExternalId);
             }
         }
         
@@ -134,7 +134,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         /// _txtExternalId is still null.
         /// </summary>
         public virtual void InitializeExternalIdElement() {
-            if (((object)(this._txtExternalId) == null)) {
+            if ((this._txtExternalId == null)) {
                 // An empty wrapper is shared by HelpText and Title, so the box has no tooltip or
                 // help by default.
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper _expression = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
@@ -142,7 +142,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 // The constructor argument is the box's translation key and is distinct from the
                 // Id and Name set next.
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("POT.Pot.PETManagement.txtExternalId");
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "txtExternalId";
                 // Name is the form field name the value is posted under. It is kept equal to the
                 // Id and to the node identifier's Name further down.
@@ -157,7 +157,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 __newElement.Title = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(_expression));
                 // The ExternalId node itself is cast to a string wrapper, so the box shows the
                 // node's current value rather than a copied string.
-                __newElement.Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(this.Model.SearchCriteria.Value.ExternalId));
+                __newElement.Value = this.Model.SearchCriteria.Value.ExternalId;
                 _instance._txtExternalId = __newElement;
                 // The node identifier is attached only when the criteria exist, the ExternalId
                 // node is non-null and that node is enabled. A disabled or missing node keeps
@@ -172,7 +172,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                     // the pairing.
                     Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier __nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.ExternalId);
                     __nodeIdentifier.Name = "txtExternalId";
-                    this.Model.SearchCriteria.Value.ExternalId.NodeId = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifier)(__nodeIdentifier));
+                    this.Model.SearchCriteria.Value.ExternalId.NodeId = __nodeIdentifier;
                 }
             }
         }
@@ -182,13 +182,13 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         /// never created, unlike the other two cells.
         /// </summary>
         public virtual void InitializeOptionalCriteriaTableOptionalCriteriaRowExternalIdCell3Element() {
-            if (((object)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell3) == null)) {
+            if ((this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell3 == null)) {
                 PETManagementControllerGenerated _instance = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "fdsOptionalCriteria_tblTableOptionalCriteria_trRowExternalId_tdCell3";
                 __newElement.CssClass = "Validation";
-                __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId));
+                __newElement.ParentElement = this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalId;
                 _instance._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowExternalIdTdCell3 = __newElement;
             }
         }
@@ -198,14 +198,14 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         /// built only once.
         /// </summary>
         public virtual void InitializeOptionalCriteriaTableOptionalCriteriaRowInternalIdElement() {
-            if (((object)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId) == null)) {
+            if ((this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId == null)) {
                 PETManagementControllerGenerated _instance = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "fdsOptionalCriteria_tblTableOptionalCriteria_trRowInternalId";
                 // As with the ExternalId row, the parent is whatever the table field holds at this
                 // moment.
-                __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteria));
+                __newElement.ParentElement = this._fdsOptionalCriteriaTblTableOptionalCriteria;
                 // Assigned before the cell initialisers run, because they read it for
                 // ParentElement.
                 _instance._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId = __newElement;
@@ -223,28 +223,28 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         /// Label column of the InternalId row.
         /// </summary>
         public virtual void InitializeOptionalCriteriaTableOptionalCriteriaRowInternalIdCell1Element() {
-            if (((object)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1) == null)) {
+            if ((this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1 == null)) {
                 PETManagementControllerGenerated _instance = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "fdsOptionalCriteria_tblTableOptionalCriteria_trRowInternalId_tdCell1";
                 __newElement.CssClass = "Label";
-                __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId));
+                __newElement.ParentElement = this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId;
                 _instance._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1 = __newElement;
                 this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeInternalIdLabelElement();
-                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1.ChildElements.Add(((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._lblInternalIdLabel)));
+                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1.ChildElements.Add(this._lblInternalIdLabel);
             }
         }
         
         public virtual void InitializeInternalIdLabelElement() {
-            if (((object)(this._lblInternalIdLabel) == null)) {
+            if ((this._lblInternalIdLabel == null)) {
                 // A single "Internal Id" wrapper serves HelpText, Title and Text.
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper _expression = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Internal Id");
                 PETManagementControllerGenerated _instance = this;
                 // Translation key for the InternalId label, separate from its HTML id.
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("POT.Pot.PETManagement.lblInternalIdLabel");
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "lblInternalIdLabel";
                 __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell1));
                 __newElement.HelpText = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(_expression));
@@ -253,7 +253,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                 _instance._lblInternalIdLabel = __newElement;
                 // Runs only if Text is a format wrapper, which the plain wrapper just assigned is
                 // not.
-                if ((object)this._lblInternalIdLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
+                if (this._lblInternalIdLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
                     System.Collections.Generic.List<object> __translationParameters = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapper = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)((object)(this._lblInternalIdLabel).Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> parameter in stringFormatValueWrapper.Values) {
@@ -262,7 +262,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
                             Value = ((parameter.HasValue ? parameter.Value : string.Empty))
                         });
                     }
-                    ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._lblInternalIdLabel)).Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(__translationParameters);
+                    this._lblInternalIdLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(__translationParameters);
                 }
             }
         }
@@ -272,19 +272,19 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
         /// sets up.
         /// </summary>
         public virtual void InitializeOptionalCriteriaTableOptionalCriteriaRowInternalIdCell2Element() {
-            if (((object)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2) == null)) {
+            if ((this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2 == null)) {
                 PETManagementControllerGenerated _instance = this;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __newElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
-                __newElement.Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
+                __newElement.Controller = this;
                 __newElement.Id = "fdsOptionalCriteria_tblTableOptionalCriteria_trRowInternalId_tdCell2";
                 __newElement.CssClass = "Field";
-                __newElement.ParentElement = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId));
+                __newElement.ParentElement = this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalId;
                 _instance._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2 = __newElement;
                 this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeInternalIdElement();
                 // Adds whatever _txtInternalId holds after InitializeInternalIdElement runs. If
                 // that is null, a null child is added.
-                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2.ChildElements.Add(((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(this._txtInternalId)));
+                this._fdsOptionalCriteriaTblTableOptionalCriteriaTrRowInternalIdTdCell2.ChildElements.Add(this._txtInternalId);
             }
         }
     }

@@ -42,7 +42,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             }
             // Search criteria are copied whenever they are present. Unlike the lists, there is no
             // count check, so an empty criteria object still replaces the model's value.
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).SearchCriteria != null)
+            if (resp.SearchCriteria != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Communications.Models.PETSearchQueryParametersModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria)).Value = Fenlalio.CommonLibrary.MvcBase.Communications.Models.CommunicationsModelsAdapter.Transform(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Communications.Models.PETSearchQueryParametersModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria)).Value, ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).SearchCriteria);
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Communications.Models.PETSearchQueryParametersModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcBase.Communications.Models.PETSearchQueryParametersModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.SearchCriteria)).Value;
@@ -57,14 +57,14 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 // Each database name becomes its own string child node under the fresh root.
                 // Because OriginalValue was set to that same root object just above, the names
                 // added here also show up under OriginalValue.
-                foreach (var item in ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).Databases.Items)
+                foreach (var item in resp.Databases.Items)
                 {
-                    ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>>)(this.Model.Databases)).Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(item));
+                    this.Model.Databases.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(item));
                 }
             }
             // An empty string is not null, so it still overwrites the selection. Only a null
             // leaves the previous DatabaseSelected and its original value as they were.
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).DatabaseSelected != null)
+            if (resp.DatabaseSelected != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.DatabaseSelected)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).DatabaseSelected;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.DatabaseSelected)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.DatabaseSelected)).Value;
@@ -90,7 +90,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             }
             // CompanyName and Username are copied only when non-null, independently of whether
             // their lists were filled.
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).CompanyName != null)
+            if (resp.CompanyName != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.CompanyName)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).CompanyName;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.CompanyName)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.CompanyName)).Value;
@@ -100,12 +100,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>>)(this.Model.UserList)).Value = AlneDex.Mvc.Community.Users.Models.UsersModelsAdapter.Transform(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>>)(this.Model.UserList)).Value, ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).UserList);
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>>)(this.Model.UserList)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>, Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Users.Models.UserSearchByNameQueryResultSetModelValueNode>>)(this.Model.UserList)).Value;
             }
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).Username != null)
+            if (resp.Username != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.Username)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).Username;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.Username)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.Username)).Value;
             }
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).TimeZoneCode != null)
+            if (resp.TimeZoneCode != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.TimeZoneCode)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).TimeZoneCode;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.TimeZoneCode)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.TimeZoneCode)).Value;
@@ -113,12 +113,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // Paging positions are nullable ints. A null from the service keeps the model's prior
             // position, while 0 is a real value and is copied. For example, StartIndex 0 with
             // EndIndex null updates only the start.
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).StartIndex != null)
+            if (resp.StartIndex != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndex)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).StartIndex;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndex)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndex)).Value;
             }
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).EndIndex != null)
+            if (resp.EndIndex != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndex)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).EndIndex;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndex)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndex)).Value;
@@ -126,24 +126,24 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // The company paging pair is copied field by field on its own. If only one bound is
             // sent, the other keeps its old value, so the pair may not match the Companies list
             // filled above.
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).StartIndexCompanies != null)
+            if (resp.StartIndexCompanies != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndexCompanies)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).StartIndexCompanies;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndexCompanies)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndexCompanies)).Value;
             }
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).EndIndexCompanies != null)
+            if (resp.EndIndexCompanies != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndexCompanies)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).EndIndexCompanies;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndexCompanies)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndexCompanies)).Value;
             }
             // The user paging bounds follow the same null-means-keep rule, independently of
             // whether UserList was filled.
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).StartIndexUsers != null)
+            if (resp.StartIndexUsers != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndexUsers)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).StartIndexUsers;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndexUsers)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.StartIndexUsers)).Value;
             }
-            if (((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).EndIndexUsers != null)
+            if (resp.EndIndexUsers != null)
             {
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndexUsers)).Value = ((AlneDex.POT.Services.Contracts.Pot.Generated.InitPETManagementModelResponseMessageGenerated)(resp)).EndIndexUsers;
                 ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndexUsers)).OriginalValue = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<System.Nullable<int>, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(this.Model.EndIndexUsers)).Value;

@@ -30,7 +30,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Id = @"frmMainForm_tblMainTable_trRow3_tdCell1_fdsContextSectionFieldSet_tblContextSectionTable_trRow1", 
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTable
                 };
-				((MVCViewTableRow)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1).Cells = new MVCViewTableCellCollection();
+				_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1.Cells = new MVCViewTableCellCollection();
                 // Each cell is initialized right before being added, so the field added to the
                 // collection is never null at the time of adding. The label cell comes first so
                 // the text box can link to an existing label.
@@ -57,9 +57,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     CssClass = @"Label", 
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1
                 };
-				((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell1).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+				_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializePCSSLabelElement();
-                ((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell1).ChildElements.Add(_lblPCSSLabel);
+                _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell1.ChildElements.Add(_lblPCSSLabel);
             }
         }
         
@@ -123,9 +123,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     CssClass = @"Field", 
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1
                 };
-				((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell2).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+				_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializePCSSElement();
-                ((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell2).ChildElements.Add(_txtPCSS);
+                _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow1TdCell2.ChildElements.Add(_txtPCSS);
             }
         }
         
@@ -205,7 +205,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Id = @"frmMainForm_tblMainTable_trRow3_tdCell1_fdsContextSectionFieldSet_tblContextSectionTable_trRow2", 
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTable
                 };
-				((MVCViewTableRow)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2).Cells = new MVCViewTableCellCollection();
+				_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2.Cells = new MVCViewTableCellCollection();
                 // Label cell first so the document identifier label exists before the field cell
                 // that follows.
                 InitializeMainFormMainTableRow3Cell1ContextSectionFieldSetContextSectionTableRow2Cell1Element();
@@ -227,9 +227,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     CssClass = @"Label", 
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2
                 };
-				((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell1).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+				_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeDILabelElement();
-                ((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell1).ChildElements.Add(_lblDILabel);
+                _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell1.ChildElements.Add(_lblDILabel);
             }
         }
         
@@ -287,9 +287,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     CssClass = @"Field", 
                     ParentElement = _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2
                 };
-				((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell2).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+				_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 InitializeDIElement();
-                ((MVCViewCompositeElement<MVCViewElement>)_frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell2).ChildElements.Add(_txtDI);
+                _frmMainFormTblMainTableTrRow3TdCell1FdsContextSectionFieldSetTblContextSectionTableTrRow2TdCell2.ChildElements.Add(_txtDI);
             }
         }
     }

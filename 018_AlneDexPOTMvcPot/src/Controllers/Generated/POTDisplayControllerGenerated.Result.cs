@@ -55,7 +55,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     CssClass = "Field",
                     ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow2
                 };
-                ((MVCViewCompositeElement<MVCViewElement>)this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow2TdCell2).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow2TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 //EventDescription Element
                 this.InitializeEventDescriptionElement();
                 ((CustomList<MVCViewElement>)((MVCViewCompositeElement<MVCViewElement>)this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow2TdCell2).ChildElements).Add(this._txtEventDescription);
@@ -89,7 +89,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Title = emptyStringWrapper,
                     Value = this.Model.BTLog.Value.EventDescription
                 };
-                ((MVCViewInputBase)this._txtEventDescription).AssociatedLabel = this._lblEventDescriptionLabel;
+                this._txtEventDescription.AssociatedLabel = this._lblEventDescriptionLabel;
                 // NodeId is attached only when the log record is present, the field object is
                 // non-null and the field is enabled. Otherwise the field gets no node identifier.
                 if (this.Model.BTLog.HasValue && 
@@ -191,7 +191,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     CssClass = "Label",
                     ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3
                 };
-                ((MVCViewCompositeElement<MVCViewElement>)this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3TdCell1).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 //ResultLabel Element
                 this.InitializeResultLabelElement();
                 ((CustomList<MVCViewElement>)((MVCViewCompositeElement<MVCViewElement>)this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3TdCell1).ChildElements).Add(this._lblResultLabel);
@@ -267,7 +267,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     CssClass = "Field",
                     ParentElement = this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3
                 };
-                ((MVCViewCompositeElement<MVCViewElement>)this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3TdCell2).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+                this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3TdCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 //Result Element
                 this.InitializeResultElement();
                 ((CustomList<MVCViewElement>)((MVCViewCompositeElement<MVCViewElement>)this._frmMainFormTblMainTableTrRow3TdCell1FdsLogInfoSectionFieldSetTblLogInfoSectionTableTrRow3TdCell2).ChildElements).Add(this._txtResult);
@@ -299,7 +299,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     Title = emptyStringWrapper,
                     Value = this.Model.BTLog.Value.Result
                 };
-                ((MVCViewInputBase)this._txtResult).AssociatedLabel = this._lblResultLabel;
+                this._txtResult.AssociatedLabel = this._lblResultLabel;
                 // Same rule as for the event description: NodeId is set only when BTLog has a
                 // value and Result is non-null and enabled.
                 if (this.Model.BTLog.HasValue && 

@@ -23,7 +23,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                             //Properties from panel / cell
                             Controller = this,
                             Id = string.Format("tdEventTypeP2Gen_spnEventTypeName_{0}", rowIdxResults),
-                            ValueNode = () => ((Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated.POTSearchV2ForGridQueryResultSetModelGenerated)item.Value).EventTypeName,
+                            ValueNode = () => item.Value.EventTypeName,
                             ParentElement = eventTypeColumn,
                         }
                     ;
@@ -98,7 +98,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // and no NodeId, so it is display only and not linked to the model field.
             eventDateAsStringLabelElement.Text =
             (
-               EventDateAsString(((Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated.POTSearchV2ForGridQueryResultSetModelGenerated)item.Value).EventDate)
+               EventDateAsString(item.Value.EventDate)
             );
 
             //using format string with multiple template tags - initialize sentence Values
@@ -145,7 +145,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // EventDateLocalAsString. It is also display only.
             eventDateLocalAsStringLabelElement.Text =
             (
-               EventDateLocalAsString(((Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated.POTSearchV2ForGridQueryResultSetModelGenerated)item.Value).EventDateLocal)
+               EventDateLocalAsString(item.Value.EventDateLocal)
             );
 
             //using format string with multiple template tags - initialize sentence Values
@@ -186,7 +186,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                             //Properties from panel / cell
                             Controller = this,
                             Id = string.Format("tdBuyerProcessCodeP2Gen_spnBuyerProcessCode_{0}", rowIdxResults),
-                            ValueNode = () => ((Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated.POTSearchV2ForGridQueryResultSetModelGenerated)item.Value).BuyerProcessCode,
+                            ValueNode = () => item.Value.BuyerProcessCode,
                             ParentElement = buyerProcessCodeColumn,
                         }
                     ;
@@ -247,7 +247,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                             //Properties from panel / cell
                             Controller = this,
                             Id = string.Format("tdSupplierProcessCodeP2Gen_spnSupplierProcessCode_{0}", rowIdxResults),
-                            ValueNode = () => ((Fenlalio.CommonLibrary.MvcBase.Logging.Models.Generated.POTSearchV2ForGridQueryResultSetModelGenerated)item.Value).SupplierProcessCode,
+                            ValueNode = () => item.Value.SupplierProcessCode,
                             ParentElement = supplierProcessCodeColumn,
                         }
                     ;

@@ -58,7 +58,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // this block. Both must be changed together or the later assignment wins.
             if (this._frmMainFormTblMainTableTrRowButtonsTdCellButton == null)
             {
-                this._frmMainFormTblMainTableTrRowButtonsTdCellButton = new MVCViewTableCell(null) {Controller = this, Id = "frmMainForm_tblMainTable_trRowButtons_tdCellButton", ParentElement = this._frmMainFormTblMainTableTrRowButtons, ColumnSpan = new IntValueWrapper((int)3)};
+                this._frmMainFormTblMainTableTrRowButtonsTdCellButton = new MVCViewTableCell(null) {Controller = this, Id = "frmMainForm_tblMainTable_trRowButtons_tdCellButton", ParentElement = this._frmMainFormTblMainTableTrRowButtons, ColumnSpan = new IntValueWrapper(3)};
 
                 _frmMainFormTblMainTableTrRowButtonsTdCellButton.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -67,7 +67,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 this.InitializeMainFormMainTableRowButtonsCellButtonButtonsElement();
                 this._frmMainFormTblMainTableTrRowButtonsTdCellButton.ChildElements.Add(_frmMainFormTblMainTableTrRowButtonsTdCellButtonDivButtons);
 
-                _frmMainFormTblMainTableTrRowButtonsTdCellButton.ColumnSpan = new IntValueWrapper((int)3);
+                _frmMainFormTblMainTableTrRowButtonsTdCellButton.ColumnSpan = new IntValueWrapper(3);
             }
         }
         
@@ -248,7 +248,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                 // The ColumnSpan of 3 matches the buttons cell so both rows span the same width of
                 // the main table.
-                this._frmMainFormTblMainTableTrRowResultsTdCellResults = new MVCViewTableCell(null) {Controller = this, Id = "frmMainForm_tblMainTable_trRowResults_tdCellResults", ParentElement = this._frmMainFormTblMainTableTrRowResults, ColumnSpan = new IntValueWrapper((int)3)};
+                this._frmMainFormTblMainTableTrRowResultsTdCellResults = new MVCViewTableCell(null) {Controller = this, Id = "frmMainForm_tblMainTable_trRowResults_tdCellResults", ParentElement = this._frmMainFormTblMainTableTrRowResults, ColumnSpan = new IntValueWrapper(3)};
 
                 _frmMainFormTblMainTableTrRowResultsTdCellResults.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -257,7 +257,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 this.InitializeMainFormMainTableRowResultsCellResultsGridDivElement();
                 this._frmMainFormTblMainTableTrRowResultsTdCellResults.ChildElements.Add(_frmMainFormTblMainTableTrRowResultsTdCellResultsDivGridDiv);
 
-                _frmMainFormTblMainTableTrRowResultsTdCellResults.ColumnSpan = new IntValueWrapper((int)3);
+                _frmMainFormTblMainTableTrRowResultsTdCellResults.ColumnSpan = new IntValueWrapper(3);
             }
         }
         

@@ -81,7 +81,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 // only one entry, so a page opened fresh in a new window or pop-up gets no Back
                 // button; it keys on the "tbToolBar_btnBack" id, so renaming that id breaks the
                 // hiding.
-                _tbToolBar.Instructions.Add((MVCViewElement) new MVCViewLiteralElement(null) { Content = "<script> if(history.length == 1) $('#tbToolBar_btnBack').hide(); </script>"});
+                _tbToolBar.Instructions.Add(new MVCViewLiteralElement(null) { Content = "<script> if(history.length == 1) $('#tbToolBar_btnBack').hide(); </script>"});
 
                 _tbToolBar.RightElements = new MVCViewElementCollection();
                 InitializeToolBarClosePopUpElement();

@@ -461,7 +461,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     var sentenceVariablesWrapper = (_lblSearchForGen.Text as StringFormatValueWrapper);
                     foreach (var sentenceVariable in sentenceVariablesWrapper.Values)
                     {
-                        SentenceVariables.Add(new {Name = "", Value = ((IValueWrapper)sentenceVariable).HasValue ? sentenceVariable.Value : string.Empty});
+                        SentenceVariables.Add(new {Name = "", Value = sentenceVariable.HasValue ? sentenceVariable.Value : string.Empty});
                     }
                     _lblSearchForGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(SentenceVariables);
                 }
@@ -587,7 +587,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     var sentenceVariablesWrapper = (_btnCancelAndCloseGen.Text as StringFormatValueWrapper);
                     foreach (var sentenceVariable in sentenceVariablesWrapper.Values)
                     {
-                        SentenceVariables.Add(new {Name = "", Value = ((IValueWrapper)sentenceVariable).HasValue ? sentenceVariable.Value : string.Empty});
+                        SentenceVariables.Add(new {Name = "", Value = sentenceVariable.HasValue ? sentenceVariable.Value : string.Empty});
                     }
                     _btnCancelAndCloseGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(SentenceVariables);
                 }
@@ -626,7 +626,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     var sentenceVariablesWrapper = (_btnSearchButton.Text as StringFormatValueWrapper);
                     foreach (var sentenceVariable in sentenceVariablesWrapper.Values)
                     {
-                        SentenceVariables.Add(new {Name = "", Value = ((IValueWrapper)sentenceVariable).HasValue ? sentenceVariable.Value : string.Empty});
+                        SentenceVariables.Add(new {Name = "", Value = sentenceVariable.HasValue ? sentenceVariable.Value : string.Empty});
                     }
                     _btnSearchButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(SentenceVariables);
                 }
@@ -772,7 +772,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                     var sentenceVariablesWrapper = (_spnResultsGen.Text as StringFormatValueWrapper);
                     foreach (var sentenceVariable in sentenceVariablesWrapper.Values)
                     {
-                        SentenceVariables.Add(new {Name = "", Value = ((IValueWrapper)sentenceVariable).HasValue ? sentenceVariable.Value : string.Empty});
+                        SentenceVariables.Add(new {Name = "", Value = sentenceVariable.HasValue ? sentenceVariable.Value : string.Empty});
                     }
                     _spnResultsGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(SentenceVariables);
                 }
@@ -832,7 +832,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 // before the first search the grid renders with no page links. Its page count and
                 // "more pages" flag come from the result set as it stands when the grid is built,
                 // so the grid must be built after the search has filled the model.
-                if (((AlneDex.Mvc.Community.Users.Models.Generated.UserSearchByNameQueryResultSetModelValueNodeCollectionGenerated)this.Model.UserList).Value != null)
+                if (this.Model.UserList.Value != null)
                 {
                     // The paginator is built from the number of child nodes loaded and whether
                     // more exist. It is then registered both as a paginator and as the active one,
@@ -925,7 +925,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 var sentenceVariablesWrapper = (nameColSpan.Text as StringFormatValueWrapper);
                 foreach (var sentenceVariable in sentenceVariablesWrapper.Values)
                 {
-                    SentenceVariables.Add(new {Name = "", Value = ((IValueWrapper)sentenceVariable).HasValue ? sentenceVariable.Value : string.Empty});
+                    SentenceVariables.Add(new {Name = "", Value = sentenceVariable.HasValue ? sentenceVariable.Value : string.Empty});
                 }
                 nameColSpan.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(SentenceVariables);
             }
@@ -964,7 +964,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 var sentenceVariablesWrapper = (lnkSelectUser.Text as StringFormatValueWrapper);
                 foreach (var sentenceVariable in sentenceVariablesWrapper.Values)
                 {
-                    SentenceVariables.Add(new {Name = "", Value = ((IValueWrapper)sentenceVariable).HasValue ? sentenceVariable.Value : string.Empty});
+                    SentenceVariables.Add(new {Name = "", Value = sentenceVariable.HasValue ? sentenceVariable.Value : string.Empty});
                 }
                 lnkSelectUser.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(SentenceVariables);
             }

@@ -27,7 +27,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			{
 				Controller = this,
 				Id = string.Format("tdSupplierPPIP2Gen_spnSupplierPPI_{0}", rowIdxInterestsResults),
-				ValueNode = () => ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).SupplierPPI,
+				ValueNode = () => item.Value.SupplierPPI,
 				ParentElement = supplierPPIColumn,
 			};
 			// Text receives the SupplierPPI node itself, not its raw value, and only when both the
@@ -54,11 +54,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// still returned, but the node keeps whatever NodeId it already had.
 			if (item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).SupplierPPI != null && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).SupplierPPI.IsEnabled)
 			{
-				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierPPIP2GenSupplierPPIIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).SupplierPPI);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierPPIP2GenSupplierPPIIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.SupplierPPI);
 				// The Name repeats the span Id exactly, so the node and the rendered element can
 				// be matched by id. Changing one format string without the other breaks that link.
 				supplierPPIP2GenSupplierPPIIdentifier.Name = string.Format("tdSupplierPPIP2Gen_spnSupplierPPI_{0}", rowIdxInterestsResults);
-				((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).SupplierPPI.NodeId = supplierPPIP2GenSupplierPPIIdentifier;
+				item.Value.SupplierPPI.NodeId = supplierPPIP2GenSupplierPPIIdentifier;
 			}
             return supplierPPIP2GenSupplierPPIElement;
         }
@@ -70,7 +70,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			{
 				Controller = this,
 				Id = string.Format("tdSupplierCodeP2Gen_spnSupplierCode_{0}", rowIdxInterestsResults),
-				ValueNode = () => ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).CompanyCode,
+				ValueNode = () => item.Value.CompanyCode,
 				ParentElement = supplierCodeColumn,
 			};
 			// Text is set from the CompanyCode node only when the row and the node both hold a
@@ -89,10 +89,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// has a value.
 			if (item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).CompanyCode != null && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).CompanyCode.IsEnabled)
 			{
-				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierCodeP2GenSupplierCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).CompanyCode);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierCodeP2GenSupplierCodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.CompanyCode);
 				// Must stay identical to the span Id format used above.
 				supplierCodeP2GenSupplierCodeIdentifier.Name = string.Format("tdSupplierCodeP2Gen_spnSupplierCode_{0}", rowIdxInterestsResults);
-				((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).CompanyCode.NodeId = supplierCodeP2GenSupplierCodeIdentifier;
+				item.Value.CompanyCode.NodeId = supplierCodeP2GenSupplierCodeIdentifier;
 			}
             return supplierCodeP2GenSupplierCodeElement;
         }
@@ -104,7 +104,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			{
 				Controller = this,
 				Id = string.Format("tdSupplierNameP2Gen_spnSupplierName_{0}", rowIdxInterestsResults),
-				ValueNode = () => ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).Name,
+				ValueNode = () => item.Value.Name,
 				ParentElement = supplierNameColumn,
 			};
 			// Text is set from the Name node only when the row and the node both hold a value;
@@ -123,10 +123,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// value.
 			if (item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).Name != null && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).Name.IsEnabled)
 			{
-				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierNameP2GenSupplierNameIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).Name);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierNameP2GenSupplierNameIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Name);
 				// Must stay identical to the span Id format used above.
 				supplierNameP2GenSupplierNameIdentifier.Name = string.Format("tdSupplierNameP2Gen_spnSupplierName_{0}", rowIdxInterestsResults);
-				((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).Name.NodeId = supplierNameP2GenSupplierNameIdentifier;
+				item.Value.Name.NodeId = supplierNameP2GenSupplierNameIdentifier;
 			}
             return supplierNameP2GenSupplierNameElement;
         }
@@ -138,7 +138,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			{
 				Controller = this,
 				Id = string.Format("tdSupplierVATP2Gen_spnSupplierVAT_{0}", rowIdxInterestsResults),
-				ValueNode = () => ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).VAT,
+				ValueNode = () => item.Value.VAT,
 				ParentElement = supplierVATColumn,
 			};
 			// Text is set from the VAT node only when the row and the node both hold a value;
@@ -157,10 +157,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// value.
 			if (item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).VAT != null && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).VAT.IsEnabled)
 			{
-				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierVATP2GenSupplierVATIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).VAT);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier supplierVATP2GenSupplierVATIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.VAT);
 				// Must stay identical to the span Id format used above.
 				supplierVATP2GenSupplierVATIdentifier.Name = string.Format("tdSupplierVATP2Gen_spnSupplierVAT_{0}", rowIdxInterestsResults);
-				((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetSuppliersWithInterestQueryResultSetModelGenerated)item.Value).VAT.NodeId = supplierVATP2GenSupplierVATIdentifier;
+				item.Value.VAT.NodeId = supplierVATP2GenSupplierVATIdentifier;
 			}
             return supplierVATP2GenSupplierVATElement;
         }

@@ -29,7 +29,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 // in by the caller.
                 Controller = this,
                 Id = "tdRAD_ReplyIDP2Gen_spnRAD_ReplyID_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults),
-                ValueNode = () => { return ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).ReplyUniqueidentifier; },
+                ValueNode = () => { return item.Value.ReplyUniqueidentifier; },
                 ParentElement = rAD_ReplyIDColumn,
             };
             // Text stays null when the row has no value or the identifier itself has no value, so
@@ -60,11 +60,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // so IsEnabled is never read on a null field.
             if ((((item.HasValue && !object.ReferenceEquals(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).ReplyUniqueidentifier, null)) && ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).ReplyUniqueidentifier.IsEnabled) && true))
             {
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).ReplyUniqueidentifier);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.ReplyUniqueidentifier);
                 // The node name equals the span Id, which lets a tagged field be matched back to
                 // its span. For row 3 both are "tdRAD_ReplyIDP2Gen_spnRAD_ReplyID_3".
                 nodeIdentifier.Name = "tdRAD_ReplyIDP2Gen_spnRAD_ReplyID_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults);
-                ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).ReplyUniqueidentifier.NodeId = nodeIdentifier;
+                item.Value.ReplyUniqueidentifier.NodeId = nodeIdentifier;
             }
             // The span is returned whether or not the field was tagged. Tagging only changes the
             // model field, not the span.
@@ -82,7 +82,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                 Controller = this,
                 Id = "tdRAD_NameP2Gen_spnDocNameName_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults),
-                ValueNode = () => { return ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Name; },
+                ValueNode = () => { return item.Value.Name; },
                 ParentElement = rAD_NameColumn,
             };
             // Null when the row or the Name is absent.
@@ -107,11 +107,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // guards the IsEnabled read.
             if ((((item.HasValue && !object.ReferenceEquals(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Name, null)) && ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Name.IsEnabled) && true))
             {
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Name);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Name);
                 // Matches the span Id so the Name field can be found again by row. Row 2 gives
                 // "tdRAD_NameP2Gen_spnDocNameName_2".
                 nodeIdentifier.Name = "tdRAD_NameP2Gen_spnDocNameName_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults);
-                ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Name.NodeId = nodeIdentifier;
+                item.Value.Name.NodeId = nodeIdentifier;
             }
             return result; 
         }
@@ -127,7 +127,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                 Controller = this,
                 Id = "tdRAD_DescriptionP2Gen_spnDocDescriptionName_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults),
-                ValueNode = () => { return ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Description; },
+                ValueNode = () => { return item.Value.Description; },
                 ParentElement = rAD_DescriptionColumn,
             };
             // Null when the row or the Description has no value.
@@ -152,10 +152,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // IsEnabled from being read on null.
             if ((((item.HasValue && !object.ReferenceEquals(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Description, null)) && ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Description.IsEnabled) && true))
             {
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Description);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Description);
                 // Same string as the span Id, so the tag and the element share one per-row key.
                 nodeIdentifier.Name = "tdRAD_DescriptionP2Gen_spnDocDescriptionName_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults);
-                ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Description.NodeId = nodeIdentifier;
+                item.Value.Description.NodeId = nodeIdentifier;
             }
             return result; 
         }
@@ -171,7 +171,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                 Controller = this,
                 Id = "tdRAD_SizeP2Gen_spnDocSizeName_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults),
-                ValueNode = () => { return ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Size; },
+                ValueNode = () => { return item.Value.Size; },
                 ParentElement = rAD_SizeColumn,
             };
             // Null when the row or the Size has no value. A present Size is assigned as the node
@@ -198,10 +198,10 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // NodeId they already had.
             if ((((item.HasValue && !object.ReferenceEquals(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Size, null)) && ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Size.IsEnabled) && true))
             {
-                var nodeIdentifier = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Size);
+                var nodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.Size);
                 // Mirrors the span Id. Row 5 gives "tdRAD_SizeP2Gen_spnDocSizeName_5".
                 nodeIdentifier.Name = "tdRAD_SizeP2Gen_spnDocSizeName_" + System.Convert.ToString(rowIdxReplyAnalysisDocumentsResults);
-                ((global::AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetReplyAnalysisDocumentsQueryResultSetModelGenerated)(item.Value)).Size.NodeId = nodeIdentifier;
+                item.Value.Size.NodeId = nodeIdentifier;
             }
             return result; 
         }

@@ -81,7 +81,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                                             Controller = this,
                         Id = string.Format("tdDocIssuerP2Gen_spnDocIssuerName_{0}", rowIdxOpportunityDossierDocumentsResults),
-                        ValueNode = () => {return ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetOpportunityDossierDocumentsQueryResultSetModelGenerated)item.Value).Issuer;},                ParentElement = docIssuerColumn
+                        ValueNode = () => {return item.Value.Issuer;},                ParentElement = docIssuerColumn
             };
 
             // Text is null when the row has no value or its Issuer has no value, so an empty row

@@ -50,7 +50,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 nodeIdentifier.Name = string.Format("{0}_{1}", "tdDocNameP2Gen_spnDocNameName", rowIdxOpportunityDossierDocumentsResults);
                 item.Value.Name.NodeId = nodeIdentifier;
             }
-            return (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)docNameP2GenDocNameNameElement;
+            return docNameP2GenDocNameNameElement;
         }
         /// <summary>
         /// Method for initializing View Element: ViewSpan - Doc Description
@@ -89,7 +89,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 nodeIdentifier.Name = string.Format("{0}_{1}", "tdDocDescriptionP2Gen_spnDocDescriptionName", rowIdxOpportunityDossierDocumentsResults);
                 item.Value.Description.NodeId = nodeIdentifier;
             }
-            return (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)docDescriptionP2GenDocDescriptionNameElement;
+            return docDescriptionP2GenDocDescriptionNameElement;
         }
         /// <summary>
         /// Method for initializing View Element: ViewSpan - Doc Size
@@ -128,7 +128,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 nodeIdentifier.Name = string.Format("{0}_{1}", "tdDocSizeP2Gen_spnDocSizeName", rowIdxOpportunityDossierDocumentsResults);
                 item.Value.Size.NodeId = nodeIdentifier;
             }
-            return (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)docSizeP2GenDocSizeNameElement;
+            return docSizeP2GenDocSizeNameElement;
         }
         /// <summary>
         /// Method for initializing View Element: ViewSpan - Doc Is Signed
@@ -172,7 +172,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 nodeIdentifier.Name = string.Format("{0}_{1}", "tdDocIsSignedP2Gen_spnDocIsSignedName", rowIdxOpportunityDossierDocumentsResults);
                 item.Value.IsSigned.NodeId = nodeIdentifier;
             }
-            return (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan)docIsSignedP2GenDocIsSignedNameElement;
+            return docIsSignedP2GenDocIsSignedNameElement;
         }
     }
 }

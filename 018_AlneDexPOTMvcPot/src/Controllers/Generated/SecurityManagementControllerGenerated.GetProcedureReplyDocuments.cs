@@ -62,7 +62,7 @@ public abstract partial class SecurityManagementControllerGenerated : POTControl
                             Text = ((stringValue.HasValue == true) ? stringValue.Value : string.Empty)});
                     }
 
-                    ((MVCViewElement)(this._btnGetProcedureReplyDocuments)).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+                    this._btnGetProcedureReplyDocuments.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }
 
                 // The trigger posts both the current grid selection and the grid element itself,

@@ -33,7 +33,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// Text is null when the row or its reply ID has no value, so an empty row renders an
 			// empty span instead of throwing. This checks HasValue on the reply ID without a null
 			// check, unlike the enabled check below.
-			@value.Text = (IValueWrapper<string>)(item.HasValue && item.Value.ReplyUniqueidentifier.HasValue ? item.Value.ReplyUniqueidentifier : null);
+			@value.Text = item.HasValue && item.Value.ReplyUniqueidentifier.HasValue ? item.Value.ReplyUniqueidentifier : null;
 			// Only formatted text carries parts; plain text skips this block and gets no
 			// data-sentencevalues attribute.
 			if(@value.Text is StringFormatValueWrapper)
@@ -71,7 +71,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			@this.ParentElement = pRD_NameColumn;
 			MVCViewSpan @value = @this;
 			// A row or name without a value yields null text and an empty cell.
-			@value.Text = (IValueWrapper<string>)(item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null);
+			@value.Text = item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null;
 			if(@value.Text is StringFormatValueWrapper)
 			{
 				List<object> sentenceValues = new List<object>();
@@ -102,7 +102,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			@this.ParentElement = pRD_DescriptionColumn;
 			MVCViewSpan @value = @this;
 			// A missing row or description leaves the cell text null.
-			@value.Text = (IValueWrapper<string>)(item.HasValue && item.Value.Description.HasValue ? item.Value.Description : null);
+			@value.Text = item.HasValue && item.Value.Description.HasValue ? item.Value.Description : null;
 			if(@value.Text is StringFormatValueWrapper)
 			{
 				List<object> sentenceValues = new List<object>();
@@ -134,7 +134,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			@this.ParentElement = pRD_SizeColumn;
 			MVCViewSpan @value = @this;
 			// A missing row or size leaves the cell text null.
-			@value.Text = (IValueWrapper<string>)(item.HasValue && item.Value.Size.HasValue ? item.Value.Size : null);
+			@value.Text = item.HasValue && item.Value.Size.HasValue ? item.Value.Size : null;
 			if(@value.Text is StringFormatValueWrapper)
 			{
 				List<object> sentenceValues = new List<object>();

@@ -50,7 +50,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
 					sentence.Add(new
 					{
 						cdata = string.Empty,
-						text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)val1).HasValue ? val1.Value : string.Empty,
+						text = val1.HasValue ? val1.Value : string.Empty,
 					});
 				}
 				// The list is serialised into one attribute on the span. An empty Values
@@ -93,7 +93,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
 					sentence.Add(new
 					{
 						cdata = string.Empty,
-						text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)val1).HasValue ? val1.Value : string.Empty,
+						text = val1.HasValue ? val1.Value : string.Empty,
 					});
 				}
 				pR_ReferenceTextValue.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentence);
@@ -128,7 +128,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
 					sentence.Add(new
 					{
 						cdata = string.Empty,
-						text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)val1).HasValue ? val1.Value : string.Empty,
+						text = val1.HasValue ? val1.Value : string.Empty,
 					});
 				}
 				pR_StateTextValue.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentence);
@@ -163,7 +163,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated {
 					sentence.Add(new
 					{
 						cdata = string.Empty,
-						text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)val1).HasValue ? val1.Value : string.Empty,
+						text = val1.HasValue ? val1.Value : string.Empty,
 					});
 				}
 				pR_SupplierNameTextValue.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentence);

@@ -40,7 +40,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                 Controller = this,
                 Id = $"tdPR_SupplierVATP2Gen_spnPR_SupplierVAT_{rowIdxProcedureRepliesResults}",
-                ValueNode = () => (((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SupplierVAT),
+                ValueNode = () => (item.Value.SupplierVAT),
                 ParentElement = pR_SupplierVATColumn
             };
 
@@ -77,7 +77,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             {
                 // The identifier is built from the model node itself and then stored back on that
                 // node, which links the value to its view element.
-                MVCViewElementNodeIdentifier identifChange = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SupplierVAT);
+                MVCViewElementNodeIdentifier identifChange = new MVCViewElementNodeIdentifier(item.Value.SupplierVAT);
                 // The name repeats the span Id, including the row index, so the model node and the
                 // rendered span share one identifier per row. If either format changes without the
                 // other, the two no longer match.
@@ -102,12 +102,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 Controller = this,
                 Id = $"dtmbPR_CreateDateTimeAsStringLabel_{rowIdxProcedureRepliesResults}",
                 Name = $"dtmbPR_CreateDateTimeAsStringLabel_{rowIdxProcedureRepliesResults}",
-                ValueNode = () => ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).CreateDateTime,
+                ValueNode = () => item.Value.CreateDateTime,
                 IsEnabled = false,
                 ParentElement = pR_CreateDateTimeColumn,
                 HelpText = emptyValueWrapper,
                 Title = emptyValueWrapper,
-                Value = item.HasValue ? ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).CreateDateTime : null
+                Value = item.HasValue ? item.Value.CreateDateTime : null
             };
             // ValidateWorkingHours runs after the element is fully built, because it receives the
             // element together with the model key "item_CreateDateTime".
@@ -117,7 +117,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
             // for an enabled, non-null creation date.
             if (item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).CreateDateTime != null && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).CreateDateTime.IsEnabled)
             {
-                MVCViewElementNodeIdentifier identifChange = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).CreateDateTime);
+                MVCViewElementNodeIdentifier identifChange = new MVCViewElementNodeIdentifier(item.Value.CreateDateTime);
                 // Unlike Id, this name adds "_txt", so the model node points at the text part of
                 // the date box rather than at the box element. For example, row 0 gets
                 // dtmbPR_CreateDateTimeAsStringLabel_txt_0.
@@ -143,12 +143,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 Controller = this,
                 Id = $"dtmbPR_SubmissionDateTimeAsStringLabel_{rowIdxProcedureRepliesResults}",
                 Name = $"dtmbPR_SubmissionDateTimeAsStringLabel_{rowIdxProcedureRepliesResults}",
-                ValueNode = () => ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SubmissionDateTime,
+                ValueNode = () => item.Value.SubmissionDateTime,
                 IsEnabled = false,
                 ParentElement = pR_SubmissionDateTimeColumn,
                 HelpText = emptyValueWrapper,
                 Title = emptyValueWrapper,
-                Value = item.HasValue ? ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SubmissionDateTime : null
+                Value = item.HasValue ? item.Value.SubmissionDateTime : null
             };
             // The model key passed here, "item_SubmissionDateTime", must match the submission date
             // field. Copying "item_CreateDateTime" would validate the wrong field.
@@ -156,7 +156,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 
             if (item.HasValue && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SubmissionDateTime != null && ((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SubmissionDateTime.IsEnabled)
             {
-                MVCViewElementNodeIdentifier identifChange = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Quanotec.Models.Generated.GetProcedureRepliesQueryResultSetModelGenerated)item.Value).SubmissionDateTime);
+                MVCViewElementNodeIdentifier identifChange = new MVCViewElementNodeIdentifier(item.Value.SubmissionDateTime);
                 // The "_txt" suffix and the row index follow the same pattern as the creation
                 // date. For example, row 0 gets dtmbPR_SubmissionDateTimeAsStringLabel_txt_0.
                 identifChange.Name = $"dtmbPR_SubmissionDateTimeAsStringLabel_txt_{rowIdxProcedureRepliesResults}";

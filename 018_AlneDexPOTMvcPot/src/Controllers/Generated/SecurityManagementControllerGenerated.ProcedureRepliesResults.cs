@@ -73,7 +73,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				checkHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty)));
 				// None of the headers offer ordering. Each one sets DisplayOrderBy to false.
 				checkHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(checkHeader)).Width = new System.Web.UI.WebControls.Unit("5%");
+				checkHeader.Width = new System.Web.UI.WebControls.Unit("5%");
 				// Headers are added in display order, and the row creator adds its columns in the
 				// same order.
 				_grdProcedureRepliesResults.HeaderColumns.Add(checkHeader);
@@ -84,44 +84,44 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(uniqueIdentifierHeader)).Id = "grdProcedureRepliesResults_thPR_UniqueIdentifier";
 				uniqueIdentifierHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("UniqueIdentifier")));
 				uniqueIdentifierHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(uniqueIdentifierHeader)).Width = new System.Web.UI.WebControls.Unit("20%");
+				uniqueIdentifierHeader.Width = new System.Web.UI.WebControls.Unit("20%");
 				_grdProcedureRepliesResults.HeaderColumns.Add(uniqueIdentifierHeader);
 				referenceHeader = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("POT.Pot.SecurityManagement.tdPR_ReferenceP2Gen@");
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(referenceHeader)).Id = "grdProcedureRepliesResults_thPR_Reference";
 				referenceHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Reference")));
 				referenceHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(referenceHeader)).Width = new System.Web.UI.WebControls.Unit("20%");
+				referenceHeader.Width = new System.Web.UI.WebControls.Unit("20%");
 				_grdProcedureRepliesResults.HeaderColumns.Add(referenceHeader);
 				stateHeader = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("POT.Pot.SecurityManagement.tdPR_StateP2Gen@");
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(stateHeader)).Id = "grdProcedureRepliesResults_thPR_State";
 				stateHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("State")));
 				stateHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(stateHeader)).Width = new System.Web.UI.WebControls.Unit("20%");
+				stateHeader.Width = new System.Web.UI.WebControls.Unit("20%");
 				_grdProcedureRepliesResults.HeaderColumns.Add(stateHeader);
 				supplierNameHeader = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("POT.Pot.SecurityManagement.tdPR_SupplierNameP2Gen@");
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(supplierNameHeader)).Id = "grdProcedureRepliesResults_thPR_SupplierName";
 				supplierNameHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Supplier Name")));
 				supplierNameHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(supplierNameHeader)).Width = new System.Web.UI.WebControls.Unit("20%");
+				supplierNameHeader.Width = new System.Web.UI.WebControls.Unit("20%");
 				_grdProcedureRepliesResults.HeaderColumns.Add(supplierNameHeader);
 				supplierVatHeader = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("POT.Pot.SecurityManagement.tdPR_SupplierVATP2Gen@");
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(supplierVatHeader)).Id = "grdProcedureRepliesResults_thPR_SupplierVAT";
 				supplierVatHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Supplier VAT")));
 				supplierVatHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(supplierVatHeader)).Width = new System.Web.UI.WebControls.Unit("20%");
+				supplierVatHeader.Width = new System.Web.UI.WebControls.Unit("20%");
 				_grdProcedureRepliesResults.HeaderColumns.Add(supplierVatHeader);
 				createDateHeader = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("POT.Pot.SecurityManagement.tdPR_CreateDateTimeP2Gen@");
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(createDateHeader)).Id = "grdProcedureRepliesResults_thPR_CreateDateTime";
+				createDateHeader.Id = "grdProcedureRepliesResults_thPR_CreateDateTime";
 				// The header states that the dates are in UTC.
-				createDateHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Create Date (UTC)")));
+				createDateHeader.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Create Date (UTC)");
 				createDateHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(createDateHeader)).Width = new System.Web.UI.WebControls.Unit("10%");
+				createDateHeader.Width = new System.Web.UI.WebControls.Unit("10%");
 				_grdProcedureRepliesResults.HeaderColumns.Add(createDateHeader);
 				submissionDateHeader = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("POT.Pot.SecurityManagement.tdPR_SubmissionDateTimeP2Gen@");
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(submissionDateHeader)).Id = "grdProcedureRepliesResults_thPR_SubmissionDateTime";
 				submissionDateHeader.Text = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Submission Date Time (UTC)")));
 				submissionDateHeader.DisplayOrderBy = false;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(submissionDateHeader)).Width = new System.Web.UI.WebControls.Unit("10%");
+				submissionDateHeader.Width = new System.Web.UI.WebControls.Unit("10%");
 				_grdProcedureRepliesResults.HeaderColumns.Add(submissionDateHeader);
 				// cachedRowCreator is a local that starts null, so a new row creator is built on
 				// every first initialization.

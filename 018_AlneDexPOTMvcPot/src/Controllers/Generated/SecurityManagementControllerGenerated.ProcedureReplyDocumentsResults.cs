@@ -194,13 +194,13 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
                 {
                     // The cast to NodeBase gives access to IsEnabled and NodeId. A disabled
                     // collection keeps whatever NodeId it already had.
-                    if (((NodeBase<NodeBase<GetProcedureReplyDocumentsQueryResultSetModelValueNode>>)(this.Model.ProcedureReplyDocuments)).IsEnabled)
+                    if (this.Model.ProcedureReplyDocuments.IsEnabled)
                     {
                         // The identifier wraps the collection node and takes the grid's Id as its
                         // name. This ties the model node to this grid element.
                         MVCViewElementNodeIdentifier _grdProcedureReplyDocumentsResultsId = new MVCViewElementNodeIdentifier(this.Model.ProcedureReplyDocuments);
                         _grdProcedureReplyDocumentsResultsId.Name = "grdProcedureReplyDocumentsResults";
-                        ((NodeBase<NodeBase<GetProcedureReplyDocumentsQueryResultSetModelValueNode>>)(this.Model.ProcedureReplyDocuments)).NodeId = _grdProcedureReplyDocumentsResultsId;
+                        this.Model.ProcedureReplyDocuments.NodeId = _grdProcedureReplyDocumentsResultsId;
                     }
                 }
             }

@@ -23,7 +23,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			{
 				Controller = this
 				, Id = string.Format("tdRAD_IsSignedP2Gen_spnDocIsSignedName_{0}", rowIdxReplyAnalysisDocumentsResults)
-				, ValueNode = () => ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated)item.Value).IsSigned
+				, ValueNode = () => item.Value.IsSigned
 				, ParentElement = rAD_IsSignedColumn
 			};
 			// When the row has no value or the flag is unset, Text stays null and the cell is
@@ -52,12 +52,12 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// disabled flag is not linked to any on-page element.
 			if (item.HasValue && ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsSigned != null && ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsSigned.IsEnabled)
 			{
-				var treeId = new MVCViewElementNodeIdentifier(((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsSigned);
+				var treeId = new MVCViewElementNodeIdentifier(item.Value.IsSigned);
 				// The node name must match the span Id built above so that the value node and the
 				// element resolve to the same row, for example "..._spnDocIsSignedName_3" for row
 				// 3.
 				treeId.Name = string.Format("tdRAD_IsSignedP2Gen_spnDocIsSignedName_{0}", rowIdxReplyAnalysisDocumentsResults);
-				((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsSigned.NodeId = treeId;
+				item.Value.IsSigned.NodeId = treeId;
 			}
 			return element;
 		}
@@ -68,7 +68,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			{
 				Controller = this
 				, Id = string.Format("tdRAD_IsEncryptedP2Gen_spnDocIsEncryptedName_{0}", rowIdxReplyAnalysisDocumentsResults)
-				, ValueNode = () => ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated)item.Value).IsEncrypted
+				, ValueNode = () => item.Value.IsEncrypted
 				, ParentElement = rAD_IsEncryptedColumn
 			};
 			// This follows the same rule as the signed cell: a missing row or an unset flag leaves
@@ -91,9 +91,9 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			// span Id for this row index.
 			if (item.HasValue && ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsEncrypted != null && ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsEncrypted.IsEnabled)
 			{
-				var treeId = new MVCViewElementNodeIdentifier(((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsEncrypted);
+				var treeId = new MVCViewElementNodeIdentifier(item.Value.IsEncrypted);
 				treeId.Name = string.Format("tdRAD_IsEncryptedP2Gen_spnDocIsEncryptedName_{0}", rowIdxReplyAnalysisDocumentsResults);
-				((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).IsEncrypted.NodeId = treeId;
+				item.Value.IsEncrypted.NodeId = treeId;
 			}
 			return element;
 		}
@@ -120,11 +120,11 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 			element.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(element, "item_UploadedDateTime"));
 				if (item.HasValue && ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).UploadedDateTime != null && ((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).UploadedDateTime.IsEnabled)
 				{
-					var treeId = new MVCViewElementNodeIdentifier(((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).UploadedDateTime);
+					var treeId = new MVCViewElementNodeIdentifier(item.Value.UploadedDateTime);
 					// The node name carries a "_txt_" segment that the element Id lacks, so the
 					// node links to the box's inner text input rather than to its outer wrapper.
 					treeId.Name = string.Format("dtmbrpDocUploadedDateTimeNameStringLabel_txt_{0}", rowIdxReplyAnalysisDocumentsResults);
-					((GetReplyAnalysisDocumentsQueryResultSetModelGenerated) item.Value).UploadedDateTime.NodeId = treeId;
+					item.Value.UploadedDateTime.NodeId = treeId;
 				}
 			return element;
 		}

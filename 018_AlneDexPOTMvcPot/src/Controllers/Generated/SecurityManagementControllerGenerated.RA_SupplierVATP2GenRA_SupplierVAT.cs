@@ -46,7 +46,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				Id = string.Format("tdRA_SupplierVATP2Gen_spnRA_SupplierVAT_{0}", rowIdxReplyAnalysisResults),
 				ValueNode = () => item.Value.SupplierVAT,
 				ParentElement = rA_SupplierVATColumn,
-				Text = (IValueWrapper<string>)(item.HasValue && item.Value.SupplierVAT.HasValue ? item.Value.SupplierVAT : null),
+				Text = item.HasValue && item.Value.SupplierVAT.HasValue ? item.Value.SupplierVAT : null,
 			};
 
 			// Only a format-string wrapper carries inner values. Each inner value is written into
@@ -95,7 +95,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				IsEnabled = false, 				ParentElement = rA_CreateDateTimeColumn,
 				HelpText = HelpTextRA_CreateDateTimeAsStringLabel, 
 				Title = HelpTextRA_CreateDateTimeAsStringLabel, 
-				Value = (IValueWrapper<System.DateTime?>)item.Value.CreateDateTime, 
+				Value = item.Value.CreateDateTime, 
 			};
 			// This runs after the initializer because it needs the finished box.
 			// "item_CreateDateTime" is the key passed for this field.
@@ -130,7 +130,7 @@ namespace AlneDex.POT.Mvc.Pot.Controllers.Generated
 				IsEnabled = false, 				ParentElement = rA_SubmissionDateTimeColumn,
 				HelpText = HelpTextRA_SubmissionDateTimeAsStringLabel, 
 				Title = HelpTextRA_SubmissionDateTimeAsStringLabel, 
-				Value = (IValueWrapper<System.DateTime?>)item.Value.SubmissionDateTime, 
+				Value = item.Value.SubmissionDateTime, 
 			};
 			// This is evaluated after the box exists and is keyed by "item_SubmissionDateTime".
 			rA_SubmissionDateTimeAsStringLabel.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(rA_SubmissionDateTimeAsStringLabel, "item_SubmissionDateTime"));
