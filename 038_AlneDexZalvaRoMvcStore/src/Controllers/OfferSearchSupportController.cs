@@ -153,7 +153,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers
                             // same offer cannot be offered twice.
                             if (this.Model.AssociatedOffers.HasValue)
                             {
-                                offerModelValueNode = this.Model.AssociatedOffers.Value.FirstOrDefault((OfferModelValueNode pi) => pi.Value.Id.Value == (long?)idOffer);
+                                offerModelValueNode = this.Model.AssociatedOffers.Value.FirstOrDefault((OfferModelValueNode pi) => pi.Value.Id.Value == idOffer);
                             }
                             if (offerModelValueNode == null)
                             {

@@ -37,7 +37,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				
 				// The grid sits inside the pack offers cell, which has to be initialized before
 				// this method runs or the parent is null.
-				grdPackOffersGrid.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)_trPackOffersRowTdPackOffersCell;
+				grdPackOffersGrid.ParentElement = _trPackOffersRowTdPackOffersCell;
 				grdPackOffersGrid.HelpText = localizedText__grdPackOffersGrid;
 				grdPackOffersGrid.Title = localizedText__grdPackOffersGrid;
 				grdPackOffersGrid.TableCssClass = "FenlalioGrid";
@@ -244,7 +244,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				});
 				
 				// Placed inside the version details column, which must already exist.
-				fdsBillingItemDefinitionAreaP2Gen.ParentElement = (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)_trVersionDetailsRowTdVersionDetailsCellTblVersionTableTrVersionRowTdVersionDetailsCol;
+				fdsBillingItemDefinitionAreaP2Gen.ParentElement = _trVersionDetailsRowTdVersionDetailsCellTblVersionTableTrVersionRowTdVersionDetailsCol;
 				fdsBillingItemDefinitionAreaP2Gen.HelpText = localizedLegend__fdsBillingItemDefinitionAreaP2Gen;
 				fdsBillingItemDefinitionAreaP2Gen.Title = localizedLegend__fdsBillingItemDefinitionAreaP2Gen;
 				fdsBillingItemDefinitionAreaP2Gen.Legend = localizedLegend__fdsBillingItemDefinitionAreaP2Gen;

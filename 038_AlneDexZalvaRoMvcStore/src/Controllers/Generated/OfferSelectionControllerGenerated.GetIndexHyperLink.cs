@@ -49,24 +49,24 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // search field is joined with '&'. Fields are emitted only when set, in the fixed
             // order AllWords2Search, Type, Market; with SearchCriteria unset the link ends after
             // the perspective.
-            if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search.HasValue)
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.AllWords2Search.HasValue)
             {
                 hyperLink.Append(allEmpty?'?':'&');
                 // Values are formatted with ToString and URL-encoded before they are appended, so
                 // keywords holding '&', '=' or spaces stay within their own parameter.
-                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).AllWords2Search)));
+                hyperLink.AppendFormat("AllWords2Search={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.AllWords2Search)));
                 allEmpty = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Type.HasValue)
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Type.HasValue)
             {
                 hyperLink.Append(allEmpty?'?':'&');
-                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Type)));
+                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Type)));
                 allEmpty = false;
             }
-            if (this.Model.SearchCriteria.HasValue && ((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Market.HasValue)
+            if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.Market.HasValue)
             {
                 hyperLink.Append(allEmpty?'?':'&');
-                hyperLink.AppendFormat("Market={0}", HttpUtility.UrlEncode(Convert.ToString(((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Market)));
+                hyperLink.AppendFormat("Market={0}", HttpUtility.UrlEncode(Convert.ToString(this.Model.SearchCriteria.Value.Market)));
                 allEmpty = false;
             }
             retVal = hyperLink.ToString();

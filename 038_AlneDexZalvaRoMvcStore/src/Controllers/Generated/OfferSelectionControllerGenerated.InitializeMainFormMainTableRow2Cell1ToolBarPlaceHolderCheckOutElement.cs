@@ -365,7 +365,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // The perspective falls back to Undefined when none is set, so the model always
                 // gets a concrete perspective value here, unlike CreateModel, which passes the
                 // nullable field straight through.
-                Model = new OfferSelectionModel(OfferSelectionInitActionEnum.Index, (OfferSelectionPerspectiveEnum)(_currentPerspective.HasValue ? _currentPerspective.Value : OfferSelectionPerspectiveEnum.Undefined));
+                Model = new OfferSelectionModel(OfferSelectionInitActionEnum.Index, _currentPerspective.HasValue ? _currentPerspective.Value : OfferSelectionPerspectiveEnum.Undefined);
                 AfterModelInstanciation();
                 InitializeModelAttributes();
                 // Bound arguments are copied after InitializeModelAttributes, because that call

@@ -102,7 +102,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                                 sentenceValues.Add(new
                                 {
                                     // Controls does not support name for now.
-                                    n = (string)string.Empty,
+                                    n = string.Empty,
                                     v = value.HasValue ? value.Value : string.Empty
                                 });
                             }
@@ -131,7 +131,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                             // Market. This throws InvalidCastException whenever the criteria
                             // object is some other type. The lambda runs each time the value node
                             // is read, not here, so it reflects the model at that time.
-                            return ((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ZalvaRoOfferSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Market;
+                            return Model.SearchCriteria.Value.Market;
                         };
                         this._selOfferMarket.ParentElement = _fdsSearchAreaP2GenTblSearchTable2TrRow4TdCell1;
                         this._selOfferMarket.HelpText = controlLabel;

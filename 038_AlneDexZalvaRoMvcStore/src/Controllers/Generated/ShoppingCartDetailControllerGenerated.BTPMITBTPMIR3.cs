@@ -45,7 +45,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR3Element = new MVCViewTableRow(null);
-                bTPMITBTPMIR3Element.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR3Element.Controller = this;
                 bTPMITBTPMIR3Element.Id = "tblBTPMIT_trBTPMIR3";
                 // The parent is read from the table field at this moment. If the table is not yet
                 // initialised, the row keeps a null parent.
@@ -89,7 +89,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR3BTPMIC7Element = new MVCViewTableCell(null);
-                bTPMITBTPMIR3BTPMIC7Element.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR3BTPMIC7Element.Controller = this;
                 bTPMITBTPMIR3BTPMIC7Element.Id = "tblBTPMIT_trBTPMIR3_tdBTPMIC7";
                 bTPMITBTPMIR3BTPMIC7Element.CssClass = "Label";
                 bTPMITBTPMIR3BTPMIC7Element.ParentElement = this._tblBTPMITTrBTPMIR3;
@@ -126,7 +126,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 iBANGenHelpTextStringValue = new StringValueWrapper("IBAN:");
                 //Whole element instantiation
                 iBANGenElement = new MVCViewLabel("ZalvaRo.Store.ShoppingCartDetail.lblIBANGen");
-                iBANGenElement.Controller = (MVCControllerBase)this;
+                iBANGenElement.Controller = this;
                 iBANGenElement.Id = "lblIBANGen";
                 iBANGenElement.ParentElement = this._tblBTPMITTrBTPMIR3TdBTPMIC7;
                 iBANGenElement.HelpText = iBANGenHelpTextStringValue;
@@ -178,7 +178,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR3BTPMIC8Element = new MVCViewTableCell(null);
-                bTPMITBTPMIR3BTPMIC8Element.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR3BTPMIC8Element.Controller = this;
                 bTPMITBTPMIR3BTPMIC8Element.Id = "tblBTPMIT_trBTPMIR3_tdBTPMIC8";
                 bTPMITBTPMIR3BTPMIC8Element.CssClass = "Field";
                 bTPMITBTPMIR3BTPMIC8Element.ParentElement = this._tblBTPMITTrBTPMIR3;
@@ -210,7 +210,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR3BTPMIC8IBANElement = new MVCViewSpan(null);
-                bTPMITBTPMIR3BTPMIC8IBANElement.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR3BTPMIC8IBANElement.Controller = this;
                 bTPMITBTPMIR3BTPMIC8IBANElement.Id = "tblBTPMIT_trBTPMIR3_tdBTPMIC8_spnIBAN";
                 // The ValueNode delegate runs each time it is invoked, not here, so it reads
                 // whatever BTData holds at that moment. It reads BTData.Value with no HasValue
@@ -280,7 +280,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR3BTPMIC9Element = new MVCViewTableCell(null);
-                bTPMITBTPMIR3BTPMIC9Element.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR3BTPMIC9Element.Controller = this;
                 bTPMITBTPMIR3BTPMIC9Element.Id = "tblBTPMIT_trBTPMIR3_tdBTPMIC9";
                 bTPMITBTPMIR3BTPMIC9Element.CssClass = "Validation";
                 bTPMITBTPMIR3BTPMIC9Element.ParentElement = this._tblBTPMITTrBTPMIR3;
@@ -301,7 +301,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR4Element = new MVCViewTableRow(null);
-                bTPMITBTPMIR4Element.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR4Element.Controller = this;
                 bTPMITBTPMIR4Element.Id = "tblBTPMIT_trBTPMIR4";
                 bTPMITBTPMIR4Element.ParentElement = this._tblBTPMIT;
                 // The row is stored before its cells are built, because each cell uses this field
@@ -342,7 +342,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR4BTPMIC10Element = new MVCViewTableCell(null);
-                bTPMITBTPMIR4BTPMIC10Element.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR4BTPMIC10Element.Controller = this;
                 bTPMITBTPMIR4BTPMIC10Element.Id = "tblBTPMIT_trBTPMIR4_tdBTPMIC10";
                 bTPMITBTPMIR4BTPMIC10Element.CssClass = "Label";
                 bTPMITBTPMIR4BTPMIC10Element.ParentElement = this._tblBTPMITTrBTPMIR4;
@@ -376,7 +376,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 sWIFTGenHelpTextStringValue = new StringValueWrapper("SWIFT:");
                 //Whole element instantiation
                 sWIFTGenElement = new MVCViewLabel("ZalvaRo.Store.ShoppingCartDetail.lblSWIFTGen");
-                sWIFTGenElement.Controller = (MVCControllerBase)this;
+                sWIFTGenElement.Controller = this;
                 sWIFTGenElement.Id = "lblSWIFTGen";
                 sWIFTGenElement.ParentElement = this._tblBTPMITTrBTPMIR4TdBTPMIC10;
                 sWIFTGenElement.HelpText = sWIFTGenHelpTextStringValue;
@@ -424,7 +424,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 
                 //Whole element instantiation
                 bTPMITBTPMIR4BTPMIC11Element = new MVCViewTableCell(null);
-                bTPMITBTPMIR4BTPMIC11Element.Controller = (MVCControllerBase)this;
+                bTPMITBTPMIR4BTPMIC11Element.Controller = this;
                 bTPMITBTPMIR4BTPMIC11Element.Id = "tblBTPMIT_trBTPMIR4_tdBTPMIC11";
                 bTPMITBTPMIR4BTPMIC11Element.CssClass = "Field";
                 bTPMITBTPMIR4BTPMIC11Element.ParentElement = this._tblBTPMITTrBTPMIR4;

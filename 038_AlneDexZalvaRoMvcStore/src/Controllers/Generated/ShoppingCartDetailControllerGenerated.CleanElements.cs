@@ -370,7 +370,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			// _currentPerspective is null. GetPageId and GetPackageId only return ids for Store,
 			// so without this fallback a request with no perspective would produce a model with no
 			// package id.
-			Model = new ShoppingCartDetailModel(ShoppingCartDetailInitActionEnum.Index, (_currentPerspective == null ? ShoppingCartDetailPerspectiveEnum.Store : (ShoppingCartDetailPerspectiveEnum)_currentPerspective.Value));
+			Model = new ShoppingCartDetailModel(ShoppingCartDetailInitActionEnum.Index, (_currentPerspective == null ? ShoppingCartDetailPerspectiveEnum.Store : _currentPerspective.Value));
 				AfterModelInstanciation();	
 				// The order matters. AfterModelInstanciation runs before the attribute containers
 				// exist. ProcessIndexBoundArguments runs after them, so it can write into

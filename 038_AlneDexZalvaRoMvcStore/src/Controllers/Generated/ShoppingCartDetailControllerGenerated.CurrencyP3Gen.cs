@@ -31,10 +31,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             {
                 StringValueWrapper wrapperP0PIS17 = new StringValueWrapper(WebResources.LocalizationResources.Tooltip_ShoppingCartDetail_CurrencyP3Gen);
                 this._txtCurrencyP3Gen = new MVCViewTextBox("ZalvaRo.Store.ShoppingCartDetail.txtCurrencyP3Gen");
-                this._txtCurrencyP3Gen.Controller = ((MVCControllerBase)(this));
+                this._txtCurrencyP3Gen.Controller = this;
                 this._txtCurrencyP3Gen.Id = "txtCurrencyP3Gen";
                 this._txtCurrencyP3Gen.Name = "txtCurrencyP3Gen";
-                this._txtCurrencyP3Gen.ValueNode = (() => ((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode);
+                this._txtCurrencyP3Gen.ValueNode = (() => base.Model.PaymentNote.Value.CurrencyCode);
                 // The box is display-only; the currency is shown but cannot be edited here.
                 this._txtCurrencyP3Gen.IsEnabled = false;
                 // The parent cell field must already be set before this runs, or ParentElement is
@@ -54,9 +54,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // the same node can keep a link from another element.
                 if ((base.Model.PaymentNote.HasValue && (!((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode.IsNull() && ((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode.IsEnabled)))
                 {
-                    MVCViewElementNodeIdentifier currencyCodenewMVCViewElementNodeIdentifierP0PIS179 = new MVCViewElementNodeIdentifier(((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode);
+                    MVCViewElementNodeIdentifier currencyCodenewMVCViewElementNodeIdentifierP0PIS179 = new MVCViewElementNodeIdentifier(base.Model.PaymentNote.Value.CurrencyCode);
                     currencyCodenewMVCViewElementNodeIdentifierP0PIS179.Name = "txtCurrencyP3Gen";
-                    ((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).CurrencyCode.NodeId = currencyCodenewMVCViewElementNodeIdentifierP0PIS179;
+                    base.Model.PaymentNote.Value.CurrencyCode.NodeId = currencyCodenewMVCViewElementNodeIdentifierP0PIS179;
                 }
             }
         }
@@ -68,7 +68,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // Validation cells have no children; they only hold the slot for messages in the
                 // third column.
                 this._fdsPIFSP2GenTblPITTrPIR1TdPIC3 = new MVCViewTableCell(null);
-                this._fdsPIFSP2GenTblPITTrPIR1TdPIC3.Controller = ((MVCControllerBase)(this));
+                this._fdsPIFSP2GenTblPITTrPIR1TdPIC3.Controller = this;
                 this._fdsPIFSP2GenTblPITTrPIR1TdPIC3.Id = "fdsPIFSP2Gen_tblPIT_trPIR1_tdPIC3";
                 this._fdsPIFSP2GenTblPITTrPIR1TdPIC3.CssClass = "Validation";
                 this._fdsPIFSP2GenTblPITTrPIR1TdPIC3.ParentElement = _fdsPIFSP2GenTblPITTrPIR1;
@@ -80,7 +80,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             if ((_fdsPIFSP2GenTblPITTrPIR2 == null))
             {
                 this._fdsPIFSP2GenTblPITTrPIR2 = new MVCViewTableRow(null);
-                this._fdsPIFSP2GenTblPITTrPIR2.Controller = ((MVCControllerBase)(this));
+                this._fdsPIFSP2GenTblPITTrPIR2.Controller = this;
                 this._fdsPIFSP2GenTblPITTrPIR2.Id = "fdsPIFSP2Gen_tblPIT_trPIR2";
                 this._fdsPIFSP2GenTblPITTrPIR2.ParentElement = _fdsPIFSP2GenTblPIT;
                 _fdsPIFSP2GenTblPITTrPIR2.Cells = new MVCViewTableCellCollection();
@@ -101,7 +101,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             if ((_fdsPIFSP2GenTblPITTrPIR2TdPIC4 == null))
             {
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC4 = new MVCViewTableCell(null);
-                this._fdsPIFSP2GenTblPITTrPIR2TdPIC4.Controller = ((MVCControllerBase)(this));
+                this._fdsPIFSP2GenTblPITTrPIR2TdPIC4.Controller = this;
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC4.Id = "fdsPIFSP2Gen_tblPIT_trPIR2_tdPIC4";
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC4.CssClass = "Label";
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC4.ParentElement = _fdsPIFSP2GenTblPITTrPIR2;
@@ -120,7 +120,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             {
                 StringValueWrapper wrapperP0PIS25 = new StringValueWrapper("Value:");
                 this._lblValueGen = new MVCViewLabel("ZalvaRo.Store.ShoppingCartDetail.lblValueGen");
-                this._lblValueGen.Controller = ((MVCControllerBase)(this));
+                this._lblValueGen.Controller = this;
                 this._lblValueGen.Id = "lblValueGen";
                 this._lblValueGen.ParentElement = _fdsPIFSP2GenTblPITTrPIR2TdPIC4;
                 this._lblValueGen.HelpText = wrapperP0PIS25;
@@ -150,7 +150,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             if ((_fdsPIFSP2GenTblPITTrPIR2TdPIC5 == null))
             {
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC5 = new MVCViewTableCell(null);
-                this._fdsPIFSP2GenTblPITTrPIR2TdPIC5.Controller = ((MVCControllerBase)(this));
+                this._fdsPIFSP2GenTblPITTrPIR2TdPIC5.Controller = this;
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC5.Id = "fdsPIFSP2Gen_tblPIT_trPIR2_tdPIC5";
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC5.CssClass = "Field";
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC5.ParentElement = _fdsPIFSP2GenTblPITTrPIR2;
@@ -167,9 +167,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             if ((_fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue == null))
             {
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue = new MVCViewSpan(null);
-                this._fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue.Controller = ((MVCControllerBase)(this));
+                this._fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue.Controller = this;
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue.Id = "fdsPIFSP2Gen_tblPIT_trPIR2_tdPIC5_spnValue";
-                this._fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue.ValueNode = (() => ((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).Value);
+                this._fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue.ValueNode = (() => base.Model.PaymentNote.Value.Value);
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC5SpnValue.ParentElement = _fdsPIFSP2GenTblPITTrPIR2TdPIC5;
                 // The span's text is the payment note's Value wrapper itself, or null when either
                 // the payment note or its Value is missing; the cast keeps the conditional typed
@@ -200,9 +200,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // enabled.
                 if ((base.Model.PaymentNote.HasValue && (!((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).Value.IsNull() && ((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).Value.IsEnabled)))
                 {
-                    MVCViewElementNodeIdentifier valuenewMVCViewElementNodeIdentifierP0PIS255 = new MVCViewElementNodeIdentifier(((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).Value);
+                    MVCViewElementNodeIdentifier valuenewMVCViewElementNodeIdentifierP0PIS255 = new MVCViewElementNodeIdentifier(base.Model.PaymentNote.Value.Value);
                     valuenewMVCViewElementNodeIdentifierP0PIS255.Name = "fdsPIFSP2Gen_tblPIT_trPIR2_tdPIC5_spnValue";
-                    ((PaymentNoteModelGenerated)(base.Model.PaymentNote.Value)).Value.NodeId = valuenewMVCViewElementNodeIdentifierP0PIS255;
+                    base.Model.PaymentNote.Value.Value.NodeId = valuenewMVCViewElementNodeIdentifierP0PIS255;
                 }
             }
         }
@@ -212,7 +212,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             if ((_fdsPIFSP2GenTblPITTrPIR2TdPIC6 == null))
             {
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC6 = new MVCViewTableCell(null);
-                this._fdsPIFSP2GenTblPITTrPIR2TdPIC6.Controller = ((MVCControllerBase)(this));
+                this._fdsPIFSP2GenTblPITTrPIR2TdPIC6.Controller = this;
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC6.Id = "fdsPIFSP2Gen_tblPIT_trPIR2_tdPIC6";
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC6.CssClass = "Validation";
                 this._fdsPIFSP2GenTblPITTrPIR2TdPIC6.ParentElement = _fdsPIFSP2GenTblPITTrPIR2;
@@ -224,7 +224,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             if ((_fdsPIFSP2GenTblPITTrPIR3 == null))
             {
                 this._fdsPIFSP2GenTblPITTrPIR3 = new MVCViewTableRow(null);
-                this._fdsPIFSP2GenTblPITTrPIR3.Controller = ((MVCControllerBase)(this));
+                this._fdsPIFSP2GenTblPITTrPIR3.Controller = this;
                 this._fdsPIFSP2GenTblPITTrPIR3.Id = "fdsPIFSP2Gen_tblPIT_trPIR3";
                 this._fdsPIFSP2GenTblPITTrPIR3.ParentElement = _fdsPIFSP2GenTblPIT;
                 _fdsPIFSP2GenTblPITTrPIR3.Cells = new MVCViewTableCellCollection();

@@ -109,7 +109,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // code keeps whatever NodeId it already had, so it is not tied to this text box.
                 if(Model.PaymentNote.HasValue && ((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode != null && ((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode.IsEnabled)
                 {
-                    var CurrencyCodeNodeId = new MVCViewElementNodeIdentifier(((PaymentNoteModelGenerated)Model.PaymentNote.Value).CurrencyCode); 
+                    var CurrencyCodeNodeId = new MVCViewElementNodeIdentifier(Model.PaymentNote.Value.CurrencyCode); 
                     // The node identifier's name must match the text box Name, so that posted
                     // "txtCurrencyValP3Gen" values and validation messages map back to
                     // PaymentNote.CurrencyCode.

@@ -168,7 +168,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                             new
                             {
                                 ViewElementId = "",
-                                Value = messageValue.HasValue ? (string)messageValue.Value : ""
+                                Value = messageValue.HasValue ? messageValue.Value : ""
                             }
                         );
                     }
@@ -218,7 +218,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                             new
                             {
                                 ViewElementId = "",
-                                Value = messageValue.HasValue ? (string)messageValue.Value : ""
+                                Value = messageValue.HasValue ? messageValue.Value : ""
                             }
                         );
                     }

@@ -45,7 +45,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     }
                     // The list is serialized for an HTML attribute, not as raw JSON, because it is
                     // placed inside a tag attribute.
-                    _lblReferenceGen.Attributes["data-sentencevalues"] = (string)(JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues));
+                    _lblReferenceGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // Text is set only when MBData has a value and its Reference has a value;
                 // otherwise it stays null. The ValueNode lambda above makes no such check, because
                 // it runs later, each time it is called, and reads MBData.Value directly.
-                _tblMBPITTrMBPMIR4TdMBPMIC9SpnReference.Text = (IValueWrapper<string>)((base.Model.MBData.HasValue && base.Model.MBData.Value.Reference.HasValue) ? base.Model.MBData.Value.Reference : null);
+                _tblMBPITTrMBPMIR4TdMBPMIC9SpnReference.Text = (base.Model.MBData.HasValue && base.Model.MBData.Value.Reference.HasValue) ? base.Model.MBData.Value.Reference : null;
                 if (_tblMBPITTrMBPMIR4TdMBPMIC9SpnReference.Text is StringFormatValueWrapper)
                 {
                     List<object> sentenceValues = new List<object>();
@@ -86,7 +86,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     {
                         sentenceValues.Add((object)new { PropertyName = string.Empty, DisplayText = (string)((value.HasValue) ? value.Value : string.Empty) });
                     }
-                    _tblMBPITTrMBPMIR4TdMBPMIC9SpnReference.Attributes["data-sentencevalues"] = (string)(JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues));
+                    _tblMBPITTrMBPMIR4TdMBPMIC9SpnReference.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
                 }
                 // Linking the node back to this span happens only when the Reference node exists
                 // and is enabled. A disabled or missing node keeps whatever NodeId it already had.
@@ -95,11 +95,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 if (base.Model.MBData.HasValue && (!object.ReferenceEquals((object)base.Model.MBData.Value.Reference, (object)null) && base.Model.MBData.Value.Reference.IsEnabled))
                 {
                     MVCViewElementNodeIdentifier nodeIdentifier = new MVCViewElementNodeIdentifier(base.Model.MBData.Value.Reference);
-                    nodeIdentifier.Name = (string)("tblMBPIT_trMBPMIR4_tdMBPMIC9_spnReference");
+                    nodeIdentifier.Name = "tblMBPIT_trMBPMIR4_tdMBPMIC9_spnReference";
                     // The identifier's Name must match the span's Id exactly. This string is what
                     // ties the model node to this element, so renaming one without the other
                     // breaks the binding.
-                    base.Model.MBData.Value.Reference.NodeId = (INodeIdentifier)nodeIdentifier;
+                    base.Model.MBData.Value.Reference.NodeId = nodeIdentifier;
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     {
                         sentenceValues.Add((object)new { PropertyName = string.Empty, DisplayText = (string)((value.HasValue) ? value.Value : string.Empty) });
                     }
-                    _lblValue2Gen.Attributes["data-sentencevalues"] = (string)(JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues));
+                    _lblValue2Gen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 controller._tblMBPITTrMBPMIR5TdMBPMIC12SpnValue = span;
                 // Text is null when PaymentValue has no value. It is not an empty string, so an
                 // empty value and an absent value stay distinct for whatever renders the span.
-                _tblMBPITTrMBPMIR5TdMBPMIC12SpnValue.Text = (IValueWrapper<string>)((base.Model.PaymentValue.HasValue) ? base.Model.PaymentValue : null);
+                _tblMBPITTrMBPMIR5TdMBPMIC12SpnValue.Text = (base.Model.PaymentValue.HasValue) ? base.Model.PaymentValue : null;
                 if (_tblMBPITTrMBPMIR5TdMBPMIC12SpnValue.Text is StringFormatValueWrapper)
                 {
                     List<object> sentenceValues = new List<object>();
@@ -206,7 +206,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     {
                         sentenceValues.Add((object)new { PropertyName = string.Empty, DisplayText = (string)((value.HasValue) ? value.Value : string.Empty) });
                     }
-                    _tblMBPITTrMBPMIR5TdMBPMIC12SpnValue.Attributes["data-sentencevalues"] = (string)(JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues));
+                    _tblMBPITTrMBPMIR5TdMBPMIC12SpnValue.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(sentenceValues);
                 }
                 // Unlike the Reference span, there is no parent node to check here. Only a null or
                 // disabled PaymentValue skips the NodeId assignment.

@@ -36,7 +36,7 @@ public abstract partial class ShoppingCartManagementControllerGenerated : AlneDe
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier labelTxtAllWords2SearchAdvancedId = null;
                 labelTxtAllWords2SearchAdvancedId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
                 labelTxtAllWords2SearchAdvancedId.Name = @"txtAllWords2SearchAdvanced";
-                ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(Model.SearchCriteria.Value.AllWords2Search)).NodeId = labelTxtAllWords2SearchAdvancedId;
+                Model.SearchCriteria.Value.AllWords2Search.NodeId = labelTxtAllWords2SearchAdvancedId;
                 labelTxtAllWords2SearchAdvancedId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"...all these words");
                 	Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel labelTxtAllWords2SearchAdvanced = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("ZalvaRo.Store.ShoppingCartManagement.txtAllWords2SearchAdvanced");
                 labelTxtAllWords2SearchAdvanced.Id = "AllWords2SearchAdvancedLabel";
@@ -74,7 +74,7 @@ public abstract partial class ShoppingCartManagementControllerGenerated : AlneDe
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier labelTxtOrderRefId = null;
                 labelTxtOrderRefId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.OrderRef);
                 labelTxtOrderRefId.Name = @"txtOrderRef";
-                ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(Model.SearchCriteria.Value.OrderRef)).NodeId = labelTxtOrderRefId;
+                Model.SearchCriteria.Value.OrderRef.NodeId = labelTxtOrderRefId;
                 labelTxtOrderRefId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Order Id");
                 	Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel labelTxtOrderRef = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("ZalvaRo.Store.ShoppingCartManagement.txtOrderRef");
                 labelTxtOrderRef.Id = "OrderRefLabel";
@@ -112,7 +112,7 @@ public abstract partial class ShoppingCartManagementControllerGenerated : AlneDe
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier labelDtmbOrderDateFromId = null;
                 labelDtmbOrderDateFromId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.OrderDateFrom);
                 labelDtmbOrderDateFromId.Name = @"dtmbOrderDateFrom";
-                ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(Model.SearchCriteria.Value.OrderDateFrom)).NodeId = labelDtmbOrderDateFromId;
+                Model.SearchCriteria.Value.OrderDateFrom.NodeId = labelDtmbOrderDateFromId;
                 labelDtmbOrderDateFromId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Made After");
                 	Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel labelDtmbOrderDateFrom = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("ZalvaRo.Store.ShoppingCartManagement.dtmbOrderDateFrom");
                 labelDtmbOrderDateFrom.Id = "OrderDateFromLabel";
@@ -149,7 +149,7 @@ public abstract partial class ShoppingCartManagementControllerGenerated : AlneDe
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier labelDtmbOrderDateToId = null;
                 labelDtmbOrderDateToId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.OrderDateTo);
                 labelDtmbOrderDateToId.Name = @"dtmbOrderDateTo";
-                ((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>)(Model.SearchCriteria.Value.OrderDateTo)).NodeId = labelDtmbOrderDateToId;
+                Model.SearchCriteria.Value.OrderDateTo.NodeId = labelDtmbOrderDateToId;
                 labelDtmbOrderDateToId.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Made Before");
                 	Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel labelDtmbOrderDateTo = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("ZalvaRo.Store.ShoppingCartManagement.dtmbOrderDateTo");
                 labelDtmbOrderDateTo.Id = "OrderDateToLabel";

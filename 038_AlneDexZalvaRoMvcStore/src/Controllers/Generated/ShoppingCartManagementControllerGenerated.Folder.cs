@@ -264,7 +264,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 					arg.Name.Value = item.Name;
 					// Argument values are taken from the current context URL, so the folder
 					// reproduces the search that is on screen now.
-					arg.Value.Value = ((StringValueWrapper)(object)item.Value).Value;
+					arg.Value.Value = ((StringValueWrapper)item.Value).Value;
 					var argNode = new FolderArgumentModelValueNode(arg);
 					folder.Arguments.Value.AddChildNode(argNode);
 				}

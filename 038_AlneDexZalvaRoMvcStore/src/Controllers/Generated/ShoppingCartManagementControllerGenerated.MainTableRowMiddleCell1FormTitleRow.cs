@@ -124,7 +124,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // Model.SearchExecuted, so visibility follows the model at that moment. The quick
                 // search title, the filter label and the closing bracket use the same condition,
                 // so all four show or hide together.
-                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return(bool?) this.Model.SearchExecuted.Value.Value.Equals(true);  });
+                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return this.Model.SearchExecuted.Value.Value.Equals(true);  });
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle.HelpText = helpText;
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle.Title = helpText;
@@ -159,7 +159,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle";
                 // This uses the same deferred SearchExecuted check as the advanced title, so both
                 // headings are visible under the same condition.
-                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return(bool?) this.Model.SearchExecuted.Value.Value.Equals(true);  });
+                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return this.Model.SearchExecuted.Value.Value.Equals(true);  });
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle.HelpText = helpText;
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle.Title = helpText;
@@ -192,7 +192,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver.CssClass = "FilteringOver";
                 // The filter label follows the same SearchExecuted condition as the headings
                 // around it.
-                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return(bool?) this.Model.SearchExecuted.Value.Value.Equals(true);  });
+                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return this.Model.SearchExecuted.Value.Value.Equals(true);  });
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver.HelpText = helpText;
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver.Title = helpText;
@@ -239,7 +239,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 var tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd = new MVCViewSpan();
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd.Controller = this;
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd";
-                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return(bool?) this.Model.SearchExecuted.Value.Value.Equals(true);  });
+                tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd.IsVisible = new DelegateValueWrapper<bool?>(delegate() {   return this.Model.SearchExecuted.Value.Value.Equals(true);  });
                 tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd = tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd;
                 // The ")" closes the "(" of the advanced search title. Both are gated on the same

@@ -50,7 +50,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // The row index suffix keeps Ids unique per grid row, e.g. row 3 ends in
             // "_spnMatchingResultId_3".
             mvcWidget.Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCartIdCol_spnMatchingResultId_{0}", rowIdxResultList);
-		    mvcWidget.ValueNode = () => ((ShoppingCartSearchQueryResultSetModel)item.Value).Id;
+		    mvcWidget.ValueNode = () => item.Value.Id;
 		    mvcWidget.ParentElement = cartIdColColumn;
 		    var value = mvcWidget;
 		    // Text is null when the row or its Id is empty, so the cell renders blank rather than
@@ -77,15 +77,15 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             }
             // A node gets an identifier only when the row has a value and the field is enabled;
             // disabled or absent fields keep whatever NodeId they had.
-            if (item.HasValue && ((ShoppingCartSearchQueryResultSetModel)item.Value).Id != null)
+            if (item.HasValue && item.Value.Id != null)
             {
-				if (((ShoppingCartSearchQueryResultSetModel)item.Value).Id.IsEnabled)
+				if (item.Value.Id.IsEnabled)
 				{
-					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((ShoppingCartSearchQueryResultSetModel)item.Value).Id);
+					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.Id);
 					// The identifier name must equal the span Id so the data node and the rendered
 					// cell can be matched on the page.
 					identifier.Name = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCartIdCol_spnMatchingResultId_{0}", rowIdxResultList);
-					((ShoppingCartSearchQueryResultSetModel)item.Value).Id.NodeId = identifier;
+					item.Value.Id.NodeId = identifier;
 				}
 			}
             
@@ -100,7 +100,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 		    var mvcWidget = new MVCViewSpan(null);
 		    mvcWidget.Controller = this;
             mvcWidget.Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdOfferCountCol_spnMatchingResultOfferCount_{0}", rowIdxResultList);
-		    mvcWidget.ValueNode = () => ((ShoppingCartSearchQueryResultSetModel)item.Value).OfferCount;
+		    mvcWidget.ValueNode = () => item.Value.OfferCount;
 		    mvcWidget.ParentElement = offerCountColColumn;
 		    var value = mvcWidget;
 		    // A row without a value or without an offer count gives null text and a blank cell.
@@ -121,15 +121,15 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 	            }
                 value.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceWorkingValues);
             }
-            if (item.HasValue && ((ShoppingCartSearchQueryResultSetModel)item.Value).OfferCount != null)
+            if (item.HasValue && item.Value.OfferCount != null)
             {
-				if (((ShoppingCartSearchQueryResultSetModel)item.Value).OfferCount.IsEnabled)
+				if (item.Value.OfferCount.IsEnabled)
 				{
-					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((ShoppingCartSearchQueryResultSetModel)item.Value).OfferCount);
+					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.OfferCount);
 					// Must stay equal to the span Id built above so the node resolves to this
 					// cell.
 					identifier.Name = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdOfferCountCol_spnMatchingResultOfferCount_{0}", rowIdxResultList);
-					((ShoppingCartSearchQueryResultSetModel)item.Value).OfferCount.NodeId = identifier;
+					item.Value.OfferCount.NodeId = identifier;
 				}
 			}
             
@@ -151,28 +151,28 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             Controller = this,
 		    Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdOrderDateCol_dtmbMatchingResultOrderDate_{0}", rowIdxResultList),
             Name = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdOrderDateCol_dtmbMatchingResultOrderDate_{0}", rowIdxResultList),
-            ValueNode = () => ((ShoppingCartSearchQueryResultSetModel)item.Value).OrderDate,
+            ValueNode = () => item.Value.OrderDate,
             IsEnabled = false,
 			ParentElement = orderDateColColumn,
 			HelpText = helpText,
 			Title = helpText,
-			Value = ((ShoppingCartSearchQueryResultSetModel)item.Value).OrderDate,
+			Value = item.Value.OrderDate,
 		};
 		    var value = mvcWidget;
 		    // Working-hours validation is looked up under the model path "item_OrderDate", not the
 		    // element Id, so renaming the field means changing this key too.
 		    value.ValidateWorkingHours = new BooleanValueWrapper(ValidateWorkingHours(value, "item_OrderDate"));
 		    
-            if (item.HasValue && ((ShoppingCartSearchQueryResultSetModel)item.Value).OrderDate != null)
+            if (item.HasValue && item.Value.OrderDate != null)
             {
-				if (((ShoppingCartSearchQueryResultSetModel)item.Value).OrderDate.IsEnabled)
+				if (item.Value.OrderDate.IsEnabled)
 				{
-					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((ShoppingCartSearchQueryResultSetModel)item.Value).OrderDate);
+					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.OrderDate);
 					// The node name adds "_txt" before the row index, unlike the box Id, so the
 					// identifier points at the inner text input of the date box rather than its
 					// container; keep it matching the rendered input name.
 					identifier.Name = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdOrderDateCol_dtmbMatchingResultOrderDate_txt_{0}", rowIdxResultList);
-					((ShoppingCartSearchQueryResultSetModel)item.Value).OrderDate.NodeId = identifier;
+					item.Value.OrderDate.NodeId = identifier;
 				}
 			}
             
@@ -188,10 +188,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 		    // from adding the same code again.
 		    IncludedScreenCodes.AddIfNew("Marketplace.Catalogs.CartState");
 		    var mvcWidget = new MVCViewSpan(
-		        "Marketplace.Catalogs.CartState." + ((ShoppingCartSearchQueryResultSetModel)item.Value).Status);
+		        "Marketplace.Catalogs.CartState." + item.Value.Status);
 		    mvcWidget.Controller = this;
             mvcWidget.Id = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStatusCol_spnMatchingResultStatus_{0}", rowIdxResultList);
-		    mvcWidget.ValueNode = () => ((ShoppingCartSearchQueryResultSetModel)item.Value).Status;
+		    mvcWidget.ValueNode = () => item.Value.Status;
 		    mvcWidget.ParentElement = statusColColumn;
 		    var value = mvcWidget;
 		    // Null text when the row or status is empty, leaving the cell blank.
@@ -212,14 +212,14 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 	            }
                 value.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceWorkingValues);
             }
-            if (item.HasValue && ((ShoppingCartSearchQueryResultSetModel)item.Value).Status != null)
+            if (item.HasValue && item.Value.Status != null)
             {
-				if (((ShoppingCartSearchQueryResultSetModel)item.Value).Status.IsEnabled)
+				if (item.Value.Status.IsEnabled)
 				{
-					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(((ShoppingCartSearchQueryResultSetModel)item.Value).Status);
+					MVCViewElementNodeIdentifier identifier = new MVCViewElementNodeIdentifier(item.Value.Status);
 					// Matches the span Id so the status node can be found on the page.
 					identifier.Name = String.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdStatusCol_spnMatchingResultStatus_{0}", rowIdxResultList);
-					((ShoppingCartSearchQueryResultSetModel)item.Value).Status.NodeId = identifier;
+					item.Value.Status.NodeId = identifier;
 				}
 			}
             

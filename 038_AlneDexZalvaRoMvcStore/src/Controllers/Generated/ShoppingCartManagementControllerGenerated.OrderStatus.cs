@@ -53,7 +53,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
     				return new ViewElts.MVCViewOption("Marketplace.Catalogs.CartState." + orderStatusValueNodeItem.@Value.ToString()) {
     							Text = new CoreExpressions.StringValueWrapper(orderStatusValueNodeItem.@Value.ToString()),
     							Value = new CoreExpressions.StringValueWrapper(((Int32)orderStatusValueNodeItem.@Value.Value).ToString()),
-    							Selected = this.@Model.@SearchCriteria.@Value.@OrderStatus.HasValue && this.@Model.@SearchCriteria.@Value.@OrderStatus.@Value.Equals((object)orderStatusValueNodeItem.@Value),
+    							Selected = this.@Model.@SearchCriteria.@Value.@OrderStatus.HasValue && this.@Model.@SearchCriteria.@Value.@OrderStatus.@Value.Equals(orderStatusValueNodeItem.@Value),
     						};
     			});
     			// Each entry of CartStates becomes one option through optionCreator, so the list

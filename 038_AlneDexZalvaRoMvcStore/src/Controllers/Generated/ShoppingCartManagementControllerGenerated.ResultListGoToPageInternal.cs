@@ -41,7 +41,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             }
             // If we have no child nodes count, we perform the search to fill for the first time
             // Refreshing the grid anyway...
-            RefreshMatchingResultsGrid(((int)(base.Model.PageNumber.Value.Value)));
+            RefreshMatchingResultsGrid(base.Model.PageNumber.Value.Value);
             // The grid is refreshed as a side effect, so the action returns no view content of its
             // own.
             return new System.Web.Mvc.EmptyResult();
@@ -138,7 +138,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             this.PerformSearch(false);
             this.InitializeFieldsPartial();
             // A null page number falls back to page zero.
-            RefreshMatchingResultsGrid(((int)(this.Model.PageNumber.Value.GetValueOrDefault(0))));
+            RefreshMatchingResultsGrid(this.Model.PageNumber.Value.GetValueOrDefault(0));
             return new System.Web.Mvc.EmptyResult();
         }
 
@@ -159,7 +159,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             }
             // If we have no child nodes count, we perform the search to fill for the first time
             // Refreshing the grid anyway...
-            RefreshCustomSearchGrid(((int)(base.Model.PageNumber.Value.Value)));
+            RefreshCustomSearchGrid(base.Model.PageNumber.Value.Value);
             return new System.Web.Mvc.EmptyResult();
         }
         
@@ -190,7 +190,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     FillInitModelRequestMessage(requestMessage);
                     // The call goes through the generated client type, which reaches the generated
                     // InitShoppingCartManagementModel member even if the derived client hides it.
-                    responseMessage = ((AlneDex.ZalvaRo.Services.Contracts.Store.StoreServiceClientGenerated)(serviceClient)).InitShoppingCartManagementModel(requestMessage);
+                    responseMessage = serviceClient.InitShoppingCartManagementModel(requestMessage);
                 }
                 FillModel(responseMessage);
                 // The page title is set after FillModel so that values from the response cannot

@@ -61,7 +61,7 @@ public abstract partial class ShoppingCartManagementControllerGenerated : Fenlal
 				new MVCViewArgument(){ Name = "endIndex", Value = new StringValueWrapper((Model.EndIndex).ToString()) },
 				new MVCViewArgument(){ Name = "currentPagingStyle", Value = new StringValueWrapper((Model.CurrentPagingStyle).ToString()) },
 				new MVCViewArgument(){ Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')"){ AvoidCommas = true}, AvoidEncode = true },
-				new MVCViewArgument(){ Name = "orderParam", Value = new StringValueWrapper((((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ShoppingCartSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam).ToString()) },
+				new MVCViewArgument(){ Name = "orderParam", Value = new StringValueWrapper((Model.SearchCriteria.Value.OrderParam).ToString()) },
 				new MVCViewArgument(){ Name = "searchExecuted", Value = new StringValueWrapper((Model.SearchExecuted).ToString()) },
 				new MVCViewArgument(){ Name = "orderRef", Value = new MVCViewFormElementArgumentValue(){ Element = () => _txtOrderRef } },
 				new MVCViewArgument(){ Name = "orderDateFrom", Value = new MVCViewFormElementArgumentValue(){ Element = () => _dtmbOrderDateFrom } },

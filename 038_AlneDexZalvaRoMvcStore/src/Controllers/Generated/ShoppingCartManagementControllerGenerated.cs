@@ -818,7 +818,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 					new MVCViewArgument()
 					{
 						Name = "orderParam",
-						Value = new StringValueWrapper(((AlneDex.Mvc.Marketplace.Catalogs.Models.Generated.ShoppingCartSearchQueryParametersModelGenerated)base.Model.SearchCriteria.Value).OrderParam.ToString())
+						Value = new StringValueWrapper(base.Model.SearchCriteria.Value.OrderParam.ToString())
 					},
 					new MVCViewArgument()
 					{

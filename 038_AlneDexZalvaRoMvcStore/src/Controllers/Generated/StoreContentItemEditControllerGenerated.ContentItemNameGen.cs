@@ -73,10 +73,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 element.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 
                 InitializeMultiLanguageElementsContainerElement();
-                ((CustomList<MVCViewElement>)element.ChildElements).Add(_divMultiLanguageElementsContainer);
+                element.ChildElements.Add(_divMultiLanguageElementsContainer);
                 
                 InitializeMultiLanguageSelectorBreaklineElement();
-                ((CustomList<MVCViewElement>)element.ChildElements).Add(_brkMultiLanguageSelectorBreakline);
+                element.ChildElements.Add(_brkMultiLanguageSelectorBreakline);
             }
             
         }
@@ -106,10 +106,10 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 element.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 
                 InitializeMultiLanguageChangeSpanElement();
-                ((CustomList<MVCViewElement>)element.ChildElements).Add(_spnMultiLanguageChangeSpan);
+                element.ChildElements.Add(_spnMultiLanguageChangeSpan);
                 
                 InitializeMultiLanguageSelectElement();
-                ((CustomList<MVCViewElement>)element.ChildElements).Add(_selMultiLanguageSelect);
+                element.ChildElements.Add(_selMultiLanguageSelect);
             }
             
         }
@@ -242,7 +242,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 	Controller = this,
                 	Text = elementNodeIdentifier.Label
                 };
-                ((MVCViewInputBase)_selMultiLanguageSelect).AssociatedLabel = elementLabelLabel;
+                _selMultiLanguageSelect.AssociatedLabel = elementLabelLabel;
                 
                 // The key passed here names the same action as the change trigger,
                 // "StoreContentItemEdit.MultiLanguageChange".
@@ -298,13 +298,13 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 element.Cells = new MVCViewTableCellCollection();
                 
                 InitializeNameRowCell1Element();
-                ((CustomList<MVCViewTableCell>)element.Cells).Add(_trNameRowTdCell1);
+                element.Cells.Add(_trNameRowTdCell1);
                 
                 InitializeNameRowCell2Element();
-                ((CustomList<MVCViewTableCell>)element.Cells).Add(_trNameRowTdCell2);
+                element.Cells.Add(_trNameRowTdCell2);
                 
                 InitializeNameRowCell3Element();
-                ((CustomList<MVCViewTableCell>)element.Cells).Add(_trNameRowTdCell3);
+                element.Cells.Add(_trNameRowTdCell3);
             }
             
         }
@@ -332,7 +332,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 element.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 
                 InitializeContentItemNameGenElement();
-                ((CustomList<MVCViewElement>)element.ChildElements).Add(_lblContentItemNameGen);
+                element.ChildElements.Add(_lblContentItemNameGen);
             }
             
         }
@@ -409,7 +409,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // txtNameGen
                 //
                 InitializeNameGenElement();
-                ((CustomList<MVCViewElement>)element.ChildElements).Add(_txtNameGen);
+                element.ChildElements.Add(_txtNameGen);
             }
             
         }

@@ -32,7 +32,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             #region TargetMarketGrid
             // The grid is built only once. Later calls keep the existing instance, so the row
             // creator and header columns are never added twice.
-            if ((object)(_grdTargetMarketGrid) == null)
+            if (_grdTargetMarketGrid == null)
             {
                 // The same empty wrapper instance is used for both HelpText and Title.
                 var grd_fieldHelpText = new StringValueWrapper("");
@@ -134,7 +134,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             var marketNameColumnMarketName = new MVCViewSpan {
             	Controller = this,
                 Id = String.Format("tdMarketNameColumnP2Gen_spnMarketName_{0}", rowIdxTargetMarketGrid),
-                ValueNode = () => { return ((AlneDex.Mvc.Marketplace.References.Models.Generated.MarketRefModelGenerated) item.Value).Name; },
+                ValueNode = () => { return item.Value.Name; },
             	ParentElement = marketNameColumnColumn, 
             	Text = item.HasValue && ((AlneDex.Mvc.Marketplace.References.Models.Generated.MarketRefModelGenerated) item.Value).Name.HasValue ? ((AlneDex.Mvc.Marketplace.References.Models.Generated.MarketRefModelGenerated) item.Value).Name : null,
                     };
@@ -157,9 +157,9 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // item has a value and Name is non-null and enabled.
             if (item.HasValue && !ReferenceEquals(((AlneDex.Mvc.Marketplace.References.Models.Generated.MarketRefModelGenerated) item.Value).Name, null) && ((AlneDex.Mvc.Marketplace.References.Models.Generated.MarketRefModelGenerated) item.Value).Name.IsEnabled)
             {
-                var marketNameColumnMarketNameNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.References.Models.Generated.MarketRefModelGenerated) item.Value).Name);
+                var marketNameColumnMarketNameNodeId = new MVCViewElementNodeIdentifier(item.Value.Name);
                 marketNameColumnMarketNameNodeId.Name = String.Format("tdMarketNameColumnP2Gen_spnMarketName_{0}", rowIdxTargetMarketGrid);
-                ((AlneDex.Mvc.Marketplace.References.Models.Generated.MarketRefModelGenerated) item.Value).Name.NodeId = marketNameColumnMarketNameNodeId;
+                item.Value.Name.NodeId = marketNameColumnMarketNameNodeId;
             }
             return marketNameColumnMarketName;
             #endregion
@@ -170,7 +170,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         {
             #region Filters Breakline2
             // Created once. Repeat calls leave the existing breakline as it is.
-            if ((object)(_fdsFiltersBrkBreakline2) == null)
+            if (_fdsFiltersBrkBreakline2 == null)
             {
                 _fdsFiltersBrkBreakline2 = new MVCViewBreakline{
                     Controller = this,
@@ -185,7 +185,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         public virtual void InitializeFiltersOfferTableElement()
         {
             #region Filters OfferTable
-            if ((object)(_fdsFiltersTblOfferTable) == null)
+            if (_fdsFiltersTblOfferTable == null)
             {
                 // Builds the outer filter table. Its single row holds one cell, and that cell
                 // holds the offer section table, so the nesting is filter table, row, cell, then
@@ -210,7 +210,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         public virtual void InitializeFiltersOfferTableRow1OfferCheckElement()
         {
             #region Filters OfferTable Row1OfferCheck
-            if ((object)(_fdsFiltersTblOfferTableTrRow1OfferCheck) == null)
+            if (_fdsFiltersTblOfferTableTrRow1OfferCheck == null)
             {
                 // The row gets an empty cell collection before its only cell is built and added.
                 _fdsFiltersTblOfferTableTrRow1OfferCheck = new MVCViewTableRow{
@@ -229,7 +229,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         public virtual void InitializeFiltersOfferTableRow1OfferCheckCell1Element()
         {
             #region Filters OfferTable Row1OfferCheck Cell1
-            if ((object)(_fdsFiltersTblOfferTableTrRow1OfferCheckTdCell1) == null)
+            if (_fdsFiltersTblOfferTableTrRow1OfferCheckTdCell1 == null)
             {
                 // The cell's only child is the offer section table, which names this cell as its
                 // parent.
@@ -249,7 +249,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
         public virtual void InitializeOfferSectionElement()
         {
             #region OfferSection
-            if ((object)(_tblOfferSection) == null)
+            if (_tblOfferSection == null)
             {
                 // The offer section table holds two rows, which are added in order: Row1 first,
                 // then Row2.

@@ -34,15 +34,15 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     Controller = this,
                     Id = "txtAllWords2Search",
                     Name = "txtAllWords2Search",
-                    ValueNode = () => ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search,
+                    ValueNode = () => Model.SearchCriteria.Value.AllWords2Search,
                     HelpText = helpText,
                     Title = helpText,
-                    Value = ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search,
+                    Value = Model.SearchCriteria.Value.AllWords2Search,
                     MaxLength = 80
                 };
-                MVCViewElementNodeIdentifier txtAllWords2SearchNodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search);
+                MVCViewElementNodeIdentifier txtAllWords2SearchNodeIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
                 txtAllWords2SearchNodeIdentifier.Name = "txtAllWords2Search";
-                ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search.NodeId = txtAllWords2SearchNodeIdentifier;
+                Model.SearchCriteria.Value.AllWords2Search.NodeId = txtAllWords2SearchNodeIdentifier;
                 // The label must be set before the MVCViewLabel is built, because the label copies
                 // this reference when it is created. Assigning it later would leave the label text
                 // unset.
@@ -78,18 +78,18 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     Controller = this,
                     Id = "txtAllWords2SearchAdvanced",
                     Name = "txtAllWords2SearchAdvanced",
-                    ValueNode = () => ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search,
+                    ValueNode = () => Model.SearchCriteria.Value.AllWords2Search,
                     HelpText = helpText,
                     Title = helpText,
-                    Value = ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search,
+                    Value = Model.SearchCriteria.Value.AllWords2Search,
                     MaxLength = 80
                 };
                 // This identifier wraps the same criterion node as the basic box but carries its
                 // own Name, so validation and lookups by node point at this box after the
                 // reassignment below.
-                MVCViewElementNodeIdentifier txtAllWords2SearchAdvancedNodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search);
+                MVCViewElementNodeIdentifier txtAllWords2SearchAdvancedNodeIdentifier = new MVCViewElementNodeIdentifier(Model.SearchCriteria.Value.AllWords2Search);
                 txtAllWords2SearchAdvancedNodeIdentifier.Name = "txtAllWords2SearchAdvanced";
-                ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).AllWords2Search.NodeId = txtAllWords2SearchAdvancedNodeIdentifier;
+                Model.SearchCriteria.Value.AllWords2Search.NodeId = txtAllWords2SearchAdvancedNodeIdentifier;
                 txtAllWords2SearchAdvancedNodeIdentifier.Label = new StringValueWrapper("...all these words");
                 MVCViewLabel lblAllWords2SearchAdvanced = new MVCViewLabel("ZalvaRo.Store.StoreContentItemManagement.txtAllWords2SearchAdvanced")
                 {
@@ -122,7 +122,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     ValueNode = () => ((AlneDex.Mvc.Marketplace.Common.Models.Generated.MarketplaceContentItemSearchQueryParametersModelGenerated)((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value)).Name,
                     HelpText = helpText,
                     Title = helpText,
-                    Value = ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).Name,
+                    Value = Model.SearchCriteria.Value.Name,
                     MaxLength = 100
                 };
                 MVCViewElementNodeIdentifier txtNameNodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Common.Models.Generated.MarketplaceContentItemSearchQueryParametersModelGenerated)((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value)).Name);
@@ -158,7 +158,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     ValueNode = () => ((AlneDex.Mvc.Marketplace.Common.Models.Generated.MarketplaceContentItemSearchQueryParametersModelGenerated)((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value)).Description,
                     HelpText = helpText,
                     Title = helpText,
-                    Value = ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).Description,
+                    Value = Model.SearchCriteria.Value.Description,
                     MaxLength = 100
                 };
                 MVCViewElementNodeIdentifier txtDescriptionNodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Common.Models.Generated.MarketplaceContentItemSearchQueryParametersModelGenerated)((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value)).Description);
@@ -195,7 +195,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                     ValueNode = () => ((AlneDex.Mvc.Marketplace.Common.Models.Generated.MarketplaceContentItemSearchQueryParametersModelGenerated)((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value)).Code,
                     HelpText = helpText,
                     Title = helpText,
-                    Value = ((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value).Code,
+                    Value = Model.SearchCriteria.Value.Code,
                     MaxLength = 100
                 };
                 MVCViewElementNodeIdentifier txtCodeNodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Common.Models.Generated.MarketplaceContentItemSearchQueryParametersModelGenerated)((AlneDex.Mvc.Marketplace.Common.Models.MarketplaceContentItemSearchQueryParametersModel)Model.SearchCriteria.Value)).Code);

@@ -115,11 +115,11 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			// The search parameters object is created just above, so FillQueryParameters always
 			// receives a non-null instance and fills it in place; moving this call before that
 			// assignment would hand it null.
-			this.FillQueryParameters(((InitStoreContentItemManagementModelRequestMessageGenerated)req).InitialSearchParameters);
+			this.FillQueryParameters(req.InitialSearchParameters);
 			// ControllerInitActionName is set only for the Index action; for any other init action
 			// it keeps whatever the request message held.
 			if (base.Model.InitAction == StoreContentItemManagementInitActionEnum.Index) {
-				((InitStoreContentItemManagementModelRequestMessageGenerated)req).ControllerInitActionName = StoreContentItemManagementInitActionEnum.Index.ToString();
+				req.ControllerInitActionName = StoreContentItemManagementInitActionEnum.Index.ToString();
 			}
 		}
 

@@ -70,7 +70,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
             // Appends to the title's current text. A title of "Results" and search words "shoe"
             // give "Results 'shoe' (". The cast throws if SearchCriteria holds a different model
             // type.
-            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (String)((MarketplaceContentItemSearchQueryParametersModel)this.Model.SearchCriteria.Value).AllWords2Search + "' (");
+            _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + (String)this.Model.SearchCriteria.Value.AllWords2Search + "' (");
             
             UpdateSearchWidget();
             

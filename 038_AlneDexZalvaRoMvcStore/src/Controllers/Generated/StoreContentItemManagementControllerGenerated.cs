@@ -149,7 +149,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.DefaultSelectedFolderName = "All";
                 // Model.SelectedFolder must be set to a folder model when it has a value; without
                 // one the name is null and the toolbar uses DefaultSelectedFolderName, "All".
-                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderName = (this.Model.SelectedFolder.HasValue ? ((FolderModelGenerated)(this.Model.SelectedFolder.Value)).Name.Value : null);
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderName = (this.Model.SelectedFolder.HasValue ? this.Model.SelectedFolder.Value.Name.Value : null);
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.ReleaseName = "ZalvaRo";
                 // The folder name is ignored and the label is shown as is, so "All Store Content
                 // Items" appears untranslated.

@@ -111,7 +111,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			// SPAN #1
 			if (this._spnspanCode == null)
 			{
-				this._spnspanCode = new MVCViewSpan { Controller = this, Id = "spnspanCode", ValueNode = () => ((MarketplaceContentItemModelGenerated)this.Model.ContentItemtoView.Value).Code, ParentElement = this._trCodeRowTdCell2 };
+				this._spnspanCode = new MVCViewSpan { Controller = this, Id = "spnspanCode", ValueNode = () => this.Model.ContentItemtoView.Value.Code, ParentElement = this._trCodeRowTdCell2 };
 
 				// Code is copied to the span only when the item is present and its Code has a
 				// value; otherwise the text is null. The ValueNode lambda above is not evaluated
@@ -138,7 +138,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				{
 					MVCViewElementNodeIdentifier nid = new MVCViewElementNodeIdentifier((INode)((MarketplaceContentItemModelGenerated)this.Model.ContentItemtoView.Value).Code);
 					nid.Name = "spnspanCode";
-					((MarketplaceContentItemModelGenerated)this.Model.ContentItemtoView.Value).Code.NodeId = nid;
+					this.Model.ContentItemtoView.Value.Code.NodeId = nid;
 
 				}
 
@@ -252,7 +252,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 				{
 					MVCViewElementNodeIdentifier nid = new MVCViewElementNodeIdentifier((INode)((MarketplaceContentItemModelGenerated)this.Model.ContentItemtoView.Value).HTMLCode);
 					nid.Name = "txaHTMLCode";
-					((MarketplaceContentItemModelGenerated)this.Model.ContentItemtoView.Value).HTMLCode.NodeId = nid;
+					this.Model.ContentItemtoView.Value.HTMLCode.NodeId = nid;
 
 				}
 

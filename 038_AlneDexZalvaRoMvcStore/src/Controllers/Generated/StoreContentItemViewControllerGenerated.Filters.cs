@@ -73,7 +73,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 // Visible when at least one of target, market or offer filtering is on. Reads
                 // .Value.Value on each flag, so every flag and ContentItemtoView must hold a value
                 // when visibility is evaluated.
-                _lblTopDisplayLabel1.IsVisible = new DelegateValueWrapper<bool?>(() =>{ return (bool?)(Model.ByTarget.Value.Value || Model.ContentItemtoView.Value.ByMarket.Value.Value || Model.ContentItemtoView.Value.ByOffer.Value.Value); });
+                _lblTopDisplayLabel1.IsVisible = new DelegateValueWrapper<bool?>(() =>{ return Model.ByTarget.Value.Value || Model.ContentItemtoView.Value.ByMarket.Value.Value || Model.ContentItemtoView.Value.ByOffer.Value.Value; });
                 _lblTopDisplayLabel1.ParentElement = _fdsFilters;
                 // One wrapper is shared by HelpText, Title and Text, so all three always show the
                 // same string.
@@ -111,7 +111,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 _lblTopDisplayLabel8.Id = "lblTopDisplayLabel8";
                 // Uses && where label 1 uses ||, so this shows only when all three flags are true.
                 // With all true, both this label and label 1 are visible at once.
-                _lblTopDisplayLabel8.IsVisible = new DelegateValueWrapper<bool?>(() =>{ return (bool?)(Model.ByTarget.Value.Value && Model.ContentItemtoView.Value.ByMarket.Value.Value && Model.ContentItemtoView.Value.ByOffer.Value.Value); });
+                _lblTopDisplayLabel8.IsVisible = new DelegateValueWrapper<bool?>(() =>{ return Model.ByTarget.Value.Value && Model.ContentItemtoView.Value.ByMarket.Value.Value && Model.ContentItemtoView.Value.ByOffer.Value.Value; });
                 _lblTopDisplayLabel8.ParentElement = _fdsFilters;
                 _lblTopDisplayLabel8.HelpText = hardCodedStringValue4;
                 _lblTopDisplayLabel8.Title = hardCodedStringValue4;
@@ -155,7 +155,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
                 var creator6 = this;
                 // The target row is shown only while Model.ByTarget is true, so its label and
                 // value cells render only for items filtered by target.
-                creator6._fdsFiltersTblTargetTableTrTargetRow = new MVCViewTableRow(null) { Controller = this, Id = "fdsFilters_tblTargetTable_trTargetRow", IsVisible = new DelegateValueWrapper<bool?>(() =>{ return (bool?)(Model.ByTarget.Value.Value); })  , ParentElement = _fdsFiltersTblTargetTable};
+                creator6._fdsFiltersTblTargetTableTrTargetRow = new MVCViewTableRow(null) { Controller = this, Id = "fdsFilters_tblTargetTable_trTargetRow", IsVisible = new DelegateValueWrapper<bool?>(() =>{ return Model.ByTarget.Value.Value; })  , ParentElement = _fdsFiltersTblTargetTable};
     _fdsFiltersTblTargetTableTrTargetRow.Cells = new MVCViewTableCellCollection();
                 InitializeTargetCell0Element();
                 _fdsFiltersTblTargetTableTrTargetRow.Cells.Add(_tdTargetCell0);

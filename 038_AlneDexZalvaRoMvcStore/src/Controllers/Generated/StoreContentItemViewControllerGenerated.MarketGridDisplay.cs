@@ -39,7 +39,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			{
 				StringValueWrapper _grdMarketGridDisplayHelpText = new StringValueWrapper("");
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				var _grdMarketGridDisplay = new MVCViewGrid("ZalvaRo.Store.StoreContentItemView.grdMarketGridDisplay")
 				{
 					
@@ -157,7 +157,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (_fdsFiltersTblOfferTable == null)
 			{
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				this._fdsFiltersTblOfferTable = new MVCViewTable(null)
                 {		
 					
@@ -188,7 +188,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (_fdsFiltersTblOfferTableTrOfferRow == null)
 			{
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				this._fdsFiltersTblOfferTableTrOfferRow = new MVCViewTableRow(null)
                 {		
 					
@@ -214,7 +214,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (_tdOfferCell0 == null)
 			{
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				this._tdOfferCell0 = new MVCViewTableCell(null)
                 {				
 					Controller = this,
@@ -240,7 +240,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			{
 				StringValueWrapper _lbllblOfferHelpText = new StringValueWrapper("Offers applied: ");
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				this._lbllblOffer = new MVCViewLabel("ZalvaRo.Store.StoreContentItemView.lbllblOffer")
                 {				
 					Controller = this,
@@ -276,7 +276,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (_fdsFiltersTblOfferTableTrOfferGrid == null)
 			{
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				this._fdsFiltersTblOfferTableTrOfferGrid = new MVCViewTableRow(null)
                 {		
 					
@@ -302,7 +302,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (_fdsFiltersTblOfferTableTrOfferGridTdOfferGridCell == null)
 			{
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				this._fdsFiltersTblOfferTableTrOfferGridTdOfferGridCell = new MVCViewTableCell(null)
                 {				
 					Controller = this,
@@ -325,7 +325,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.Controllers.Generated
 			if (_fdsFiltersTblOfferTableTrOfferGridTdOfferGridCellDivOffertDisplay == null)
 			{
 			
-				StoreContentItemViewControllerGenerated __controller = (StoreContentItemViewControllerGenerated)this;
+				StoreContentItemViewControllerGenerated __controller = this;
 				this._fdsFiltersTblOfferTableTrOfferGridTdOfferGridCellDivOffertDisplay = new MVCViewDiv(null)
                 {	
 					Controller = this,

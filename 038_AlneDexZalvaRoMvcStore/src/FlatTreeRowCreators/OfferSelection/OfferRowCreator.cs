@@ -65,7 +65,7 @@ namespace AlneDex.ZalvaRo.Mvc.Store.FlatTreeRowCreators.OfferSelection
       defaultTableCell2.ChildElements = new MVCViewElementCollection<MVCViewElement>();
       MVCViewTable defaultTable2 = new MVCViewTable();
       defaultTable2.CssClass = "Form";
-      defaultTableCell2.ChildElements.Add((MVCViewElement)defaultTable2);
+      defaultTableCell2.ChildElements.Add(defaultTable2);
 
       defaultTable2.Rows = new MVCViewTableRowCollection();
       MVCViewTableRow defaultTableRow2 = new MVCViewTableRow();
