@@ -36,144 +36,144 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
                 // and an omitted value cannot be told apart here.
                 if ((dc.Reference != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).Reference = dc.Reference;
+                    entity.Reference = dc.Reference;
                 }
                 if ((dc.OperationReference != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).OperationReference = dc.OperationReference;
+                    entity.OperationReference = dc.OperationReference;
                 }
                 if ((dc.Description != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).Description = dc.Description;
+                    entity.Description = dc.Description;
                 }
                 // Enum-valued fields such as ProcedurePurpose, ContractScope and DurationType are
                 // passed through a Transform overload that maps the contract enum to the entity
                 // enum; HasValue guards it so that overload is only reached with a value.
                 if (dc.ProcedurePurpose.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).ProcedurePurpose = Transform(dc.ProcedurePurpose);
+                    entity.ProcedurePurpose = Transform(dc.ProcedurePurpose);
                 }
                 if ((dc.Name != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).Name = dc.Name;
+                    entity.Name = dc.Name;
                 }
                 if (dc.ContractScope.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).ContractScope = Transform(dc.ContractScope);
+                    entity.ContractScope = Transform(dc.ContractScope);
                 }
                 if ((dc.LegalFrameworkCode != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).LegalFrameworkCode = dc.LegalFrameworkCode;
+                    entity.LegalFrameworkCode = dc.LegalFrameworkCode;
                 }
                 if ((dc.SpecificLegalFrameworkCode != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).SpecificLegalFrameworkCode = dc.SpecificLegalFrameworkCode;
+                    entity.SpecificLegalFrameworkCode = dc.SpecificLegalFrameworkCode;
                 }
                 if ((dc.TypeOfContractCode != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).TypeOfContractCode = dc.TypeOfContractCode;
+                    entity.TypeOfContractCode = dc.TypeOfContractCode;
                 }
                 if ((dc.SubTypeOfContractCode != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).SubTypeOfContractCode = dc.SubTypeOfContractCode;
+                    entity.SubTypeOfContractCode = dc.SubTypeOfContractCode;
                 }
                 // Duration, EstimatedValue and the boolean flags are copied as nullable values
                 // unchanged, so a supplied zero or false is kept and is distinct from an absent
                 // value.
                 if (dc.Duration.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).Duration = dc.Duration;
+                    entity.Duration = dc.Duration;
                 }
                 if (dc.DurationType.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).DurationType = Transform(dc.DurationType);
+                    entity.DurationType = Transform(dc.DurationType);
                 }
                 if ((dc.SubProcedureTypeCode != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).SubProcedureTypeCode = dc.SubProcedureTypeCode;
+                    entity.SubProcedureTypeCode = dc.SubProcedureTypeCode;
                 }
                 if ((dc.JustificationTypeOfContractCode != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).JustificationTypeOfContractCode = dc.JustificationTypeOfContractCode;
+                    entity.JustificationTypeOfContractCode = dc.JustificationTypeOfContractCode;
                 }
                 if (dc.SameAddressOfOperation.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).SameAddressOfOperation = dc.SameAddressOfOperation;
+                    entity.SameAddressOfOperation = dc.SameAddressOfOperation;
                 }
                 if ((dc.BudgetItem != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).BudgetItem = dc.BudgetItem;
+                    entity.BudgetItem = dc.BudgetItem;
                 }
                 if (dc.EstimatedValue.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).EstimatedValue = dc.EstimatedValue;
+                    entity.EstimatedValue = dc.EstimatedValue;
                 }
                 if ((dc.EstimatedValueCurrency != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).EstimatedValueCurrency = dc.EstimatedValueCurrency;
+                    entity.EstimatedValueCurrency = dc.EstimatedValueCurrency;
                 }
                 if (dc.IsEstimatedValueExact.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).IsEstimatedValueExact = dc.IsEstimatedValueExact;
+                    entity.IsEstimatedValueExact = dc.IsEstimatedValueExact;
                 }
                 if ((dc.ProcedureCurrency != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).ProcedureCurrency = dc.ProcedureCurrency;
+                    entity.ProcedureCurrency = dc.ProcedureCurrency;
                 }
                 if (dc.AcquisitionFromAnnualPurchasingPlan.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).AcquisitionFromAnnualPurchasingPlan = dc.AcquisitionFromAnnualPurchasingPlan;
+                    entity.AcquisitionFromAnnualPurchasingPlan = dc.AcquisitionFromAnnualPurchasingPlan;
                 }
                 if (dc.IsRelatedToBuyerDossier.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).IsRelatedToBuyerDossier = dc.IsRelatedToBuyerDossier;
+                    entity.IsRelatedToBuyerDossier = dc.IsRelatedToBuyerDossier;
                 }
                 if (dc.WithProposalsPresentationPhase.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).WithProposalsPresentationPhase = dc.WithProposalsPresentationPhase;
+                    entity.WithProposalsPresentationPhase = dc.WithProposalsPresentationPhase;
                 }
                 if (dc.CommercialAgreement.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).CommercialAgreement = dc.CommercialAgreement;
+                    entity.CommercialAgreement = dc.CommercialAgreement;
                 }
                 if (dc.ContractEndDate.HasValue)
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).ContractEndDate = dc.ContractEndDate;
+                    entity.ContractEndDate = dc.ContractEndDate;
                 }
                 // Nested collections and objects are converted through their own Transform
                 // overloads, so a single call builds the whole graph of agreements, locations,
                 // categories, languages and comments.
                 if ((dc.CommercialAgreements != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).CommercialAgreements = Transform(dc.CommercialAgreements);
+                    entity.CommercialAgreements = Transform(dc.CommercialAgreements);
                 }
                 if ((dc.Location != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).Location = Transform(dc.Location);
+                    entity.Location = Transform(dc.Location);
                 }
                 if ((dc.Category != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).Category = Transform(dc.Category);
+                    entity.Category = Transform(dc.Category);
                 }
                 if ((dc.SupplementaryCategory != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).SupplementaryCategory = Transform(dc.SupplementaryCategory);
+                    entity.SupplementaryCategory = Transform(dc.SupplementaryCategory);
                 }
                 if ((dc.AdditionalCategory != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).AdditionalCategory = Transform(dc.AdditionalCategory);
+                    entity.AdditionalCategory = Transform(dc.AdditionalCategory);
                 }
                 if ((dc.Languages != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).Languages = Transform(dc.Languages);
+                    entity.Languages = Transform(dc.Languages);
                 }
                 if ((dc.UserInternalComments != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).UserInternalComments = Transform(dc.UserInternalComments);
+                    entity.UserInternalComments = Transform(dc.UserInternalComments);
                 }
                 if ((dc.AdditionalContractLocations != null))
                 {
-                    ((BuyerDossierExternalIntegrationGenerated)(entity)).AdditionalContractLocations = Transform(dc.AdditionalContractLocations);
+                    entity.AdditionalContractLocations = Transform(dc.AdditionalContractLocations);
                 }
             }
             return entity;

@@ -63,7 +63,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
                  		    
 		        // Reference is copied with no null check, so a null entity Reference reaches the
 		        // contract as null.
-		        dc.Reference = (System.String)ent.Reference;								
+		        dc.Reference = ent.Reference;								
 			}
 			
 			return dc;
@@ -99,7 +99,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 				// every conversion.
 				ent.InternalUID = dc.InternalUID;
 				 		    
-		        ent.Reference = (System.String)(dc.Reference);										
+		        ent.Reference = dc.Reference;										
 			}
 			
 			return ent;
@@ -191,7 +191,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		        } 		    
 		    	if(dc.EffectiveDateTime != null)
 		        {		    
-		    		ent.EffectiveDateTime = (DateTime?)(dc.EffectiveDateTime);				
+		    		ent.EffectiveDateTime = dc.EffectiveDateTime;				
 		        }
 				// VersionNumber flows back unconditionally, so an update contract always restores
 				// the version it was sent with.
@@ -263,19 +263,19 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		    	{
 		    		// The explicit string cast does not change the value. Only the null guard
 		    		// decides whether the field is sent.
-		    		dc.LegalFrameworkCode = (System.String)ent.LegalFrameworkCode;								
+		    		dc.LegalFrameworkCode = ent.LegalFrameworkCode;								
 		        }
 		        if(ent.SpecificLegalFrameworkCode != null)		        
 		    	{
-		    		dc.SpecificLegalFrameworkCode = (System.String)ent.SpecificLegalFrameworkCode;								
+		    		dc.SpecificLegalFrameworkCode = ent.SpecificLegalFrameworkCode;								
 		        }
 		        if(ent.TypeOfContractCode != null)		        
 		    	{
-		    		dc.TypeOfContractCode = (System.String)ent.TypeOfContractCode;								
+		    		dc.TypeOfContractCode = ent.TypeOfContractCode;								
 		        }
 		        if(ent.SubTypeOfContractCode != null)		        
 		    	{
-		    		dc.SubTypeOfContractCode = (System.String)ent.SubTypeOfContractCode;								
+		    		dc.SubTypeOfContractCode = ent.SubTypeOfContractCode;								
 		        }
 		        if(ent.Duration != null)
 		        { 		    
@@ -292,11 +292,11 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		        }
 		        if(ent.SubProcedureTypeCode != null)		        
 		    	{
-		    		dc.SubProcedureTypeCode = (System.String)ent.SubProcedureTypeCode;								
+		    		dc.SubProcedureTypeCode = ent.SubProcedureTypeCode;								
 		        }
 		        if(ent.JustificationTypeOfContractCode != null)		        
 		    	{
-		    		dc.JustificationTypeOfContractCode = (System.String)ent.JustificationTypeOfContractCode;								
+		    		dc.JustificationTypeOfContractCode = ent.JustificationTypeOfContractCode;								
 		        }
 		        if(ent.SameAddressOfOperation != null)
 		        { 		    
@@ -319,7 +319,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		        // currency or a currency without a value.
 		        if(ent.EstimatedValueCurrency != null)		        
 		    	{
-		    		dc.EstimatedValueCurrency = (System.String)ent.EstimatedValueCurrency;								
+		    		dc.EstimatedValueCurrency = ent.EstimatedValueCurrency;								
 		        }
 		        if(ent.IsEstimatedValueExact != null)
 		        { 		    
@@ -328,7 +328,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		        }
 		        if(ent.ProcedureCurrency != null)		        
 		    	{
-		    		dc.ProcedureCurrency = (System.String)ent.ProcedureCurrency;								
+		    		dc.ProcedureCurrency = ent.ProcedureCurrency;								
 		        }
 		        if(ent.AcquisitionFromAnnualPurchasingPlan != null)
 		        { 		    

@@ -126,7 +126,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
       // An empty input list gives null, not an empty list, so callers cannot tell an empty page
       // from a missing one. The cast to object makes the null check a plain reference comparison
       // rather than any == operator the list type may define.
-      if (((object)enumDcListValue != null) && (enumDcListValue.Count > 0))
+      if ((enumDcListValue != null) && (enumDcListValue.Count > 0))
       {
         enumList = new CustomList<Entities.Connect.ObjectStatesEnum>();
         // The paging flag is copied only when at least one item exists; with an empty input there

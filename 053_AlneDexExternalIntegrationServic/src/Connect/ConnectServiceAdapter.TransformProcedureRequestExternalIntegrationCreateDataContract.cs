@@ -160,48 +160,48 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
                 // The cast to object makes these checks plain reference comparisons, so any
                 // equality operator defined on the nested contract types is bypassed and only a
                 // missing reference counts as absent.
-                if ((object)dc.Auction != null)
+                if (dc.Auction != null)
                 {
                     result.Auction = Transform(dc.Auction);
                 }
-                if ((object)dc.InvitationConfiguration != null)
+                if (dc.InvitationConfiguration != null)
                 {
                     result.InvitationConfiguration = Transform(dc.InvitationConfiguration);
                 }
-                if ((object)dc.Dates != null)
+                if (dc.Dates != null)
                 {
                     result.Dates = Transform(dc.Dates);
                 }
-                if ((object)dc.Questionnaires != null)
+                if (dc.Questionnaires != null)
                 {
                     result.Questionnaires = Transform(dc.Questionnaires);
                 }
                 // Lots are converted whenever present, regardless of DefineLots.
-                if ((object)dc.Lots != null)
+                if (dc.Lots != null)
                 {
                     result.Lots = Transform(dc.Lots);
                 }
-                if ((object)dc.ContractDocument != null)
+                if (dc.ContractDocument != null)
                 {
                     result.ContractDocument = Transform(dc.ContractDocument);
                 }
-                if ((object)dc.FinancialSettings != null)
+                if (dc.FinancialSettings != null)
                 {
                     result.FinancialSettings = Transform(dc.FinancialSettings);
                 }
-                if ((object)dc.SIIFIntegration != null)
+                if (dc.SIIFIntegration != null)
                 {
                     result.SIIFIntegration = Transform(dc.SIIFIntegration);
                 }
-                if ((object)dc.Evaluation != null)
+                if (dc.Evaluation != null)
                 {
                     result.Evaluation = Transform(dc.Evaluation);
                 }
-                if ((object)dc.RequestAttestationDocs != null)
+                if (dc.RequestAttestationDocs != null)
                 {
                     result.RequestAttestationDocs = Transform(dc.RequestAttestationDocs);
                 }
-                if ((object)dc.OtherDocumentsList != null)
+                if (dc.OtherDocumentsList != null)
                 {
                     result.OtherDocumentsList = Transform(dc.OtherDocumentsList);
                 }

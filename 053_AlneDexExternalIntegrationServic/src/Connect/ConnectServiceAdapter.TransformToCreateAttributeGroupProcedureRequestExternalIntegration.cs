@@ -104,7 +104,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
                     // The null check above already guarantees a value here, so this conversion and
                     // the HasValue test below always pass when reached; the assignment runs
                     // exactly when the entity value is not null.
-                    int? intermediumDecimalPlaces = ent.IntermediumDecimalPlaces == null ? null : (int?)ent.IntermediumDecimalPlaces;
+                    int? intermediumDecimalPlaces = ent.IntermediumDecimalPlaces == null ? null : ent.IntermediumDecimalPlaces;
 
                     if (intermediumDecimalPlaces.HasValue)
                         item.IntermediumDecimalPlaces = ent.IntermediumDecimalPlaces;
@@ -114,7 +114,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
                 {
                     // As with the intermediate decimal places, the outer null check already
                     // ensures a value, so the inner HasValue test never skips the assignment.
-                    int? totalsDecimalPlaces = ent.TotalsDecimalPlaces == null ? null : (int?)ent.TotalsDecimalPlaces;
+                    int? totalsDecimalPlaces = ent.TotalsDecimalPlaces == null ? null : ent.TotalsDecimalPlaces;
 
                     if (totalsDecimalPlaces.HasValue)
                         item.TotalsDecimalPlaces = ent.TotalsDecimalPlaces;

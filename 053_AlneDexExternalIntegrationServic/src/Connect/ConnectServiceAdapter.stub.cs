@@ -19,7 +19,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 			CompanyGroupDataExternalIntegration result = default(CompanyGroupDataExternalIntegration);
 			// A null data contract yields a null entity rather than an exception; list conversions
 			// that pass this method as a delegate rely on that.
-			if (((object)dc != null))
+			if ((dc != null))
 			{
 				result = new CompanyGroupDataExternalIntegration();
 				result.InternalUID = dc.InternalUID;
@@ -78,7 +78,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		public static GetMessagesObjectCreateDataContract TransformToCreateAttributeGroup( AlneDex.ExternalIntegration.Entities.Connect.GetMessagesObject ent)
 		{
 			GetMessagesObjectCreateDataContract result = default(GetMessagesObjectCreateDataContract);
-			if(((object)ent != null))
+			if((ent != null))
 			{
 				result = new GetMessagesObjectCreateDataContract();
 				result.InternalUID = ent.InternalUID;
@@ -134,7 +134,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Connect
 		public static AlneDex.ExternalIntegration.Entities.Connect.GetMessagesObject Transform(GetMessagesObjectCreateDataContract dc)
 		{
 			AlneDex.ExternalIntegration.Entities.Connect.GetMessagesObject result = default(AlneDex.ExternalIntegration.Entities.Connect.GetMessagesObject);
-			if (((object)dc != null))
+			if ((dc != null))
 			{
 				result = new AlneDex.ExternalIntegration.Entities.Connect.GetMessagesObject();
 				result.InternalUID = dc.InternalUID;

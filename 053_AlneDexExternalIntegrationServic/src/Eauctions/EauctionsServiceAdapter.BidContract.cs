@@ -20,7 +20,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 			if (ent != null)
 			{
 				dc = new BidContractUpdateDataContract();
-				((EntityDataContract)(dc)).InternalUID = ent.InternalUID;
+				dc.InternalUID = ent.InternalUID;
 				// Audit fields are filled by the shared helper before the bid's own fields are
 				// set.
 				Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
@@ -30,18 +30,18 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).CriteriaId = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).CriteriaId;
 				// Numeric and date values are optional and are copied only when set, so an unset
 				// value stays at the contract default.
-				if (((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).NumericValue.HasValue)
+				if (ent.NumericValue.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).NumericValue = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).NumericValue;
 				}
-				if (((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).DateValue.HasValue)
+				if (ent.DateValue.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).DateValue = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).DateValue;
 				}
 				((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).Points = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).Points;
 				// Signed data is copied only when not null, so an absent signature never
 				// overwrites the target's value.
-				if (((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).SignedData != null)
+				if (ent.SignedData != null)
 				{
 					((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).SignedData = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).SignedData;
 				}
@@ -68,12 +68,12 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 			if (dc != null)
 			{
 				ent = new BidContract();
-				((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).InternalUID = dc.InternalUID;
+				ent.InternalUID = dc.InternalUID;
 				// An Id above zero marks the bid as existing, so it is saved as an update and not
 				// an insert.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).Id > 0)
+				if (dc.Id > 0)
 				{
-					((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).MarkOld();
+					ent.MarkOld();
 				}
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).UserId = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).UserId;
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).SupplierCode = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).SupplierCode;
@@ -81,11 +81,11 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).CriteriaId = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).CriteriaId;
 				// Optional values go in only when present; a contract that leaves them out keeps
 				// the entity defaults.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).NumericValue.HasValue)
+				if (dc.NumericValue.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).NumericValue = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).NumericValue;
 				}
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).DateValue.HasValue)
+				if (dc.DateValue.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.BidContractGenerated)(ent)).DateValue = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.BidContractUpdateDataContractGenerated)(dc)).DateValue;
 				}

@@ -20,12 +20,12 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 			if (dc != null)
 			{
 				ent = new CriteriaContract();
-				((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).InternalUID = dc.InternalUID;
+				ent.InternalUID = dc.InternalUID;
 				// An Id above zero means the record already exists, so it is marked old; Id 0 or
 				// negative leaves it new and it is treated as an insert.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).Id > 0)
+				if (dc.Id > 0)
 				{
-					((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).MarkOld();
+					ent.MarkOld();
 				}
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).CriteriaId = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).CriteriaId;
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).Name = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).Name;
@@ -33,39 +33,39 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).Type = Transform(((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).Type);
 				// Optional bounds are assigned only when present, so a missing value leaves the
 				// entity's default instead of writing null over it.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinValue.HasValue)
+				if (dc.MinValue.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MinValue = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinValue;
 				}
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxValue.HasValue)
+				if (dc.MaxValue.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MaxValue = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxValue;
 				}
 				// The date bounds follow the same rule as the numeric ones: an absent date is
 				// skipped, not cleared.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinDate.HasValue)
+				if (dc.MinDate.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MinDate = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinDate;
 				}
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxDate.HasValue)
+				if (dc.MaxDate.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MaxDate = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxDate;
 				}
 				// The evaluation bounds are kept apart from the plain bounds and are copied under
 				// the same presence check.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinValueForEvaluation.HasValue)
+				if (dc.MinValueForEvaluation.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MinValueForEvaluation = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinValueForEvaluation;
 				}
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxValueForEvaluation.HasValue)
+				if (dc.MaxValueForEvaluation.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MaxValueForEvaluation = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxValueForEvaluation;
 				}
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinDateForEvaluation.HasValue)
+				if (dc.MinDateForEvaluation.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MinDateForEvaluation = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MinDateForEvaluation;
 				}
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxDateForEvaluation.HasValue)
+				if (dc.MaxDateForEvaluation.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaContractGenerated)(ent)).MaxDateForEvaluation = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaContractCreateDataContractGenerated)(dc)).MaxDateForEvaluation;
 				}

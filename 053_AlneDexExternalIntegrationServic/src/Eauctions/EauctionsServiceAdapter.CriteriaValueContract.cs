@@ -20,13 +20,13 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 			if (ent != null)
 			{
 				dc = new CriteriaValueContractUpdateDataContract();
-				((EntityDataContract)(dc)).InternalUID = ent.InternalUID;
+				dc.InternalUID = ent.InternalUID;
 				Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 				((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).CriteriaId = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaValueContractGenerated)(ent)).CriteriaId;
 				((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).SectionId = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaValueContractGenerated)(ent)).SectionId;
 				// The nested Value is converted only when present, because an absent value has
 				// nothing to convert.
-				if (((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaValueContractGenerated)(ent)).Value != null)
+				if (ent.Value != null)
 				{
 					((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).Value = Transform(((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaValueContractGenerated)(ent)).Value);
 				}
@@ -57,13 +57,13 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).InternalUID = dc.InternalUID;
 				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).Id > 0)
 				{
-					((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).MarkOld();
+					ent.MarkOld();
 				}
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaValueContractGenerated)(ent)).CriteriaId = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).CriteriaId;
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaValueContractGenerated)(ent)).SectionId = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).SectionId;
 				// The nested Value goes through its own Transform overload only when the contract
 				// carries one.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).Value != null)
+				if (dc.Value != null)
 				{
 					((global::AlneDex.ExternalIntegration.Entities.Eauctions.CriteriaValueContractGenerated)(ent)).Value = Transform(((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.CriteriaValueContractUpdateDataContractGenerated)(dc)).Value);
 				}

@@ -19,16 +19,16 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 			if (ent != null)
 			{
 				dc = new OfferContractCreateDataContract();
-				((EntityDataContract)(dc)).InternalUID = ent.InternalUID;
+				dc.InternalUID = ent.InternalUID;
 				Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 				((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.OfferContractCreateDataContractGenerated)(dc)).SupplierCode = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.OfferContractGenerated)(ent)).SupplierCode;
 				// The flag is nullable, so unknown stays unset on the contract and does not become
 				// false.
-				if (((global::AlneDex.ExternalIntegration.Entities.Eauctions.OfferContractGenerated)(ent)).HasDisbaledEmployees.HasValue)
+				if (ent.HasDisbaledEmployees.HasValue)
 				{
 					((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.OfferContractCreateDataContractGenerated)(dc)).HasDisbaledEmployees = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.OfferContractGenerated)(ent)).HasDisbaledEmployees;
 				}
-				if (((global::AlneDex.ExternalIntegration.Entities.Eauctions.OfferContractGenerated)(ent)).ExclusionReason != null)
+				if (ent.ExclusionReason != null)
 				{
 					((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.OfferContractCreateDataContractGenerated)(dc)).ExclusionReason = ((global::AlneDex.ExternalIntegration.Entities.Eauctions.OfferContractGenerated)(ent)).ExclusionReason;
 				}

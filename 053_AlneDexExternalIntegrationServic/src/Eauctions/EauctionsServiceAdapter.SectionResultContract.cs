@@ -20,7 +20,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 			if (ent != null)
 			{
 				dc = new SectionResultContractCreateDataContract();
-				((EntityDataContract)(dc)).InternalUID = ent.InternalUID;
+				dc.InternalUID = ent.InternalUID;
 				// Audit fields are copied by the shared SOA helper, not field by field, so any new
 				// audit field only has to be added there.
 				Fenlalio.CommonLibrary.SOA.SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
@@ -51,12 +51,12 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 			if (dc != null)
 			{
 				ent = new SectionResultContract();
-				((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).InternalUID = dc.InternalUID;
+				ent.InternalUID = dc.InternalUID;
 				// The old/new flag comes from Id alone; a caller that sends 0 for a stored record
 				// gets it treated as new.
-				if (((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.SectionResultContractCreateDataContractGenerated)(dc)).Id > 0)
+				if (dc.Id > 0)
 				{
-					((Fenlalio.CommonLibrary.Entities.BaseEntity)(ent)).MarkOld();
+					ent.MarkOld();
 				}
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.SectionResultContractGenerated)(ent)).SectionId = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.SectionResultContractCreateDataContractGenerated)(dc)).SectionId;
 				((global::AlneDex.ExternalIntegration.Entities.Eauctions.SectionResultContractGenerated)(ent)).TotalPrice = ((global::AlneDex.ExternalIntegration.Services.Contracts.Eauctions.Generated.SectionResultContractCreateDataContractGenerated)(dc)).TotalPrice;

@@ -31,7 +31,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 					// the entity keeps whatever Value its constructor gave it.
 					ent.Value = Transform(dc.Value);
 				}
-				ent.Id = (System.Int64)dc.Id;
+				ent.Id = dc.Id;
 				ent.VersionNumber = dc.VersionNumber;
 			}
 			return ent;
@@ -99,7 +99,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				// evaluated.
 				dc.BiggerIsBetter = ent.BiggerIsBetter;
 				dc.Weight = ent.Weight;
-				dc.Id = (System.Int64)ent.Id;
+				dc.Id = ent.Id;
 			}
 			return dc;
 		}
@@ -159,7 +159,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				}
 				ent.BiggerIsBetter = dc.BiggerIsBetter;
 				ent.Weight = dc.Weight;
-				ent.Id = (System.Int64)dc.Id;
+				ent.Id = dc.Id;
 				// The version number is carried over so a later save can be checked against the
 				// stored version.
 				ent.VersionNumber = dc.VersionNumber;
@@ -202,7 +202,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				{
 					dc.SignedData = ent.SignedData;
 				}
-				dc.Id = (System.Int64)ent.Id;
+				dc.Id = ent.Id;
 			}
 			return dc;
 		}
@@ -241,7 +241,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				{
 					ent.SignedData = dc.SignedData;
 				}
-				ent.Id = (System.Int64)dc.Id;
+				ent.Id = dc.Id;
 				ent.VersionNumber = dc.VersionNumber;
 			}
 			return ent;
@@ -270,7 +270,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				{
 					dc.Value = Transform(ent.Value);
 				}
-				dc.Id = (System.Int64)ent.Id;
+				dc.Id = ent.Id;
 			}
 			return dc;
 		}
@@ -298,7 +298,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
 				{
 					ent.Value = Transform(dc.Value);
 				}
-				ent.Id = (System.Int64)dc.Id;
+				ent.Id = dc.Id;
 				ent.VersionNumber = dc.VersionNumber;
 			}
 			return ent;

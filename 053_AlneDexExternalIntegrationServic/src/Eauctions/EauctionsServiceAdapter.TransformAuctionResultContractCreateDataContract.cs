@@ -26,21 +26,21 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
                 // An Id above zero marks the entity as already stored; zero or a negative Id
                 // leaves it in its new state, so the same create contract can carry either a new
                 // or an existing record.
-                if (((AuctionResultContractCreateDataContractGenerated)dc).Id>0)
+                if (dc.Id>0)
                 {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
 
-                ent.Code = ((AuctionResultContractCreateDataContractGenerated)dc).Code;
+                ent.Code = dc.Code;
                 
-                ent.Message = ((AuctionResultContractCreateDataContractGenerated)dc).Message;
+                ent.Message = dc.Message;
                 // The nested AuctionState goes through the matching Transform overload, so a null
                 // state becomes whatever that overload returns for null.
-                ent.AuctionState = Transform(((AuctionResultContractCreateDataContractGenerated)dc).AuctionState);
+                ent.AuctionState = Transform(dc.AuctionState);
 
         // Id is copied last, after the state flag, and nothing here tests that it is positive; a
         // negative Id passes through unchanged.
-        ent.Id = ((AuctionResultContractCreateDataContractGenerated)dc).Id;
+        ent.Id = dc.Id;
             }
             
             return ent;
@@ -71,9 +71,9 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
                 // fields below do not overwrite them.
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
-                dc.Code = ((ResultContractGenerated)ent).Code;
+                dc.Code = ent.Code;
                 
-                dc.Message = ((ResultContractGenerated)ent).Message;
+                dc.Message = ent.Message;
                 
                 dc.Id = ent.Id;
                 // VersionNumber travels with Id; sending one without the other would leave the
@@ -100,18 +100,18 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
             {
                 ent = new ResultContract();
                 ent.InternalUID = dc.InternalUID;
-                if (((ResultContractUpdateDataContractGenerated)dc).Id>0)
+                if (dc.Id>0)
                 {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
 
-                ent.Code = ((ResultContractUpdateDataContractGenerated)dc).Code;
+                ent.Code = dc.Code;
                 
                 ent.Message = ((ResultContractUpdateDataContractGenerated)dc).Message;
                 ent.Id = ((ResultContractUpdateDataContractGenerated)dc).Id;
                 // VersionNumber is copied even when Id is zero, so a new entity may still arrive
                 // carrying a version value.
-                ent.VersionNumber = ((ResultContractUpdateDataContractGenerated)dc).VersionNumber;
+                ent.VersionNumber = dc.VersionNumber;
             }
             
             return ent;
@@ -137,38 +137,38 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
                 dc.InternalUID = ent.InternalUID;
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
-                dc.AuctionRoundId = ((AuctionRoundContractGenerated)ent).AuctionRoundId;
+                dc.AuctionRoundId = ent.AuctionRoundId;
                 
-                dc.StartTime = ((AuctionRoundContractGenerated)ent).StartTime;
+                dc.StartTime = ent.StartTime;
                 
-                dc.EndTime = ((AuctionRoundContractGenerated)ent).EndTime;
+                dc.EndTime = ent.EndTime;
                 
-                dc.ExtensionLength = ((AuctionRoundContractGenerated)ent).ExtensionLength;
+                dc.ExtensionLength = ent.ExtensionLength;
                 // A null count is skipped rather than assigned, so the contract keeps the value it
                 // had after construction.
-                if (((AuctionRoundContractGenerated)ent).MaxExtensionsCount!=null)
+                if (ent.MaxExtensionsCount!=null)
                 {
-                dc.MaxExtensionsCount = ((AuctionRoundContractGenerated)ent).MaxExtensionsCount;
+                dc.MaxExtensionsCount = ent.MaxExtensionsCount;
                 }
 
-                dc.ExtensionTimeBeforeEnd = ((AuctionRoundContractGenerated)ent).ExtensionTimeBeforeEnd;
+                dc.ExtensionTimeBeforeEnd = ent.ExtensionTimeBeforeEnd;
                 // InterruptedFrom and InterruptedTo are checked separately, so a round can carry
                 // one end of an interruption without the other.
-                if (((AuctionRoundContractGenerated)ent).InterruptedFrom!=null)
+                if (ent.InterruptedFrom!=null)
                 {
-                dc.InterruptedFrom = ((AuctionRoundContractGenerated)ent).InterruptedFrom;
+                dc.InterruptedFrom = ent.InterruptedFrom;
                 }
-                if (((AuctionRoundContractGenerated)ent).InterruptedTo!=null)
+                if (ent.InterruptedTo!=null)
                 {
-                dc.InterruptedTo = ((AuctionRoundContractGenerated)ent).InterruptedTo;
+                dc.InterruptedTo = ent.InterruptedTo;
                 }
-                if (((AuctionRoundContractGenerated)ent).ChangeReason!=null)
+                if (ent.ChangeReason!=null)
                 {
-                dc.ChangeReason = ((AuctionRoundContractGenerated)ent).ChangeReason;
+                dc.ChangeReason = ent.ChangeReason;
                 }
                 // ChangeType is converted through its enum overload on every call, with no null
                 // check here, unlike ChangeReason above.
-                dc.ChangeType = Transform(((AuctionRoundContractGenerated)ent).ChangeType);
+                dc.ChangeType = Transform(ent.ChangeType);
 
                 dc.Id = ent.Id;
             }
@@ -192,37 +192,37 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
             {
                 ent = new AuctionRoundContract();
                 ent.InternalUID = dc.InternalUID;
-                if (((AuctionRoundContractCreateDataContractGenerated)dc).Id>0)
+                if (dc.Id>0)
                 {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
 
-                ent.AuctionRoundId = ((AuctionRoundContractCreateDataContractGenerated)dc).AuctionRoundId;
+                ent.AuctionRoundId = dc.AuctionRoundId;
                 
-                ent.StartTime = ((AuctionRoundContractCreateDataContractGenerated)dc).StartTime;
+                ent.StartTime = dc.StartTime;
                 
-                ent.EndTime = ((AuctionRoundContractCreateDataContractGenerated)dc).EndTime;
+                ent.EndTime = dc.EndTime;
                 
-                ent.ExtensionLength = ((AuctionRoundContractCreateDataContractGenerated)dc).ExtensionLength;
+                ent.ExtensionLength = dc.ExtensionLength;
                 // Skipping a null count leaves the entity's default in place instead of clearing
                 // it.
-                if (((AuctionRoundContractCreateDataContractGenerated)dc).MaxExtensionsCount!=null)
+                if (dc.MaxExtensionsCount!=null)
                 {
-                ent.MaxExtensionsCount = ((AuctionRoundContractCreateDataContractGenerated)dc).MaxExtensionsCount;
+                ent.MaxExtensionsCount = dc.MaxExtensionsCount;
                 }
 
                 ent.ExtensionTimeBeforeEnd = ((AuctionRoundContractCreateDataContractGenerated)dc).ExtensionTimeBeforeEnd;
                 if (((AuctionRoundContractCreateDataContractGenerated)dc).InterruptedFrom!=null)
                 {
-                ent.InterruptedFrom = ((AuctionRoundContractCreateDataContractGenerated)dc).InterruptedFrom;
+                ent.InterruptedFrom = dc.InterruptedFrom;
                 }
-                if (((AuctionRoundContractCreateDataContractGenerated)dc).InterruptedTo!=null)
+                if (dc.InterruptedTo!=null)
                 {
-                ent.InterruptedTo = ((AuctionRoundContractCreateDataContractGenerated)dc).InterruptedTo;
+                ent.InterruptedTo = dc.InterruptedTo;
                 }
-                if (((AuctionRoundContractCreateDataContractGenerated)dc).ChangeReason!=null)
+                if (dc.ChangeReason!=null)
                 {
-                ent.ChangeReason = ((AuctionRoundContractCreateDataContractGenerated)dc).ChangeReason;
+                ent.ChangeReason = dc.ChangeReason;
                 }
                 // The contract enum is mapped back to the entity enum by the matching overload;
                 // both enums must keep equivalent members for this round trip to hold.
@@ -253,16 +253,16 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
                 dc.InternalUID = ent.InternalUID;
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
-                dc.CompanyCode = ((SupplierValueContractGenerated)ent).CompanyCode;
+                dc.CompanyCode = ent.CompanyCode;
                 
-                dc.CriteriaId = ((SupplierValueContractGenerated)ent).CriteriaId;
+                dc.CriteriaId = ent.CriteriaId;
                 
-                dc.SectionId = ((SupplierValueContractGenerated)ent).SectionId;
+                dc.SectionId = ent.SectionId;
                 // The nested Value is converted only when set, so a supplier value without a value
                 // sends the contract default rather than a converted empty object.
-                if (((SupplierValueContractGenerated)ent).Value!=null)
+                if (ent.Value!=null)
                 {
-                dc.Value = Transform(((SupplierValueContractGenerated)ent).Value);
+                dc.Value = Transform(ent.Value);
                 }
 
                 dc.Id = ent.Id;
@@ -287,21 +287,21 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
             {
                 ent = new SupplierValueContract();
                 ent.InternalUID = dc.InternalUID;
-                if (((SupplierValueContractCreateDataContractGenerated)dc).Id>0)
+                if (dc.Id>0)
                 {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
 
-                ent.CompanyCode = ((SupplierValueContractCreateDataContractGenerated)dc).CompanyCode;
+                ent.CompanyCode = dc.CompanyCode;
                 
-                ent.CriteriaId = ((SupplierValueContractCreateDataContractGenerated)dc).CriteriaId;
+                ent.CriteriaId = dc.CriteriaId;
                 
                 ent.SectionId = ((SupplierValueContractCreateDataContractGenerated)dc).SectionId;
                 if (((SupplierValueContractCreateDataContractGenerated)dc).Value!=null)
                 {
-                ent.Value = Transform(((SupplierValueContractCreateDataContractGenerated)dc).Value);
+                ent.Value = Transform(dc.Value);
                 }
-                ent.Id = ((SupplierValueContractCreateDataContractGenerated)dc).Id;
+                ent.Id = dc.Id;
             }
             
             return ent;
@@ -327,13 +327,13 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
                 dc.InternalUID = ent.InternalUID;
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
 
-                dc.SectionId = ((SectionContractGenerated)ent).SectionId;
+                dc.SectionId = ent.SectionId;
                 
                 // SectionOrder is copied as given; no ordering or uniqueness across sections is
                 // enforced here.
-                dc.SectionOrder = ((SectionContractGenerated)ent).SectionOrder;
+                dc.SectionOrder = ent.SectionOrder;
                 
-                dc.Name = ((SectionContractGenerated)ent).Name;
+                dc.Name = ent.Name;
 
                 dc.Id = ent.Id;
             }
@@ -357,14 +357,14 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctions
             {
                 ent = new SectionContract();
                 ent.InternalUID = dc.InternalUID;
-                if (((SectionContractCreateDataContractGenerated)dc).Id>0)
+                if (dc.Id>0)
                 {
-                    ((BaseEntity)ent).MarkOld();
+                    ent.MarkOld();
                 }
 
-                ent.SectionId = ((SectionContractCreateDataContractGenerated)dc).SectionId;
+                ent.SectionId = dc.SectionId;
                 
-                ent.SectionOrder = ((SectionContractCreateDataContractGenerated)dc).SectionOrder;
+                ent.SectionOrder = dc.SectionOrder;
                 
                 ent.Name = ((SectionContractCreateDataContractGenerated)dc).Name;
                 ent.Id = ((SectionContractCreateDataContractGenerated)dc).Id;

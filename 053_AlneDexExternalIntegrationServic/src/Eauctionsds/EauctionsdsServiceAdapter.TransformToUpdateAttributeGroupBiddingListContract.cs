@@ -63,7 +63,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
         /// </summary>
         public static CustomListDataContract<BiddingListContractUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<BiddingListContract> ents)
         {
-            return (CustomListDataContract<BiddingListContractUpdateDataContract>)TransformEntityListToDataContractList<BiddingListContractUpdateDataContract, BiddingListContract>(ents, TransformToUpdateAttributeGroup);
+            return TransformEntityListToDataContractList<BiddingListContractUpdateDataContract, BiddingListContract>(ents, TransformToUpdateAttributeGroup);
         }
         /// <summary>
         /// Rebuilds a bidding list entity from its update contract. A null contract gives a null
@@ -115,7 +115,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
         /// </summary>
         public static EntityList<BiddingListContract> Transform(CustomListDataContract<BiddingListContractUpdateDataContract> dcs)
         {
-            return (EntityList<BiddingListContract>)TransformDataContractListToEntityList<BiddingListContract, BiddingListContractUpdateDataContract>(dcs, Transform);
+            return TransformDataContractListToEntityList<BiddingListContract, BiddingListContractUpdateDataContract>(dcs, Transform);
         }
         #endregion
         #region AuctionContract
@@ -248,7 +248,7 @@ namespace AlneDex.ExternalIntegration.Services.Implementation.Eauctionsds
 
         public static CustomListDataContract<AuctionContractUpdateDataContract> TransformToUpdateAttributeGroup(CustomList<AuctionContract> ents)
         {
-            return (CustomListDataContract<AuctionContractUpdateDataContract>)TransformEntityListToDataContractList<AuctionContractUpdateDataContract, AuctionContract>(ents, TransformToUpdateAttributeGroup);
+            return TransformEntityListToDataContractList<AuctionContractUpdateDataContract, AuctionContract>(ents, TransformToUpdateAttributeGroup);
         }
         #endregion
     }
