@@ -76,7 +76,7 @@ namespace AlneDex.Services.Community.Contracts.BiSupport
 				Channel.BeforeRequest("Community.BiSupport.GetUsualSupplierListByBuyerCompanyCode", request);
 				// The cast assumes the service returns this exact response type; any other type
 				// throws InvalidCastException, which OnError then sees.
-				return (GetUsualSupplierListByBuyerCompanyCodeResponseMessage)Channel.Service.GetUsualSupplierListByBuyerCompanyCode(request);
+				return Channel.Service.GetUsualSupplierListByBuyerCompanyCode(request);
 			}
 			catch (Exception x)
 			{
@@ -99,7 +99,7 @@ namespace AlneDex.Services.Community.Contracts.BiSupport
 				// The operation name passed to the hooks must match in all three calls so the
 				// channel can pair them.
 				Channel.BeforeRequest("Community.BiSupport.CUDResourceDefinition", request);
-				return (CUDResourceDefinitionResponseMessage)Channel.Service.CUDResourceDefinition(request);
+				return Channel.Service.CUDResourceDefinition(request);
 			}
 			catch (Exception x)
 			{
@@ -116,7 +116,7 @@ namespace AlneDex.Services.Community.Contracts.BiSupport
 			try
 			{
 				Channel.BeforeRequest("Community.BiSupport.CompanyUsualSuppliersListByBuyerCompanyCode", request);
-				return (CompanyUsualSuppliersListByBuyerCompanyCodeResponseMessage)Channel.Service.CompanyUsualSuppliersListByBuyerCompanyCode(request);
+				return Channel.Service.CompanyUsualSuppliersListByBuyerCompanyCode(request);
 			}
 			catch (Exception x)
 			{

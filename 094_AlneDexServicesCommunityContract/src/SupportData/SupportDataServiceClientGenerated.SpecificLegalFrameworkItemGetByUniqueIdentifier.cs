@@ -26,7 +26,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 // The operation name is the service prefix plus the method name. Hooks get only
                 // this string to tell calls apart, so it must stay unique and match the method
                 // when it is renamed.
-                Channel.BeforeRequest("Community.SupportData.SpecificLegalFrameworkItemGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.SpecificLegalFrameworkItemGetByUniqueIdentifier", request);
                 // The response is passed back as is, with no check for null. Callers handle
                 // whatever the remote service returns.
                 return Channel.Service.SpecificLegalFrameworkItemGetByUniqueIdentifier(request);
@@ -35,7 +35,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             {
                 // OnError runs before the finally block, so error reporting always comes before
                 // AfterRequest for the same call.
-                Channel.OnError("Community.SupportData.SpecificLegalFrameworkItemGetByUniqueIdentifier", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.SpecificLegalFrameworkItemGetByUniqueIdentifier", request, e);
                 // A bare throw rethrows the same exception with its stack trace intact. Callers
                 // see the original failure rather than one raised here.
                 throw;
@@ -44,7 +44,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             {
                 // This runs on success, on a remote failure and on a failure in BeforeRequest, so
                 // AfterRequest is called exactly once per call of this method.
-                Channel.AfterRequest("Community.SupportData.SpecificLegalFrameworkItemGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.SpecificLegalFrameworkItemGetByUniqueIdentifier", request);
             }
         }
         #endregion
@@ -62,12 +62,12 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             {
                 // The explicit cast to RequestMessageDataContract gives the hooks the common
                 // request type. The typed message goes to the service unchanged on the next line.
-                Channel.BeforeRequest("Community.SupportData.JustificationTypeOfContractItemGetById", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.JustificationTypeOfContractItemGetById", request);
                 return Channel.Service.JustificationTypeOfContractItemGetById(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.JustificationTypeOfContractItemGetById", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.JustificationTypeOfContractItemGetById", request, e);
                 // The rethrow keeps the exception type, so fault handling in callers works as if
                 // the hooks were absent.
                 throw;
@@ -76,7 +76,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             {
                 // AfterRequest gets the same name and request as BeforeRequest, so the two calls
                 // can be paired.
-                Channel.AfterRequest("Community.SupportData.JustificationTypeOfContractItemGetById", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.JustificationTypeOfContractItemGetById", request);
             }
         }
         #endregion
@@ -94,17 +94,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             {
                 // The name string has to be edited by hand together with the method name. A
                 // mismatch only shows up in what the hooks record.
-                Channel.BeforeRequest("Community.SupportData.FrameworkAgreementPointItemGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.FrameworkAgreementPointItemGetAll", request);
                 return Channel.Service.FrameworkAgreementPointItemGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.FrameworkAgreementPointItemGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.FrameworkAgreementPointItemGetAll", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.FrameworkAgreementPointItemGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.FrameworkAgreementPointItemGetAll", request);
             }
         }
         #endregion
@@ -119,18 +119,18 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.FrameworkAgreementPointListGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.FrameworkAgreementPointListGetAll", request);
                 return Channel.Service.FrameworkAgreementPointListGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.FrameworkAgreementPointListGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.FrameworkAgreementPointListGetAll", request, e);
                 throw;
             }
             finally
             {
                 // Runs even when the call fails, so AfterRequest cannot assume a response exists.
-                Channel.AfterRequest("Community.SupportData.FrameworkAgreementPointListGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.FrameworkAgreementPointListGetAll", request);
             }
         }
         #endregion
@@ -146,21 +146,21 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDCommercialAgreementList", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDCommercialAgreementList", request);
                 // Nothing here retries the call, so a failed change reaches the caller once as an
                 // exception.
                 return Channel.Service.CUDCommercialAgreementList(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDCommercialAgreementList", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDCommercialAgreementList", request, e);
                 // After an error, the caller cannot tell from here whether the remote change took
                 // effect. The exception is passed on as is.
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDCommercialAgreementList", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDCommercialAgreementList", request);
             }
         }
         #endregion
@@ -175,17 +175,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.GetAllCompanyTaxSystemItemsByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.GetAllCompanyTaxSystemItemsByUniqueIdentifier", request);
                 return Channel.Service.GetAllCompanyTaxSystemItemsByUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.GetAllCompanyTaxSystemItemsByUniqueIdentifier", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.GetAllCompanyTaxSystemItemsByUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.GetAllCompanyTaxSystemItemsByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.GetAllCompanyTaxSystemItemsByUniqueIdentifier", request);
             }
         }
         #endregion
@@ -200,17 +200,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDTypeOfDocumentsList", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDTypeOfDocumentsList", request);
                 return Channel.Service.CUDTypeOfDocumentsList(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDTypeOfDocumentsList", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDTypeOfDocumentsList", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDTypeOfDocumentsList", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDTypeOfDocumentsList", request);
             }
         }
         #endregion
@@ -225,17 +225,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.InitDocumentsTypeClassEditModel", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.InitDocumentsTypeClassEditModel", request);
                 return Channel.Service.InitDocumentsTypeClassEditModel(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.InitDocumentsTypeClassEditModel", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.InitDocumentsTypeClassEditModel", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.InitDocumentsTypeClassEditModel", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.InitDocumentsTypeClassEditModel", request);
             }
         }
         #endregion
@@ -250,17 +250,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDTypeOfContractList", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDTypeOfContractList", request);
                 return Channel.Service.CUDTypeOfContractList(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDTypeOfContractList", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDTypeOfContractList", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDTypeOfContractList", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDTypeOfContractList", request);
             }
         }
         #endregion
@@ -274,17 +274,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDBaseLegalFrameworkList", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDBaseLegalFrameworkList", request);
                 return Channel.Service.CUDBaseLegalFrameworkList(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDBaseLegalFrameworkList", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDBaseLegalFrameworkList", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDBaseLegalFrameworkList", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDBaseLegalFrameworkList", request);
             }
         }
         #endregion
@@ -300,17 +300,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.GetFrameworkAgreementPointItemByExternalID", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.GetFrameworkAgreementPointItemByExternalID", request);
                 return Channel.Service.GetFrameworkAgreementPointItemByExternalID(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.GetFrameworkAgreementPointItemByExternalID", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.GetFrameworkAgreementPointItemByExternalID", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.GetFrameworkAgreementPointItemByExternalID", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.GetFrameworkAgreementPointItemByExternalID", request);
             }
         }
         #endregion
@@ -326,17 +326,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.ClarificationQuestionTypeGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.ClarificationQuestionTypeGetAll", request);
                 return Channel.Service.ClarificationQuestionTypeGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.ClarificationQuestionTypeGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.ClarificationQuestionTypeGetAll", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.ClarificationQuestionTypeGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.ClarificationQuestionTypeGetAll", request);
             }
         }
         #endregion
@@ -350,17 +350,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.PaymentModeOptionGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.PaymentModeOptionGetAll", request);
                 return Channel.Service.PaymentModeOptionGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.PaymentModeOptionGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.PaymentModeOptionGetAll", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.PaymentModeOptionGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.PaymentModeOptionGetAll", request);
             }
         }
         #endregion
@@ -374,17 +374,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDCompanySectorItem", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDCompanySectorItem", request);
                 return Channel.Service.CUDCompanySectorItem(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDCompanySectorItem", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDCompanySectorItem", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDCompanySectorItem", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDCompanySectorItem", request);
             }
         }
         #endregion
@@ -398,17 +398,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.BaseCompanyTypeItemGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.BaseCompanyTypeItemGetAll", request);
                 return Channel.Service.BaseCompanyTypeItemGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.BaseCompanyTypeItemGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.BaseCompanyTypeItemGetAll", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.BaseCompanyTypeItemGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.BaseCompanyTypeItemGetAll", request);
             }
         }
         #endregion
@@ -423,17 +423,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.JustificationTypeOfContractListGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.JustificationTypeOfContractListGetAll", request);
                 return Channel.Service.JustificationTypeOfContractListGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.JustificationTypeOfContractListGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.JustificationTypeOfContractListGetAll", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.JustificationTypeOfContractListGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.JustificationTypeOfContractListGetAll", request);
             }
         }
         #endregion
@@ -447,17 +447,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.PaymentTermsGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.PaymentTermsGetAll", request);
                 return Channel.Service.PaymentTermsGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.PaymentTermsGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.PaymentTermsGetAll", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.PaymentTermsGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.PaymentTermsGetAll", request);
             }
         }
         #endregion
@@ -471,17 +471,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.GetAllTypeOfContract", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.GetAllTypeOfContract", request);
                 return Channel.Service.GetAllTypeOfContract(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.GetAllTypeOfContract", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.GetAllTypeOfContract", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.GetAllTypeOfContract", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.GetAllTypeOfContract", request);
             }
         }
         #endregion
@@ -496,17 +496,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.FiduciaryEntityDeactivate", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.FiduciaryEntityDeactivate", request);
                 return Channel.Service.FiduciaryEntityDeactivate(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.FiduciaryEntityDeactivate", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.FiduciaryEntityDeactivate", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.FiduciaryEntityDeactivate", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.FiduciaryEntityDeactivate", request);
             }
         }
         #endregion
@@ -520,17 +520,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.SubProcedureTypeListGetAll", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.SubProcedureTypeListGetAll", request);
                 return Channel.Service.SubProcedureTypeListGetAll(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.SubProcedureTypeListGetAll", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.SubProcedureTypeListGetAll", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.SubProcedureTypeListGetAll", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.SubProcedureTypeListGetAll", request);
             }
         }
         #endregion
@@ -544,17 +544,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.PaymentTermOptionGetById", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.PaymentTermOptionGetById", request);
                 return Channel.Service.PaymentTermOptionGetById(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.PaymentTermOptionGetById", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.PaymentTermOptionGetById", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.PaymentTermOptionGetById", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.PaymentTermOptionGetById", request);
             }
         }
         #endregion
@@ -570,17 +570,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.DocClassificationsIndexedSearch", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.DocClassificationsIndexedSearch", request);
                 return Channel.Service.DocClassificationsIndexedSearch(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.DocClassificationsIndexedSearch", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.DocClassificationsIndexedSearch", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.DocClassificationsIndexedSearch", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.DocClassificationsIndexedSearch", request);
             }
         }
         #endregion
@@ -595,17 +595,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.SetUnitOfMeasurementVC", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.SetUnitOfMeasurementVC", request);
                 return Channel.Service.SetUnitOfMeasurementVC(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.SetUnitOfMeasurementVC", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.SetUnitOfMeasurementVC", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.SetUnitOfMeasurementVC", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.SetUnitOfMeasurementVC", request);
             }
         }
         #endregion
@@ -619,17 +619,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.LegalFrameworkListGetById", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.LegalFrameworkListGetById", request);
                 return Channel.Service.LegalFrameworkListGetById(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.LegalFrameworkListGetById", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.LegalFrameworkListGetById", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.LegalFrameworkListGetById", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.LegalFrameworkListGetById", request);
             }
         }
         #endregion
@@ -643,17 +643,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDClarificationQuestionType", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDClarificationQuestionType", request);
                 return Channel.Service.CUDClarificationQuestionType(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDClarificationQuestionType", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDClarificationQuestionType", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDClarificationQuestionType", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDClarificationQuestionType", request);
             }
         }
         #endregion
@@ -668,17 +668,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.DocClassificationListGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.DocClassificationListGetByUniqueIdentifier", request);
                 return Channel.Service.DocClassificationListGetByUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.DocClassificationListGetByUniqueIdentifier", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.DocClassificationListGetByUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.DocClassificationListGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.DocClassificationListGetByUniqueIdentifier", request);
             }
         }
         #endregion
@@ -692,17 +692,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDDocumentsTypeClass", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDDocumentsTypeClass", request);
                 return Channel.Service.CUDDocumentsTypeClass(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDDocumentsTypeClass", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDDocumentsTypeClass", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDDocumentsTypeClass", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDDocumentsTypeClass", request);
             }
         }
         #endregion
@@ -718,17 +718,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.GetActiveBaseAnnouncementTypeList", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.GetActiveBaseAnnouncementTypeList", request);
                 return Channel.Service.GetActiveBaseAnnouncementTypeList(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.GetActiveBaseAnnouncementTypeList", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.GetActiveBaseAnnouncementTypeList", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.GetActiveBaseAnnouncementTypeList", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.GetActiveBaseAnnouncementTypeList", request);
             }
         }
         #endregion
@@ -743,17 +743,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.ClarificationQuestionTypeGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.ClarificationQuestionTypeGetByUniqueIdentifier", request);
                 return Channel.Service.ClarificationQuestionTypeGetByUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.ClarificationQuestionTypeGetByUniqueIdentifier", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.ClarificationQuestionTypeGetByUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.ClarificationQuestionTypeGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.ClarificationQuestionTypeGetByUniqueIdentifier", request);
             }
         }
         #endregion
@@ -769,17 +769,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.SpecificLegalFrameworkItemGetById", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.SpecificLegalFrameworkItemGetById", request);
                 return Channel.Service.SpecificLegalFrameworkItemGetById(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.SpecificLegalFrameworkItemGetById", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.SpecificLegalFrameworkItemGetById", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.SpecificLegalFrameworkItemGetById", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.SpecificLegalFrameworkItemGetById", request);
             }
         }
         #endregion
@@ -794,17 +794,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.LegalFrameworkListGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.LegalFrameworkListGetByUniqueIdentifier", request);
                 return Channel.Service.LegalFrameworkListGetByUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.LegalFrameworkListGetByUniqueIdentifier", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.LegalFrameworkListGetByUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.LegalFrameworkListGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.LegalFrameworkListGetByUniqueIdentifier", request);
             }
         }
         #endregion
@@ -819,17 +819,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.PaymentTermOptionGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.PaymentTermOptionGetByUniqueIdentifier", request);
                 return Channel.Service.PaymentTermOptionGetByUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.PaymentTermOptionGetByUniqueIdentifier", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.PaymentTermOptionGetByUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.PaymentTermOptionGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.PaymentTermOptionGetByUniqueIdentifier", request);
             }
         }
         #endregion
@@ -843,17 +843,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.DocumentsTypeClassGetById", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.DocumentsTypeClassGetById", request);
                 return Channel.Service.DocumentsTypeClassGetById(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.DocumentsTypeClassGetById", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.DocumentsTypeClassGetById", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.DocumentsTypeClassGetById", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.DocumentsTypeClassGetById", request);
             }
         }
         #endregion
@@ -869,17 +869,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.GetActiveBaseLegalFrameworkList", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.GetActiveBaseLegalFrameworkList", request);
                 return Channel.Service.GetActiveBaseLegalFrameworkList(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.GetActiveBaseLegalFrameworkList", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.GetActiveBaseLegalFrameworkList", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.GetActiveBaseLegalFrameworkList", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.GetActiveBaseLegalFrameworkList", request);
             }
         }
         #endregion
@@ -894,17 +894,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.DocClassificationActivate", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.DocClassificationActivate", request);
                 return Channel.Service.DocClassificationActivate(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.DocClassificationActivate", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.DocClassificationActivate", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.DocClassificationActivate", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.DocClassificationActivate", request);
             }
         }
         #endregion
@@ -918,17 +918,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.CUDFiduciaryEntity", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.CUDFiduciaryEntity", request);
                 return Channel.Service.CUDFiduciaryEntity(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.CUDFiduciaryEntity", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.CUDFiduciaryEntity", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.CUDFiduciaryEntity", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.CUDFiduciaryEntity", request);
             }
         }
         #endregion
@@ -944,17 +944,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         {
             try
             {
-                Channel.BeforeRequest("Community.SupportData.FrameworkAgreementPointListGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.BeforeRequest("Community.SupportData.FrameworkAgreementPointListGetByUniqueIdentifier", request);
                 return Channel.Service.FrameworkAgreementPointListGetByUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                Channel.OnError("Community.SupportData.FrameworkAgreementPointListGetByUniqueIdentifier", (RequestMessageDataContract) request, e);
+                Channel.OnError("Community.SupportData.FrameworkAgreementPointListGetByUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                Channel.AfterRequest("Community.SupportData.FrameworkAgreementPointListGetByUniqueIdentifier", (RequestMessageDataContract) request);
+                Channel.AfterRequest("Community.SupportData.FrameworkAgreementPointListGetByUniqueIdentifier", request);
             }
         }
         #endregion

@@ -56,7 +56,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 // The operation name is the literal "Community.Tendering." plus the method name.
                 // Hooks receive only this string to tell calls apart, so renaming a method without
                 // updating the string would make hooks misattribute the call.
-                base.Channel.BeforeRequest("Community.Tendering.GetAllContractsForCompany", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetAllContractsForCompany", request);
                 // The return value is computed before the finally block runs, so AfterRequest
                 // fires after the remote call has finished but before the caller receives the
                 // response.
@@ -67,7 +67,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 // OnError runs before AfterRequest, because the catch block completes before
                 // finally. Hooks can therefore rely on error reporting preceding the completion
                 // signal.
-                base.Channel.OnError("Community.Tendering.GetAllContractsForCompany", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetAllContractsForCompany", request, e);
                 // A bare throw rethrows the same exception object with its original stack trace;
                 // changing this to "throw e" would reset the trace to this line.
                 throw;
@@ -77,7 +77,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 // If AfterRequest throws, that exception replaces either the successful result or
                 // the exception already rethrown, so a faulty completion hook can hide the real
                 // outcome of the call.
-                base.Channel.AfterRequest("Community.Tendering.GetAllContractsForCompany", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetAllContractsForCompany", request);
             }
         }
         
@@ -90,7 +90,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 // The explicit cast of a null request yields null without throwing, so a null
                 // request reaches all three hooks and the service call unchanged; nothing here
                 // rejects it.
-                base.Channel.BeforeRequest("Community.Tendering.PublishContract", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.PublishContract", request);
                 // The request object is passed to the service as received; this wrapper neither
                 // copies nor alters it.
                 return base.Channel.Service.PublishContract(request);
@@ -99,7 +99,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             {
                 // If OnError itself throws, its exception replaces the original one, and
                 // AfterRequest still runs afterwards.
-                base.Channel.OnError("Community.Tendering.PublishContract", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.PublishContract", request, e);
                 throw;
             }
             finally
@@ -107,7 +107,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 // The same request reference is handed to all three hooks, so any change a hook
                 // makes to it is visible to the later hooks and, for BeforeRequest, to the service
                 // call.
-                base.Channel.AfterRequest("Community.Tendering.PublishContract", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.PublishContract", request);
             }
         }
 
@@ -120,19 +120,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             {
                 // The name passed to the hooks must stay identical in all three hook calls of this
                 // method, otherwise paired before and after events no longer line up.
-                base.Channel.BeforeRequest("Community.Tendering.CUDContractExecutionPlan", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.CUDContractExecutionPlan", request);
                 return base.Channel.Service.CUDContractExecutionPlan(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.CUDContractExecutionPlan", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.CUDContractExecutionPlan", request, e);
                 // The exception always propagates to the caller; this wrapper never swallows a
                 // failure or substitutes a default response.
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.CUDContractExecutionPlan", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.CUDContractExecutionPlan", request);
             }
         }
 
@@ -142,19 +142,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             // so an override must repeat the before, error and after calls to keep hooks informed.
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetAwardContractDetailContractUIWhereLotNameNotDefined", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetAwardContractDetailContractUIWhereLotNameNotDefined", request);
                 // The response is returned as received from the service, including a null
                 // response, with no checks applied here.
                 return base.Channel.Service.GetAwardContractDetailContractUIWhereLotNameNotDefined(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetAwardContractDetailContractUIWhereLotNameNotDefined", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetAwardContractDetailContractUIWhereLotNameNotDefined", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetAwardContractDetailContractUIWhereLotNameNotDefined", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetAwardContractDetailContractUIWhereLotNameNotDefined", request);
             }
         }
 
@@ -163,17 +163,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             // No retry is attempted on failure; one call produces at most one service invocation.
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.PlanedAcquisitionsSupplier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.PlanedAcquisitionsSupplier", request);
                 return base.Channel.Service.PlanedAcquisitionsSupplier(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.PlanedAcquisitionsSupplier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.PlanedAcquisitionsSupplier", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.PlanedAcquisitionsSupplier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.PlanedAcquisitionsSupplier", request);
             }
         }
 
@@ -183,17 +183,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             // channel raised.
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.UpdateContractNoticeSearchParameters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.UpdateContractNoticeSearchParameters", request);
                 return base.Channel.Service.UpdateContractNoticeSearchParameters(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.UpdateContractNoticeSearchParameters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.UpdateContractNoticeSearchParameters", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.UpdateContractNoticeSearchParameters", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.UpdateContractNoticeSearchParameters", request);
             }
         }
 
@@ -203,17 +203,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             {
                 // Search parameters travel inside the request object only; the hook name carries
                 // no query details.
-                base.Channel.BeforeRequest("Community.Tendering.ContractIndexedSearchQuery", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.ContractIndexedSearchQuery", request);
                 return base.Channel.Service.ContractIndexedSearchQuery(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.ContractIndexedSearchQuery", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.ContractIndexedSearchQuery", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.ContractIndexedSearchQuery", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.ContractIndexedSearchQuery", request);
             }
         }
 
@@ -224,17 +224,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 // As in every operation here, BeforeRequest is the first step, so a hook that
                 // throws there prevents the remote call while still triggering OnError and
                 // AfterRequest.
-                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeMessages", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeMessages", request);
                 return base.Channel.Service.GetContractNoticeMessages(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetContractNoticeMessages", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetContractNoticeMessages", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeMessages", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeMessages", request);
             }
         }
 
@@ -242,19 +242,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.InitOpportunitiesWidgetModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.InitOpportunitiesWidgetModel", request);
                 // The try covers only the hook and the call; nothing else in the method can throw
                 // before it.
                 return base.Channel.Service.InitOpportunitiesWidgetModel(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.InitOpportunitiesWidgetModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.InitOpportunitiesWidgetModel", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.InitOpportunitiesWidgetModel", request);
             }
         }
 
@@ -265,17 +265,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 // The cast to RequestMessageDataContract is checked at run time for a reference
                 // conversion; a request type that does not derive from it would throw
                 // InvalidCastException inside the try and be reported through OnError.
-                base.Channel.BeforeRequest("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", request);
                 return base.Channel.Service.GetNonCompliancesByProcedureBiddersRepliesListItemId(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", request);
             }
         }
 
@@ -283,19 +283,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeReceiptsQuery", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeReceiptsQuery", request);
                 // The operation name string here is the only link between this call and the hook's
                 // records; it is not derived from the method at run time.
                 return base.Channel.Service.GetContractNoticeReceiptsQuery(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetContractNoticeReceiptsQuery", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetContractNoticeReceiptsQuery", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeReceiptsQuery", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeReceiptsQuery", request);
             }
         }
 
@@ -303,19 +303,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", request);
                 // Long operation names are passed in full; hooks that truncate or index by name
                 // must cope with names of this length.
                 return base.Channel.Service.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", request);
             }
         }
 
@@ -323,19 +323,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
                 // Completion is signalled even when the remote call fails, so callers counting
                 // AfterRequest events count attempts, not successes.
                 return base.Channel.Service.InitPageRedirectionDetailModel(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.InitPageRedirectionDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.InitPageRedirectionDetailModel", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.InitPageRedirectionDetailModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.InitPageRedirectionDetailModel", request);
             }
         }
 
@@ -343,18 +343,18 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide", request);
                 // The request is forwarded exactly once, after BeforeRequest returns normally.
                 return base.Channel.Service.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetWarrantyByUniqueIdentifierAndContractUniqueIdentifierAndSide", request);
             }
         }
 
@@ -362,18 +362,18 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.CountProcedureBiddersRepliesListItemByListId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.CountProcedureBiddersRepliesListItemByListId", request);
                 // A count result is returned inside its response message, not unwrapped here.
                 return base.Channel.Service.CountProcedureBiddersRepliesListItemByListId(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.CountProcedureBiddersRepliesListItemByListId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.CountProcedureBiddersRepliesListItemByListId", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.CountProcedureBiddersRepliesListItemByListId", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.CountProcedureBiddersRepliesListItemByListId", request);
             }
         }
 
@@ -381,19 +381,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.AttestationDocumentHistoryItemGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.AttestationDocumentHistoryItemGetById", request);
                 // Lookup by id relies entirely on fields inside the request; no id value is read
                 // by this wrapper.
                 return base.Channel.Service.AttestationDocumentHistoryItemGetById(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.AttestationDocumentHistoryItemGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.AttestationDocumentHistoryItemGetById", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.AttestationDocumentHistoryItemGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.AttestationDocumentHistoryItemGetById", request);
             }
         }
 
@@ -401,17 +401,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.CountProcedureBiddersRepliesListItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.CountProcedureBiddersRepliesListItem", request);
                 return base.Channel.Service.CountProcedureBiddersRepliesListItem(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.CountProcedureBiddersRepliesListItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.CountProcedureBiddersRepliesListItem", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.CountProcedureBiddersRepliesListItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.CountProcedureBiddersRepliesListItem", request);
             }
         }
 
@@ -419,19 +419,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.InitHolidayManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.InitHolidayManagementModel", request);
                 // Initialisation requests are treated the same as reads and writes: same hooks,
                 // same ordering, same rethrow.
                 return base.Channel.Service.InitHolidayManagementModel(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.InitHolidayManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.InitHolidayManagementModel", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.InitHolidayManagementModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.InitHolidayManagementModel", request);
             }
         }
 
@@ -439,17 +439,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetPartyByUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetPartyByUniqueIdentifier", request);
                 return base.Channel.Service.GetPartyByUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetPartyByUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetPartyByUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetPartyByUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetPartyByUniqueIdentifier", request);
             }
         }
 
@@ -457,19 +457,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.AssignationHistoryItemGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.AssignationHistoryItemGetById", request);
                 // The service reference is read from base.Channel on every call rather than
                 // cached, so each call uses whatever channel the base currently exposes.
                 return base.Channel.Service.AssignationHistoryItemGetById(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.AssignationHistoryItemGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.AssignationHistoryItemGetById", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.AssignationHistoryItemGetById", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.AssignationHistoryItemGetById", request);
             }
         }
 
@@ -477,19 +477,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.SaveAwardContentDetailDocuments", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.SaveAwardContentDetailDocuments", request);
                 // A failed save is reported through OnError and rethrown; this method does not
                 // know whether the remote side applied any part of the change.
                 return base.Channel.Service.SaveAwardContentDetailDocuments(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.SaveAwardContentDetailDocuments", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.SaveAwardContentDetailDocuments", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.SaveAwardContentDetailDocuments", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.SaveAwardContentDetailDocuments", request);
             }
         }
 
@@ -497,17 +497,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier", request);
                 return base.Channel.Service.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetInterestInReplyingNoticeByProcedureRequestUniqueIdentifier", request);
             }
         }
 
@@ -515,19 +515,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.CUDAssignationHistoryItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.CUDAssignationHistoryItem", request);
                 // Create, update and delete requests share one operation name, so hooks cannot
                 // tell the three apart from the name alone.
                 return base.Channel.Service.CUDAssignationHistoryItem(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.CUDAssignationHistoryItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.CUDAssignationHistoryItem", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.CUDAssignationHistoryItem", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.CUDAssignationHistoryItem", request);
             }
         }
 
@@ -535,19 +535,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.CUDAuctionDescription", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.CUDAuctionDescription", request);
                 // As with the other combined create, update and delete operations, the distinction
                 // lives in the request contents, not in the hook name.
                 return base.Channel.Service.CUDAuctionDescription(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.CUDAuctionDescription", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.CUDAuctionDescription", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.CUDAuctionDescription", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.CUDAuctionDescription", request);
             }
         }
 
@@ -555,19 +555,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request);
                 // A bulk action is still a single call and a single hook sequence; hooks see one
                 // BeforeRequest and one AfterRequest for the whole batch.
                 return base.Channel.Service.InitPageRedirectionManagementBulkActionModel(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.InitPageRedirectionManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.InitPageRedirectionManagementBulkActionModel", request);
             }
         }
 
@@ -575,19 +575,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.ContractNoticePublicSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.ContractNoticePublicSearch", request);
                 // Public searches pass through the same hook chain as every other operation;
                 // nothing here distinguishes them.
                 return base.Channel.Service.ContractNoticePublicSearch(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.ContractNoticePublicSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.ContractNoticePublicSearch", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.ContractNoticePublicSearch", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.ContractNoticePublicSearch", request);
             }
         }
 
@@ -595,17 +595,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounter", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounter", request);
                 return base.Channel.Service.GetContractNoticeOpportunitiesByCompanyCodeCounter(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounter", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounter", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounter", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeOpportunitiesByCompanyCodeCounter", request);
             }
         }
 
@@ -613,17 +613,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeRequiredEnvelopes", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetContractNoticeRequiredEnvelopes", request);
                 return base.Channel.Service.GetContractNoticeRequiredEnvelopes(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetContractNoticeRequiredEnvelopes", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetContractNoticeRequiredEnvelopes", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeRequiredEnvelopes", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetContractNoticeRequiredEnvelopes", request);
             }
         }
 
@@ -631,17 +631,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetBiddersRepliesListByContractNotice", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetBiddersRepliesListByContractNotice", request);
                 return base.Channel.Service.GetBiddersRepliesListByContractNotice(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetBiddersRepliesListByContractNotice", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetBiddersRepliesListByContractNotice", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetBiddersRepliesListByContractNotice", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetBiddersRepliesListByContractNotice", request);
             }
         }
 
@@ -649,17 +649,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.GetContractByRequestUniqueIdentifierForEventNotification", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.GetContractByRequestUniqueIdentifierForEventNotification", request);
                 return base.Channel.Service.GetContractByRequestUniqueIdentifierForEventNotification(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.GetContractByRequestUniqueIdentifierForEventNotification", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.GetContractByRequestUniqueIdentifierForEventNotification", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.GetContractByRequestUniqueIdentifierForEventNotification", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.GetContractByRequestUniqueIdentifierForEventNotification", request);
             }
         }
 
@@ -667,19 +667,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.ContractNoticeAccessListByCompanyCodeAndContractNotice", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.ContractNoticeAccessListByCompanyCodeAndContractNotice", request);
                 // The exception from the service, if any, reaches OnError with the same request
                 // reference that BeforeRequest received.
                 return base.Channel.Service.ContractNoticeAccessListByCompanyCodeAndContractNotice(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.ContractNoticeAccessListByCompanyCodeAndContractNotice", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.ContractNoticeAccessListByCompanyCodeAndContractNotice", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.ContractNoticeAccessListByCompanyCodeAndContractNotice", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.ContractNoticeAccessListByCompanyCodeAndContractNotice", request);
             }
         }
 
@@ -687,17 +687,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.CUDAuctionDescriptionUserAttribute", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.CUDAuctionDescriptionUserAttribute", request);
                 return base.Channel.Service.CUDAuctionDescriptionUserAttribute(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.CUDAuctionDescriptionUserAttribute", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.CUDAuctionDescriptionUserAttribute", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.CUDAuctionDescriptionUserAttribute", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.CUDAuctionDescriptionUserAttribute", request);
             }
         }
 
@@ -705,17 +705,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.InitHolidayQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.InitHolidayQuickPreviewModel", request);
                 return base.Channel.Service.InitHolidayQuickPreviewModel(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.InitHolidayQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.InitHolidayQuickPreviewModel", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.InitHolidayQuickPreviewModel", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.InitHolidayQuickPreviewModel", request);
             }
         }
 
@@ -723,19 +723,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.CUDModificationRejectionLog", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.CUDModificationRejectionLog", request);
                 // Because AfterRequest runs in finally, it fires even when OnError throws; its own
                 // failure would then replace that exception as well.
                 return base.Channel.Service.CUDModificationRejectionLog(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.CUDModificationRejectionLog", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.CUDModificationRejectionLog", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.CUDModificationRejectionLog", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.CUDModificationRejectionLog", request);
             }
         }
 
@@ -743,19 +743,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.ContractNoticesTotalCount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.ContractNoticesTotalCount", request);
                 // A total count is returned unchanged inside the response message; zero is
                 // returned like any other value.
                 return base.Channel.Service.ContractNoticesTotalCount(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.ContractNoticesTotalCount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.ContractNoticesTotalCount", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.ContractNoticesTotalCount", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.ContractNoticesTotalCount", request);
             }
         }
 
@@ -763,19 +763,19 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             try
             {
-                base.Channel.BeforeRequest("Community.Tendering.RepliesDetailByRepliesUniqueIDs", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.BeforeRequest("Community.Tendering.RepliesDetailByRepliesUniqueIDs", request);
                 // Multiple reply ids travel in one request, so an empty list is forwarded to the
                 // service as is; this wrapper does not short-circuit it.
                 return base.Channel.Service.RepliesDetailByRepliesUniqueIDs(request);
             }
             catch (System.Exception e)
             {
-                base.Channel.OnError("Community.Tendering.RepliesDetailByRepliesUniqueIDs", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)), e);
+                base.Channel.OnError("Community.Tendering.RepliesDetailByRepliesUniqueIDs", request, e);
                 throw;
             }
             finally
             {
-                base.Channel.AfterRequest("Community.Tendering.RepliesDetailByRepliesUniqueIDs", ((Fenlalio.CommonLibrary.SOA.RequestMessageDataContract)(request)));
+                base.Channel.AfterRequest("Community.Tendering.RepliesDetailByRepliesUniqueIDs", request);
             }
         }
     }

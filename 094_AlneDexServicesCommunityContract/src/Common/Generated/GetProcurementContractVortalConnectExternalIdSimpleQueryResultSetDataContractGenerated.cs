@@ -28,19 +28,19 @@
                   // The getter returns the stored field as is; null is possible when the object is
                   // built in code rather than deserialized.
                   get { return _documentUniqueIdentifier; }
-                  set { _documentUniqueIdentifier = (String)value; }
+                  set { _documentUniqueIdentifier = value; }
            }
            [DataMember(IsRequired = true)]
            public string ExternalUniqueIdentifier
            {
                   get { return _externalUniqueIdentifier; }
-                  set { _externalUniqueIdentifier = (String)value; }
+                  set { _externalUniqueIdentifier = value; }
            }
            [DataMember(IsRequired = true)]
            public string IntegrationType
            {
                   get { return _integrationType; }
-                  set { _integrationType = (String)value; }
+                  set { _integrationType = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -46,7 +46,7 @@
                   // Carries the key of the procurement contract whose external identifiers are
                   // looked up; null is sent as is and is not checked here.
                   get { return _procurementContractUniqueIdentifier; }
-                  set { _procurementContractUniqueIdentifier = (String)value; }
+                  set { _procurementContractUniqueIdentifier = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -22,7 +22,7 @@
                   // The list is null unless it was set or deserialized, so readers should treat a
                   // null result apart from an empty list.
                   get { return _queryResult; }
-                  set { _queryResult = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<GetProcurementContractVortalConnectExternalIdSimpleQueryResultSetDataContract>)value; }
+                  set { _queryResult = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -45,7 +45,7 @@
                   // Names the controller action that starts the model; it is sent as given and may
                   // be null.
                   get { return _controllerInitActionName; }
-                  set { _controllerInitActionName = (String)value; }
+                  set { _controllerInitActionName = value; }
            }
 
            // Private fields resource been used by the serialization protocol

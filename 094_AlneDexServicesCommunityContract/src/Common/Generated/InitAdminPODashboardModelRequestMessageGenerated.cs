@@ -44,7 +44,7 @@
                   // Action name for the controller that starts the model; no validation happens
                   // here, so null passes through.
                   get { return _controllerInitActionName; }
-                  set { _controllerInitActionName = (String)value; }
+                  set { _controllerInitActionName = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -22,7 +22,7 @@
                   // The only body member of this response, and nothing in this type reads or sets
                   // it; it stays null unless assigned.
                   get { return _dummy; }
-                  set { _dummy = (Int64?)value; }
+                  set { _dummy = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -22,7 +22,7 @@
                   // The only body member, and nothing in this type reads or sets it; it is null
                   // unless assigned.
                   get { return _dummy; }
-                  set { _dummy = (Int64?)value; }
+                  set { _dummy = value; }
            }
 
            // Private fields resource been used by the serialization protocol

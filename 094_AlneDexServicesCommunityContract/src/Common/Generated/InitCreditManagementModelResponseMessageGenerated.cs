@@ -21,7 +21,7 @@
            {
                   // Sole body member; nothing in this type reads or sets it.
                   get { return _dummy; }
-                  set { _dummy = (Int64?)value; }
+                  set { _dummy = value; }
            }
 
            // Private fields resource been used by the serialization protocol

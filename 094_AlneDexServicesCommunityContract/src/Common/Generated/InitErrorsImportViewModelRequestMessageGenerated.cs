@@ -48,7 +48,7 @@
                   // The key goes out unchanged. The response carries back its own ParentModelKey
                   // member, which the service may fill from this value.
                   get { return _parentmodelkey; }
-                  set { _parentmodelkey = (String)value; }
+                  set { _parentmodelkey = value; }
            }
 
            [MessageBodyMember]
@@ -56,7 +56,7 @@
            {
                   // Controller action name; null is passed through without checks.
                   get { return _controllerInitActionName; }
-                  set { _controllerInitActionName = (String)value; }
+                  set { _controllerInitActionName = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -27,7 +27,7 @@
                   // Null and empty are different states here: the list is null unless it was set
                   // or deserialized.
                   get { return _errors; }
-                  set { _errors = (Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.ErrorsImportDataContract>)value; }
+                  set { _errors = value; }
            }
 
            [MessageBodyMember]
@@ -36,7 +36,7 @@
                   // The spelling differs in case from the request's parentmodelkey, so the two
                   // appear under different names in the message.
                   get { return _parentModelKey; }
-                  set { _parentModelKey = (String)value; }
+                  set { _parentModelKey = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -26,7 +26,7 @@
                   // Null unless it was set or deserialized; callers should check before reading
                   // its settings.
                   get { return _config; }
-                  set { _config = (AlneDex.Services.Community.Contracts.Common.FileBaseConfigurationsDataContract)value; }
+                  set { _config = value; }
            }
 
            [MessageBodyMember]
@@ -34,7 +34,7 @@
            {
                   // Short-ranged count: values above 32767 cannot be held.
                   get { return _totalDecimalPlaces; }
-                  set { _totalDecimalPlaces = (Int16?)value; }
+                  set { _totalDecimalPlaces = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -21,7 +21,7 @@
            {
                   // Page identifier returned for the help model; null if the service set none.
                   get { return _pageId; }
-                  set { _pageId = (String)value; }
+                  set { _pageId = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -42,7 +42,7 @@
            {
                   // Action name of the controller; sent as given.
                   get { return _controllerInitActionName; }
-                  set { _controllerInitActionName = (String)value; }
+                  set { _controllerInitActionName = value; }
            }
 
            // Private fields resource been used by the serialization protocol

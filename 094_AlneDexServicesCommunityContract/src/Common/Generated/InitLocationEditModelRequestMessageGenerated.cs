@@ -46,7 +46,7 @@
            {
                   // Key of the location to edit; null is not rejected here.
                   get { return _locationUniqueIdentifier; }
-                  set { _locationUniqueIdentifier = (String)value; }
+                  set { _locationUniqueIdentifier = value; }
            }
 
            [MessageBodyMember]
@@ -54,7 +54,7 @@
            {
                   // Controller action name, passed through unchanged.
                   get { return _controllerInitActionName; }
-                  set { _controllerInitActionName = (String)value; }
+                  set { _controllerInitActionName = value; }
            }
 
            // Private fields resource been used by the serialization protocol

@@ -51,7 +51,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData.Generated
 		public System.Nullable<bool> GetAuditFields
 		{
 			get { return this.getAuditFieldsField; }
-			set { this.getAuditFieldsField = ((System.Nullable<bool>)(value)); }
+			set { this.getAuditFieldsField = value; }
 		}
 
 		/// <summary>
