@@ -315,7 +315,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
 			// InitDynamicMyCompanyProfileModel types; this type adds no members of its own to
 			// copy, so all data comes from the base Fill. Without the casts the call would bind
 			// back to this same overload and recurse until the stack overflows.
-			Fill((AlneDex.Directory.Services.Contracts.CompanyProfiles.InitDynamicMyCompanyProfileModelResponseMessage)dc, (AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuput)btOutput);
+			Fill(dc, (AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuput)btOutput);
 		}//end Fill(InitMyGroupProfileModelResponseMessage)
 
 		public static AlneDex.Directory.Services.Contracts.CompanyProfiles.InitEditGroupProfileModelResponseMessage Transform(AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitEditGroupProfileModelBusinessTransactionOuput btOutput)
@@ -323,7 +323,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
 			if (btOutput == null)
 				return null;
 			var dc = new AlneDex.Directory.Services.Contracts.CompanyProfiles.InitEditGroupProfileModelResponseMessage();
-			Fill((AlneDex.Directory.Services.Contracts.CompanyProfiles.InitDynamicEditCompanyProfileModelResponseMessage)dc, btOutput);
+			Fill(dc, btOutput);
 			return dc;
 		}
 

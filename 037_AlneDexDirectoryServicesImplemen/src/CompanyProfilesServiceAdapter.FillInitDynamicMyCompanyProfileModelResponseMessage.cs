@@ -46,13 +46,13 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
         {
             // Plain reference values are assigned as they are. An empty string is not null, so it
             // is still copied.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentCompanyCode
+            if (btOutput.CurrentCompanyCode
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CurrentCompanyCode
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentCompanyCode;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).GroupCode
+            if (btOutput.GroupCode
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).GroupCode
@@ -60,25 +60,25 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // Entity objects go through the adapter of their own area. Transform is only reached
             // with a non-null argument, so it never has to deal with null here.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentProfile
+            if (btOutput.CurrentProfile
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CurrentProfile
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentProfile);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentCompany
+            if (btOutput.CurrentCompany
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CurrentCompany
                     = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentCompany);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentAdditionalContact
+            if (btOutput.CurrentAdditionalContact
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CurrentAdditionalContact
                     = AlneDex.Services.Community.Implementation.Common.CommonServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CurrentAdditionalContact);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ResponsibleUser
+            if (btOutput.ResponsibleUser
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).ResponsibleUser
@@ -86,43 +86,43 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // Nullable values are checked with HasValue. A count of zero is a value, so it is
             // still copied.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RecommendationsCounter
+            if (btOutput.RecommendationsCounter
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).RecommendationsCounter
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RecommendationsCounter;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TopRecommendations
+            if (btOutput.TopRecommendations
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).TopRecommendations
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TopRecommendations);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LatestNews
+            if (btOutput.LatestNews
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).LatestNews
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LatestNews);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ProfileCompleteness
+            if (btOutput.ProfileCompleteness
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).ProfileCompleteness
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ProfileCompleteness;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompaniesInGroup
+            if (btOutput.CompaniesInGroup
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompaniesInGroup
                     = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompaniesInGroup);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompaniesInGroupUnfiltered
+            if (btOutput.CompaniesInGroupUnfiltered
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompaniesInGroupUnfiltered
                     = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompaniesInGroupUnfiltered);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).GroupsOfCompany
+            if (btOutput.GroupsOfCompany
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).GroupsOfCompany
@@ -131,61 +131,61 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             // Id lists are wrapped in a new CustomListDataContract for the response. An empty list
             // is not null, so it still produces an empty wrapper rather than leaving the member
             // unset.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedRecommendations
+            if (btOutput.SelectedRecommendations
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).SelectedRecommendations
                     = new CustomListDataContract<long>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedRecommendations);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).Recommendations
+            if (btOutput.Recommendations
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).Recommendations
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).Recommendations);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).News
+            if (btOutput.News
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).News
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).News);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NewsType
+            if (btOutput.NewsType
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).NewsType
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NewsType);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NewsItem
+            if (btOutput.NewsItem
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).NewsItem
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NewsItem);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedNews
+            if (btOutput.SelectedNews
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).SelectedNews
                     = new CustomListDataContract<long>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedNews);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedDocuments
+            if (btOutput.SelectedDocuments
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).SelectedDocuments
                     = new CustomListDataContract<long>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedDocuments);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyCertifications
+            if (btOutput.CompanyCertifications
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyCertifications
                     = AlneDex.Services.Community.Implementation.Directory.DirectoryServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyCertifications);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedCertifications
+            if (btOutput.SelectedCertifications
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).SelectedCertifications
                     = new CustomListDataContract<long>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedCertifications);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CertificationItem
+            if (btOutput.CertificationItem
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CertificationItem
@@ -193,13 +193,13 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // The start and end dates are copied separately, so the response can carry one without
             // the other.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).FenlalioTrustStartDate
+            if (btOutput.FenlalioTrustStartDate
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).FenlalioTrustStartDate
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).FenlalioTrustStartDate;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).FenlalioTrustEndDate
+            if (btOutput.FenlalioTrustEndDate
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).FenlalioTrustEndDate
@@ -207,31 +207,31 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // The list element type here is already a data contract, so it is only wrapped and not
             // passed through an adapter.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NetworkPossibleAskForARecommendations
+            if (btOutput.NetworkPossibleAskForARecommendations
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).NetworkPossibleAskForARecommendations
                     = new CustomListDataContract<GetAskForARecommendationPossibleCompaniesFromNetworkQueryResultSetDataContract>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NetworkPossibleAskForARecommendations);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RequestCompanyCode
+            if (btOutput.RequestCompanyCode
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).RequestCompanyCode
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RequestCompanyCode;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RequestCompanyName
+            if (btOutput.RequestCompanyName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).RequestCompanyName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RequestCompanyName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RequestText
+            if (btOutput.RequestText
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).RequestText
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RequestText;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).Search
+            if (btOutput.Search
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).Search
@@ -240,43 +240,43 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             // Each paging value is copied on its own, and nothing checks them against each other.
             // The response can therefore hold, for example, a StartIdx greater than EndIdx if the
             // output does.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).StartIdx
+            if (btOutput.StartIdx
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).StartIdx
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).StartIdx;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EndIdx
+            if (btOutput.EndIdx
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).EndIdx
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EndIdx;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).PageNumber
+            if (btOutput.PageNumber
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).PageNumber
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).PageNumber;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).PageSize
+            if (btOutput.PageSize
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).PageSize
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).PageSize;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyProfileURL
+            if (btOutput.CompanyProfileURL
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyProfileURL
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyProfileURL;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LegalRepresentativeCertificate
+            if (btOutput.LegalRepresentativeCertificate
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).LegalRepresentativeCertificate
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LegalRepresentativeCertificate;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RUP
+            if (btOutput.RUP
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).RUP
@@ -284,37 +284,37 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // An administrative-mode flag set to false is still a value, so it overwrites the
             // response. Only an unset flag is skipped.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSelectUserAlso
+            if (btOutput.AdministrativeModeSelectUserAlso
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).AdministrativeModeSelectUserAlso
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSelectUserAlso;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeParametersFilled
+            if (btOutput.AdministrativeModeParametersFilled
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).AdministrativeModeParametersFilled
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeParametersFilled;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSelectedCompanyCode
+            if (btOutput.AdministrativeModeSelectedCompanyCode
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).AdministrativeModeSelectedCompanyCode
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSelectedCompanyCode;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSubmitActionScreenCode
+            if (btOutput.AdministrativeModeSubmitActionScreenCode
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).AdministrativeModeSubmitActionScreenCode
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSubmitActionScreenCode;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSubmitActionName
+            if (btOutput.AdministrativeModeSubmitActionName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).AdministrativeModeSubmitActionName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AdministrativeModeSubmitActionName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EditingMembers
+            if (btOutput.EditingMembers
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).EditingMembers
@@ -322,25 +322,25 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // The member selection is kept as string codes, unlike the other selections, which are
             // long ids.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedMembers
+            if (btOutput.SelectedMembers
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).SelectedMembers
                     = new CustomListDataContract<string>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedMembers);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EditingMemberCompanyCode
+            if (btOutput.EditingMemberCompanyCode
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).EditingMemberCompanyCode
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EditingMemberCompanyCode;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EditingMemberGroupQuota
+            if (btOutput.EditingMemberGroupQuota
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).EditingMemberGroupQuota
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EditingMemberGroupQuota;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).EditingMemberIsLeader
+            if (btOutput.EditingMemberIsLeader
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).EditingMemberIsLeader
@@ -349,7 +349,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             // This Transform comes from the common-library CommonServiceAdapter, not from the
             // Community one used for CurrentAdditionalContact. Both classes share the name
             // CommonServiceAdapter, so the namespace has to stay fully qualified.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AllowedLanguages
+            if (btOutput.AllowedLanguages
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).AllowedLanguages
@@ -357,116 +357,116 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // The banner size is checked against null like the other reference values and is
             // copied without any range check.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyBannerWidth
+            if (btOutput.CompanyBannerWidth
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyBannerWidth
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyBannerWidth;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyBannerHeight
+            if (btOutput.CompanyBannerHeight
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyBannerHeight
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyBannerHeight;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyRegistryConfig
+            if (btOutput.CompanyRegistryConfig
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyRegistryConfig
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyRegistryConfig;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).MainCategoryDescription
+            if (btOutput.MainCategoryDescription
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).MainCategoryDescription
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).MainCategoryDescription;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyTypeName
+            if (btOutput.CompanyTypeName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyTypeName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyTypeName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).MainMarketName
+            if (btOutput.MainMarketName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).MainMarketName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).MainMarketName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedLocationName
+            if (btOutput.SelectedLocationName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).SelectedLocationName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SelectedLocationName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CategorizationSystemName
+            if (btOutput.CategorizationSystemName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CategorizationSystemName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CategorizationSystemName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DefaultLanguageName
+            if (btOutput.DefaultLanguageName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).DefaultLanguageName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DefaultLanguageName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DefaultCultureName
+            if (btOutput.DefaultCultureName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).DefaultCultureName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DefaultCultureName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DefaultCurrencyName
+            if (btOutput.DefaultCurrencyName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).DefaultCurrencyName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DefaultCurrencyName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TimeZoneName
+            if (btOutput.TimeZoneName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).TimeZoneName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TimeZoneName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyBranchName
+            if (btOutput.CompanyBranchName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyBranchName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyBranchName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanySectorName
+            if (btOutput.CompanySectorName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanySectorName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanySectorName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TaxSystemName
+            if (btOutput.TaxSystemName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).TaxSystemName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TaxSystemName;
             }
             // The tax-system items are already data contracts, so they are wrapped as they are.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TaxSystems
+            if (btOutput.TaxSystems
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).TaxSystems
                     = new CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.CompanyTaxSystemItemDataContract>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TaxSystems);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ScopeOfInfluenceName
+            if (btOutput.ScopeOfInfluenceName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).ScopeOfInfluenceName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ScopeOfInfluenceName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ParentCompanyName
+            if (btOutput.ParentCompanyName
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).ParentCompanyName
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ParentCompanyName;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).Members
+            if (btOutput.Members
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).Members
@@ -474,97 +474,97 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // Related documents are converted by the documents adapter. DocumentList below holds
             // data contracts that are already built, so it is only wrapped.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RelatedDocuments
+            if (btOutput.RelatedDocuments
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).RelatedDocuments
                     = Fenlalio.CommonLibrary.Services.Implementation.Documents.DocumentsServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RelatedDocuments);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TypeOfDocumentsList
+            if (btOutput.TypeOfDocumentsList
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).TypeOfDocumentsList
                     = new CustomListDataContract<AlneDex.Services.Community.Contracts.SupportData.TypeOfDocumentItemDataContract>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TypeOfDocumentsList);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SupportMainSubjectOfActivity
+            if (btOutput.SupportMainSubjectOfActivity
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).SupportMainSubjectOfActivity
                     = AlneDex.Services.Community.Implementation.Companies.CompaniesServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).SupportMainSubjectOfActivity);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DocumentList
+            if (btOutput.DocumentList
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).DocumentList
                     = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DocumentList);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DocumentsConfig
+            if (btOutput.DocumentsConfig
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).DocumentsConfig
                     = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Documents.GetCompanyRegistryFieldDocsByCompanyRegistryConfigQueryResultSetDataContract>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DocumentsConfig);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CanChangeProfile
+            if (btOutput.CanChangeProfile
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CanChangeProfile
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CanChangeProfile;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AssociatedProcedures
+            if (btOutput.AssociatedProcedures
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).AssociatedProcedures
                     = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).AssociatedProcedures);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyGroupWithoutLeader
+            if (btOutput.CompanyGroupWithoutLeader
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).CompanyGroupWithoutLeader
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).CompanyGroupWithoutLeader;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DeactivateCompanyGroupMessage
+            if (btOutput.DeactivateCompanyGroupMessage
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).DeactivateCompanyGroupMessage
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).DeactivateCompanyGroupMessage;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ActivateCompanyGroupMessage
+            if (btOutput.ActivateCompanyGroupMessage
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).ActivateCompanyGroupMessage
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ActivateCompanyGroupMessage;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ActivateCompanyGroupLeaderMessage
+            if (btOutput.ActivateCompanyGroupLeaderMessage
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).ActivateCompanyGroupLeaderMessage
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ActivateCompanyGroupLeaderMessage;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).BusinessIndicatorsActiveCCEBuyers
+            if (btOutput.BusinessIndicatorsActiveCCEBuyers
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).BusinessIndicatorsActiveCCEBuyers
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).BusinessIndicatorsActiveCCEBuyers;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).BusinessIndicatorsActiveCCESuppliers
+            if (btOutput.BusinessIndicatorsActiveCCESuppliers
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).BusinessIndicatorsActiveCCESuppliers
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).BusinessIndicatorsActiveCCESuppliers;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LatestSubmittedProposalDate
+            if (btOutput.LatestSubmittedProposalDate
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).LatestSubmittedProposalDate
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LatestSubmittedProposalDate;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LatestAwardDate
+            if (btOutput.LatestAwardDate
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).LatestAwardDate
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LatestAwardDate;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).LastUpdateDate
+            if (btOutput.LastUpdateDate
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).LastUpdateDate
@@ -572,7 +572,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
             }
             // The decimal-digit count is passed through unchanged. Any rounding of the group quota
             // is left to the client.
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).MemberGroupQuotaDecimalDigits
+            if (btOutput.MemberGroupQuotaDecimalDigits
                 .HasValue)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).MemberGroupQuotaDecimalDigits
@@ -584,13 +584,13 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).ShouldDisplayNonCompliancesTab
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).ShouldDisplayNonCompliancesTab;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NonCompliances
+            if (btOutput.NonCompliances
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).NonCompliances
                     = new CustomListDataContract<AlneDex.Services.Community.Contracts.Directory.GetCompanyFeedbacksByCompanyQueryResultSetDataContract>(((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NonCompliances);
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).NonCompliancesQuickSearchText
+            if (btOutput.NonCompliancesQuickSearchText
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).NonCompliancesQuickSearchText
@@ -630,7 +630,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).RUESCommunicationDialogError
                     = ((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).RUESCommunicationDialogError;
             }
-            if (((AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionOuputGenerated)btOutput).TimeZoneCode
+            if (btOutput.TimeZoneCode
                 != null)
             {
                 ((AlneDex.Directory.Services.Contracts.CompanyProfiles.Generated.InitDynamicMyCompanyProfileModelResponseMessageGenerated)dc).TimeZoneCode

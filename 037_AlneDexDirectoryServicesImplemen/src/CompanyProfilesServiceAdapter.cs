@@ -40,7 +40,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
 			// objects, so fields added to the base Fill flow here too. The casts compile only
 			// while InitMyGroupProfile types derive from InitDynamicMyCompanyProfile types. This
 			// delegation copies no group-specific fields.
-			Fill((Ent.InitDynamicMyCompanyProfileModelBusinessTransactionInput)btInput,(Contracts.CompanyProfiles.InitDynamicMyCompanyProfileModelRequestMessage)dc);		}// public static void Fill(AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitMyGroupProfileModelBusinessTransactionInput btInput, AlneDex.Directory.Services.Contracts.CompanyProfiles.InitMyGroupProfileModelRequestMessage dc)
+			Fill(btInput,(Contracts.CompanyProfiles.InitDynamicMyCompanyProfileModelRequestMessage)dc);		}// public static void Fill(AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitMyGroupProfileModelBusinessTransactionInput btInput, AlneDex.Directory.Services.Contracts.CompanyProfiles.InitMyGroupProfileModelRequestMessage dc)
 		/// <summary>
 		/// Transforma un <see cref="AlneDex.Directory.Services.Contracts.CompanyProfiles.InitPartnerCompanyCreationModelRequestMessage"/> "Data Contract" para ser usado como entrada de un servicio.
 		/// </summary>
@@ -469,7 +469,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
 			// Edit group profile inputs reuse the dynamic edit company profile mapping through
 			// upcasts, so only Code and the action name are set. This depends on both types
 			// deriving from the dynamic edit types.
-			Fill((Ent.InitDynamicEditCompanyProfileModelBusinessTransactionInput)btInput,(Contracts.CompanyProfiles.InitDynamicEditCompanyProfileModelRequestMessage)dc);		}// public static void Fill(AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitEditGroupProfileModelBusinessTransactionInput btInput, AlneDex.Directory.Services.Contracts.CompanyProfiles.InitEditGroupProfileModelRequestMessage dc)
+			Fill(btInput,(Contracts.CompanyProfiles.InitDynamicEditCompanyProfileModelRequestMessage)dc);		}// public static void Fill(AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions.InitEditGroupProfileModelBusinessTransactionInput btInput, AlneDex.Directory.Services.Contracts.CompanyProfiles.InitEditGroupProfileModelRequestMessage dc)
 		/// <summary>
 		/// Transforma un <see cref="AlneDex.Directory.Services.Contracts.CompanyProfiles.InitSeeHowYouCanGetADorveDorQuickPreviewModelRequestMessage"/> "Data Contract" para ser usado como entrada de un servicio.
 		/// </summary>

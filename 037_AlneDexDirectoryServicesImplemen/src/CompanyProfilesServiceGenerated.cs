@@ -179,7 +179,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
                     // The group edit transaction takes the input type of the dynamic company edit
                     // transaction. The adapter result is cast to that type, and a different
                     // runtime type throws InvalidCastException here.
-                    operation.Input = (Entities.CompanyProfiles.BusinessTransactions.InitDynamicEditCompanyProfileModelBusinessTransactionInput)CompanyProfilesServiceAdapter.Transform(request);
+                    operation.Input = CompanyProfilesServiceAdapter.Transform(request);
 
                     operation.Execute();
 
@@ -732,7 +732,7 @@ namespace AlneDex.Directory.Services.Implementation.CompanyProfiles
                     // The group profile transaction takes the input type of the dynamic company
                     // profile transaction. The adapter result is cast to it, so a mismatch throws
                     // at this line.
-                    operation.Input = (Entities.CompanyProfiles.BusinessTransactions.InitDynamicMyCompanyProfileModelBusinessTransactionInput)CompanyProfilesServiceAdapter.Transform(request);
+                    operation.Input = CompanyProfilesServiceAdapter.Transform(request);
 
                     operation.Execute();
 
