@@ -100,7 +100,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 		public System.Nullable<AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementStateDataContract> EditState  { get { return _editState; } set { _editState = value; }}
 		public string ContinueOBSALINUserForm  { get { return _continueOBSALINUserForm; } set { _continueOBSALINUserForm = value; }}
 		public string ContinueDescriptionForm  { get { return _continueDescriptionForm; } set { _continueDescriptionForm = value; }}
-		public System.Nullable<int> ContinueAnnouncementTypeForm  { get { return _continueAnnouncementTypeForm; } set { _continueAnnouncementTypeForm = (System.Nullable<System.Int32>)value; }}
+		public System.Nullable<int> ContinueAnnouncementTypeForm  { get { return _continueAnnouncementTypeForm; } set { _continueAnnouncementTypeForm = value; }}
 
 		/// <summary>
 		/// Returning null leaves the toolbar selection to DefaultSelected, which is Back. Override
@@ -979,7 +979,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         // The model is created before the credit and before-action checks. Even a denied request
         // then has a model to render the message view with. The perspective defaults to Standard
         // when none was set.
-        this.Model = new global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditModel(Mvc.TenderingSupport.Models.AnnouncementEditInitActionEnum.Create, _currentPerspective.HasValue ? ((global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditPerspectiveEnum)_currentPerspective.Value) : global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditPerspectiveEnum.Standard);
+        this.Model = new global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditModel(Mvc.TenderingSupport.Models.AnnouncementEditInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditPerspectiveEnum.Standard);
 
         //AfterModelInstanciation hook method ...
         this.AfterModelInstanciation();
@@ -1094,7 +1094,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
       
         // Same construction as Create but with the Edit init action. GetHyperLink and
         // FillInitModelRequestMessage branch on this value.
-        this.Model = new global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditModel(Mvc.TenderingSupport.Models.AnnouncementEditInitActionEnum.Edit, _currentPerspective.HasValue ? ((global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditPerspectiveEnum)_currentPerspective.Value) : global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditPerspectiveEnum.Standard);
+        this.Model = new global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditModel(Mvc.TenderingSupport.Models.AnnouncementEditInitActionEnum.Edit, _currentPerspective.HasValue ? _currentPerspective.Value : global::AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementEditPerspectiveEnum.Standard);
 
         //AfterModelInstanciation hook method ...
         this.AfterModelInstanciation();

@@ -49,7 +49,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 						StringFormatValueWrapper tokensValues = _lnkLastModifiedAnnouncementsPerspectiveBoxLink.Text as StringFormatValueWrapper;
 						foreach (IValueWrapper<string> item in tokensValues.Values)
 						{
-							formatTokens.Add(new { TokenName = string.Empty, TokenValue = item.HasValue ? (string)item.Value : string.Empty });
+							formatTokens.Add(new { TokenName = string.Empty, TokenValue = item.HasValue ? item.Value : string.Empty });
 						}
 						_lnkLastModifiedAnnouncementsPerspectiveBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatTokens);
 					}
@@ -106,7 +106,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 						StringFormatValueWrapper tokensValues = _lnkAllAnnouncementsPerspectiveBoxLink.Text as StringFormatValueWrapper;
 						foreach (IValueWrapper<string> item in tokensValues.Values)
 						{
-							formatTokens.Add(new { TokenName = string.Empty, TokenValue = item.HasValue ? (string)item.Value : string.Empty });
+							formatTokens.Add(new { TokenName = string.Empty, TokenValue = item.HasValue ? item.Value : string.Empty });
 						}
 						_lnkAllAnnouncementsPerspectiveBoxLink.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatTokens);
 					}

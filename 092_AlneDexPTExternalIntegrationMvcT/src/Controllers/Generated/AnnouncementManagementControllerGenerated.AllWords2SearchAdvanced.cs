@@ -100,18 +100,18 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                     Controller = this,
                     Id = "txtExternalIdentifier",
                     Name = "txtExternalIdentifier",
-                    ValueNode = () => ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ExternalIdentifier,
+                    ValueNode = () => this.Model.SearchCriteria.Value.ExternalIdentifier,
                     HelpText = helpTextValueWrapper,
                     Title = helpTextValueWrapper,
-                    Value = ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ExternalIdentifier,
+                    Value = this.Model.SearchCriteria.Value.ExternalIdentifier,
                     MaxLength = 100
                 };
                 this._txtExternalIdentifier = wrapper;
 
                 MVCViewElementNodeIdentifier nodeIdentifier = null;
-                nodeIdentifier = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ExternalIdentifier);
+                nodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.ExternalIdentifier);
                 nodeIdentifier.Name = "txtExternalIdentifier";
-                ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).ExternalIdentifier.NodeId = nodeIdentifier;
+                this.Model.SearchCriteria.Value.ExternalIdentifier.NodeId = nodeIdentifier;
                 // The label caption is "OBSALIN Ref." as written.
                 nodeIdentifier.Label = new StringValueWrapper("OBSALIN Ref.");
 
@@ -140,10 +140,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                     Controller = this,
                     Id = "txtRequestReference",
                     Name = "txtRequestReference",
-                    ValueNode = () => ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).RequestReference,
+                    ValueNode = () => this.Model.SearchCriteria.Value.RequestReference,
                     HelpText = helpTextValueWrapper,
                     Title = helpTextValueWrapper,
-                    Value = ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).RequestReference,
+                    Value = this.Model.SearchCriteria.Value.RequestReference,
                     MaxLength = 100
                 };
                 this._txtRequestReference = wrapper;
@@ -152,9 +152,9 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // The node identifier is attached to RequestReference. It has to match the node
                 // the ValueNode lambda returns, or the binding and the label would point at
                 // different values.
-                nodeIdentifier = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).RequestReference);
+                nodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.RequestReference);
                 nodeIdentifier.Name = "txtRequestReference";
-                ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).RequestReference.NodeId = nodeIdentifier;
+                this.Model.SearchCriteria.Value.RequestReference.NodeId = nodeIdentifier;
                 nodeIdentifier.Label = new StringValueWrapper("Request Ref.");
 
                 var associatedLabel = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("PTExternalIntegration.TenderingSupport.AnnouncementManagement.txtRequestReference")
@@ -184,10 +184,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                     Controller = this,
                     Id = "txtDescription",
                     Name = "txtDescription",
-                    ValueNode = () => ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description,
+                    ValueNode = () => this.Model.SearchCriteria.Value.Description,
                     HelpText = helpTextValueWrapper,
                     Title = helpTextValueWrapper,
-                    Value = ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description,
+                    Value = this.Model.SearchCriteria.Value.Description,
                     MaxLength = 100
                 };
                 this._txtDescription = wrapper;
@@ -195,9 +195,9 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 MVCViewElementNodeIdentifier nodeIdentifier = null;
                 // The identifier is named "txtDescription" and stored on the Description node,
                 // which ties the node to this box.
-                nodeIdentifier = new MVCViewElementNodeIdentifier(((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description);
+                nodeIdentifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.Description);
                 nodeIdentifier.Name = "txtDescription";
-                ((global::AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)this.Model.SearchCriteria.Value).Description.NodeId = nodeIdentifier;
+                this.Model.SearchCriteria.Value.Description.NodeId = nodeIdentifier;
                 nodeIdentifier.Label = new StringValueWrapper("Description");
 
                 var associatedLabel = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("PTExternalIntegration.TenderingSupport.AnnouncementManagement.txtDescription")

@@ -169,7 +169,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 					{
 						InitializeElements();
 
-						result = View(this.ViewName, (AnnouncementManagementModel)Model);
+						result = View(this.ViewName, Model);
 					}
 				}
 			}
@@ -181,7 +181,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 				{
 					InitializeElements();
 
-					result = View(this.ViewName, (AnnouncementManagementModel)Model);
+					result = View(this.ViewName, Model);
 				}
 
 
@@ -358,7 +358,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 					{
 						InitializeElements();
 
-						result = View(this.ViewName, (AnnouncementManagementModel)Model);
+						result = View(this.ViewName, Model);
 					}
 				}
 			}
@@ -371,7 +371,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 				{
 					InitializeElements();
 
-					result = View(this.ViewName, (AnnouncementManagementModel)Model);
+					result = View(this.ViewName, Model);
 				}
 
 

@@ -46,7 +46,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // reads the flag at each check, not once here.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver = new MVCViewSpan("PTExternalIntegration.TenderingSupport.AnnouncementManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver")
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver",
                     CssClass = "FilteringOver",
                     IsVisible = new DelegateValueWrapper<bool?>(delegate() { return !Model.IsFilteringOverEmpty; }),
@@ -97,7 +97,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // initializer has run, so passing it inside the initializer would pass null.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle = new MVCViewSpan(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitle",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1,
                     HelpText = InitializePerspectivePlaceholderHelpText("GridTitle"),
@@ -121,7 +121,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 
                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd = new MVCViewSpan(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd",
                     IsVisible = new DelegateValueWrapper<bool?>(delegate() { return !Model.IsGridTitleEnd; }),
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1
@@ -162,7 +162,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // with a null parent.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText = new MVCViewTableRow(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm
                 };
@@ -189,7 +189,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // this runs.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1 = new MVCViewTableCell(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1",
                     CssClass = "SingleTD",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText
@@ -215,7 +215,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // parent.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable = new MVCViewTable(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable",
                     IsVisible = new DelegateValueWrapper<bool?>(delegate() { return !string.IsNullOrEmpty(Model.SearchResultText); }),
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1
@@ -237,7 +237,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1 = new MVCViewTableRow(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable
                 };
@@ -267,7 +267,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // this field as its parent.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText = new MVCViewTableCell(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdSearchFriendlyText",
                     CssClass = "SearchFriendlyText",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1
@@ -291,7 +291,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // The limit and the mark are set below.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText = new MVCViewSpanEllipsis(null)
                 {
-                    Controller = (MVCControllerBase) this,
+                    Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdSearchFriendlyText_spnSearchResultText",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText
                 };

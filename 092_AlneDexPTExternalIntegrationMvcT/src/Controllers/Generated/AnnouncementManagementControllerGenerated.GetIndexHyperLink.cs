@@ -77,17 +77,17 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             // type. Every access repeats the HasValue check and the cast, so each block can be
             // removed without affecting the others.
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx.HasValue)
+                && Model.SearchCriteria.Value.StartIdx.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("StartIdx={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).StartIdx);
+                hyperLink.AppendFormat("StartIdx={0}", Model.SearchCriteria.Value.StartIdx);
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx.HasValue)
+                && Model.SearchCriteria.Value.EndIdx.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("EndIdx={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).EndIdx);
+                hyperLink.AppendFormat("EndIdx={0}", Model.SearchCriteria.Value.EndIdx);
                 addParameter = false;
             }
                         
@@ -104,10 +104,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 addParameter = false;
             }         
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.HasValue)
+                && Model.SearchCriteria.Value.OrderParam.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("OrderParam={0}", ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam);
+                hyperLink.AppendFormat("OrderParam={0}", Model.SearchCriteria.Value.OrderParam);
                 addParameter = false;
             }
             // SearchExecuted is carried so the list page can tell a search that was run and
@@ -119,89 +119,89 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 addParameter = false;
             }         
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ExternalIdentifier.HasValue)
+                && Model.SearchCriteria.Value.ExternalIdentifier.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("ExternalIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).ExternalIdentifier)));
+                hyperLink.AppendFormat("ExternalIdentifier={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.ExternalIdentifier)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference.HasValue)
+                && Model.SearchCriteria.Value.RequestReference.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("RequestReference={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).RequestReference)));
+                hyperLink.AppendFormat("RequestReference={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.RequestReference)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description.HasValue)
+                && Model.SearchCriteria.Value.Description.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Description)));
+                hyperLink.AppendFormat("Description={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Description)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type.HasValue)
+                && Model.SearchCriteria.Value.Type.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).Type)));
+                hyperLink.AppendFormat("Type={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.Type)));
                 addParameter = false;
             }       
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).DRcode.HasValue)
+                && Model.SearchCriteria.Value.DRcode.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("DRcode={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).DRcode)));
+                hyperLink.AppendFormat("DRcode={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.DRcode)));
                 addParameter = false;
             }
             // Date bounds come in From/To pairs. Each half is written on its own, so an open-ended
             // range such as only CreateDateFrom survives the round trip.
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom.HasValue)
+                && Model.SearchCriteria.Value.CreateDateFrom.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateFrom)));
+                hyperLink.AppendFormat("CreateDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreateDateFrom)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo.HasValue)
+                && Model.SearchCriteria.Value.CreateDateTo.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("CreateDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).CreateDateTo)));
+                hyperLink.AppendFormat("CreateDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.CreateDateTo)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateFrom.HasValue)
+                && Model.SearchCriteria.Value.SentDateFrom.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("SentDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateFrom)));
+                hyperLink.AppendFormat("SentDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.SentDateFrom)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateTo.HasValue)
+                && Model.SearchCriteria.Value.SentDateTo.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("SentDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).SentDateTo)));
+                hyperLink.AppendFormat("SentDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.SentDateTo)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateFrom.HasValue)
+                && Model.SearchCriteria.Value.PublicationDateFrom.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("PublicationDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateFrom)));
+                hyperLink.AppendFormat("PublicationDateFrom={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.PublicationDateFrom)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateTo.HasValue)
+                && Model.SearchCriteria.Value.PublicationDateTo.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("PublicationDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).PublicationDateTo)));
+                hyperLink.AppendFormat("PublicationDateTo={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.PublicationDateTo)));
                 addParameter = false;
             }
             if (Model.SearchCriteria.HasValue
-                && ((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State.HasValue)
+                && Model.SearchCriteria.Value.State.HasValue)
             {
                 hyperLink.Append(addParameter ? '?' : '&');
-                hyperLink.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(((AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).State)));
+                hyperLink.AppendFormat("State={0}", HttpUtility.UrlEncode(Convert.ToString(Model.SearchCriteria.Value.State)));
                 addParameter = false;
             }
             

@@ -50,7 +50,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 				}
 				Model.CurrentPerspective = GetCurrentPerspective(FolderFolderName);
 			}
-			((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value = GetDefaultSearchOrderByFolder(FolderFolderName);
+			Model.SearchCriteria.Value.OrderParam.Value = GetDefaultSearchOrderByFolder(FolderFolderName);
 			// Paging goes back to the first page before the search, so the search uses the new
 			// window.
 			Model.PageNumber.Value = 0;
@@ -283,7 +283,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
 				// from the request.
 				Model.StartIndex.Value = null;
 				Model.EndIndex.Value = null;
-				((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.AnnouncementSearchQueryParametersModelGenerated)Model.SearchCriteria.Value).OrderParam.Value = GetSortOrder<AnnouncementSearchOrderParamDataContract>(sort);
+				Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<AnnouncementSearchOrderParamDataContract>(sort);
 			}
 			// The search always runs with performSearchOnStorage set to false, then the grid is
 			// redrawn from page 0 when no page number is set.

@@ -26,7 +26,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             // Paging style and page number are copied as posted, with no range check here.
             this.Model.CurrentPagingStyle.Value = _saveSearchAjaxCurrentPagingStyle;
             this.Model.DisplayAdvancedParams.Value = _saveSearchAjaxDisplayAdvancedParams;
-            ((AnnouncementSearchQueryParametersModelGenerated)(this.Model.SearchCriteria.Value)).OrderParam.Value = _saveSearchAjaxOrderParam;
+            this.Model.SearchCriteria.Value.OrderParam.Value = _saveSearchAjaxOrderParam;
             // SearchExecuted is taken from the client as posted. It is not derived from whether a
             // search actually ran.
             this.Model.SearchExecuted.Value = _saveSearchAjaxSearchExecuted;

@@ -92,11 +92,11 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                                 // The form-element arguments read their element through a lambda,
                                 // so the user's current input in those fields is what gets posted.
                                 Name = "perspective",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(this.Model.CurrentPerspective.ToString()))),
+                                Value = new StringValueWrapper(this.Model.CurrentPerspective.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "initAction",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(this.Model.InitAction.ToString()))),
+                                Value = new StringValueWrapper(this.Model.InitAction.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "allWords2Search",
@@ -106,19 +106,19 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                             },
                             new MVCViewArgument() {
                                 Name = "pageNumber",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(this.Model.PageNumber.ToString()))),
+                                Value = new StringValueWrapper(this.Model.PageNumber.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "startIndex",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(this.Model.StartIndex.ToString()))),
+                                Value = new StringValueWrapper(this.Model.StartIndex.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "endIndex",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(this.Model.EndIndex.ToString()))),
+                                Value = new StringValueWrapper(this.Model.EndIndex.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "currentPagingStyle",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(this.Model.CurrentPagingStyle.ToString()))),
+                                Value = new StringValueWrapper(this.Model.CurrentPagingStyle.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "displayAdvancedParams",
@@ -129,11 +129,11 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                             },
                             new MVCViewArgument() {
                                 Name = "orderParam",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(base.Model.SearchCriteria.Value.OrderParam.ToString()))),
+                                Value = new StringValueWrapper(base.Model.SearchCriteria.Value.OrderParam.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "searchExecuted",
-                                Value = ((IMVCViewArgumentValue)(new StringValueWrapper(this.Model.SearchExecuted.ToString()))),
+                                Value = new StringValueWrapper(this.Model.SearchExecuted.ToString()),
                             },
                             new MVCViewArgument() {
                                 Name = "externalIdentifier",

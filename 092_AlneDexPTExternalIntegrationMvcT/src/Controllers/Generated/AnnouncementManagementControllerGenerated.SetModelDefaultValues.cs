@@ -284,7 +284,7 @@ public abstract partial class AnnouncementManagementControllerGenerated : Fenlal
 			this.BeforeModelInstanciation();
 			// With no perspective in the request the model opens on LastModifiedAnnouncements, the
 			// same fallback as the non-storage path below.
-			Model = new AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel(initAction: AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementInitActionEnum.Index, currentPerspective: _currentPerspective.HasValue ? (AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum)_currentPerspective.Value : AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.LastModifiedAnnouncements);
+			Model = new AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementModel(initAction: AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementInitActionEnum.Index, currentPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Models.AnnouncementManagementPerspectiveEnum.LastModifiedAnnouncements);
 			this.AfterModelInstanciation();
 			// Order matters here: attributes are created first so the bound arguments have a
 			// search criteria object to write into, and defaults run after so they only fill what

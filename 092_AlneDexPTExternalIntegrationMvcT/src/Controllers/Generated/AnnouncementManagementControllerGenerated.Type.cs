@@ -28,7 +28,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         // An empty help text is shared as both HelpText and Title, so the select shows no tooltip.
         Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect typeSelect = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect("PTExternalIntegration.TenderingSupport.AnnouncementManagement.selType");
-        typeSelect.Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this;
+        typeSelect.Controller = this;
         typeSelect.Id = "selType";
         typeSelect.Name = "selType";
         // The lambda reads Model.SearchCriteria each time it is invoked, so it follows whatever
@@ -62,16 +62,16 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         // The label wrapper must be set here, before the MVCViewLabel below is created. The label
         // takes viewElementNodeIdentifier.Label at construction, so setting it later would leave
         // the label Text unset.
-        viewElementNodeIdentifier.Label = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>) new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Type");
+        viewElementNodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Type");
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel mvcViewLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("PTExternalIntegration.TenderingSupport.AnnouncementManagement.selType")
         {
           Id = "TypeLabel",
-          Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this,
+          Controller = this,
           Text = viewElementNodeIdentifier.Label
         };
         this._selType.AssociatedLabel = mvcViewLabel;
         // The ViewData key equals the element Id, so views look the element up by that string.
-        this.ViewData["selType"] = (object) this._selType;
+        this.ViewData["selType"] = this._selType;
       }
     }
     /// <summary>
@@ -84,7 +84,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         // An empty wrapper serves as both HelpText and Title, as for the type select.
         Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox drCodeTextBox = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("PTExternalIntegration.TenderingSupport.AnnouncementManagement.txtDRcode");
-        drCodeTextBox.Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this;
+        drCodeTextBox.Controller = this;
         drCodeTextBox.Id = "txtDRcode";
         drCodeTextBox.Name = "txtDRcode";
         Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode> valueNode = (Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>) (() => (Fenlalio.CommonLibrary.MvcLib.TreeModel.INode) ((AnnouncementSearchQueryParametersModelGenerated) ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.AnnouncementSearchQueryParametersModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>) this.Model.SearchCriteria).Value).DRcode);
@@ -104,12 +104,12 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel mvcViewLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("PTExternalIntegration.TenderingSupport.AnnouncementManagement.txtDRcode")
         {
           Id = "DRcodeLabel",
-          Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this,
+          Controller = this,
           Text = viewElementNodeIdentifier.Label
         };
         this._txtDRcode.AssociatedLabel = mvcViewLabel;
         // The key matches the Id and Name "txtDRcode".
-        this.ViewData["txtDRcode"] = (object) this._txtDRcode;
+        this.ViewData["txtDRcode"] = this._txtDRcode;
       }
     }
     /// <summary>
@@ -123,7 +123,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         // HelpText and Title.
         Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Create Date from");
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox dateTimeBox = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("PTExternalIntegration.TenderingSupport.AnnouncementManagement.dtmbCreateDateFrom");
-        dateTimeBox.Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this;
+        dateTimeBox.Controller = this;
         dateTimeBox.Id = "dtmbCreateDateFrom";
         dateTimeBox.Name = "dtmbCreateDateFrom";
         Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode> valueNode = (Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>) (() => (Fenlalio.CommonLibrary.MvcLib.TreeModel.INode) ((AnnouncementSearchQueryParametersModelGenerated) ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.AnnouncementSearchQueryParametersModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>) this.Model.SearchCriteria).Value).CreateDateFrom);
@@ -143,12 +143,12 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel mvcViewLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("PTExternalIntegration.TenderingSupport.AnnouncementManagement.dtmbCreateDateFrom")
         {
           Id = "CreateDateFromLabel",
-          Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this,
+          Controller = this,
           Text = viewElementNodeIdentifier.Label
         };
         this._dtmbCreateDateFrom.AssociatedLabel = mvcViewLabel;
         // The key matches the Id and Name "dtmbCreateDateFrom".
-        this.ViewData["dtmbCreateDateFrom"] = (object) this._dtmbCreateDateFrom;
+        this.ViewData["dtmbCreateDateFrom"] = this._dtmbCreateDateFrom;
       }
     }
     /// <summary>
@@ -163,7 +163,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         // Title.
         Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Create Date to");
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox dateTimeBox = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("PTExternalIntegration.TenderingSupport.AnnouncementManagement.dtmbCreateDateTo");
-        dateTimeBox.Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this;
+        dateTimeBox.Controller = this;
         dateTimeBox.Id = "dtmbCreateDateTo";
         dateTimeBox.Name = "dtmbCreateDateTo";
         Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode> valueNode = (Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>) (() => (Fenlalio.CommonLibrary.MvcLib.TreeModel.INode) ((AnnouncementSearchQueryParametersModelGenerated) ((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<AlneDex.Mvc.Marketplace.TenderingSupport.Models.AnnouncementSearchQueryParametersModel, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>) this.Model.SearchCriteria).Value).CreateDateTo);
@@ -182,12 +182,12 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel mvcViewLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("PTExternalIntegration.TenderingSupport.AnnouncementManagement.dtmbCreateDateTo")
         {
           Id = "CreateDateToLabel",
-          Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase) this,
+          Controller = this,
           Text = viewElementNodeIdentifier.Label
         };
         this._dtmbCreateDateTo.AssociatedLabel = mvcViewLabel;
         // The key matches the Id and Name "dtmbCreateDateTo".
-        this.ViewData["dtmbCreateDateTo"] = (object) this._dtmbCreateDateTo;
+        this.ViewData["dtmbCreateDateTo"] = this._dtmbCreateDateTo;
       }
     }
   }

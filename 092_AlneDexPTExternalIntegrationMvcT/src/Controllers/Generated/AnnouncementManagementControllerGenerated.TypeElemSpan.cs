@@ -97,12 +97,12 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             // field keeps whatever NodeId it had.
             if (item.HasValue && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).ExternalIdentifier != null && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).ExternalIdentifier.IsEnabled)
             {
-                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(((AnnouncementSearchQueryResultSetModelGenerated)item.Value).ExternalIdentifier);
+                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(item.Value.ExternalIdentifier);
                 // The node name must equal the span Id above, since both are built from the same
                 // path and row index; changing one without the other breaks the link between cell
                 // and node.
                 elementNodeId.Name = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdExternalIdentifierCol_spnMatchingResultExternalIdentifier_{rowIdxResultList}";
-                ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).ExternalIdentifier.NodeId = elementNodeId;
+                item.Value.ExternalIdentifier.NodeId = elementNodeId;
             }
             return result;
         }
@@ -134,10 +134,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             // Links the description node only when it is present and enabled.
             if (item.HasValue && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Description != null && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Description.IsEnabled)
             {
-                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Description);
+                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(item.Value.Description);
                 // Must match the span Id so the node resolves to this row's cell.
                 elementNodeId.Name = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDescriptionCol_spnMatchingResultDescription_{rowIdxResultList}";
-                ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Description.NodeId = elementNodeId;
+                item.Value.Description.NodeId = elementNodeId;
             }
             return result;
         }
@@ -153,7 +153,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             // The translation key is built from item.Value without checking item.HasValue, unlike
             // the Text line below, so this call relies on the row having a value.
             MVCViewSpanEllipsis result = new MVCViewSpanEllipsis(
-                $"Marketplace.TenderingSupport.AnnouncementType.{((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Type}" )
+                $"Marketplace.TenderingSupport.AnnouncementType.{item.Value.Type}" )
             {
                 Controller = this, 
                 Id = $"spnTypeElemSpan_{rowIdxResultList}",
@@ -179,9 +179,9 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             // Links the type node only when present and enabled.
             if (item.HasValue && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Type != null && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Type.IsEnabled)
             {
-                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Type);
+                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(item.Value.Type);
                 elementNodeId.Name = $"spnTypeElemSpan_{rowIdxResultList}";
-                ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).Type.NodeId = elementNodeId;
+                item.Value.Type.NodeId = elementNodeId;
             }
             return result;
         }
@@ -214,10 +214,10 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
             // Links the date node only when it is present and enabled.
             if (item.HasValue && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).CreateDate != null && ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).CreateDate.IsEnabled)
             {
-                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(((AnnouncementSearchQueryResultSetModelGenerated)item.Value).CreateDate);
+                MVCViewElementNodeIdentifier elementNodeId = new MVCViewElementNodeIdentifier(item.Value.CreateDate);
                 // Must match the span Id above for this row.
                 elementNodeId.Name = $"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCreateDateCol_spnMatchingResultCreateDate_{rowIdxResultList}";
-                ((AnnouncementSearchQueryResultSetModelGenerated)item.Value).CreateDate.NodeId = elementNodeId;
+                item.Value.CreateDate.NodeId = elementNodeId;
             }
             return result;
         }

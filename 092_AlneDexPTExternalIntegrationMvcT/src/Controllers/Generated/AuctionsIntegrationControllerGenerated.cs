@@ -974,7 +974,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // used after disposal, so FillModel must not depend on the client being open.
                 using (var clientTenderingSupport = new TenderingSupportServiceClient())
                 {
-                    var req = new InitAuctionsIntegrationModelRequestMessage((IRequestCaller)this.CurrentUserContext);
+                    var req = new InitAuctionsIntegrationModelRequestMessage(this.CurrentUserContext);
 
                     FillInitModelRequestMessage(req);
 

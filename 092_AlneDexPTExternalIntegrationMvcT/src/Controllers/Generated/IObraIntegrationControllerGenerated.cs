@@ -868,7 +868,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.TenderingSupport.Controllers.Generat
                 // used after disposal, so FillModel must not depend on the client being open.
                 using (var clientTenderingSupport = new TenderingSupportServiceClient())
                 {
-                    var req = new InitIObraIntegrationModelRequestMessage((IRequestCaller)this.CurrentUserContext);
+                    var req = new InitIObraIntegrationModelRequestMessage(this.CurrentUserContext);
 
                     FillInitModelRequestMessage(req);
 

@@ -38,7 +38,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.Helpers
         {
             // The cache entry is cast without a check, so an unknown code leaves refData null and
             // the next line throws rather than returning an empty description.
-            LocationRefDataModelGenerated refData = (LocationRefDataModelGenerated)LocationRefDataCache.Instance.Get(code);
+            LocationRefDataModelGenerated refData = LocationRefDataCache.Instance.Get(code);
             // The description is read in the caller's language; the false argument is passed
             // through unchanged to GetValueFromCulture.
             return refData.Description.GetValueFromCulture(ctx.GetLanguageCode(), false);
@@ -54,7 +54,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.Helpers
         {
             // Same pattern as the country lookup: an unknown category code leads to a null
             // dereference on the following line.
-            CategoryRefDataModelGenerated refData = (CategoryRefDataModelGenerated)CategoryRefDataCache.Instance.GetCategory(code);
+            CategoryRefDataModelGenerated refData = CategoryRefDataCache.Instance.GetCategory(code);
             return refData.Description.GetValueFromCulture(language, false);
         }
     
@@ -70,7 +70,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.Helpers
         {
             // Lookup keys on code, version and type together, so the same code under another
             // version or type can resolve to a different entry.
-            CategoryRefDataModelGenerated refData = (CategoryRefDataModelGenerated)CategoryRefDataCache.Instance.Get(categoryCode, categoryVersion, categoryTypeCode);
+            CategoryRefDataModelGenerated refData = CategoryRefDataCache.Instance.Get(categoryCode, categoryVersion, categoryTypeCode);
             return refData.Description.GetValueFromCulture(ctx.GetLanguageCode(), false);
         }
 
@@ -83,7 +83,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.Helpers
         public string GetTimeZoneRefDataDescriptionByCode(string timeZoneCode, string languageCode)
         {
             // An unknown time zone code fails here the same way as the other lookups.
-            TimeZoneRefDataModelGenerated refData = (TimeZoneRefDataModelGenerated)TimeZoneRefDataCache.Instance.Get(timeZoneCode);
+            TimeZoneRefDataModelGenerated refData = TimeZoneRefDataCache.Instance.Get(timeZoneCode);
             return refData.Description.GetValueFromCulture(languageCode, false);
         }
 

@@ -19,7 +19,7 @@ namespace AlneDex.PTExternalIntegration.Mvc.Tests.Controllers
             // The client is disposed when the ping returns, so it must not outlive this call.
             using (TestsServiceClient beClient = new TestsServiceClient())
             {
-                base.Ping(ServiceLocator.GetService<IThreadManager>(), (IService)beClient, feSleep, beSleep, goToBE, dbSleep, goToDB);
+                base.Ping(ServiceLocator.GetService<IThreadManager>(), beClient, feSleep, beSleep, goToBE, dbSleep, goToDB);
             }
 
             // Returns no body; the caller relies only on the status.
