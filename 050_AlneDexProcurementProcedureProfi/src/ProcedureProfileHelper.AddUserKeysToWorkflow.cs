@@ -114,7 +114,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             {
                 // An inbox takes its time zone from its procedure request, looked up by PPI. If
                 // the lookup returns no row, the code stays empty.
-                GetProcedureRequestReplyDateAndNameByPPIQueryResultSet result = (GetProcedureRequestReplyDateAndNameByPPIQueryResultSet)ProcedureRequest.Repository.GetProcedureRequestReplyDateAndNameByPPI(currentDoc.PPI).FirstOrDefault();
+                GetProcedureRequestReplyDateAndNameByPPIQueryResultSet result = ProcedureRequest.Repository.GetProcedureRequestReplyDateAndNameByPPI(currentDoc.PPI).FirstOrDefault();
                 if (result != null)
                 { timeZoneCode = result.TimeZoneCode; }
             }
@@ -138,7 +138,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                             {
                                 UserTask = tsk.UserTask,
                                 TimezoneCode = timeZoneCode,
-                                Market = ppi.Catalog != null && ppi.Catalog.MetaModel != null ? ((AlneDex.ProcurementProcedureProfile.MetaModel.ProcedureProfile)ppi.Catalog.MetaModel).MarketCode.ToString() : null
+                                Market = ppi.Catalog != null && ppi.Catalog.MetaModel != null ? ppi.Catalog.MetaModel.MarketCode.ToString() : null
                             };
                             createTaskBySystemBusinessTransaction.Execute();
                             tsk.UserTask = createTaskBySystemBusinessTransaction.Output.UserTask;

@@ -27,9 +27,9 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             // The read-only fallback is taken only when the step's document mode is Read and the
             // user cannot write the document; a Read-mode step for a user with write access still
             // gets the full editable description built below.
-            if (matchingStep.Document.Item.Mode == DocModesEnum.Read && !ProcedureSecurityHelper.CanWriteDocument(ppi, ((Document2Step)matchingStep.Document.Item).UniqueName, context, filterAccessByBO, keys, procTeamMembers))
+            if (matchingStep.Document.Item.Mode == DocModesEnum.Read && !ProcedureSecurityHelper.CanWriteDocument(ppi, matchingStep.Document.Item.UniqueName, context, filterAccessByBO, keys, procTeamMembers))
             {
-                return FillReadOnlyStepMetaData(((Document2Step)matchingStep.Document.Item).UniqueName, docState, docTypeName, ppi, context, documentContext, bypassValidation);
+                return FillReadOnlyStepMetaData(matchingStep.Document.Item.UniqueName, docState, docTypeName, ppi, context, documentContext, bypassValidation);
             }
             
             StepMetaData stepMetaData = new StepMetaData();
@@ -38,21 +38,21 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             stepMetaData.ProfileName = ppi.Catalog.UniqueName;
             stepMetaData.ProfileVersion = ppi.Catalog.CatalogVersion;
             stepMetaData.StepUniqueName = matchingStep.UniqueName;
-            stepMetaData.DocUniqueName = ((Document2Step)matchingStep.Document.Item).UniqueName;
+            stepMetaData.DocUniqueName = matchingStep.Document.Item.UniqueName;
             // DocumentsCatalogVersion is nullable; reading .Value throws when the catalog has no
             // documents version.
             stepMetaData.DocumentsCatalogVersion = ppi.Catalog.DocumentsCatalogVersion.Value;
-            stepMetaData.DocModeName = ((Document2Step)matchingStep.Document.Item).Mode.ToString();
+            stepMetaData.DocModeName = matchingStep.Document.Item.Mode.ToString();
             stepMetaData.DocState = docState;
             stepMetaData.DocTypeName = docTypeName;
             stepMetaData.RoleName = matchingStep.OperationRole;
             stepMetaData.StepSide = matchingStep.BelongsTo == StepBelongTo.Buyer ? StepSideEnum.Buyer : StepSideEnum.Seller;
             stepMetaData.DocumentIsNew = docIsNew;
             stepMetaData.Context = documentContext;
-            var currentDoc = ppi.Catalog.MetaModel.Documents.Find(d => d.UniqueName == ((Document2Step)matchingStep.Document.Item).UniqueName);
+            var currentDoc = ppi.Catalog.MetaModel.Documents.Find(d => d.UniqueName == matchingStep.Document.Item.UniqueName);
             if(currentDoc == null)
             {
-                throw new Exception(String.Format("Document named '{0}' not found in configuration!", ((Document2Step)matchingStep.Document.Item).UniqueName));
+                throw new Exception(String.Format("Document named '{0}' not found in configuration!", matchingStep.Document.Item.UniqueName));
             }
             // Both MVC root values come from the DocumentModes entry whose ModeName matches the
             // step's document mode; with no such entry this throws.
@@ -62,7 +62,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             // Options stays an empty list, not null, when the step defines no options.
             if (((Document2Step)matchingStep.Document.Item).Options != null && ((Document2Step)matchingStep.Document.Item).Options.Count > 0)
             {
-                foreach(var opt in ((Document2Step)matchingStep.Document.Item).Options)
+                foreach(var opt in matchingStep.Document.Item.Options)
                 {
                     StepMetaDataOption metaOpt = new StepMetaDataOption();
                     metaOpt.Label = opt.GetLabel(ppi.Catalog.MetaModel, matchingStep, Utils.GetCurrentUserContext());

@@ -28,7 +28,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             Step matchingStep;
             if (metaModel != null)
             {
-                foreach (StepGroup StepGroup in ((ProcedureProfileGenerated)metaModel).StepGroups)
+                foreach (StepGroup StepGroup in metaModel.StepGroups)
                 {
                     // Only steps whose document link is in Profile mode and names this document
                     // match; the casts assume every step's Document.Item is a Document2Step, so
@@ -61,7 +61,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             Step matchingStep;
             if (catalog.MetaModel != null)
             {
-                foreach (StepGroup StepGroup in ((ProcedureProfileGenerated)catalog.MetaModel).StepGroups)
+                foreach (StepGroup StepGroup in catalog.MetaModel.StepGroups)
                 {
                     matchingStep = ((StepGroupGenerated)StepGroup).Steps.FirstOrDefault(inList => ((Document2StepGenerated)((DocumentChoiceGenerated)((StepGenerated)inList).Document).Item).Mode == DocModesEnum.Profile && ((Document2StepGenerated)((DocumentChoiceGenerated)((StepGenerated)inList).Document).Item).UniqueName == docUniqueName);
 
@@ -98,7 +98,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             Step matchingStep;
             if (catalog.MetaModel != null)
             {
-                foreach (StepGroup StepGroup in ((ProcedureProfileGenerated)catalog.MetaModel).StepGroups)
+                foreach (StepGroup StepGroup in catalog.MetaModel.StepGroups)
                 {
                     matchingStep = ((StepGroupGenerated)StepGroup).Steps.FirstOrDefault(inList => ((Document2StepGenerated)((DocumentChoiceGenerated)((StepGenerated)inList).Document).Item).Mode == DocModesEnum.Profile && ((Document2StepGenerated)((DocumentChoiceGenerated)((StepGenerated)inList).Document).Item).UniqueName == docUniqueName);
 
@@ -111,7 +111,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
 
                         // Unlike GetFirstStepMetadData, the caller gives the entry state instead
                         // of using the document's StartState.
-                        StepMetaData stepMetaData = FillStepMetaData(matchingStep, entryState, ppi, docType.FullName, true, context, ((ProcurementDocTypeGenerated)procDocMM).DocumentContext, filterAccessByBO, keys, procTeamMembers);
+                        StepMetaData stepMetaData = FillStepMetaData(matchingStep, entryState, ppi, docType.FullName, true, context, procDocMM.DocumentContext, filterAccessByBO, keys, procTeamMembers);
                         return stepMetaData;
                     }
                 }
@@ -129,7 +129,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             if (metaModel != null)
             {
                 IEnumerable<Step> steps;
-                foreach (StepGroup StepGroup in ((ProcedureProfileGenerated)metaModel).StepGroups)
+                foreach (StepGroup StepGroup in metaModel.StepGroups)
                 {
                     // Until a step has been picked, plain entry steps count as well as default
                     // ones; after that only a default entry step in a later group can replace the
@@ -143,7 +143,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     {
                         // A default entry step always overwrites the current pick, so the last
                         // default entry step across all groups wins, not the first.
-                        if (((StepGenerated)step).IsDefaultEntryStep)
+                        if (step.IsDefaultEntryStep)
                         {
                             step.BelongsTo = ((StepGroupGenerated)StepGroup).BelongsTo;
                             matchingStep = step;
@@ -170,14 +170,14 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             // null, while an action with parameters that lacks this one throws.
             if (action != null && ((StepMetaDataActionGenerated)action).Parameters != null && ((StepMetaDataActionGenerated)action).Parameters.Count > 0)
             {
-                var matchingList = ((StepMetaDataActionGenerated)action).Parameters;
+                var matchingList = action.Parameters;
                 // The name match is an ordinal, case-sensitive comparison, and the first parameter
                 // with that name wins.
                 StepMetaDataActionParam param = matchingList.Where(o => ((StepMetaDataActionParamGenerated)o).Name.Equals(parameterName)).FirstOrDefault();
 
                 if (param != null)
                 {
-                    return ((StepMetaDataActionParamGenerated)param).ParamValue;
+                    return param.ParamValue;
                 }
                 else
                 {

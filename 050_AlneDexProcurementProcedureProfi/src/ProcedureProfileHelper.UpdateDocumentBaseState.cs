@@ -77,88 +77,88 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
             //procuedure and invitations only have one state, so the Base state is the state itself and should not be saved
             if (doc is BuyerDossier)
             {
-                ((BuyerDossierGenerated)(BuyerDossier)doc).BaseState = GetBaseState<BuyerDossierStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((BuyerDossier)doc).BaseState = GetBaseState<BuyerDossierStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ProcedureRequest)
             {
-                ((ProcedureRequestGenerated)(ProcedureRequest)doc).BaseState = GetBaseState<ProcedureRequestStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ProcedureRequest)doc).BaseState = GetBaseState<ProcedureRequestStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is RequestAmendment)
             {
-                ((RequestAmendmentGenerated)(RequestAmendment)doc).BaseState = GetBaseState<RequestAmendmentStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((RequestAmendment)doc).BaseState = GetBaseState<RequestAmendmentStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ProcedureReply)
             {
-                ((ProcedureReplyGenerated)(ProcedureReply)doc).BaseState = GetBaseState<ReplyStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ProcedureReply)doc).BaseState = GetBaseState<ReplyStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ProcedureInbox)
             {
-                ((ProcedureInboxGenerated)(ProcedureInbox)doc).BaseState = GetBaseState<ProcedureInboxStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ProcedureInbox)doc).BaseState = GetBaseState<ProcedureInboxStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ReplyAnalysis)
             {
-                ((ReplyAnalysisGenerated)(ReplyAnalysis)doc).BaseState = GetBaseState<ReplyAnalysisStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ReplyAnalysis)doc).BaseState = GetBaseState<ReplyAnalysisStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ComparativeAnalysis)
             {
-                ((ComparativeAnalysisGenerated)(ComparativeAnalysis)doc).BaseState = GetBaseState<ComparativeAnalysisBaseStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ComparativeAnalysis)doc).BaseState = GetBaseState<ComparativeAnalysisBaseStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is Award)
             {
-                ((AwardGenerated)(Award)doc).BaseState = GetBaseState<AwardStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((Award)doc).BaseState = GetBaseState<AwardStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ProcurementContract)
             {
-                ((ProcurementContractGenerated)(ProcurementContract)doc).BaseState = GetBaseState<ProcurementContractStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ProcurementContract)doc).BaseState = GetBaseState<ProcurementContractStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is SalesContract)
             {
-                ((SalesContractGenerated)(SalesContract)doc).BaseState = GetBaseState<SalesContractStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((SalesContract)doc).BaseState = GetBaseState<SalesContractStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ProcedureAssessment)
             {
-                ((ProcedureAssessmentGenerated)(ProcedureAssessment)doc).BaseState = GetBaseState<ProcedureAssessmentStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ProcedureAssessment)doc).BaseState = GetBaseState<ProcedureAssessmentStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is NegotiationRequest)
             {
-                ((NegotiationRequestGenerated)(NegotiationRequest)doc).BaseState = GetBaseState<NegotiationRequestStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((NegotiationRequest)doc).BaseState = GetBaseState<NegotiationRequestStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is NegotiationReply)
             {
-                ((NegotiationReplyGenerated)(NegotiationReply)doc).BaseState = GetBaseState<ReplyStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((NegotiationReply)doc).BaseState = GetBaseState<ReplyStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is OpportunityDossier)
             {
-                ((OpportunityDossierGenerated)(OpportunityDossier)doc).BaseState = GetBaseState<OpportunityDossierStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((OpportunityDossier)doc).BaseState = GetBaseState<OpportunityDossierStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ComparativeEvaluation)
             {
-                ((ComparativeEvaluationGenerated)(ComparativeEvaluation)doc).BaseState = GetBaseState<ComparativeEvaluationBaseStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ComparativeEvaluation)doc).BaseState = GetBaseState<ComparativeEvaluationBaseStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is EvaluationSheet)
             {
-                ((EvaluationSheetGenerated)(EvaluationSheet)doc).BaseState = GetBaseState<EvaluationSheetBaseStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((EvaluationSheet)doc).BaseState = GetBaseState<EvaluationSheetBaseStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ProcurementContractModification)
             {
-                ((ProcurementContractModificationGenerated)(ProcurementContractModification)doc).BaseState = GetBaseState<ProcurementContractModificationStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ProcurementContractModification)doc).BaseState = GetBaseState<ProcurementContractModificationStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
 
             else if (doc is AnnualPurchasingPlan)
             {
-                ((AnnualPurchasingPlanGenerated)(AnnualPurchasingPlan)doc).BaseState = GetBaseState<AppStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((AnnualPurchasingPlan)doc).BaseState = GetBaseState<AppStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is EAuctionRequest)
             {
-                ((EAuctionRequestGenerated)(EAuctionRequest)doc).BaseState = GetBaseState<EAuctionRequestStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((EAuctionRequest)doc).BaseState = GetBaseState<EAuctionRequestStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is ContractInvoice)
             {
-                ((ContractInvoiceGenerated)(ContractInvoice)doc).BaseState = GetBaseState<InvoiceStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((ContractInvoice)doc).BaseState = GetBaseState<InvoiceStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else if (doc is SupplierWarranties)
             {
-                ((SupplierWarrantiesGenerated)(SupplierWarranties)doc).BaseState = GetBaseState<WarrantyStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
+                ((SupplierWarranties)doc).BaseState = GetBaseState<WarrantyStateEnum>(doc.ProfileDocUniqueName, doc.State, ppi);
             }
             else
             {

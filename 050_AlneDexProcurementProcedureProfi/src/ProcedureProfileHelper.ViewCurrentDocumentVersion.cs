@@ -218,7 +218,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     ProcedureProfileHelper.ConfigureDateAccordingToProfile(requestMetaModel, ctx, ref relativeDateCounter, schedule, catalog, dateItem, scheduleRegion.DisableAllFields, ref suggestDatesAvailable);
                 // The sort runs on the list the loop filled, so items added while configuring the
                 // dates come back ordered by their Order value, lowest first.
-                request.Schedule = new EntityList<RequestDate>((IEnumerable<RequestDate>)Enumerable.OrderBy<RequestDate, int>(schedule.ToList<RequestDate>(), o => o.Order).ToList<RequestDate>());
+                request.Schedule = new EntityList<RequestDate>(Enumerable.OrderBy<RequestDate, int>(schedule.ToList<RequestDate>(), o => o.Order).ToList<RequestDate>());
             }
             RequestScheduleRegion2Step schemaDocumentRegion2Step;
             if (byUniqueName != null)
@@ -244,7 +244,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                         {
                             // Only dates already in the schedule are adjusted here; an item with
                             // no matching date is skipped, not added.
-                            RequestDate requestDate = RequestDate.GetDate((IList<RequestDate>)request.Schedule, dateItem);
+                            RequestDate requestDate = RequestDate.GetDate(request.Schedule, dateItem);
                             if (requestDate != null)
                             {
                                 // Step-level flags are applied after the profile pass, so for a
@@ -286,7 +286,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                     ProcedureProfileHelper.ConfigureDateAccordingToProfile(requestMetaModel, ctx, ref relativeDateCounter, schedule, catalog, dateItem, scheduleRegion.DisableAllFields, ref suggestDatesAvailable);
                 // This sorts amendment.Schedule, which holds the same list as the local schedule,
                 // so dates added by the loop are included in the ordering.
-                amendment.Schedule = new EntityList<RequestDate>((IEnumerable<RequestDate>)Enumerable.OrderBy<RequestDate, int>(amendment.Schedule.ToList<RequestDate>(), o => o.Order).ToList<RequestDate>());
+                amendment.Schedule = new EntityList<RequestDate>(Enumerable.OrderBy<RequestDate, int>(amendment.Schedule.ToList<RequestDate>(), o => o.Order).ToList<RequestDate>());
             }
             RequestAmendmentAmendmentRequestScheduleRegion2Step schemaDocumentRegion2Step;
             if (byUniqueName != null)
@@ -312,7 +312,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                         {
                             // Only dates already in the amendment schedule are adjusted; items
                             // without a matching date are ignored.
-                            RequestDate requestDate = RequestDate.GetDate((IList<RequestDate>)amendment.Schedule, dateItem);
+                            RequestDate requestDate = RequestDate.GetDate(amendment.Schedule, dateItem);
                             if (requestDate != null)
                             {
                                 requestDate.Editable = dateItem.Editable;
