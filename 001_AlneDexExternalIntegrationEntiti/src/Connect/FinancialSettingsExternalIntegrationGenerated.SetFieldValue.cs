@@ -491,7 +491,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
                     }
                 }
             }
-            return (XmlSerializationConfig)_defaultXmlConfig;
+            return _defaultXmlConfig;
         }
         
         public override bool Equals(object other)

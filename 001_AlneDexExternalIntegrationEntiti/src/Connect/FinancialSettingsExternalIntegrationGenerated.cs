@@ -1329,7 +1329,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect
         }
         public virtual FinancialSettingsExternalIntegration Clone(bool markAsNew) 
         {
-            return (FinancialSettingsExternalIntegration) this.Clone(new EntityCloneConfiguration() { MarkAsNew = markAsNew }); 
+            return this.Clone(new EntityCloneConfiguration() { MarkAsNew = markAsNew }); 
         }
         #endregion
     }

@@ -29,7 +29,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                         && (configuration.WithoutChilds == false))) {
                 // A plan that exists but is empty is not copied, so the clone does not get an
                 // empty list of its own.
-                if ((((CustomList<AmortizationPlanExternalIntegration>)(this.AmortizationPlan)).Count > 0)) {
+                if ((this.AmortizationPlan.Count > 0)) {
                     // The list starts at position 0 with int.MaxValue as its bound, so every
                     // cloned entry fits on the one page.
                     clone.AmortizationPlan = new Fenlalio.CommonLibrary.Entities.EntityList<AmortizationPlanExternalIntegration>(new List<AmortizationPlanExternalIntegration>(), 0, int.MaxValue);
@@ -37,7 +37,7 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
                         // The same configuration is passed down to each entry, so MarkAsNew and
                         // WithoutChilds apply at every level.
                         AmortizationPlanExternalIntegration child_clone = child_cast.Clone(configuration);
-                        ((PagedList<AmortizationPlanExternalIntegration>)(clone.AmortizationPlan)).Add(child_clone);
+                        clone.AmortizationPlan.Add(child_clone);
                     }
                 }
             }
@@ -145,11 +145,11 @@ namespace AlneDex.ExternalIntegration.Entities.Connect {
             // The plan is written only when it holds at least one entry or at least one pending
             // removed id, so removals from an emptied list are still carried in the stream.
             if (((this.AmortizationPlan != null) 
-                        && ((((CustomList<AmortizationPlanExternalIntegration>)(this.AmortizationPlan)).Count > 0)
+                        && ((this.AmortizationPlan.Count > 0)
                             || ((this.AmortizationPlan.RemovedIds != null) && (this.AmortizationPlan.RemovedIds.Count > 0))))) {
                 bw.Write(((short)(3)));
                 // This null check repeats the outer test, so it always yields the list count here.
-                entities_count = ((this.AmortizationPlan != null) ? ((CustomList<AmortizationPlanExternalIntegration>)(this.AmortizationPlan)).Count : 0);
+                entities_count = ((this.AmortizationPlan != null) ? this.AmortizationPlan.Count : 0);
                 removedIds_count = (((this.AmortizationPlan != null) 
                             && (this.AmortizationPlan.RemovedIds != null)) ? this.AmortizationPlan.RemovedIds.Count : 0);
                 // Both counts are written up front, before any entries, so a reader can size both

@@ -516,7 +516,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
                 _evaluationRule.Formula = evaluationRule.Formula;
                 _evaluationRule.VariableKey = evaluationRule.VariableKey;
                 // The contract weight is converted to decimal for the payload.
-                _evaluationRule.Weight = (decimal)evaluationRule.Weight;
+                _evaluationRule.Weight = evaluationRule.Weight;
                 // ItemQuestion is always sent as an empty string, whatever the contract holds.
                 _evaluationRule.ItemQuestion = string.Empty;
                 _evaluationRule.EvaluationItemRules = new List<EvaluationItemRule>();

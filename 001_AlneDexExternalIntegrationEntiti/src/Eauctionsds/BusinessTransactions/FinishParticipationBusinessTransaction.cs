@@ -43,7 +43,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions
             this.Output = new FinishParticipationBusinessTransactionOuput();
             // The lookup runs even when AuctionExternalId is null or empty. What it returns then
             // depends on the repository.
-            eAuctionRequest = ((AlneDex.Entities.Marketplace.Eauctions.EAuctionRequestRepositoryGenerated)AlneDex.Entities.Marketplace.Eauctions.EAuctionRequestGenerated.Repository).GetEAuctionRequestByExternalId(this.Input.AuctionExternalId);
+            eAuctionRequest = AlneDex.Entities.Marketplace.Eauctions.EAuctionRequestGenerated.Repository.GetEAuctionRequestByExternalId(this.Input.AuctionExternalId);
 
             // A missing auction stops the transaction. The Output created just above is left
             // empty, and Result is never set.
