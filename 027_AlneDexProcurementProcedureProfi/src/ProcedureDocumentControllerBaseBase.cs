@@ -155,7 +155,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                             }
                             else if (propAttribute is Int64ValueNode)
                             {
-                                long propAttributeValue = (long)0;
+                                long propAttributeValue = 0;
                                 // If the condition's expected value does not parse as the node's
                                 // type, the result is left as it was. For example, ArgumentValue
                                 // "abc" against an Int64 node does not change it.
@@ -167,7 +167,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                             }
                             else if (propAttribute is Int32ValueNode)
                             {
-                                int propAttributeValue = (int)0;
+                                int propAttributeValue = 0;
                                 bool canConvert = int.TryParse(conditionNode.Value.ArgumentValue.Value, out propAttributeValue);
                                 if (canConvert)
                                 {
@@ -176,7 +176,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                             }
                             else if (propAttribute is BooleanValueNode)
                             {
-                                bool propAttributeValue = (bool)false;
+                                bool propAttributeValue = false;
                                 bool canConvert = bool.TryParse(conditionNode.Value.ArgumentValue.Value, out propAttributeValue);
                                 if (canConvert)
                                 {
@@ -185,7 +185,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                             }
                             else if (propAttribute is DecimalValueNode)
                             {
-                                decimal propAttributeValue = (decimal)0;
+                                decimal propAttributeValue = 0;
                                 bool canConvert = decimal.TryParse(conditionNode.Value.ArgumentValue.Value, out propAttributeValue);
                                 if (canConvert)
                                 {
@@ -884,7 +884,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
             trigger.ModalDialogId = "StartApprovalSupportModal";
             trigger.AreaName = this.AreaName;
             trigger.ControllerName = TargetController;
-            ((MVCViewElementOpenModalDialogCallActionBaseTrigger)trigger).ActionName = "Index";
+            trigger.ActionName = "Index";
             trigger.ScrollBar = false;
             trigger.IframeScrollBar = true;
             trigger.EscClose = false;

@@ -608,7 +608,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         {
             // The cast reaches HasChildNodes on the node itself. A step with no actions is left
             // untouched.
-            if (stepMetaData.Actions != null && ((NodeBase<NodeBase<StepMetaDataActionModelValueNode>>)stepMetaData.Actions).HasChildNodes)
+            if (stepMetaData.Actions != null && stepMetaData.Actions.HasChildNodes)
             {
                 foreach (var action in stepMetaData.Actions.Value)
                 {
@@ -633,7 +633,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         /// </summary>
         public static bool TeamHasWorkflowInStep(StepMetaDataModel stepMetaData, ProcedureTeamModel currentTeam)
         {
-            if (stepMetaData.Actions != null && ((NodeBase<NodeBase<StepMetaDataActionModelValueNode>>)stepMetaData.Actions).HasChildNodes)
+            if (stepMetaData.Actions != null && stepMetaData.Actions.HasChildNodes)
             {
                 foreach (var action in stepMetaData.Actions.Value)
                 {

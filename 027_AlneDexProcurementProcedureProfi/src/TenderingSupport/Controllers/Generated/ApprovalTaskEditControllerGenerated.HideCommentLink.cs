@@ -106,10 +106,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(()=>{return item.Value.ShowCommentFielSet.HasValue && object.Equals(item.Value.ShowCommentFielSet.Value, true);}), 
                 ParentElement = parent
             };
-            ((MVCViewCompositeElement<MVCViewElement>)div).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            div.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
             var fieldSet = this.InitializeApprovedCommentsFieldSetElement(div, item, rowIdxWorkflowInstances);
-            div.ChildElements.Add((MVCViewElement)fieldSet);
+            div.ChildElements.Add(fieldSet);
             return div;
         }
 
@@ -129,10 +129,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 Legend = fdsApprovedCommentsFieldSetSvw, 
                 SentenceCode = new StringValueWrapper("Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovedCommentsFieldSet@.ScreenElementHelpText")
             };
-            ((MVCViewCompositeElement<MVCViewElement>)fieldSet).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            fieldSet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
             var txaApprovedComments = this.InitializeApprovedCommentsElement(fieldSet, item, rowIdxWorkflowInstances);
-            fieldSet.ChildElements.Add((MVCViewElement)txaApprovedComments);
+            fieldSet.ChildElements.Add(txaApprovedComments);
             return fieldSet;
         }
 
@@ -189,10 +189,10 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 CssClass = "ApprovalContentTitle", 
                 ParentElement = parent
             };
-            ((MVCViewCompositeElement<MVCViewElement>)div).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            div.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
             var fieldSet = this.InitializeApprovalCommentFieldSetElement(div, item, rowIdxWorkflowInstances);
-            div.ChildElements.Add((MVCViewElement)fieldSet);
+            div.ChildElements.Add(fieldSet);
             return div;
         }
 
@@ -213,12 +213,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 Legend = fdsApprovalCommentFieldSetSvw, 
                 SentenceCode = new StringValueWrapper("Marketplace.TenderingSupport.ApprovalTaskEdit.fdsApprovalCommentFieldSet@.ScreenElementHelpText")
             };
-            ((MVCViewCompositeElement<MVCViewElement>)fieldSet).ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            fieldSet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
             // The comment box is built with this fieldset as its parent and then added as the
             // fieldset's only child.
             var comments1Gen = this.InitializeComments1GenElement(fieldSet, item, rowIdxWorkflowInstances);
-            fieldSet.ChildElements.Add((MVCViewElement)comments1Gen);
+            fieldSet.ChildElements.Add(comments1Gen);
             return fieldSet;
         }
 

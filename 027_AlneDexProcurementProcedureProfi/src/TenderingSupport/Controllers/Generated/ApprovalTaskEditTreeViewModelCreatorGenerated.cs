@@ -70,7 +70,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 // Element initialisation is skipped here because it runs explicitly below for both
                 // new and reused models.
                 includeElement.IncludedController.AvoidInitializingElements = true;
-                ((AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated.ApprovalWorkflowInstanceTreeViewControllerGenerated)includeElement.IncludedController).WorkflowInstance(this.Item.Value.WorkflowInstance.Value.Id.Value, new long?(this.Item.Value.PPIId.Value.Value), this.Item.Value.PPIUId.Value);
+                includeElement.IncludedController.WorkflowInstance(this.Item.Value.WorkflowInstance.Value.Id.Value, new long?(this.Item.Value.PPIId.Value.Value), this.Item.Value.PPIUId.Value);
                 // Runs after the instance is loaded and before the model is attached, so overrides
                 // see the loaded model.
                 this.InitIncludeModel(includeElement);
