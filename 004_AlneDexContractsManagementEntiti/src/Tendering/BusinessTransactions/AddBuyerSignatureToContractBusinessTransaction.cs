@@ -29,11 +29,11 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 		{
 			// Takes only the most recent signature on the final document; an empty Signatures list
 			// makes Last throw.
-			Fenlalio.CommonLibrary.Entities.Documents.Signature signature = ((Fenlalio.CommonLibrary.Entities.Documents.DocumentGenerated)this.Input.FinalDocument).Signatures.Last();
+			Fenlalio.CommonLibrary.Entities.Documents.Signature signature = this.Input.FinalDocument.Signatures.Last();
 
             // Matching is by signature Id, so running again with the same final document adds
             // nothing and persists nothing.
-            if (((AlneDex.Entities.Marketplace.Tendering.ProcurementContractGenerated)this.Input.Contract).BuyerSignatures.FirstOrDefault((Fenlalio.CommonLibrary.Entities.Documents.Signature sig) => sig.Id == signature.Id) == null)
+            if (this.Input.Contract.BuyerSignatures.FirstOrDefault((Fenlalio.CommonLibrary.Entities.Documents.Signature sig) => sig.Id == signature.Id) == null)
             {
 				((AlneDex.Entities.Marketplace.Tendering.ProcurementContractGenerated)this.Input.Contract).BuyerSignatures.Add(signature);
 				((AlneDex.Entities.Marketplace.Tendering.ProcurementContractGenerated)this.Input.Contract).Persist();

@@ -185,7 +185,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
             var ppi = ProcedureProfileInstance.Repository.GetByUniqueIdentifier(salesContract.PPI);
             if (ppi != null)
             {
-                Output.Market = ((ProcedureProfile)ppi.Catalog.MetaModel).MarketCode.ToString();
+                Output.Market = ppi.Catalog.MetaModel.MarketCode.ToString();
             }
 
             // RequestReference is filled only when the procedure request is found.

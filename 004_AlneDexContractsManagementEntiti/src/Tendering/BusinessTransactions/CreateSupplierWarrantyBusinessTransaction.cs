@@ -72,7 +72,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 				// Single throws when the profile holds no matching Warranty document, or more than
 				// one; the buyer side looks for the seller's document and the seller side for the
 				// buyer's.
-				var profileDocument = ( ( ProcedureProfile ) ppi.Catalog.MetaModel ).Documents.Single( o => o is Warranty && ( ( !isBuyerSide && o.BelongsTo == DocBelongsTo.Buyer ) || ( isBuyerSide && o.BelongsTo == DocBelongsTo.Seller ) ) ) as Warranty;
+				var profileDocument = ppi.Catalog.MetaModel.Documents.Single( o => o is Warranty && ( ( !isBuyerSide && o.BelongsTo == DocBelongsTo.Buyer ) || ( isBuyerSide && o.BelongsTo == DocBelongsTo.Seller ) ) ) as Warranty;
 
 				if ( profileDocument != null )
 				{

@@ -136,7 +136,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 		/// </summary>
 		private void CloneContractExecutionDocuments()
 		{
-			AlneDex.Entities.Marketplace.Tendering.ProcurementContract currentContract = ((AlneDex.Entities.Marketplace.Tendering.ProcurementContractRepositoryGenerated)AlneDex.Entities.Marketplace.Tendering.ProcurementContract.Repository).GetByUniqueIdentifier(Input.ContractUniqueIdentifier);
+			AlneDex.Entities.Marketplace.Tendering.ProcurementContract currentContract = AlneDex.Entities.Marketplace.Tendering.ProcurementContract.Repository.GetByUniqueIdentifier(Input.ContractUniqueIdentifier);
 			CustomList<long> addDocuments = new CustomList<long>();
 			CustomList<long> removeDocuments = new CustomList<long>();
 			CustomList<long> updateDocuments = new CustomList<long>();
@@ -147,7 +147,7 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
 			
 			// The tags are loaded once and searched for each removed document, instead of being
 			// queried per document.
-			CustomList<AlneDex.Entities.Marketplace.Tendering.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet> allTags = ((AlneDex.Entities.Marketplace.Tendering.ProcurementContractRepositoryGenerated)AlneDex.Entities.Marketplace.Tendering.ProcurementContract.Repository).GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier(currentContract.UniqueIdentifier);
+			CustomList<AlneDex.Entities.Marketplace.Tendering.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifierQueryResultSet> allTags = AlneDex.Entities.Marketplace.Tendering.ProcurementContract.Repository.GetExecutionDocumentsTagsByProcurementContractUniqueIdentifier(currentContract.UniqueIdentifier);
 
 			foreach(Fenlalio.CommonLibrary.Entities.Documents.Document document in Input.RemoveDocumentList)
 			{

@@ -105,7 +105,7 @@ namespace AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions.Ev
             this.Parameters.Add("SuplierCompanyCode", this.getSuplierCompanyCode());
             // The event name is fixed, and the BT's runtime type name is passed so the engine
             // knows which transaction raised it.
-            EventEngine.RaiseEvent("ContractsManagement.Financial.FinancialDossierFinish.FinancialDossierFinish", true, this.BT.ClientApplicationName, ((object)(this.BT)).GetType().ToString(), this.BT.GetUserCode(), this.BT.GetCompanyCode(), null, this.Parameters, this.TimeStampReference, false, this.BT, null);
+            EventEngine.RaiseEvent("ContractsManagement.Financial.FinancialDossierFinish.FinancialDossierFinish", true, this.BT.ClientApplicationName, this.BT.GetType().ToString(), this.BT.GetUserCode(), this.BT.GetCompanyCode(), null, this.Parameters, this.TimeStampReference, false, this.BT, null);
         }
         
         /// <summary>
