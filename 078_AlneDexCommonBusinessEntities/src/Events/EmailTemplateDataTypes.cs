@@ -47,7 +47,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 else record.SetDBNull(1);
                 // HTMLCode is checked both as an object and by its Value, so either kind of
                 // missing body is stored as NULL.
-                if ((object)record_val.HTMLCode != null && record_val.HTMLCode.Value != null)
+                if (record_val.HTMLCode != null && record_val.HTMLCode.Value != null)
                     record.SetString(2, (string)record_val.HTMLCode);
                 else record.SetDBNull(2);
                 record.SetInt64(3, record_val.Id);

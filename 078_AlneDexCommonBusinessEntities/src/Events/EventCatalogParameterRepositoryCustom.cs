@@ -216,7 +216,7 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 if (item.EventCatalogExposedParametersId!=null) dataRecord.SetInt64(4, (long)item.EventCatalogExposedParametersId); else dataRecord.SetDBNull(4);
                 // The explicit int cast means PersistOrder must fit in Int32 to match the Int
                 // column.
-                dataRecord.SetInt32(5, (int)item.PersistOrder);
+                dataRecord.SetInt32(5, item.PersistOrder);
                 // Runs after the standard columns are set, so the entity can adjust or add values
                 // on the record before it is yielded.
                 item.PrepareDataRecord(dataRecord); 

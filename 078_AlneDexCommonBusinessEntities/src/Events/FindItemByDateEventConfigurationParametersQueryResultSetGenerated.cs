@@ -58,7 +58,7 @@ namespace AlneDex.CommonBusiness.Entities.Events {
         /// Fills all the properties of the entity
         /// </summary> 
         public void Fill(IDataReader dr) {
-            if(!dr.IsDBNull(dr.GetOrdinal("FoundItem"))) this.FoundItem = (bool) ((dr.GetFieldType(dr.GetOrdinal("FoundItem")).Name.Equals("Int32"))? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("FoundItem"))) : dr.GetBoolean(dr.GetOrdinal("FoundItem")));
+            if(!dr.IsDBNull(dr.GetOrdinal("FoundItem"))) this.FoundItem = (dr.GetFieldType(dr.GetOrdinal("FoundItem")).Name.Equals("Int32"))? Convert.ToBoolean(dr.GetInt32(dr.GetOrdinal("FoundItem"))) : dr.GetBoolean(dr.GetOrdinal("FoundItem"));
         }
         #endregion
     }

@@ -95,7 +95,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
                 entitiesToProcess.RemovedIds.AddRange(this.Input.EntitiesToDelete);
             }
             // One Save over the combined list; if it throws, Output is never assigned.
-            RecipientOwnerGenerated.Repository.Save(((EntityList<RecipientOwner> )(entitiesToProcess)));
+            RecipientOwnerGenerated.Repository.Save(entitiesToProcess);
             this.Output = new CUDRecipientOwnerBusinessTransactionOuput();
             if(!(this.Input.EntitiesToCreate == null) 
                         && (this.Input.EntitiesToCreate.Count > 0))

@@ -93,7 +93,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
                 entitiesToProcess.RemovedIds.AddRange(this.Input.EntitiesToDelete);
             }
             // If Save fails, the exception leaves Output unassigned.
-            TotalFeedbackInfoGenerated.Repository.Save(((EntityList<TotalFeedbackInfo> )(entitiesToProcess)));
+            TotalFeedbackInfoGenerated.Repository.Save(entitiesToProcess);
             this.Output = new CUDTotalFeedbackInfoBusinessTransactionOuput();
             if(!(this.Input.EntitiesToCreate == null) 
                         && (this.Input.EntitiesToCreate.Count > 0))

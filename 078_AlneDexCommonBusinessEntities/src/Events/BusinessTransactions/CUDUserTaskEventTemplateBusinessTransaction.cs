@@ -94,7 +94,7 @@ namespace AlneDex.CommonBusiness.Entities.Events.BusinessTransactions
             }
             // Created and updated entities share one list, so the repository tells them apart, not
             // their position in the list.
-            UserTaskEventTemplateGenerated.Repository.Save(((EntityList<UserTaskEventTemplate> )(entitiesToProcess)));
+            UserTaskEventTemplateGenerated.Repository.Save(entitiesToProcess);
             this.Output = new CUDUserTaskEventTemplateBusinessTransactionOuput();
             if(!(this.Input.EntitiesToCreate == null) 
                         && (this.Input.EntitiesToCreate.Count > 0))
