@@ -662,7 +662,7 @@ namespace Fenlalio.CommonLibrary.Entities
                     Type plain = Nullable.GetUnderlyingType(type) ?? type;
                     object value = plain.IsEnum ? Enum.Parse(plain, text)
                         : plain == typeof(DateTime) ? XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.RoundtripKind)
-                        : plain == typeof(Guid) ? (object)new Guid(text)
+                        : plain == typeof(Guid) ? new Guid(text)
                         : Convert.ChangeType(text, plain, System.Globalization.CultureInfo.InvariantCulture);
                     property.SetValue(this, value, null);
                 }
