@@ -382,7 +382,7 @@ namespace AlneDex.DataBase.Loader
                             portalConfig.FieldGroups.Add(fieldGroup);
 
                             fieldGroup.DefaultLanguage = fieldGroupConfig.DefaultLanguage;
-                            fieldGroup.Position = (int)fieldGroupConfig.Position;
+                            fieldGroup.Position = fieldGroupConfig.Position;
 
                             fieldGroup.GroupName = new MultiLanguageAttribute<string>();
                             fieldGroup.GroupName.Values = new Dictionary<CultureInfo, string>();
@@ -412,7 +412,7 @@ namespace AlneDex.DataBase.Loader
                                 // surrounding spaces, so "1" or an empty value throws.
                                 field.IsMandatory = Boolean.Parse(fieldConfig.IsMandatory);
                                 field.IsEditable = Boolean.Parse(fieldConfig.IsEditable);
-                                field.Position = (int)fieldConfig.Position;
+                                field.Position = fieldConfig.Position;
                                 field.DisplayInDirectoryProfile = Boolean.Parse(fieldConfig.DisplayInDirectory);
                                 field.DisplayInRegistry = Boolean.Parse(fieldConfig.DisplayInRegistry);
                                 field.AvailableToBuyers = Boolean.Parse(fieldConfig.AvailableToBuyer);
