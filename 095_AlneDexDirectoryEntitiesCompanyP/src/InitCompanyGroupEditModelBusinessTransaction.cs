@@ -157,7 +157,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
             }
 
             // Group quota percentages are shown with two decimals, so 33.333 is shown as 33.33.
-            Output.MemberGroupQuotaDecimalDigits = (short?)2;
+            Output.MemberGroupQuotaDecimalDigits = 2;
             Output.TypeOfDocumentsList = SupportDataService.GetAllTypeOfDocuments(CurrentContext);
             Output.TimeZoneCode = CurrentContext.TimeZoneCode;
             // --------------------------------------------------------------------

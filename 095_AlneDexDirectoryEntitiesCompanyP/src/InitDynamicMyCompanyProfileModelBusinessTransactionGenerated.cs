@@ -47,7 +47,7 @@ namespace AlneDex.Directory.Entities.CompanyProfiles.BusinessTransactions
             // Only the first profile owned by the company is used; with no profiles this is null.
             // The company lookup result is dereferenced here, so a code that finds no company
             // stops here.
-            this.Output.CurrentProfile = ((IEnumerable<CompanyProfile>)AlneDex.Entities.Community.Directory.CompanyProfileGenerated.Repository.CompanyProfileGetByOwnerWithNolock(this.Output.CurrentCompany.Id)).ElementAtOrDefault<CompanyProfile>(0);
+            this.Output.CurrentProfile = AlneDex.Entities.Community.Directory.CompanyProfileGenerated.Repository.CompanyProfileGetByOwnerWithNolock(this.Output.CurrentCompany.Id).ElementAtOrDefault<CompanyProfile>(0);
             // Recommendations are loaded only when a profile exists, so TopRecommendations stays
             // unset for a company without one.
             if (this.Output.CurrentProfile != null)
