@@ -46,7 +46,7 @@ namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
                 var id = Input.NodeId;
 
                 // What a missing id returns is decided by the repository's GetById.
-                Output.NodeConfiguration = ((EntityRepository<NodeConfiguration>) NodeConfigurationGenerated.Repository).GetById(id);
+                Output.NodeConfiguration = NodeConfigurationGenerated.Repository.GetById(id);
             }
         }
 }

@@ -52,7 +52,7 @@ namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
                 // overwritten with Name_asc.
                 Input.InitialSearchParameters.OrderParam = JobReportSearch4MVCMANOrderParamEnum.Name_asc;
                 // Only MatchingResult is filled; the other output fields stay null.
-                Output.MatchingResult = ((JobReportRepositoryGenerated)JobReportGenerated.Repository).JobReportSearch4MVCMAN(Input.InitialSearchParameters);
+                Output.MatchingResult = JobReportGenerated.Repository.JobReportSearch4MVCMAN(Input.InitialSearchParameters);
             }
 
             /// <summary>

@@ -105,10 +105,10 @@ namespace AlneDex.ManagementConsole.Entities.Jobs.BusinessTransactions
                 }
                 // The perspective chooses only the folder and sort order; the search itself uses
                 // only InitialSearchParameters.
-                Output.MatchingResult = ((JobReportRepositoryGenerated)JobReportGenerated.Repository).JobReportSearch4MVCMAN(Input.InitialSearchParameters);
+                Output.MatchingResult = JobReportGenerated.Repository.JobReportSearch4MVCMAN(Input.InitialSearchParameters);
                 // Folders are looked up by user, login company and screen code, so the same user
                 // can see different folders on different screens.
-                Output.ExtraFolders = ((FolderRepositoryGenerated)FolderGenerated.Repository).GetFoldersByUserCode(Input.LoggedUserCode, BusinessTransaction.CurrentContext.LoginCompanyCode,Input.ControllerScreenCode);
+                Output.ExtraFolders = FolderGenerated.Repository.GetFoldersByUserCode(Input.LoggedUserCode, BusinessTransaction.CurrentContext.LoginCompanyCode,Input.ControllerScreenCode);
             }
 
             /// <summary>
