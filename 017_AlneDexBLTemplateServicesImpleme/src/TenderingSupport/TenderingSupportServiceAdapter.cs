@@ -232,7 +232,7 @@ namespace AlneDex.BLTemplate.Services.Implementation.TenderingSupport {
             // Both arguments are cast to their base digest types so that overload resolution picks
             // the base-type Fill. Without the casts, this call would bind to this same method and
             // recurse until the stack overflows.
-            Fill(((AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions.BaseDigestNotificationWorkerBusinessTransactionInput)(btInput)), ((AlneDex.BLTemplate.Services.Contracts.TenderingSupport.BaseDigestNotificationWorkerRequestMessage)(dc)));
+            Fill(btInput, ((AlneDex.BLTemplate.Services.Contracts.TenderingSupport.BaseDigestNotificationWorkerRequestMessage)(dc)));
         }
         
         /// <summary>
@@ -369,7 +369,7 @@ namespace AlneDex.BLTemplate.Services.Implementation.TenderingSupport {
         public static void Fill(AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions.DailyDigestNotificationWorkerBusinessTransactionInput btInput, AlneDex.BLTemplate.Services.Contracts.TenderingSupport.DailyDigestNotificationWorkerRequestMessage dc) {
             // The casts send the call to the base-type Fill, as the weekly variant does. Removing
             // them would make this method call itself without end.
-            Fill(((AlneDex.BLTemplate.Entities.TenderingSupport.BusinessTransactions.BaseDigestNotificationWorkerBusinessTransactionInput)(btInput)), ((AlneDex.BLTemplate.Services.Contracts.TenderingSupport.BaseDigestNotificationWorkerRequestMessage)(dc)));
+            Fill(btInput, ((AlneDex.BLTemplate.Services.Contracts.TenderingSupport.BaseDigestNotificationWorkerRequestMessage)(dc)));
         }
         
         /// <summary>
