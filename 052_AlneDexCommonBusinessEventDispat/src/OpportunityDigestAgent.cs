@@ -100,7 +100,7 @@ namespace AlneDex.CommonBusiness.EventDispatcherServiceBase
                             {
                                 var digestItem = new DigestNotificationItem
                                                  {
-                                                     RetryCounter = (short)0,
+                                                     RetryCounter = 0,
                                                      ErrorMessage = null,
                                                      State = DigestNotificationStateEnum.Pending,
                                                      Timestamp = DateTime.UtcNow,
