@@ -59,7 +59,7 @@ namespace Thinktecture.IdentityServer.Web.Users
                     int alertDays = Convert.ToInt32(Session["DisplayPasswordAlert"]);
                     if (alertDays > 1)
                     {
-                        Session["DisplayPasswordAlert"] = ((int)0);
+                        Session["DisplayPasswordAlert"] = 0;
                         WSFederationMessage alertRequestMessage = WSFederationMessage.CreateFromUri(Request.Url);
                         // redirect to the password reminder
                         StringBuilder url = new StringBuilder();
@@ -70,7 +70,7 @@ namespace Thinktecture.IdentityServer.Web.Users
                         string redirectUrl = "";
                         if (Request.Params["wctx"] != null)
                         {
-                            string wctx = (string)Request.Params["wctx"];
+                            string wctx = Request.Params["wctx"];
                             int index = wctx.LastIndexOf("&ru=");
                             wctx = index >= 0 ? wctx.Substring(index + 4) : null;
                             if (wctx != null)
@@ -91,7 +91,7 @@ namespace Thinktecture.IdentityServer.Web.Users
                     }
                     else if (alertDays > 0)
                     {
-                        Session["DisplayPasswordAlert"] = ((int)0);
+                        Session["DisplayPasswordAlert"] = 0;
                         WSFederationMessage alertRequestMessage = WSFederationMessage.CreateFromUri(Request.Url);
                         StringBuilder url = new StringBuilder();
                         url.Append(alertRequestMessage.Parameters["wtrealm"]);
@@ -101,7 +101,7 @@ namespace Thinktecture.IdentityServer.Web.Users
                         string redirectUrl = "";
                         if (Request.Params["wctx"] != null)
                         {
-                            string wctx = (string)Request.Params["wctx"];
+                            string wctx = Request.Params["wctx"];
                             int index = wctx.LastIndexOf("&ru=");
                             wctx = index >= 0 ? wctx.Substring(index + 4) : null;
                             if (wctx != null)
@@ -160,7 +160,7 @@ namespace Thinktecture.IdentityServer.Web.Users
             if (Request.Params["wctx"] != null)
             {
 
-                var wctx = (string)Request.Params["wctx"];
+                var wctx = Request.Params["wctx"];
                 var index = wctx.LastIndexOf("&ru=");
                 wctx = index >= 0 ? wctx.Substring(index + 4) : null;
                 if (wctx != null && CheckIfIsWiki(wctx))
