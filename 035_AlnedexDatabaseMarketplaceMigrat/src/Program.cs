@@ -55,7 +55,7 @@ namespace Alnedex.Database.Marketplace.Migration.Categories.CALVALIOMappingUpdat
             if (!Directory.Exists(logsDirectory)) Directory.CreateDirectory(logsDirectory);
             var filePath = $"{logsDirectory}\\{fileName}.txt";
             // Both branches truncate any existing file, so each run replaces the previous log.
-            return File.Exists(filePath) ? (TextWriter)new StreamWriter(filePath, false) : File.CreateText(filePath);
+            return File.Exists(filePath) ? new StreamWriter(filePath, false) : File.CreateText(filePath);
         }
     }
 }
