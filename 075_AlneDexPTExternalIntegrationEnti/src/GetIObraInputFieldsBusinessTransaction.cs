@@ -117,7 +117,7 @@ namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransa
             { }
             finally
             {
-                ((IDisposable)x).Dispose();
+                x.Dispose();
             }
             return s;
         }
