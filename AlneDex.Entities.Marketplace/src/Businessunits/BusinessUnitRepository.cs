@@ -23,7 +23,7 @@ namespace AlneDex.Entities.Marketplace.Businessunits
         public CustomList<GetBusinessUnitsUsersRecursiveQueryResultSet> GetBusinessUnitsUsersRecursive(StringListDataRecord businessUnitUniqueIdentifiers)
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
-            parameters.AddInParameter("BusinessUnitUniqueIdentifiers", DbType.String, string.Join(",", (IEnumerable<string>)businessUnitUniqueIdentifiers));
+            parameters.AddInParameter("BusinessUnitUniqueIdentifiers", DbType.String, string.Join(",", businessUnitUniqueIdentifiers));
             return GetCustomList<GetBusinessUnitsUsersRecursiveQueryResultSet>(parameters, "[dbo].[GetBusinessUnitsUsersRecursive]", false);
         }
     }

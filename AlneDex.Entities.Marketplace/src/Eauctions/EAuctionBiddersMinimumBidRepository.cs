@@ -36,7 +36,7 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("EAuctionRequestId", DbType.Int64, eAuctionRequestId);
-            parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", (System.Collections.Generic.IEnumerable<string>)companyCodes));
+            parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", companyCodes));
             ExecuteNonQuery(parameters, "[dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodes]");
         }
 
@@ -49,7 +49,7 @@ namespace AlneDex.Entities.Marketplace.Eauctions
         {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("RequestUniqueIdentifier", DbType.String, requestUniqueIdentifier);
-            parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", (System.Collections.Generic.IEnumerable<string>)companyCodes));
+            parameters.AddInParameter("CompanyCodes", DbType.String, string.Join(",", companyCodes));
             ExecuteNonQuery(parameters, "[dbo].[DeleteEAuctionBiddersMinimumBidByCompanyCodesRequest]");
         }
     }

@@ -62,7 +62,7 @@ namespace AlneDex.Entities.Marketplace.ProcedureTeams
                     ProcedureTeamMember member = new ProcedureTeamMember();
                     member.Key = companyCode;
                     member.KeyType = KeyTypeEnum.CompanyUsers;
-                    member.PermissionLevel = (short)((1 << (int)PermissionLevelsEnum.Read) | (1 << (int)PermissionLevelsEnum.Write) | (1 << (int)PermissionLevelsEnum.Create));
+                    member.PermissionLevel = (1 << (int)PermissionLevelsEnum.Read) | (1 << (int)PermissionLevelsEnum.Write) | (1 << (int)PermissionLevelsEnum.Create);
                     teamDocument.ProcedureMembers.Add(member);
                     team.ProcedureDocuments.Add(teamDocument);
                 }

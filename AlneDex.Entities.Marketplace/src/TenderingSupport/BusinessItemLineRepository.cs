@@ -72,7 +72,7 @@ namespace AlneDex.Entities.Marketplace.TenderingSupport
         public virtual EntityList<BusinessItemLine> BusinessItemLineGetByIdentifiersForCatalogues(BusinessItemLineGetByIdentifiersForCataloguesQueryParameters parameters)
         {
             RepositoryParameterCollection procedureParameters = new RepositoryParameterCollection();
-            procedureParameters.AddInParameter("Identifiers", DbType.String, parameters.Identifiers == null ? null : string.Join(",", (System.Collections.Generic.IEnumerable<string>)parameters.Identifiers));
+            procedureParameters.AddInParameter("Identifiers", DbType.String, parameters.Identifiers == null ? null : string.Join(",", parameters.Identifiers));
             procedureParameters.AddInParameter("BiId", DbType.Int64, parameters.BiId);
             return GetCustomList(procedureParameters, "[dbo].[BusinessItemLineGetByIdentifiersForCatalogues]", false);
         }
