@@ -180,9 +180,7 @@ namespace AlneDex.ExternalIntegration.Entities.Eauctionsds.BusinessTransactions.
 		}
 		protected override string getEAuctionRequestUniqueIdentifier()
 		{
-			// Returns the auction's procedure request identifier, not the auction's own
-			// identifier.
-			return _EAuctionRequest.ProcedureRequestUniqueIdentifier;
+			return _EAuctionRequest.UniqueIdentifier;
 		}
 
 		/// <summary>
