@@ -149,8 +149,8 @@ namespace Thinktecture.IdentityServer.Web.Users
             string cliType = string.Format("{0},{1},{2},{3}", isBuyer ? 1 : 0, isSupplier ? 1 : 0, DateTime.UtcNow.AddHours(1).ToString(new CultureInfo("en")), Session["http://www.alnedex.com/AlneDex.STS.Claim/LoggedInUserAccessCode"]);
 
             Encoding encoding = Encoding.Default;
-            byte[] key = encoding.GetBytes(@"aaaaaaaabbbbbbbbccccccccdddddddd");
-            byte[] iv = encoding.GetBytes(@"12345678901234561234567890123456");
+            byte[] key = encoding.GetBytes(ConfigurationManager.AppSettings["ClientTypeEncryptionKey"]);
+            byte[] iv = encoding.GetBytes(ConfigurationManager.AppSettings["ClientTypeEncryptionIV"]);
 
             string encryptedCliType = AESHelper.EncryptIt(cliType, key, iv, useCookNonce: true);
 
