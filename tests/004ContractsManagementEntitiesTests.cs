@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using AlneDex.ContractsManagement.Entities.Financial.BusinessTransactions;
 using AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions;
 using AlneDex.Entities.Marketplace.Guaranting;
 using AlneDex.Entities.Marketplace.Tendering;
+using AlneDex.Entities.Marketplace.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using Moq;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -127,6 +130,43 @@ namespace AlneDex.Tests
             Assert.AreEqual("300/100", Convert.ToString(database.ExecuteScalar(database.GetSqlStringCommand(
                 "SELECT CONCAT(CAST(UsedReserveAmout AS DECIMAL(10,0)), '/', CAST(ExtraConsumedAmount AS DECIMAL(10,0))) FROM GuarantingBalance WHERE Id = " + contractBalanceId))),
                 "the invoice stays approved, so its balance is not given back");
+        }
+
+        [Test]
+        public void SalesContractQuestionnaire_AcceptsAValidPriceList_AndReportsAnInvalidatedOne()
+        {
+            var state = new BusinessItem { Name = "ValidationState", SimpleValue = QuestionStateEnum.Valid.ToString() };
+            var priceList = new BusinessItem { Name = "PriceListQuestion", Properties = new EntityList<BusinessItem>(new List<BusinessItem> {
+                state, new BusinessItem { Name = "NumberOfLines", SimpleValue = "2" } }) };
+            var division = new BusinessItemOutlineContainer { Outlines = new EntityList<BusinessItemOutline>(new List<BusinessItemOutline> { new BusinessItemOutline { BusinessItem = priceList } }) };
+            var contractData = new Mock<ContractDataRepository>("FenlalioMarketplace");
+            contractData.Setup(r => r.GetById(4013)).Returns(new ContractData { DataSheetDivisions = new EntityList<BusinessItemOutlineContainer>(new List<BusinessItemOutlineContainer> { division }) });
+            try
+            {
+                ContractData.Repository = contractData.Object;
+                Func<ValidateSalesContractQuestionnaireBusinessTransactionOuput> validate = () =>
+                {
+                    using (new RepositoryContext())
+                    using (var bt = new ValidateSalesContractQuestionnaireBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo()))
+                    {
+                        bt.Input = new ValidateSalesContractQuestionnaireBusinessTransactionInput { ContractDataId = 4013 };
+                        bt.Execute();
+                        return bt.Output;
+                    }
+                };
+
+                ValidateSalesContractQuestionnaireBusinessTransactionOuput valid = validate();
+                Assert.IsTrue(valid.IsValid, string.Join("; ", valid.ErrorMessages));
+
+                state.SimpleValue = QuestionStateEnum.Invalidated.ToString();
+                ValidateSalesContractQuestionnaireBusinessTransactionOuput invalidated = validate();
+                Assert.IsFalse(invalidated.IsValid);
+                CollectionAssert.AreEqual(new[] { "Validate request questionnaire invalid price list" }, invalidated.ErrorMessages);
+            }
+            finally
+            {
+                ContractData.Repository = null;
+            }
         }
 
         private static FinancialDocumentConfirmBusinessTransactionOuput Confirm(params long[] financialDocumentIds)

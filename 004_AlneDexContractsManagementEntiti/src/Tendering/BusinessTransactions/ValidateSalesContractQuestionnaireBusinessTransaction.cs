@@ -82,10 +82,10 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                         {
                             var validationState = businessItemOutline.BusinessItem["ValidationState"];
 
-                            // Every question whose state is not Invalidated gets an error only
-                            // when its name is PriceListQuestion. Invalidated questions go to the
+                            // A question whose state is Invalidated gets an error only when its
+                            // name is PriceListQuestion. Every other question goes to the
                             // line-count check below.
-                            if (validationState.SimpleValue != AlneDex.Entities.Marketplace.TenderingSupport.QuestionStateEnum.Invalidated.ToString())
+                            if (validationState.SimpleValue == AlneDex.Entities.Marketplace.TenderingSupport.QuestionStateEnum.Invalidated.ToString())
                             {
                                 if (businessItemOutline.BusinessItem.Name == "PriceListQuestion")
                                 {
