@@ -88,9 +88,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                                         //TText
                                         if (lineValue.GetPropertyType() == AlneDex.BusinessItemLibraryProperties.PropertyTypeEnum.TText)
                                         {
-                                            // A TText value must be empty; any content at all
-                                            // marks the price list as invalid.
-                                            if (!string.IsNullOrEmpty(lineValue.Value))
+                                            // A TText value is required; an empty value marks
+                                            // the price list as invalid.
+                                            if (string.IsNullOrEmpty(lineValue.Value))
                                             {
                                                 Output.Success = false;
                                                 Output.ErrorMessage = "ValidateContractQuestionnaireInvalidPriceList";

@@ -84,9 +84,9 @@ namespace AlneDex.ContractsManagement.Entities.Tendering.BusinessTransactions
                                         //TText
                                         if (lineValue.GetPropertyType() == AlneDex.BusinessItemLibraryProperties.PropertyTypeEnum.TText)
                                         {
-                                            // TText values must stay empty; any content makes the
+                                            // A TText value is required; an empty value makes the
                                             // price list invalid.
-                                            if (!string.IsNullOrEmpty(lineValue.Value))
+                                            if (string.IsNullOrEmpty(lineValue.Value))
                                             {
                                                 Output.Success = false;
                                                 Output.ErrorMessage = "ValidateContractQuestionnaireInvalidPriceList";
