@@ -400,6 +400,90 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void InitAdvertisingAndCertificateBulkActionModels_ActivateListsInactiveAndDeactivateListsActive()
+        {
+            var factory = new RecordingFactory();
+            AlneDex.Entities.Community.Advertising.AdInstanceGenerated.Repository = new AlneDex.Entities.Community.Advertising.AdInstanceRepository("none") { Database = new Database("", factory) };
+            AlneDex.Entities.Community.Advertising.AdZoneGenerated.Repository = new AlneDex.Entities.Community.Advertising.AdZoneRepository("none") { Database = new Database("", factory) };
+            AlneDex.Entities.Community.Certificatekb.RecognizedCertificateGenerated.Repository = new AlneDex.Entities.Community.Certificatekb.RecognizedCertificateRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                foreach (string perspective in new[] { "Activate", "Deactivate" })
+                {
+                    var instances = new AlneDex.Entities.Community.Advertising.BusinessTransactions.InitAdInstanceManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    instances.Input = new AlneDex.Entities.Community.Advertising.BusinessTransactions.InitAdInstanceManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new AlneDex.Entities.Community.Advertising.AdInstanceByCampaignIndexedSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    instances.Execute();
+                    var zones = new AlneDex.Entities.Community.Advertising.BusinessTransactions.InitAdZoneManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    zones.Input = new AlneDex.Entities.Community.Advertising.BusinessTransactions.InitAdZoneManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new AlneDex.Entities.Community.Advertising.AdZoneSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    zones.Execute();
+                    var certificates = new AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    certificates.Input = new AlneDex.Entities.Community.Certificatekb.BusinessTransactions.InitRecognizedCertificateManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new AlneDex.Entities.Community.Certificatekb.RecognizedCertificateSearchQueryQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    certificates.Execute();
+                }
+
+                // Activate sets Active and Deactivate sets Inactive, so each lists the other state.
+                var expected = new object[] { (int)BaseStateEnum.Inactive, (int)BaseStateEnum.Active };
+                foreach (string procedure in new[] { "AdInstanceAdInstanceByCampaignIndexedSearch_1", "AdZoneAdZoneSearch_1", "RecognizedCertificateRecognizedCertificateSearchQuery_1" })
+                    Assert.That(factory.Executed.Where(c => c.CommandText == procedure).Select(c => Value(c.Parameters, "State")), Is.EqualTo(expected), procedure);
+            }
+            finally
+            {
+                AlneDex.Entities.Community.Advertising.AdInstanceGenerated.Repository = null;
+                AlneDex.Entities.Community.Advertising.AdZoneGenerated.Repository = null;
+                AlneDex.Entities.Community.Certificatekb.RecognizedCertificateGenerated.Repository = null;
+            }
+        }
+
+        /// <summary>Gives campaign 5, owned by company 91, and the active companies 5 and 91.</summary>
+        private class CampaignOwnedBy91 : AlneDex.Entities.Community.Advertising.AdCampaignRepository
+        {
+            public CampaignOwnedBy91() : base("none") { }
+
+            public override AlneDex.Entities.Community.Advertising.AdCampaign GetById(long Id, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return new AlneDex.Entities.Community.Advertising.AdCampaign { Id = Id, OwnerId = 91, Target = AlneDex.Entities.Community.Advertising.AdCampaignTargetTypeEnum.Buyer };
+            }
+
+            public override PagedList<AlneDex.Entities.Community.Advertising.AdCampaignGetActiveCompaniesByTargetQueryResultSet> AdCampaignGetActiveCompaniesByTarget(AlneDex.Entities.Community.Advertising.AdCampaignGetActiveCompaniesByTargetQueryParameters args, bool ignoreCaches)
+            {
+                return new PagedList<AlneDex.Entities.Community.Advertising.AdCampaignGetActiveCompaniesByTargetQueryResultSet>
+                {
+                    new AlneDex.Entities.Community.Advertising.AdCampaignGetActiveCompaniesByTargetQueryResultSet { Id = 5, Name = "Other company" },
+                    new AlneDex.Entities.Community.Advertising.AdCampaignGetActiveCompaniesByTargetQueryResultSet { Id = 91, Name = "Owner company" }
+                };
+            }
+        }
+
+        [Test]
+        public void InitAdCampaignEditModel_OwnerNameIsTheNameOfTheCampaignsOwner()
+        {
+            AlneDex.Entities.Community.Advertising.AdCampaignGenerated.Repository = new CampaignOwnedBy91();
+            try
+            {
+                var edit = new AlneDex.Entities.Community.Advertising.BusinessTransactions.InitAdCampaignEditModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                edit.Input = new AlneDex.Entities.Community.Advertising.BusinessTransactions.InitAdCampaignEditModelBusinessTransactionInput { CampaignId = 5 };
+                edit.Execute();
+                Assert.That(edit.Output.OwnerName, Is.EqualTo("Owner company"));
+            }
+            finally
+            {
+                AlneDex.Entities.Community.Advertising.AdCampaignGenerated.Repository = null;
+            }
+        }
+
+        [Test]
         public void GetCompanyRegisterData_APortalWithoutAnActiveConfigGivesNoConfigAndNoMarkets()
         {
             var factory = new RecordingFactory();

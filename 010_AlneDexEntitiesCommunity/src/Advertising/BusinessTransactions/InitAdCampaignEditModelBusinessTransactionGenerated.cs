@@ -103,7 +103,7 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
                 {
                     // SingleOrDefault throws if more than one row has the matching Id; with no
                     // match, OwnerName stays null.
-                    var campaign = Output.ActiveCompanies.SingleOrDefault(vn => vn.Id == Input.CampaignId.GetValueOrDefault() && Input.CampaignId != null);
+                    var campaign = Output.ActiveCompanies.SingleOrDefault(vn => vn.Id == Output.CurrentCampaign.OwnerId.GetValueOrDefault() && Output.CurrentCampaign.OwnerId != null);
                     if (campaign != null)
                         Output.OwnerName = campaign.Name;
                 }

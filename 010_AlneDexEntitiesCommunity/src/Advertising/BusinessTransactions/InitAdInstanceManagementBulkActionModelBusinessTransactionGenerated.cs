@@ -68,18 +68,18 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
 			// State.
 			if (System.Object.Equals(Input.PerpectiveName, "Activate"))
 			{
-				// The Activate perspective lists Active placements.
-				Input.InitialSearchParameters.State = BaseStateEnum.Active;
+				// The Activate perspective lists Inactive placements, the ones it can switch on.
+				Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
 			}
 			if (System.Object.Equals(Input.PerpectiveName, "Deactivate"))
 			{
-				// The Deactivate perspective lists Passive placements.
-				Input.InitialSearchParameters.State = BaseStateEnum.Passive;
+				// The Deactivate perspective lists Active placements, the ones it can switch off.
+				Input.InitialSearchParameters.State = BaseStateEnum.Active;
 			}
 
 			if (System.Object.Equals(Input.PerpectiveName, "Delete"))
 			{
-				// The Delete perspective also lists only Passive placements.
+				// The Delete perspective lists only Passive placements.
 				Input.InitialSearchParameters.State = BaseStateEnum.Passive;
 			}
 			Output.MatchingResult = AdInstance.Repository.AdInstanceByCampaignIndexedSearch(Input.InitialSearchParameters);

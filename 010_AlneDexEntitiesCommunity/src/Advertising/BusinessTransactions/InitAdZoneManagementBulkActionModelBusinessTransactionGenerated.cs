@@ -50,14 +50,14 @@ namespace AlneDex.Entities.Community.Advertising.BusinessTransactions
             // the caller's State.
             if (String.Equals(Input.PerpectiveName, "Activate"))
             {
-                // Zones offered for activation are the active ones, as set here.
-                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
+                // Zones offered for activation are the inactive ones, as set here.
+                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
             }
             if (String.Equals(Input.PerpectiveName, "Deactivate"))
             {
-                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
+                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
             }
-            // Delete, like Deactivate, lists inactive zones.
+            // Delete, like Activate, lists inactive zones.
             if (String.Equals(Input.PerpectiveName, "Delete"))
             {
                 Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;

@@ -59,12 +59,12 @@ Output.BaseStates = Fenlalio.CommonLibrary.Helpers.LovHelper.LoadLov<Fenlalio.Co
         // State as supplied.
         if (Equals(Input.PerpectiveName, "Activate")) 
         {                   
-            Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;                         
+            Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;                         
         }                  
-        // Deactivate and Delete both search Deleted-state records, the same filter as each other.
+        // Deactivate searches active records; Delete searches Deleted-state records.
         if (Equals(Input.PerpectiveName, "Deactivate")) 
         {                   
-            Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Deleted;                         
+            Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;                         
         }
         if (Equals(Input.PerpectiveName, "Delete")) 
         {                    
