@@ -2,9 +2,12 @@ using System.Linq;
 using AlneDex.Entities.Marketplace.References;
 using AlneDex.Entities.Marketplace.TenderingSupport;
 using AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions;
+using AlneDex.EvaluationManagement.Entities.EvaluationScale.BusinessTransactions;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -39,6 +42,40 @@ namespace AlneDex.Tests
             public override void Save(EvaluationSystem entity, bool forceUpSert)
             {
                 Saved = entity;
+            }
+        }
+
+        private class RecordingScales : RelativeEvaluationScaleRepository
+        {
+            public RelativeEvaluationScale Saved;
+
+            public RecordingScales() : base("none")
+            {
+            }
+
+            public override void Save(RelativeEvaluationScale entity, bool forceUpSert)
+            {
+                Saved = entity;
+            }
+        }
+
+        /// <summary>The evaluation system search of the tendering support service, as the client calls it.</summary>
+        [System.ServiceModel.ServiceContract(Name = "ITenderingSupportService")]
+        public interface IEvaluationSystemSearch
+        {
+            [System.ServiceModel.OperationContract]
+            EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request);
+        }
+
+        [System.ServiceModel.ServiceBehavior(InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
+        private class EvaluationSystemSearchService : IEvaluationSystemSearch
+        {
+            public readonly System.Collections.Generic.List<EvaluationSystemSearchQueryParametersDataContract> Searched = new System.Collections.Generic.List<EvaluationSystemSearchQueryParametersDataContract>();
+
+            public EvaluationSystemSearchResponseMessage EvaluationSystemSearch(EvaluationSystemSearchRequestMessage request)
+            {
+                Searched.Add(request.QueryParameters);
+                return new EvaluationSystemSearchResponseMessage();
             }
         }
 
@@ -241,6 +278,59 @@ namespace AlneDex.Tests
             finally
             {
                 EvaluationSystem.Repository = previous;
+            }
+        }
+
+        [Test]
+        public void BulkAction_ActivateListsInactiveSystemsAndDeactivateListsActiveOnes()
+        {
+            var service = new EvaluationSystemSearchService();
+            var host = new System.ServiceModel.ServiceHost(service, new System.Uri("http://127.0.0.1:18781/tenderingsupport"));
+            host.AddServiceEndpoint(typeof(IEvaluationSystemSearch), new System.ServiceModel.BasicHttpBinding(), "");
+            // Mono's ServiceHost.Open leaves an open ambient transaction on the thread that opens
+            // it, so it is opened on a thread of its own.
+            var opener = new System.Threading.Thread(() => host.Open());
+            opener.Start();
+            opener.Join();
+            try
+            {
+                foreach (string perspective in new[] { "Activate", "Deactivate" })
+                {
+                    var bt = new InitEvaluationSystemManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    bt.Input = new InitEvaluationSystemManagementBulkActionModelBusinessTransactionInput { PerpectiveName = perspective };
+                    bt.Execute();
+                }
+
+                // Only an inactive system can be activated and only an active one deactivated.
+                Assert.That(service.Searched.Select(p => p.State), Is.EqualTo(new BaseStateDataContract?[] { BaseStateDataContract.Inactive, BaseStateDataContract.Active }));
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
+        [Test]
+        public void SaveScale_ReportsTheSavedScaleAsASuccess()
+        {
+            RelativeEvaluationScaleRepository previous = RelativeEvaluationScale.Repository;
+            var repository = new RecordingScales();
+            RelativeEvaluationScale.Repository = repository;
+            try
+            {
+                var scale = new RelativeEvaluationScale { Name = "PRICE SCALE" };
+                var bt = new SaveEvaluationScaleBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                bt.Input = new SaveEvaluationScaleBusinessTransactionInput { EvaluationScale = scale };
+
+                bt.Execute();
+
+                Assert.That(repository.Saved, Is.SameAs(scale));
+                Assert.That(bt.Output.Success, Is.True);
+                Assert.That(bt.Output.EvaluationScale, Is.SameAs(scale));
+            }
+            finally
+            {
+                RelativeEvaluationScale.Repository = previous;
             }
         }
     }

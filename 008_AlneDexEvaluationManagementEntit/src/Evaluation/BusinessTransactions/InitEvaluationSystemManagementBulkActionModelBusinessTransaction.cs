@@ -65,18 +65,17 @@ namespace AlneDex.EvaluationManagement.Entities.Evaluation.BusinessTransactions
 			// as the caller set it, so the search is not narrowed by state.
 			if (object.Equals(this.Input.PerpectiveName, "Activate"))
 			{
-				// Activate lists only systems already in the Active state.
-				this.Input.InitialSearchParameters.State = BaseStateDataContract.Active;
+				// Activate lists only systems in the Inactive state, the ones it can activate.
+				this.Input.InitialSearchParameters.State = BaseStateDataContract.Inactive;
 			}
 
 			if (object.Equals(this.Input.PerpectiveName, "Deactivate"))
 			{
-				// Deactivate lists only systems in the Inactive state.
-				this.Input.InitialSearchParameters.State = BaseStateDataContract.Inactive;
+				// Deactivate lists only systems in the Active state, the ones it can deactivate.
+				this.Input.InitialSearchParameters.State = BaseStateDataContract.Active;
 			}
 
-			// Delete uses the same Inactive filter as Deactivate, so only inactive systems are
-			// offered for deletion.
+			// Delete uses the Inactive filter, so only inactive systems are offered for deletion.
 			if (object.Equals(this.Input.PerpectiveName, "Delete"))
 			{
 				this.Input.InitialSearchParameters.State = BaseStateDataContract.Inactive;

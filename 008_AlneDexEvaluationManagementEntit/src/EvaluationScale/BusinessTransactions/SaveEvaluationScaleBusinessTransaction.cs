@@ -79,6 +79,8 @@ namespace AlneDex.EvaluationManagement.Entities.EvaluationScale.BusinessTransact
         {
             Output = new SaveEvaluationScaleBusinessTransactionOuput();
             Input.EvaluationScale.Persist();
+            Output.EvaluationScale = Input.EvaluationScale;
+            Output.Success = true;
         }
 
         #endregion
