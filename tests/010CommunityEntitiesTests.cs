@@ -446,6 +446,56 @@ namespace AlneDex.Tests
             }
         }
 
+        [Test]
+        public void InitRegistrationConfirmationSubscriptionAndOperationTypeBulkActionModels_ActivateListsInactiveAndDeactivateListsActive()
+        {
+            var factory = new RecordingFactory();
+            Companies.CompanyRegistrationConfirmationGenerated.Repository = new Companies.CompanyRegistrationConfirmationRepository("none") { Database = new Database("", factory) };
+            AlneDex.CommonBusiness.Entities.Events.EventSubscriptionGenerated.Repository = new AlneDex.CommonBusiness.Entities.Events.EventSubscriptionRepository("none") { Database = new Database("", factory) };
+            AlneDex.Entities.Community.Operations.OperationType.Repository = new AlneDex.Entities.Community.Operations.OperationTypeRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                foreach (string perspective in new[] { "Activate", "Deactivate" })
+                {
+                    var confirmations = new Companies.BusinessTransactions.InitCompanyRegistrationConfirmationManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    confirmations.Input = new Companies.BusinessTransactions.InitCompanyRegistrationConfirmationManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new Companies.CompanyRegistrationConfirmationIndexedSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    confirmations.Execute();
+                    var subscriptions = new AlneDex.Entities.Community.Events.BusinessTransactions.InitEventSubscriptionCommunityManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    subscriptions.Input = new AlneDex.Entities.Community.Events.BusinessTransactions.InitEventSubscriptionCommunityManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    subscriptions.Execute();
+                    var operationTypes = new AlneDex.Entities.Community.Operations.BusinessTransactions.InitOperationTypeManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    operationTypes.Input = new AlneDex.Entities.Community.Operations.BusinessTransactions.InitOperationTypeManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new AlneDex.Entities.Community.Operations.OperationTypeSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    operationTypes.Execute();
+                }
+
+                // Activate lists what can be switched on (inactive; deactivated subscriptions), Deactivate the active ones.
+                var inactiveThenActive = new object[] { (int)BaseStateEnum.Inactive, (int)BaseStateEnum.Active };
+                // The registration confirmations' procedure name is past MariaDB's 64 characters, so it runs under a shortened one.
+                foreach (string procedure in new[] { "CompanyRegistrationConfirmationCompanyRegistrationConfi", "OperationTypeOperationTypeSearch_1" })
+                    Assert.That(factory.Executed.Where(c => c.CommandText.StartsWith(procedure)).Select(c => Value(c.Parameters, "State")), Is.EqualTo(inactiveThenActive), procedure);
+                Assert.That(factory.Executed.Where(c => c.CommandText == "EventSubscriptionEventSubscriptionIndexedSearchCommunity_1").Select(c => Value(c.Parameters, "State")),
+                    Is.EqualTo(new object[] { (int)BaseStateEnum.Deactive, (int)BaseStateEnum.Active }));
+            }
+            finally
+            {
+                Companies.CompanyRegistrationConfirmationGenerated.Repository = null;
+                AlneDex.CommonBusiness.Entities.Events.EventSubscriptionGenerated.Repository = null;
+                AlneDex.Entities.Community.Operations.OperationType.Repository = null;
+            }
+        }
+
         /// <summary>Gives campaign 5, owned by company 91, and the active companies 5 and 91.</summary>
         private class CampaignOwnedBy91 : AlneDex.Entities.Community.Advertising.AdCampaignRepository
         {
@@ -979,6 +1029,194 @@ namespace AlneDex.Tests
             finally
             {
                 AppDomain.Unload(domain);
+            }
+        }
+
+        /// <summary>Gives every user a membership without portal, marketplace or company lists, over a recording database.</summary>
+        private class PlainMembership : Users.MembershipRepository
+        {
+            public PlainMembership(RecordingFactory factory) : base("none") { Database = new Database("", factory); }
+
+            public override Users.Membership GetMembershipByCompanyCodeAndUserCode(string CurrentCompanyCode, string CurrentUserCode, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return new Users.Membership();
+            }
+        }
+
+        [Test]
+        public void CompanySearchQueryInAdminMode_SendsTheActiveFilterToTheQuery()
+        {
+            var factory = new RecordingFactory();
+            Users.MembershipGenerated.Repository = new PlainMembership(factory);
+            try
+            {
+                var search = new Companies.BusinessTransactions.CompanySearchQueryInAdminModeBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                search.Input = new Companies.BusinessTransactions.CompanySearchQueryInAdminModeBusinessTransactionInput { CurrentCompanyCode = "C-1", CurrentUserCode = "u1", IsActive = false, StartIdx = 1, EndIdx = 20 };
+                search.Execute();
+                Assert.That(Value(factory.ParametersOf("MembershipMembershipCompaniesAccessesInAdminMode_1"), "IsActive"), Is.EqualTo(false));
+            }
+            finally
+            {
+                Users.MembershipGenerated.Repository = null;
+            }
+        }
+
+        /// <summary>Gives each document one notice document, public, and records what is saved.</summary>
+        private class PublicNoticeDocuments : Tendering.ContractNoticeDocumentRepository
+        {
+            public readonly List<Tendering.ContractNoticeDocument> Saved = new List<Tendering.ContractNoticeDocument>();
+
+            public PublicNoticeDocuments() : base("none") { }
+
+            public override EntityList<Tendering.ContractNoticeDocument> GetByDocument(long DocumentId, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return new EntityList<Tendering.ContractNoticeDocument> { new Tendering.ContractNoticeDocument { Id = DocumentId * 10, IsPublic = true } };
+            }
+
+            public override void Save(Tendering.ContractNoticeDocument entity, bool forceUpSert)
+            {
+                Saved.Add(entity);
+            }
+        }
+
+        [Test]
+        public void UpdateProcedureDocumentsConfidentiality_ADocumentWithoutConfidentialityLeavesItsNoticeDocumentAndTheOthersAreSaved()
+        {
+            var noticeDocuments = new PublicNoticeDocuments();
+            Tendering.ContractNoticeDocumentGenerated.Repository = noticeDocuments;
+            try
+            {
+                var update = new AlneDex.Entities.Community.Common.BusinessTransactions.UpdateProcedureDocumentsConfidentialityBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                update.Input = new AlneDex.Entities.Community.Common.BusinessTransactions.UpdateProcedureDocumentsConfidentialityBusinessTransactionInput
+                {
+                    ProcedureDocuments = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract>
+                    {
+                        new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract { Id = 1, IsConfidential = null },
+                        new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentSimpleViewDataContract { Id = 2, IsConfidential = false }
+                    }
+                };
+                update.Execute();
+                Assert.That(update.Output.Success, Is.True, update.Output.ErrorMessage);
+                Assert.That(noticeDocuments.Saved.Select(d => d.Id + ":" + d.IsPublic), Is.EqualTo(new[] { "20:True" }));
+            }
+            finally
+            {
+                Tendering.ContractNoticeDocumentGenerated.Repository = null;
+            }
+        }
+
+        [Test]
+        public void RecomendationBinaryRoundTrip_KeepsItsProfile()
+        {
+            var recomendation = new CommunityDirectory.Recomendation { Content = "Good supplier", Profile = new CommunityDirectory.CompanyProfile { Id = 5 } };
+            var stream = new System.IO.MemoryStream();
+            recomendation.SerializeToBinary(new System.IO.BinaryWriter(stream));
+            stream.Position = 0;
+            var copy = BaseEntityDeserializer.DeserializeFromBinary<CommunityDirectory.Recomendation>(new System.IO.BinaryReader(stream));
+            Assert.That(new object[] { copy.Content, copy.ProfileId }, Is.EqualTo(new object[] { "Good supplier", 5L }));
+        }
+
+        /// <summary>Gives ride R-1 with the requests given and records the rides saved.</summary>
+        private class RideWithRequests : AlneDex.Entities.Community.Rides.RideRepository
+        {
+            public readonly AlneDex.Entities.Community.Rides.Ride Ride = new AlneDex.Entities.Community.Rides.Ride();
+            public int Saves;
+
+            public RideWithRequests() : base("none") { }
+
+            public override AlneDex.Entities.Community.Rides.Ride GetByUniqueIdentifier(string UniqueIdentifier, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return UniqueIdentifier == "R-1" ? Ride : null;
+            }
+
+            public override void Save(AlneDex.Entities.Community.Rides.Ride entity, bool forceUpSert)
+            {
+                Saves++;
+            }
+        }
+
+        [Test]
+        public void RideRequestAuthorization_RequestsAccessOnlyWhereAuthorizationIsRequiredAndKeepsGrantedAccess()
+        {
+            var rides = new RideWithRequests();
+            var required = new AlneDex.Entities.Community.Rides.RideRequests { CompanyCode = "C-REQ", RideRequestStatus = AlneDex.Entities.Community.Rides.RideRequestStatusEnum.AuthorizationRequired };
+            var granted = new AlneDex.Entities.Community.Rides.RideRequests { CompanyCode = "C-OK", RideRequestStatus = AlneDex.Entities.Community.Rides.RideRequestStatusEnum.AccessGranted };
+            rides.Ride.RideRequests.Add(required);
+            rides.Ride.RideRequests.Add(granted);
+            AlneDex.Entities.Community.Rides.RideGenerated.Repository = rides;
+            try
+            {
+                Func<string, string> request = companyCode =>
+                {
+                    var authorization = new AlneDex.Entities.Community.Rides.BusinessTransactions.RideRequestAuthorizationBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    authorization.Input = new AlneDex.Entities.Community.Rides.BusinessTransactions.RideRequestAuthorizationBusinessTransactionInput { RideUniqueIdentidier = "R-1", CompanyCode = companyCode };
+                    authorization.Execute();
+                    return authorization.Output.ResultText;
+                };
+                Assert.That(request("C-OK"), Is.EqualTo("RequestAlreadyExists"));
+                Assert.That(request("C-REQ"), Is.EqualTo("RequestAdded"));
+                Assert.That(new object[] { granted.RideRequestStatus, required.RideRequestStatus, rides.Saves },
+                    Is.EqualTo(new object[] { AlneDex.Entities.Community.Rides.RideRequestStatusEnum.AccessGranted, AlneDex.Entities.Community.Rides.RideRequestStatusEnum.AccessRequested, 1 }));
+            }
+            finally
+            {
+                AlneDex.Entities.Community.Rides.RideGenerated.Repository = null;
+            }
+        }
+
+        /// <summary>Finds company C-9 by its external id EXT-9 only, without a profile, and records the profiles saved.</summary>
+        private class CompanyKnownByExternalId : CommunityDirectory.CompanyProfileRepository
+        {
+            public readonly List<CommunityDirectory.CompanyProfile> Saved = new List<CommunityDirectory.CompanyProfile>();
+
+            public CompanyKnownByExternalId() : base("none") { }
+
+            public override PagedList<CommunityDirectory.GetDirectoryDataToImportQueryResultSet> GetDirectoryDataToImport(Fenlalio.CommonLibrary.Collections.StringListDataRecord CompanyCodes, Fenlalio.CommonLibrary.Collections.StringListDataRecord CompanyExternalIds, bool ignoreCaches)
+            {
+                var found = new PagedList<CommunityDirectory.GetDirectoryDataToImportQueryResultSet>();
+                if (CompanyExternalIds != null && CompanyExternalIds.Contains("EXT-9"))
+                    found.Add(new CommunityDirectory.GetDirectoryDataToImportQueryResultSet { Code = "C-9", ExternalId = "EXT-9", CompanyId = 9 });
+                return found;
+            }
+
+            public override void Save(CommunityDirectory.CompanyProfile entity, bool forceUpSert)
+            {
+                Saved.Add(entity);
+            }
+        }
+
+        [Test]
+        public void DirectoryImport_ARowWithoutCompanyCodeIsImportedByItsExternalId()
+        {
+            var workbook = new Aspose.Cells.Workbook();
+            var cells = workbook.Worksheets[0].Cells;
+            // Code (empty), external id, fiscal id, services, rating, rating enabled, B2B expertise, competitiveness, latest proposal, latest award, indicators enabled.
+            object[] row = { "", "EXT-9", "PT9", 1, 4.5, true, 1, 1, "L1", "L3", true };
+            for (int column = 0; column < row.Length; column++)
+            {
+                cells[0, column].PutValue("H" + column);
+                cells[1, column].PutValue(row[column]);
+            }
+            var stream = new System.IO.MemoryStream();
+            workbook.Save(stream, Aspose.Cells.SaveFormat.Xlsx);
+            string fileId = new AlneDex.Archive.Client.ClientArchive().StoreTempFileFromByteArr("directory.xlsx", stream.ToArray(), "u1", "C-1");
+            var profiles = new CompanyKnownByExternalId();
+            CommunityDirectory.CompanyProfileGenerated.Repository = profiles;
+            CommunityDirectory.CompanyRatingsGenerated.Repository = new CommunityDirectory.CompanyRatingsRepository("none") { Database = new Database("", new RecordingFactory()) };
+            CommunityDirectory.CompanyIconsGenerated.Repository = new CommunityDirectory.CompanyIconsRepository("none") { Database = new Database("", new RecordingFactory()) };
+            try
+            {
+                var import = new CommunityDirectory.BusinessTransactions.ImportBusinessTransaction(new ApplicationInfo(), new SessionInfo { ResponsibleUser = "u1", LoggedCompanyCode = "C-1" }, new ProcessInfo());
+                import.Input = new CommunityDirectory.BusinessTransactions.ImportBusinessTransactionInput { FileHash = fileId };
+                import.Execute();
+                Assert.That(new object[] { import.Output.TotalImported, import.Output.TotalNotImported }, Is.EqualTo(new object[] { 1, 0 }));
+                Assert.That(profiles.Saved.Select(p => p.OwnerId + ":" + p.Ratings.CompanyRating + ":" + p.Ratings.LatestAward), Is.EqualTo(new[] { "9:4.5:L3" }));
+            }
+            finally
+            {
+                CommunityDirectory.CompanyProfileGenerated.Repository = null;
+                CommunityDirectory.CompanyRatingsGenerated.Repository = null;
+                CommunityDirectory.CompanyIconsGenerated.Repository = null;
             }
         }
     }

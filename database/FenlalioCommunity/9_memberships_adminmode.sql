@@ -9,10 +9,12 @@ DELIMITER ;;
 -- CompaniesAccessesInAdminMode (_1 to _16, one per list filter given or not; a list sent as NULL is no
 -- filter): the companies with a membership whose words match QuickSearch (as generated), of a code like
 -- AdminModeCompanyCode and a VAT like VAT, in a marketplace of the codes in MarketplaceCodes and of the ids in
--- MarketplacesIds, in a portal of PortalsIds and of the ids in CompaniesId, each when given, by id.
+-- MarketplacesIds, in a portal of PortalsIds and of the ids in CompaniesId, active or not as IsActive, each when
+-- given, by id.
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_1;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   SELECT p.*, p.TotalRows > EndIdx AS HasMoreEntities FROM (
     SELECT c.Code AS CompanyCode, c.Name AS CompanyName, c.IsActive AS CompanyIsActive,
       ROW_NUMBER() OVER (ORDER BY c.Id) AS RowNumber, COUNT(*) OVER () AS TotalRows
@@ -20,6 +22,7 @@ CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCom
     WHERE c.Id IN (SELECT t.Company FROM Membership t
         WHERE QuickSearch IS NULL OR QuickSearch = '' OR MATCH(t.CAT) AGAINST (QuickSearch IN BOOLEAN MODE))
       AND (AdminModeCompanyCode IS NULL OR c.Code LIKE AdminModeCompanyCode) AND (VAT IS NULL OR c.VAT LIKE VAT)
+      AND (IsActive IS NULL OR c.IsActive = IsActive)
       AND (MarketplaceCodes IS NULL OR c.Code IN (SELECT k.Company FROM CompanyMarketplaceConfigurations k
         WHERE k.MarketplaceConfiguration IN (SELECT j.Value FROM JSON_TABLE(MarketplaceCodes, '$[*]' COLUMNS (Value VARCHAR(256) PATH '$.Value')) j)))
       AND (MarketplacesIds IS NULL OR c.Code IN (SELECT k.Company FROM CompanyMarketplaceConfigurations k JOIN MarketplaceConfiguration g
@@ -31,93 +34,108 @@ CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCom
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_2;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_2(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_3;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_3(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_4;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_4(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_5;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_5(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_6;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_6(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_7;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_7(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_8;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_8(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_9;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_9(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_10;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_10(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_11;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_11(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_12;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_12(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_13;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_13(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_14;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_14(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_15;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_15(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 DROP PROCEDURE IF EXISTS MembershipMembershipCompaniesAccessesInAdminMode_16;;
 CREATE PROCEDURE MembershipMembershipCompaniesAccessesInAdminMode_16(AdminModeCompanyCode TEXT, VAT TEXT, QuickSearch TEXT,
-  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT)
+  MarketplaceCodes LONGTEXT, PortalsIds LONGTEXT, MarketplacesIds LONGTEXT, CompaniesId LONGTEXT, StartIdx BIGINT, EndIdx BIGINT,
+  IsActive BOOLEAN)
   CALL MembershipMembershipCompaniesAccessesInAdminMode_1(AdminModeCompanyCode, VAT, QuickSearch, MarketplaceCodes, PortalsIds,
-    MarketplacesIds, CompaniesId, StartIdx, EndIdx);;
+    MarketplacesIds, CompaniesId, StartIdx, EndIdx, IsActive);;
 
 -- GetCompaniesAccessesInAdminModeSearch (_1 to _8, one per list filter given or not): the same companies by
 -- QuickSearch, PortalsIds, MarketplacesIds and CompaniesId, in the order of OrderParam (NameASC 0, NameDESC 1,

@@ -534,6 +534,12 @@ namespace AlneDex.Entities.Community.Directory
                 bw.Write(this.Order);
             }
 
+            if(this.Profile != null)
+            {
+                bw.Write((Int16)16);
+                bw.Write(this.ProfileId.Value);
+            }
+
             bw.Write(GO_TO_BASE_SERIALIZATION_TOKEN);
 
             base.SerializeFields(bw);
@@ -576,6 +582,10 @@ namespace AlneDex.Entities.Community.Directory
                 else if(fieldToken == 15)
                 {
                     this.Order = br.ReadInt32();
+                }
+                else if(fieldToken == 16)
+                {
+                    _ProfileId = br.ReadInt64();
                 }
 
                 fieldToken = br.ReadInt16();

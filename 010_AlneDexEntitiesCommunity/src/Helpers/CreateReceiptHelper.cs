@@ -82,9 +82,7 @@ namespace AlneDex.Entities.Community.Helpers
                 createReceiptBT.Input.CompanyLegalNameThatExecute = p_contractNotice.ManagingAuthority.Name;
 
                 createReceiptBT.Input.DocumentType = DocumentTypeEnum.ContractNotice;
-                // The receipt event is ContractNoticePublished, even though the summary refers to
-                // cancellation.
-                createReceiptBT.Input.ReceiptEvent = ReceiptEventEnum.ContractNoticePublished;
+                createReceiptBT.Input.ReceiptEvent = ReceiptEventEnum.ProduerCancelEvent;
                 // PersistReceipt is false, so the caller must store the receipt itself, through
                 // the cancel data or AddReceiptToContractNotice.
                 createReceiptBT.Input.PersistReceipt = false;

@@ -250,7 +250,7 @@ namespace AlneDex.Entities.Community.Helpers
             List<string> regionCompaniesCode = null;
             if (!string.IsNullOrEmpty(filterCountryOriginCode))
             {
-                regionCompaniesCode = GetRegionSuppliersCompanyCode(contractNotice.InvitedParties, filterCountryOriginCode);
+                regionCompaniesCode = GetRegionSuppliersCompanyCode(new EntityList<Party>(interests.Select(i => new Party { CompanyCode = i.CompanyCode })), filterCountryOriginCode);
             }
 
             // Generate list of new Invited Entity.
@@ -299,9 +299,9 @@ namespace AlneDex.Entities.Community.Helpers
             if (invitedPartiesChecks.Count > 0)
             {
                 CompanySearchWithInterestsQueryParameters searchFilters = new CompanySearchWithInterestsQueryParameters();
-                // Only parties not directly invited are checked, so the returned codes can only be
-                // match-invited companies already on the notice; an empty result filters out every
-                // interest in the caller.
+                // Only parties not directly invited are checked; the caller passes the matched
+                // companies, so the codes returned are theirs in the origin's region. An empty
+                // result filters out every interest in the caller.
                 searchFilters.UseCompanyCodesFilter = true;
                 searchFilters.CompanyCodes = new StringListDataRecord(invitedPartiesChecks.Select(p => p.CompanyCode));
                 searchFilters.CountryCode = originCode;

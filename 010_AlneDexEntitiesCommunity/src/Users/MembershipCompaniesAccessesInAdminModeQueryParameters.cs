@@ -21,6 +21,7 @@ namespace AlneDex.Entities.Community.Users
         public EntityIdListDataRecord PortalsIds { get; set; }
         public EntityIdListDataRecord MarketplacesIds { get; set; }
         public EntityIdListDataRecord CompaniesId { get; set; }
+        public bool? IsActive { get; set; }
 
     }
 }

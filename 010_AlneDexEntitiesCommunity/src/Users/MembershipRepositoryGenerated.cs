@@ -765,6 +765,7 @@ namespace AlneDex.Entities.Community.Users
 				repositoryParameters.Last().Value = null;
 			repositoryParameters.AddInParameter("StartIdx", DbType.Int64, GetDbValue((args.StartIdx == null ? 1 : args.StartIdx), args.AddJokerCharToTextFields));
 			repositoryParameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue((args.EndIdx == null ? 9223372036854775807 : args.EndIdx), args.AddJokerCharToTextFields));
+			repositoryParameters.AddInParameter("IsActive", DbType.Boolean, GetDbValue(args.IsActive, args.AddJokerCharToTextFields));
 			if (args.MarketplaceCodes == null && args.PortalsIds == null && args.MarketplacesIds == null && args.CompaniesId == null)
 			{
 				result = GetCustomList<MembershipCompaniesAccessesInAdminModeQueryResultSet>(repositoryParameters, "[dbo].[MembershipMembershipCompaniesAccessesInAdminMode_1]", ignoreCaches);

@@ -117,11 +117,11 @@ namespace AlneDex.Entities.Community.Common.BusinessTransactions
                                 {
                                     listDocs.Add(item.Id);
                                 }
+                                // Every matching notice document is saved, whether it changed or
+                                // not; one without a confidentiality value is left as it is.
+                                contractNoticeDocument.IsPublic = !item.IsConfidential.Value;
+                                updatedDocuments.Add(contractNoticeDocument);
                             }
-                            // This runs even when IsConfidential is null, and .Value then throws.
-                            // Every matching notice document is saved, whether it changed or not.
-                            contractNoticeDocument.IsPublic = !item.IsConfidential.Value;
-                            updatedDocuments.Add(contractNoticeDocument);
                         }
                     }
                 }

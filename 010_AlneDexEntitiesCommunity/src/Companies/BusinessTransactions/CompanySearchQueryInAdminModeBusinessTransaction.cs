@@ -77,8 +77,7 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 					companies = null;
 				}
 				
-				// IsActive from the input is not passed on. Paging is given by StartIdx and EndIdx
-				// exactly as they came in.
+				// Paging is given by StartIdx and EndIdx exactly as they came in.
 				Output.Result = MembershipGenerated.Repository.MembershipCompaniesAccessesInAdminMode(new MembershipCompaniesAccessesInAdminModeQueryParameters()
                 {
 					QuickSearch = Input.QuickSearch,
@@ -89,7 +88,8 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
 					CompaniesId = companies,
 					StartIdx = Input.StartIdx,
 					EndIdx = Input.EndIdx,
-					AdminModeCompanyCode = Input.AdminModeCompanyCode
+					AdminModeCompanyCode = Input.AdminModeCompanyCode,
+					IsActive = Input.IsActive
 				});
             }
 		}

@@ -59,10 +59,10 @@ namespace AlneDex.Entities.Community.Companies.BusinessTransactions
             // Names are compared ordinally and case-sensitively. Any other name, or null, keeps
             // the State already in the parameters.
             if (string.Equals(Input.PerpectiveName, "Activate"))
-                Input.InitialSearchParameters.State = BaseStateEnum.Active;
-            if (string.Equals(Input.PerpectiveName, "Deactivate"))
                 Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
-            // Delete selects the same Inactive records as Deactivate.
+            if (string.Equals(Input.PerpectiveName, "Deactivate"))
+                Input.InitialSearchParameters.State = BaseStateEnum.Active;
+            // Delete selects the same Inactive records as Activate.
             if (string.Equals(Input.PerpectiveName, "Delete"))
                 Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
 

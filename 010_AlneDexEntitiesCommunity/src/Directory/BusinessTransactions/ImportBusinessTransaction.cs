@@ -227,10 +227,9 @@ namespace AlneDex.Entities.Community.Directory.BusinessTransactions
                 {
                     foreach (var item in results)
                     {
-                        // The result's Code is used as the key even when the lookup was by
-                        // external id. That lookup only succeeds if the returned Code equals the
-                        // key that was stored for the row.
-                        var row = dictionaryToRow[item.Code];
+                        // The rows are keyed by company code in the code pass and by external
+                        // id in the external-id pass.
+                        var row = dictionaryToRow.ContainsKey(item.Code) ? dictionaryToRow[item.Code] : dictionaryToRow[item.ExternalId];
                         
                         try
                         {

@@ -100,13 +100,13 @@ namespace AlneDex.Entities.Community.Events.BusinessTransactions
 			// State filter changes; the sort order set above always wins.
 			if (object.Equals(Input.PerpectiveName, "Activate"))
 			{
-				Input.InitialSearchParameters.State = BaseStateEnum.Active;
+				Input.InitialSearchParameters.State = BaseStateEnum.Deactive;
 			}
 			if (object.Equals(Input.PerpectiveName, "Deactivate"))
 			{
-				Input.InitialSearchParameters.State = BaseStateEnum.Deactive;
+				Input.InitialSearchParameters.State = BaseStateEnum.Active;
 			}
-			// Delete filters on Deactive, the same as Deactivate, so only deactivated
+			// Delete filters on Deactive, the same as Activate, so only deactivated
 			// subscriptions are listed for deletion.
 			if (object.Equals(Input.PerpectiveName, "Delete"))
 			{

@@ -294,17 +294,17 @@ namespace AlneDex.Entities.Community.Operations.BusinessTransactions
             //Setting search params
             Input.InitialSearchParameters.OrderParam = OperationTypeSearchOrderParamEnum.VersionDateDESC;
 
-            // Activate shows items that are already Active, and Deactivate shows Inactive ones.
-            // Each perspective's state is set as its own case, so changing one does not affect the
-            // others.
+            // Activate shows Inactive items, the ones it can switch on, and Deactivate shows Active
+            // ones. Each perspective's state is set as its own case, so changing one does not
+            // affect the others.
             if (Input.PerpectiveName == "Activate")
             {
-                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
+                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
             }
 
             if (Input.PerpectiveName == "Deactivate")
             {
-                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
+                Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
             }
 
             // Delete lists only Inactive operation types. Items must therefore be deactivated

@@ -60,7 +60,7 @@ namespace AlneDex.Entities.Community.Rides.BusinessTransactions
                         else
                         {
                             if (existingRideRequest.RideRequestStatus != null
-                                && existingRideRequest.RideRequestStatus == RideRequestStatusEnum.AccessGranted)
+                                && existingRideRequest.RideRequestStatus == RideRequestStatusEnum.AuthorizationRequired)
                             {
                                 existingRideRequest.RideRequestStatus = RideRequestStatusEnum.AccessRequested;
                                 ride.Persist();
