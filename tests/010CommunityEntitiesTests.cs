@@ -1032,26 +1032,15 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>Gives every user a membership without portal, marketplace or company lists, over a recording database.</summary>
-        private class PlainMembership : Users.MembershipRepository
-        {
-            public PlainMembership(RecordingFactory factory) : base("none") { Database = new Database("", factory); }
-
-            public override Users.Membership GetMembershipByCompanyCodeAndUserCode(string CurrentCompanyCode, string CurrentUserCode, bool? GetAuditFields, bool ignoreCaches)
-            {
-                return new Users.Membership();
-            }
-        }
-
         [Test]
         public void CompanySearchQueryInAdminMode_SendsTheActiveFilterToTheQuery()
         {
             var factory = new RecordingFactory();
-            Users.MembershipGenerated.Repository = new PlainMembership(factory);
+            Users.MembershipGenerated.Repository = new MembershipOfU1 { Database = new Database("", factory) };
             try
             {
                 var search = new Companies.BusinessTransactions.CompanySearchQueryInAdminModeBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
-                search.Input = new Companies.BusinessTransactions.CompanySearchQueryInAdminModeBusinessTransactionInput { CurrentCompanyCode = "C-1", CurrentUserCode = "u1", IsActive = false, StartIdx = 1, EndIdx = 20 };
+                search.Input = new Companies.BusinessTransactions.CompanySearchQueryInAdminModeBusinessTransactionInput { CurrentCompanyCode = "C-1", CurrentUserCode = "U1", IsActive = false, StartIdx = 1, EndIdx = 20 };
                 search.Execute();
                 Assert.That(Value(factory.ParametersOf("MembershipMembershipCompaniesAccessesInAdminMode_1"), "IsActive"), Is.EqualTo(false));
             }
