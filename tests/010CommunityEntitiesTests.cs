@@ -496,6 +496,52 @@ namespace AlneDex.Tests
             }
         }
 
+        [Test]
+        public void InitTSAProviderRuleAndBlockingPolicyBulkActionModels_ActivateListsInactiveAndDeactivateListsActive()
+        {
+            var factory = new RecordingFactory();
+            TSAProviderGenerated.Repository = new TSAProviderRepository("none") { Database = new Database("", factory) };
+            TSARuleGenerated.Repository = new TSARuleRepository("none") { Database = new Database("", factory) };
+            Users.BlockingPolicyGenerated.Repository = new Users.BlockingPolicyRepository("none") { Database = new Database("", factory) };
+            try
+            {
+                foreach (string perspective in new[] { "Activate", "Deactivate" })
+                {
+                    var providers = new InitTSAProviderManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    providers.Input = new InitTSAProviderManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new TSAProviderIndexedSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    providers.Execute();
+                    var rules = new InitTSARulesManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    rules.Input = new InitTSARulesManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new TSARuleIndexedSearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    rules.Execute();
+                    var policies = new Users.BusinessTransactions.InitBlockingPolicyManagementBulkActionModelBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    policies.Input = new Users.BusinessTransactions.InitBlockingPolicyManagementBulkActionModelBusinessTransactionInput
+                    {
+                        PerpectiveName = perspective,
+                        InitialSearchParameters = new Users.BlockingPolicySearchQueryParameters { StartIdx = 1, EndIdx = 20 }
+                    };
+                    policies.Execute();
+                }
+
+                var inactiveThenActive = new object[] { (int)BaseStateEnum.Inactive, (int)BaseStateEnum.Active };
+                foreach (string procedure in new[] { "TSAProviderTSAProviderIndexedSearch_", "TSARuleTSARuleIndexedSearch_", "BlockingPolicyBlockingPolicySearch_" })
+                    Assert.That(factory.Executed.Where(c => c.CommandText.StartsWith(procedure)).Select(c => Value(c.Parameters, "State")), Is.EqualTo(inactiveThenActive), procedure);
+            }
+            finally
+            {
+                TSAProviderGenerated.Repository = null;
+                TSARuleGenerated.Repository = null;
+                Users.BlockingPolicyGenerated.Repository = null;
+            }
+        }
+
         /// <summary>Gives campaign 5, owned by company 91, and the active companies 5 and 91.</summary>
         private class CampaignOwnedBy91 : AlneDex.Entities.Community.Advertising.AdCampaignRepository
         {
@@ -778,6 +824,93 @@ namespace AlneDex.Tests
                 Companies.CompanyGenerated.Repository = null;
                 Tendering.ContractNoticeGenerated.Repository = null;
                 Tendering.ContractNoticeAccessListGenerated.Repository = null;
+            }
+        }
+
+        /// <summary>Gives notice 82 for the request RQ-1 and records what is saved.</summary>
+        private class RequestNotice : Tendering.ContractNoticeRepository
+        {
+            public readonly List<Tendering.ContractNotice> Saved = new List<Tendering.ContractNotice>();
+
+            public RequestNotice() : base("none") { }
+
+            public override Tendering.ContractNotice GetContractByRequestUniqueIdentifierWithNolock(string RequestUniqueIdentifier, bool? GetAuditFields, bool ignoreCaches)
+            {
+                return RequestUniqueIdentifier == "RQ-1" ? new Tendering.ContractNotice { Id = 82 } : null;
+            }
+
+            public override void Save(Tendering.ContractNotice entity, bool forceUpSert)
+            {
+                Saved.Add(entity);
+            }
+        }
+
+        [Test]
+        public void UpdateContractNoticeSetInternationalPublishingData_SucceedsOnlyForAStoredNotice()
+        {
+            var notices = new RequestNotice();
+            Tendering.ContractNoticeGenerated.Repository = notices;
+            try
+            {
+                Func<string, bool> publish = requestUniqueIdentifier =>
+                {
+                    var update = new Tendering.BusinessTransactions.UpdateContractNoticeSetInternationalPublishingDataBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                    update.Input = new Tendering.BusinessTransactions.UpdateContractNoticeSetInternationalPublishingDataBusinessTransactionInput
+                    {
+                        RequestUniqueIdentifier = requestUniqueIdentifier,
+                        InternationalOfficialNoticeNumber = "2026/S 001-000001",
+                        InternationalOfficialPublishingDate = new DateTime(2026, 12, 1)
+                    };
+                    update.Execute();
+                    return update.Output.Success;
+                };
+
+                Assert.That(publish("RQ-404"), Is.False);
+                Assert.That(notices.Saved, Is.Empty);
+                Assert.That(publish("RQ-1"), Is.True);
+                Assert.That(notices.Saved.Select(notice => notice.InternationalOfficialNoticeNumber), Is.EqualTo(new[] { "2026/S 001-000001" }));
+            }
+            finally
+            {
+                Tendering.ContractNoticeGenerated.Repository = null;
+            }
+        }
+
+        /// <summary>Loads the stored admin IPs of the ids asked for, over the recording provider.</summary>
+        private class StoredAdminIps : Users.AdminIpRepository
+        {
+            public StoredAdminIps(DbProviderFactory factory) : base("none") { Database = new Database("", factory); }
+
+            public override EntityList<Users.AdminIp> GetByIds(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord AdminIpIds, bool? GetAuditFields, bool ignoreCaches)
+            {
+                var adminIps = new EntityList<Users.AdminIp>();
+                foreach (long id in AdminIpIds)
+                {
+                    var adminIp = new Users.AdminIp { Id = id, IP = "10.0.0." + id };
+                    adminIp.MarkOld();
+                    adminIps.Add(adminIp);
+                }
+                return adminIps;
+            }
+        }
+
+        [Test]
+        public void DeleteAdminIp_DeletesEachAdminIpOfTheList()
+        {
+            var factory = new RecordingFactory();
+            Users.AdminIp.Repository = new StoredAdminIps(factory);
+            try
+            {
+                var delete = new Users.BusinessTransactions.DeleteAdminIpBusinessTransaction(new ApplicationInfo(), new SessionInfo(), new ProcessInfo());
+                delete.Input = new Users.BusinessTransactions.DeleteAdminIpBusinessTransactionInput { Id = new Fenlalio.CommonLibrary.Collections.CustomList<long> { 7, 8 } };
+                delete.Execute();
+
+                Assert.That(factory.Executed.Select(c => c.CommandText), Is.EqualTo(new[] { "AdminIpDelete", "AdminIpDelete" }));
+                Assert.That(factory.Executed.Select(c => Value(c.Parameters, "Id")), Is.EquivalentTo(new object[] { 7L, 8L }));
+            }
+            finally
+            {
+                Users.AdminIp.Repository = null;
             }
         }
 

@@ -167,6 +167,18 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void SupplierWarrantyUpdate_KeepsItsAuditFields_OnTheWayToTheContractAndBack()
+        {
+            var warranty = new AlneDex.Entities.Community.Tendering.SupplierWarranties { Id = 31, WarrantyNumber = "W-31" };
+            warranty.AuditFields = new Fenlalio.CommonLibrary.Entities.AuditFields { CreateDate = new DateTime(2026, 3, 1), CreateAuthor = "U-1", VersionAuthor = "U-2" };
+
+            SupplierWarrantiesUpdateDataContract dc = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.TransformToUpdateAttributeGroup(warranty);
+            var audit = AlneDex.Services.Community.Implementation.Tendering.TenderingServiceAdapter.Transform(dc).AuditFields;
+
+            Assert.That(new object[] { audit.CreateDate, audit.CreateAuthor, audit.VersionAuthor }, Is.EqualTo(new object[] { new DateTime(2026, 3, 1), "U-1", "U-2" }));
+        }
+
+        [Test]
         public void TenderingService_GetHolidaysByDate_AnswersTheStoredHolidaysOfTheRange()
         {
             Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");

@@ -254,10 +254,11 @@ namespace AlneDex.Database.Marketplace.Migration.CorrectionContract.Repair
                             var salesContract = GetSalesContractByProcurementUniqueIdentifier(procurementUniqueIdentifier);
                             if (salesContract != null)
                             {
-                                //It has the attestation document?
-                                var replyEnvelope = ReplyEnvelope.Repository.BySalesContractContractReplyEnvelopes(salesContract.Id);
                                 foreach (var contractModification in contractModifications)
                                 {
+                                    //It has the attestation document? Read for each modification, since saving a
+                                    //history clears the documents of the envelope it was given.
+                                    var replyEnvelope = ReplyEnvelope.Repository.BySalesContractContractReplyEnvelopes(salesContract.Id);
                                     // A history already linked to this modification means it was
                                     // handled before, so running the tool again does not add a
                                     // second history for the same modification.

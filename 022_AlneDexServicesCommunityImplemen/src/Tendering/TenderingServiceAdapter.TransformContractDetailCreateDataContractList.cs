@@ -159,6 +159,7 @@ namespace AlneDex.Services.Community.Implementation.Tendering
                 if (dc.StateName != null) ent.StateName = dc.StateName;
                 ent.Id = dc.Id;
                 ent.UniqueIdentifier = dc.UniqueIdentifier;
+                ent.AuditFields = dc.AuditFields;
                 if (dc.ContractNoticeViewFinancialSettingsSupplierWarrantiesId != null) ent.ContractNoticeViewFinancialSettingsSupplierWarrantiesId = dc.ContractNoticeViewFinancialSettingsSupplierWarrantiesId;
                 // VersionNumber is always taken from the contract, including zero, so a missing
                 // value reaches the entity as the type default rather than being skipped.

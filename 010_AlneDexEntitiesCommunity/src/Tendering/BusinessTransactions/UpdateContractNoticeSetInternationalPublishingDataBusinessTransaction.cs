@@ -61,8 +61,8 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
             // A new output on every run, so Success starts false.
             Output = new UpdateContractNoticeSetInternationalPublishingDataBusinessTransactionOuput();
 
-            // Success depends only on the identifier having text. A found notice is updated; when
-            // none is found nothing is written, yet Success is still true.
+            // Success is true only when a notice with the identifier is found and updated; when
+            // none is found nothing is written and Success is false.
             if (!string.IsNullOrEmpty (Input.RequestUniqueIdentifier))
 			{
                 // The notice is read without locks on the row.
@@ -75,7 +75,7 @@ namespace AlneDex.Entities.Community.Tendering.BusinessTransactions
                     contractNotice.InternationalOfficialPublishingDate = Input.InternationalOfficialPublishingDate;
                     contractNotice.Persist();
 				}
-                Output.Success = true;
+                Output.Success = contractNotice != null;
             }
 			else 
 			{

@@ -56,16 +56,16 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
 			// Ordering is always forced to newest version first, overriding any order the caller
 			// sent.
 			Input.InitialSearchParameters.OrderParam = AlneDex.Entities.Community.Tsaproxy.TSAProviderIndexedSearchOrderParamEnum.VersionDateDESC;
-			// The perspective name picks the state filter: "Activate" lists Active providers,
-			// while "Deactivate" and "Delete" list Inactive ones. The match is exact and
+			// The perspective name picks the state filter: "Activate" lists Inactive providers,
+			// "Deactivate" Active ones and "Delete" Inactive ones. The match is exact and
 			// case-sensitive. Any other name keeps the caller's State.
 			if (object.Equals(Input.PerpectiveName, "Activate"))
             {
-				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
+				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
             }
 			if (object.Equals(Input.PerpectiveName, "Deactivate"))
             {
-				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
+				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
             }
 			if (object.Equals(Input.PerpectiveName, "Delete"))
             {

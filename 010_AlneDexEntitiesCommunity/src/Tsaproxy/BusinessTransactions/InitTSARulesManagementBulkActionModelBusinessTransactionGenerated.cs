@@ -55,16 +55,16 @@ namespace AlneDex.Entities.Community.Tsaproxy.BusinessTransactions
                         // newest version first.
                         Input.InitialSearchParameters.OrderParam = TSARuleIndexedSearchOrderParamEnum.VersionDateDESC;
 
-            // Each action lists the rules it can apply to: "Activate" lists active rules, while
-            // "Deactivate" and "Delete" both list inactive ones. Any other name leaves the state
+            // Each action lists the rules it can apply to: "Activate" lists inactive rules,
+            // "Deactivate" active ones and "Delete" inactive ones. Any other name leaves the state
             // filter as passed in.
             if (object.Equals(Input.PerpectiveName, "Activate"))
             {
-                Input.InitialSearchParameters.State = BaseStateEnum.Active;
+                Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
             }
             if (object.Equals(Input.PerpectiveName, "Deactivate"))
             {
-                Input.InitialSearchParameters.State = BaseStateEnum.Inactive;
+                Input.InitialSearchParameters.State = BaseStateEnum.Active;
             }
             if (object.Equals(Input.PerpectiveName, "Delete"))
             {

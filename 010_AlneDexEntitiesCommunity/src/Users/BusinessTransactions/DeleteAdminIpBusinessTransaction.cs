@@ -52,9 +52,10 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             // The output is created first, so it exists even if the lookup or save below throws.
             Output = new DeleteAdminIpBusinessTransactionOuput();
 
-            // The AdminIp entities are loaded by the ids in Input.Id. What Save then does with
-            // these loaded entities is decided by the repository, not here.
+            // The AdminIp entities are loaded by the ids in Input.Id and taken out of the list,
+            // which marks them removed, so Save deletes them.
             EntityList<AdminIp> entitiesToDelete = AdminIp.Repository.GetByIds(new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(Input.Id));
+            entitiesToDelete.Clear();
 
             // Joins any ambient transaction, so when this runs as a child step it commits or rolls
             // back with its parent.

@@ -49,15 +49,15 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
 			Output.BaseStates = Fenlalio.CommonLibrary.Helpers.LovHelper.LoadLov<Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum>();
 			// Always overwrites any caller-supplied order with newest version first.
 			Input.InitialSearchParameters.OrderParam = BlockingPolicySearchOrderParamEnum.VersionDateDESC;
-			// "Activate" lists active policies and "Deactivate" inactive ones; other names leave
+			// "Activate" lists inactive policies and "Deactivate" active ones; other names leave
 			// State as given.
 			if (Input.PerpectiveName == "Activate")
 			{
-				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
+				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
 			}
 			if (Input.PerpectiveName == "Deactivate")
 			{
-				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Inactive;
+				Input.InitialSearchParameters.State = Fenlalio.CommonLibrary.Entities.Common.BaseStateEnum.Active;
 			}
 			Output.MatchingResult = BlockingPolicy.Repository.BlockingPolicySearch(Input.InitialSearchParameters);
 		}
