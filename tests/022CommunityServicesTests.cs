@@ -1793,6 +1793,37 @@ namespace AlneDex.Tests
             }
         }
 
+        /// <summary>A lock and an unlock that an external integration asks for each raise their own event, with their own wording.</summary>
+        [Test]
+        public void UsersService_BlockOrUnlockUser_FromAnExternalIntegration_RaisesTheLockedEventForALock()
+        {
+            Database database = DatabaseFactory.CreateDatabase("FenlalioCommunity");
+            const string clean = "DELETE FROM EventRaised WHERE EventName LIKE 'Community.Users.BlockOrUnlockUserBusinessTransaction.User%'";
+            database.ExecuteNonQuery(database.GetSqlStringCommand("REPLACE INTO `User` (Id, Code, CompleteName) VALUES (165064, 'H165-U', 'Ana H165'); "
+                + "REPLACE INTO UserAccess (Id, Code, UserName, Password, `User`) VALUES (165064, 'H165-A', 'h165.ana', x'00', 165064); " + clean));
+            var info = new RequestMessageInfo { ApplicationName = ApplicationNamesEnum.Community, CompanyCode = "SYSTEM", UserCode = "SYSTEM" };
+
+            using (StandInWebHost host = StandInWebHost.Start("033_AlneDexServicesCommunityHost"))
+            using (var client = new UsersServiceClient(new EndpointAddress(host.Url + "/Users/UsersService.svc"), new BasicHttpBinding()))
+            {
+                try
+                {
+                    Func<bool, string> lockOrUnlock = isBlocked =>
+                    {
+                        client.BlockOrUnlockUser(new BlockOrUnlockUserRequestMessage(info) { UserCode = "H165-U", IsBlocked = isBlocked, BlockReason = UserBlockReasonDataContract.Other, IsFromExternalIntegration = true });
+                        return (string)database.ExecuteScalar(database.GetSqlStringCommand("SELECT CONCAT_WS(' ', e.EventName, (SELECT BlockingReason IS NOT NULL FROM `User` WHERE Code = 'H165-U')) FROM EventRaised e "
+                            + "WHERE e.EventName LIKE 'Community.Users.BlockOrUnlockUserBusinessTransaction.User%' ORDER BY e.Id DESC LIMIT 1"));
+                    };
+                    Assert.AreEqual("Community.Users.BlockOrUnlockUserBusinessTransaction.UserLocked 1", lockOrUnlock(true));
+                    Assert.AreEqual("Community.Users.BlockOrUnlockUserBusinessTransaction.UserUnlocked 0", lockOrUnlock(false));
+                }
+                finally
+                {
+                    database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM UserAccess WHERE Id = 165064; DELETE FROM `User` WHERE Id = 165064; " + clean));
+                }
+            }
+        }
+
         [Test]
         public void UsersService_UserMarketplaceSearch_AnswersTheMembersOfTheCompany_WithTheirLoginAndMembership()
         {

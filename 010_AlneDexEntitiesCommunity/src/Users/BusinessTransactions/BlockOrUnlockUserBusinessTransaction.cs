@@ -101,16 +101,27 @@ namespace AlneDex.Entities.Community.Users.BusinessTransactions
             }
             else
             {
-                // Uses the unlock wording even when Input.IsBlocked is true.
-                SetEventDescription(string.Format(TranslatorManager.GetSentenceValue(CommunitySentences.UsersMessages.UserUnlockedEventDetail, SentenceTypeDataContract.TemplateText, CommunitySentences.UsersMessages.UserUnlockedEventDetail_DefaultValue), User, Input.UserCode));
+                // A lock takes the wording of its reason, as above; an unlock the unlock wording.
+                if (!Input.IsBlocked)
+                {
+                    SetEventDescription(string.Format(TranslatorManager.GetSentenceValue(CommunitySentences.UsersMessages.UserUnlockedEventDetail, SentenceTypeDataContract.TemplateText, CommunitySentences.UsersMessages.UserUnlockedEventDetail_DefaultValue), User, Input.UserCode));
+                }
+                else if (Input.BlockReason == UserBlockReasonEnum.BlockingPolicy)
+                {
+                    SetEventDescription(string.Format(TranslatorManager.GetSentenceValue(CommunitySentences.UsersMessages.UserBlockedDueBlockingPolicyEventDetail, SentenceTypeDataContract.TemplateText, CommunitySentences.UsersMessages.UserBlockedDueBlockingPolicyEventDetail_DefaultValue), User, Input.UserCode));
+                }
+                else
+                {
+                    SetEventDescription(string.Format(TranslatorManager.GetSentenceValue(CommunitySentences.UsersMessages.UserBlockedDueAttemptLimitEventDetail, SentenceTypeDataContract.TemplateText, CommunitySentences.UsersMessages.UserBlockedDueAttemptLimitEventDetail_DefaultValue), User, Input.UserCode));
+                }
 
                 // The event is only raised if this notification reports it needs processing; the
                 // two trailing empty strings are passed as they stand.
                 var p_businessTransactionEvent = new BlockOrUnlockUserEventNotification(ApplicationInfo, SessionInfo, ProcessInfo, this, Input.UserName, Input.UserCode, Input.LanguageCode, Input.IsBlocked, true, "", "");
                 if (p_businessTransactionEvent.NeedProcessEvent())
                 {
-                    // Raises the unlocked event name whatever the value of IsBlocked.
-                    EventEngine.RaiseEvent("Community.Users.BlockOrUnlockUserBusinessTransaction.UserUnlocked", true, CommonSettings.ApplicationName.ToString(), GetType().Name, BusinessTransaction.CurrentContext.ResponsibleUser, null, null, null, true, this);
+                    // Raises the locked or the unlocked event name, after IsBlocked.
+                    EventEngine.RaiseEvent(Input.IsBlocked ? "Community.Users.BlockOrUnlockUserBusinessTransaction.UserLocked" : "Community.Users.BlockOrUnlockUserBusinessTransaction.UserUnlocked", true, CommonSettings.ApplicationName.ToString(), GetType().Name, BusinessTransaction.CurrentContext.ResponsibleUser, null, null, null, true, this);
                 }
             }
 
