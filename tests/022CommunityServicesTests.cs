@@ -1793,7 +1793,7 @@ namespace AlneDex.Tests
             }
         }
 
-        /// <summary>A lock and an unlock that an external integration asks for each raise their own event, with their own wording.</summary>
+        /// <summary>A lock and an unlock that an external integration asks for are each stored and raise their own event.</summary>
         [Test]
         public void UsersService_BlockOrUnlockUser_FromAnExternalIntegration_RaisesTheLockedEventForALock()
         {
