@@ -44,6 +44,20 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void ActionsConfiguration_WrittenAndReadBack_KeepsItsActions()
+        {
+            var config = new ActionsConfiguration1 { Items = new List<Action> { new Action { UniqueName = "Publish" } } };
+            var ser = new XmlSerializer(typeof(ActionsConfiguration1));
+            var stream = new MemoryStream();
+
+            ser.Serialize(stream, config);
+            stream.Position = 0;
+            var read = (ActionsConfiguration1)ser.Deserialize(stream);
+
+            Assert.AreEqual("Publish", read.Items.Single().UniqueName);
+        }
+
+        [Test]
         public void DocumentState_ReadFromXml_ListsItsActionsWithTheirTargetStateAndParameters()
         {
             const string xml =

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 namespace AlneDex.ProcurementProcedureProfile.MetaModel
 {
 
-    [System.Xml.Serialization.XmlTypeAttribute("ActionsConfiguration", Namespace="http://www.indracompany.com/mdastudio/models/profile")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/profile")]
     [System.Xml.Serialization.XmlRootAttribute("ActionsConfiguration", Namespace="http://www.indracompany.com/mdastudio/models/profile", IsNullable=true)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]
     public class ActionsConfiguration1Generated
