@@ -272,9 +272,10 @@ public abstract partial class JobManagementBulkActionControllerGenerated : Manag
             System.String lastLogMessageDateFrom, 
             System.String lastLogMessageDateTo)
     {
-        // Every bound argument is copied into the per-action fields before any credit or
-        // meta-action check. ProcessChangePagingStyleBoundArguments and the context URL read these
-        // fields, so they must be set first.
+        // Every bound argument but currentInitAction is copied into the per-action fields before
+        // any credit or meta-action check; the model keeps its own init action.
+        // ProcessChangePagingStyleBoundArguments and the context URL read these fields, so they
+        // must be set first.
         _currentPerspective = perspective;
         _changePagingStyleCurrentNodeId = currentNodeId;
         _changePagingStyleAllWords2Search = allWords2Search;
