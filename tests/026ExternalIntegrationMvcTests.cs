@@ -3,6 +3,7 @@ using System.Net;
 using System.Net.Http;
 using System.Threading;
 using AlneDex.ExternalIntegration.Mvc.Connect.Models;
+using AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models;
 using AlneDex.ExternalIntegration.Services.Contracts.Connect;
 using NUnit.Framework;
 
@@ -65,6 +66,23 @@ namespace AlneDex.Tests
             var line = new LotLineObjectModel();
             line.Id.Value = 7;
             Assert.AreEqual(7L, line.Clone(false).Id.Value);
+        }
+
+        /// <summary>A later page that clears an existing item's question value clears it on the tree too.</summary>
+        [Test]
+        public void EauctionsdsModels_LaterPageMergesAClearedQuestionValue()
+        {
+            var uid = Guid.NewGuid();
+            var first = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.BiddingQuantitativeItemsContractDataContract>();
+            first.Add(new AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.BiddingQuantitativeItemsContractDataContract { InternalUID = uid, Id = 1, ItemQuestionValue = 5m });
+            var list = EauctionsdsModelsAdapter.Transform((Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<BiddingQuantitativeItemsContractModelValueNode>)null, first);
+
+            var later = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.BiddingQuantitativeItemsContractDataContract>();
+            later.Add(new AlneDex.ExternalIntegration.Services.Contracts.Eauctionsds.BiddingQuantitativeItemsContractDataContract { InternalUID = uid, Id = 1, ItemQuestionValue = null });
+            EauctionsdsModelsAdapter.Transform(list, later);
+
+            Assert.IsNull(list[0].Value.ItemQuestionValue.Value);
+            Assert.IsNull(list[0].Value.ItemQuestionValue.OriginalValue);
         }
     }
 }

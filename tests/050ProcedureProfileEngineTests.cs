@@ -422,5 +422,28 @@ namespace AlneDex.Tests
             Assert.That(ProcedureProfileHelper.RetroCompatibilityCheckIfProcedureNeedsManualStateOverride("PrivadoPorConvite", 2), Is.False);
             Assert.That(ProcedureProfileHelper.RetroCompatibilityCheckIfProcedureNeedsManualStateOverride("concursopublico", 1), Is.False);
         }
+
+        /// <summary>
+        /// A rule for the document without state filters makes the workflow mandatory, unless its
+        /// exception holds: an invite-only request with few enough invited parties.
+        /// </summary>
+        [Test]
+        public void CheckIfHookIsMandatory_RuleWithoutStates_IsRelaxedByItsInvitationException()
+        {
+            var hook = new MetaModel.ApprovalWorkflow { MandatoryWorflow = new MandatoryWorflow { ValidateWhen = new List<MandatoryWorflowValidateWhenDocument> {
+                new MandatoryWorflowValidateWhenDocument { UniqueName = "Request", ExceptWhen = new MandatoryWorflowValidateWhenDocumentExceptWhen {
+                    InvitationsToPartipate = new MandatoryWorflowValidateWhenDocumentExceptWhenInvitations { CountLessThanOrEqual = 3 } } } } } };
+            Func<int, bool> mandatoryWith = parties =>
+            {
+                var invited = new EntityList<Party>();
+                for (int n = 0; n < parties; n++) invited.Add(new Party());
+                var request = new ProcedureRequest { ProfileDocUniqueName = "Request", Invitation = new Invitation { InvitationScope = InvitationScopeTypeEnum.INVITE_ONLY, InvitedParties = invited } };
+                return (bool)typeof(ProcedureProfileHelper).GetMethod("CheckIfHookIsMandatory", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { request, hook, "Published" });
+            };
+
+            Assert.That(mandatoryWith(2), Is.False);
+            Assert.That(mandatoryWith(4), Is.True);
+        }
     }
 }

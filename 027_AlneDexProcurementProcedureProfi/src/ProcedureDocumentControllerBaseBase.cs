@@ -437,16 +437,15 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                 {
                     if (prop.Required.Value == true && propNode != null)
                     {
-                        // A property flagged as required is always marked required on its node
-                        // here, whether or not its required conditions currently hold. The
-                        // conditions only decide which nodes are returned for validation.
+                        // A property flagged as required is marked required on its node only
+                        // while its required conditions hold, as for validation.
                         if (IsRequiredNode(prop) && propNode is IValueNode)
                         {
                             ((IValueNode)propNode).SetAsRequired();
                         }
                         else if (!IsRequiredNode(prop) && propNode is IValueNode)
                         {
-                            ((IValueNode)propNode).SetAsRequired();
+                            ((NodeBase)propNode).IsRequiredAttribute = new ValueWrapper<bool>(false);
                         }
                     }
                 }

@@ -165,9 +165,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                         else
                         {
                             isMandatory = true;
-                            // This break leaves the rule loop before the ExceptWhen check, so a
-                            // rule without state filters can never be relaxed by its exception.
-                            break;
                         }
                     }
 

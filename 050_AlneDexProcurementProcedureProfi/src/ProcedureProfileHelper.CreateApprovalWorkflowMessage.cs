@@ -236,7 +236,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Entities
                 procedureUniqueIdentifier = contract.UniqueIdentifier;
                 procedureName = contract.ProfileDocUniqueName;
                 procedureReferenceCode = contract.Reference;
-                docLink = string.Format("../ProcedureReplyEdit/View?docUniqueIdentifier={0}", contract.UniqueIdentifier);
+                docLink = string.Format("../SalesContractEdit/View?docUniqueIdentifier={0}", contract.UniqueIdentifier);
                 messageBoxGeneralAddress = opportunityDossier.MessageBoxes.Find(mb => mb.DefaultMessageType == MessageTypeEnum.Negotiation).Address;
             }
             else if (currentDoc is ProcurementContractModification)

@@ -49,13 +49,8 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
 				model.ItemInternalReference.OriginalValue = model.ItemInternalReference.Value;
 				model.ItemQuestionContent.Value = dc.ItemQuestionContent;
 				model.ItemQuestionContent.OriginalValue = model.ItemQuestionContent.Value;
-				// A missing ItemQuestionValue leaves whatever value and original value the model
-				// already had, so merging into an existing model does not clear it.
-				if (dc.ItemQuestionValue.HasValue)
-				{
-					model.ItemQuestionValue.Value = dc.ItemQuestionValue;
-					model.ItemQuestionValue.OriginalValue = model.ItemQuestionValue.Value;
-				}
+				model.ItemQuestionValue.Value = dc.ItemQuestionValue;
+				model.ItemQuestionValue.OriginalValue = model.ItemQuestionValue.Value;
 			}
 			
 			return model;
@@ -126,11 +121,8 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
 				model.ItemInternalReference.OriginalValue = model.ItemInternalReference.Value;
 				model.ItemQuestionContent.Value = dc.ItemQuestionContent;
 				model.ItemQuestionContent.OriginalValue = model.ItemQuestionContent.Value;
-				if (dc.ItemQuestionValue.HasValue)
-				{
-					model.ItemQuestionValue.Value = dc.ItemQuestionValue;
-					model.ItemQuestionValue.OriginalValue = model.ItemQuestionValue.Value;
-				}
+				model.ItemQuestionValue.Value = dc.ItemQuestionValue;
+				model.ItemQuestionValue.OriginalValue = model.ItemQuestionValue.Value;
 				// Only the update record carries VersionNumber; models filled from create records
 				// keep their current VersionNumber.
 				model.VersionNumber.Value = dc.VersionNumber;

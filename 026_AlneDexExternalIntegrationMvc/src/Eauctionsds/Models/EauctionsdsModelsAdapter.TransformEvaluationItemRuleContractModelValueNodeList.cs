@@ -207,13 +207,8 @@ namespace AlneDex.ExternalIntegration.Mvc.Eauctionsds.Models
 				model.ItemInternalReference.OriginalValue = model.ItemInternalReference.Value;
 				model.ItemQuestionContent.Value = dc.ItemQuestionContent;
 				model.ItemQuestionContent.OriginalValue = model.ItemQuestionContent.Value;
-				// When the contract has no question value, the model keeps its previous value and
-				// OriginalValue instead of being cleared.
-				if (dc.ItemQuestionValue.HasValue)
-				{
-					model.ItemQuestionValue.Value = dc.ItemQuestionValue;
-					model.ItemQuestionValue.OriginalValue = model.ItemQuestionValue.Value;
-				}
+				model.ItemQuestionValue.Value = dc.ItemQuestionValue;
+				model.ItemQuestionValue.OriginalValue = model.ItemQuestionValue.Value;
 
 				// Audit data is copied here and in the plain model-to-contract direction only. The
 				// create and update forms carry none.
