@@ -614,32 +614,42 @@ namespace AlneDex.Tests
             }
         }
             [Test]
-        public void InitPortalManagementModel_AllPortalsSearchesByCreationDateAndSelectsItsFolder()
+        public void InitPortalManagementModel_EachPerspectiveSearchesInItsOrderAndSelectsItsFolder()
         {
-            using (var server = new OneCallSoapServer("<PortalSearchResponseMessage xmlns=\"http://www.procurement.example/community/Administration\" />"))
+            const string reply = "<PortalSearchResponseMessage xmlns=\"http://www.procurement.example/community/Administration\" />";
+            var server = new OneCallSoapServer(reply);
+            int port = new Uri(server.Url).Port;
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068portals.config");
+            File.WriteAllText(config,
+                "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
+                "<endpoint name=\"administration\" address=\"" + server.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Community.Contracts.Administration.IAdministrationService\" />" +
+                "</client></system.serviceModel></configuration>");
+            var domain = AppDomain.CreateDomain("068 portals", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
             {
-                string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "068portals.config");
-                File.WriteAllText(config,
-                    "<?xml version=\"1.0\"?><configuration><system.serviceModel><client>" +
-                    "<endpoint name=\"administration\" address=\"" + server.Url + "\" binding=\"basicHttpBinding\" contract=\"AlneDex.Services.Community.Contracts.Administration.IAdministrationService\" />" +
-                    "</client></system.serviceModel></configuration>");
-                var domain = AppDomain.CreateDomain("068 portals", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
-                string[] result;
-                try
+                var runner = (PortalScreenRunner)domain.CreateInstanceAndUnwrap(typeof(PortalScreenRunner).Assembly.FullName, typeof(PortalScreenRunner).FullName);
+                foreach (string[] perspective in new[] { new[] { "AllPortals", "CREATEION_DATE_DESC" }, new[] { "LastModifiedPortals", "VersionDateDESC" } })
                 {
-                    var runner = (PortalScreenRunner)domain.CreateInstanceAndUnwrap(typeof(PortalScreenRunner).Assembly.FullName, typeof(PortalScreenRunner).FullName);
-                    result = runner.Open("AllPortals");
-                }
-                finally
-                {
-                    AppDomain.Unload(domain);
-                }
+                    // Each search is answered by a server of its own on the configured port.
+                    if (server == null)
+                        server = new OneCallSoapServer(reply, port);
+                    string[] result;
+                    using (server)
+                    {
+                        result = runner.Open(perspective[0]);
+                    }
 
-                StringAssert.Contains("IAdministrationService/PortalSearch", server.SoapAction);
-                StringAssert.Contains("CREATEION_DATE_DESC</", server.RequestBody);
-                Assert.That(result[0], Is.EqualTo("AllPortals"));
-                StringAssert.Contains("FolderGetFoldersByUserCode", result[1]);
-                Assert.That(result[2], Is.EqualTo("PORTALS"));
+                    StringAssert.Contains("IAdministrationService/PortalSearch", server.SoapAction);
+                    StringAssert.Contains(">" + perspective[1] + "</", server.RequestBody);
+                    Assert.That(result[0], Is.EqualTo(perspective[0]));
+                    StringAssert.Contains("FolderGetFoldersByUserCode", result[1]);
+                    Assert.That(result[2], Is.EqualTo("PORTALS"));
+                    server = null;
+                }
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
             }
         }
 

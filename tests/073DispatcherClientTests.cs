@@ -177,6 +177,24 @@ namespace AlneDex.Tests
         }
 
         [Test]
+        public void PublishEAuctionToMarketplaces_CodesTheOperationByItsNumber()
+        {
+            Database database = DatabaseFactory.CreateDatabase(OutboxItemGenerated.dataBaseName);
+            try
+            {
+                new ClientDispatcher().PublishEAuctionToMarketplaces("C01", new Dictionary<string, string> { { "C02", "Market North" } }, "<auction/>", true);
+
+                string update = ((int)CommunicationsHelper.EAuctionOperationEnum.Update).ToString();
+                Assert.That(Field(repository.Item.Sender, AddressFieldNameEnum.IntegrationTypeCode), Is.EqualTo(update));
+                Assert.That(Field(repository.Item.Recipients.Single(), AddressFieldNameEnum.IntegrationTypeCode), Is.EqualTo(update));
+            }
+            finally
+            {
+                database.ExecuteNonQuery(database.GetSqlStringCommand("DELETE FROM OutboxQueue WHERE OutboxItemId = 42 AND ContentClassName = 'XML.EAuctionNotification'"));
+            }
+        }
+
+        [Test]
         public void SiifServiceCall_WritesTheBasePriceWithADotUnderACommaCulture()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;

@@ -1,5 +1,8 @@
+using System;
 using System.Net;
 using System.Net.Http;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.Translator.Services.Contracts.Core;
 using NUnit.Framework;
 
 namespace AlneDex.Tests
@@ -29,6 +32,18 @@ namespace AlneDex.Tests
                     Assert.AreEqual(string.Empty, answer.Content.ReadAsStringAsync().Result, ping);
                 }
             }
+        }
+
+        /// <summary>A validation message asked for in a language other than the thread's comes in that language.</summary>
+        [TestCase("AlneDex.PTExternalIntegration.Entities.LanguageService, AlneDex.PTExternalIntegration.Entities", SentenceTypeDataContract.ValidationMessage)]
+        [TestCase("AlneDex.BLTemplate.Entities.LanguageService, AlneDex.BLTemplate.Entities", SentenceTypeDataContract.ErrorMessage)]
+        public void LanguageService_ValidationMessage_IsInTheRequestedLanguage(string typeName, SentenceTypeDataContract sentenceType)
+        {
+            TranslatorManager.SetSentenceValue("Tests.ValidationMessages.Required", "en", sentenceType, "Required");
+            TranslatorManager.SetSentenceValue("Tests.ValidationMessages.Required", "pt", sentenceType, "Obrigatório");
+            var service = (ILanguageService)Activator.CreateInstance(Type.GetType(typeName, true), true);
+
+            Assert.That(service.GetValidationMessageTranslatated("Tests.ValidationMessages.Required", "pt"), Is.EqualTo("Obrigatório"));
         }
 
         [Test]

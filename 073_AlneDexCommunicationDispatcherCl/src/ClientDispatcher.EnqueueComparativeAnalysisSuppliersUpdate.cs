@@ -262,7 +262,7 @@ namespace AlneDex.Communication.Dispatcher.Client {
                     },
                     new CommunicationAddressField() {   
                         Name = AddressFieldNameEnum.IntegrationTypeCode,
-                        Value = isUpdate ? CommunicationsHelper.EAuctionOperationEnum.Update.ToString() : CommunicationsHelper.EAuctionOperationEnum.SendToMarketplace.ToString()
+                        Value = ((int) (isUpdate ? CommunicationsHelper.EAuctionOperationEnum.Update : CommunicationsHelper.EAuctionOperationEnum.SendToMarketplace)).ToString()
                     }
                 }
             };
@@ -283,7 +283,7 @@ namespace AlneDex.Communication.Dispatcher.Client {
                         },
                         new CommunicationAddressField() {   
                             Name = AddressFieldNameEnum.IntegrationTypeCode,
-                            Value = isUpdate ? CommunicationsHelper.EAuctionOperationEnum.Update.ToString() : CommunicationsHelper.EAuctionOperationEnum.SendToMarketplace.ToString()
+                            Value = ((int) (isUpdate ? CommunicationsHelper.EAuctionOperationEnum.Update : CommunicationsHelper.EAuctionOperationEnum.SendToMarketplace)).ToString()
                         }
                     }
                 });

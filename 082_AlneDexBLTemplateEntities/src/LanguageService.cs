@@ -57,9 +57,8 @@ namespace AlneDex.BLTemplate.Entities
         /// </summary>
         public string GetValidationMessageTranslatated(string sentenceCode, string languageCode)
         {
-            // languageCode is not passed to the translator; the sentence is always looked up as an
-            // error message.
-            return TranslatorManager.GetSentenceValue(sentenceCode, SentenceTypeDataContract.ErrorMessage);
+            // The sentence is always looked up as an error message.
+            return TranslatorManager.GetSpecificSentenceValue(sentenceCode, languageCode, SentenceTypeDataContract.ErrorMessage);
         }
     }
 }

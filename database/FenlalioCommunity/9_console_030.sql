@@ -21,6 +21,7 @@ CREATE TABLE IF NOT EXISTS Portal (
   Name VARCHAR(256),
   State INT,
   VersionNumber INT NOT NULL DEFAULT 0,
+  VersionDate DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP,
   FULLTEXT (Code, Name)
 );
 
@@ -115,7 +116,7 @@ CREATE PROCEDURE PortalPortalSearch_1(Code VARCHAR(256), Name VARCHAR(256), Desc
       ROW_NUMBER() OVER (ORDER BY
         CASE OrderParam WHEN 2 THEN p.Code WHEN 4 THEN p.Name END,
         CASE OrderParam WHEN 3 THEN p.Code WHEN 5 THEN p.Name END DESC,
-        CASE WHEN OrderParam = 1 THEN p.Id END DESC, p.Id) AS RowNumber
+        CASE WHEN OrderParam = 1 THEN p.Id END DESC, CASE WHEN OrderParam = 11 THEN p.VersionDate END DESC, p.Id) AS RowNumber
     FROM Portal p
     WHERE (Code IS NULL OR p.Code LIKE Code) AND (Name IS NULL OR p.Name LIKE Name)
       AND (State IS NULL OR p.State = State)

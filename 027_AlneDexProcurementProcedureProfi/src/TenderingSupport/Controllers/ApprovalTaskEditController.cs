@@ -106,10 +106,11 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
 
         /// <summary>
         /// Rebuilds the approval area and renders it back to the response after a document is added
-        /// or removed. The hide rule is applied again because the element is rebuilt.
+        /// or removed. The hide rule is applied again to the rebuilt element.
         /// </summary>
         private void UpdateDocList()
         {
+            InitializeApprovalAreaFielSetElement();
             if (Model.HideApprovalArea.HasValue)
             {
                 if (Model.HideApprovalArea.Value.Value)
@@ -118,7 +119,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc.TenderingSupport.Contro
                 }
             }
             
-            InitializeApprovalAreaFielSetElement();
             using (HtmlTextWriter writer = CreateHtmlTextWriter())
             {
                 _sumApprovalAreaFielSet.Render(writer);

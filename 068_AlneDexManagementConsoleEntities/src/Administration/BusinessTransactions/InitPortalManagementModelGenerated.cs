@@ -183,7 +183,7 @@ namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
                 // OrderParam and a null SelectedFolder.
                 if (Input.PerpectiveName.Equals("LastModifiedPortals"))
                 {
-                    Input.InitialSearchParameters.OrderParam = PortalSearchOrderParamDataContract.NAME_DESC;
+                    Input.InitialSearchParameters.OrderParam = PortalSearchOrderParamDataContract.VersionDateDESC;
                     // Name, Label and FolderCode all carry the perspective string itself.
                     Output.SelectedFolder = new Folder();
                     Output.SelectedFolder.Name = "LastModifiedPortals";
@@ -192,8 +192,8 @@ namespace AlneDex.ManagementConsole.Entities.Administration.BusinessTransactions
                 }
                 if (Input.PerpectiveName.Equals("AllPortals"))
                 {
-                    // AllPortals sorts by creation date descending, unlike the other paths, which
-                    // sort NAME_DESC.
+                    // AllPortals sorts by creation date descending, LastModifiedPortals by
+                    // modification date descending.
                     Input.InitialSearchParameters.OrderParam = PortalSearchOrderParamDataContract.CREATEION_DATE_DESC;
                     Output.SelectedFolder = new Folder();
                     Output.SelectedFolder.Name = "AllPortals";

@@ -52,9 +52,7 @@ namespace AlneDex.PTExternalIntegration.Entities
     }
     public string GetValidationMessageTranslatated(string sentenceCode, string languageCode)
     {
-      // The languageCode argument is not passed on; only the sentence code and the
-      // validation-message sentence type reach the translator.
-      return TranslatorManager.GetSentenceValue(sentenceCode, SentenceTypeDataContract.ValidationMessage);
+      return TranslatorManager.GetSpecificSentenceValue(sentenceCode, languageCode, SentenceTypeDataContract.ValidationMessage);
     }
   }
 }
